@@ -1,0 +1,3 @@
+namespace AlbModel {
+    using System.Xml.Serialization;
+}

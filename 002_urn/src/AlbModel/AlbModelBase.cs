@@ -1,0 +1,11 @@
+using System.ComponentModel.DataAnnotations;
+
+namespace AlbModel
+{
+    /// <summary>Базовый класс для описания адернативных объектов</summary>
+    public abstract class AlbModelBase
+    {
+
+    }
+
+}

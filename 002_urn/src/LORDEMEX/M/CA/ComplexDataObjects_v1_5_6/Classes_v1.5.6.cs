@@ -1,0 +1,5 @@
+using System.Xml.Serialization;
+
+namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_6
+{    
+}

@@ -1,0 +1,59 @@
+#pragma warning disable 1591
+
+namespace urn.LORDEMEX.M.CA.SimpleDataObjects_v1_10_0
+{
+	using System;
+	using System.Xml.Serialization;
+	using System.ComponentModel;
+	using System.ComponentModel.DataAnnotations;
+
+
+
+	/// <summary>
+	/// Maps to TNVEDExplanationKindCode, which differs from the class name; the schema name is the
+	/// one used in XML.
+	/// </summary>
+	[System.Serializable()]
+	[AlbModel.AlbClass("5.26.0", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.10.0", "TNVEDExplanationKindCode")]
+	[System.ComponentModel.Description(@"строка символов, представляющая цифровое обозначение типа примечания к ТН ВЭД ЕАЭС")]
+	public class TNVEDNoteKindCodeType_69 : AlbModel.AlbModelBase
+	{
+		private string m_codeListId;
+		private string m_Value;
+
+		/// <summary>
+		/// Written as the codeListId attribute naming the note-kind classifier.
+		/// </summary>
+		[AlbModel.AlbProperty("5.26.0", "", "codeListId", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.10.0", false, 0, AlbModel.AlbPropertyAttributeKind.XmlAttribute, "String")]
+		[System.ComponentModel.Description(@"Обозначение справочника (классификатора), в соответствии с которым указан код")]
+		public string codeListId
+		{
+			get
+			{
+				return this.m_codeListId;
+			}
+			set
+			{
+				this.m_codeListId = value;
+			}
+		}
+		/// <summary>
+		/// The digital note-kind code as element text, not checked here.
+		/// </summary>
+		[AlbModel.AlbProperty("5.26.0", "", "Value", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.10.0", false, 0, AlbModel.AlbPropertyAttributeKind.XmlText, null)]
+		[System.ComponentModel.Description(@"Текстовый узел типа")]
+		public string Value
+		{
+			get
+			{
+				return this.m_Value;
+			}
+			set
+			{
+				this.m_Value = value;
+			}
+		}
+
+	}
+}
+#pragma warning restore 1591

@@ -1,0 +1,59 @@
+#pragma warning disable 1591
+
+namespace urn.LORDEMEX.M.CA.SimpleDataObjects_v1_10_0
+{
+	using System;
+	using System.Xml.Serialization;
+	using System.ComponentModel;
+	using System.ComponentModel.DataAnnotations;
+
+
+
+	/// <summary>
+	/// Maps to TransitGuaranteeMeasureCode, the digital code of a measure securing customs transit,
+	/// read in the classifier named by codeListId.
+	/// </summary>
+	[System.Serializable()]
+	[AlbModel.AlbClass("5.26.0", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.10.0", "TransitGuaranteeMeasureCode")]
+	[System.ComponentModel.Description(@"строка символов, представляющая цифровое обозначение меры обеспечения соблюдения таможенного транзита в соответствии с классификатором мер обеспечения соблюдения таможенного транзита")]
+	public class TransitGuaranteeMeasureCodeType_154 : AlbModel.AlbModelBase
+	{
+		private string m_codeListId;
+		private string m_Value;
+
+		/// <summary>
+		/// Written as the codeListId attribute naming the transit-measure classifier.
+		/// </summary>
+		[AlbModel.AlbProperty("5.26.0", "", "codeListId", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.10.0", false, 0, AlbModel.AlbPropertyAttributeKind.XmlAttribute, "String")]
+		[System.ComponentModel.Description(@"Обозначение справочника (классификатора), в соответствии с которым указан код")]
+		public string codeListId
+		{
+			get
+			{
+				return this.m_codeListId;
+			}
+			set
+			{
+				this.m_codeListId = value;
+			}
+		}
+		/// <summary>
+		/// The measure code as text, kept as a string so that leading zeros survive.
+		/// </summary>
+		[AlbModel.AlbProperty("5.26.0", "", "Value", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.10.0", false, 0, AlbModel.AlbPropertyAttributeKind.XmlText, null)]
+		[System.ComponentModel.Description(@"Текстовый узел типа")]
+		public string Value
+		{
+			get
+			{
+				return this.m_Value;
+			}
+			set
+			{
+				this.m_Value = value;
+			}
+		}
+
+	}
+}
+#pragma warning restore 1591

@@ -1,0 +1,81 @@
+using System;
+using System.Xml.Serialization;
+using System.ComponentModel;
+using System.ComponentModel.DataAnnotations;
+using System.Xml;
+using System.Xml.Schema;
+
+namespace urn.LORDEMEX.M.CA.SimpleDataObjects_v1_8_4
+{  
+    /// <summary>
+    /// Кодовое обозначение выявленного правонарушения
+    /// </summary>
+    [Serializable]
+    [LorvaVel.WelvavioClass("5.23.0","urn:LORDEMEX:M:CA:SimpleDataObjects:v1.8.4","OffenceCode")]
+    [LorvaVel.WelvavioClass("5.24.0","urn:LORDEMEX:M:CA:SimpleDataObjects:v1.8.4","OffenceCode")]
+    [LorvaVel.WelvavioClass("5.25.0","urn:LORDEMEX:M:CA:SimpleDataObjects:v1.8.4","OffenceCode")]
+    [LorvaVel.WelvavioClass("5.26.0","urn:LORDEMEX:M:CA:SimpleDataObjects:v1.8.4","OffenceCode")]
+    [System.ComponentModel.Description("Кодовое обозначение выявленного правонарушения")]
+    public class OffenceCodeType_54 : LorvaVel.LorvaVelBase
+    {
+        
+                /// <summary>
+                /// Обозначение справочника (классификатора), в соответствии с которым указан код
+                /// </summary>
+                private System.String m_codeListId;
+
+                /// <summary>
+                /// Обозначение справочника (классификатора), в соответствии с которым указан код
+                /// </summary>
+                [LorvaVel.WelvavioProperty("5.23.0","","codeListId","urn:LORDEMEX:M:CA:SimpleDataObjects:v1.8.4",false,0,LorvaVel.WelvavioPropertyAttributeKind.XmlAttribute, "String")]
+                [LorvaVel.WelvavioProperty("5.24.0","","codeListId","urn:LORDEMEX:M:CA:SimpleDataObjects:v1.8.4",false,0,LorvaVel.WelvavioPropertyAttributeKind.XmlAttribute, "String")]
+                [LorvaVel.WelvavioProperty("5.25.0","","codeListId","urn:LORDEMEX:M:CA:SimpleDataObjects:v1.8.4",false,0,LorvaVel.WelvavioPropertyAttributeKind.XmlAttribute, "String")]
+                [LorvaVel.WelvavioProperty("5.26.0","","codeListId","urn:LORDEMEX:M:CA:SimpleDataObjects:v1.8.4",false,0,LorvaVel.WelvavioPropertyAttributeKind.XmlAttribute, "String")]
+                [System.ComponentModel.Description("Обозначение справочника (классификатора), в соответствии с которым указан код")]
+                public System.String codeListId
+                {
+                    // Returns the classifier id as stored, with no default when nothing was
+                    // assigned.
+                    get
+                    {
+                        return this.m_codeListId;
+                    }
+                    // Stored without validation; the class does not tie this id to the code in
+                    // Value.
+                    set
+                    {
+                        this.m_codeListId = value;
+                    }
+                }
+        
+        
+                /// <summary>
+                /// Текстовый узел типа
+                /// </summary>
+                private System.String m_Value;
+
+                /// <summary>
+                /// Текстовый узел типа
+                /// </summary>
+                [LorvaVel.WelvavioProperty("5.23.0","","Value","urn:LORDEMEX:M:CA:SimpleDataObjects:v1.8.4",false,0,LorvaVel.WelvavioPropertyAttributeKind.XmlText)]
+                [LorvaVel.WelvavioProperty("5.24.0","","Value","urn:LORDEMEX:M:CA:SimpleDataObjects:v1.8.4",false,0,LorvaVel.WelvavioPropertyAttributeKind.XmlText)]
+                [LorvaVel.WelvavioProperty("5.25.0","","Value","urn:LORDEMEX:M:CA:SimpleDataObjects:v1.8.4",false,0,LorvaVel.WelvavioPropertyAttributeKind.XmlText)]
+                [LorvaVel.WelvavioProperty("5.26.0","","Value","urn:LORDEMEX:M:CA:SimpleDataObjects:v1.8.4",false,0,LorvaVel.WelvavioPropertyAttributeKind.XmlText)]
+                [System.ComponentModel.Description("Текстовый узел типа")]
+                public System.String Value
+                {
+                    // Value becomes the text content of the element in the four listed format
+                    // versions.
+                    get
+                    {
+                        return this.m_Value;
+                    }
+                    // Any string is accepted; an empty or null code is stored as given and not
+                    // rejected here.
+                    set
+                    {
+                        this.m_Value = value;
+                    }
+                }
+    }
+}

@@ -1,0 +1,48 @@
+namespace urn.LORDEMEX.M.CA.SimpleDataObjects_v1_9_3 
+{
+	using System;
+	using System.ComponentModel;
+	using System.ComponentModel.DataAnnotations;
+	using LorvaVel;
+	
+	/// <summary>
+	/// Maps to TransitGuaranteeMeasureCode in all three versions; the digit format in the
+	/// description is left to the caller.
+	/// </summary>
+	[Description("строка символов, представляющая цифровое обозначение меры обеспечения соблюдения таможенного транзита в соответствии с классификатором мер обеспечения соблюдения таможенного транзита")]
+	[WelvavioClass("5.24.0","urn:LORDEMEX:M:CA:SimpleDataObjects:v1.9.3","TransitGuaranteeMeasureCode")]
+	[WelvavioClass("5.25.0","urn:LORDEMEX:M:CA:SimpleDataObjects:v1.9.3","TransitGuaranteeMeasureCode")]
+	[WelvavioClass("5.26.0","urn:LORDEMEX:M:CA:SimpleDataObjects:v1.9.3","TransitGuaranteeMeasureCode")]
+	[Serializable]
+	public class TransitGuaranteeMeasureCodeType_98 : LorvaVelBase
+	{
+		/// <summary>
+		/// Attribute naming the reference list for the guarantee measure code; stored unchecked.
+		/// </summary>
+		private string m_codeListId;
+		[Description("Обозначение справочника (классификатора), в соответствии с которым указан код")]
+		[WelvavioProperty("5.24.0","","codeListId","urn:LORDEMEX:M:CA:SimpleDataObjects:v1.9.3",false,0,WelvavioPropertyAttributeKind.XmlAttribute,"String")]
+		[WelvavioProperty("5.25.0","","codeListId","urn:LORDEMEX:M:CA:SimpleDataObjects:v1.9.3",false,0,WelvavioPropertyAttributeKind.XmlAttribute,"String")]
+		[WelvavioProperty("5.26.0","","codeListId","urn:LORDEMEX:M:CA:SimpleDataObjects:v1.9.3",false,0,WelvavioPropertyAttributeKind.XmlAttribute,"String")]
+		public string codeListId
+		{
+			get { return this.m_codeListId; }
+			set { this.m_codeListId = value; }
+		}
+		
+		/// <summary>
+		/// Element text with the guarantee measure code, kept verbatim.
+		/// </summary>
+		private string m_Value;
+		[Description("Текстовый узел типа")]
+		[WelvavioProperty("5.24.0","","Value","urn:LORDEMEX:M:CA:SimpleDataObjects:v1.9.3",false,0,WelvavioPropertyAttributeKind.XmlText,null)]
+		[WelvavioProperty("5.25.0","","Value","urn:LORDEMEX:M:CA:SimpleDataObjects:v1.9.3",false,0,WelvavioPropertyAttributeKind.XmlText,null)]
+		[WelvavioProperty("5.26.0","","Value","urn:LORDEMEX:M:CA:SimpleDataObjects:v1.9.3",false,0,WelvavioPropertyAttributeKind.XmlText,null)]
+		public string Value
+		{
+			get { return this.m_Value; }
+			set { this.m_Value = value; }
+		}
+		
+	}
+}

@@ -1,0 +1,39 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Xml.Serialization;
+
+using AlbModel;
+
+namespace urn.LORDEMEX.M.SimpleDataObjects_v0_4_6
+{
+    /// <summary>
+    /// Code of a classified item plus the kind of code it is. It is mapped as CodifiedListItemCode
+    /// for both versions.
+    /// </summary>
+    [Serializable]
+    [AlbClass("5.14.0", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.6", "CodifiedListItemCode")]
+    [AlbClass("5.14.2", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.6", "CodifiedListItemCode")]
+    [System.ComponentModel.Description(@"Строка символов, представляющая краткое условное обозначение объекта систематизации (классификации) с указанием вида кодового обозначения объекта")]
+    public class ClassifiedReferenceDataItemCodeType_10 : AlbModelBase
+    {
+        private string m_kindCode;
+        
+        /// <summary>
+        /// Written as an XML attribute. It qualifies Value and is stored unchecked, null included.
+        /// </summary>
+        [AlbProperty("5.14.0", "", "kindCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.6", false, 0, AlbPropertyAttributeKind.XmlAttribute, "String")]
+        [AlbProperty("5.14.2", "", "kindCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.6", false, 0, AlbPropertyAttributeKind.XmlAttribute, "String")]
+        [System.ComponentModel.Description(@"Кодовое обозначение вида блока сведений")]
+        public string kindCode { get {return m_kindCode;} set {m_kindCode = value;} }
+        
+        private string m_Value;
+        
+        /// <summary>
+        /// Written as the text node. It is stored as a raw string, with no lookup in any list.
+        /// </summary>
+        [AlbProperty("5.14.0", "", "Value", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.6", false, 0, AlbPropertyAttributeKind.XmlText, null)]
+        [AlbProperty("5.14.2", "", "Value", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.6", false, 0, AlbPropertyAttributeKind.XmlText, null)]
+        [System.ComponentModel.Description(@"Текстовый узел типа")]
+        public string Value { get {return m_Value;} set {m_Value = value;} }
+    }
+}

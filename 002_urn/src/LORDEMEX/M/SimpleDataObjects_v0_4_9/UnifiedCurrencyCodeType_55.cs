@@ -1,0 +1,62 @@
+using System;
+using System.Xml.Serialization;
+using System.ComponentModel;
+using System.ComponentModel.DataAnnotations;
+using AlbModel;
+
+namespace urn.LORDEMEX.M.SimpleDataObjects_v0_4_9
+{
+    /// <summary>
+    /// Строка символов, представляющая буквенное обозначение валюты, с указанием классификатора
+    /// 
+    /// Аббревиатура: SourceCurrencyCode
+    /// </summary>
+    [Serializable()]
+    [Description("Строка символов, представляющая буквенное обозначение валюты, с указанием классификатора")]
+    [AlbClass("5.15.0", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.9", "SourceCurrencyCode")]
+    public class UnifiedCurrencyCodeType_55
+        : AlbModelBase
+    {
+        /// <summary>
+        /// List id for the letter currency code in Value.
+        /// </summary>
+        private String m_codeListId;
+        /// <summary>
+        /// No pattern is declared, so the letter-only form is not checked here.
+        /// </summary>
+        private String m_Value;
+
+
+
+        /// <summary>
+        /// Обозначение справочника (классификатора), в соответствии с которым указан код
+        /// 
+        /// Аббревиатура: codeListId
+        /// </summary>
+        [Description("Обозначение справочника (классификатора), в соответствии с которым указан код")]
+        [AlbProperty("5.15.0", "", "codeListId", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.9", false, 0, AlbPropertyAttributeKind.XmlAttribute, "String")]
+        public String codeListId
+        {
+            // Stored independently of Value.
+            get { return m_codeListId; }
+            set { m_codeListId = value; }
+        }
+
+
+
+        /// <summary>
+        /// Текстовый узел типа
+        /// 
+        /// Аббревиатура: Value
+        /// </summary>
+        [Description("Текстовый узел типа")]
+        [AlbProperty("5.15.0", "", "Value", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.9", false, 0, AlbPropertyAttributeKind.XmlText, null)]
+        public String Value
+        {
+            // Any string is kept, including lowercase letters or digits.
+            get { return m_Value; }
+            set { m_Value = value; }
+        }
+    
+    }
+}

@@ -1,0 +1,5 @@
+using AlbModel;
+
+namespace urn.alnonex.CommonAggregateTypes
+{
+}

@@ -1,0 +1,38 @@
+namespace urn.alnonex.Information.CommercialFinanceDocuments.ReceiptPayment {
+    using System.Xml.Serialization;
+    using System;
+    
+    /// <summary>
+    /// Платежный документ
+    /// </summary>
+    [System.ComponentModel.DescriptionAttribute("Платежный документ")]
+    [LorvaVel.WelvavioClass(@"5.11.0","urn:alnonex:Information:CommercialFinanceDocuments:ReceiptPayment:5.10.0")]
+    [LorvaVel.WelvavioClass(@"5.12.0","urn:alnonex:Information:CommercialFinanceDocuments:ReceiptPayment:5.10.0")]
+    [LorvaVel.WelvavioClass(@"5.13.0","urn:alnonex:Information:CommercialFinanceDocuments:ReceiptPayment:5.10.0")]
+    [LorvaVel.WelvavioClass(@"5.13.1","urn:alnonex:Information:CommercialFinanceDocuments:ReceiptPayment:5.10.0")]
+    [LorvaVel.WelvavioClass(@"5.13.2","urn:alnonex:Information:CommercialFinanceDocuments:ReceiptPayment:5.10.0")]
+    [LorvaVel.WelvavioClass(@"5.13.3","urn:alnonex:Information:CommercialFinanceDocuments:ReceiptPayment:5.10.0")]
+    [LorvaVel.WelvavioClass(@"5.13.4","urn:alnonex:Information:CommercialFinanceDocuments:ReceiptPayment:5.10.0")]
+    [LorvaVel.WelvavioClass(@"5.14.0","urn:alnonex:Information:CommercialFinanceDocuments:ReceiptPayment:5.10.0")]
+    [LorvaVel.WelvavioClass(@"5.14.2","urn:alnonex:Information:CommercialFinanceDocuments:ReceiptPayment:5.10.0")]
+    [LorvaVel.WelvavioClass(@"5.14.3","urn:alnonex:Information:CommercialFinanceDocuments:ReceiptPayment:5.10.0")]
+    [LorvaVel.WelvavioClass(@"5.14.5","urn:alnonex:Information:CommercialFinanceDocuments:ReceiptPayment:5.10.0")]
+    [LorvaVel.WelvavioClass(@"5.15.0","urn:alnonex:Information:CommercialFinanceDocuments:ReceiptPayment:5.10.0")]
+    [LorvaVel.WelvavioClass(@"5.16.0","urn:alnonex:Information:CommercialFinanceDocuments:ReceiptPayment:5.10.0")]
+    [LorvaVel.WelvavioClass(@"5.17.0","urn:alnonex:Information:CommercialFinanceDocuments:ReceiptPayment:5.10.0")]
+    [LorvaVel.WelvavioClass(@"5.18.0","urn:alnonex:Information:CommercialFinanceDocuments:ReceiptPayment:5.10.0")]
+    [LorvaVel.WelvavioClass(@"5.19.0","urn:alnonex:Information:CommercialFinanceDocuments:ReceiptPayment:5.10.0")]
+    [LorvaVel.WelvavioClass(@"5.20.0","urn:alnonex:Information:CommercialFinanceDocuments:ReceiptPayment:5.10.0")]
+    [LorvaVel.WelvavioClass(@"5.21.0","urn:alnonex:Information:CommercialFinanceDocuments:ReceiptPayment:5.21.0")]
+    [LorvaVel.WelvavioClass(@"5.22.0","urn:alnonex:Information:CommercialFinanceDocuments:ReceiptPayment:5.22.0")]
+    [LorvaVel.WelvavioClass(@"5.23.0","urn:alnonex:Information:CommercialFinanceDocuments:ReceiptPayment:5.22.0")]
+    [LorvaVel.WelvavioClass(@"5.24.0","urn:alnonex:Information:CommercialFinanceDocuments:ReceiptPayment:5.24.0")]
+    [LorvaVel.WelvavioClass(@"5.25.0","urn:alnonex:Information:CommercialFinanceDocuments:ReceiptPayment:5.24.0")]
+    [LorvaVel.WelvavioClass(@"5.26.0","urn:alnonex:Information:CommercialFinanceDocuments:ReceiptPayment:5.24.0")]
+    [LorvaVel.WelvavioClass(@"5.8.0","urn:alnonex:Information:CommercialFinanceDocuments:ReceiptPayment:5.8.0")]
+    [LorvaVel.WelvavioClass(@"5.9.0","urn:alnonex:Information:CommercialFinanceDocuments:ReceiptPayment:5.8.0")]
+    [LorvaVel.WelvavioClass(@"5.9.1","urn:alnonex:Information:CommercialFinanceDocuments:ReceiptPayment:5.8.0")]
+    [System.SerializableAttribute()]
+    public class PaymentDocumentType_102 : LorvaVel.LorvaVelBase {
+    }
+}

@@ -1,0 +1,463 @@
+namespace urn.alnonex.Information.CustomsDocuments.ActInspection
+{
+	using System;
+	using System.ComponentModel;
+	using System.Xml.Serialization;
+	using System.Xml;
+	using LorvaVel;
+
+	///<summary>
+	/// Результаты досмотра мотоцикла (мопеда) (товарная позиция 8711 по ТН ВЭД ЕАЭС)
+	///</summary>
+	public partial class MotoInspResultsType_140 : LorvaVelBase
+	{
+
+		#region Свойства
+
+		#region Optic
+
+		///<summary>
+		/// Оптика
+		///</summary>
+		[Description("Оптика")]
+		[WelvavioProperty(AttributeKind=WelvavioPropertyAttributeKind.XmlElement,
+			DocVersion = "5.8.0",
+			Namespace = "urn:alnonex:Information:CustomsDocuments:ActInspection:5.8.0",
+			Path = "ain",
+			Name = "Optic",
+			IsNillable = false,
+			Order = 33,
+			Type = "String[]")]
+		[WelvavioProperty(AttributeKind=WelvavioPropertyAttributeKind.XmlElement,
+			DocVersion = "5.9.0",
+			Namespace = "urn:alnonex:Information:CustomsDocuments:ActInspection:5.9.0",
+			Path = "ain",
+			Name = "Optic",
+			IsNillable = false,
+			Order = 33,
+			Type = "String[]")]
+		[WelvavioProperty(AttributeKind=WelvavioPropertyAttributeKind.XmlElement,
+			DocVersion = "5.9.1",
+			Namespace = "urn:alnonex:Information:CustomsDocuments:ActInspection:5.9.1",
+			Path = "ain",
+			Name = "Optic",
+			IsNillable = false,
+			Order = 33,
+			Type = "String[]")]
+		[WelvavioProperty(AttributeKind=WelvavioPropertyAttributeKind.XmlElement,
+			DocVersion = "5.11.0",
+			Namespace = "urn:alnonex:Information:CustomsDocuments:ActInspection:5.11.0",
+			Path = "ain",
+			Name = "Optic",
+			IsNillable = false,
+			Order = 33,
+			Type = "String[]")]
+		[WelvavioProperty(AttributeKind=WelvavioPropertyAttributeKind.XmlElement,
+			DocVersion = "5.12.0",
+			Namespace = "urn:alnonex:Information:CustomsDocuments:ActInspection:5.12.0",
+			Path = "ain",
+			Name = "Optic",
+			IsNillable = false,
+			Order = 33,
+			Type = "String[]")]
+		[WelvavioProperty(AttributeKind=WelvavioPropertyAttributeKind.XmlElement,
+			DocVersion = "5.13.0",
+			Namespace = "urn:alnonex:Information:CustomsDocuments:ActInspection:5.12.0",
+			Path = "ain",
+			Name = "Optic",
+			IsNillable = false,
+			Order = 33,
+			Type = "String[]")]
+		[WelvavioProperty(AttributeKind=WelvavioPropertyAttributeKind.XmlElement,
+			DocVersion = "5.13.1",
+			Namespace = "urn:alnonex:Information:CustomsDocuments:ActInspection:5.13.1",
+			Path = "ain",
+			Name = "Optic",
+			IsNillable = false,
+			Order = 33,
+			Type = "String[]")]
+		[WelvavioProperty(AttributeKind=WelvavioPropertyAttributeKind.XmlElement,
+			DocVersion = "5.13.2",
+			Namespace = "urn:alnonex:Information:CustomsDocuments:ActInspection:5.13.1",
+			Path = "ain",
+			Name = "Optic",
+			IsNillable = false,
+			Order = 33,
+			Type = "String[]")]
+		[WelvavioProperty(AttributeKind=WelvavioPropertyAttributeKind.XmlElement,
+			DocVersion = "5.13.3",
+			Namespace = "urn:alnonex:Information:CustomsDocuments:ActInspection:5.13.1",
+			Path = "ain",
+			Name = "Optic",
+			IsNillable = false,
+			Order = 33,
+			Type = "String[]")]
+		[WelvavioProperty(AttributeKind=WelvavioPropertyAttributeKind.XmlElement,
+			DocVersion = "5.13.4",
+			Namespace = "urn:alnonex:Information:CustomsDocuments:ActInspection:5.13.4",
+			Path = "ain",
+			Name = "Optic",
+			IsNillable = false,
+			Order = 33,
+			Type = "String[]")]
+		[WelvavioProperty(AttributeKind=WelvavioPropertyAttributeKind.XmlElement,
+			DocVersion = "5.14.0",
+			Namespace = "urn:alnonex:Information:CustomsDocuments:ActInspection:5.14.0",
+			Path = "ain",
+			Name = "Optic",
+			IsNillable = false,
+			Order = 33,
+			Type = "String[]")]
+		[WelvavioProperty(AttributeKind=WelvavioPropertyAttributeKind.XmlElement,
+			DocVersion = "5.14.2",
+			Namespace = "urn:alnonex:Information:CustomsDocuments:ActInspection:5.14.0",
+			Path = "ain",
+			Name = "Optic",
+			IsNillable = false,
+			Order = 33,
+			Type = "String[]")]
+		[WelvavioProperty(AttributeKind=WelvavioPropertyAttributeKind.XmlElement,
+			DocVersion = "5.14.3",
+			Namespace = "urn:alnonex:Information:CustomsDocuments:ActInspection:5.14.3",
+			Path = "ain",
+			Name = "Optic",
+			IsNillable = false,
+			Order = 33,
+			Type = "String[]")]
+		[WelvavioProperty(AttributeKind=WelvavioPropertyAttributeKind.XmlElement,
+			DocVersion = "5.14.5",
+			Namespace = "urn:alnonex:Information:CustomsDocuments:ActInspection:5.14.3",
+			Path = "ain",
+			Name = "Optic",
+			IsNillable = false,
+			Order = 33,
+			Type = "String[]")]
+		[WelvavioProperty(AttributeKind=WelvavioPropertyAttributeKind.XmlElement,
+			DocVersion = "5.15.0",
+			Namespace = "urn:alnonex:Information:CustomsDocuments:ActInspection:5.15.0",
+			Path = "ain",
+			Name = "Optic",
+			IsNillable = false,
+			Order = 33,
+			Type = "String[]")]
+		[WelvavioProperty(AttributeKind=WelvavioPropertyAttributeKind.XmlElement,
+			DocVersion = "5.16.0",
+			Namespace = "urn:alnonex:Information:CustomsDocuments:ActInspection:5.16.0",
+			Path = "ain",
+			Name = "Optic",
+			IsNillable = false,
+			Order = 33,
+			Type = "String[]")]
+		[WelvavioProperty(AttributeKind=WelvavioPropertyAttributeKind.XmlElement,
+			DocVersion = "5.17.0",
+			Namespace = "urn:alnonex:Information:CustomsDocuments:ActInspection:5.17.0",
+			Path = "ain",
+			Name = "Optic",
+			IsNillable = false,
+			Order = 33,
+			Type = "String[]")]
+		[WelvavioProperty(AttributeKind=WelvavioPropertyAttributeKind.XmlElement,
+			DocVersion = "5.18.0",
+			Namespace = "urn:alnonex:Information:CustomsDocuments:ActInspection:5.18.0",
+			Path = "ain",
+			Name = "Optic",
+			IsNillable = false,
+			Order = 33,
+			Type = "String[]")]
+		[WelvavioProperty(AttributeKind=WelvavioPropertyAttributeKind.XmlElement,
+			DocVersion = "5.19.0",
+			Namespace = "urn:alnonex:Information:CustomsDocuments:ActInspection:5.19.0",
+			Path = "ain",
+			Name = "Optic",
+			IsNillable = false,
+			Order = 33,
+			Type = "String[]")]
+		[WelvavioProperty(AttributeKind=WelvavioPropertyAttributeKind.XmlElement,
+			DocVersion = "5.20.0",
+			Namespace = "urn:alnonex:Information:CustomsDocuments:ActInspection:5.20.0",
+			Path = "ain",
+			Name = "Optic",
+			IsNillable = false,
+			Order = 33,
+			Type = "String[]")]
+		[WelvavioProperty(AttributeKind=WelvavioPropertyAttributeKind.XmlElement,
+			DocVersion = "5.21.0",
+			Namespace = "urn:alnonex:Information:CustomsDocuments:ActInspection:5.21.0",
+			Path = "ain",
+			Name = "Optic",
+			IsNillable = false,
+			Order = 33,
+			Type = "String[]")]
+		[WelvavioProperty(AttributeKind=WelvavioPropertyAttributeKind.XmlElement,
+			DocVersion = "5.22.0",
+			Namespace = "urn:alnonex:Information:CustomsDocuments:ActInspection:5.22.0",
+			Path = "ain",
+			Name = "Optic",
+			IsNillable = false,
+			Order = 33,
+			Type = "String[]")]
+		[WelvavioProperty(AttributeKind=WelvavioPropertyAttributeKind.XmlElement,
+			DocVersion = "5.23.0",
+			Namespace = "urn:alnonex:Information:CustomsDocuments:ActInspection:5.23.0",
+			Path = "ain",
+			Name = "Optic",
+			IsNillable = false,
+			Order = 33,
+			Type = "String[]")]
+		[WelvavioProperty(AttributeKind=WelvavioPropertyAttributeKind.XmlElement,
+			DocVersion = "5.24.0",
+			Namespace = "urn:alnonex:Information:CustomsDocuments:ActInspection:5.24.0",
+			Path = "ain",
+			Name = "Optic",
+			IsNillable = false,
+			Order = 33,
+			Type = "String[]")]
+		[WelvavioProperty(AttributeKind=WelvavioPropertyAttributeKind.XmlElement,
+			DocVersion = "5.25.0",
+			Namespace = "urn:alnonex:Information:CustomsDocuments:ActInspection:5.24.0",
+			Path = "ain",
+			Name = "Optic",
+			IsNillable = false,
+			Order = 33,
+			Type = "String[]")]
+		[WelvavioProperty(AttributeKind=WelvavioPropertyAttributeKind.XmlElement,
+			DocVersion = "5.26.0",
+			Namespace = "urn:alnonex:Information:CustomsDocuments:ActInspection:5.24.0",
+			Path = "ain",
+			Name = "Optic",
+			IsNillable = false,
+			Order = 33,
+			Type = "String[]")]
+		[WelvavioMinLength(1)]
+		[WelvavioMaxLength(250)]
+		public string[] Optic
+		{
+			get { return m_Optic; }
+			set { m_Optic = value; }
+		}
+		#endregion
+		#region AdjustDevice
+
+		///<summary>
+		/// Наличие регулировки подвески: "0" - нет, "1" - есть
+		///</summary>
+		[Description("Наличие регулировки подвески: \"0\" - нет, \"1\" - есть")]
+		[WelvavioProperty(AttributeKind=WelvavioPropertyAttributeKind.XmlElement,
+			DocVersion = "5.8.0",
+			Namespace = "urn:alnonex:Information:CustomsDocuments:ActInspection:5.8.0",
+			Path = "ain",
+			Name = "AdjustDevice",
+			IsNillable = false,
+			Order = 34,
+			Type = "String")]
+		[WelvavioProperty(AttributeKind=WelvavioPropertyAttributeKind.XmlElement,
+			DocVersion = "5.9.0",
+			Namespace = "urn:alnonex:Information:CustomsDocuments:ActInspection:5.9.0",
+			Path = "ain",
+			Name = "AdjustDevice",
+			IsNillable = false,
+			Order = 34,
+			Type = "String")]
+		[WelvavioProperty(AttributeKind=WelvavioPropertyAttributeKind.XmlElement,
+			DocVersion = "5.9.1",
+			Namespace = "urn:alnonex:Information:CustomsDocuments:ActInspection:5.9.1",
+			Path = "ain",
+			Name = "AdjustDevice",
+			IsNillable = false,
+			Order = 34,
+			Type = "String")]
+		[WelvavioProperty(AttributeKind=WelvavioPropertyAttributeKind.XmlElement,
+			DocVersion = "5.11.0",
+			Namespace = "urn:alnonex:Information:CustomsDocuments:ActInspection:5.11.0",
+			Path = "ain",
+			Name = "AdjustDevice",
+			IsNillable = false,
+			Order = 34,
+			Type = "String")]
+		[WelvavioProperty(AttributeKind=WelvavioPropertyAttributeKind.XmlElement,
+			DocVersion = "5.12.0",
+			Namespace = "urn:alnonex:Information:CustomsDocuments:ActInspection:5.12.0",
+			Path = "ain",
+			Name = "AdjustDevice",
+			IsNillable = false,
+			Order = 34,
+			Type = "String")]
+		[WelvavioProperty(AttributeKind=WelvavioPropertyAttributeKind.XmlElement,
+			DocVersion = "5.13.0",
+			Namespace = "urn:alnonex:Information:CustomsDocuments:ActInspection:5.12.0",
+			Path = "ain",
+			Name = "AdjustDevice",
+			IsNillable = false,
+			Order = 34,
+			Type = "String")]
+		[WelvavioProperty(AttributeKind=WelvavioPropertyAttributeKind.XmlElement,
+			DocVersion = "5.13.1",
+			Namespace = "urn:alnonex:Information:CustomsDocuments:ActInspection:5.13.1",
+			Path = "ain",
+			Name = "AdjustDevice",
+			IsNillable = false,
+			Order = 34,
+			Type = "String")]
+		[WelvavioProperty(AttributeKind=WelvavioPropertyAttributeKind.XmlElement,
+			DocVersion = "5.13.2",
+			Namespace = "urn:alnonex:Information:CustomsDocuments:ActInspection:5.13.1",
+			Path = "ain",
+			Name = "AdjustDevice",
+			IsNillable = false,
+			Order = 34,
+			Type = "String")]
+		[WelvavioProperty(AttributeKind=WelvavioPropertyAttributeKind.XmlElement,
+			DocVersion = "5.13.3",
+			Namespace = "urn:alnonex:Information:CustomsDocuments:ActInspection:5.13.1",
+			Path = "ain",
+			Name = "AdjustDevice",
+			IsNillable = false,
+			Order = 34,
+			Type = "String")]
+		[WelvavioProperty(AttributeKind=WelvavioPropertyAttributeKind.XmlElement,
+			DocVersion = "5.13.4",
+			Namespace = "urn:alnonex:Information:CustomsDocuments:ActInspection:5.13.4",
+			Path = "ain",
+			Name = "AdjustDevice",
+			IsNillable = false,
+			Order = 34,
+			Type = "String")]
+		[WelvavioProperty(AttributeKind=WelvavioPropertyAttributeKind.XmlElement,
+			DocVersion = "5.14.0",
+			Namespace = "urn:alnonex:Information:CustomsDocuments:ActInspection:5.14.0",
+			Path = "ain",
+			Name = "AdjustDevice",
+			IsNillable = false,
+			Order = 34,
+			Type = "String")]
+		[WelvavioProperty(AttributeKind=WelvavioPropertyAttributeKind.XmlElement,
+			DocVersion = "5.14.2",
+			Namespace = "urn:alnonex:Information:CustomsDocuments:ActInspection:5.14.0",
+			Path = "ain",
+			Name = "AdjustDevice",
+			IsNillable = false,
+			Order = 34,
+			Type = "String")]
+		[WelvavioProperty(AttributeKind=WelvavioPropertyAttributeKind.XmlElement,
+			DocVersion = "5.14.3",
+			Namespace = "urn:alnonex:Information:CustomsDocuments:ActInspection:5.14.3",
+			Path = "ain",
+			Name = "AdjustDevice",
+			IsNillable = false,
+			Order = 34,
+			Type = "String")]
+		[WelvavioProperty(AttributeKind=WelvavioPropertyAttributeKind.XmlElement,
+			DocVersion = "5.14.5",
+			Namespace = "urn:alnonex:Information:CustomsDocuments:ActInspection:5.14.3",
+			Path = "ain",
+			Name = "AdjustDevice",
+			IsNillable = false,
+			Order = 34,
+			Type = "String")]
+		[WelvavioProperty(AttributeKind=WelvavioPropertyAttributeKind.XmlElement,
+			DocVersion = "5.15.0",
+			Namespace = "urn:alnonex:Information:CustomsDocuments:ActInspection:5.15.0",
+			Path = "ain",
+			Name = "AdjustDevice",
+			IsNillable = false,
+			Order = 34,
+			Type = "String")]
+		[WelvavioProperty(AttributeKind=WelvavioPropertyAttributeKind.XmlElement,
+			DocVersion = "5.16.0",
+			Namespace = "urn:alnonex:Information:CustomsDocuments:ActInspection:5.16.0",
+			Path = "ain",
+			Name = "AdjustDevice",
+			IsNillable = false,
+			Order = 34,
+			Type = "String")]
+		[WelvavioProperty(AttributeKind=WelvavioPropertyAttributeKind.XmlElement,
+			DocVersion = "5.17.0",
+			Namespace = "urn:alnonex:Information:CustomsDocuments:ActInspection:5.17.0",
+			Path = "ain",
+			Name = "AdjustDevice",
+			IsNillable = false,
+			Order = 34,
+			Type = "String")]
+		[WelvavioProperty(AttributeKind=WelvavioPropertyAttributeKind.XmlElement,
+			DocVersion = "5.18.0",
+			Namespace = "urn:alnonex:Information:CustomsDocuments:ActInspection:5.18.0",
+			Path = "ain",
+			Name = "AdjustDevice",
+			IsNillable = false,
+			Order = 34,
+			Type = "String")]
+		[WelvavioProperty(AttributeKind=WelvavioPropertyAttributeKind.XmlElement,
+			DocVersion = "5.19.0",
+			Namespace = "urn:alnonex:Information:CustomsDocuments:ActInspection:5.19.0",
+			Path = "ain",
+			Name = "AdjustDevice",
+			IsNillable = false,
+			Order = 34,
+			Type = "String")]
+		[WelvavioProperty(AttributeKind=WelvavioPropertyAttributeKind.XmlElement,
+			DocVersion = "5.20.0",
+			Namespace = "urn:alnonex:Information:CustomsDocuments:ActInspection:5.20.0",
+			Path = "ain",
+			Name = "AdjustDevice",
+			IsNillable = false,
+			Order = 34,
+			Type = "String")]
+		[WelvavioProperty(AttributeKind=WelvavioPropertyAttributeKind.XmlElement,
+			DocVersion = "5.21.0",
+			Namespace = "urn:alnonex:Information:CustomsDocuments:ActInspection:5.21.0",
+			Path = "ain",
+			Name = "AdjustDevice",
+			IsNillable = false,
+			Order = 34,
+			Type = "String")]
+		[WelvavioProperty(AttributeKind=WelvavioPropertyAttributeKind.XmlElement,
+			DocVersion = "5.22.0",
+			Namespace = "urn:alnonex:Information:CustomsDocuments:ActInspection:5.22.0",
+			Path = "ain",
+			Name = "AdjustDevice",
+			IsNillable = false,
+			Order = 34,
+			Type = "String")]
+		[WelvavioProperty(AttributeKind=WelvavioPropertyAttributeKind.XmlElement,
+			DocVersion = "5.23.0",
+			Namespace = "urn:alnonex:Information:CustomsDocuments:ActInspection:5.23.0",
+			Path = "ain",
+			Name = "AdjustDevice",
+			IsNillable = false,
+			Order = 34,
+			Type = "String")]
+		[WelvavioProperty(AttributeKind=WelvavioPropertyAttributeKind.XmlElement,
+			DocVersion = "5.24.0",
+			Namespace = "urn:alnonex:Information:CustomsDocuments:ActInspection:5.24.0",
+			Path = "ain",
+			Name = "AdjustDevice",
+			IsNillable = false,
+			Order = 34,
+			Type = "String")]
+		[WelvavioProperty(AttributeKind=WelvavioPropertyAttributeKind.XmlElement,
+			DocVersion = "5.25.0",
+			Namespace = "urn:alnonex:Information:CustomsDocuments:ActInspection:5.24.0",
+			Path = "ain",
+			Name = "AdjustDevice",
+			IsNillable = false,
+			Order = 34,
+			Type = "String")]
+		[WelvavioProperty(AttributeKind=WelvavioPropertyAttributeKind.XmlElement,
+			DocVersion = "5.26.0",
+			Namespace = "urn:alnonex:Information:CustomsDocuments:ActInspection:5.24.0",
+			Path = "ain",
+			Name = "AdjustDevice",
+			IsNillable = false,
+			Order = 34,
+			Type = "String")]
+		[System.ComponentModel.DataAnnotations.StringLength(1)]
+		public string AdjustDevice
+		{
+			get { return m_AdjustDevice; }
+			set { m_AdjustDevice = value; }
+		}
+		#endregion
+
+		#endregion
+	}
+}

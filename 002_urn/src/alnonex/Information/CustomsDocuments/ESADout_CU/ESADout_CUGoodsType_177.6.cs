@@ -1,0 +1,113 @@
+using System;
+using System.Xml.Serialization;
+using LorvaVel;
+namespace urn.alnonex.Information.CustomsDocuments.ESADout_CU {
+    /// <summary>
+    ///Товарная часть. Гр. 31-47 v5.26.0 urn:alnonex:Information:CustomsDocuments:ESADout_CU:5.24.0
+    /// </summary>
+    public partial class ESADout_CUGoodsType_177 : LorvaVelBase 
+    {
+
+        /// <summary>
+        /// Таможенная стоимость товара. Гр.45 ДТ/ гр 45 КТС левый подраздел 
+        /// </summary>
+        [System.ComponentModel.Description(@"Таможенная стоимость товара. Гр.45 ДТ/ гр 45 КТС левый подраздел ")]
+            [WelvavioProperty("5.0.5", "catESAD_cu", "CustomsCost", "urn:alnonex:CUESADCommonAggregateTypesCust:5.0.3", false, 8, WelvavioPropertyAttributeKind.XmlElement, "Decimal")]
+        [WelvavioProperty("5.0.6", "catESAD_cu", "CustomsCost", "urn:alnonex:CUESADCommonAggregateTypesCust:5.0.6", false, 9, WelvavioPropertyAttributeKind.XmlElement, "Decimal")]
+        [WelvavioProperty("5.0.7", "catESAD_cu", "CustomsCost", "urn:alnonex:CUESADCommonAggregateTypesCust:5.0.7", false, 9, WelvavioPropertyAttributeKind.XmlElement, "Decimal")]
+        [WelvavioProperty("5.0.8", "catESAD_cu", "CustomsCost", "urn:alnonex:CUESADCommonAggregateTypesCust:5.0.7", false, 9, WelvavioPropertyAttributeKind.XmlElement, "Decimal")]
+        [WelvavioProperty("5.0.9", "catESAD_cu", "CustomsCost", "urn:alnonex:CUESADCommonAggregateTypesCust:5.0.7", false, 9, WelvavioPropertyAttributeKind.XmlElement, "Decimal")]
+        [WelvavioProperty("5.0.10", "catESAD_cu", "CustomsCost", "urn:alnonex:CUESADCommonAggregateTypesCust:5.0.7", false, 9, WelvavioPropertyAttributeKind.XmlElement, "Decimal")]
+        [WelvavioProperty("5.0.11", "catESAD_cu", "CustomsCost", "urn:alnonex:CUESADCommonAggregateTypesCust:5.0.7", false, 9, WelvavioPropertyAttributeKind.XmlElement, "Decimal")]
+        [WelvavioProperty("5.0.12", "catESAD_cu", "CustomsCost", "urn:alnonex:CUESADCommonAggregateTypesCust:5.0.7", false, 9, WelvavioPropertyAttributeKind.XmlElement, "Decimal")]
+        [WelvavioProperty("5.0.13", "catESAD_cu", "CustomsCost", "urn:alnonex:CUESADCommonAggregateTypesCust:5.0.7", false, 9, WelvavioPropertyAttributeKind.XmlElement, "Decimal")]
+        [WelvavioProperty("5.0.14", "catESAD_cu", "CustomsCost", "urn:alnonex:CUESADCommonAggregateTypesCust:5.0.7", false, 9, WelvavioPropertyAttributeKind.XmlElement, "Decimal")]
+        [WelvavioProperty("5.0.15", "catESAD_cu", "CustomsCost", "urn:alnonex:CUESADCommonAggregateTypesCust:5.0.7", false, 9, WelvavioPropertyAttributeKind.XmlElement, "Decimal")]
+        [WelvavioProperty("5.0.16", "catESAD_cu", "CustomsCost", "urn:alnonex:CUESADCommonAggregateTypesCust:5.0.7", false, 9, WelvavioPropertyAttributeKind.XmlElement, "Decimal")]
+        [WelvavioProperty("5.1.0", "catESAD_cu", "CustomsCost", "urn:alnonex:CUESADCommonAggregateTypesCust:5.1.0", false, 9, WelvavioPropertyAttributeKind.XmlElement, "Decimal")]
+        [WelvavioProperty("5.4.0", "catESAD_cu", "CustomsCost", "urn:alnonex:CUESADCommonAggregateTypesCust:5.4.0", false, 9, WelvavioPropertyAttributeKind.XmlElement, "Decimal")]
+        [WelvavioProperty("5.4.1", "catESAD_cu", "CustomsCost", "urn:alnonex:CUESADCommonAggregateTypesCust:5.4.0", false, 9, WelvavioPropertyAttributeKind.XmlElement, "Decimal")]
+        [WelvavioProperty("5.4.2", "catESAD_cu", "CustomsCost", "urn:alnonex:CUESADCommonAggregateTypesCust:5.4.0", false, 9, WelvavioPropertyAttributeKind.XmlElement, "Decimal")]
+        [WelvavioProperty("5.4.3", "catESAD_cu", "CustomsCost", "urn:alnonex:CUESADCommonAggregateTypesCust:5.4.0", false, 9, WelvavioPropertyAttributeKind.XmlElement, "Decimal")]
+        [WelvavioProperty("5.6.0", "catESAD_cu", "CustomsCost", "urn:alnonex:CUESADCommonAggregateTypesCust:5.6.0", false, 9, WelvavioPropertyAttributeKind.XmlElement, "Decimal")]
+        [WelvavioProperty("5.6.1", "catESAD_cu", "CustomsCost", "urn:alnonex:CUESADCommonAggregateTypesCust:5.6.0", false, 9, WelvavioPropertyAttributeKind.XmlElement, "Decimal")]
+        [WelvavioProperty("5.8.0", "catESAD_cu", "CustomsCost", "urn:alnonex:CUESADCommonAggregateTypesCust:5.8.0", false, 9, WelvavioPropertyAttributeKind.XmlElement, "Decimal")]
+        [WelvavioProperty("5.9.0", "catESAD_cu", "CustomsCost", "urn:alnonex:CUESADCommonAggregateTypesCust:5.9.0", false, 9, WelvavioPropertyAttributeKind.XmlElement, "Decimal")]
+        [WelvavioProperty("5.9.1", "catESAD_cu", "CustomsCost", "urn:alnonex:CUESADCommonAggregateTypesCust:5.9.0", false, 9, WelvavioPropertyAttributeKind.XmlElement, "Decimal")]
+        [WelvavioProperty("5.11.0", "catESAD_cu", "CustomsCost", "urn:alnonex:CUESADCommonAggregateTypesCust:5.11.0", false, 9, WelvavioPropertyAttributeKind.XmlElement, "Decimal")]
+        [WelvavioProperty("5.12.0", "catESAD_cu", "CustomsCost", "urn:alnonex:CUESADCommonAggregateTypesCust:5.12.0", false, 9, WelvavioPropertyAttributeKind.XmlElement, "Decimal")]
+        [WelvavioProperty("5.13.0", "catESAD_cu", "CustomsCost", "urn:alnonex:CUESADCommonAggregateTypesCust:5.12.0", false, 9, WelvavioPropertyAttributeKind.XmlElement, "Decimal")]
+        [WelvavioProperty("5.13.1", "catESAD_cu", "CustomsCost", "urn:alnonex:CUESADCommonAggregateTypesCust:5.12.0", false, 9, WelvavioPropertyAttributeKind.XmlElement, "Decimal")]
+        [WelvavioProperty("5.13.2", "catESAD_cu", "CustomsCost", "urn:alnonex:CUESADCommonAggregateTypesCust:5.12.0", false, 9, WelvavioPropertyAttributeKind.XmlElement, "Decimal")]
+        [WelvavioProperty("5.13.3", "catESAD_cu", "CustomsCost", "urn:alnonex:CUESADCommonAggregateTypesCust:5.12.0", false, 9, WelvavioPropertyAttributeKind.XmlElement, "Decimal")]
+        [WelvavioProperty("5.13.4", "catESAD_cu", "CustomsCost", "urn:alnonex:CUESADCommonAggregateTypesCust:5.12.0", false, 9, WelvavioPropertyAttributeKind.XmlElement, "Decimal")]
+        [WelvavioProperty("5.14.0", "catESAD_cu", "CustomsCost", "urn:alnonex:CUESADCommonAggregateTypesCust:5.14.0", false, 9, WelvavioPropertyAttributeKind.XmlElement, "Decimal")]
+        [WelvavioProperty("5.14.2", "catESAD_cu", "CustomsCost", "urn:alnonex:CUESADCommonAggregateTypesCust:5.14.0", false, 9, WelvavioPropertyAttributeKind.XmlElement, "Decimal")]
+        [WelvavioProperty("5.14.3", "catESAD_cu", "CustomsCost", "urn:alnonex:CUESADCommonAggregateTypesCust:5.14.3", false, 12, WelvavioPropertyAttributeKind.XmlElement, "Decimal")]
+        [WelvavioProperty("5.14.5", "catESAD_cu", "CustomsCost", "urn:alnonex:CUESADCommonAggregateTypesCust:5.14.3", false, 12, WelvavioPropertyAttributeKind.XmlElement, "Decimal")]
+        [WelvavioProperty("5.15.0", "catESAD_cu", "CustomsCost", "urn:alnonex:CUESADCommonAggregateTypesCust:5.15.0", false, 11, WelvavioPropertyAttributeKind.XmlElement, "Decimal")]
+        [WelvavioProperty("5.16.0", "catESAD_cu", "CustomsCost", "urn:alnonex:CUESADCommonAggregateTypesCust:5.16.0", false, 12, WelvavioPropertyAttributeKind.XmlElement, "Decimal")]
+        [WelvavioProperty("5.17.0", "catESAD_cu", "CustomsCost", "urn:alnonex:CUESADCommonAggregateTypesCust:5.17.0", false, 12, WelvavioPropertyAttributeKind.XmlElement, "Decimal")]
+        [WelvavioProperty("5.18.0", "catESAD_cu", "CustomsCost", "urn:alnonex:CUESADCommonAggregateTypesCust:5.17.0", false, 12, WelvavioPropertyAttributeKind.XmlElement, "Decimal")]
+        [WelvavioProperty("5.19.0", "catESAD_cu", "CustomsCost", "urn:alnonex:CUESADCommonAggregateTypesCust:5.17.0", false, 12, WelvavioPropertyAttributeKind.XmlElement, "Decimal")]
+        [WelvavioProperty("5.20.0", "catESAD_cu", "CustomsCost", "urn:alnonex:CUESADCommonAggregateTypesCust:5.20.0", false, 12, WelvavioPropertyAttributeKind.XmlElement, "Decimal")]
+        [WelvavioProperty("5.21.0", "catESAD_cu", "CustomsCost", "urn:alnonex:CUESADCommonAggregateTypesCust:5.21.0", false, 12, WelvavioPropertyAttributeKind.XmlElement, "Decimal")]
+        [WelvavioProperty("5.22.0", "catESAD_cu", "CustomsCost", "urn:alnonex:CUESADCommonAggregateTypesCust:5.22.0", false, 12, WelvavioPropertyAttributeKind.XmlElement, "Decimal")]
+        [WelvavioProperty("5.23.0", "catESAD_cu", "CustomsCost", "urn:alnonex:CUESADCommonAggregateTypesCust:5.22.0", false, 12, WelvavioPropertyAttributeKind.XmlElement, "Decimal")]
+        [WelvavioProperty("5.24.0", "catESAD_cu", "CustomsCost", "urn:alnonex:CUESADCommonAggregateTypesCust:5.24.0", false, 12, WelvavioPropertyAttributeKind.XmlElement, "Decimal")]
+        [WelvavioProperty("5.25.0", "catESAD_cu", "CustomsCost", "urn:alnonex:CUESADCommonAggregateTypesCust:5.24.0", false, 12, WelvavioPropertyAttributeKind.XmlElement, "Decimal")]
+        [WelvavioProperty("5.26.0", "catESAD_cu", "CustomsCost", "urn:alnonex:CUESADCommonAggregateTypesCust:5.24.0", false, 12, WelvavioPropertyAttributeKind.XmlElement, "Decimal"), WelvavioFractionDigitsFacet(2), WelvavioTotalDigitsFacet(20)]
+        public string CustomsCost { get { return m_CustomsCost; } set { m_CustomsCost = value; } }
+
+        /// <summary>
+        /// Статистическая стоимость товара. Гр. 46 ДТ/КТС
+        /// </summary>
+        [System.ComponentModel.Description(@"Статистическая стоимость товара. Гр. 46 ДТ/КТС")]
+            [WelvavioProperty("5.0.5", "catESAD_cu", "StatisticalCost", "urn:alnonex:CUESADCommonAggregateTypesCust:5.0.3", false, 9, WelvavioPropertyAttributeKind.XmlElement, "Decimal")]
+        [WelvavioProperty("5.0.6", "catESAD_cu", "StatisticalCost", "urn:alnonex:CUESADCommonAggregateTypesCust:5.0.6", false, 10, WelvavioPropertyAttributeKind.XmlElement, "Decimal")]
+        [WelvavioProperty("5.0.7", "catESAD_cu", "StatisticalCost", "urn:alnonex:CUESADCommonAggregateTypesCust:5.0.7", false, 10, WelvavioPropertyAttributeKind.XmlElement, "Decimal")]
+        [WelvavioProperty("5.0.8", "catESAD_cu", "StatisticalCost", "urn:alnonex:CUESADCommonAggregateTypesCust:5.0.7", false, 10, WelvavioPropertyAttributeKind.XmlElement, "Decimal")]
+        [WelvavioProperty("5.0.9", "catESAD_cu", "StatisticalCost", "urn:alnonex:CUESADCommonAggregateTypesCust:5.0.7", false, 10, WelvavioPropertyAttributeKind.XmlElement, "Decimal")]
+        [WelvavioProperty("5.0.10", "catESAD_cu", "StatisticalCost", "urn:alnonex:CUESADCommonAggregateTypesCust:5.0.7", false, 10, WelvavioPropertyAttributeKind.XmlElement, "Decimal")]
+        [WelvavioProperty("5.0.11", "catESAD_cu", "StatisticalCost", "urn:alnonex:CUESADCommonAggregateTypesCust:5.0.7", false, 10, WelvavioPropertyAttributeKind.XmlElement, "Decimal")]
+        [WelvavioProperty("5.0.12", "catESAD_cu", "StatisticalCost", "urn:alnonex:CUESADCommonAggregateTypesCust:5.0.7", false, 10, WelvavioPropertyAttributeKind.XmlElement, "Decimal")]
+        [WelvavioProperty("5.0.13", "catESAD_cu", "StatisticalCost", "urn:alnonex:CUESADCommonAggregateTypesCust:5.0.7", false, 10, WelvavioPropertyAttributeKind.XmlElement, "Decimal")]
+        [WelvavioProperty("5.0.14", "catESAD_cu", "StatisticalCost", "urn:alnonex:CUESADCommonAggregateTypesCust:5.0.7", false, 10, WelvavioPropertyAttributeKind.XmlElement, "Decimal")]
+        [WelvavioProperty("5.0.15", "catESAD_cu", "StatisticalCost", "urn:alnonex:CUESADCommonAggregateTypesCust:5.0.7", false, 10, WelvavioPropertyAttributeKind.XmlElement, "Decimal")]
+        [WelvavioProperty("5.0.16", "catESAD_cu", "StatisticalCost", "urn:alnonex:CUESADCommonAggregateTypesCust:5.0.7", false, 10, WelvavioPropertyAttributeKind.XmlElement, "Decimal")]
+        [WelvavioProperty("5.1.0", "catESAD_cu", "StatisticalCost", "urn:alnonex:CUESADCommonAggregateTypesCust:5.1.0", false, 10, WelvavioPropertyAttributeKind.XmlElement, "Decimal")]
+        [WelvavioProperty("5.4.0", "catESAD_cu", "StatisticalCost", "urn:alnonex:CUESADCommonAggregateTypesCust:5.4.0", false, 10, WelvavioPropertyAttributeKind.XmlElement, "Decimal")]
+        [WelvavioProperty("5.4.1", "catESAD_cu", "StatisticalCost", "urn:alnonex:CUESADCommonAggregateTypesCust:5.4.0", false, 10, WelvavioPropertyAttributeKind.XmlElement, "Decimal")]
+        [WelvavioProperty("5.4.2", "catESAD_cu", "StatisticalCost", "urn:alnonex:CUESADCommonAggregateTypesCust:5.4.0", false, 10, WelvavioPropertyAttributeKind.XmlElement, "Decimal")]
+        [WelvavioProperty("5.4.3", "catESAD_cu", "StatisticalCost", "urn:alnonex:CUESADCommonAggregateTypesCust:5.4.0", false, 10, WelvavioPropertyAttributeKind.XmlElement, "Decimal")]
+        [WelvavioProperty("5.6.0", "catESAD_cu", "StatisticalCost", "urn:alnonex:CUESADCommonAggregateTypesCust:5.6.0", false, 10, WelvavioPropertyAttributeKind.XmlElement, "Decimal")]
+        [WelvavioProperty("5.6.1", "catESAD_cu", "StatisticalCost", "urn:alnonex:CUESADCommonAggregateTypesCust:5.6.0", false, 10, WelvavioPropertyAttributeKind.XmlElement, "Decimal")]
+        [WelvavioProperty("5.8.0", "catESAD_cu", "StatisticalCost", "urn:alnonex:CUESADCommonAggregateTypesCust:5.8.0", false, 10, WelvavioPropertyAttributeKind.XmlElement, "Decimal")]
+        [WelvavioProperty("5.9.0", "catESAD_cu", "StatisticalCost", "urn:alnonex:CUESADCommonAggregateTypesCust:5.9.0", false, 10, WelvavioPropertyAttributeKind.XmlElement, "Decimal")]
+        [WelvavioProperty("5.9.1", "catESAD_cu", "StatisticalCost", "urn:alnonex:CUESADCommonAggregateTypesCust:5.9.0", false, 10, WelvavioPropertyAttributeKind.XmlElement, "Decimal")]
+        [WelvavioProperty("5.11.0", "catESAD_cu", "StatisticalCost", "urn:alnonex:CUESADCommonAggregateTypesCust:5.11.0", false, 10, WelvavioPropertyAttributeKind.XmlElement, "Decimal")]
+        [WelvavioProperty("5.12.0", "catESAD_cu", "StatisticalCost", "urn:alnonex:CUESADCommonAggregateTypesCust:5.12.0", false, 10, WelvavioPropertyAttributeKind.XmlElement, "Decimal")]
+        [WelvavioProperty("5.13.0", "catESAD_cu", "StatisticalCost", "urn:alnonex:CUESADCommonAggregateTypesCust:5.12.0", false, 10, WelvavioPropertyAttributeKind.XmlElement, "Decimal")]
+        [WelvavioProperty("5.13.1", "catESAD_cu", "StatisticalCost", "urn:alnonex:CUESADCommonAggregateTypesCust:5.12.0", false, 10, WelvavioPropertyAttributeKind.XmlElement, "Decimal")]
+        [WelvavioProperty("5.13.2", "catESAD_cu", "StatisticalCost", "urn:alnonex:CUESADCommonAggregateTypesCust:5.12.0", false, 10, WelvavioPropertyAttributeKind.XmlElement, "Decimal")]
+        [WelvavioProperty("5.13.3", "catESAD_cu", "StatisticalCost", "urn:alnonex:CUESADCommonAggregateTypesCust:5.12.0", false, 10, WelvavioPropertyAttributeKind.XmlElement, "Decimal")]
+        [WelvavioProperty("5.13.4", "catESAD_cu", "StatisticalCost", "urn:alnonex:CUESADCommonAggregateTypesCust:5.12.0", false, 10, WelvavioPropertyAttributeKind.XmlElement, "Decimal")]
+        [WelvavioProperty("5.14.0", "catESAD_cu", "StatisticalCost", "urn:alnonex:CUESADCommonAggregateTypesCust:5.14.0", false, 10, WelvavioPropertyAttributeKind.XmlElement, "Decimal")]
+        [WelvavioProperty("5.14.2", "catESAD_cu", "StatisticalCost", "urn:alnonex:CUESADCommonAggregateTypesCust:5.14.0", false, 10, WelvavioPropertyAttributeKind.XmlElement, "Decimal")]
+        [WelvavioProperty("5.14.3", "catESAD_cu", "StatisticalCost", "urn:alnonex:CUESADCommonAggregateTypesCust:5.14.3", false, 13, WelvavioPropertyAttributeKind.XmlElement, "Decimal")]
+        [WelvavioProperty("5.14.5", "catESAD_cu", "StatisticalCost", "urn:alnonex:CUESADCommonAggregateTypesCust:5.14.3", false, 13, WelvavioPropertyAttributeKind.XmlElement, "Decimal")]
+        [WelvavioProperty("5.15.0", "catESAD_cu", "StatisticalCost", "urn:alnonex:CUESADCommonAggregateTypesCust:5.15.0", false, 12, WelvavioPropertyAttributeKind.XmlElement, "Decimal")]
+        [WelvavioProperty("5.16.0", "catESAD_cu", "StatisticalCost", "urn:alnonex:CUESADCommonAggregateTypesCust:5.16.0", false, 13, WelvavioPropertyAttributeKind.XmlElement, "Decimal")]
+        [WelvavioProperty("5.17.0", "catESAD_cu", "StatisticalCost", "urn:alnonex:CUESADCommonAggregateTypesCust:5.17.0", false, 13, WelvavioPropertyAttributeKind.XmlElement, "Decimal")]
+        [WelvavioProperty("5.18.0", "catESAD_cu", "StatisticalCost", "urn:alnonex:CUESADCommonAggregateTypesCust:5.17.0", false, 13, WelvavioPropertyAttributeKind.XmlElement, "Decimal")]
+        [WelvavioProperty("5.19.0", "catESAD_cu", "StatisticalCost", "urn:alnonex:CUESADCommonAggregateTypesCust:5.17.0", false, 13, WelvavioPropertyAttributeKind.XmlElement, "Decimal")]
+        [WelvavioProperty("5.20.0", "catESAD_cu", "StatisticalCost", "urn:alnonex:CUESADCommonAggregateTypesCust:5.20.0", false, 13, WelvavioPropertyAttributeKind.XmlElement, "Decimal")]
+        [WelvavioProperty("5.21.0", "catESAD_cu", "StatisticalCost", "urn:alnonex:CUESADCommonAggregateTypesCust:5.21.0", false, 13, WelvavioPropertyAttributeKind.XmlElement, "Decimal")]
+        [WelvavioProperty("5.22.0", "catESAD_cu", "StatisticalCost", "urn:alnonex:CUESADCommonAggregateTypesCust:5.22.0", false, 13, WelvavioPropertyAttributeKind.XmlElement, "Decimal")]
+        [WelvavioProperty("5.23.0", "catESAD_cu", "StatisticalCost", "urn:alnonex:CUESADCommonAggregateTypesCust:5.22.0", false, 13, WelvavioPropertyAttributeKind.XmlElement, "Decimal")]
+        [WelvavioProperty("5.24.0", "catESAD_cu", "StatisticalCost", "urn:alnonex:CUESADCommonAggregateTypesCust:5.24.0", false, 13, WelvavioPropertyAttributeKind.XmlElement, "Decimal")]
+        [WelvavioProperty("5.25.0", "catESAD_cu", "StatisticalCost", "urn:alnonex:CUESADCommonAggregateTypesCust:5.24.0", false, 13, WelvavioPropertyAttributeKind.XmlElement, "Decimal")]
+        [WelvavioProperty("5.26.0", "catESAD_cu", "StatisticalCost", "urn:alnonex:CUESADCommonAggregateTypesCust:5.24.0", false, 13, WelvavioPropertyAttributeKind.XmlElement, "Decimal"), WelvavioFractionDigitsFacet(2), WelvavioTotalDigitsFacet(20)]
+        public string StatisticalCost { get { return m_StatisticalCost; } set { m_StatisticalCost = value; } }
+    }
+}

@@ -1,0 +1,41 @@
+using System;
+using System.Xml.Serialization;
+using System.ComponentModel;
+using System.ComponentModel.DataAnnotations;
+using LorvaVel;
+
+namespace urn.alnonex.Information.PriorInformation.PriorCommonAggregateTypes
+{
+	/// <summary>Адрес </summary>
+	[Serializable]
+	[Description("Адрес ")]
+	[WelvavioClass("5.11.0","urn:alnonex:Information:PriorInformation:PriorCommonAggregateTypes:5.11.0",null)]
+	[WelvavioClass("5.12.0","urn:alnonex:Information:PriorInformation:PriorCommonAggregateTypes:5.12.0",null)]
+	[WelvavioClass("5.13.0","urn:alnonex:Information:PriorInformation:PriorCommonAggregateTypes:5.13.0",null)]
+	[WelvavioClass("5.13.1","urn:alnonex:Information:PriorInformation:PriorCommonAggregateTypes:5.13.1",null)]
+	[WelvavioClass("5.13.2","urn:alnonex:Information:PriorInformation:PriorCommonAggregateTypes:5.13.1",null)]
+	[WelvavioClass("5.13.3","urn:alnonex:Information:PriorInformation:PriorCommonAggregateTypes:5.13.3",null)]
+	[WelvavioClass("5.13.4","urn:alnonex:Information:PriorInformation:PriorCommonAggregateTypes:5.13.4",null)]
+	[WelvavioClass("5.14.0","urn:alnonex:Information:PriorInformation:PriorCommonAggregateTypes:5.14.0",null)]
+	[WelvavioClass("5.14.2","urn:alnonex:Information:PriorInformation:PriorCommonAggregateTypes:5.14.0",null)]
+	[WelvavioClass("5.14.3","urn:alnonex:Information:PriorInformation:PriorCommonAggregateTypes:5.14.3",null)]
+	[WelvavioClass("5.14.5","urn:alnonex:Information:PriorInformation:PriorCommonAggregateTypes:5.14.3",null)]
+	[WelvavioClass("5.15.0","urn:alnonex:Information:PriorInformation:PriorCommonAggregateTypes:5.15.0",null)]
+	[WelvavioClass("5.16.0","urn:alnonex:Information:PriorInformation:PriorCommonAggregateTypes:5.16.0",null)]
+	[WelvavioClass("5.17.0","urn:alnonex:Information:PriorInformation:PriorCommonAggregateTypes:5.17.0",null)]
+	[WelvavioClass("5.18.0","urn:alnonex:Information:PriorInformation:PriorCommonAggregateTypes:5.17.0",null)]
+	[WelvavioClass("5.19.0","urn:alnonex:Information:PriorInformation:PriorCommonAggregateTypes:5.17.0",null)]
+	[WelvavioClass("5.20.0","urn:alnonex:Information:PriorInformation:PriorCommonAggregateTypes:5.20.0",null)]
+	[WelvavioClass("5.21.0","urn:alnonex:Information:PriorInformation:PriorCommonAggregateTypes:5.21.0",null)]
+	[WelvavioClass("5.22.0","urn:alnonex:Information:PriorInformation:PriorCommonAggregateTypes:5.22.0",null)]
+	[WelvavioClass("5.23.0","urn:alnonex:Information:PriorInformation:PriorCommonAggregateTypes:5.23.0",null)]
+	[WelvavioClass("5.24.0","urn:alnonex:Information:PriorInformation:PriorCommonAggregateTypes:5.24.0",null)]
+	[WelvavioClass("5.25.0","urn:alnonex:Information:PriorInformation:PriorCommonAggregateTypes:5.24.0",null)]
+	[WelvavioClass("5.26.0","urn:alnonex:Information:PriorInformation:PriorCommonAggregateTypes:5.24.0",null)]
+	[WelvavioClass("5.8.0","urn:alnonex:Information:PriorInformation:PriorCommonAggregateTypes:5.8.0",null)]
+	[WelvavioClass("5.9.0","urn:alnonex:Information:PriorInformation:PriorCommonAggregateTypes:5.8.0",null)]
+	[WelvavioClass("5.9.1","urn:alnonex:Information:PriorInformation:PriorCommonAggregateTypes:5.8.0",null)]
+	public partial class AddressType_135:LorvaVelBase
+	{
+	}
+}

@@ -1,0 +1,140 @@
+using System;
+using System.Xml;
+using LorvaVel;
+using System.ComponentModel;
+
+namespace urn.alnonex.Information.RegistrationDocuments.CertificatDImmatriculation
+{
+	/// <summary>
+	/// Сведения о снятии с учета ТС
+	/// </summary>
+	[Serializable]
+	[Description(@"Сведения о снятии с учета ТС")]
+	[WelvavioClass("5.11.0","urn:alnonex:Information:RegistrationDocuments:CertificatDImmatriculation:5.10.0",null)]
+	[WelvavioClass("5.12.0","urn:alnonex:Information:RegistrationDocuments:CertificatDImmatriculation:5.10.0",null)]
+	[WelvavioClass("5.13.0","urn:alnonex:Information:RegistrationDocuments:CertificatDImmatriculation:5.10.0",null)]
+	[WelvavioClass("5.13.1","urn:alnonex:Information:RegistrationDocuments:CertificatDImmatriculation:5.10.0",null)]
+	[WelvavioClass("5.13.2","urn:alnonex:Information:RegistrationDocuments:CertificatDImmatriculation:5.10.0",null)]
+	[WelvavioClass("5.13.3","urn:alnonex:Information:RegistrationDocuments:CertificatDImmatriculation:5.10.0",null)]
+	[WelvavioClass("5.13.4","urn:alnonex:Information:RegistrationDocuments:CertificatDImmatriculation:5.10.0",null)]
+	[WelvavioClass("5.14.0","urn:alnonex:Information:RegistrationDocuments:CertificatDImmatriculation:5.10.0",null)]
+	[WelvavioClass("5.14.2","urn:alnonex:Information:RegistrationDocuments:CertificatDImmatriculation:5.10.0",null)]
+	[WelvavioClass("5.14.3","urn:alnonex:Information:RegistrationDocuments:CertificatDImmatriculation:5.10.0",null)]
+	[WelvavioClass("5.14.5","urn:alnonex:Information:RegistrationDocuments:CertificatDImmatriculation:5.10.0",null)]
+	[WelvavioClass("5.15.0","urn:alnonex:Information:RegistrationDocuments:CertificatDImmatriculation:5.10.0",null)]
+	[WelvavioClass("5.16.0","urn:alnonex:Information:RegistrationDocuments:CertificatDImmatriculation:5.10.0",null)]
+	[WelvavioClass("5.17.0","urn:alnonex:Information:RegistrationDocuments:CertificatDImmatriculation:5.10.0",null)]
+	[WelvavioClass("5.18.0","urn:alnonex:Information:RegistrationDocuments:CertificatDImmatriculation:5.10.0",null)]
+	[WelvavioClass("5.19.0","urn:alnonex:Information:RegistrationDocuments:CertificatDImmatriculation:5.10.0",null)]
+	[WelvavioClass("5.20.0","urn:alnonex:Information:RegistrationDocuments:CertificatDImmatriculation:5.10.0",null)]
+	[WelvavioClass("5.21.0","urn:alnonex:Information:RegistrationDocuments:CertificatDImmatriculation:5.21.0",null)]
+	[WelvavioClass("5.22.0","urn:alnonex:Information:RegistrationDocuments:CertificatDImmatriculation:5.22.0",null)]
+	[WelvavioClass("5.23.0","urn:alnonex:Information:RegistrationDocuments:CertificatDImmatriculation:5.22.0",null)]
+	[WelvavioClass("5.24.0","urn:alnonex:Information:RegistrationDocuments:CertificatDImmatriculation:5.24.0",null)]
+	[WelvavioClass("5.25.0","urn:alnonex:Information:RegistrationDocuments:CertificatDImmatriculation:5.24.0",null)]
+	[WelvavioClass("5.26.0","urn:alnonex:Information:RegistrationDocuments:CertificatDImmatriculation:5.24.0",null)]
+	[WelvavioClass("5.8.0","urn:alnonex:Information:RegistrationDocuments:CertificatDImmatriculation:5.8.0",null)]
+	[WelvavioClass("5.9.0","urn:alnonex:Information:RegistrationDocuments:CertificatDImmatriculation:5.8.0",null)]
+	[WelvavioClass("5.9.1","urn:alnonex:Information:RegistrationDocuments:CertificatDImmatriculation:5.9.1",null)]
+	public class UnRegistrationType_179 : LorvaVelBase {
+		/// <summary>
+		/// Дата снятия с учета
+		/// </summary>
+		[Description(@"Дата снятия с учета")]
+		[WelvavioProperty("5.11.0","cdi","Date","urn:alnonex:Information:RegistrationDocuments:CertificatDImmatriculation:5.10.0",false,1,WelvavioPropertyAttributeKind.XmlElement,"DateTime")]
+		[WelvavioProperty("5.12.0","cdi","Date","urn:alnonex:Information:RegistrationDocuments:CertificatDImmatriculation:5.10.0",false,1,WelvavioPropertyAttributeKind.XmlElement,"DateTime")]
+		[WelvavioProperty("5.13.0","cdi","Date","urn:alnonex:Information:RegistrationDocuments:CertificatDImmatriculation:5.10.0",false,1,WelvavioPropertyAttributeKind.XmlElement,"DateTime")]
+		[WelvavioProperty("5.13.1","cdi","Date","urn:alnonex:Information:RegistrationDocuments:CertificatDImmatriculation:5.10.0",false,1,WelvavioPropertyAttributeKind.XmlElement,"DateTime")]
+		[WelvavioProperty("5.13.2","cdi","Date","urn:alnonex:Information:RegistrationDocuments:CertificatDImmatriculation:5.10.0",false,1,WelvavioPropertyAttributeKind.XmlElement,"DateTime")]
+		[WelvavioProperty("5.13.3","cdi","Date","urn:alnonex:Information:RegistrationDocuments:CertificatDImmatriculation:5.10.0",false,1,WelvavioPropertyAttributeKind.XmlElement,"DateTime")]
+		[WelvavioProperty("5.13.4","cdi","Date","urn:alnonex:Information:RegistrationDocuments:CertificatDImmatriculation:5.10.0",false,1,WelvavioPropertyAttributeKind.XmlElement,"DateTime")]
+		[WelvavioProperty("5.14.0","cdi","Date","urn:alnonex:Information:RegistrationDocuments:CertificatDImmatriculation:5.10.0",false,1,WelvavioPropertyAttributeKind.XmlElement,"DateTime")]
+		[WelvavioProperty("5.14.2","cdi","Date","urn:alnonex:Information:RegistrationDocuments:CertificatDImmatriculation:5.10.0",false,1,WelvavioPropertyAttributeKind.XmlElement,"DateTime")]
+		[WelvavioProperty("5.14.3","cdi","Date","urn:alnonex:Information:RegistrationDocuments:CertificatDImmatriculation:5.10.0",false,1,WelvavioPropertyAttributeKind.XmlElement,"DateTime")]
+		[WelvavioProperty("5.14.5","cdi","Date","urn:alnonex:Information:RegistrationDocuments:CertificatDImmatriculation:5.10.0",false,1,WelvavioPropertyAttributeKind.XmlElement,"DateTime")]
+		[WelvavioProperty("5.15.0","cdi","Date","urn:alnonex:Information:RegistrationDocuments:CertificatDImmatriculation:5.10.0",false,1,WelvavioPropertyAttributeKind.XmlElement,"DateTime")]
+		[WelvavioProperty("5.16.0","cdi","Date","urn:alnonex:Information:RegistrationDocuments:CertificatDImmatriculation:5.10.0",false,1,WelvavioPropertyAttributeKind.XmlElement,"DateTime")]
+		[WelvavioProperty("5.17.0","cdi","Date","urn:alnonex:Information:RegistrationDocuments:CertificatDImmatriculation:5.10.0",false,1,WelvavioPropertyAttributeKind.XmlElement,"DateTime")]
+		[WelvavioProperty("5.18.0","cdi","Date","urn:alnonex:Information:RegistrationDocuments:CertificatDImmatriculation:5.10.0",false,1,WelvavioPropertyAttributeKind.XmlElement,"DateTime")]
+		[WelvavioProperty("5.19.0","cdi","Date","urn:alnonex:Information:RegistrationDocuments:CertificatDImmatriculation:5.10.0",false,1,WelvavioPropertyAttributeKind.XmlElement,"DateTime")]
+		[WelvavioProperty("5.20.0","cdi","Date","urn:alnonex:Information:RegistrationDocuments:CertificatDImmatriculation:5.10.0",false,1,WelvavioPropertyAttributeKind.XmlElement,"DateTime")]
+		[WelvavioProperty("5.21.0","cdi","Date","urn:alnonex:Information:RegistrationDocuments:CertificatDImmatriculation:5.21.0",false,1,WelvavioPropertyAttributeKind.XmlElement,"DateTime")]
+		[WelvavioProperty("5.22.0","cdi","Date","urn:alnonex:Information:RegistrationDocuments:CertificatDImmatriculation:5.22.0",false,1,WelvavioPropertyAttributeKind.XmlElement,"DateTime")]
+		[WelvavioProperty("5.23.0","cdi","Date","urn:alnonex:Information:RegistrationDocuments:CertificatDImmatriculation:5.22.0",false,1,WelvavioPropertyAttributeKind.XmlElement,"DateTime")]
+		[WelvavioProperty("5.24.0","cdi","Date","urn:alnonex:Information:RegistrationDocuments:CertificatDImmatriculation:5.24.0",false,1,WelvavioPropertyAttributeKind.XmlElement,"DateTime")]
+		[WelvavioProperty("5.25.0","cdi","Date","urn:alnonex:Information:RegistrationDocuments:CertificatDImmatriculation:5.24.0",false,1,WelvavioPropertyAttributeKind.XmlElement,"DateTime")]
+		[WelvavioProperty("5.26.0","cdi","Date","urn:alnonex:Information:RegistrationDocuments:CertificatDImmatriculation:5.24.0",false,1,WelvavioPropertyAttributeKind.XmlElement,"DateTime")]
+		[WelvavioProperty("5.8.0","cdi","Date","urn:alnonex:Information:RegistrationDocuments:CertificatDImmatriculation:5.8.0",false,1,WelvavioPropertyAttributeKind.XmlElement,"DateTime")]
+		[WelvavioProperty("5.9.0","cdi","Date","urn:alnonex:Information:RegistrationDocuments:CertificatDImmatriculation:5.8.0",false,1,WelvavioPropertyAttributeKind.XmlElement,"DateTime")]
+		[WelvavioProperty("5.9.1","cdi","Date","urn:alnonex:Information:RegistrationDocuments:CertificatDImmatriculation:5.9.1",false,1,WelvavioPropertyAttributeKind.XmlElement,"DateTime")]
+		public string Date {get;set;}
+
+		/// <summary>
+		/// Наименование ГАИ
+		/// </summary>
+		[Description(@"Наименование ГАИ")]
+		[WelvavioMinLength(1)]
+		[WelvavioMaxLength(150)]
+		[WelvavioProperty("5.11.0","cdi","GAIName","urn:alnonex:Information:RegistrationDocuments:CertificatDImmatriculation:5.10.0",false,2,WelvavioPropertyAttributeKind.XmlElement,"String")]
+		[WelvavioProperty("5.12.0","cdi","GAIName","urn:alnonex:Information:RegistrationDocuments:CertificatDImmatriculation:5.10.0",false,2,WelvavioPropertyAttributeKind.XmlElement,"String")]
+		[WelvavioProperty("5.13.0","cdi","GAIName","urn:alnonex:Information:RegistrationDocuments:CertificatDImmatriculation:5.10.0",false,2,WelvavioPropertyAttributeKind.XmlElement,"String")]
+		[WelvavioProperty("5.13.1","cdi","GAIName","urn:alnonex:Information:RegistrationDocuments:CertificatDImmatriculation:5.10.0",false,2,WelvavioPropertyAttributeKind.XmlElement,"String")]
+		[WelvavioProperty("5.13.2","cdi","GAIName","urn:alnonex:Information:RegistrationDocuments:CertificatDImmatriculation:5.10.0",false,2,WelvavioPropertyAttributeKind.XmlElement,"String")]
+		[WelvavioProperty("5.13.3","cdi","GAIName","urn:alnonex:Information:RegistrationDocuments:CertificatDImmatriculation:5.10.0",false,2,WelvavioPropertyAttributeKind.XmlElement,"String")]
+		[WelvavioProperty("5.13.4","cdi","GAIName","urn:alnonex:Information:RegistrationDocuments:CertificatDImmatriculation:5.10.0",false,2,WelvavioPropertyAttributeKind.XmlElement,"String")]
+		[WelvavioProperty("5.14.0","cdi","GAIName","urn:alnonex:Information:RegistrationDocuments:CertificatDImmatriculation:5.10.0",false,2,WelvavioPropertyAttributeKind.XmlElement,"String")]
+		[WelvavioProperty("5.14.2","cdi","GAIName","urn:alnonex:Information:RegistrationDocuments:CertificatDImmatriculation:5.10.0",false,2,WelvavioPropertyAttributeKind.XmlElement,"String")]
+		[WelvavioProperty("5.14.3","cdi","GAIName","urn:alnonex:Information:RegistrationDocuments:CertificatDImmatriculation:5.10.0",false,2,WelvavioPropertyAttributeKind.XmlElement,"String")]
+		[WelvavioProperty("5.14.5","cdi","GAIName","urn:alnonex:Information:RegistrationDocuments:CertificatDImmatriculation:5.10.0",false,2,WelvavioPropertyAttributeKind.XmlElement,"String")]
+		[WelvavioProperty("5.15.0","cdi","GAIName","urn:alnonex:Information:RegistrationDocuments:CertificatDImmatriculation:5.10.0",false,2,WelvavioPropertyAttributeKind.XmlElement,"String")]
+		[WelvavioProperty("5.16.0","cdi","GAIName","urn:alnonex:Information:RegistrationDocuments:CertificatDImmatriculation:5.10.0",false,2,WelvavioPropertyAttributeKind.XmlElement,"String")]
+		[WelvavioProperty("5.17.0","cdi","GAIName","urn:alnonex:Information:RegistrationDocuments:CertificatDImmatriculation:5.10.0",false,2,WelvavioPropertyAttributeKind.XmlElement,"String")]
+		[WelvavioProperty("5.18.0","cdi","GAIName","urn:alnonex:Information:RegistrationDocuments:CertificatDImmatriculation:5.10.0",false,2,WelvavioPropertyAttributeKind.XmlElement,"String")]
+		[WelvavioProperty("5.19.0","cdi","GAIName","urn:alnonex:Information:RegistrationDocuments:CertificatDImmatriculation:5.10.0",false,2,WelvavioPropertyAttributeKind.XmlElement,"String")]
+		[WelvavioProperty("5.20.0","cdi","GAIName","urn:alnonex:Information:RegistrationDocuments:CertificatDImmatriculation:5.10.0",false,2,WelvavioPropertyAttributeKind.XmlElement,"String")]
+		[WelvavioProperty("5.21.0","cdi","GAIName","urn:alnonex:Information:RegistrationDocuments:CertificatDImmatriculation:5.21.0",false,2,WelvavioPropertyAttributeKind.XmlElement,"String")]
+		[WelvavioProperty("5.22.0","cdi","GAIName","urn:alnonex:Information:RegistrationDocuments:CertificatDImmatriculation:5.22.0",false,2,WelvavioPropertyAttributeKind.XmlElement,"String")]
+		[WelvavioProperty("5.23.0","cdi","GAIName","urn:alnonex:Information:RegistrationDocuments:CertificatDImmatriculation:5.22.0",false,2,WelvavioPropertyAttributeKind.XmlElement,"String")]
+		[WelvavioProperty("5.24.0","cdi","GAIName","urn:alnonex:Information:RegistrationDocuments:CertificatDImmatriculation:5.24.0",false,2,WelvavioPropertyAttributeKind.XmlElement,"String")]
+		[WelvavioProperty("5.25.0","cdi","GAIName","urn:alnonex:Information:RegistrationDocuments:CertificatDImmatriculation:5.24.0",false,2,WelvavioPropertyAttributeKind.XmlElement,"String")]
+		[WelvavioProperty("5.26.0","cdi","GAIName","urn:alnonex:Information:RegistrationDocuments:CertificatDImmatriculation:5.24.0",false,2,WelvavioPropertyAttributeKind.XmlElement,"String")]
+		[WelvavioProperty("5.8.0","cdi","GAIName","urn:alnonex:Information:RegistrationDocuments:CertificatDImmatriculation:5.8.0",false,2,WelvavioPropertyAttributeKind.XmlElement,"String")]
+		[WelvavioProperty("5.9.0","cdi","GAIName","urn:alnonex:Information:RegistrationDocuments:CertificatDImmatriculation:5.8.0",false,2,WelvavioPropertyAttributeKind.XmlElement,"String")]
+		[WelvavioProperty("5.9.1","cdi","GAIName","urn:alnonex:Information:RegistrationDocuments:CertificatDImmatriculation:5.9.1",false,2,WelvavioPropertyAttributeKind.XmlElement,"String")]
+		public string GAIName {get;set;}
+
+		/// <summary>
+		/// Текст причины снятия с учета ТС
+		/// </summary>
+		[Description(@"Текст причины снятия с учета ТС")]
+		[WelvavioMinLength(1)]
+		[WelvavioMaxLength(250)]
+		[WelvavioProperty("5.11.0","cdi","Cause","urn:alnonex:Information:RegistrationDocuments:CertificatDImmatriculation:5.10.0",false,3,WelvavioPropertyAttributeKind.XmlElement,"String")]
+		[WelvavioProperty("5.12.0","cdi","Cause","urn:alnonex:Information:RegistrationDocuments:CertificatDImmatriculation:5.10.0",false,3,WelvavioPropertyAttributeKind.XmlElement,"String")]
+		[WelvavioProperty("5.13.0","cdi","Cause","urn:alnonex:Information:RegistrationDocuments:CertificatDImmatriculation:5.10.0",false,3,WelvavioPropertyAttributeKind.XmlElement,"String")]
+		[WelvavioProperty("5.13.1","cdi","Cause","urn:alnonex:Information:RegistrationDocuments:CertificatDImmatriculation:5.10.0",false,3,WelvavioPropertyAttributeKind.XmlElement,"String")]
+		[WelvavioProperty("5.13.2","cdi","Cause","urn:alnonex:Information:RegistrationDocuments:CertificatDImmatriculation:5.10.0",false,3,WelvavioPropertyAttributeKind.XmlElement,"String")]
+		[WelvavioProperty("5.13.3","cdi","Cause","urn:alnonex:Information:RegistrationDocuments:CertificatDImmatriculation:5.10.0",false,3,WelvavioPropertyAttributeKind.XmlElement,"String")]
+		[WelvavioProperty("5.13.4","cdi","Cause","urn:alnonex:Information:RegistrationDocuments:CertificatDImmatriculation:5.10.0",false,3,WelvavioPropertyAttributeKind.XmlElement,"String")]
+		[WelvavioProperty("5.14.0","cdi","Cause","urn:alnonex:Information:RegistrationDocuments:CertificatDImmatriculation:5.10.0",false,3,WelvavioPropertyAttributeKind.XmlElement,"String")]
+		[WelvavioProperty("5.14.2","cdi","Cause","urn:alnonex:Information:RegistrationDocuments:CertificatDImmatriculation:5.10.0",false,3,WelvavioPropertyAttributeKind.XmlElement,"String")]
+		[WelvavioProperty("5.14.3","cdi","Cause","urn:alnonex:Information:RegistrationDocuments:CertificatDImmatriculation:5.10.0",false,3,WelvavioPropertyAttributeKind.XmlElement,"String")]
+		[WelvavioProperty("5.14.5","cdi","Cause","urn:alnonex:Information:RegistrationDocuments:CertificatDImmatriculation:5.10.0",false,3,WelvavioPropertyAttributeKind.XmlElement,"String")]
+		[WelvavioProperty("5.15.0","cdi","Cause","urn:alnonex:Information:RegistrationDocuments:CertificatDImmatriculation:5.10.0",false,3,WelvavioPropertyAttributeKind.XmlElement,"String")]
+		[WelvavioProperty("5.16.0","cdi","Cause","urn:alnonex:Information:RegistrationDocuments:CertificatDImmatriculation:5.10.0",false,3,WelvavioPropertyAttributeKind.XmlElement,"String")]
+		[WelvavioProperty("5.17.0","cdi","Cause","urn:alnonex:Information:RegistrationDocuments:CertificatDImmatriculation:5.10.0",false,3,WelvavioPropertyAttributeKind.XmlElement,"String")]
+		[WelvavioProperty("5.18.0","cdi","Cause","urn:alnonex:Information:RegistrationDocuments:CertificatDImmatriculation:5.10.0",false,3,WelvavioPropertyAttributeKind.XmlElement,"String")]
+		[WelvavioProperty("5.19.0","cdi","Cause","urn:alnonex:Information:RegistrationDocuments:CertificatDImmatriculation:5.10.0",false,3,WelvavioPropertyAttributeKind.XmlElement,"String")]
+		[WelvavioProperty("5.20.0","cdi","Cause","urn:alnonex:Information:RegistrationDocuments:CertificatDImmatriculation:5.10.0",false,3,WelvavioPropertyAttributeKind.XmlElement,"String")]
+		[WelvavioProperty("5.21.0","cdi","Cause","urn:alnonex:Information:RegistrationDocuments:CertificatDImmatriculation:5.21.0",false,3,WelvavioPropertyAttributeKind.XmlElement,"String")]
+		[WelvavioProperty("5.22.0","cdi","Cause","urn:alnonex:Information:RegistrationDocuments:CertificatDImmatriculation:5.22.0",false,3,WelvavioPropertyAttributeKind.XmlElement,"String")]
+		[WelvavioProperty("5.23.0","cdi","Cause","urn:alnonex:Information:RegistrationDocuments:CertificatDImmatriculation:5.22.0",false,3,WelvavioPropertyAttributeKind.XmlElement,"String")]
+		[WelvavioProperty("5.24.0","cdi","Cause","urn:alnonex:Information:RegistrationDocuments:CertificatDImmatriculation:5.24.0",false,3,WelvavioPropertyAttributeKind.XmlElement,"String")]
+		[WelvavioProperty("5.25.0","cdi","Cause","urn:alnonex:Information:RegistrationDocuments:CertificatDImmatriculation:5.24.0",false,3,WelvavioPropertyAttributeKind.XmlElement,"String")]
+		[WelvavioProperty("5.26.0","cdi","Cause","urn:alnonex:Information:RegistrationDocuments:CertificatDImmatriculation:5.24.0",false,3,WelvavioPropertyAttributeKind.XmlElement,"String")]
+		[WelvavioProperty("5.8.0","cdi","Cause","urn:alnonex:Information:RegistrationDocuments:CertificatDImmatriculation:5.8.0",false,3,WelvavioPropertyAttributeKind.XmlElement,"String")]
+		[WelvavioProperty("5.9.0","cdi","Cause","urn:alnonex:Information:RegistrationDocuments:CertificatDImmatriculation:5.8.0",false,3,WelvavioPropertyAttributeKind.XmlElement,"String")]
+		[WelvavioProperty("5.9.1","cdi","Cause","urn:alnonex:Information:RegistrationDocuments:CertificatDImmatriculation:5.9.1",false,3,WelvavioPropertyAttributeKind.XmlElement,"String")]
+		public string Cause {get;set;}
+	}
+}

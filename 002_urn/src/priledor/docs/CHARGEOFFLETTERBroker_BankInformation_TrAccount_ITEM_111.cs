@@ -1,0 +1,43 @@
+using LorvaVel;
+using LorvaVel.Priledor;
+using System;
+using System.ComponentModel;
+
+namespace priledor.docs
+{
+    /// <summary>
+    /// One transit account row; the order values put DOC_ID first and the account number second.
+    /// </summary>
+    [Serializable]
+    [Description(null)]
+    [WelvavioClass("1.0.0", "")]
+    public class CHARGEOFFLETTERBroker_BankInformation_TrAccount_ITEM_111 : EdDocBaseBl
+    {
+        /// <summary>
+        /// Kept as a string although the schema type is Decimal, so a non-numeric value is accepted
+        /// here.
+        /// </summary>
+        [WelvavioProperty("1.0.0", "", "DOC_ID", "priledor:docs:ChargeOfLetter", false, 1, WelvavioPropertyAttributeKind.XmlElement, "Decimal")]
+        [Description(null)]
+        public string DOC_ID
+        {
+            get { return m_DOC_ID; }
+            set { m_DOC_ID = value; }
+        }
+
+        /// <summary>
+        /// Max length 50 by attribute; the setter stores whatever it is given.
+        /// </summary>
+        [WelvavioProperty("1.0.0", "", "TransitCurrencyAccount", "priledor:docs:ChargeOfLetter", true, 2, WelvavioPropertyAttributeKind.XmlElement, "String")]
+        [Description("Предприятие-плательщик: номер валютного счета (транзитного)")]
+        [WelvavioMaxLength(50)]
+        public string TransitCurrencyAccount
+        {
+            get { return m_TransitCurrencyAccount; }
+            set { m_TransitCurrencyAccount = value; }
+        }
+
+        string m_DOC_ID;
+        string m_TransitCurrencyAccount;
+    }
+}

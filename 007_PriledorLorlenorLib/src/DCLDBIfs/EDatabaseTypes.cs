@@ -1,0 +1,17 @@
+using System.Runtime.InteropServices;
+
+namespace DCLDBIfs
+{
+  /// <summary>
+  /// Numbering starts at 1, not 0, so a zero value matches no member; the rest follow in sequence
+  /// (MSSQLServer 2, PostgreSql 3).
+  /// </summary>
+  [Guid("4BAE99FD-3091-44E0-9B01-703B2247548C")]
+  [TypeIdentifierAttribute("5e54f990-eb3a-44dc-a8ca-305a3cea03a9", "DCLDBIfs.EDatabaseTypes")]
+  public enum EDatabaseTypes
+  {
+    dtAccess = 1,
+    dtMSSQLServer,
+    dtPostgreSql
+  };
+}

@@ -1,0 +1,7 @@
+namespace ProgId
+{
+    internal class ProgId
+    {
+        internal const string PROG_NAME = "MonitorED";
+    }
+}

@@ -1,0 +1,39 @@
+using System;
+
+namespace CydeDex.CryptoApi
+{
+    /// <summary>
+    /// Сущность контекста сессии для пула контекстов
+    /// </summary>
+    internal class CryptoContextPoolEntity
+    {
+        internal string SignatureId { get; }= string.Empty;
+        internal CryptoContext CryptoContext { get; }
+        private DateTime _accessTime;
+
+        internal CryptoContextPoolEntity(string signatureId, CryptoContext context)
+        {
+            SignatureId = signatureId;
+            CryptoContext = context;
+            _accessTime = DateTime.Now;
+        }
+
+        /// <summary>
+        /// Expiry uses local wall-clock time. For example, with the last access at 10:00:00, the
+        /// entry is expired from just after 10:01:00.
+        /// </summary>
+        internal bool IsExpired()
+        {
+            var timeDelta = DateTime.Now - _accessTime;
+            return timeDelta.TotalSeconds > 60;
+        }
+
+        /// <summary>
+        /// Call this on every use; FindContext relies on it to keep active contexts alive.
+        /// </summary>
+        internal void UpdateTime()
+        {
+            _accessTime = DateTime.Now;
+        }
+    }
+}

@@ -1,0 +1,17 @@
+namespace Priledor.Lorlenor.Cmn.Ed.EdStatuses
+{
+  using DevExpress.XtraGrid.Columns;
+  using System.ComponentModel.DataAnnotations;
+  using System.Drawing;
+  using System.Windows.Forms;
+
+  public interface IEdColoredStatus
+  {
+    int? EdStatusId { get; set; }
+
+    Color StatusColor { get; }
+
+    Color StatusBackColor { get; }
+  }
+
+}

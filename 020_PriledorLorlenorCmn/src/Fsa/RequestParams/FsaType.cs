@@ -1,0 +1,12 @@
+namespace Priledor.Lorlenor.Cmn.Fsa.RequestParams
+{
+  /// <summary>
+  /// The values are explicit, 0..2.
+  /// </summary>
+  public enum FsaType
+  {
+    Certification = 0,
+    Declaration = 1,
+    PermitDocs = 2
+  }
+}

@@ -1,0 +1,29 @@
+using System.Runtime.InteropServices;
+using System.Windows.Forms;
+using Med.Net.Com.Api.MonitorEDIntIfs;
+using MonitorCommon;
+using DevExpress.XtraEditors;
+using PasswordService;
+
+
+namespace MonitorCommon
+{
+	[ComVisible(false)]
+	public static class AdminMode
+	{
+		public static bool CheckDefaultPassword(IWin32Window owner, IMonitorProgram client, string preface = "Введите пароль для входа в программу")
+		{
+			var s1 = client.GetMajorVer().ToString();
+			var s2 = client.GetMinorVer().ToString("00");
+			// The expected password is the major version followed by the two-digit minor version,
+			// written twice. For version 5.3 that is "503503".
+			using (var f = new PasswordForm(s1 + s2 + s1 + s2, preface))
+			{
+				f.ShowDialog(owner);
+				// Closing the dialog any other way than confirming counts as a failed check.
+				return f.Confirmed;
+			}
+		}
+
+	}
+}

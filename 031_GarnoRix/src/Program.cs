@@ -236,7 +236,7 @@ namespace GarnoRix
 
         static void ConsoleWriteAndLog(String sText)
         {
-            Console.Write(sText);
+            Console.WriteLine(sText);
             hsLog.Add(sText);
         }
 

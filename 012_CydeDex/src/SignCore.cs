@@ -199,9 +199,9 @@ namespace CydeDex
         /// <param name="resultXMLDocument">результат подписания</param>
         public static bool SignDocument(string encoding, ref string srcXMLDocument, string signatureId,
             ref string resultXMLDocument, bool useNewImplementation = true, bool signFile = false,
-            bool useWithoutCertId = false, CryptoDefine.GetCertRawDataFunc getCertRawDataFunc = null, CryptoDefine.SignDocumentHashFunc signDocumentHashFunc = null, bool signWithMcd = false, string mcdId = null, string mcdOwnerInn = null)
+            bool useWithoutCertId = false, CryptoDefine.GetCertRawDataFunc getCertRawDataFunc = null, CryptoDefine.SignDocumentHashFunc signDocumentHashFunc = null, bool useMcd = false, string mcdId = null, string mcdOwnerInn = null)
         {
-            return XmlSign2Wrap.SignDocument(encoding, ref srcXMLDocument, signatureId, ref resultXMLDocument, useNewImplementation, signFile, useWithoutCertId, getCertRawDataFunc, signDocumentHashFunc, signWithMcd, mcdId, mcdOwnerInn);
+            return XmlSign2Wrap.SignDocument(encoding, ref srcXMLDocument, signatureId, ref resultXMLDocument, useNewImplementation, signFile, useWithoutCertId, getCertRawDataFunc, signDocumentHashFunc, useMcd, mcdId, mcdOwnerInn);
         }
 
         /// <summary>
@@ -221,14 +221,16 @@ namespace CydeDex
         /// </summary>
         /// <param name="srcXMLDocument">исходный документ</param>
         /// <param name="resultXMLDocument">результат подписания</param>
+        /// <param name="useFile">srcXMLDocument и resultXMLDocument - пути к файлам</param>
+        /// <param name="useFileOut">результат - в файл; файловый режим один на вход и выход (useFile)</param>
         public static bool SignXMLContainer(string encoding, ref string srcXMLDocument, string signatureId,
-            ref string resultXMLDocument, string nodeName, bool useNewImplementation = true, bool signFile = false,
+            ref string resultXMLDocument, string nodeName, bool useNewImplementation = true, bool useFile = false,
             bool useWithoutCertId = false, CryptoDefine.GetCertRawDataFunc getCertRawDataFunc = null,
             CryptoDefine.SignDocumentHashFunc signDocumentHashFunc = null,
-            bool signWithMcd = false, string mcdId = null, string mcdOwnerInn = null)
+            bool useMcd = false, string mcdId = null, string mcdOwnerInn = null, bool useFileOut = false)
         {
             return XmlSign2Wrap.SignXmlContainer(encoding, ref srcXMLDocument, signatureId, ref resultXMLDocument,
-                nodeName, useNewImplementation, signFile, useWithoutCertId, getCertRawDataFunc, signDocumentHashFunc, signWithMcd, mcdId, mcdOwnerInn);
+                nodeName, useNewImplementation, useFile, useWithoutCertId, getCertRawDataFunc, signDocumentHashFunc, useMcd, mcdId, mcdOwnerInn);
         }
 
         /// <summary>
@@ -324,10 +326,10 @@ namespace CydeDex
             bool useNewImplementation = true, bool signFile = false,
             CryptoDefine.GetCertRawDataFunc getCertRawDataFunc = null,
             CryptoDefine.SignDocumentHashFunc signDocumentHashFunc = null,
-            bool signWithMcd = false, string mcdId = null, string mcdOwnerInn = null)
+            bool useMcd = false, string mcdId = null, string mcdOwnerInn = null)
         {
             return XmlSign2Wrap.SignXmlDocument(encoding, ref srcXml, signId, idType, ref signedXml, useNewImplementation,
-                signFile, getCertRawDataFunc, signDocumentHashFunc, signWithMcd, mcdId, mcdOwnerInn);
+                signFile, getCertRawDataFunc, signDocumentHashFunc, useMcd, mcdId, mcdOwnerInn);
         }
 
         /// <summary>

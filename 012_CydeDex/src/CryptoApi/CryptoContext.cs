@@ -241,7 +241,7 @@ namespace CydeDex.CryptoApi
                     var wchr = CryptoDllImports.MultiByteToWideChar(0, 0, container, (int) len, null, 0);
                     szwcontainer1 = new StringBuilder(wchr + 1);
                     wchr = CryptoDllImports.MultiByteToWideChar(0, 0, container, (int) len, szwcontainer1, wchr);
-                    szwcontainer1[wchr] = '\0';
+                    szwcontainer1.Append('\0');
 
                     ret = CryptoEngine.GetGostCryptoProvider(szwcontainer1.ToString(),
                         (uint) (usePincode ? CryptoDefine.CRYPT_SILENT : 0), out _hCryptProv,
@@ -334,7 +334,7 @@ namespace CydeDex.CryptoApi
                                 else pinInstalled = true;
                             }
 
-                            var cert = new X509Certificate2(_hCertContext);
+                            var cert = CryptoEngine.CreateX509Certificate(_hCertContext);
                             var certificate = cert.GetRawCertData();
                             // An empty certificate encoding fails the whole initialisation.
                             if (certificate.Length != 0)
@@ -497,7 +497,7 @@ namespace CydeDex.CryptoApi
             // When the certificate built from the handle has no private key, CurrentUser\My is
             // searched by serial number for a copy that does. If none matches, the original is
             // kept.
-            _certX509 = new X509Certificate2(_hCertContext);
+            _certX509 = CryptoEngine.CreateX509Certificate(_hCertContext);
             if (!_certX509.HasPrivateKey)
             {
                 var store = new X509Store(StoreName.My, StoreLocation.CurrentUser);

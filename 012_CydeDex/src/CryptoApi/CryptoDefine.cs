@@ -1,4 +1,3 @@
-using CydeDex.CryptoApi.Provider;
 using System;
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
@@ -285,6 +284,12 @@ namespace CydeDex.CryptoApi
             XMLDSIG_ERROR_CERT_VERIFY_USAGE = -105,
             XMLDSIG_ERROR_CERT_VERIFY_UNKNOWN = -106,
             XMLDSIG_ERROR_CERT_VERIFY_FAIL = -107,
+
+            /// <summary>
+            /// Names DalleVio uses for the codes above.
+            /// </summary>
+            OK = XMLDSIG_OK,
+            ERROR_INTERNAL = XMLDSIG_ERROR_FAIL,
         }
 
         /// <summary>
@@ -360,7 +365,22 @@ namespace CydeDex.CryptoApi
             IDTYPE_CONTAINER_NAME = 2,
             IDTYPE_HW_JACARTA = 3,
             IDTYPE_HW_RUTOKEN = 4,
-            IDTYPE_WITHOUT_CERTIFICATE = 5
+            IDTYPE_WITHOUT_CERTIFICATE = 5,
+
+            /// <summary>
+            /// Names DalleVio uses: the cert:// key identifier and the cnt:// container name.
+            /// </summary>
+            KEY_IDENTIFIER = IDTYPE_SIGNATURE_ID,
+            CONTAINER_NAME = IDTYPE_CONTAINER_NAME
+        }
+
+        /// <summary>
+        /// procType of ProcData: 0 - хеширование, 1 - подписание.
+        /// </summary>
+        public enum PROC_DATA_TYPES
+        {
+            GET_DIGEST = 0,
+            SIGN_DIGEST = 1
         }
 
         public static string BEGIN_CERT { get; } = "-----BEGIN CERTIFICATE-----";

@@ -246,7 +246,7 @@ namespace CydeDex.CryptoApi
         if (node.NodeType != XmlNodeType.Whitespace &&
           node.NodeType != XmlNodeType.Comment)
         {
-          WriteToHash(EscapeSequence.Escape(node.OuterXml, XmlNodeType.None), false);
+          WriteToHash(EscapeSequence.Escape(node.Value, XmlNodeType.None), false);
         }
 
         return;
@@ -341,7 +341,7 @@ namespace CydeDex.CryptoApi
       //Insert attributes
       foreach (XmlNode nAtt in node.Attributes)
       {
-        WriteToHash(" " + nAtt.Name + "=\"" + EscapeSequence.Escape(nAtt.InnerXml, XmlNodeType.Attribute) + "\"", false);
+        WriteToHash(" " + nAtt.Name + "=\"" + EscapeSequence.Escape(nAtt.Value, XmlNodeType.Attribute) + "\"", false);
       }
       WriteToHash(">", false);
 

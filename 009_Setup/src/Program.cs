@@ -98,6 +98,7 @@ internal class Program
             if (string.IsNullOrEmpty(targetFile))
             {
                 msgBoxHelper.ShowErrorMessageBox(new ArchiveNotFoundException().Message);
+                return;
             }
 
             // The WPF screens shown by Starter need an STA thread. This foreground thread keeps
@@ -109,7 +110,7 @@ internal class Program
 
                 ExecutionSetupResults executionSetupResults = default;
                 Starter starter = new Starter();
-                starter.Start(setupProgramInfo, new SetupAutoRunDetails(), null, IntPtr.Zero, ref executionSetupResults);
+                starter.Start(setupProgramInfo, new SetupAutoRunDetails(), null, IntPtr.Zero, out executionSetupResults);
 
                 if (executionSetupResults.Success)
                 {
@@ -122,7 +123,7 @@ internal class Program
                 }
             });
 
-            t.SetApartmentState(ApartmentState.STA);
+            t.TrySetApartmentState(ApartmentState.STA);
             t.IsBackground = false;
             t.Start();
         }

@@ -7,7 +7,7 @@ using MileRex.Model.Shared.MessageBox;
 using System.Windows.Input;
 using MileRex.Model.Shared.Helpers;
 using System.IO;
-using MileRex.Model.Shared.CommonInfo;
+using static MileRex.Model.Shared.CommonInfo;
 using MileRex.Model.Shared.UIInteraction;
 
 namespace ElriLia.ViewModel;
@@ -151,7 +151,7 @@ public class AskRenewViewModel : ViewModelExt<MessageBoxButton?>
                         ViewModelLocalizer.GetValue("Errors", "Error"),
                         ViewModelLocalizer.GetValue("NewsFileNotFoundMessageTitle"),
                         string.Format(ViewModelLocalizer.GetValue("NewsFileNotFoundMessage"), "https://www.vendor.example"),
-                        MessageBoxIcon.Error, [MessageBoxButton.OK], MessageBoxButton.OK, StartupPosition.Center, -1, -1, _windowHandle);
+                        MessageBoxIcon.Error, [MessageBoxButton.Ok], MessageBoxButton.Ok, StartupPosition.Center, -1, -1, _windowHandle);
                 return;
             }
 

@@ -26,7 +26,7 @@ class Program
     /// Logging is set up first, so that any failure in the later steps still reaches the log
     /// through the catch block.
     /// </summary>
-    static void t(string[] args)
+    static void Main(string[] args)
     {
         // Stays 0 unless Run returns another code or an exception sets it to 1; the finally block
         // publishes whatever it holds.

@@ -106,7 +106,7 @@ namespace Setup
             // Rebuilds the line for the launched installer without /STARTEDEVENT. Valueless flags
             // are written bare, the others as name="value".
             return
-                string.Join(" ", _arguments.Where(m => !string.Equals(m.Key, ArgumentNameStartedEvent))
+                string.Join(" ", _arguments.Where(m => !string.Equals(m.Key, ArgumentNameStartedEvent, StringComparison.OrdinalIgnoreCase))
                 .Select(m => (string.IsNullOrEmpty(m.Value) ? m.Key : $"{m.Key}=\"{m.Value}\"")));
         }
     }

@@ -37,7 +37,7 @@ namespace Setup
         public void ShowErrorMessageBox(string message)
         {
             _logger?.Error(message);
-            ShowErrorMessageBox(message,true);
+            ShowErrorMessageBox(message,false);
         }
 
         /// <summary>

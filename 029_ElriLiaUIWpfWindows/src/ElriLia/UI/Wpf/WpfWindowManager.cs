@@ -25,6 +25,7 @@ using ElriLia.ViewModel.ImageBased;
 using ElriLia.UI.Wpf;
 using ElriLia.ViewModel.News;
 using MileRex.ViewModels.ModelInteraction;
+using MessageBoxButton = MileRex.Model.Shared.MessageBox.MessageBoxButton;
 
 namespace ElriLia.UI.Wpf;
 

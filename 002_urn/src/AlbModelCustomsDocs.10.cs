@@ -53,6 +53,7 @@ public partial class AlbModelCustomsDocs
         result.TryAdd(new Version(5,26,0), typeof(urn.alnonex.Information.CustomsDocuments.AditionalInformation.AditionalInformationType_29));
         return result;
     }
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds the version-to-type table for ConfirmationOfSubsoilUserOrg. Versions 5.16.0 through
     /// 5.26.0 map to ConfirmationOfSubsoilUserOrgType_103.
@@ -75,6 +76,7 @@ public partial class AlbModelCustomsDocs
         result.TryAdd(new Version(5,26,0), typeof(urn.alnonex.Information.SertifDocuments.ConfirmationOfSubsoilUserOrg.ConfirmationOfSubsoilUserOrgType_103));
         return result;
     }
+#endif
     /// <summary>
     /// Builds the version-to-type table for DebtReceiveConfirmation. Versions 5.16.0 through 5.26.0
     /// map to DebtReceiveConfirmationType_194.
@@ -157,6 +159,7 @@ public partial class AlbModelCustomsDocs
         result.TryAdd(new Version(5,26,0), typeof(urn.alnonex.IntellectualProperty.IntellectualPropertyType_144));
         return result;
     }
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds the version-to-type table for IntellectualPropertyDecision. Versions 5.16.0 through
     /// 5.26.0 map to IntellectualPropertyDecisionType_183, also directly under urn.alnonex.
@@ -177,6 +180,8 @@ public partial class AlbModelCustomsDocs
         result.TryAdd(new Version(5,26,0), typeof(urn.alnonex.IntellectualPropertyDecision.IntellectualPropertyDecisionType_183));
         return result;
     }
+#endif
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds the version-to-type table for NoPersonalUse. Versions 5.16.0 through 5.26.0 map to
     /// NoPersonalUseType_36.
@@ -197,6 +202,7 @@ public partial class AlbModelCustomsDocs
         result.TryAdd(new Version(5,26,0), typeof(urn.alnonex.Information.CustomsDocuments.NoPersonalUse.NoPersonalUseType_36));
         return result;
     }
+#endif
     /// <summary>
     /// Builds the version-to-type table for NotificationTRP. Versions 5.16.0 through 5.26.0 map to
     /// NotificationTRPType_231.
@@ -257,6 +263,7 @@ public partial class AlbModelCustomsDocs
         result.TryAdd(new Version(5,26,0), typeof(urn.alnonex.Information.ExchangeDocuments.ScanDoc.ScanDocType_153));
         return result;
     }
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds the version-to-type table for TPO_Debt. Its range is shorter than the others: only
     /// 5.16.0 through 5.22.0, seven entries, all mapping to TPO_DebtType_71.
@@ -275,6 +282,7 @@ public partial class AlbModelCustomsDocs
         // finds nothing in this table, unlike every other document kind here.
         return result;
     }
+#endif
     /// <summary>
     /// Builds the version-to-type table for ActCustomsInspPlace. It starts at 5.17.0 and runs
     /// through 5.26.0, ten entries, all mapping to ActCustomsInspPlaceType_178.

@@ -1,5 +1,4 @@
 using System.Collections.Concurrent;
-using AlbModel.AlbModel50;
 
 using System;
 using System.ComponentModel.DataAnnotations;
@@ -10,7 +9,9 @@ using urn.alnonex.Information.CustomsDocuments.TransitInfo;
 using urn.alnonex.Information.TransportDocuments.Railway.TransmissionList;
 using urn.alnonex.Information.CustomsDocuments.TransportDeclaration;
 using urn.alnonex.Information.CustomsDocuments.TransportDeclaration_CU;
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 using urn.alnonex.Information.CustomsDocuments.TransportMeanCardOut;
+#endif
 
 #pragma warning disable 1591
 
@@ -18,6 +19,7 @@ public partial class AlbModelCustomsDocs
 {
 
     // TransitDateLimit
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     static ConcurrentDictionary<Version, Type> GetDocTypeCacheTransitDateLimit()
     {
         // Builds a new map on every call, with 26 entries covering 5.8 to 5.26 that all point to
@@ -65,7 +67,9 @@ public partial class AlbModelCustomsDocs
         // and those changes are visible to every reader of that instance.
         return types;
     }
+#endif
     // TransitInfo
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     static ConcurrentDictionary<Version, Type> GetDocTypeCacheTransitInfo()
     {
         // Same set of 26 versions as the time-limit map, all mapped to the transit information
@@ -104,6 +108,7 @@ public partial class AlbModelCustomsDocs
 
         return types;
     }
+#endif
     //TransmissionList
     static ConcurrentDictionary<Version, Type> GetDocTypeCacheTransmissionList()
     {
@@ -143,6 +148,7 @@ public partial class AlbModelCustomsDocs
         return types;
     }
     // TransportDeclaration
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     static ConcurrentDictionary<Version, Type> GetDocTypeCacheTransportDeclaration()
     {
         // National transport declarations map every listed version to a single type. The key set
@@ -180,6 +186,7 @@ public partial class AlbModelCustomsDocs
 
         return types;
     }
+#endif
     // TransportDeclaration_CU
     static ConcurrentDictionary<Version, Type> GetDocTypeCacheTransportDeclaration_CU()
     {
@@ -218,6 +225,7 @@ public partial class AlbModelCustomsDocs
         return types;
     }
     // TransportMeanCardOut
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     static ConcurrentDictionary<Version, Type> GetDocTypeCacheTransportMeanCardOut()
     {
         // Vehicle exit cards map all 26 versions to one type. The dictionary is concurrent, so
@@ -257,4 +265,5 @@ public partial class AlbModelCustomsDocs
         // maps from later calls.
         return types;
     }
+#endif
 }

@@ -114,6 +114,7 @@ public partial class AlbModelCustomsDocs {
         return cache;
     }
     
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     private static ConcurrentDictionary<System.Version, System.Type> GetDocTypeCacheDecisionChangeDeliveryPlace() {
         ConcurrentDictionary<System.Version, System.Type> cache = new ConcurrentDictionary<System.Version, System.Type>();
         // The delivery place change decision uses a single type for all sixteen releases, from
@@ -136,7 +137,9 @@ public partial class AlbModelCustomsDocs {
         _ = cache.TryAdd(new System.Version(5, 26, 0), typeof(urn.alnonex.Information.TransportDocuments.DecisionChangeDeliveryPlace.DecisionChangeDeliveryPlaceType_144));
         return cache;
     }
+#endif
     
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Releases 5.14.0 through 5.14.5 span two complex-data namespaces for this kind. 5.14.0 and
     /// 5.14.2 use the v1_4_4 type and 5.14.3 and 5.14.5 use the v1_4_11 type. A lookup must
@@ -168,7 +171,9 @@ public partial class AlbModelCustomsDocs {
         _ = cache.TryAdd(new System.Version(5, 26, 0), typeof(urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_1.CPCPresentedDocDetailsType_237));
         return cache;
     }
+#endif
     
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// This map covers only 5.14.0 to 5.14.5. For 5.15.0 and later, a lookup finds no entry, so
     /// callers must handle the miss for those releases.
@@ -182,7 +187,9 @@ public partial class AlbModelCustomsDocs {
         _ = cache.TryAdd(new System.Version(5, 14, 5), typeof(urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_11.RepresentativeContractDetailsType_233));
         return cache;
     }
+#endif
     
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// The version split here matches the presented document map: v1_4_4, v1_4_11, v1_4_13, v1_5_1,
     /// v1_5_2, v1_5_6, v1_5_8 and v1_8_1 at the same releases. When a release changes namespace,
@@ -211,7 +218,9 @@ public partial class AlbModelCustomsDocs {
         _ = cache.TryAdd(new System.Version(5, 26, 0), typeof(urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_1.SignatoryPersonIdentityDetailsType_254));
         return cache;
     }
+#endif
     
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Only two releases are mapped here, 5.14.0 and 5.14.2, and both use the v1_4_4 type. Any
     /// other release, including 5.14.3, finds no entry.
@@ -222,7 +231,9 @@ public partial class AlbModelCustomsDocs {
         _ = cache.TryAdd(new System.Version(5, 14, 2), typeof(urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_4.PowerOfAttorneyDetailsType_114));
         return cache;
     }
+#endif
     
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// This map tracks the same release-to-namespace split as the CPC presented document map. The
     /// two are separate types in each namespace, so a change to one map does not update the other.
@@ -251,4 +262,5 @@ public partial class AlbModelCustomsDocs {
         _ = cache.TryAdd(new System.Version(5, 26, 0), typeof(urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_1.PresentedDocDetailsType_180));
         return cache;
     }
+#endif
 }

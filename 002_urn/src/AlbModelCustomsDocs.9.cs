@@ -1,7 +1,6 @@
 #pragma warning disable 1591
 using System;
 using System.Xml.Serialization;
-using Utils;
 using System.Collections.Concurrent;
 
 public partial class AlbModelCustomsDocs
@@ -65,6 +64,7 @@ public partial class AlbModelCustomsDocs
 		
 		 return docTypeCache;
 	}
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// Table for trusted-operator financial requests. Every listed version maps to
 	/// ReqFinSOLNOLIAType_79.
@@ -90,6 +90,7 @@ public partial class AlbModelCustomsDocs
 		
 		 return docTypeCache;
 	}
+#endif
 	/// <summary>
 	/// Unlike the other tables, this one changes type partway through the version list. Versions
 	/// 5.14.3 to 5.17.0 map to ReqPreliminaryType_69 in the RegPreliminary namespace. Versions
@@ -123,6 +124,7 @@ public partial class AlbModelCustomsDocs
 		 // the newer one.
 		 return docTypeCache;
 	}
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// A fresh dictionary is built on every call, so callers get their own copy and changes to it
 	/// never reach other callers. Keys are matched exactly and not by range: each version needs its
@@ -149,6 +151,8 @@ public partial class AlbModelCustomsDocs
 		
 		 return docTypeCache;
 	}
+#endif
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// Table for rail preliminary filings. Every listed version maps to RWPreliminaryType_30.
 	/// </summary>
@@ -173,6 +177,8 @@ public partial class AlbModelCustomsDocs
 		
 		 return docTypeCache;
 	}
+#endif
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// Table for sea preliminary filings. Every listed version maps to SeaPreliminaryType_106.
 	/// </summary>
@@ -197,6 +203,8 @@ public partial class AlbModelCustomsDocs
 		
 		 return docTypeCache;
 	}
+#endif
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// Table for warehouse inspection result acts. Every listed version maps to
 	/// WHActInspectionResType_221.
@@ -222,6 +230,8 @@ public partial class AlbModelCustomsDocs
 		
 		 return docTypeCache;
 	}
+#endif
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// Table for warehouse cancellation confirmations. Every listed version maps to
 	/// WHCancelDOReportConfirmType_178.
@@ -247,6 +257,8 @@ public partial class AlbModelCustomsDocs
 		
 		 return docTypeCache;
 	}
+#endif
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// Table for warehouse cancellation requests. Every listed version maps to
 	/// WHCancelDOReportRequestType_92. Its number suffix matches the placement notice type, but the
@@ -273,6 +285,8 @@ public partial class AlbModelCustomsDocs
 		
 		 return docTypeCache;
 	}
+#endif
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// Table for consignee placement notices. Every listed version maps to
 	/// WHConsigneeNotifyPlacementType_92, declared in its own namespace.
@@ -298,4 +312,5 @@ public partial class AlbModelCustomsDocs
 		
 		 return docTypeCache;
 	}
+#endif
 }

@@ -79,6 +79,7 @@ public partial class LorvaVelCustomsDocs
         return cache;
     }
     
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     private static ConcurrentDictionary<Version, Type> GetDocTypeCacheNotifPossibleRecall()
     {
         ConcurrentDictionary<Version, Type> cache = new ConcurrentDictionary<Version, Type>();
@@ -96,6 +97,7 @@ public partial class LorvaVelCustomsDocs
         cache.TryAdd(new Version(5, 26, 0), typeof(urn.alnonex.Information.ProcessingDocuments.NotifPossibleRecall.NotifPossibleRecallType_82));
         return cache;
     }
+#endif
     
     private static ConcurrentDictionary<Version, Type> GetDocTypeCachePermitProcessingChangeRequest()
     {
@@ -169,6 +171,7 @@ public partial class LorvaVelCustomsDocs
         return cache;
     }
     
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     private static ConcurrentDictionary<Version, Type> GetDocTypeCacheRecyclingDetails()
     {
         ConcurrentDictionary<Version, Type> cache = new ConcurrentDictionary<Version, Type>();
@@ -186,6 +189,7 @@ public partial class LorvaVelCustomsDocs
         cache.TryAdd(new Version(5, 26, 0), typeof(urn.alnonex.Information.CommercialFinanceDocuments.RecyclingDetails.RecyclingDetailsType_103));
         return cache;
     }
+#endif
     
     private static ConcurrentDictionary<Version, Type> GetDocTypeCacheRefusalRejection()
     {
@@ -205,6 +209,7 @@ public partial class LorvaVelCustomsDocs
         return cache;
     }
     
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     private static ConcurrentDictionary<Version, Type> GetDocTypeCacheReturnExpressCargoDeclaration()
     {
         ConcurrentDictionary<Version, Type> cache = new ConcurrentDictionary<Version, Type>();
@@ -222,4 +227,5 @@ public partial class LorvaVelCustomsDocs
         cache.TryAdd(new Version(5, 26, 0), typeof(urn.alnonex.Information.CustomsDocuments.ReturnExpressCargoDeclaration.ReturnExpressCargoDeclarationType_159));
         return cache;
     }
+#endif
 }

@@ -64,6 +64,7 @@ public partial class LorvaVelCustomsDocs
         // 5.12.0, 5.13.0 to 5.13.4, 5.14.0/2/3/5 and 5.15.0 to 5.26.0.
         return cache;
     }
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Version-to-type table for the customs representation contract. It has the same 26 versions
     /// as the registry certificate table, all mapped to CustomsRepresContractType_192. Each table
@@ -102,6 +103,8 @@ public partial class LorvaVelCustomsDocs
         cache.TryAdd(new Version(5, 9,1), typeof(urn.alnonex.Information.CustomsDocuments.CustomsRepresContract.CustomsRepresContractType_192));
         return cache;
     }
+#endif
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Version-to-type table for the customs opinion. The same 26 versions all resolve to
     /// CustOpinionType_48, and a new dictionary is returned on every call.
@@ -139,6 +142,8 @@ public partial class LorvaVelCustomsDocs
         cache.TryAdd(new Version(5, 9,1), typeof(urn.alnonex.Information.CustomsDocuments.CustOpinion.CustOpinionType_48));
         return cache;
     }
+#endif
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Version-to-type table for the processing inventory. Its type comes from the
     /// TreatmentDocuments namespace, not CustomsDocuments, but the version set is the same 26
@@ -175,6 +180,7 @@ public partial class LorvaVelCustomsDocs
         cache.TryAdd(new Version(5, 9,1), typeof(urn.alnonex.Information.TreatmentDocuments.CustProcessingInvent.CustProcessingInventType_131));
         return cache;
     }
+#endif
     /// <summary>
     /// Version-to-type table for the TIR carnet, whose type lives under TransportDocuments.Car. All
     /// 26 versions resolve to CUTIR_CarnetType_243. An unlisted version such as 5.10.0 finds no
@@ -211,6 +217,7 @@ public partial class LorvaVelCustomsDocs
         cache.TryAdd(new Version(5, 9,1), typeof(urn.alnonex.Information.TransportDocuments.Car.CUTIR_Carnet.CUTIR_CarnetType_243));
         return cache;
     }
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Version-to-type table for the deal passport, with its type from CommercialFinanceDocuments.
     /// All 26 versions resolve to DealPassportType_122, and each call returns its own new instance,
@@ -247,4 +254,5 @@ public partial class LorvaVelCustomsDocs
         cache.TryAdd(new Version(5, 9,1), typeof(urn.alnonex.Information.CommercialFinanceDocuments.DealPassport.DealPassportType_122));
         return cache;
     }
+#endif
 }

@@ -3,6 +3,7 @@ using System.Collections.Concurrent;
 
 public partial class LorvaVelCustomsDocs
 {
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// Builds a fresh version-to-type map on every call; the caller owns the result and must cache
 	/// it itself if it wants one map shared. Keys are exact System.Version values, so a lookup for
@@ -39,7 +40,9 @@ public partial class LorvaVelCustomsDocs
 		// entry, and the caller decides what a miss means.
 		return res;
 	}
+#endif
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// Same key set as the presented-document table above, but each version points to its simple
 	/// presented-document type from the matching model namespace; keep the two tables in step when
@@ -68,7 +71,9 @@ public partial class LorvaVelCustomsDocs
 		res.TryAdd(new Version(5, 26, 0), typeof(urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_1.SimplePresentedDocDetailsType_108));
 		return res;
 	}
+#endif
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// Header model types advance on their own schedule: 5.17.0 through 5.21.0 all share one type,
 	/// even where the presented-document tables above change at 5.20.0 and 5.21.0.
@@ -94,7 +99,9 @@ public partial class LorvaVelCustomsDocs
 		res.TryAdd(new Version(5, 26, 0), typeof(urn.LORDEMEX.M.ComplexDataObjects_v0_4_14.EDocHeaderType_8));
 		return res;
 	}
+#endif
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// Kept parallel to the header table above; every version switches both header types at the
 	/// same points, so a change to one table usually needs the matching change in the other.
@@ -120,7 +127,9 @@ public partial class LorvaVelCustomsDocs
 		res.TryAdd(new Version(5, 26, 0), typeof(urn.LORDEMEX.M.ComplexDataObjects_v0_4_14.EDocHeaderV2Type_99));
 		return res;
 	}
+#endif
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// This table stops at 5.21.0, unlike the others that run to 5.26.0, so a lookup for 5.22.0 or
 	/// later returns no entry and callers must handle that miss.
@@ -143,7 +152,9 @@ public partial class LorvaVelCustomsDocs
 		res.TryAdd(new Version(5, 21, 0), typeof(urn.LORDEMEX.R_037.GoodsDeclarationCorrection_v1_4_0.GoodsDeclarationCorrectionType_128));
 		return res;
 	}
+#endif
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// Follows the same version steps as the correction table up to 5.21.0, then continues with one
 	/// model type for 5.22.0 through 5.26.0.
@@ -169,7 +180,9 @@ public partial class LorvaVelCustomsDocs
 		res.TryAdd(new Version(5, 26, 0), typeof(urn.LORDEMEX.R_038.CustomsValueDeclaration_v1_5_0.CustomsValueDeclarationType_48));
 		return res;
 	}
+#endif
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// Every version maps to one and the same type, so the table only decides which versions are
 	/// accepted; a version absent here is rejected even though the model never varies.
@@ -195,6 +208,7 @@ public partial class LorvaVelCustomsDocs
 		res.TryAdd(new Version(5, 26, 0), typeof(urn.alnonex.Information.CustomsAuditDocuments.ExtractFromActAuditCameral.ExtractFromActAuditCameralType_190));
 		return res;
 	}
+#endif
 
 	/// <summary>
 	/// One type for all sixteen versions; the key set alone limits which format versions are
@@ -248,6 +262,7 @@ public partial class LorvaVelCustomsDocs
 		return res;
 	}
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// Single type for all versions, matching the audit-act extract table; both tables use the same
 	/// version list.
@@ -273,4 +288,5 @@ public partial class LorvaVelCustomsDocs
 		res.TryAdd(new Version(5, 26, 0), typeof(urn.alnonex.Information.CustomsAuditDocuments.ObjectionToActAuditCameral.ObjectionToActAuditCameralType_60));
 		return res;
 	}
+#endif
 }

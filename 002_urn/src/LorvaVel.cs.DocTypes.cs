@@ -112,6 +112,7 @@ public partial class LorvaVelCustomsDocs
         return result;
     }
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds the map for personal accounting merge applications. Versions 5.20 to 5.26 share one
     /// class.
@@ -130,6 +131,7 @@ public partial class LorvaVelCustomsDocs
 
         return result;
     }
+#endif
 
     /// <summary>
     /// Builds the map for BigDocumentLink documents in the EArchDocuments namespace. Every
@@ -150,6 +152,7 @@ public partial class LorvaVelCustomsDocs
         return result;
     }
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds the map for customs monitoring conclusions. All seven versions share one class.
     /// </summary>
@@ -167,6 +170,7 @@ public partial class LorvaVelCustomsDocs
 
         return result;
     }
+#endif
 
     /// <summary>
     /// Builds the map for customs monitoring decisions. Versions 5.20 to 5.26 resolve to the same
@@ -187,6 +191,7 @@ public partial class LorvaVelCustomsDocs
         return result;
     }
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds the map for customs monitoring results. Every supported version shares one class.
     /// </summary>
@@ -204,7 +209,9 @@ public partial class LorvaVelCustomsDocs
 
         return result;
     }
+#endif
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds the map for presented document details. Unlike the other maps in this file, the class
     /// taken from the urn.LORDEMEX namespaces varies by version, so documents of different versions
@@ -232,6 +239,7 @@ public partial class LorvaVelCustomsDocs
 
         return result;
     }
+#endif
 
     /// <summary>
     /// Builds the map for excise amount reports. All seven versions resolve to one class.
@@ -306,6 +314,7 @@ public partial class LorvaVelCustomsDocs
         return result;
     }
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds the map for identification conclusions. Versions 5.20 to 5.26 resolve to one class.
     /// </summary>
@@ -323,6 +332,7 @@ public partial class LorvaVelCustomsDocs
 
         return result;
     }
+#endif
 
     /// <summary>
     /// Builds the map for identification notifications. Every supported version shares one class.
@@ -360,6 +370,7 @@ public partial class LorvaVelCustomsDocs
         return result;
     }
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds the map for goods identification. Versions 5.20 to 5.26 share one class. Adding a
     /// version means adding a line to each map here; any map left without it returns no class for
@@ -379,4 +390,5 @@ public partial class LorvaVelCustomsDocs
 
         return result;
     }
+#endif
 }

@@ -3,6 +3,7 @@ using System.Collections.Concurrent;
 
 public partial class LorvaVelCustomsDocs
 {
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// Builds the version-to-class map for RALMEDEXOutCustomsMark documents. Each call returns a new
 	/// dictionary, so keeping a single instance is up to the caller. Three classes are used: one
@@ -55,7 +56,9 @@ public partial class LorvaVelCustomsDocs
 		// or oldest version, sort the keys by Version first.
 		return ret;
 	}
+#endif
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// Builds the map for DTSout_CU documents. Every listed version from 5.8.0 to 5.26.0 maps to
 	/// DTSout_CUType_33. A version is found only if it has its own line, even when the class stays
@@ -96,6 +99,7 @@ public partial class LorvaVelCustomsDocs
 		ret.TryAdd(new System.Version("5.26.0"), typeof(urn.alnonex.Information.CustomsDocuments.DTSout_CU.DTSout_CUType_33));
 		return ret;
 	}
+#endif
 
 	/// <summary>
 	/// Builds the map for DuplicationDT documents. Every listed version from 5.8.0 to 5.26.0 maps
@@ -134,6 +138,7 @@ public partial class LorvaVelCustomsDocs
 		return ret;
 	}
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// Builds the map for ED_Container documents. Every listed version from 5.8.0 to 5.26.0 maps to
 	/// ED_ContainerType_160.
@@ -172,6 +177,7 @@ public partial class LorvaVelCustomsDocs
 		ret.TryAdd(new System.Version("5.26.0"), typeof(urn.alnonex.Information.ExchangeDocuments.ED_Container.ED_ContainerType_160));
 		return ret;
 	}
+#endif
 
 	/// <summary>
 	/// Builds the map for EPS_EnvResponse documents. The class changes once, between 5.20.0 and
@@ -214,6 +220,7 @@ public partial class LorvaVelCustomsDocs
 		return ret;
 	}
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// Builds the map for EPS_InfoRequest documents. Every listed version from 5.8.0 to 5.26.0 maps
 	/// to EPS_InfoRequestType_18.
@@ -249,4 +256,5 @@ public partial class LorvaVelCustomsDocs
 		ret.TryAdd(new System.Version("5.26.0"), typeof(urn.alnonex.Information.ExchangeDocuments.EPS_InfoRequest.EPS_InfoRequestType_18));
 		return ret;
 	}
+#endif
 }

@@ -10,6 +10,7 @@ using urn.alnonex.Information.ExchangeDocuments.ExpiredAdditionalList;
 
 public partial class LorvaVelCustomsDocs
 {
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds the version-to-type table for error lists. Every call returns a new dictionary, so
     /// the caller owns it and edits to one instance never reach another. All 26 versions map to the
@@ -58,6 +59,7 @@ public partial class LorvaVelCustomsDocs
         cacheReturn.TryAdd(new Version("5.9.1"), typeof(ErrorListType_54));
         return cacheReturn;
     }
+#endif
 
     /// <summary>
     /// Builds the version-to-type table for declaration info. It lists the same 26 versions as the
@@ -96,6 +98,7 @@ public partial class LorvaVelCustomsDocs
         return cacheReturn;
     }
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds the version-to-type table for release outputs. It lists the same 26 versions, all
     /// mapped to ESADoutPType_43, in a new dictionary on each call.
@@ -131,6 +134,7 @@ public partial class LorvaVelCustomsDocs
         cacheReturn.TryAdd(new Version("5.9.1"), typeof(ESADoutPType_43));
         return cacheReturn;
     }
+#endif
 
     /// <summary>
     /// Builds the version-to-type table for expertise information. Unlike the other tables, it

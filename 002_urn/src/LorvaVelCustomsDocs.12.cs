@@ -58,6 +58,7 @@ public partial class LorvaVelCustomsDocs
         return typeDict;
     }
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Same version set and same three-part key rule as the binary free-form map. Every version
     /// maps to FreeDocType_105. When a version is added to or removed from the other maps, this
@@ -96,6 +97,7 @@ public partial class LorvaVelCustomsDocs
         typeDict.TryAdd(new Version(5, 9, 1), typeof(FreeDocType_105));
         return typeDict;
     }
+#endif
 
     /// <summary>
     /// Sea general declaration map. It has the same three-part keys and the same gaps, and every
@@ -134,6 +136,7 @@ public partial class LorvaVelCustomsDocs
         return typeDict;
     }
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Air general declaration map. Every listed version gives
     /// GeneralDeclarationAirTransportType_215, and its key set is the same as in the other five
@@ -170,7 +173,9 @@ public partial class LorvaVelCustomsDocs
         typeDict.TryAdd(new Version(5, 9, 1), typeof(GeneralDeclarationAirTransportType_215));
         return typeDict;
     }
+#endif
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Goods classification decision map. Every listed version gives
     /// GoodsClassificationDecisionType_215. This class's name ends in the same number as the air
@@ -207,7 +212,9 @@ public partial class LorvaVelCustomsDocs
         typeDict.TryAdd(new Version(5, 9, 1), typeof(GoodsClassificationDecisionType_215));
         return typeDict;
     }
+#endif
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Goods component list map. Every listed version gives GoodsComponentListType_207. The map is
     /// rebuilt on each call, so any caching has to happen in the caller.
@@ -245,4 +252,5 @@ public partial class LorvaVelCustomsDocs
         // copy.
         return typeDict;
     }
+#endif
 }

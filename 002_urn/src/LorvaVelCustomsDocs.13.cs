@@ -70,18 +70,22 @@ public partial class LorvaVelCustomsDocs
         return CreateCustomsDocsTypeCache(typeof(urn.alnonex.Information.ExchangeDocuments.GoodSearchRequest.GoodSearchRequestType_180));
     }
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     private static ConcurrentDictionary<Version, Type> GetDocTypeCacheGoodSearchResponse()
     {
         return CreateCustomsDocsTypeCache(typeof(urn.alnonex.Information.ExchangeDocuments.GoodSearchResponse.GoodSearchResponseType_160));
     }
+#endif
 
     private static ConcurrentDictionary<Version, Type> GetDocTypeCacheGoodsOperationRequest()
     {
         return CreateCustomsDocsTypeCache(typeof(urn.alnonex.Information.TransportDocuments.Air.GoodsOperationRequest.GoodsOperationRequestType_68));
     }
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     private static ConcurrentDictionary<Version, Type> GetDocTypeCacheGoodsTranshipment()
     {
         return CreateCustomsDocsTypeCache(typeof(urn.alnonex.Information.CustomsDocuments.GoodsTranshipment.GoodsTranshipmentType_48));
     }
+#endif
 }

@@ -4,11 +4,9 @@ using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.Xml.Serialization;
 using System.Diagnostics.CodeAnalysis;
-using urn.alnonex.ExchangeCommon;
 using urn.alnonex.Information.CustomsDocuments;
 using urn.alnonex.Information.GuaranteeDocuments;
 using urn.alnonex.Information.ExchangeDocuments;
-using urn.alnonex.Information.CommercialDocuments;
 using urn.alnonex.Information.CommercialFinanceDocuments;
 
 public partial class LorvaVelCustomsDocs
@@ -62,6 +60,7 @@ public partial class LorvaVelCustomsDocs
         return graphicDocRequestCache;
     }
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Maps the same 26 versions as the graphic document request table, all to
     /// GTDObligationType_51.
@@ -103,7 +102,9 @@ public partial class LorvaVelCustomsDocs
         // Holds 26 entries, one type throughout.
         return gTDObligationCache;
     }
+#endif
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Exit marks are the only kind here whose type changes with the format version. 5.8.0 to
     /// 5.11.0 map to GTDOutCustomsMarkType_132, 5.12.0 to 5.19.0 map to GTDoutCustomsMarkType_16,
@@ -150,6 +151,7 @@ public partial class LorvaVelCustomsDocs
         gTDOutCustomsMarkCache.TryAdd(new Version(5, 26, 0), typeof(global::urn.alnonex.Information.CustomsDocuments.GTDoutCustomsMark.GTDoutCustomsMarkType_141));
         return gTDOutCustomsMarkCache;
     }
+#endif
 
     /// <summary>
     /// Maps the same 26 versions, all to GTDReferenceType_108. A new version added here usually
@@ -190,6 +192,7 @@ public partial class LorvaVelCustomsDocs
         return gTDReferenceCache;
     }
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Bank guarantees start at 5.11.0, so 5.8.0, 5.9.0 and 5.9.1 are not keys here. A lookup for
     /// them misses, even though the other document kinds accept those versions. The table holds 23
@@ -227,6 +230,7 @@ public partial class LorvaVelCustomsDocs
         // Holds 23 entries, three fewer than the reference, obligation and graphic request tables.
         return guaranteeBankCache;
     }
+#endif
 
     /// <summary>
     /// Maps 26 versions, from 5.8.0 to 5.26.0, all to GuaranteeContractAdditionType_52. This type

@@ -93,6 +93,7 @@ public partial class LorvaVelCustomsDocs
         return cache;
     }
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Same release set and behaviour: a new instance per call, one type for every key.
     /// </summary>
@@ -112,6 +113,7 @@ public partial class LorvaVelCustomsDocs
             cache.TryAdd(version, typeof(urn.alnonex.Information.CustomsDocuments.InfFromActInspection.InfFromActInspectionType_225));
         return cache;
     }
+#endif
 
     /// <summary>
     /// Same release set and behaviour: a new instance per call, one type for every key.

@@ -56,6 +56,7 @@ public partial class LorvaVelCustomsDocs
 		return result;
 	}
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// инициализация справочника соответствия "версия - схема 'MeasuringProtocol' документа"
 	/// </summary>
@@ -98,7 +99,9 @@ public partial class LorvaVelCustomsDocs
 		result.TryAdd(new Version(5, 9, 1), typeof(urn.alnonex.Information.CustomsDocuments.MeasuringProtocol.MeasuringProtocolType_48));
 		return result;
 	}
+#endif
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// инициализация справочника соответствия "версия - схема 'MinPromLicence' документа"
 	/// </summary>
@@ -139,7 +142,9 @@ public partial class LorvaVelCustomsDocs
 		result.TryAdd(new Version(5, 9, 1), typeof(urn.alnonex.Information.SQDocuments.MinPromLicence.MinPromLicenceType_231));
 		return result;
 	}
+#endif
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// инициализация справочника соответствия "версия - схема 'MistakeLetter' документа"
 	/// </summary>
@@ -180,6 +185,7 @@ public partial class LorvaVelCustomsDocs
 		result.TryAdd(new Version(5, 9, 1), typeof(urn.alnonex.Information.WarehouseDocuments.MistakeLetter.MistakeLetterType_243));
 		return result;
 	}
+#endif
 
 	/// <summary>
 	/// инициализация справочника соответствия "версия - схема 'MistakenlySentDT' документа"

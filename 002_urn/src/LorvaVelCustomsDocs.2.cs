@@ -38,6 +38,7 @@ public partial class LorvaVelCustomsDocs
 		// An unknown pair is reported the same way as a missing pair: null, never an exception.
 		return null;
 	}
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// Builds a new version-to-type map for EPS_DocResponse on every call. Nothing here stores the
 	/// result, so repeated calls allocate repeated dictionaries. Every listed version resolves to
@@ -104,6 +105,8 @@ public partial class LorvaVelCustomsDocs
 		// The caller owns the returned map. It is a fresh instance that no other call shares.
 		return typeCache;
 	}
+#endif
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// Builds a new version-to-type map for ESADout_CU. It covers the same version set as the
 	/// EPS_DocResponse map, from 5.0.5 through 5.26.0, all mapped to ESADout_CUType_175. Adding a
@@ -162,6 +165,7 @@ public partial class LorvaVelCustomsDocs
 		typeCache.TryAdd(new Version("5.9.1"), typeof(urn.alnonex.Information.CustomsDocuments.ESADout_CU.ESADout_CUType_175));
 		return typeCache;
 	}
+#endif
 	/// <summary>
 	/// Builds the version map for AcceptPaymentInf. Its lowest listed version is 5.8.0, so a
 	/// version from 5.0.x through 5.6.x has no entry for this document even though the two maps
@@ -202,6 +206,7 @@ public partial class LorvaVelCustomsDocs
 		typeCache.TryAdd(new Version("5.9.1"), typeof(urn.alnonex.Information.CustomsDocuments.AcceptPaymentInf.AcceptPaymentInfType_39));
 		return typeCache;
 	}
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// Builds the version map for ActAuditCameral. Its lowest listed version is 5.9.0, one step
 	/// above the AcceptPaymentInf and ActCommonForm maps, so a 5.8.0 lookup finds nothing here.
@@ -240,6 +245,8 @@ public partial class LorvaVelCustomsDocs
 		typeCache.TryAdd(new Version("5.9.1"), typeof(urn.alnonex.Information.CustomsAuditDocuments.ActAuditCameral.ActAuditCameralType_165));
 		return typeCache;
 	}
+#endif
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// Builds the version map for the railway ActCommonForm document. It covers 5.8.0 through
 	/// 5.26.0, all mapped to ActCommonFormType_189.
@@ -279,4 +286,5 @@ public partial class LorvaVelCustomsDocs
 		typeCache.TryAdd(new Version("5.9.1"), typeof(urn.alnonex.Information.TransportDocuments.Railway.ActCommonForm.ActCommonFormType_189));
 		return typeCache;
 	}
+#endif
 }

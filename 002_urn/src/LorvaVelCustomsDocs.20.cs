@@ -58,6 +58,7 @@ public partial class LorvaVelCustomsDocs
 	    return result;
 	}
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// Получить выбор версии в зависимости от версии документа для OEZ_ExportNotif.
 	/// </summary>
@@ -100,7 +101,9 @@ public partial class LorvaVelCustomsDocs
 	    // neither is any Type value, because typeof always yields a non-null Type.
 	    return result;
 	}
+#endif
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// Получить выбор версии в зависимости от версии документа для OEZ_ExportPass.
 	/// </summary>
@@ -143,6 +146,7 @@ public partial class LorvaVelCustomsDocs
 	    // existing key changes neither the count nor the mapped type.
 	    return result;
 	}
+#endif
 
 	/// <summary>
 	/// Получить выбор версии в зависимости от версии документа для OEZ_ExportPassExpired.
@@ -184,6 +188,7 @@ public partial class LorvaVelCustomsDocs
 	    return result;
 	}
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// Получить выбор версии в зависимости от версии документа для OEZ_GoodsIdentify.
 	/// </summary>
@@ -223,7 +228,9 @@ public partial class LorvaVelCustomsDocs
 	    // listed version is read with OEZ_GoodsIdentifyType_150.
 	    return result;
 	}
+#endif
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// Получить выбор версии в зависимости от версии документа для OEZ_ImportNotif.
 	/// </summary>
@@ -262,4 +269,5 @@ public partial class LorvaVelCustomsDocs
 	    // Callers must handle a missed lookup themselves.
 	    return result;
 	}
+#endif
 }

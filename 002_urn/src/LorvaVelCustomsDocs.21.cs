@@ -50,6 +50,7 @@ public partial class LorvaVelCustomsDocs
 		return dict;
 	}
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// Additional passenger declaration document map: 23 versions, 5.11.0 through 5.26.0, all
 	/// resolving to PassengerCDAdditionalDocumentType_71. Any version below 5.11.0 has no entry.
@@ -84,7 +85,9 @@ public partial class LorvaVelCustomsDocs
 		dict.TryAdd(new Version(5, 26, 0), typeof(urn.alnonex.Information.CustomsDocuments.PassengerCDAdditionalDocument.PassengerCDAdditionalDocumentType_71));
 		return dict;
 	}
+#endif
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// Basic passenger declaration document map: the same 23 versions, 5.11.0 through 5.26.0, all
 	/// resolving to PassengerCDBasicDocumentType_48. Any version below 5.11.0 has no entry.
@@ -117,6 +120,7 @@ public partial class LorvaVelCustomsDocs
 		dict.TryAdd(new Version(5, 26, 0), typeof(urn.alnonex.Information.CustomsDocuments.PassengerCDBasicDocument.PassengerCDBasicDocumentType_48));
 		return dict;
 	}
+#endif
 
 	/// <summary>
 	/// Passenger declaration calculation map: the same 23 versions, all resolving to

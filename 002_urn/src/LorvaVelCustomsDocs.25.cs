@@ -56,6 +56,7 @@ public partial class LorvaVelCustomsDocs
         return ret;
     }
     
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds the version-to-type table for air arrival prior information (PI_AirArrive). It
     /// follows the same rules as the other tables: a new dictionary on each call and exact
@@ -95,6 +96,7 @@ public partial class LorvaVelCustomsDocs
         ret.TryAdd(new Version(5, 9, 1), typeof(urn.alnonex.Information.PriorInformation.PI_AirArrive.PI_AirArriveType_222));
         return ret;
     }
+#endif
     
     /// <summary>
     /// Builds the version-to-type table for the short air arrival notice (PI_AirArrive_Short).
@@ -207,6 +209,7 @@ public partial class LorvaVelCustomsDocs
         return ret;
     }
     
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds the version-to-type table for consignment prior information (PI_Consignment). Each
     /// call returns a new dictionary with exact three-part version keys.
@@ -244,4 +247,5 @@ public partial class LorvaVelCustomsDocs
         ret.TryAdd(new Version(5, 9, 1), typeof(urn.alnonex.Information.PriorInformation.PI_Consignment.PI_ConsignmentType_23));
         return ret;
     }
+#endif
 }

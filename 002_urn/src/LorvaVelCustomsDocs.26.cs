@@ -148,6 +148,7 @@ public partial class LorvaVelCustomsDocs {
         return docTypeCachePreliminaryTNVEDCode;
     }
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds a new map of every supported version to ProformInvoiceType_100 on each call. It has
     /// the same key set as the other maps.
@@ -187,6 +188,7 @@ public partial class LorvaVelCustomsDocs {
         
         return docTypeCacheProformInvoice;
     }
+#endif
 
     /// <summary>
     /// Builds a new map of every supported version to ProhibitedGoodsType_126 on each call. It has

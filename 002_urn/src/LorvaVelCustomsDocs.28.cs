@@ -137,6 +137,7 @@ public partial class LorvaVelCustomsDocs
         return mappings;
     }
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds a new version-to-class map for the refusal-in-favour-of-the-state document. All 26
     /// listed versions use RefusalInFavorOfStateApplicType_65.
@@ -172,6 +173,7 @@ public partial class LorvaVelCustomsDocs
         mappings.TryAdd(new System.Version("5.9.1"), typeof(RefusalInFavorOfStateApplicType_65));
         return mappings;
     }
+#endif
 
     /// <summary>
     /// Builds a new version-to-class map for the registration-number notice. All 26 listed versions
@@ -209,6 +211,7 @@ public partial class LorvaVelCustomsDocs
         return mappings;
     }
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Unlike the other kinds, this map has no entries for 5.8.0, 5.9.0 or 5.9.1. A lookup for
     /// those versions finds no key here, while the same lookup succeeds for every other kind in
@@ -243,4 +246,5 @@ public partial class LorvaVelCustomsDocs
         mappings.TryAdd(new System.Version("5.26.0"), typeof(RegisterMPOType_178));
         return mappings;
     }
+#endif
 }

@@ -62,6 +62,7 @@ public partial class LorvaVelCustomsDocs
         return cache;
     }
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds the same version list for expertise acts. Every entry maps to ActExpertiseType_190.
     /// If a version is added to one table, it has to be added to each of the others by hand, or the
@@ -103,7 +104,9 @@ public partial class LorvaVelCustomsDocs
         cache.TryAdd(new Version(5, 9, 1), typeof(ActExpertiseType_190));
         return cache;
     }
+#endif
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds the same version set for inspection acts. Every listed version resolves to
     /// ActInspectionType_184.
@@ -143,6 +146,7 @@ public partial class LorvaVelCustomsDocs
         cache.TryAdd(new Version(5, 9, 1), typeof(ActInspectionType_184));
         return cache;
     }
+#endif
 
     /// <summary>
     /// Builds the same version set for identification acts. Every listed version resolves to
@@ -184,6 +188,7 @@ public partial class LorvaVelCustomsDocs
         return cache;
     }
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds the same version set for quarantine and phytosanitary control acts. Every listed
     /// version resolves to ActQuarantineFitoSanControlType_24.
@@ -223,7 +228,9 @@ public partial class LorvaVelCustomsDocs
         cache.TryAdd(new Version(5, 9, 1), typeof(ActQuarantineFitoSanControlType_24));
         return cache;
     }
+#endif
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds the same version set for mining registration acts. Every listed version resolves to
     /// ActRegistrationMiningType_12.
@@ -265,4 +272,5 @@ public partial class LorvaVelCustomsDocs
 
         return cache;
     }
+#endif
 }

@@ -10,6 +10,7 @@ using urn.alnonex.Information.TransportDocuments.Railway.RwBillExtract;
 
 public partial class LorvaVelCustomsDocs
 {
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Получение словаря для кеширования типов документов
     /// </summary>
@@ -57,7 +58,9 @@ public partial class LorvaVelCustomsDocs
         // replace entries, and those changes affect every lookup made through this instance.
         return docTypeCache;
     }
+#endif
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Получение словаря для кеширования типов документов
     /// </summary>
@@ -99,6 +102,7 @@ public partial class LorvaVelCustomsDocs
         // also read or add needs no outside lock.
         return docTypeCache;
     }
+#endif
 
     /// <summary>
     /// Получение словаря для кеширования типов документов

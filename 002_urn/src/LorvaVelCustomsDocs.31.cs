@@ -6,6 +6,7 @@ using nsOuterNamespace = urn.alnonex;
 
 public partial class LorvaVelCustomsDocs
 {
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// Builds the version table for free-zone reports. Every listed schema version, 5.9.0 through
 	/// 5.26.0, is read with the same STZ_ReportType_149 class. Each call returns a new dictionary,
@@ -57,6 +58,7 @@ public partial class LorvaVelCustomsDocs
 		// 5.8.0 free-zone report therefore has no mapped type.
 		return docTypes;
 	}
+#endif
 
 	/// <summary>
 	/// Builds the version table for supplementary contracts. Every listed version, 5.8.0 through
@@ -145,6 +147,7 @@ public partial class LorvaVelCustomsDocs
 		return docTypes;
 	}
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// Builds the version table for transit declaration decisions. Every listed version, 5.8.0
 	/// through 5.26.0, maps to TDSolutionType_201. Versions not listed here, including 5.14.1 and
@@ -186,7 +189,9 @@ public partial class LorvaVelCustomsDocs
 
 		return docTypes;
 	}
+#endif
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// Builds the version table for vehicle customs marks. Versions 5.8.0 through 5.26.0 as listed
 	/// map to TDTSCustomsMarkType_27, with no entry for 5.14.1 or 5.14.4.
@@ -227,6 +232,7 @@ public partial class LorvaVelCustomsDocs
 
 		return docTypes;
 	}
+#endif
 
 	/// <summary>
 	/// Builds the version table for TIR carnets. Versions 5.8.0 through 5.26.0 as listed map to

@@ -21,6 +21,7 @@ public partial class LorvaVelCustomsDocs
         return cache;
     }
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Same layout as the WHDocInvConfirm map: same release list, one class for every release.
     /// </summary>
@@ -34,6 +35,7 @@ public partial class LorvaVelCustomsDocs
         }
         return cache;
     }
+#endif
 
     private static System.Collections.Concurrent.ConcurrentDictionary<System.Version, System.Type> GetDocTypeCacheWHDocReject()
     {
@@ -46,6 +48,7 @@ public partial class LorvaVelCustomsDocs
         return cache;
     }
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     private static System.Collections.Concurrent.ConcurrentDictionary<System.Version, System.Type> GetDocTypeCacheWHGoodOut()
     {
         System.Collections.Concurrent.ConcurrentDictionary<System.Version, System.Type> cache = new System.Collections.Concurrent.ConcurrentDictionary<System.Version, System.Type>();
@@ -56,7 +59,9 @@ public partial class LorvaVelCustomsDocs
         }
         return cache;
     }
+#endif
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     private static System.Collections.Concurrent.ConcurrentDictionary<System.Version, System.Type> GetDocTypeCacheWHGoodsDeadline()
     {
         System.Collections.Concurrent.ConcurrentDictionary<System.Version, System.Type> cache = new System.Collections.Concurrent.ConcurrentDictionary<System.Version, System.Type>();
@@ -67,7 +72,9 @@ public partial class LorvaVelCustomsDocs
         }
         return cache;
     }
+#endif
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Same release list as the warehouse maps, but the class comes from the commercial finance
     /// document namespace.
@@ -82,4 +89,5 @@ public partial class LorvaVelCustomsDocs
         }
         return cache;
     }
+#endif
 }

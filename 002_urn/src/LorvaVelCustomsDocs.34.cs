@@ -4,173 +4,19 @@ using System.Xml.Serialization;
 using System.ComponentModel.DataAnnotations;
 
 using LorvaVel;
-using LorvaVel.Conversion;
 
-using ExceptionHandling;
 
-using FaultTolerance;
 
 using urn.alnonex.Information.TransportDocuments.Air.AirAgregateChange;
 using urn.alnonex.Information.TransportDocuments.ATA.ATA_CarnetCover;
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 using urn.alnonex.Information.TransportDocuments.ATA.ATA_CarnetExportationSheet;
+#endif
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 using urn.alnonex.Information.TransportDocuments.ATA.ATA_CarnetImportationSheet;
+#endif
 using urn.alnonex.Information.TransportDocuments.ATA.ATA_CarnetReExportationSheet;
 using urn.alnonex.Information.TransportDocuments.ATA.ATA_CarnetReImportationSheet;
-using urn.alnonex.Information.TransportDocuments.Auto.AutoArrival;
-using urn.alnonex.Information.TransportDocuments.Auto.AutoContainer;
-using urn.alnonex.Information.TransportDocuments.Auto.AutoSeal;
-using urn.alnonex.Information.TransportDocuments.Avt.AutoContract;
-using urn.alnonex.Information.TransportDocuments.Avt.AutoReport;
-using urn.alnonex.Information.TransportDocuments.BS.BSDeclarationAP;
-using urn.alnonex.Information.TransportDocuments.BS.BSReport;
-using urn.alnonex.Information.TransportDocuments.CSD.CSDIssueNotice;
-using urn.alnonex.Information.TransportDocuments.CUSTOM.CustomsDocument;
-using urn.alnonex.Information.TransportDocuments.CUSTOM.RouteTransitionless;
-using urn.alnonex.Information.TransportDocuments.EDO.EAD;
-using urn.alnonex.Information.TransportDocuments.EDO.EADAwait;
-using urn.alnonex.Information.TransportDocuments.EDO.EADCar;
-using urn.alnonex.Information.TransportDocuments.EDO.EADCase;
-using urn.alnonex.Information.TransportDocuments.EDO.EADCompl;
-using urn.alnonex.Information.TransportDocuments.EDO.EADExpert;
-using urn.alnonex.Information.TransportDocuments.EDO.EADProcess;
-using urn.alnonex.Information.TransportDocuments.EDO.EADRegisterExp;
-using urn.alnonex.Information.TransportDocuments.EDO.EADStops;
-using urn.alnonex.Information.TransportDocuments.EDO.EADWagon;
-using urn.alnonex.Information.TransportDocuments.EDO.ESADout;
-using urn.alnonex.Information.TransportDocuments.EDO.EWayBill;
-using urn.alnonex.Information.TransportDocuments.EDO.GTD;
-using urn.alnonex.Information.TransportDocuments.EDO.INVS.DispCaus;
-using urn.alnonex.Information.TransportDocuments.EDO.INVS.DispCausAuto;
-using urn.alnonex.Information.TransportDocuments.EDO.INVS.DispCausProc;
-using urn.alnonex.Information.TransportDocuments.EDO.INVS.ReqExaminationAuto;
-using urn.alnonex.Information.TransportDocuments.EDO.INVS.ReqExaminationProc;
-using urn.alnonex.Information.TransportDocuments.Invoice.Invoice;
-using urn.alnonex.Information.TransportDocuments.Invoice.InvoiceCanc;
-using urn.alnonex.Information.TransportDocuments.Letter.AssuranceLetter;
-using urn.alnonex.Information.TransportDocuments.Letter.DeclarationAdministratorLetter;
-using urn.alnonex.Information.TransportDocuments.Letter.LetterNotice;
-using urn.alnonex.Information.TransportDocuments.Letter.RegistrationGuaranteeLetter;
-using urn.alnonex.Information.TransportDocuments.Letter.RestitutionPayLetter;
-using urn.alnonex.Information.TransportDocuments.Letter.SecuringLetter;
-using urn.alnonex.Information.TransportDocuments.Letter.SecuringPayLetter;
-using urn.alnonex.Information.TransportDocuments.Letter.SecuringTransitionLetter;
-using urn.alnonex.Information.TransportDocuments.MB.ArrestProd;
-using urn.alnonex.Information.TransportDocuments.MB.BinderProd;
-using urn.alnonex.Information.TransportDocuments.MB.DecisionCustomsValue;
-using urn.alnonex.Information.TransportDocuments.MB.DeclarationPaymDelay;
-using urn.alnonex.Information.TransportDocuments.MB.DptTransitionlessConsignment;
-using urn.alnonex.Information.TransportDocuments.MB.EventApplicationNonFulfPaym;
-using urn.alnonex.Information.TransportDocuments.MB.mandate;
-using urn.alnonex.Information.TransportDocuments.MB.MBAct;
-using urn.alnonex.Information.TransportDocuments.MB.MBAttorney;
-using urn.alnonex.Information.TransportDocuments.MB.MBChangingPeriodMaintenanceProd;
-using urn.alnonex.Information.TransportDocuments.MB.MBChangingPeriodMaintenanceTsd;
-using urn.alnonex.Information.TransportDocuments.MB.MBClosingMaintenanceCash;
-using urn.alnonex.Information.TransportDocuments.MB.MBClosingMaintenanceCashProd;
-using urn.alnonex.Information.TransportDocuments.MB.MBClosingMaintenanceProd;
-using urn.alnonex.Information.TransportDocuments.MB.MBClosingMaintenanceTsd;
-using urn.alnonex.Information.TransportDocuments.MB.MBConfirmationMaintenaceCash;
-using urn.alnonex.Information.TransportDocuments.MB.MBContract;
-using urn.alnonex.Information.TransportDocuments.MB.MBDepartMental;
-using urn.alnonex.Information.TransportDocuments.MB.MBDescrGoodsChangeNotice;
-using urn.alnonex.Information.TransportDocuments.MB.MBDescrGoodsChangeNoticeProd;
-using urn.alnonex.Information.TransportDocuments.MB.MBDescriptionGoods;
-using urn.alnonex.Information.TransportDocuments.MB.MBDescriptionGoodsProd;
-using urn.alnonex.Information.TransportDocuments.MB.MBDescriptionNotice;
-using urn.alnonex.Information.TransportDocuments.MB.MBEventArticles65Prod;
-using urn.alnonex.Information.TransportDocuments.MB.MBEventArticles86;
-using urn.alnonex.Information.TransportDocuments.MB.MBExecCompensationPaym;
-using urn.alnonex.Information.TransportDocuments.MB.MBExecuteTaxObligations;
-using urn.alnonex.Information.TransportDocuments.MB.MBExecuteTaxObligationsProd;
-using urn.alnonex.Information.TransportDocuments.MB.MBExecuteTaxObligationsUserInterface;
-using urn.alnonex.Information.TransportDocuments.MB.MBGestFCInformaiton;
-using urn.alnonex.Information.TransportDocuments.MB.MBInformationAppSecFTA;
-using urn.alnonex.Information.TransportDocuments.MB.MBInformationSettlement;
-using urn.alnonex.Information.TransportDocuments.MB.MBInformationSettlementProd;
-using urn.alnonex.Information.TransportDocuments.MB.MBInformationSettlementUserInterface;
-using urn.alnonex.Information.TransportDocuments.MB.MBInformLettter;
-using urn.alnonex.Information.TransportDocuments.MB.MBInformLetterGarantAgen;
-using urn.alnonex.Information.TransportDocuments.MB.MBMovementBankGuarantee;
-using urn.alnonex.Information.TransportDocuments.MB.MBMovementBankGuaranteeProd;
-using urn.alnonex.Information.TransportDocuments.MB.MBMovementBankGuaranteeUserInterface;
-using urn.alnonex.Information.TransportDocuments.MB.MBPaymConsentCompel;
-using urn.alnonex.Information.TransportDocuments.MB.MBPaymGdsTransportation;
-using urn.alnonex.Information.TransportDocuments.MB.MBPaymGuaranteeProc;
-using urn.alnonex.Information.TransportDocuments.MB.MBPeriodMaintenanceProd;
-using urn.alnonex.Information.TransportDocuments.MB.MBPeriodMaintenanceTsd;
-using urn.alnonex.Information.TransportDocuments.MB.MBProcParallel;
-using urn.alnonex.Information.TransportDocuments.MB.MBProds;
-using urn.alnonex.Information.TransportDocuments.MB.MBProofProd;
-using urn.alnonex.Information.TransportDocuments.MB.MBRefusalTaxObligProd;
-using urn.alnonex.Information.TransportDocuments.MB.MBRequest;
-using urn.alnonex.Information.TransportDocuments.MB.MBRequestBankGuaranteeProd;
-using urn.alnonex.Information.TransportDocuments.MB.MBRequestStorage;
-using urn.alnonex.Information.TransportDocuments.MB.MBRequestStorageProd;
-using urn.alnonex.Information.TransportDocuments.MB.MBRestitutionPaym;
-using urn.alnonex.Information.TransportDocuments.MB.MBSearchRequest;
-using urn.alnonex.Information.TransportDocuments.MB.MBSettleTaxObligationsProres;
-using urn.alnonex.Information.TransportDocuments.MB.MBSettleTaxObligationsProresUserInterface;
-using urn.alnonex.Information.TransportDocuments.MB.MBSpecification;
-using urn.alnonex.Information.TransportDocuments.MB.MBSpecificationOperations;
-using urn.alnonex.Information.TransportDocuments.MB.MBSpecificationOperationsProd;
-using urn.alnonex.Information.TransportDocuments.MB.MBSpecificationProd;
-using urn.alnonex.Information.TransportDocuments.MB.MBStornOper;
-using urn.alnonex.Information.TransportDocuments.MB.MBTmcAndJews;
-using urn.alnonex.Information.TransportDocuments.MB.MBTmcAndJewsProd;
-using urn.alnonex.Information.TransportDocuments.MB.MBTobaccGoodsOblig;
-using urn.alnonex.Information.TransportDocuments.MB.MBTobaccGoodsObligProd;
-using urn.alnonex.Information.TransportDocuments.MB.MBTransferBankGuarantee;
-using urn.alnonex.Information.TransportDocuments.MB.MBTransferBankGuaranteeProd;
-using urn.alnonex.Information.TransportDocuments.MB.MBTransferBankGuaranteeUserInterface;
-using urn.alnonex.Information.TransportDocuments.MB.MBTransferIssYFederalWeightMeasure;
-using urn.alnonex.Information.TransportDocuments.MB.MBTransferIssYFederalWeightMeasureProd;
-using urn.alnonex.Information.TransportDocuments.MB.MBTransferIssYFederalWeightMeasureUserInterface;
-using urn.alnonex.Information.TransportDocuments.MB.MBTransferIsYFederalWeightMeasureTsd;
-using urn.alnonex.Information.TransportDocuments.MB.MBTransferMeasurementReport;
-using urn.alnonex.Information.TransportDocuments.MB.MBTransferMeasurementReportProd;
-using urn.alnonex.Information.TransportDocuments.MB.MBTransferMeasurementReportUserInterface;
-using urn.alnonex.Information.TransportDocuments.MB.MBTransferMeas_Reporrt_Tsd;
-using urn.alnonex.Information.TransportDocuments.MB.MBTransferMoney;
-using urn.alnonex.Information.TransportDocuments.MB.MBTransferMoneyProd;
-using urn.alnonex.Information.TransportDocuments.MB.MBTransferTobaccProductInfo;
-using urn.alnonex.Information.TransportDocuments.MB.MBTransferTobaccProductInfoProd;
-using urn.alnonex.Information.TransportDocuments.MB.MBTransferTobaccProductInfoUserInterface;
-using urn.alnonex.Information.TransportDocuments.MB.NoticeCreatTF;
-using urn.alnonex.Information.TransportDocuments.Message.CustomsMessage;
-using urn.alnonex.Information.TransportDocuments.Month.Request;
-using urn.alnonex.Information.TransportDocuments.MPF.ProcessingArrival;
-using urn.alnonex.Information.TransportDocuments.Pers.Pers;
-using urn.alnonex.Information.TransportDocuments.Pers.PersCanc;
-using urn.alnonex.Information.TransportDocuments.PerVeh.PerVeh;
-using urn.alnonex.Information.TransportDocuments.PerVeh.PerVehCanc;
-using urn.alnonex.Information.TransportDocuments.PP.PaymentProdInvoice;
-using urn.alnonex.Information.TransportDocuments.PrintDoc.PrintDocClearZone;
-using urn.alnonex.Information.TransportDocuments.PrintDoc.PrintDocNotice;
-using urn.alnonex.Information.TransportDocuments.PrintDoc.PrintDocNoticeFromZone;
-using urn.alnonex.Information.TransportDocuments.PrintDoc.PrintDocPlacZone;
-using urn.alnonex.Information.TransportDocuments.PrintDoc.PrintDocProcComplProd;
-using urn.alnonex.Information.TransportDocuments.PrintDoc.PrintDocProlongList;
-using urn.alnonex.Information.TransportDocuments.Rail.ArrivalChange;
-using urn.alnonex.Information.TransportDocuments.Rail.Rail;
-using urn.alnonex.Information.TransportDocuments.Rail.RailCanc;
-using urn.alnonex.Information.TransportDocuments.Rail.RailChange;
-using urn.alnonex.Information.TransportDocuments.Rail.RailChangeCanc;
-using urn.alnonex.Information.TransportDocuments.SA.SpecAmount;
-using urn.alnonex.Information.TransportDocuments.SAD.SimplifiedDeclaration;
-using urn.alnonex.Information.TransportDocuments.SAL.SalesContract;
-using urn.alnonex.Information.TransportDocuments.TP.TransCert;
-using urn.alnonex.Information.TransportDocuments.TPDoc.TPDoc;
-using urn.alnonex.Information.TransportDocuments.TransireGuarantee.TransireGuarantee;
-using urn.alnonex.Information.TransportDocuments.VTB_VPB.Information;
-using urn.alnonex.Information.TransportDocuments.VTB_VPB.Request;
-using urn.alnonex.Information.TransportDocuments.Waybill.IndicatorWeight;
-using urn.alnonex.Information.TransportDocuments.Waybill.Waybill;
-using urn.alnonex.Information.TransportDocuments.Waybill.WaybillCanc;
-using urn.alnonex.Information.TransportDocuments.Waybill.WaybillProlongAccept;
-using urn.alnonex.Information.TransportDocuments.Waybill.WaybillProlongReject;
-using urn.alnonex.Information.TransportDocuments.Waybill.WaybillProlongRequest;
-using urn.alnonex.Information.TransportDocuments.Waybill.WaybillProlongResolution;
-using urn.alnonex.Information.TransportDocuments.Waybill.WaybillWeight;
 
 public partial class LorvaVelCustomsDocs
 {
@@ -257,6 +103,7 @@ public partial class LorvaVelCustomsDocs
 		result.TryAdd(new Version(5, 26, 0), typeof(ATA_CarnetCoverType_22));
 		return result;
 	}
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// Version-to-class table for the ATA carnet exportation sheet. The same 22 versions all map to
 	/// ATA_CarnetExportationSheetType_22, and each call returns a fresh dictionary.
@@ -289,6 +136,8 @@ public partial class LorvaVelCustomsDocs
 		result.TryAdd(new Version(5, 26, 0), typeof(ATA_CarnetExportationSheetType_22));
 		return result;
 	}
+#endif
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// Version-to-class table for the ATA carnet importation sheet. The same 22 versions, 5.12.0 to
 	/// 5.26.0, all map to ATA_CarnetImportationSheetType_41.
@@ -322,6 +171,8 @@ public partial class LorvaVelCustomsDocs
 		result.TryAdd(new Version(5, 26, 0), typeof(ATA_CarnetImportationSheetType_41));
 		return result;
 	}
+#endif
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// Version-to-class table for the ATA carnet re-exportation sheet. The same 22 versions all map
 	/// to ATA_CarnetReExportationSheetType_171. A version outside this list, including one newer
@@ -354,6 +205,8 @@ public partial class LorvaVelCustomsDocs
 		result.TryAdd(new Version(5, 26, 0), typeof(ATA_CarnetReExportationSheetType_171));
 		return result;
 	}
+#endif
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// Version-to-class table for the ATA carnet re-importation sheet. The same 22 versions all map
 	/// to ATA_CarnetReImportationSheetType_152. Because each table lists its versions on its own,
@@ -388,4 +241,5 @@ public partial class LorvaVelCustomsDocs
 		result.TryAdd(new Version(5, 26, 0), typeof(ATA_CarnetReImportationSheetType_152));
 		return result;
 	}
+#endif
 }

@@ -61,6 +61,7 @@ public partial class LorvaVelCustomsDocs
         return cache;
     }
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// 5.12.0 and 5.13.0 map to ATA_GetCarnetStoryRequestType_85. From 5.13.1 through 5.26.0 the
     /// type is ATA_GetCarnetStoryRequestType_50, from another namespace.
@@ -73,7 +74,9 @@ public partial class LorvaVelCustomsDocs
             new Version(5, 13, 1),
             typeof(urn.alnonex.Information.TransportDocuments.ATA.ATA_GetCarnetStoryRequest.ATA_GetCarnetStoryRequestType_50));
     }
+#endif
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// 5.12.0 and 5.13.0 map to ATAResultType_208. From 5.13.1 on the type is ATA_ResultType_69.
     /// </summary>
@@ -85,7 +88,9 @@ public partial class LorvaVelCustomsDocs
             new Version(5, 13, 1),
             typeof(urn.alnonex.Information.TransportDocuments.ATA.ATA_Result.ATA_ResultType_69));
     }
+#endif
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// A single class covers every listed version from 5.12.0, which gives 22 entries.
     /// </summary>
@@ -97,7 +102,9 @@ public partial class LorvaVelCustomsDocs
             null,
             null);
     }
+#endif
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// A single class covers every listed version from 5.12.0.
     /// </summary>
@@ -109,7 +116,9 @@ public partial class LorvaVelCustomsDocs
             null,
             null);
     }
+#endif
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// A single class covers every listed version from 5.12.0.
     /// </summary>
@@ -121,7 +130,9 @@ public partial class LorvaVelCustomsDocs
             null,
             null);
     }
+#endif
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// A single class covers every listed version from 5.12.0.
     /// </summary>
@@ -133,7 +144,9 @@ public partial class LorvaVelCustomsDocs
             null,
             null);
     }
+#endif
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// This document starts at 5.13.0, so 5.12.0 has no entry and the map holds 21 versions.
     /// </summary>
@@ -145,4 +158,5 @@ public partial class LorvaVelCustomsDocs
             null,
             null);
     }
+#endif
 }

@@ -4,6 +4,7 @@ using System.Xml.Serialization;
 using System;
 
 public partial class LorvaVelCustomsDocs {
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds the version-to-class map for customs payment calculation documents. Each call creates
     /// and returns a new dictionary, so entries a caller adds or removes do not show up in the
@@ -51,6 +52,8 @@ public partial class LorvaVelCustomsDocs {
         result.TryAdd(new Version(5, 26, 0), typeof(urn.alnonex.Information.CustomsDocuments.CustomsPaymentCalculation.CustomsPaymentCalculationType_46));
         return result;
     }
+#endif
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Payment guarantee calculation documents use the same layout as the payment calculation map.
     /// There are 21 three-part keys from 5.13.0 to 5.26.0, all mapped to one class, with a new
@@ -83,6 +86,7 @@ public partial class LorvaVelCustomsDocs {
         result.TryAdd(new Version(5, 26, 0), typeof(urn.alnonex.Information.CustomsDocuments.PaymentGuaranteeCalc.PaymentGuaranteeCalcType_243));
         return result;
     }
+#endif
     /// <summary>
     /// Builds the map for ActInspPhoto documents. It has 20 three-part keys from 5.13.1 to 5.26.0,
     /// all mapped to one class, and it shares the gaps at 5.14.1 and 5.14.4. Each call returns a
@@ -143,6 +147,7 @@ public partial class LorvaVelCustomsDocs {
         result.TryAdd(new Version(5, 26, 0), typeof(urn.alnonex.Information.CustomsDocuments.AddActInsp.AddActInspType_180));
         return result;
     }
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds the map for SOLNOLIA_ReportF1 documents, with 20 keys from 5.13.1 to 5.26.0. Its class
     /// sits directly under the Information namespace rather than under CustomsDocuments, so a new
@@ -173,6 +178,8 @@ public partial class LorvaVelCustomsDocs {
         result.TryAdd(new Version(5, 26, 0), typeof(urn.alnonex.Information.SOLNOLIA_ReportF1.SOLNOLIA_ReportF1Type_69));
         return result;
     }
+#endif
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds the map for SOLNOLIA_ReportF2 documents, with the same 20 versions as the F1 map. The
     /// class and its numeric suffix differ from F1, so a line copied between the two maps has to
@@ -204,6 +211,7 @@ public partial class LorvaVelCustomsDocs {
         result.TryAdd(new Version(5, 26, 0), typeof(urn.alnonex.Information.SOLNOLIA_ReportF2.SOLNOLIA_ReportF2Type_8));
         return result;
     }
+#endif
     /// <summary>
     /// Builds the map for AgreementParticipants documents, whose class lives under EArchDocuments
     /// rather than CustomsDocuments. It has 20 keys from 5.13.1 to 5.26.0, all mapped to one class,
@@ -233,6 +241,7 @@ public partial class LorvaVelCustomsDocs {
         result.TryAdd(new Version(5, 26, 0), typeof(urn.alnonex.Information.EArchDocuments.AgreementParticipants.AgreementParticipantsType_26));
         return result;
     }
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds the map for AppReleaseGoodsBeforeDT documents, with 20 three-part keys from 5.13.1 to
     /// 5.26.0 mapped to one class. The same exact-match rules apply: no 5.13.0, 5.14.1 or 5.14.4
@@ -265,4 +274,5 @@ public partial class LorvaVelCustomsDocs {
         result.TryAdd(new Version(5, 26, 0), typeof(urn.alnonex.Information.CustomsDocuments.AppReleaseGoodsBeforeDT.AppReleaseGoodsBeforeDTType_204));
         return result;
     }
+#endif
 }

@@ -3,9 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations.Schema;
 using System.Collections.Concurrent;
 using System.ComponentModel.DataAnnotations;
-using Warehouse.Ftp.Plugins.Convert;
-using Warehouse.Ftp.Plugins.Convert.XmlToXsd;
-using Warehouse.Ftp.Plugins.Generator.SearchGxl;
 
 
 public partial class LorvaVelCustomsDocs

@@ -9,6 +9,7 @@ using System.Xml.Serialization;
 /// </summary>
 public partial class LorvaVelCustomsDocs
 {
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// Кэш для метода GetDocType: urn_alnonex_Information_TransportDocuments_Air_AirWaybill_AirWaybillType_$238
 	/// </summary>
@@ -53,6 +54,7 @@ public partial class LorvaVelCustomsDocs
 		// a caller may create it once and share it between threads.
 		return versionToType;
 	}
+#endif
 	/// <summary>
 	/// Кэш для метода GetDocType: urn_alnonex_Information_CustomsDocuments_AnsResolutionCustoms_AnsResolutionCustomsType_$78
 	/// </summary>
@@ -89,6 +91,7 @@ public partial class LorvaVelCustomsDocs
 		versionToType.TryAdd(new Version(5, 9, 1), typeof(urn.alnonex.Information.CustomsDocuments.AnsResolutionCustoms.AnsResolutionCustomsType_78));
 		return versionToType;
 	}
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// Кэш для метода GetDocType: urn_alnonex_Information_AnswerOwnerIntellectRights_AnswerOwnerIntellectRightsType_$11
 	/// </summary>
@@ -124,6 +127,8 @@ public partial class LorvaVelCustomsDocs
 		versionToType.TryAdd(new Version(5, 9, 1), typeof(urn.alnonex.Information.AnswerOwnerIntellectRights.AnswerOwnerIntellectRightsType_11));
 		return versionToType;
 	}
+#endif
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// Кэш для метода GetDocType: urn_alnonex_Information_CustomsDocuments_ApplicationAcceptClassDecision_ApplicationAcceptClassDecisionType_$215
 	/// </summary>
@@ -160,6 +165,7 @@ public partial class LorvaVelCustomsDocs
 		versionToType.TryAdd(new Version(5, 9, 1), typeof(urn.alnonex.Information.CustomsDocuments.ApplicationAcceptClassDecision.ApplicationAcceptClassDecisionType_215));
 		return versionToType;
 	}
+#endif
 	/// <summary>
 	/// Кэш для метода GetDocType: urn_alnonex_Information_CustomsDocuments_ApplicationAdminTransport_ApplicationAdminTransportType_$235
 	/// </summary>
@@ -195,6 +201,7 @@ public partial class LorvaVelCustomsDocs
 		versionToType.TryAdd(new Version(5, 9, 1), typeof(urn.alnonex.Information.CustomsDocuments.ApplicationAdminTransport.ApplicationAdminTransportType_235));
 		return versionToType;
 	}
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// Кэш для метода GetDocType: urn_alnonex_Information_CustomsDocuments_AFES_ApplicationForExciseStampsType_$21, urn_alnonex_Information_CustomsDocuments_ApplicationForExciseStamps_ApplicationForExciseStampsType_$48
 	/// </summary>
@@ -236,4 +243,5 @@ public partial class LorvaVelCustomsDocs
 		versionToType.TryAdd(new Version(5, 26, 0), typeof(urn.alnonex.Information.CustomsDocuments.ApplicationForExciseStamps.ApplicationForExciseStampsType_48));
 		return versionToType;
 	}
+#endif
 }

@@ -3,6 +3,7 @@ using System.Collections.Concurrent;
 
 public partial class LorvaVelCustomsDocs
 {
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds a new dictionary on every call, so each caller gets its own instance and nothing is
     /// shared between calls.
@@ -34,7 +35,9 @@ public partial class LorvaVelCustomsDocs
         // built map.
         return cache;
     }
+#endif
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Same version list and lookup rules as the arrest-of-goods map, but every version resolves to
     /// the denial-of-access-to-audit type.
@@ -58,7 +61,9 @@ public partial class LorvaVelCustomsDocs
         }
         return cache;
     }
+#endif
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Same version list and lookup rules as the arrest-of-goods map, but every version resolves to
     /// the re-seizure-of-documents type.
@@ -80,7 +85,9 @@ public partial class LorvaVelCustomsDocs
         }
         return cache;
     }
+#endif
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Same version list and lookup rules as the arrest-of-goods map, but every version resolves to
     /// the re-seizure-of-goods type.
@@ -102,6 +109,7 @@ public partial class LorvaVelCustomsDocs
         }
         return cache;
     }
+#endif
 
     /// <summary>
     /// Same version list and lookup rules as the arrest-of-goods map, but every version resolves to
@@ -125,6 +133,7 @@ public partial class LorvaVelCustomsDocs
         return cache;
     }
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Same version list and lookup rules as the arrest-of-goods map, but every version resolves to
     /// the seizure-of-documents type.
@@ -146,7 +155,9 @@ public partial class LorvaVelCustomsDocs
         }
         return cache;
     }
+#endif
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Same version list and lookup rules as the arrest-of-goods map, but every version resolves to
     /// the seizure-of-goods type.
@@ -168,6 +179,7 @@ public partial class LorvaVelCustomsDocs
         }
         return cache;
     }
+#endif
 
     /// <summary>
     /// Same version list and lookup rules as the audit document maps, but the type comes from the

@@ -3,6 +3,7 @@ using System.Collections.Concurrent;
 
 public partial class LorvaVelCustomsDocs
 {
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds the map from format version to the class used for AppInclSOLNOLIARegistry documents. Every
     /// listed version resolves to AppInclSOLNOLIARegistryType_129, so documents of any listed version
@@ -46,7 +47,9 @@ public partial class LorvaVelCustomsDocs
         // the strings "5.26.0" and "5.9.0" sort the other way.
         return ct;
     }
+#endif
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds the map for FsVtsTekLicense documents. It has the same layout as the
     /// AppInclSOLNOLIARegistry map: versions 5.13.3 through 5.26.0 with the same gaps, three-part keys,
@@ -75,6 +78,7 @@ public partial class LorvaVelCustomsDocs
         ct.TryAdd(new Version(5, 26, 0), typeof(urn.alnonex.Information.SQDocuments.FsVtsTekLicense.FsVtsTekLicenseType_92));
         return ct;
     }
+#endif
 
     /// <summary>
     /// Builds the map for NotifTransferRailwayVehicle documents. It uses the same version list and
@@ -134,6 +138,7 @@ public partial class LorvaVelCustomsDocs
         return ct;
     }
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds the map for ResolutionArrestOutGoods documents. It uses the same version list and key
     /// rules, with every entry resolving to ResolutionArrestOutGoodsType_6. Each call returns a new
@@ -162,7 +167,9 @@ public partial class LorvaVelCustomsDocs
         ct.TryAdd(new Version(5, 26, 0), typeof(urn.alnonex.Information.CustomsAuditDocuments.ResolutionArrestOutGoods.ResolutionArrestOutGoodsType_6));
         return ct;
     }
+#endif
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds the map for ResolutionReSeizedDocs documents. It uses the same version list and key
     /// rules, with every entry resolving to ResolutionReSeizedDocsType_106. Each call returns a new
@@ -191,7 +198,9 @@ public partial class LorvaVelCustomsDocs
         ct.TryAdd(new Version(5, 26, 0), typeof(urn.alnonex.Information.CustomsAuditDocuments.ResolutionReSeizedDocs.ResolutionReSeizedDocsType_106));
         return ct;
     }
+#endif
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds the map for SertifEAVForm documents. It uses the same version list and key rules,
     /// with every entry resolving to SertifEAVFormType_230. Each call returns a new dictionary.
@@ -219,6 +228,7 @@ public partial class LorvaVelCustomsDocs
         ct.TryAdd(new Version(5, 26, 0), typeof(urn.alnonex.Information.SertifDocuments.SertifEAVForm.SertifEAVFormType_230));
         return ct;
     }
+#endif
 
     /// <summary>
     /// Builds the map for ActDoc4Audit documents, each entry resolving to ActDoc4AuditType_216.

@@ -3,8 +3,9 @@ using urn.alnonex.Information.CommercialFinanceDocuments.NoticeAccBalanceInfo;
 using urn.alnonex.Information.CommercialFinanceDocuments.NoticeWayInteraction;
 using urn.alnonex.Information.CustomsAuditDocuments.NotifDoc4Audit;
 using urn.alnonex.Information.WarehouseDocuments.RefusalStoreGoodsNotWH;
-using urn.alnonex.Information.TransportDocuments.RefusalTransferTempImport;
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 using urn.alnonex.Information.TransportDocuments.RefusalUnloadingStore;
+#endif
 using urn.alnonex.Information.CustomsAuditDocuments.ReportBenefitUserForeignGood;
 using urn.alnonex.Information.TransportDocuments.ResProlongTempImpExp;
 
@@ -44,6 +45,7 @@ public partial class LorvaVelCustomsDocs
         return result;
     }
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds the version-to-type table for account balance notices. It covers the same seventeen
     /// versions as the survey table, all read with one type. Each call returns a new instance.
@@ -70,6 +72,7 @@ public partial class LorvaVelCustomsDocs
         result.TryAdd(new System.Version(5, 26, 0), typeof(NoticeAccBalanceInfoType_181));
         return result;
     }
+#endif
 
     /// <summary>
     /// Builds the version-to-type table for interaction-way notices. It covers seventeen versions
@@ -152,6 +155,7 @@ public partial class LorvaVelCustomsDocs
         return result;
     }
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds the version-to-type table for refusals of transfer under temporary import. It holds
     /// only four entries, 5.13.4 through 5.14.3, so it is the shortest table in this file.
@@ -167,7 +171,9 @@ public partial class LorvaVelCustomsDocs
         // 5.14.5 upward finds no entry for this document kind.
         return result;
     }
+#endif
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds the version-to-type table for unloading-to-store refusals. It holds twelve entries,
     /// 5.13.4 through 5.21.0, all mapped to one type.
@@ -191,7 +197,9 @@ public partial class LorvaVelCustomsDocs
         // file accept, find no entry here.
         return result;
     }
+#endif
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds the version-to-type table for reports on the use of foreign goods under a benefit. It
     /// covers seventeen versions from 5.13.4 to 5.26.0 with one type.
@@ -218,7 +226,9 @@ public partial class LorvaVelCustomsDocs
         result.TryAdd(new System.Version(5, 26, 0), typeof(ReportBenefitUserForeignGoodType_40));
         return result;
     }
+#endif
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds the version-to-type table for decisions extending temporary import or export. It
     /// covers seventeen versions from 5.13.4 to 5.26.0, all read with one type.
@@ -247,4 +257,5 @@ public partial class LorvaVelCustomsDocs
         result.TryAdd(new System.Version(5, 26, 0), typeof(ResProlongTempImpExpType_154));
         return result;
     }
+#endif
 }

@@ -114,6 +114,7 @@ public partial class LorvaVelCustomsDocs
         return versionTypeCache;
     }
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Maps each supported ResUnloadingStore schema version to its model type. Every listed version
     /// from 5.13.4 to 5.26.0 uses ResUnloadingStoreType_46.
@@ -143,7 +144,9 @@ public partial class LorvaVelCustomsDocs
         versionTypeCache.TryAdd(new Version(5, 26, 0), typeof(ResUnloadingStoreType_46));
         return versionTypeCache;
     }
+#endif
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Maps each supported ReturnCreditingCashDecision schema version to its model type. Every
     /// listed version from 5.13.4 to 5.26.0 uses ReturnCreditingCashDecisionType_239.
@@ -170,6 +173,7 @@ public partial class LorvaVelCustomsDocs
         versionTypeCache.TryAdd(new Version(5, 26, 0), typeof(ReturnCreditingCashDecisionType_239));
         return versionTypeCache;
     }
+#endif
 
     /// <summary>
     /// Maps each supported TaxFreeCustomsMark schema version to its model type. Every listed
@@ -225,6 +229,7 @@ public partial class LorvaVelCustomsDocs
         return versionTypeCache;
     }
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Maps each supported AppChangeDeliveryPlace schema version to its model type. The sixteen
     /// versions from 5.14.0 to 5.26.0 all use AppChangeDeliveryPlaceType_18.
@@ -252,7 +257,9 @@ public partial class LorvaVelCustomsDocs
         versionTypeCache.TryAdd(new Version(5, 26, 0), typeof(AppChangeDeliveryPlaceType_18));
         return versionTypeCache;
     }
+#endif
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Maps each supported AppToPayAdvPipeline schema version to its model type. The sixteen
     /// versions from 5.14.0 to 5.26.0 all use AppToPayAdvPipelineType_245.
@@ -280,4 +287,5 @@ public partial class LorvaVelCustomsDocs
         versionTypeCache.TryAdd(new Version(5, 26, 0), typeof(AppToPayAdvPipelineType_245));
         return versionTypeCache;
     }
+#endif
 }

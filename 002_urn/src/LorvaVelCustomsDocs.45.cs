@@ -14,6 +14,7 @@ using urn.alnonex.Information.ExchangeDocuments.NotifFinishControl;
 
 public partial class LorvaVelCustomsDocs
 {
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 		/// <summary>
 		/// Each call allocates and fills a fresh dictionary, so callers that keep the result own
 		/// it. Changes made by one caller are not seen by the tables other calls return. Each table
@@ -52,7 +53,9 @@ public partial class LorvaVelCustomsDocs
 				// filled table from this method.
 				return documentTypes;
 		}
+#endif
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 		/// <summary>
 		/// This builds the AirPreliminary table, filled the same way as SOLNOLIAFinReport: 5.14.3
 		/// through 5.26.0, every version mapped to one class.
@@ -76,7 +79,9 @@ public partial class LorvaVelCustomsDocs
 				documentTypes.TryAdd(new Version("5.26.0"), typeof(AirPreliminaryType_169));
 				return documentTypes;
 		}
+#endif
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 		/// <summary>
 		/// This builds the ActSeizureDocsInCustAudit table over the same version list as
 		/// SOLNOLIAFinReport, with one class for every version.
@@ -100,7 +105,9 @@ public partial class LorvaVelCustomsDocs
 				documentTypes.TryAdd(new Version("5.26.0"), typeof(ActSeizureDocsInCustAuditType_23));
 				return documentTypes;
 		}
+#endif
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 		private static System.Collections.Concurrent.ConcurrentDictionary<Version,Type> GetDocTypeCacheAppPersonSubmitDocs()
 		{
 				ConcurrentDictionary<Version, Type> documentTypes = new ConcurrentDictionary<Version, Type>();
@@ -123,6 +130,7 @@ public partial class LorvaVelCustomsDocs
 				documentTypes.TryAdd(new Version("5.26.0"), typeof(AppPersonSubmitDocsType_99));
 				return documentTypes;
 		}
+#endif
 
 		/// <summary>
 		/// This builds the DecisionWriteOffPayments table. It runs from 5.14.2 to 5.26.0, with one
@@ -189,6 +197,7 @@ public partial class LorvaVelCustomsDocs
 				return documentTypes;
 		}
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 		/// <summary>
 		/// This builds the QuotaRDReport table, from 5.14.0 to 5.26.0 with a single class.
 		/// </summary>
@@ -216,6 +225,7 @@ public partial class LorvaVelCustomsDocs
 				documentTypes.TryAdd(new Version("5.26.0"), typeof(QuotaRDReportType_36));
 				return documentTypes;
 		}
+#endif
 
 		/// <summary>
 		/// This builds the RecDecisionRevokePayments table, from 5.14.0 to 5.26.0 with a single
@@ -268,6 +278,7 @@ public partial class LorvaVelCustomsDocs
 				return documentTypes;
 		}
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 		/// <summary>
 		/// This builds the TransitDateLimitDecision table, from 5.14.0 to 5.26.0 with a single
 		/// class.
@@ -293,4 +304,5 @@ public partial class LorvaVelCustomsDocs
 				documentTypes.TryAdd(new Version("5.26.0"), typeof(TransitDateLimitDecisionType_246));
 				return documentTypes;
 		}
+#endif
 }

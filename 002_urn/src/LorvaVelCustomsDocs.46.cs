@@ -5,13 +5,17 @@ using System.Xml.Serialization;
 using System.Collections.Concurrent;
 using urn.alnonex.Information.CustomsDocuments.AppExpFreeWHGoods;
 using urn.alnonex.Information.CommercialFinanceDocuments.AppUseAdvancePayments;
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 using urn.alnonex.Information.CustomsDocuments.ArrivalInfo;
+#endif
 using urn.alnonex.Information.CustomsDocuments.AutoPreliminary;
 using urn.alnonex.Information.TransportDocuments.ControlInformation;
 using urn.alnonex.Information.CommercialFinanceDocuments.DecisionDeferralImpCustomsDuty;
 using urn.alnonex.Information.CustomsDocuments.DecisionExpFreeWHGoods;
 using urn.alnonex.Information.CommercialFinanceDocuments.DeferralStatus;
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 using urn.alnonex.Information.WarehouseDocuments.DO1KeepLimits;
+#endif
 using urn.alnonex.Information.DragWH;
 
 /// <summary>
@@ -19,7 +23,7 @@ using urn.alnonex.Information.DragWH;
 /// serializable type for that kind. Every call builds a new dictionary. Callers that want to reuse
 /// a table must keep the result themselves.
 /// </summary>
-public class LorvaVelCustomsDocs
+public partial class LorvaVelCustomsDocs
 {
     private static ConcurrentDictionary<Version, Type> GetDocTypeCacheAppExpFreeWHGoods()
     {
@@ -73,6 +77,7 @@ public class LorvaVelCustomsDocs
         return cache;
     }
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     private static ConcurrentDictionary<Version, Type> GetDocTypeCacheArrivalInfo()
     {
         // The version list is the same as in the other tables. Keep every table's key set in step
@@ -94,7 +99,9 @@ public class LorvaVelCustomsDocs
         cache.TryAdd(new Version(5, 26, 0), typeof(ArrivalInfoType_187));
         return cache;
     }
+#endif
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     private static ConcurrentDictionary<Version, Type> GetDocTypeCacheAutoPreliminary()
     {
         // Same versions, single type for every row. Changing the type for one version here affects
@@ -116,6 +123,7 @@ public class LorvaVelCustomsDocs
         cache.TryAdd(new Version(5, 26, 0), typeof(AutoPreliminaryType_36));
         return cache;
     }
+#endif
 
     private static ConcurrentDictionary<Version, Type> GetDocTypeCacheControlInformation()
     {
@@ -139,6 +147,7 @@ public class LorvaVelCustomsDocs
         return cache;
     }
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     private static ConcurrentDictionary<Version, Type> GetDocTypeCacheDecisionDeferralImpCustomsDuty()
     {
         // Same versions, single type for every row. A duplicate key here would be dropped silently
@@ -160,6 +169,7 @@ public class LorvaVelCustomsDocs
         cache.TryAdd(new Version(5, 26, 0), typeof(DecisionDeferralImpCustomsDutyType_100));
         return cache;
     }
+#endif
 
     private static ConcurrentDictionary<Version, Type> GetDocTypeCacheDecisionExpFreeWHGoods()
     {
@@ -203,6 +213,7 @@ public class LorvaVelCustomsDocs
         return cache;
     }
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     private static ConcurrentDictionary<Version, Type> GetDocTypeCacheDO1KeepLimits()
     {
         // Same versions, single type for every row, matching the sibling tables' key set.
@@ -223,7 +234,9 @@ public class LorvaVelCustomsDocs
         cache.TryAdd(new Version(5, 26, 0), typeof(DO1KeepLimitsType_102));
         return cache;
     }
+#endif
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     private static ConcurrentDictionary<Version, Type> GetDocTypeCacheDragWH()
     {
         // Same versions, single type for every row, matching the sibling tables' key set.
@@ -244,7 +257,9 @@ public class LorvaVelCustomsDocs
         cache.TryAdd(new Version(5, 26, 0), typeof(DragWHType_64));
         return cache;
     }
+#endif
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Unlike the other tables, this one maps format versions to power-of-attorney types from
     /// several namespaces. Each format version is tied to the version of the complex data objects
@@ -278,4 +293,5 @@ public class LorvaVelCustomsDocs
         cache.TryAdd(new Version(5, 26, 0), typeof(urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_1.PowerOfAttorneyDetailsType_106));
         return cache;
     }
+#endif
 }

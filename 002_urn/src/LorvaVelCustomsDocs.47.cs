@@ -3,6 +3,7 @@ using System.Collections.Concurrent;
 using System.Collections.Generic;
 
 public partial class LorvaVelCustomsDocs {
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// Builds the version-to-type table for ApplicationFreeWarehousesRegistry. Every call returns a
 	/// new, separately owned dictionary, so a caller that adds or removes entries never affects
@@ -36,7 +37,9 @@ public partial class LorvaVelCustomsDocs {
 		// because lookups do not fall back to the nearest lower version.
 		return result;
 	}
+#endif
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// Builds the version-to-type table for ApplicationWarehouseOwnersRegistry. It covers the same
 	/// thirteen versions, 5.14.5 and 5.15.0 through 5.26.0, and each maps to
@@ -62,6 +65,7 @@ public partial class LorvaVelCustomsDocs {
 		// key's line. A second TryAdd with an existing key would be ignored.
 		return result;
 	}
+#endif
 
 	/// <summary>
 	/// Builds the version-to-type table for ApplicPrelimOriginCountry. This type sits directly
@@ -113,6 +117,7 @@ public partial class LorvaVelCustomsDocs {
 		return result;
 	}
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// Builds the version-to-type table for DebtIncashANDCommission. All thirteen versions map to
 	/// DebtIncashANDCommissionType_167.
@@ -138,6 +143,7 @@ public partial class LorvaVelCustomsDocs {
 		// concurrent reads and writes without extra locking.
 		return result;
 	}
+#endif
 
 	/// <summary>
 	/// Builds the version-to-type table for DecisionBySOLNOLIARegistryCertificate. All thirteen versions
@@ -163,6 +169,7 @@ public partial class LorvaVelCustomsDocs {
 		return result;
 	}
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// Builds the version-to-type table for DecisionClassGoodOut. All thirteen versions map to
 	/// DecisionClassGoodOutType_43.
@@ -188,7 +195,9 @@ public partial class LorvaVelCustomsDocs {
 		// the type itself is unchanged.
 		return result;
 	}
+#endif
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// Builds the version-to-type table for DecisionPreliminaryClassification. All thirteen
 	/// versions map to DecisionPreliminaryClassificationType_222.
@@ -214,7 +223,9 @@ public partial class LorvaVelCustomsDocs {
 		// one document kind supports a different set of versions.
 		return result;
 	}
+#endif
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// Builds the version-to-type table for DecisionPreliminaryOrigin. All thirteen versions map to
 	/// DecisionPreliminaryOriginType_105.
@@ -240,6 +251,7 @@ public partial class LorvaVelCustomsDocs {
 		// later calls return.
 		return result;
 	}
+#endif
 
 	/// <summary>
 	/// Builds the version-to-type table for ExpertiseExtensionNotice. All thirteen versions map to

@@ -4,7 +4,9 @@ using urn.alnonex.Information.CommercialFinanceDocuments.NotifAdvDep;
 using urn.alnonex.Information.CommercialFinanceDocuments.NotifReturnOverpaidTax;
 using urn.alnonex.Information.CommercialFinanceDocuments.ReqGuarant;
 using urn.alnonex.Information.CustomsAuditDocuments.ImpositionArrest;
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 using urn.alnonex.Information.CustomsDocuments.NotifAddInfoGoodsClassification;
+#endif
 using urn.alnonex.Information.CustomsDocuments.OrderCustomsObservation;
 using urn.alnonex.Information.ExchangeDocuments.NotifFinishCustAudit;
 using urn.alnonex.Information.ExchangeDocuments.PetitionToFTS;
@@ -74,6 +76,7 @@ public partial class LorvaVelCustomsDocs
 
     }
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Maps all thirteen listed versions to ImpositionArrestType_77. Each call builds a new
     /// dictionary, so calling it on every lookup allocates a new table each time.
@@ -98,7 +101,9 @@ public partial class LorvaVelCustomsDocs
         return docTypeCache;
 
     }
+#endif
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Maps all thirteen listed versions to NotifAddInfoGoodsClassificationType_34. The 5.14.5
     /// entry is the only key with a nonzero Build, so a caller that drops the third part of the
@@ -124,6 +129,7 @@ public partial class LorvaVelCustomsDocs
         return docTypeCache;
 
     }
+#endif
 
     /// <summary>
     /// Maps all thirteen listed versions to NotifAdvDepType_244. The value is a Type and not an
@@ -150,6 +156,7 @@ public partial class LorvaVelCustomsDocs
 
     }
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Maps all thirteen listed versions to NotifFinishCustAuditType_153. Every key carries exactly
     /// three components.
@@ -174,7 +181,9 @@ public partial class LorvaVelCustomsDocs
         return docTypeCache;
 
     }
+#endif
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Maps all thirteen listed versions to NotifReturnOverpaidTaxType_179. Keep the key set
     /// identical to the other tables, so a version supported for one document kind is supported for
@@ -200,7 +209,9 @@ public partial class LorvaVelCustomsDocs
         return docTypeCache;
 
     }
+#endif
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Maps all thirteen listed versions to OrderCustomsObservationType_20. The whole table is
     /// filled before it is returned, so no caller sees a partly built table.
@@ -225,7 +236,9 @@ public partial class LorvaVelCustomsDocs
         return docTypeCache;
 
     }
+#endif
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Maps all thirteen listed versions to PetitionToFTSType_23. The same exact-key rules apply as
     /// in the other tables.
@@ -250,6 +263,7 @@ public partial class LorvaVelCustomsDocs
         return docTypeCache;
 
     }
+#endif
 
     /// <summary>
     /// Maps all thirteen listed versions to ReqGuarantType_211. The number in the type name is part
@@ -276,6 +290,7 @@ public partial class LorvaVelCustomsDocs
 
     }
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Maps all thirteen listed versions to RosstandartVehicleApprovalType_36. When a new release
     /// is added, extend this table together with the other tables so that they stay in step.
@@ -300,5 +315,6 @@ public partial class LorvaVelCustomsDocs
         return docTypeCache;
 
     }
+#endif
 
 }

@@ -3,6 +3,7 @@ using System.Collections.Concurrent;
 
 public partial class LorvaVelCustomsDocs
 {
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// This maps each format version from 5.15 to 5.26 to the structure used for the import customs
 	/// duty deferral application. Every version in that range maps to the same type, so the version
@@ -40,6 +41,7 @@ public partial class LorvaVelCustomsDocs
 		// copy, not the table this method builds on its next call.
 		return cache;
 	}
+#endif
 
 	/// <summary>
 	/// This maps versions 5.15 to 5.26 to one structure for the application to apply an advance as
@@ -64,6 +66,7 @@ public partial class LorvaVelCustomsDocs
 		return cache;
 	}
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// This maps versions 5.15 to 5.26 to a single structure for customs carrier registry
 	/// applications. A new minor version needs its own line, because keys match exactly and ranges
@@ -86,6 +89,7 @@ public partial class LorvaVelCustomsDocs
 		cache.TryAdd(new Version(5, 26, 0), typeof(urn.alnonex.Information.RegistrationDocuments.ApplicationCustomsCarrierRegistry.ApplicationCustomsCarrierRegistryType_197));
 		return cache;
 	}
+#endif
 
 	/// <summary>
 	/// This maps versions 5.15 to 5.26 to a single structure for customs warehouse registry
@@ -109,6 +113,7 @@ public partial class LorvaVelCustomsDocs
 		return cache;
 	}
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// This maps versions 5.15 to 5.26 to a single structure for duty free shop registry
 	/// applications. Both the namespace and the type suffix must stay in step with the generated
@@ -131,7 +136,9 @@ public partial class LorvaVelCustomsDocs
 		cache.TryAdd(new Version(5, 26, 0), typeof(urn.alnonex.Information.RegistrationDocuments.ApplicationDutyFreeShopRegistry.ApplicationDutyFreeShopRegistryType_95));
 		return cache;
 	}
+#endif
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// This maps versions 5.15 to 5.26 to a single structure for goods processing applications.
 	/// </summary>
@@ -152,6 +159,7 @@ public partial class LorvaVelCustomsDocs
 		cache.TryAdd(new Version(5, 26, 0), typeof(urn.alnonex.Information.ProcessingDocuments.AppProcessingGoods.AppProcessingGoodsType_22));
 		return cache;
 	}
+#endif
 
 	/// <summary>
 	/// This maps versions 5.15 to 5.26 to a single structure for transfer permission applications.
@@ -196,6 +204,7 @@ public partial class LorvaVelCustomsDocs
 		return cache;
 	}
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// This maps versions 5.15 to 5.26 to information resource details, drawn from different
 	/// ComplexDataObjects blocks depending on the version.
@@ -229,6 +238,7 @@ public partial class LorvaVelCustomsDocs
 		cache.TryAdd(new Version(5, 26, 0), typeof(urn.LORDEMEX.M.ComplexDataObjects_v0_4_14.InformationResourceDetailsType_245));
 		return cache;
 	}
+#endif
 
 	/// <summary>
 	/// This maps versions 5.15 to 5.26 to a single Energy_Act structure.

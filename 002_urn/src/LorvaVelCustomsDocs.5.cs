@@ -3,6 +3,7 @@ using System.Collections.Concurrent;
 
 public partial class LorvaVelCustomsDocs
 {
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds the version table for document-list messages. It has 26 keys, from 5.8.0 to 5.26.0,
     /// and every key maps to the same class. The version only decides whether the message is
@@ -51,6 +52,7 @@ public partial class LorvaVelCustomsDocs
         // its exact key is present.
         return versionTypes;
     }
+#endif
     
     /// <summary>
     /// Builds the version table for document-update messages. It uses the same 26 versions, 5.8.0
@@ -175,6 +177,7 @@ public partial class LorvaVelCustomsDocs
         return versionTypes;
     }
     
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds the version table for permit-participant detail messages. It covers the same 26
     /// versions as the other archive tables, all mapped to one class.
@@ -214,6 +217,7 @@ public partial class LorvaVelCustomsDocs
         versionTypes.TryAdd(new Version(5, 9, 1), typeof(urn.alnonex.Information.EArchDocuments.ArchPermitParticipantsInfo.ArchPermitParticipantsInfoType_244));
         return versionTypes;
     }
+#endif
     
     /// <summary>
     /// Builds the version table for archive-result messages. It has 23 keys, from 5.11.0 to 5.26.0,

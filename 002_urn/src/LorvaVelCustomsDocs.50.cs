@@ -3,6 +3,7 @@ using System.Collections.Concurrent;
 
 public partial class LorvaVelCustomsDocs
 {
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds a new dictionary on every call, so each caller gets its own copy, and changes made
     /// through one result never reach another. Keys are three-part versions with the build part set
@@ -32,6 +33,7 @@ public partial class LorvaVelCustomsDocs
         // an unsupported schema version.
         return _cache;
     }
+#endif
 
     /// <summary>
     /// Covers 5.17.0 to 5.26.0, ten entries. All of them resolve to the same class.
@@ -108,6 +110,7 @@ public partial class LorvaVelCustomsDocs
         return _cache;
     }
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Like the markout map, this covers only 5.17.0 to 5.22.0. Lookups for 5.23.0 and later miss.
     /// </summary>
@@ -122,6 +125,7 @@ public partial class LorvaVelCustomsDocs
         _cache.TryAdd(new Version(5, 22, 0), typeof(urn.alnonex.Information.CustomsDocuments.E_CommerceMPODeclaration.E_CommerceMPODeclarationType_43));
         return _cache;
     }
+#endif
 
     /// <summary>
     /// Covers only 5.17.0 to 5.22.0, the same narrower range as the other two kinds that have this
@@ -139,6 +143,7 @@ public partial class LorvaVelCustomsDocs
         return _cache;
     }
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Covers 5.17.0 to 5.26.0, ten entries in all.
     /// </summary>
@@ -157,6 +162,7 @@ public partial class LorvaVelCustomsDocs
         _cache.TryAdd(new Version(5, 26, 0), typeof(urn.alnonex.Information.CustomsDocuments.PassengerDeclaration.PassengerDeclarationType_160));
         return _cache;
     }
+#endif
 
     /// <summary>
     /// Covers 5.17.0 to 5.26.0. The namespace of the mapped class differs from the other kinds, but
@@ -178,6 +184,7 @@ public partial class LorvaVelCustomsDocs
         return _cache;
     }
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Covers 5.17.0 to 5.26.0, and every version resolves to the same class.
     /// </summary>
@@ -196,7 +203,9 @@ public partial class LorvaVelCustomsDocs
         _cache.TryAdd(new Version(5, 26, 0), typeof(urn.alnonex.Information.CustomsAuditDocuments.VehicleStopAct.VehicleStopActType_219));
         return _cache;
     }
+#endif
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Covers 5.18.0 to 5.26.0 and has no 5.17.0 entry. A 5.17.0 lookup misses here, even though it
     /// succeeds for the kinds listed above this one.
@@ -217,6 +226,7 @@ public partial class LorvaVelCustomsDocs
         _cache.TryAdd(new Version(5, 26, 0), typeof(urn.alnonex.Information.CustomsDocuments.AppCloseConsumedGoodsSTZ.AppCloseConsumedGoodsSTZType_240));
         return _cache;
     }
+#endif
 
     /// <summary>
     /// Covers 5.18.0 to 5.26.0, nine entries in all. There is no 5.17.0 entry, which matches the
@@ -237,6 +247,7 @@ public partial class LorvaVelCustomsDocs
         return _cache;
     }
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Covers 5.18.0 to 5.26.0. A 5.17.0 lookup finds nothing here.
     /// </summary>
@@ -254,6 +265,7 @@ public partial class LorvaVelCustomsDocs
         _cache.TryAdd(new Version(5, 26, 0), typeof(urn.alnonex.Information.CustomsDocuments.AppIdentifSTZ.AppIdentifSTZType_219));
         return _cache;
     }
+#endif
 
     /// <summary>
     /// Covers 5.18.0 to 5.26.0, the same range as the other application kinds in this group.
@@ -273,6 +285,7 @@ public partial class LorvaVelCustomsDocs
         return _cache;
     }
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Covers 5.18.0 to 5.26.0. There is no 5.17.0 entry.
     /// </summary>
@@ -290,7 +303,9 @@ public partial class LorvaVelCustomsDocs
         _cache.TryAdd(new Version(5, 26, 0), typeof(urn.alnonex.Information.CustomsDocuments.AppProcessingGoodsSTZ.AppProcessingGoodsSTZType_113));
         return _cache;
     }
+#endif
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Covers 5.18.0 to 5.26.0, the same range as the application kinds above. All nine versions
     /// resolve to one class.
@@ -309,4 +324,5 @@ public partial class LorvaVelCustomsDocs
         _cache.TryAdd(new Version(5, 26, 0), typeof(urn.alnonex.Information.CustomsDocuments.AppProlongProcessingGoodsSTZ.AppProlongProcessingGoodsSTZType_136));
         return _cache;
     }
+#endif
 }

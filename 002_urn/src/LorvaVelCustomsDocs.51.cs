@@ -5,6 +5,7 @@ public partial class LorvaVelCustomsDocs
 {
     #region DocType cache
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds the version-to-class table for AppTransferGoodsSTZ documents. Nine entries, 5.18.0
     /// through 5.26.0, all map to the same class, so every supported format version is read and
@@ -37,6 +38,7 @@ public partial class LorvaVelCustomsDocs
         dic.TryAdd(new Version(5, 26, 0), typeof(urn.alnonex.Information.CustomsDocuments.AppTransferGoodsSTZ.AppTransferGoodsSTZType_46));
         return dic;
     }
+#endif
     /// <summary>
     /// Builds the table for ATA_CloseOperationNotif. It uses the same nine three-part keys, 5.18.0
     /// to 5.26.0, as every other table in this region, and all of them map to a single class.
@@ -75,6 +77,7 @@ public partial class LorvaVelCustomsDocs
         dic.TryAdd(new Version(5, 26, 0), typeof(urn.alnonex.Information.TransportDocuments.ATA.ATA_OffenseNotif.ATA_OffenseNotifType_146));
         return dic;
     }
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds the table for ConclusionIdentifSTZ. It has the same nine keys, each mapped to one
     /// class.
@@ -93,6 +96,8 @@ public partial class LorvaVelCustomsDocs
         dic.TryAdd(new Version(5, 26, 0), typeof(urn.alnonex.Information.CustomsDocuments.ConclusionIdentifSTZ.ConclusionIdentifSTZType_132));
         return dic;
     }
+#endif
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds the table for DecisionMoveFreeWHGoods. All nine versions resolve to one class.
     /// </summary>
@@ -110,6 +115,8 @@ public partial class LorvaVelCustomsDocs
         dic.TryAdd(new Version(5, 26, 0), typeof(urn.alnonex.Information.CustomsDocuments.DecisionMoveFreeWHGoods.DecisionMoveFreeWHGoodsType_225));
         return dic;
     }
+#endif
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds the table for ExcisePaymentApplication. Its class lives in the ELSDocuments
     /// namespace. There are nine keys, 5.18.0 to 5.26.0.
@@ -128,6 +135,8 @@ public partial class LorvaVelCustomsDocs
         dic.TryAdd(new Version(5, 26, 0), typeof(urn.alnonex.Information.ELSDocuments.ExcisePaymentApplication.ExcisePaymentApplicationType_35));
         return dic;
     }
+#endif
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds the table for ExportNoticeFreeWHGoods. Nine versions map to one class.
     /// </summary>
@@ -145,6 +154,8 @@ public partial class LorvaVelCustomsDocs
         dic.TryAdd(new Version(5, 26, 0), typeof(urn.alnonex.Information.CustomsDocuments.ExportNoticeFreeWHGoods.ExportNoticeFreeWHGoodsType_34));
         return dic;
     }
+#endif
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds the table for NonExportNoticeFreeWHGoods. Its type is distinct from the export notice
     /// type even though both share the same numeric suffix. Keep the two tables separate when
@@ -164,6 +175,8 @@ public partial class LorvaVelCustomsDocs
         dic.TryAdd(new Version(5, 26, 0), typeof(urn.alnonex.Information.CustomsDocuments.NonExportNoticeFreeWHGoods.NonExportNoticeFreeWHGoodsType_34));
         return dic;
     }
+#endif
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds the table for NonPayExciseAct, in the ELSDocuments namespace. Nine versions map to
     /// one class.
@@ -182,6 +195,8 @@ public partial class LorvaVelCustomsDocs
         dic.TryAdd(new Version(5, 26, 0), typeof(urn.alnonex.Information.ELSDocuments.NonPayExciseAct.NonPayExciseActType_134));
         return dic;
     }
+#endif
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds the table for NotifRefuseCloseSTZ. All nine versions map to one class.
     /// </summary>
@@ -199,6 +214,8 @@ public partial class LorvaVelCustomsDocs
         dic.TryAdd(new Version(5, 26, 0), typeof(urn.alnonex.Information.CustomsDocuments.NotifRefuseCloseSTZ.NotifRefuseCloseSTZType_30));
         return dic;
     }
+#endif
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds the table for PermitCloseConsumedGoodsSTZ. All nine versions map to one class.
     /// </summary>
@@ -216,6 +233,8 @@ public partial class LorvaVelCustomsDocs
         dic.TryAdd(new Version(5, 26, 0), typeof(urn.alnonex.Information.CustomsDocuments.PermitCloseConsumedGoodsSTZ.PermitCloseConsumedGoodsSTZType_65));
         return dic;
     }
+#endif
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds the table for PermitCloseSTZ. Its type is distinct from the one for
     /// PermitCloseConsumedGoodsSTZ. All nine versions map to one class.
@@ -234,6 +253,8 @@ public partial class LorvaVelCustomsDocs
         dic.TryAdd(new Version(5, 26, 0), typeof(urn.alnonex.Information.CustomsDocuments.PermitCloseSTZ.PermitCloseSTZType_187));
         return dic;
     }
+#endif
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds the table for PermitProcessingGoodsSTZ. All nine versions map to one class.
     /// </summary>
@@ -251,6 +272,8 @@ public partial class LorvaVelCustomsDocs
         dic.TryAdd(new Version(5, 26, 0), typeof(urn.alnonex.Information.CustomsDocuments.PermitProcessingGoodsSTZ.PermitProcessingGoodsSTZType_60));
         return dic;
     }
+#endif
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds the table for PermitTransferGoodsSTZ. Its type is distinct from the
     /// AppTransferGoodsSTZ type. All nine versions map to one class.
@@ -269,6 +292,8 @@ public partial class LorvaVelCustomsDocs
         dic.TryAdd(new Version(5, 26, 0), typeof(urn.alnonex.Information.CustomsDocuments.PermitTransferGoodsSTZ.PermitTransferGoodsSTZType_197));
         return dic;
     }
+#endif
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds the table for ReportFreeWH. All nine versions map to one class. When a format version
     /// is added or dropped, every table in this region has to change together so that all document
@@ -288,5 +313,6 @@ public partial class LorvaVelCustomsDocs
         dic.TryAdd(new Version(5, 26, 0), typeof(urn.alnonex.Information.CustomsDocuments.ReportFreeWH.ReportFreeWHType_29));
         return dic;
     }
+#endif
     #endregion
 }

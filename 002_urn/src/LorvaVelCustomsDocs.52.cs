@@ -2,6 +2,7 @@
 
 public partial class LorvaVelCustomsDocs {
     
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Maps versions 5.22.0 to 5.26.0 to one transit declaration type. The format did not change
     /// across this range, so every key points to the same class. A version outside the range, such
@@ -24,7 +25,9 @@ public partial class LorvaVelCustomsDocs {
         dicTransitDeclaration.TryAdd(new System.Version(5, 26, 0), typeof(urn.LORDEMEX.R_048.TransitDeclaration_v1_0_0.TransitDeclarationType_251));
         return dicTransitDeclaration;
     }
+#endif
     
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Maps versions 5.22.0 to 5.26.0 to one class. To support a new version, add a TryAdd line
     /// with its three-part key. If the structure changed, point that key to the new type instead of
@@ -40,6 +43,7 @@ public partial class LorvaVelCustomsDocs {
         dicNotifUnPaidRecyclingDetails.TryAdd(new System.Version(5, 26, 0), typeof(urn.alnonex.Information.CommercialFinanceDocuments.NotifUnPaidRecyclingDetails.NotifUnPaidRecyclingDetailsType_203));
         return dicNotifUnPaidRecyclingDetails;
     }
+#endif
     
     /// <summary>
     /// Maps versions 5.22.0 to 5.26.0 to one class. A lookup outside that range finds no entry.
@@ -109,6 +113,7 @@ public partial class LorvaVelCustomsDocs {
         return dicSEZReportForm2;
     }
     
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     private static System.Collections.Concurrent.ConcurrentDictionary<System.Version, System.Type> GetDocTypeCacheSEZReportForm3()
     {
         System.Collections.Concurrent.ConcurrentDictionary<System.Version, System.Type> dicSEZReportForm3 = new System.Collections.Concurrent.ConcurrentDictionary<System.Version, System.Type>();
@@ -119,6 +124,7 @@ public partial class LorvaVelCustomsDocs {
         dicSEZReportForm3.TryAdd(new System.Version(5, 26, 0), typeof(urn.alnonex.Information.CustomsDocuments.SEZReportForm3.SEZReportForm3Type_106));
         return dicSEZReportForm3;
     }
+#endif
     
     private static System.Collections.Concurrent.ConcurrentDictionary<System.Version, System.Type> GetDocTypeCacheSEZReportForm4()
     {
@@ -142,6 +148,7 @@ public partial class LorvaVelCustomsDocs {
         return dicVehiclePresentDemand;
     }
     
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Maps versions 5.23.0 to 5.26.0, four entries, all to one class.
     /// </summary>
@@ -156,7 +163,9 @@ public partial class LorvaVelCustomsDocs {
         dicAdministrativeOffenseDataRequest.TryAdd(new System.Version(5, 26, 0), typeof(urn.alnonex.Information.CustomsAuditDocuments.AdministrativeOffenseDataRequest.AdministrativeOffenseDataRequestType_75));
         return dicAdministrativeOffenseDataRequest;
     }
+#endif
     
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     private static System.Collections.Concurrent.ConcurrentDictionary<System.Version, System.Type> GetDocTypeCacheAdministrativeOffenseGoodsSeizureNotice()
     {
         System.Collections.Concurrent.ConcurrentDictionary<System.Version, System.Type> dicAdministrativeOffenseGoodsSeizureNotice = new System.Collections.Concurrent.ConcurrentDictionary<System.Version, System.Type>();
@@ -167,6 +176,7 @@ public partial class LorvaVelCustomsDocs {
         dicAdministrativeOffenseGoodsSeizureNotice.TryAdd(new System.Version(5, 26, 0), typeof(urn.alnonex.Information.CustomsAuditDocuments.AdministrativeOffenseGoodsSeizureNotice.AdministrativeOffenseGoodsSeizureNoticeType_123));
         return dicAdministrativeOffenseGoodsSeizureNotice;
     }
+#endif
     
     private static System.Collections.Concurrent.ConcurrentDictionary<System.Version, System.Type> GetDocTypeCacheApplicationBankGuaranteesRegistry()
     {
@@ -190,6 +200,7 @@ public partial class LorvaVelCustomsDocs {
         return dicAppReplaceArrestWithCustomsReceipt;
     }
     
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     private static System.Collections.Concurrent.ConcurrentDictionary<System.Version, System.Type> GetDocTypeCacheCustomsControlUnifiedDoc()
     {
         System.Collections.Concurrent.ConcurrentDictionary<System.Version, System.Type> dicCustomsControlUnifiedDoc = new System.Collections.Concurrent.ConcurrentDictionary<System.Version, System.Type>();
@@ -200,6 +211,7 @@ public partial class LorvaVelCustomsDocs {
         dicCustomsControlUnifiedDoc.TryAdd(new System.Version(5, 26, 0), typeof(urn.LORDEMEX.R_051.CustomsControlUnifiedDoc_v1_0_0.CustomsControlUnifiedDocType_209));
         return dicCustomsControlUnifiedDoc;
     }
+#endif
     
     private static System.Collections.Concurrent.ConcurrentDictionary<System.Version, System.Type> GetDocTypeCacheExpressCargoAppeal()
     {
@@ -267,6 +279,7 @@ public partial class LorvaVelCustomsDocs {
         return dicNotifRegisterCustRepresentatives;
     }
     
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     private static System.Collections.Concurrent.ConcurrentDictionary<System.Version, System.Type> GetDocTypeCachePaymentOrderCorrection()
     {
         System.Collections.Concurrent.ConcurrentDictionary<System.Version, System.Type> dicPaymentOrderCorrection = new System.Collections.Concurrent.ConcurrentDictionary<System.Version, System.Type>();
@@ -277,6 +290,7 @@ public partial class LorvaVelCustomsDocs {
         dicPaymentOrderCorrection.TryAdd(new System.Version(5, 26, 0), typeof(urn.alnonex.Information.ELSDocuments.PaymentOrderCorrection.PaymentOrderCorrectionType_70));
         return dicPaymentOrderCorrection;
     }
+#endif
     
     /// <summary>
     /// Maps versions 5.24.0 to 5.26.0, three entries, all to one class.
@@ -312,6 +326,7 @@ public partial class LorvaVelCustomsDocs {
         return dicCopyrightHolderRequest;
     }
     
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     private static System.Collections.Concurrent.ConcurrentDictionary<System.Version, System.Type> GetDocTypeCacheGuaranteeCertificate()
     {
         System.Collections.Concurrent.ConcurrentDictionary<System.Version, System.Type> dicGuaranteeCertificate = new System.Collections.Concurrent.ConcurrentDictionary<System.Version, System.Type>();
@@ -321,7 +336,9 @@ public partial class LorvaVelCustomsDocs {
         dicGuaranteeCertificate.TryAdd(new System.Version(5, 26, 0), typeof(urn.LORDEMEX.R_044.GuaranteeCertificate_v2_0_0.GuaranteeCertificateType_208));
         return dicGuaranteeCertificate;
     }
+#endif
     
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// The type comes from a shared complex-data namespace rather than a document-specific one. It
     /// is still keyed by the same exchange versions as the other documents.
@@ -335,6 +352,7 @@ public partial class LorvaVelCustomsDocs {
         dicECDPresentedDocDetails.TryAdd(new System.Version(5, 26, 0), typeof(urn.LORDEMEX.M.CA.ComplexDataObjects_v1_9_3.ECDPresentedDocDetailsType_240));
         return dicECDPresentedDocDetails;
     }
+#endif
     
     private static System.Collections.Concurrent.ConcurrentDictionary<System.Version, System.Type> GetDocTypeCacheLongProcConclNotImpIdentify()
     {

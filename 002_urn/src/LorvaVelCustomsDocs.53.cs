@@ -79,6 +79,7 @@ public partial class LorvaVelCustomsDocs {
         return cache;
     }
     
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// One class for 5.24.0, 5.25.0 and 5.26.0.
     /// </summary>
@@ -89,6 +90,7 @@ public partial class LorvaVelCustomsDocs {
         cache.TryAdd(new System.Version(5, 26, 0), typeof(urn.alnonex.Information.CustomsDocuments.OEZ_ImportPass.OEZ_ImportPassType_20));
         return cache;
     }
+#endif
     
     /// <summary>
     /// One class for 5.24.0, 5.25.0 and 5.26.0.
@@ -124,6 +126,7 @@ public partial class LorvaVelCustomsDocs {
         return cache;
     }
     
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// One ExchangeDocuments class for all three versions.
     /// </summary>
@@ -134,7 +137,9 @@ public partial class LorvaVelCustomsDocs {
         cache.TryAdd(new System.Version(5, 26, 0), typeof(urn.alnonex.Information.ExchangeDocuments.STZ_AppCloseConsumedGoods.STZ_AppCloseConsumedGoodsType_24));
         return cache;
     }
+#endif
     
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// One ExchangeDocuments class for all three versions.
     /// </summary>
@@ -145,6 +150,7 @@ public partial class LorvaVelCustomsDocs {
         cache.TryAdd(new System.Version(5, 26, 0), typeof(urn.alnonex.Information.ExchangeDocuments.STZ_AppClosePlacedGoods.STZ_AppClosePlacedGoodsType_72));
         return cache;
     }
+#endif
     
     /// <summary>
     /// One ExchangeDocuments class for all three versions.
@@ -157,6 +163,7 @@ public partial class LorvaVelCustomsDocs {
         return cache;
     }
     
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// One ExchangeDocuments class for all three versions.
     /// </summary>
@@ -167,7 +174,9 @@ public partial class LorvaVelCustomsDocs {
         cache.TryAdd(new System.Version(5, 26, 0), typeof(urn.alnonex.Information.ExchangeDocuments.STZ_AppExportGoods.STZ_AppExportGoodsType_68));
         return cache;
     }
+#endif
     
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// One ExchangeDocuments class for all three versions.
     /// </summary>
@@ -178,7 +187,9 @@ public partial class LorvaVelCustomsDocs {
         cache.TryAdd(new System.Version(5, 26, 0), typeof(urn.alnonex.Information.ExchangeDocuments.STZ_AppProcessingOrRepairGoods.STZ_AppProcessingOrRepairGoodsType_142));
         return cache;
     }
+#endif
     
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// One ExchangeDocuments class for all three versions.
     /// </summary>
@@ -189,6 +200,7 @@ public partial class LorvaVelCustomsDocs {
         cache.TryAdd(new System.Version(5, 26, 0), typeof(urn.alnonex.Information.ExchangeDocuments.STZ_ElectronicAccDoc.STZ_ElectronicAccDocType_180));
         return cache;
     }
+#endif
     
     /// <summary>
     /// One ExchangeDocuments class for all three versions.
@@ -234,6 +246,7 @@ public partial class LorvaVelCustomsDocs {
         return cache;
     }
     
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// One ExchangeDocuments class for all three versions.
     /// </summary>
@@ -244,7 +257,9 @@ public partial class LorvaVelCustomsDocs {
         cache.TryAdd(new System.Version(5, 26, 0), typeof(urn.alnonex.Information.ExchangeDocuments.STZ_NotifViolation.STZ_NotifViolationType_166));
         return cache;
     }
+#endif
     
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// One ExchangeDocuments class for all three versions.
     /// </summary>
@@ -255,7 +270,9 @@ public partial class LorvaVelCustomsDocs {
         cache.TryAdd(new System.Version(5, 26, 0), typeof(urn.alnonex.Information.ExchangeDocuments.STZ_ObligComplyTermsCCZ.STZ_ObligComplyTermsCCZType_54));
         return cache;
     }
+#endif
     
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// One ExchangeDocuments class for all three versions.
     /// </summary>
@@ -266,7 +283,9 @@ public partial class LorvaVelCustomsDocs {
         cache.TryAdd(new System.Version(5, 26, 0), typeof(urn.alnonex.Information.ExchangeDocuments.STZ_PermitCloseConsumedGoods.STZ_PermitCloseConsumedGoodsType_101));
         return cache;
     }
+#endif
     
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// One ExchangeDocuments class for all three versions.
     /// </summary>
@@ -277,7 +296,9 @@ public partial class LorvaVelCustomsDocs {
         cache.TryAdd(new System.Version(5, 26, 0), typeof(urn.alnonex.Information.ExchangeDocuments.STZ_PermitClosePlacedGoods.STZ_PermitClosePlacedGoodsType_72));
         return cache;
     }
+#endif
     
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// One ExchangeDocuments class for all three versions.
     /// </summary>
@@ -288,7 +309,9 @@ public partial class LorvaVelCustomsDocs {
         cache.TryAdd(new System.Version(5, 26, 0), typeof(urn.alnonex.Information.ExchangeDocuments.STZ_PermitExportGoods.STZ_PermitExportGoodsType_92));
         return cache;
     }
+#endif
     
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// One ExchangeDocuments class for all three versions.
     /// </summary>
@@ -299,7 +322,9 @@ public partial class LorvaVelCustomsDocs {
         cache.TryAdd(new System.Version(5, 26, 0), typeof(urn.alnonex.Information.ExchangeDocuments.STZ_PermitProcessingOrRepairGoods.STZ_PermitProcessingOrRepairGoodsType_132));
         return cache;
     }
+#endif
     
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// One ExchangeDocuments class for all three versions.
     /// </summary>
@@ -310,6 +335,7 @@ public partial class LorvaVelCustomsDocs {
         cache.TryAdd(new System.Version(5, 26, 0), typeof(urn.alnonex.Information.ExchangeDocuments.STZ_RefusalDecisionCCZ.STZ_RefusalDecisionCCZType_102));
         return cache;
     }
+#endif
     
     /// <summary>
     /// This kind is from CustomsDocuments, unlike most of the STZ_ builders. It covers the same
@@ -334,6 +360,7 @@ public partial class LorvaVelCustomsDocs {
         return cache;
     }
     
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// One CustomsDocuments class for all three versions.
     /// </summary>
@@ -344,6 +371,7 @@ public partial class LorvaVelCustomsDocs {
         cache.TryAdd(new System.Version(5, 26, 0), typeof(urn.alnonex.Information.CustomsDocuments.STZ_RU_Report.STZ_RU_ReportType_187));
         return cache;
     }
+#endif
     
     /// <summary>
     /// Only 5.25.0 and 5.26.0 are registered, so a lookup for 5.24.0 finds nothing for this
@@ -372,6 +400,7 @@ public partial class LorvaVelCustomsDocs {
         return cache;
     }
     
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Registered from 5.25.0 onward only. A 5.24.0 lookup misses.
     /// </summary>
@@ -381,7 +410,9 @@ public partial class LorvaVelCustomsDocs {
         cache.TryAdd(new System.Version(5, 26, 0), typeof(urn.alnonex.Information.ExchangeDocuments.CustomsValueConsultationDecision.CustomsValueConsultationDecisionType_195));
         return cache;
     }
+#endif
     
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Registered from 5.25.0 onward only. Both entries point at one class.
     /// </summary>
@@ -391,7 +422,9 @@ public partial class LorvaVelCustomsDocs {
         cache.TryAdd(new System.Version(5, 26, 0), typeof(urn.alnonex.Information.ExchangeDocuments.CustomsValueUsagePrelimApplication.CustomsValueUsagePrelimApplicationType_246));
         return cache;
     }
+#endif
     
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Registered from 5.25.0 onward only. Both entries point at one class.
     /// </summary>
@@ -401,4 +434,5 @@ public partial class LorvaVelCustomsDocs {
         cache.TryAdd(new System.Version(5, 26, 0), typeof(urn.alnonex.Information.ExchangeDocuments.CustomsValueUsagePrelimDecision.CustomsValueUsagePrelimDecisionType_228));
         return cache;
     }
+#endif
 }

@@ -13,14 +13,15 @@ using urn.alnonex.Information.GuaranteeDocuments.GuaranteeCertificateDecision;
 using urn.alnonex.Information.GuaranteeDocuments.GuaranteeCertificateReservInfo;
 using urn.alnonex.Information.ReportingCollection.GoodsNoCustomsWarehouseRepRequest;
 using urn.alnonex.Information.ReportingCollection.RepGoodsNoCustomsWarehouse;
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 using urn.alnonex.Information.ReportingCollection.RepGoodsNoCustomsWarehouseCancel;
+#endif
 using urn.alnonex.Information.SertifDocuments.VeterinaryPermission;
 using urn.alnonex.ReportingCollection.ReportingOwnerCustomsWarehouse;
 using urn.alnonex.TROISIntellectualProperty;
 using urn.alnonex.TROISIntellectualPropertyReq;
-using urn.LORDEMEX.R_063.ECommerceDeclaration_v1_0_0;
 
-public class LorvaVelCustomsDocs
+public partial class LorvaVelCustomsDocs
 {
 	/// <summary>
 	/// Builds a new dictionary on every call, so callers share no state and a caller may add to its
@@ -85,6 +86,7 @@ public class LorvaVelCustomsDocs
 		return cache;
 	}
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	private static ConcurrentDictionary<Version, Type> GetDocTypeCacheRepGoodsNoCustomsWarehouseCancel()
 	{
 		var cache = new ConcurrentDictionary<Version, Type>();
@@ -92,6 +94,7 @@ public class LorvaVelCustomsDocs
 		cache.TryAdd(new Version(5, 26, 0), typeof(RepGoodsNoCustomsWarehouseCancelType_181));
 		return cache;
 	}
+#endif
 
 	private static ConcurrentDictionary<Version, Type> GetDocTypeCacheReportingOwnerCustomsWarehouse()
 	{
@@ -101,6 +104,7 @@ public class LorvaVelCustomsDocs
 		return cache;
 	}
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	private static ConcurrentDictionary<Version, Type> GetDocTypeCacheSTZ_ReportArctic()
 	{
 		var cache = new ConcurrentDictionary<Version, Type>();
@@ -108,7 +112,9 @@ public class LorvaVelCustomsDocs
 		cache.TryAdd(new Version(5, 26, 0), typeof(STZ_ReportArcticType_136));
 		return cache;
 	}
+#endif
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	private static ConcurrentDictionary<Version, Type> GetDocTypeCacheSTZ_ReportNew()
 	{
 		var cache = new ConcurrentDictionary<Version, Type>();
@@ -116,7 +122,9 @@ public class LorvaVelCustomsDocs
 		cache.TryAdd(new Version(5, 26, 0), typeof(STZ_ReportNewType_153));
 		return cache;
 	}
+#endif
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	private static ConcurrentDictionary<Version, Type> GetDocTypeCacheTROISIntellectualProperty()
 	{
 		var cache = new ConcurrentDictionary<Version, Type>();
@@ -124,6 +132,7 @@ public class LorvaVelCustomsDocs
 		cache.TryAdd(new Version(5, 26, 0), typeof(TROISIntellectualPropertyType_39));
 		return cache;
 	}
+#endif
 
 	private static ConcurrentDictionary<Version, Type> GetDocTypeCacheTROISIntellectualPropertyReq()
 	{
@@ -141,6 +150,7 @@ public class LorvaVelCustomsDocs
 		return cache;
 	}
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	private static ConcurrentDictionary<Version, Type> GetDocTypeCacheECommerceDeclaration()
 	{
 		var cache = new ConcurrentDictionary<Version, Type>();
@@ -150,7 +160,9 @@ public class LorvaVelCustomsDocs
 		cache.TryAdd(new Version(5, 26, 0), typeof(ECommerceDeclarationDetailsType_55));
 		return cache;
 	}
+#endif
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	private static ConcurrentDictionary<Version, Type> GetDocTypeCacheE_CommerceDeclaration()
 	{
 		var cache = new ConcurrentDictionary<Version, Type>();
@@ -159,6 +171,7 @@ public class LorvaVelCustomsDocs
 		cache.TryAdd(new Version(5, 26, 0), typeof(E_CommerceDeclarationType_36));
 		return cache;
 	}
+#endif
 
 	private static ConcurrentDictionary<Version, Type> GetDocTypeCacheE_CommerceDeclarationCustomMark()
 	{
@@ -167,12 +180,14 @@ public class LorvaVelCustomsDocs
 		return cache;
 	}
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	private static ConcurrentDictionary<Version, Type> GetDocTypeCacheOEZ_AppIdentifGoods()
 	{
 		var cache = new ConcurrentDictionary<Version, Type>();
 		cache.TryAdd(new Version(5, 26, 0), typeof(OEZ_AppIdentifGoodsType_101));
 		return cache;
 	}
+#endif
 
 	private static ConcurrentDictionary<Version, Type> GetDocTypeCacheOEZ_AppIdentifGoodsDecision()
 	{

@@ -3,7 +3,6 @@ using System.Collections.Concurrent;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.Collections.Generic;
-using urn.alnonex.global_types;
 using urn.alnonex.Information.TransportDocuments.Railway.ArrivalConfirmation;
 using urn.alnonex.Information.TransportDocuments.Sea.ArrivalDepartCargoDecl;
 using urn.alnonex.Information.TransportDocuments.AutoBill;
@@ -16,6 +15,7 @@ public partial class LorvaVelCustomsDocs
 
     #region DocType
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Maps each format version to the ArrivalConfirmation type used for that version. Every key
     /// maps to ArrivalConfirmationType_20, so a lookup only tells whether a version is listed.
@@ -64,6 +64,7 @@ public partial class LorvaVelCustomsDocs
         cache.TryAdd(new Version(5, 9, 1) , typeof(ArrivalConfirmationType_20));
         return cache;
     }
+#endif
 
     /// <summary>
     /// Holds the same version keys as the arrival confirmation table, from 5.8.0 to 5.26.0 with the
@@ -102,6 +103,7 @@ public partial class LorvaVelCustomsDocs
         return cache;
     }
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Unlike the other five tables, this one has no entries for 5.8.0 or 5.9.0, so those two
     /// versions find no AutoBill type here. The earliest key in this table is 5.9.1.
@@ -137,6 +139,7 @@ public partial class LorvaVelCustomsDocs
         cache.TryAdd(new Version(5, 9, 1) , typeof(AutoBillType_24));
         return cache;
     }
+#endif
 
     /// <summary>
     /// Holds the same version set as the arrival confirmation table. Every key maps to
@@ -210,6 +213,7 @@ public partial class LorvaVelCustomsDocs
         return cache;
     }
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Holds the same version set as the arrival confirmation table. Every key maps to
     /// BillofLadingType_31.
@@ -245,6 +249,7 @@ public partial class LorvaVelCustomsDocs
         cache.TryAdd(new Version(5, 9, 1) , typeof(BillofLadingType_31));
         return cache;
     }
+#endif
 
 
     #endregion

@@ -6,6 +6,7 @@ using System.Collections.Generic;
     {
         #region API версии 5.11
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
         /// <summary>
         /// Коллекция типов документа с ключом версии формата
         /// </summary>
@@ -59,7 +60,9 @@ using System.Collections.Generic;
             // it keep finding nothing.
             return cache;
         }
+#endif
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
         /// <summary>
         /// Коллекция типов документа с ключом версии формата
         /// </summary>
@@ -103,7 +106,9 @@ using System.Collections.Generic;
             // that version while the others do not.
             return cache;
         }
+#endif
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
         /// <summary>
         /// Коллекция типов документа с ключом версии формата
         /// </summary>
@@ -144,7 +149,9 @@ using System.Collections.Generic;
             cache.TryAdd(new Version(5,9,1), typeof(urn.alnonex.Information.WarehouseDocuments.ConfirmWHDocReg.ConfirmWHDocRegType_75));
             return cache;
         }
+#endif
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
         /// <summary>
         /// Коллекция типов документа с ключом версии формата
         /// </summary>
@@ -183,6 +190,7 @@ using System.Collections.Generic;
             cache.TryAdd(new Version(5,9,1), typeof(urn.alnonex.Information.SertifDocuments.ConformanceSertif.ConformanceSertifType_109));
             return cache;
         }
+#endif
 
         /// <summary>
         /// Коллекция типов документа с ключом версии формата
@@ -223,6 +231,7 @@ using System.Collections.Generic;
             return cache;
         }
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
         /// <summary>
         /// Коллекция типов документа с ключом версии формата
         /// </summary>
@@ -265,5 +274,6 @@ using System.Collections.Generic;
             // return.
             return cache;
         }
+#endif
         #endregion API версии 5.11
     }

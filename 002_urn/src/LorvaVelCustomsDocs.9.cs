@@ -6,7 +6,8 @@ using System.Collections.Concurrent;
 /// that version. Lookups are exact-key only, so a version absent from a map has no reader, even if
 /// it falls between listed ones.
 /// </summary>
-public class LorvaVelCustomsDocs {
+public partial class LorvaVelCustomsDocs {
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Covers 5.9.1 and 5.11.0 through 5.26.0, but not 5.8.0 or 5.9.0. 5.10, 5.14.1 and 5.14.4 are
     /// absent here and in every other map.
@@ -42,7 +43,9 @@ public class LorvaVelCustomsDocs {
         result.TryAdd(new Version(5, 9, 1), docType);
         return result;
     }
+#endif
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// This map stops at 5.18.0. It reaches back to 5.8.0, unlike the intellectual property map
     /// above.
@@ -72,7 +75,9 @@ public class LorvaVelCustomsDocs {
         result.TryAdd(new Version(5, 9, 1), docType);
         return result;
     }
+#endif
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// The same version set as the declaration of conformity and crew maps: 5.8.0, 5.9.0 and 5.9.1,
     /// then 5.11.0 through 5.26.0.
@@ -108,7 +113,9 @@ public class LorvaVelCustomsDocs {
         result.TryAdd(new Version(5, 9, 1), docType);
         return result;
     }
+#endif
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// All versions here share one reader except 5.9.0, which has its own class.
     /// </summary>
@@ -145,6 +152,7 @@ public class LorvaVelCustomsDocs {
         result.TryAdd(new Version(5, 9, 0), typeof(urn.alnonex.Information.CustomsAuditDocuments.DeсisionCustomsAudit.DecisionCustomsAuditType_17));
         return result;
     }
+#endif
 
     /// <summary>
     /// Every listed version, from 5.8.0 to 5.26.0, maps to the single DeclarationConformityType_64

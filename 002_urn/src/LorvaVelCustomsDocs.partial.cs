@@ -1,6 +1,8 @@
 using System.Collections.Concurrent;
 using urn.alnonex.Information.CustomsDocuments.NotifNotDecl;
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 using urn.alnonex.Information.TreatmentDocuments.NotifProlongDocsConsid;
+#endif
 using urn.alnonex.Information.CustomsDocuments.NotifRemoteStart;
 using urn.alnonex.Information.ExchangeDocuments.NotifReservation;
 using urn.alnonex.Information.ExchangeDocuments.NotifTobaccoPrices;
@@ -56,6 +58,7 @@ public partial class LorvaVelCustomsDocs
         // until then, documents of that version find no type in that table.
         return e;
     }
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Extended document review table. It uses the same layout and key rules as the
     /// undeclared-goods table, and all 26 versions map to NotifProlongDocsConsidType_73.
@@ -91,6 +94,7 @@ public partial class LorvaVelCustomsDocs
         e.TryAdd(new System.Version(5, 9, 1), typeof(NotifProlongDocsConsidType_73));
         return e;
     }
+#endif
     /// <summary>
     /// Remote release start table. It has 25 entries, all mapped to NotifRemoteStartType_180.
     /// Unlike the other five tables it has no 5.8.0 key, so a 5.8.0 document of this kind finds no
@@ -127,6 +131,7 @@ public partial class LorvaVelCustomsDocs
         e.TryAdd(new System.Version(5, 9, 1), typeof(NotifRemoteStartType_180));
         return e;
     }
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Reservation table. It covers the same 26 versions as the undeclared-goods table, all mapped
     /// to NotifReservationType_125.
@@ -162,6 +167,7 @@ public partial class LorvaVelCustomsDocs
         e.TryAdd(new System.Version(5, 9, 1), typeof(NotifReservationType_125));
         return e;
     }
+#endif
     /// <summary>
     /// Tobacco price notice table. It covers the same 26 versions, all mapped to
     /// NotifTobaccoPricesType_250.
@@ -197,6 +203,7 @@ public partial class LorvaVelCustomsDocs
         e.TryAdd(new System.Version(5, 9, 1), typeof(NotifTobaccoPricesType_250));
         return e;
     }
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Violation table. It covers the same 26 versions, all mapped to NotifViolationType_238. As in
     /// the other tables, keys must be three-part versions to match.
@@ -232,4 +239,5 @@ public partial class LorvaVelCustomsDocs
         e.TryAdd(new System.Version(5, 9, 1), typeof(NotifViolationType_238));
         return e;
     }
+#endif
 }

@@ -20,6 +20,7 @@ using urn.alnonex.Information.CustomsDocuments.TSMPInfoPlaceResponse;
 
 public partial class LorvaVelCustomsDocs
 {
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds the version-to-type table for baggage inspection acts. Every call returns a new
     /// dictionary, so a caller that wants a single shared table has to keep the result itself. Each
@@ -48,6 +49,8 @@ public partial class LorvaVelCustomsDocs
         result.TryAdd(new Version(5, 26, 0), typeof(ActInspectionBaggageType_159));
         return result;
     }
+#endif
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Table for export repair-and-testing applications. It has the same eight keys, 5.19.0 to
     /// 5.26.0, all mapped to one class. A new format version needs its own line here and in every
@@ -66,6 +69,8 @@ public partial class LorvaVelCustomsDocs
         result.TryAdd(new Version(5, 26, 0), typeof(AppExpRepairAndTestingGoodsSTZType_89));
         return result;
     }
+#endif
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Table for warehouse goods-operation applications. It uses the same key set and has the same
     /// gap rule: only the eight listed versions resolve.
@@ -83,6 +88,8 @@ public partial class LorvaVelCustomsDocs
         result.TryAdd(new Version(5, 26, 0), typeof(AppGoodsOperationCWType_17));
         return result;
     }
+#endif
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Table for prolongation applications on repair-and-testing exports. This class is distinct
     /// from the one for the plain application, so the two tables must not be merged even though
@@ -101,6 +108,7 @@ public partial class LorvaVelCustomsDocs
         result.TryAdd(new Version(5, 26, 0), typeof(AppProlongExpRepairAndTestingGoodsSTZType_180));
         return result;
     }
+#endif
     /// <summary>
     /// Table for the balance document. All eight versions share one class.
     /// </summary>
@@ -184,6 +192,7 @@ public partial class LorvaVelCustomsDocs
         result.TryAdd(new Version(5, 26, 0), typeof(NotifFreeWarehousesRegistryType_24));
         return result;
     }
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Table for observation-end documents. It uses the same eight keys.
     /// </summary>
@@ -200,6 +209,7 @@ public partial class LorvaVelCustomsDocs
         result.TryAdd(new Version(5, 26, 0), typeof(ObservationEndType_57));
         return result;
     }
+#endif
     /// <summary>
     /// Table for repair-and-testing export permits. It pairs with the application and prolongation
     /// tables and shares their version range.

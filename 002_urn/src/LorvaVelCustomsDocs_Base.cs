@@ -5,6 +5,7 @@ using LorvaVel.Common;
 
 public partial class LorvaVelCustomsDocs: AModel
 {
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds a new map from schema version to the invoice class on every call, so two calls never
     /// share an instance. A caller that wants one shared map has to keep the returned dictionary.
@@ -49,6 +50,7 @@ public partial class LorvaVelCustomsDocs: AModel
         // The dictionary is returned fully populated; nothing is added after this point.
         return cache;
     }
+#endif
     /// <summary>
     /// Uses the same 26 versions as the invoice map, 5.8.0 through 5.26.0, all resolving to
     /// JuridicalPersonRegistrationCertificateType_235. Each call returns a new dictionary.
@@ -125,6 +127,7 @@ public partial class LorvaVelCustomsDocs: AModel
         cache.TryAdd(new Version(5, 26, 0), typeof(urn.alnonex.Information.CustomsDocuments.KDTOutCustomsMark.KDTOutCustomsMarkType_99));
         return cache;
     }
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Uses the same 26 versions as the invoice map, all resolving to KDTout_CUType_134, so
     /// declarations keep one class across every listed version. Each call returns a new dictionary.
@@ -160,6 +163,8 @@ public partial class LorvaVelCustomsDocs: AModel
         cache.TryAdd(new Version(5, 9, 1), typeof(urn.alnonex.Information.CustomsDocuments.KDTout.KDTout_CUType_134));
         return cache;
     }
+#endif
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Kimberley Process certificates end at 5.18.0, and 5.19.0 through 5.26.0 have no entry here.
     /// A lookup for those versions finds nothing in this map, while the other four maps reach
@@ -188,6 +193,7 @@ public partial class LorvaVelCustomsDocs: AModel
         cache.TryAdd(new Version(5, 9, 1), typeof(urn.alnonex.Information.SertifDocuments.KimberleyProcessCertificate.KimberleyProcessCertificateType_161));
         return cache;
     }
+#endif
     /// <summary>
     /// Unlike the declaration customs marks, these marks keep one class, GALNERELOutCustomsMarkType_141,
     /// for all 26 versions from 5.8.0 through 5.26.0. Each call returns a new dictionary.

@@ -3,6 +3,7 @@ using System.Collections.Concurrent;
 
 public partial class LorvaVelCustomsDocs
 {
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     private static ConcurrentDictionary<Version, Type> GetDocTypeCacheNotifDocRegistration()
     {
         var cache = new ConcurrentDictionary<Version, Type>();
@@ -21,7 +22,9 @@ public partial class LorvaVelCustomsDocs
         // result themselves.
         return cache;
     }
+#endif
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     private static ConcurrentDictionary<Version, Type> GetDocTypeCacheNotifRequirmentDebt()
     {
         var cache = new ConcurrentDictionary<Version, Type>();
@@ -35,7 +38,9 @@ public partial class LorvaVelCustomsDocs
         }
         return cache;
     }
+#endif
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     private static ConcurrentDictionary<Version, Type> GetDocTypeCacheNotifStateProc()
     {
         var cache = new ConcurrentDictionary<Version, Type>();
@@ -49,7 +54,9 @@ public partial class LorvaVelCustomsDocs
         }
         return cache;
     }
+#endif
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     private static ConcurrentDictionary<Version, Type> GetDocTypeCacheReqCorrectedShipment()
     {
         var cache = new ConcurrentDictionary<Version, Type>();
@@ -63,7 +70,9 @@ public partial class LorvaVelCustomsDocs
         }
         return cache;
     }
+#endif
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     private static ConcurrentDictionary<Version, Type> GetDocTypeCacheAnsInventory()
     {
         var cache = new ConcurrentDictionary<Version, Type>();
@@ -77,7 +86,9 @@ public partial class LorvaVelCustomsDocs
         }
         return cache;
     }
+#endif
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     private static ConcurrentDictionary<Version, Type> GetDocTypeCacheAppCashDepositToPrepayt()
     {
         var cache = new ConcurrentDictionary<Version, Type>();
@@ -92,7 +103,9 @@ public partial class LorvaVelCustomsDocs
         }
         return cache;
     }
+#endif
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     private static ConcurrentDictionary<Version, Type> GetDocTypeCacheContractMonetary()
     {
         var cache = new ConcurrentDictionary<Version, Type>();
@@ -106,7 +119,9 @@ public partial class LorvaVelCustomsDocs
         }
         return cache;
     }
+#endif
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     private static ConcurrentDictionary<Version, Type> GetDocTypeCacheDecisionPerformAuditField()
     {
         var cache = new ConcurrentDictionary<Version, Type>();
@@ -120,4 +135,5 @@ public partial class LorvaVelCustomsDocs
         }
         return cache;
     }
+#endif
 }

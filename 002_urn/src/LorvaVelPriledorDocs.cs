@@ -31,15 +31,19 @@ public class LorvaVelPriledorDocs
 		return typeof(ACTINSP_TABLE_208);
 	}
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	private static Type GetDocTypeCacheActLiquidation()
 	{
 		return typeof(ActLiquidation_TABLE_74);
 	}
+#endif
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	private static Type GetDocTypeCacheAIRPASSLIST()
 	{
 		return typeof(AIRPASSLIST_TABLE_1);
 	}
+#endif
 
 	private static Type GetDocTypeCacheAIRSHOPWB()
 	{
@@ -81,55 +85,71 @@ public class LorvaVelPriledorDocs
 		return typeof(ARRDEPSEADECL_TABLE_22);
 	}
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	private static Type GetDocTypeCacheATACover()
 	{
 		return typeof(ATACover_TABLE_233);
 	}
+#endif
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	private static Type GetDocTypeCacheAWB()
 	{
 		return typeof(AWB_TABLE_241);
 	}
+#endif
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	private static Type GetDocTypeCacheBINARYDOC()
 	{
 		return typeof(BINARYDOC_TABLE_43);
 	}
+#endif
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	private static Type GetDocTypeCacheBROKORDER()
 	{
 		return typeof(BROKORDER_TABLE_20);
 	}
+#endif
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	private static Type GetDocTypeCacheCARGOMANIFEST()
 	{
 		return typeof(CARGOMANIFEST_TABLE_242);
 	}
+#endif
 
 	private static Type GetDocTypeCacheCashMemorandum()
 	{
 		return typeof(CashMemorandum_TABLE_130);
 	}
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	private static Type GetDocTypeCacheCashReturn()
 	{
 		return typeof(CashReturn_TABLE_100);
 	}
+#endif
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	private static Type GetDocTypeCacheCHARGEOFFLETTER()
 	{
 		return typeof(CHARGEOFFLETTER_TABLE_165);
 	}
+#endif
 
 	private static Type GetDocTypeCacheCMR()
 	{
 		return typeof(CMR_TABLE_12);
 	}
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	private static Type GetDocTypeCacheCOMMINVOICE()
 	{
 		return typeof(COMMINVOICE_TABLE_25);
 	}
+#endif
 
 	private static Type GetDocTypeCacheCONOSAMENT()
 	{
@@ -166,55 +186,71 @@ public class LorvaVelPriledorDocs
 		return typeof(CUSTREGSERTIF_TABLE_7);
 	}
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	private static Type GetDocTypeCacheCUTIRCARNET()
 	{
 		return typeof(CUTIRCARNET_TABLE_57);
 	}
+#endif
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	private static Type GetDocTypeCacheDeclChangeRequest()
 	{
 		return typeof(DeclChangeRequest_TABLE_126);
 	}
+#endif
 
 	private static Type GetDocTypeCacheDECLCNF()
 	{
 		return typeof(DECLCNF_TABLE_133);
 	}
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	private static Type GetDocTypeCacheDeclDT()
 	{
 		return typeof(DeclDT_TABLE_124);
 	}
+#endif
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	private static Type GetDocTypeCacheDECLTC()
 	{
 		return typeof(DECLTC_TABLE_196);
 	}
+#endif
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	private static Type GetDocTypeCacheDeclTransit()
 	{
 		return typeof(DeclTransit_TABLE_10);
 	}
+#endif
 
 	private static Type GetDocTypeCacheDO1()
 	{
 		return typeof(DO1_TABLE_68);
 	}
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	private static Type GetDocTypeCacheDO2()
 	{
 		return typeof(DO2_TABLE_45);
 	}
+#endif
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	private static Type GetDocTypeCacheDOCSOBLIG()
 	{
 		return typeof(DOCSOBLIG_TABLE_157);
 	}
+#endif
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	private static Type GetDocTypeCacheDOVER()
 	{
 		return typeof(DOVER_TABLE_128);
 	}
+#endif
 
 	private static Type GetDocTypeCacheEXCONT()
 	{
@@ -285,40 +321,52 @@ public class LorvaVelPriledorDocs
 		return typeof(InqInoTreatment_TABLE_149);
 	}
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	private static Type GetDocTypeCacheINVOICE()
 	{
 		return typeof(INVOICE_TABLE_103);
 	}
+#endif
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	private static Type GetDocTypeCacheJPRSERTIF()
 	{
 		return typeof(JPRSERTIF_TABLE_21);
 	}
+#endif
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	private static Type GetDocTypeCacheNotification130()
 	{
 		return typeof(Notification130_TABLE_242);
 	}
+#endif
 
 	private static Type GetDocTypeCacheNPRSERTIF()
 	{
 		return typeof(NPRSERTIF_TABLE_39);
 	}
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	private static Type GetDocTypeCacheOSAGO()
 	{
 		return typeof(OSAGO_TABLE_147);
 	}
+#endif
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	private static Type GetDocTypeCachePACKINGLIST()
 	{
 		return typeof(PACKINGLIST_TABLE_140);
 	}
+#endif
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	private static Type GetDocTypeCachePASSPORT()
 	{
 		return typeof(PASSPORT_TABLE_98);
 	}
+#endif
 
 	/// <summary>
 	/// PASSPORT, PASSPORT138, PASSPORTBARTER and PASSPORTRF each have their own class; the suffix
@@ -428,10 +476,12 @@ public class LorvaVelPriledorDocs
 		return typeof(QUALIFSERTIF_TABLE_37);
 	}
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	private static Type GetDocTypeCacheRecycling()
 	{
 		return typeof(Recycling_TABLE_27);
 	}
+#endif
 
 	private static Type GetDocTypeCacheRESIDENTOEZSERTIF()
 	{
@@ -481,25 +531,31 @@ public class LorvaVelPriledorDocs
 		return typeof(SERTIFST1_TABLE_107);
 	}
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	private static Type GetDocTypeCacheSERTIFST2()
 	{
 		return typeof(SERTIFST2_TABLE_2);
 	}
+#endif
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	private static Type GetDocTypeCacheSERTIFST3()
 	{
 		return typeof(SERTIFST3_TABLE_150);
 	}
+#endif
 
 	private static Type GetDocTypeCacheSERVICEINVOICE()
 	{
 		return typeof(SERVICEINVOICE_TABLE_195);
 	}
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	private static Type GetDocTypeCacheSHIPPINGMANIFEST()
 	{
 		return typeof(SHIPPINGMANIFEST_TABLE_10);
 	}
+#endif
 
 	private static Type GetDocTypeCacheSPECIFICATION()
 	{
@@ -521,10 +577,12 @@ public class LorvaVelPriledorDocs
 		return typeof(TAXRSERTIFFL_TABLE_235);
 	}
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	private static Type GetDocTypeCacheTIRCARNET()
 	{
 		return typeof(TIRCARNET_TABLE_168);
 	}
+#endif
 
 	private static Type GetDocTypeCacheTransmissionList()
 	{
@@ -560,10 +618,12 @@ public class LorvaVelPriledorDocs
 		return typeof(VETSERTIF_TABLE_59);
 	}
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	private static Type GetDocTypeCacheWBEI()
 	{
 		return typeof(WBEI_TABLE_223);
 	}
+#endif
 
 	private static Type GetDocTypeCacheSertifQuarantine()
 	{
@@ -585,31 +645,40 @@ public class LorvaVelPriledorDocs
 		return typeof(SertifTitleVessel_TABLE_167);
 	}
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	private static Type GetDocTypeCacheWHPlacement()
 	{
 		return typeof(WHPlacement_TABLE_149);
 	}
+#endif
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	private static Type GetDocTypeCacheWHDocInventory()
 	{
 		return typeof(WHDocInventory_TABLE_119);
 	}
+#endif
 
 	private static Type GetDocTypeCacheSertifCulture()
 	{
 		return typeof(SertifCulture_TABLE_230);
 	}
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	private static Type GetDocTypeCacheWoodProtocol()
 	{
 		return typeof(WoodProtocol_TABLE_243);
 	}
+#endif
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	private static Type GetDocTypeCacheWoodSpecification()
 	{
 		return typeof(WoodSpecification_TABLE_2);
 	}
+#endif
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// The account statement kind appears twice under different method names, AccountInfo and
 	/// OrgAccountsSrt, and each maps to its own class.
@@ -618,4 +687,5 @@ public class LorvaVelPriledorDocs
 	{
 		return typeof(OrgAccountsSrt_TABLE_168);
 	}
+#endif
 }

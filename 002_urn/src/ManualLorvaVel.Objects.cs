@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Concurrent;
-using urn.alnonex.Base.CommonBaseTypes.V2;
 using urn.alnonex.Information.CommercialFinanceDocuments.ShippingSpecification;
 using urn.alnonex.Information.CommercialFinanceDocuments.StatementOfAccount;
 using urn.alnonex.Information.CustomsDocuments.StaticForm;
@@ -104,6 +103,7 @@ public partial class LorvaVelCustomsDocs
         return versionedTypes;
     }
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds a fresh map from format version to the type for a state registration certificate. It
     /// covers the same versions, 5.8.0 to 5.26.0, with the same gaps, and maps them all to one
@@ -144,7 +144,9 @@ public partial class LorvaVelCustomsDocs
         versionedTypes.TryAdd(new Version(5, 9, 1), typeof(StateRegistrationCertifType_109));
         return versionedTypes;
     }
+#endif
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds a fresh map from format version to the static form type. It uses the same version set
     /// as the other documents in this class, and all of them map to one type.
@@ -185,6 +187,7 @@ public partial class LorvaVelCustomsDocs
         versionedTypes.TryAdd(new Version(5, 9, 1), typeof(StaticFormType_18));
         return versionedTypes;
     }
+#endif
 
     /// <summary>
     /// Builds a fresh map from format version to the type for cancelling a goods-release stop

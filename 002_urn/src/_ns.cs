@@ -1,7 +1,5 @@
 using System.Xml.Serialization;
 using System.ComponentModel.DataAnnotations;
 using LorvaVel;
-using urn.alnonex.Information.CustomsDocuments.CommonAgregateTypes;
-using urn.alnonex.Information.CustomsDocuments.CommonAgregateTypes.CustomsStatement;
 using ErrAttrs = urn.alnonex.Information.CustomsDocuments.CommonAgregateTypes.ApplicationError_ApplicationError_Attributes;
 using ErrTypes = urn.alnonex.Information.CustomsDocuments.CommonAgregateTypes.ApplicationError_ApplicationError_Types;

@@ -3,39 +3,39 @@ namespace AlbModel
     using System;
 
     [AttributeUsageAttribute(AttributeTargets.Property)]
-    public class AlbMaxLength : AlbBaseIntFacet
+    public class AlbMaxLengthAttribute : AlbBaseIntFacet
     {
         /// <summary>
         /// Stores the limit unchecked; a negative value is accepted here.
         /// </summary>
-        public AlbMaxLength(int value)
+        public AlbMaxLengthAttribute(int value)
         {
             Value = value;
         }
     }
 
     [AttributeUsageAttribute(AttributeTargets.Property)]
-    public class AlbFractionDigitsFacet : AlbBaseIntFacet
+    public class AlbFractionDigitsFacetAttribute : AlbBaseIntFacet
     {
-        public AlbFractionDigitsFacet(int value)
+        public AlbFractionDigitsFacetAttribute(int value)
         {
             Value = value;
         }
     }
 
     [AttributeUsageAttribute(AttributeTargets.Property)]
-    public class AlbTotalDigitsFacet : AlbBaseIntFacet
+    public class AlbTotalDigitsFacetAttribute : AlbBaseIntFacet
     {
-        public AlbTotalDigitsFacet(int value)
+        public AlbTotalDigitsFacetAttribute(int value)
         {
             Value = value;
         }
     }
 
     [AttributeUsageAttribute(AttributeTargets.Property)]
-    public class AlbMinInclusiveFacet : AlbBaseDecimalFacet
+    public class AlbMinInclusiveFacetAttribute : AlbBaseDecimalFacet
     {
-        public AlbMinInclusiveFacet(string value)
+        public AlbMinInclusiveFacetAttribute(string value)
         {
             // Invariant culture makes "1.5" parse the same on every machine; a comma-decimal or
             // non-numeric string throws when the attribute is read.
@@ -44,9 +44,9 @@ namespace AlbModel
     }
 
     [AttributeUsageAttribute(AttributeTargets.Property)]
-    public class AlbMaxInclusiveFacet : AlbBaseDecimalFacet
+    public class AlbMaxInclusiveFacetAttribute : AlbBaseDecimalFacet
     {
-        public AlbMaxInclusiveFacet(string value)
+        public AlbMaxInclusiveFacetAttribute(string value)
         {
             // Same invariant parsing as the lower bound, so both range limits read schema-style
             // numbers.
@@ -58,9 +58,9 @@ namespace AlbModel
     /// AllowMultiple lets one property list each allowed value as its own attribute.
     /// </summary>
     [AttributeUsageAttribute(AttributeTargets.Property, AllowMultiple = true)]
-    public class AlbEnumerationFacet : AlbBaseStringFacet
+    public class AlbEnumerationFacetAttribute : AlbBaseStringFacet
     {
-        public AlbEnumerationFacet(string value)
+        public AlbEnumerationFacetAttribute(string value)
         {
             Value = value;
         }

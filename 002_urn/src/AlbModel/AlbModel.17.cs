@@ -8,12 +8,12 @@ namespace AlbModel
     ///     The AlbMinLength class.
     /// </summary>
     [AttributeUsage(AttributeTargets.Property)]
-    public class AlbMinLength : AlbBaseIntFacet
+    public class AlbMinLengthAttribute : AlbBaseIntFacet
 	{
         /// <summary>
         /// The bound is stored as given; zero or a negative value is not rejected here.
         /// </summary>
-        public AlbMinLength(int value)
+        public AlbMinLengthAttribute(int value)
         {
             this.Value = value;
         }

@@ -410,14 +410,12 @@ namespace AlbModel
                     if (info.PropertyType.IsArray)
                     {
                         var elemType = info.PropertyType.GetElementType();
-                        // Only element types that derive directly from AlbModelBase count as
-                        // arrays of classes; deeper subclasses do not.
-                        info1.IsArray = elemType.BaseType == typeof(AlbModelBase);
+                        info1.IsArray = typeof(AlbModelBase).IsAssignableFrom(elemType);
                         info1.IsStringArray = elemType == typeof(string);
                         parent?.Childs.Add(info1);
                         CollectVersionedScheme(elemType, version, ns, info1);
                     }
-                    else if (info.PropertyType.BaseType == typeof(AlbModelBase))
+                    else if (typeof(AlbModelBase).IsAssignableFrom(info.PropertyType))
                     {
                         info1.IsClass = true;
                         parent?.Childs.Add(info1);
@@ -558,6 +556,7 @@ namespace AlbModel
 
                     if (xmlReader.HasAttributes)
                     {
+                        var rootName = xmlReader.LocalName;
                         var attr = new Dictionary<string, string>();
                         for (int i = 0; i < xmlReader.AttributeCount; i++)
                         {
@@ -569,12 +568,10 @@ namespace AlbModel
                             attr.Add(attrName, xmlReader.Value);
                         }
 
-                        // After MoveToAttribute the reader sits on the last attribute, so
-                        // LocalName here is that attribute's name, not the root element's.
-                        var version = EvalXmlVersion(xmlReader.LocalName, attr);
+                        var version = EvalXmlVersion(rootName, attr);
                         if (version == null)
                         {
-                            var detector = new VersionResolver(attr, xmlReader.LocalName);
+                            var detector = new VersionResolver(attr, rootName);
                             version = detector.TrueVersion;
                         }
 

@@ -1,16 +1,18 @@
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
-namespace AlbModel
-{
+// реестр документов — в глобальном пространстве имён (было: namespace AlbModel)
     using urn.alnonex.Information.CommercialFinanceDocuments.ApplicationReturnCreditingCash;
         using urn.alnonex.Information.CustomsDocuments.ApplicationStore;
         using urn.alnonex.Information.CustomsDocuments.ApplicClassificationDecision;
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
         using urn.alnonex.Information.EArchDocuments.ArchAddDocRequest;
+#endif
         using urn.alnonex.Information.EArchDocuments.ArchCreateRequest;
         using urn.alnonex.Information.EArchDocuments.ArchDeleteRequest;
         public partial class AlbModelCustomsDocs
         {
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
             /// <summary>
             /// Builds a fresh map on every call, so each caller gets its own dictionary and changes
             /// to it reach no other caller. Every listed format version maps to the same type,
@@ -62,6 +64,8 @@ namespace AlbModel
                                 docTypes.TryAdd(new Version(5, 9, 1), typeof(ApplicationReturnCreditingCashType_234));
                                 return docTypes;
             }
+#endif
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
             /// <summary>
             /// Same layout as the other builders. Every listed version from 5.8.0 to 5.26.0 maps to
             /// ApplicationStoreType_92, and a fresh dictionary is returned on each call.
@@ -101,6 +105,8 @@ namespace AlbModel
                                 docTypes.TryAdd(new Version(5, 9, 1), typeof(ApplicationStoreType_92));
                                 return docTypes;
             }
+#endif
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
             /// <summary>
             /// This list starts at 5.9.0 and has no 5.8.0 key, unlike the other five builders. A
             /// lookup for 5.8.0 finds no entry here even though the other document kinds have one.
@@ -139,6 +145,8 @@ namespace AlbModel
                                 docTypes.TryAdd(new Version(5, 9, 1), typeof(ApplicClassificationDecisionType_202));
                                 return docTypes;
             }
+#endif
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
             /// <summary>
             /// Every listed version from 5.8.0 to 5.26.0 maps to ArchAddDocRequestType_167. A fresh
             /// dictionary is built on each call.
@@ -176,6 +184,7 @@ namespace AlbModel
                                 docTypes.TryAdd(new Version(5, 9, 1), typeof(ArchAddDocRequestType_167));
                                 return docTypes;
             }
+#endif
             /// <summary>
             /// Every listed version from 5.8.0 to 5.26.0 maps to ArchCreateRequestType_188. A fresh
             /// dictionary is built on each call.
@@ -253,4 +262,3 @@ namespace AlbModel
                                 return docTypes;
             }
         }
-}

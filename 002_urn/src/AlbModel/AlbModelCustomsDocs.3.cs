@@ -2,11 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 
-namespace AlbModel
-{
+// реестр документов — в глобальном пространстве имён (было: namespace AlbModel)
     public partial class AlbModelCustomsDocs
     {
 		#region протокол обработки сведений о гарантии таможенного органа на сумму обеспечения
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
         /// <summary>
         /// Builds the version-to-type table for guarantee amount records. All 26 listed versions
         /// map to GuaranteeContractAmountType_153, so documents of every one of them are read and
@@ -55,6 +55,7 @@ namespace AlbModel
             // 5.26.0, and 5.8.0, 5.9.0 and 5.9.1.
             return versionToType;
         }
+#endif
 		#endregion
 
 		#region электронный документ о гарантии таможенного органа в виде денежного обеспечения
@@ -102,6 +103,7 @@ namespace AlbModel
 		#endregion
 
 		#region сведения о принятии обеспечения
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
         /// <summary>
         /// Builds the version-to-type table for acceptance notices, all mapped to
         /// GuaranteeKindType_172. It has the same 23 versions as the receipt table and likewise no
@@ -139,6 +141,7 @@ namespace AlbModel
             // Holds 23 entries. Any version outside the list above has no acceptance notice type.
             return versionToType;
         }
+#endif
 		#endregion
 
 		#region Предоставление решения в отношении обеспечения
@@ -280,4 +283,3 @@ namespace AlbModel
         }
 		#endregion
     }
-}

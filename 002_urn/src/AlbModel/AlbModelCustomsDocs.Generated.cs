@@ -1,11 +1,9 @@
-using AlbModel.ExchangeType;
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 
-namespace AlbModel
-{
+// реестр документов — в глобальном пространстве имён (было: namespace AlbModel)
     public partial class AlbModelCustomsDocs
     {
         /// <summary>
@@ -96,6 +94,7 @@ namespace AlbModel
             dictionary.TryAdd(new Version(5, 9, 1), typeof(urn.alnonex.Information.TransportDocuments.Sea.CertificateTitleVessel.CertificateTitleVesselType_37));
             return dictionary;
         }
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
         /// <summary>
         /// Builds the map for route change documents. Unlike the other document kinds here, it
         /// starts at 5.11.0, so 5.8.0, 5.9.0 and 5.9.1 have no entry. Those three versions resolve
@@ -132,6 +131,8 @@ namespace AlbModel
             // three 5.8 and 5.9 keys.
             return dictionary;
         }
+#endif
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
         /// <summary>
         /// Builds the map for charge-off letters, a commercial finance document. It has the same 26
         /// versions as the vessel certificate maps, all resolving to one class. Pre-5.11 versions
@@ -168,6 +169,8 @@ namespace AlbModel
             dictionary.TryAdd(new Version(5, 9, 1), typeof(urn.alnonex.Information.CommercialFinanceDocuments.ChargeOffLetter.ChargeOffLetterType_7));
             return dictionary;
         }
+#endif
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
         /// <summary>
         /// Builds the map for air check-in/out records. It has the same 26 versions, from 5.8.0 to
         /// 5.26.0, as listed, and every key resolves to one class.
@@ -205,6 +208,7 @@ namespace AlbModel
             // as a failed lookup by the caller.
             return dictionary;
         }
+#endif
         /// <summary>
         /// Builds the map for classification decision changes, a customs document. It has the same
         /// 26 versions as the other full maps, and every key resolves to one class.
@@ -243,4 +247,3 @@ namespace AlbModel
             return dictionary;
         }
     }
-}

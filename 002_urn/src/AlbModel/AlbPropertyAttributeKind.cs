@@ -10,6 +10,10 @@ namespace AlbModel
     public enum AlbPropertyAttributeKind
     {
         XmlElement,
-        XmlAttribute
+        XmlAttribute,
+        XmlText,
+        XmlChoiceItems,
+        XmlChoiceItemTypes,
+        XmlChoiceItemWrappers
     }
 }

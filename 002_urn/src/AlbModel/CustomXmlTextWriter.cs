@@ -141,9 +141,7 @@ namespace AlbModel
 
         public override void WriteStartDocument()
         {
-            // Declaration and document end are written only when the flag is true, so the flag's
-            // effect is the reverse of its name.
-            if (_omitXmlDeclaration)
+            if (!_omitXmlDeclaration)
             {
                 base.WriteStartDocument();
             }
@@ -151,7 +149,7 @@ namespace AlbModel
 
         public override void WriteEndDocument()
         {
-            if (_omitXmlDeclaration)
+            if (!_omitXmlDeclaration)
             {
                 base.WriteEndDocument();
             }

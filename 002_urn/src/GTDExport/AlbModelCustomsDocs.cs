@@ -1,5 +1,4 @@
-namespace GTDExport
-{
+// реестр документов — в глобальном пространстве имён (было: namespace GTDExport)
 	using System.Collections.Concurrent;
 
 
@@ -32,6 +31,7 @@ namespace GTDExport
 			return v;
 		}
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 		/// <summary>
 		/// Maps format versions 5.20 through 5.26 to the single MPOReestrExport model class. It
 		/// follows the same three-part key rule as the other maps, so a version outside that range
@@ -49,6 +49,7 @@ namespace GTDExport
 			v.TryAdd(new global::System.Version(5, 26, 0), typeof(global::urn.alnonex.Information.CustomsDocuments.MPOReestrExport.MPOReestrExportType_86));
 			return v;
 		}
+#endif
 
 		/// <summary>
 		/// Maps format versions 5.20 through 5.26 to the single MPOReestrRecall model class. A
@@ -84,6 +85,7 @@ namespace GTDExport
 			return v;
 		}
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 		/// <summary>
 		/// Maps format versions 5.20 through 5.26 to the OfferGuaranteeContract class, which sits
 		/// under the commercial and finance document namespace rather than the customs one.
@@ -100,7 +102,9 @@ namespace GTDExport
 			v.TryAdd(new global::System.Version(5, 26, 0), typeof(global::urn.alnonex.Information.CommercialFinanceDocuments.OfferGuaranteeContract.OfferGuaranteeContractType_236));
 			return v;
 		}
+#endif
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 		/// <summary>
 		/// Maps format versions 5.20 through 5.26 to the PaymentNaturalGasInfo class, which sits in
 		/// the commercial and finance namespace. A version outside that range has no entry.
@@ -117,7 +121,9 @@ namespace GTDExport
 			v.TryAdd(new global::System.Version(5, 26, 0), typeof(global::urn.alnonex.Information.CommercialFinanceDocuments.PaymentNaturalGasInfo.PaymentNaturalGasInfoType_70));
 			return v;
 		}
+#endif
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 		/// <summary>
 		/// Maps format versions 5.20 through 5.26 to the PercentageNotice class, which sits in the
 		/// commercial and finance namespace. A version outside that range has no entry.
@@ -134,7 +140,9 @@ namespace GTDExport
 			v.TryAdd(new global::System.Version(5, 26, 0), typeof(global::urn.alnonex.Information.CommercialFinanceDocuments.PercentageNotice.PercentageNoticeType_31));
 			return v;
 		}
+#endif
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 		/// <summary>
 		/// Maps format versions 5.20 through 5.26 to the single ReqMPOChange model class. A version
 		/// outside that range has no entry.
@@ -151,7 +159,9 @@ namespace GTDExport
 			v.TryAdd(new global::System.Version(5, 26, 0), typeof(global::urn.alnonex.Information.CustomsDocuments.ReqMPOChange.ReqMPOChangeType_34));
 			return v;
 		}
+#endif
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 		/// <summary>
 		/// Maps format versions 5.20 through 5.26 to the RequestDocumentsToBank class, which sits
 		/// in the commercial and finance namespace.
@@ -168,7 +178,9 @@ namespace GTDExport
 			v.TryAdd(new global::System.Version(5, 26, 0), typeof(global::urn.alnonex.Information.CommercialFinanceDocuments.RequestDocumentsToBank.RequestDocumentsToBankType_115));
 			return v;
 		}
+#endif
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 		/// <summary>
 		/// Maps format versions 5.20 through 5.26 to the ResolutionAdministrativeOffense class,
 		/// which sits in the customs audit namespace.
@@ -185,6 +197,7 @@ namespace GTDExport
 			v.TryAdd(new global::System.Version(5, 26, 0), typeof(global::urn.alnonex.Information.CustomsAuditDocuments.ResolutionAdministrativeOffense.ResolutionAdministrativeOffenseType_210));
 			return v;
 		}
+#endif
 
 		/// <summary>
 		/// Maps format versions 5.20 through 5.26 to the TerminateGuaranteeContract class, which
@@ -303,6 +316,7 @@ namespace GTDExport
 			return v;
 		}
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 		/// <summary>
 		/// This map starts at 5.21. A 5.20 lookup for RefusalAppPersonalAccountingMerge, which sits
 		/// in the commercial and finance namespace, finds no entry.
@@ -318,6 +332,7 @@ namespace GTDExport
 			v.TryAdd(new global::System.Version(5, 26, 0), typeof(global::urn.alnonex.Information.CommercialFinanceDocuments.RefusalAppPersonalAccountingMerge.RefusalAppPersonalAccountingMergeType_98));
 			return v;
 		}
+#endif
 
 		/// <summary>
 		/// This map starts at 5.21. A 5.20 lookup for RefusalInFavorOfStateNotif finds no entry.
@@ -349,4 +364,3 @@ namespace GTDExport
 			return v;
 		}
 	}
-}

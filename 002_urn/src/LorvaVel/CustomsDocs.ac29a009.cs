@@ -7,8 +7,7 @@ using urn.alnonex.Information.SertifDocuments.SertifST1Form;
 using urn.alnonex.Information.SertifDocuments.SertifST2Form;
 using urn.alnonex.Information.TransportDocuments.Car.ShippingManifest;
 
-namespace LorvaVel
-{
+// реестр документов — в глобальном пространстве имён (было: namespace LorvaVel)
     public partial class LorvaVelCustomsDocs
     {
         /// <summary>
@@ -59,6 +58,7 @@ namespace LorvaVel
             return type14Cache;
         }
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
         /// <summary>
         /// Versions for the scan attribute list start at 5.11.0. Unlike the other document kinds in
         /// this file, 5.8.0, 5.9.0 and 5.9.1 have no entry here, giving 23 keys instead of 26. All
@@ -95,6 +95,7 @@ namespace LorvaVel
             type9Cache.TryAdd(new Version(5, 26, 0), typeof(ScanAttributeListType_204));
             return type9Cache;
         }
+#endif
 
         /// <summary>
         /// Covers the same 26 versions as the sanitary certificate, 5.8.0 through 5.26.0, all
@@ -272,4 +273,3 @@ namespace LorvaVel
             return type11Cache;
         }
     }
-}

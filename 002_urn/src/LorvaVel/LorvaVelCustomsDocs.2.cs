@@ -1,5 +1,4 @@
-namespace LorvaVel
-{
+// реестр документов — в глобальном пространстве имён (было: namespace LorvaVel)
     using System;
     using System.CodeDom.Compiler;
     using System.Collections.Generic;
@@ -55,6 +54,7 @@ namespace LorvaVel
             return d1;
         }
         
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
         /// <summary>
         /// Builds the version table for the goods arrival notification. It has the same 26 versions
         /// as the other tables in this class, all mapped to one class. Each table is separate, so a
@@ -98,7 +98,9 @@ namespace LorvaVel
             // Returns a new instance on every call, like the other tables.
             return d1;
         }
+#endif
         
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
         /// <summary>
         /// Builds the version table for the goods presentation notification. Every listed version
         /// maps to the same class, so one reader and writer serves the whole 5.8.0 to 5.26.0 range,
@@ -137,6 +139,7 @@ namespace LorvaVel
             d1.TryAdd(new Version(5, 9, 1), typeof(urn.alnonex.Information.CustomsDocuments.NotifGoodsPresent.NotifGoodsPresentType_169));
             return d1;
         }
+#endif
         
         /// <summary>
         /// Builds the version table for the goods timeout notification. Its class comes from the
@@ -258,4 +261,3 @@ namespace LorvaVel
             return d1;
         }
     }
-}

@@ -1,5 +1,4 @@
-namespace LorvaVel
-{
+// реестр документов — в глобальном пространстве имён (было: namespace LorvaVel)
     using System.Collections.Concurrent;
     using urn.alnonex.Information.CustomsDocuments.ActThievingSampling;
     using urn.alnonex.Information.ExchangeDocuments.AddCustomerRegRefusal;
@@ -10,6 +9,7 @@ namespace LorvaVel
 
     public partial class LorvaVelCustomsDocs
     {
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
         /// <summary>
         /// Builds a new table on every call, so each caller gets its own dictionary and nothing
         /// here keeps or shares it. All 26 listed versions, from 5.8.0 through 5.26.0, map to
@@ -66,6 +66,7 @@ namespace LorvaVel
             // this instance, because the next call builds a fresh one from the list above.
             return cache;
         }
+#endif
 
         /// <summary>
         /// Same layout as the ActThievingSampling table: the same 26 three-part versions, all
@@ -223,6 +224,7 @@ namespace LorvaVel
             return cache;
         }
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
         /// <summary>
         /// Same 26 three-part versions as the other tables, all mapped to
         /// AirShoppingWaybillType_86. Each call returns a separate writable dictionary, so changes
@@ -261,5 +263,5 @@ namespace LorvaVel
 
             return cache;
         }
+#endif
     }
-}

@@ -2,8 +2,7 @@ using System;
 using System.Collections.Concurrent;
 using urn.alnonex.Information.RegistrationDocuments.CertificatDImmatriculation;
 
-namespace ModelDocumentsXml
-{
+// реестр документов — в глобальном пространстве имён (было: namespace ModelDocumentsXml)
     /// <summary>
     /// Класс содержит структуру и версионность таможенных документов
     /// </summary>
@@ -12,6 +11,7 @@ namespace ModelDocumentsXml
     public partial class LorvaVelCustomsDocs
     {
         #region Таможенные документы
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
         /// <summary>
         /// Returns a new map from format version to the XML type for the customs duty and tax
         /// payment calculation. Every one of the 26 keys, from 5.8.0 to 5.26.0, maps to
@@ -67,6 +67,7 @@ namespace ModelDocumentsXml
             // or removes affects only that instance.
             return dict;
         }
+#endif
 
         /// <summary>
         /// Returns a new map from format version to the air cargo manifest XML type. It has the
@@ -154,6 +155,7 @@ namespace ModelDocumentsXml
             return dict;
         }
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
         /// <summary>
         /// Returns a new map from format version to the vehicle registration certificate XML type.
         /// It has the same 26 version keys as the other maps, and all of them map to
@@ -193,6 +195,7 @@ namespace ModelDocumentsXml
 
             return dict;
         }
+#endif
 
         /// <summary>
         /// Returns a new map from format version to the accounting body certificate XML type. It
@@ -278,4 +281,3 @@ namespace ModelDocumentsXml
         }
         #endregion
     }
-}

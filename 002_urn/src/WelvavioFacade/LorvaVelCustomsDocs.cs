@@ -3,10 +3,10 @@ using System.Collections.Concurrent;
 
 #pragma warning disable 1591
 
-namespace WelvavioFacade
-{
+// реестр документов — в глобальном пространстве имён (было: namespace WelvavioFacade)
     public partial class LorvaVelCustomsDocs
     {
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
         /// <summary>
         /// Builds the version-to-class table for presented document details. This is the only table
         /// in the file whose class changes across format versions: 5.14.3 and 5.14.5 share _140
@@ -49,6 +49,7 @@ namespace WelvavioFacade
             // version, such as 5.13.0, 5.14.4 or 5.27.0, finds no entry.
             return cache;
         }
+#endif
 
         /// <summary>
         /// Builds the version-to-class table for enforced customs payment documents. See the note
@@ -128,6 +129,7 @@ namespace WelvavioFacade
             return cache;
         }
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
         /// <summary>
         /// Builds the version-to-class table for express cargo declarations. All fourteen listed
         /// versions resolve to ExpressCargoDeclarationType_204.
@@ -151,6 +153,7 @@ namespace WelvavioFacade
             cache.TryAdd(new Version(5, 26, 0), typeof(urn.alnonex.Information.CustomsDocuments.ExpressCargoDeclaration.ExpressCargoDeclarationType_204));
             return cache;
         }
+#endif
 
         /// <summary>
         /// Builds the version-to-class table for inspection place orders. All listed versions
@@ -200,6 +203,7 @@ namespace WelvavioFacade
             return cache;
         }
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
         /// <summary>
         /// Builds the version-to-class table for preliminary information documents. All versions
         /// from 5.14.3 through 5.26.0 map to PreliminaryinfoType_29.
@@ -223,6 +227,7 @@ namespace WelvavioFacade
             cache.TryAdd(new Version(5, 26, 0), typeof(urn.alnonex.Information.CustomsDocuments.Preliminaryinfo.PreliminaryinfoType_29));
             return cache;
         }
+#endif
 
         /// <summary>
         /// Builds the version-to-class table for goods seizure protocols. Every listed version maps
@@ -272,6 +277,5 @@ namespace WelvavioFacade
             return cache;
         }
     }
-}
 
 #pragma warning restore 1591

@@ -257,7 +257,7 @@ namespace AlbModel.Priledor
                     string str = (string)property.GetValue(obj);
                     if (str != null)
                     {
-                        AlbMaxLength maxLengthAttribute = property.Attributes.OfType<AlbMaxLength>().FirstOrDefault();
+                        AlbMaxLengthAttribute maxLengthAttribute = property.Attributes.OfType<AlbMaxLengthAttribute>().FirstOrDefault();
                         if (maxLengthAttribute != null)
                         {
                             int length = maxLengthAttribute.GetValue();

@@ -43,7 +43,8 @@ namespace AlbModel.Utils
 			if (!_customsDocTypeCache.TryGetValue(rootNodeName, out ConcurrentDictionary<Version, Type> docTypeByVersionCache))
 			{
 				docTypeByVersionCache =
-					(ConcurrentDictionary<Version, Type>)InvokeGetDocTypeCache<AlbModelCustomsDocs>(rootNodeName);
+					(ConcurrentDictionary<Version, Type>)(InvokeGetDocTypeCache<AlbModelCustomsDocs>(rootNodeName)
+						?? InvokeGetDocTypeCache<LorvaVelCustomsDocs>(rootNodeName));
 
 				_customsDocTypeCache.TryAdd(rootNodeName, docTypeByVersionCache);
 			}
@@ -58,7 +59,7 @@ namespace AlbModel.Utils
 			if (!_edDocTypeCache.TryGetValue(rootNodeName, out docType))
 			{
 				// A null is stored for unknown roots, so repeat misses skip reflection.
-				docType = (Type)InvokeGetDocTypeCache<AlbModelPriledorDocs>(rootNodeName);
+				docType = (Type)InvokeGetDocTypeCache<LorvaVelPriledorDocs>(rootNodeName);
 				_edDocTypeCache.TryAdd(rootNodeName, docType);
 			}
 

@@ -1,4 +1,4 @@
-namespace WELVAVIO.Model {
+// реестр документов — в глобальном пространстве имён (было: namespace WELVAVIO.Model)
     using System;
     using System.Xml.Schema;
     using System.ComponentModel.DataAnnotations;
@@ -9,6 +9,7 @@ namespace WELVAVIO.Model {
 
     public partial class LorvaVelCustomsDocs
     {
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
         /// <summary>
         /// Builds a fresh map from format version to the KTSout_CU data type on every call, so
         /// callers that cache the result own it and can change it without affecting later calls.
@@ -59,6 +60,8 @@ namespace WELVAVIO.Model {
             // any locking by the caller.
             return itemsKTSout_CU;
         }
+#endif
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
         /// <summary>
         /// Version map for powers of attorney. It has the same version set as the other maps in
         /// this class, and every entry points to LetterOfAttorneyType_128. When a new format
@@ -101,6 +104,8 @@ namespace WELVAVIO.Model {
             
             return items;
         }
+#endif
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
         /// <summary>
         /// Version map for subsoil use licences. Every entry points to LicenseSubsoilUseType_127,
         /// and a new dictionary is created per call.
@@ -140,6 +145,7 @@ namespace WELVAVIO.Model {
             
             return items;
         }
+#endif
         /// <summary>
         /// Version map for liquidation acts. Every entry points to LiquidationActType_178. The
         /// version set matches the other methods, so a version missing here but present elsewhere
@@ -214,6 +220,7 @@ namespace WELVAVIO.Model {
             
             return items;
         }
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
         /// <summary>
         /// Version map for liquidation applications. Every entry points to
         /// LiquidationApplicationType_222. Like the others, it returns a new, fully filled
@@ -253,5 +260,5 @@ namespace WELVAVIO.Model {
             
             return items;
         }
+#endif
     }
-}

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Security.Permissions;
 using System.Xml;
 using LorvaVel;
-using LorvaVel.Parser;
 using System.Xml.Serialization;
 using System.ComponentModel.DataAnnotations;
 

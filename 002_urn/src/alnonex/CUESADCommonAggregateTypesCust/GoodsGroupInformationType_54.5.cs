@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using System.ComponentModel.DataAnnotations;
 using System.Xml;
 using LorvaVel;
-using LorvaVel_GlobalTypes;
 using System.ComponentModel;
 
 namespace urn.alnonex.CUESADCommonAggregateTypesCust {

@@ -2,7 +2,6 @@ using LorvaVel;
 using System;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
-using urn.alnonex.CUESADCommonSimpleTypesCust;
 
 namespace urn.alnonex.CUESADCommonAggregateTypesCust
 {

@@ -4,7 +4,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using System.ComponentModel;
 using AlbModel;
-using urn.alnonex.AlbDictionaries;
 
 namespace urn.alnonex.CUESADCommonAggregateTypesCust {
 /// <summary>

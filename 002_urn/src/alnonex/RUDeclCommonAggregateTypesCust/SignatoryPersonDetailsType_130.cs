@@ -5,20 +5,7 @@ namespace urn.alnonex.RUDeclCommonAggregateTypesCust {
     using System.ComponentModel.DataAnnotations;
     using System.Xml.Serialization;
     using LorvaVel;
-    using urn.alnonex.CmnReferenceTypes;
-    using urn.alnonex.CmnMessageTypes;
-    using urn.alnonex.CmnTypes;
-    using urn.alnonex.CmnRequestProps;
-    using urn.alnonex.RUSCmnAggregateTypesCust;
     using urn.alnonex.RUSCommonAggregateTypes;
-    using urn.alnonex.RUDeclCommonProps;
-    using urn.alnonex.RUDeclCommonCaseProps;
-    using urn.alnonex.RUInclarationCaseProps;
-    using urn.alnonex.RUClarificationCaseProps;
-    using urn.alnonex.RUAppealCaseProps;
-    using urn.alnonex.RUNotifyMessTypes;
-    using urn.alnonex.RUTmpOperationsProps;
-    using urn.alnonex.RUResults;
     using urn.alnonex.RUDeclCommonAggregateTypesCust;
     
     

@@ -2,15 +2,7 @@ using System;
 using System.ComponentModel;
 using AlbModel;
 using Model = urn.egov.smev.SMEVTypes_v1_3;
-using urn.egov.smev.SMEVTypes_v1_3;
 using ClientType = AlbModel.Client.ClientType;
-using AlbModel.Client;
-using ALBModels;
-using urn.customs.EOSDocs_1_0;
-using urn.customs.EOSCBModelTypes_1_0;
-using urn.customs.DigitalSign;
-using urn.customs.EXPToECO;
-using urn.esrr.SMEVTypes_v1_10;
 
 namespace urn.alnonex.RUDeclCommonAggregateTypesCust {
     /// <summary>

@@ -4,8 +4,6 @@ namespace priledor.docs
     using System.ComponentModel;
     using System.Xml.Serialization;
     using System.Xml.Schema;
-    using WelvavioLib.Base;
-    using WelvavioLib.Priledor;
     using LorvaVel;
 
 	/// <summary>

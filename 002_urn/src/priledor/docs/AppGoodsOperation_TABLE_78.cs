@@ -4,8 +4,6 @@ namespace priledor.docs {
 	using System.Xml.Serialization;
 	using System.Data.SqlTypes;
 	using AlbModel;
-	using AlbModel.Xml;
-	using AlbModel.SqlServer;
 	
 	
 	/// <summary>

@@ -1,7 +1,6 @@
 using System;
 using LorvaVel.Priledor;
 using LorvaVel;
-using LorvaVel.Validation;
 using System.ComponentModel;
 namespace priledor.docs
 {

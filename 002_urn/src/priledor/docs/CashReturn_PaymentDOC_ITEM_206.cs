@@ -6,7 +6,6 @@ using System.Xml;
 using System.ComponentModel.DataAnnotations;
 using priledor.docs;
 using AlbModel;
-using AlbModel.Extensions;
 using AlbModel.Priledor;
 
 namespace priledor.docs {

@@ -4,10 +4,6 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 using LorvaVel;
 using LorvaVel.Priledor;
-using LorvaVel.Basic;
-using LorvaVel.Core;
-using LorvaVel.Xml.Schema;
-using LorvaVel.Migrate;
 
 namespace priledor.docs
 {

@@ -4,9 +4,7 @@ using System.Xml.Serialization;
 using System.Xml;
 using System.ComponentModel.DataAnnotations;
 using LorvaVel;
-using LorvaVel.Editor;
 using LorvaVel.Priledor;
-using LorvaVel.Ebk;
 namespace priledor.docs {
 /// <summary>
 /// Таможенные документы

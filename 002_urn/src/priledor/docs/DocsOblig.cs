@@ -1,7 +1,5 @@
 using System;
 using System.ComponentModel;
-using WelvavioCommon.Xml;
-using LorvaVel.Types;
 using LorvaVel.Priledor;
 
 namespace priledor.docs

@@ -4,11 +4,7 @@ using System.Xml.Serialization;
 using System.Xml;
 using System.ComponentModel;
 using AlbModel.Priledor;
-using cdm.declaration;
-using ecm.common;
-using priledor.nsi;
 using priledor.docs;
-using priledor.agent;
 
 namespace priledor.docs
 {

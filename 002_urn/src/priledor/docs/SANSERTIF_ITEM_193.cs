@@ -2,15 +2,10 @@
 
 using System;
 using System.Xml.Serialization;
-using AlbModel.Xml;
 using AlbModel;
-using AlbModel.Xml.Types;
 using System.ComponentModel;
 
-using priledor.fs;
-using priledor.fo;
 using AlbModel.Priledor;
-using priledor.kernel;
 
  
 #endregion

@@ -9,7 +9,6 @@ namespace priledor.docs
 
 
 
-	using priledor.nsi;
 
 
 	using LorvaVel;

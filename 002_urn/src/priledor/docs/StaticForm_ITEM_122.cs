@@ -7,8 +7,6 @@ using System.CodeDom.Compiler;
 using System.Runtime.CompilerServices;
 using AlbModel;
 using AlbModel.Priledor;
-using AlbModel.XmlSer;
-using AlbModel.XmlDb;
 
 namespace priledor.docs {
     /// <summary>

@@ -1,10 +1,10 @@
 using System;
 using System.Collections.Concurrent;
 
-namespace Alba.CustomsService.AlbModel
-{
+// реестр документов — в глобальном пространстве имён (было: namespace Alba.CustomsService.AlbModel)
 	public partial class AlbModelCustomsDocs
 	{
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 		/// <summary>
 		/// Кэш типов документа ATA_FindOpenOperationRequest по версиям
 		/// </summary>
@@ -14,7 +14,9 @@ namespace Alba.CustomsService.AlbModel
 			// should add a method like this one that passes its own class.
 			return BuildAtaDocTypeCache(typeof(urn.alnonex.Information.TransportDocuments.ATA.ATA_FindOpenOperationRequest.ATA_FindOpenOperationRequestType_35));
 		}
+#endif
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 		/// <summary>
 		/// Кэш типов документа ATA_FindOpenOperationResponse по версиям
 		/// </summary>
@@ -22,7 +24,9 @@ namespace Alba.CustomsService.AlbModel
 		{
 			return BuildAtaDocTypeCache(typeof(urn.alnonex.Information.TransportDocuments.ATA.ATA_FindOpenOperationResponse.ATA_FindOpenOperationResponseType_143));
 		}
+#endif
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 		/// <summary>
 		/// Кэш типов документа ATA_GetLogRequest по версиям
 		/// </summary>
@@ -30,7 +34,9 @@ namespace Alba.CustomsService.AlbModel
 		{
 			return BuildAtaDocTypeCache(typeof(urn.alnonex.Information.TransportDocuments.ATA.ATA_GetLogRequest.ATA_GetLogRequestType_176));
 		}
+#endif
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 		/// <summary>
 		/// Кэш типов документа ATA_GetLogResponse по версиям
 		/// </summary>
@@ -38,7 +44,9 @@ namespace Alba.CustomsService.AlbModel
 		{
 			return BuildAtaDocTypeCache(typeof(urn.alnonex.Information.TransportDocuments.ATA.ATA_GetLogResponse.ATA_GetLogResponseType_82));
 		}
+#endif
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 		/// <summary>
 		/// Кэш типов документа ATA_ManualOperationClose по версиям
 		/// </summary>
@@ -46,7 +54,9 @@ namespace Alba.CustomsService.AlbModel
 		{
 			return BuildAtaDocTypeCache(typeof(urn.alnonex.Information.TransportDocuments.ATA.ATA_ManualOperationClose.ATA_ManualOperationCloseType_22));
 		}
+#endif
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 		/// <summary>
 		/// Кэш типов документа ATA_OperationProlongation по версиям
 		/// </summary>
@@ -54,7 +64,9 @@ namespace Alba.CustomsService.AlbModel
 		{
 			return BuildAtaDocTypeCache(typeof(urn.alnonex.Information.TransportDocuments.ATA.ATA_OperationProlongation.ATA_OperationProlongationType_55));
 		}
+#endif
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 		/// <summary>
 		/// Кэш типов документа ATA_PaymentRequirement по версиям
 		/// </summary>
@@ -62,6 +74,7 @@ namespace Alba.CustomsService.AlbModel
 		{
 			return BuildAtaDocTypeCache(typeof(urn.alnonex.Information.TransportDocuments.ATA.ATA_PaymentRequirement.ATA_PaymentRequirementType_103));
 		}
+#endif
 
 		/// <summary>
 		/// Сопоставление всех поддерживаемых версий формата с типом документа ATA
@@ -107,4 +120,3 @@ namespace Alba.CustomsService.AlbModel
 			return cache;
 		}
 	}
-}

@@ -1,24 +1,10 @@
-namespace ExchangeLib.Gtd.Models
-{
+// реестр документов — в глобальном пространстве имён (было: namespace ExchangeLib.Gtd.Models)
     using System;
     using System.ComponentModel.DataAnnotations;
     using System.Runtime.CompilerServices;
-    using CustomsDocs.Interfaces;
-    using ExchangeLib.CustomsService.Models;
-    using ExchangeLib.DB;
-    using ExchangeLib.Gtd.CustomsDocs.TransitDeclarationDocuments;
-    using ExchangeLib.Properties;
-    using ExchangeLib.Utils;
-    using urn.alnonex.Information.BasicDocument.CommonDocument;
-    using urn.alnonex.Information.CommonAggregateTypes;
-    using urn.alnonex.Information.CommonTypes;
-    using urn.alnonex.Information.CustomsDocuments.FinalDocuments;
-    using urn.alnonex.Information.CustomsDocuments.GoodsShipmentMessage;
-    using urn.alnonex.Information.CustomsDocuments.GTDData;
     using urn.alnonex.Information.CustomsDocuments.InqChangeData;
     using urn.alnonex.Information.CustomsDocuments.InqDelayDocs;
     using urn.alnonex.Information.CustomsDocuments.InqFactDecl;
-    using urn.alnonex.Information.IDDocument;
 
     /// <summary>
     ///  Модель ГТД
@@ -299,4 +285,3 @@ namespace ExchangeLib.Gtd.Models
             return res;
         }
     }
-}

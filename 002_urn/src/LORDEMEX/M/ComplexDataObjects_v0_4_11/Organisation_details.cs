@@ -5,7 +5,6 @@ using System.Xml.XPath;
 using System.Xml.Schema;
 using System.ComponentModel.DataAnnotations;
 using car = urn.LORDEMEX.M.SimpleDataObjects_v0_4_11;
-using urn.LORDEMEX.M.BaseTypes_v0_4_11;
 using urn.LORDEMEX.M.ComplexDataObjects_v0_4_11;
 using LorvaVel;
 

@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using BaseComponents;
 using AlbModel;
 using System.ComponentModel.DataAnnotations;
 

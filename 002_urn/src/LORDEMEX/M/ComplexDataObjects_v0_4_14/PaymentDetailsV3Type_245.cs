@@ -2,7 +2,6 @@ using System;
 using AlbModel;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
-using AlbModel.XmlTypes;
 using System.Xml.Serialization;
 
 namespace urn.LORDEMEX.M.ComplexDataObjects_v0_4_14 {

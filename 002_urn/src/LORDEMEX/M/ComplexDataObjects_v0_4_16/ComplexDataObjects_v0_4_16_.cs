@@ -3,8 +3,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
-using Extensions;
-using ALB.Extensions;
 using LorvaVel;
 #pragma warning disable 1591
 namespace urn.LORDEMEX.M.ComplexDataObjects_v0_4_16{   

@@ -5,7 +5,6 @@ namespace urn.LORDEMEX.M.SimpleDataObjects_v0_4_14 {
 	using System.Xml.Serialization;
 	using System.Data.SqlTypes;
 	using AlbModel;
-	using AlbModel.Xsd;
 	
 	
 	#region Схема "urn:LORDEMEX:M:SimpleDataObjects:v0.4.14"

@@ -1,8 +1,10 @@
 using System;
 using System.Collections.Concurrent;
+using CustomsDocuments = urn.alnonex.Information.CustomsDocuments;
+using ExchangeDocuments = urn.alnonex.Information.ExchangeDocuments;
+using SertifDocuments = urn.alnonex.Information.SertifDocuments;
 
-namespace urn.alnonex.Information.AlbModel
-{
+// реестр документов — в глобальном пространстве имён (было: namespace urn.alnonex.Information.AlbModel)
     public partial class AlbModelCustomsDocs
     {
         /// <summary>
@@ -54,6 +56,7 @@ namespace urn.alnonex.Information.AlbModel
             return DocTypeCache;
         }
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
         /// <summary>
         /// Builds the version table for free economic zone registration notices, which is the same
         /// shape as the inventory table. Every listed version maps to OEZ_NotifRegType_215, and an
@@ -95,7 +98,9 @@ namespace urn.alnonex.Information.AlbModel
 
             return DocTypeCache;
         }
+#endif
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
         /// <summary>
         /// Builds the version table for violation notices. Its value type lives under
         /// ExchangeDocuments rather than CustomsDocuments, so a caller that checks the namespace of
@@ -137,6 +142,7 @@ namespace urn.alnonex.Information.AlbModel
 
             return DocTypeCache;
         }
+#endif
 
         /// <summary>
         /// Builds the version table for permit applications. Every listed version maps to
@@ -178,6 +184,7 @@ namespace urn.alnonex.Information.AlbModel
             return DocTypeCache;
         }
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
         /// <summary>
         /// Builds the version table for reports, where every listed version maps to
         /// OEZ_ReportType_125. Its newest key is 5.23.0, so a report tagged 5.24.0, 5.25.0 or
@@ -217,6 +224,7 @@ namespace urn.alnonex.Information.AlbModel
 
             return DocTypeCache;
         }
+#endif
         /// <summary>
         /// Builds the version table for ownership transfer documents. Its value type is under
         /// SertifDocuments, which is a third namespace besides CustomsDocuments and
@@ -259,4 +267,3 @@ namespace urn.alnonex.Information.AlbModel
             return DocTypeCache;
         }
     }
-}

@@ -1,4 +1,4 @@
-namespace urn.alnonex.Information.CustomsDocuments {
+// реестр документов — в глобальном пространстве имён (было: namespace urn.alnonex.Information.CustomsDocuments)
     using System;
     using System.Collections.Concurrent;
     using System.CodeDom.Compiler;
@@ -57,6 +57,7 @@ namespace urn.alnonex.Information.CustomsDocuments {
             return result;
         }
         
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
         /// <summary>
         /// Builds the table for the foreign treatment documents request. It holds the same 26
         /// versions as the goods-presentation table, each mapped to ReqInoTreatmentDocsType_176.
@@ -98,6 +99,7 @@ namespace urn.alnonex.Information.CustomsDocuments {
             result.TryAdd(new System.Version(5, 9, 1), typeof(urn.alnonex.Information.TreatmentDocuments.ReqInoTreatmentDocs.ReqInoTreatmentDocsType_176));
             return result;
         }
+#endif
         
         /// <summary>
         /// Builds the table for the inventory request. Every listed version maps to
@@ -141,6 +143,7 @@ namespace urn.alnonex.Information.CustomsDocuments {
             return result;
         }
         
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
         /// <summary>
         /// Builds the table for the request that opens a procedure. All 26 versions map to
         /// ReqOpenProcType_252, from the ExchangeDocuments namespace. Each call allocates 26 new
@@ -181,7 +184,9 @@ namespace urn.alnonex.Information.CustomsDocuments {
             result.TryAdd(new System.Version(5, 9, 1), typeof(urn.alnonex.Information.ExchangeDocuments.ReqOpenProc.ReqOpenProcType_252));
             return result;
         }
+#endif
         
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
         /// <summary>
         /// Builds the table for the operations request. Every listed version maps to
         /// ReqOperationsType_24, so the returned table never yields any other type. A version not
@@ -221,6 +226,7 @@ namespace urn.alnonex.Information.CustomsDocuments {
             result.TryAdd(new System.Version(5, 9, 1), typeof(urn.alnonex.Information.CustomsDocuments.ReqOperations.ReqOperationsType_24));
             return result;
         }
+#endif
         
         /// <summary>
         /// Builds the table for the paper documents request. All 26 versions map to
@@ -264,4 +270,3 @@ namespace urn.alnonex.Information.CustomsDocuments {
             return result;
         }
     }
-}

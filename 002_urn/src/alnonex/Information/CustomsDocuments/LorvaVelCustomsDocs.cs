@@ -1,116 +1,14 @@
-namespace urn.alnonex.Information.CustomsDocuments
-{
+// реестр документов — в глобальном пространстве имён (было: namespace urn.alnonex.Information.CustomsDocuments)
     using System;
     using System.Collections.Concurrent;
     using System.Xml.Serialization;
     using urn.alnonex.CommonAggregateTypes;
-    using urn.alnonex.DocumentsCommonBase.MessageElements;
-    using urn.alnonex.Information.CommonLists;
-    using urn.alnonex.CUESadmin.AdjustPosting;
-    using urn.alnonex.CUESadmin.ApprovePosting;
-    using urn.alnonex.CUESadmin.ControlCodesResult;
-    using urn.alnonex.CUESadmin.RefundConfirmation;
-    using urn.alnonex.CUESadmin.WriteoffApprove;
-    using urn.alnonex.Customs.CommissionPermit;
-    using urn.alnonex.Galveza.PassportNotification;
-    using urn.alnonex.GTD.Fulfilled;
-    using urn.alnonex.GTD.RecordID;
-    using urn.alnonex.Information.CommonConditions;
-    using urn.alnonex.Information.CommonTypes;
-    using urn.alnonex.Information.CustomsDocuments.Adjustment;
-    using urn.alnonex.Information.CustomsDocuments.AirExportTransGoodsDecl;
-    using urn.alnonex.Information.CustomsDocuments.AirImportTransGoodsDecl;
-    using urn.alnonex.Information.CustomsDocuments.AirRedirectImpGoodsDecl;
-    using urn.alnonex.Information.CustomsDocuments.ArrestInventoryRequest;
-    using urn.alnonex.Information.CustomsDocuments.AttractionDetectedDispatch;
-    using urn.alnonex.Information.CustomsDocuments.CancellationDecl;
-    using urn.alnonex.Information.CustomsDocuments.CheckTTControl;
-    using urn.alnonex.Information.CustomsDocuments.ConditionalRelease;
-    using urn.alnonex.Information.CustomsDocuments.CorrectionDecl;
-    using urn.alnonex.Information.CustomsDocuments.CorrectionNotif;
-    using urn.alnonex.Information.CustomsDocuments.CustomsDeclaration;
-    using urn.alnonex.Information.CustomsDocuments.CustomsNonRedirect;
-    using urn.alnonex.Information.CustomsDocuments.CustomsProblem;
-    using urn.alnonex.Information.CustomsDocuments.CustomsRequest;
-    using urn.alnonex.Information.CustomsDocuments.DepartureFlightCanceled;
-    using urn.alnonex.Information.CustomsDocuments.DepartureIntegritySeal;
-    using urn.alnonex.Information.CustomsDocuments.DepartureProc;
-    using urn.alnonex.Information.CustomsDocuments.DeReturnRequestAcceptInfo;
-    using urn.alnonex.Information.CustomsDocuments.DeRuleDoc;
-    using urn.alnonex.Information.CustomsDocuments.DuplicateDecl;
-    using urn.alnonex.Information.CustomsDocuments.DuplicateProc;
-    using urn.alnonex.Information.CustomsDocuments.ExportAllowance;
-    using urn.alnonex.Information.CustomsDocuments.ExportPurposeDecl;
-    using urn.alnonex.Information.CustomsDocuments.ExportTransitDecl;
-    using urn.alnonex.Information.CustomsDocuments.Extension;
-    using urn.alnonex.Information.CustomsDocuments.ImportTransitDecl;
-    using urn.alnonex.Information.CustomsDocuments.ImportTransitDestrDecl;
-    using urn.alnonex.Information.CustomsDocuments.InformationImportDecl;
-    using urn.alnonex.Information.CustomsDocuments.InsuranceCanceledConf;
-    using urn.alnonex.Information.CustomsDocuments.LawsuitDelegation;
-    using urn.alnonex.Information.CustomsDocuments.NotifAddControl;
     using urn.alnonex.Information.CustomsDocuments.NotifAddPayment;
-    using urn.alnonex.Information.CustomsDocuments.NotificationCargoReleased;
     using urn.alnonex.Information.CustomsDocuments.NotifArrivalIntegritySeal;
-    using urn.alnonex.Information.CustomsDocuments.NotifCloseProc;
-    using urn.alnonex.Information.CustomsDocuments.NotifForeignPersonRefuse;
-    using urn.alnonex.Information.CustomsDocuments.NotifInfraViolations;
-    using urn.alnonex.Information.CustomsDocuments.NotifProductionStop;
-    using urn.alnonex.Information.CustomsDocuments.NotifResultPersonID;
-    using urn.alnonex.Information.CustomsDocuments.NotifSendToCDC;
-    using urn.alnonex.Information.CustomsDocuments.NotifSendToInspector;
-    using urn.alnonex.Information.CustomsDocuments.NotifSendToIOPK;
-    using urn.alnonex.Information.CustomsDocuments.OtherImportGoodsDeclaration;
-    using urn.alnonex.Information.CustomsDocuments.OtherNotif;
-    using urn.alnonex.Information.CustomsDocuments.OverconsignmentInfo;
-    using urn.alnonex.Information.CustomsDocuments.PropertyInventoryRequest;
-    using urn.alnonex.Information.CustomsDocuments.RedirectedNotification;
-    using urn.alnonex.Information.CustomsDocuments.RefuseTaking;
-    using urn.alnonex.Information.CustomsDocuments.RelocateForControlInfo;
-    using urn.alnonex.Information.CustomsDocuments.RemarkInform;
-    using urn.alnonex.Information.CustomsDocuments.RemarkInformAnswer;
-    using urn.alnonex.Information.CustomsDocuments.RequestRestore;
-    using urn.alnonex.Information.CustomsDocuments.ResultArrestInventoryRequest;
-    using urn.alnonex.Information.CustomsDocuments.ResultDecisionCondRel;
-    using urn.alnonex.Information.CustomsDocuments.ResultDecision_001;
-    using urn.alnonex.Information.CustomsDocuments.ResultDocflow;
-    using urn.alnonex.Information.CustomsDocuments.ResultPropertyInventoryRequest;
-    using urn.alnonex.Information.CustomsDocuments.ResultTO;
-    using urn.alnonex.Information.CustomsDocuments.TiBackConfirm;
-    using urn.alnonex.Information.CustomsDocuments.ZoneAddPlaceDescr;
-    using urn.alnonex.Information.CustomsDocuments.ZoneAddPlaceResolution;
     using urn.alnonex.Information.ExchangeDocuments.NotifAddControl;
     using urn.alnonex.Information.ExchangeDocuments.NotifCloseProc;
-    using urn.alnonex.Information.RequestAnswerServiceExchangeTypes;
-    using urn.alnonex.Information.Sed.TransportationRequest;
-    using urn.alnonex.Information.TransportDocuments.Air.Act._07._03._2020._12._00._00._000;
-    using urn.alnonex.Information.TransportDocuments.Air.ActAmendment;
-    using urn.alnonex.Information.TransportDocuments.Air.CargoBookingCancellationRequest;
-    using urn.alnonex.Information.TransportDocuments.Air.CargoBookingCancellationResponse;
-    using urn.alnonex.Information.TransportDocuments.Air.CargoBookingRequest;
-    using urn.alnonex.Information.TransportDocuments.Air.CargoBookingResponse;
-    using urn.alnonex.Information.TransportDocuments.Air.CargoBookingStatusRequest;
-    using urn.alnonex.Information.TransportDocuments.Air.CargoBookingStatusResponse;
-    using urn.alnonex.Information.TransportDocuments.Air.CargoDeclarationCustoms;
-    using urn.alnonex.Information.TransportDocuments.Air.CargoDirectiveUD;
-    using urn.alnonex.Information.TransportDocuments.Air.CargoOperLocDuAv;
-    using urn.alnonex.Information.TransportDocuments.Air.CargoResponseClearance;
-    using urn.alnonex.Information.TransportDocuments.Air.CargoTransportedDocument;
-    using urn.alnonex.Information.TransportDocuments.Air.ClearanceRequest;
-    using urn.alnonex.Information.TransportDocuments.Air.ElectronicMailWaybill;
-    using urn.alnonex.Information.TransportDocuments.Air.FlightLoadingPlan;
-    using urn.alnonex.Information.TransportDocuments.Air.GTDParamsRequest;
-    using urn.alnonex.Information.TransportDocuments.Air.GTDParamsResponse;
-    using urn.alnonex.Information.TransportDocuments.Air.InvDeclInfo;
-    using urn.alnonex.Information.TransportDocuments.Air.InvDeclParamsRequest;
-    using urn.alnonex.Information.TransportDocuments.Air.InvDeclParamsResponse;
-    using urn.alnonex.Information.TransportDocuments.Air.NoticeAssemblyInventory;
     using urn.alnonex.Information.TransportDocuments.Air.NoticeCanceledFlight;
-    using urn.alnonex.Information.TransportDocuments.Air.NoticeExportFlight;
     using urn.alnonex.Information.TransportDocuments.Air.NoticeFlightDeparture;
-    using urn.alnonex.Information.TransportDocuments.Air.NoticeFlightParameter;
-    using urn.alnonex.Information.TransportDocuments.Air.NoticeManifestCancellation;
-    using urn.alnonex.Information.TransportDocuments.Air.NoticeServicesCompletion;
 
     public partial class LorvaVelCustomsDocs
     {
@@ -355,4 +253,3 @@ namespace urn.alnonex.Information.CustomsDocuments
 
         #endregion Словарь типов документов для разных версий
     }
-}

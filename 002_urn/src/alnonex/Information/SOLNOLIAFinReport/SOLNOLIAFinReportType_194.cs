@@ -7,11 +7,7 @@ namespace urn.alnonex.Information.SOLNOLIAFinReport {
     using AlbModel;
     using urn.alnonex.CommonAggregateTypes;
     using urn.alnonex.RUCommonAggregateTypes;
-    using urn.alnonex.RUDeclCommonAggregateTypes;
     using urn.alnonex.RUDeclCommonAggregateTypesCust;
-    using urn.alnonex.RUDeclCommonAggregateTypesDif;
-    using urn.alnonex.RUDeclCommonAggregateTypesPay;
-    using urn.alnonex.RUDeclCommonAggregateTypesSigns;
     
     
     /// <summary>

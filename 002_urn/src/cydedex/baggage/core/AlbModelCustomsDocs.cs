@@ -1,14 +1,13 @@
-using cydedex.baggage.core;
 using System;
 using System.Collections.Generic;
 using System.Collections.Concurrent;
 using System.Xml.Serialization;
 
 
-namespace cydedex.baggage.core
-{
+// реестр документов — в глобальном пространстве имён (было: namespace cydedex.baggage.core)
 	public partial class AlbModelCustomsDocs
 	{
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 		/// <summary>
 		/// Builds a new map from document format version to the class for decision revoke payments
 		/// documents. Each call allocates and fills a fresh dictionary. A caller that wants one
@@ -49,7 +48,9 @@ namespace cydedex.baggage.core
 			// distinct, which gives 19 entries.
 			return cache;
 		}
+#endif
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 		/// <summary>
 		/// Uses the same 19 versions as GetDocTypeCacheDecisionRevokePayments and maps all of them
 		/// to one class for FsTekConclPermit documents. The lists are separate, so adding a version
@@ -83,7 +84,9 @@ namespace cydedex.baggage.core
 			// The returned map holds 19 entries, from 5.13.2 to 5.26.0.
 			return cache;
 		}
+#endif
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 		/// <summary>
 		/// Maps the same 19 versions to the single NotifPerformAudit class. A version outside this
 		/// list, including 5.14.1, 5.14.4 or anything above 5.26.0, has no entry.
@@ -112,6 +115,7 @@ namespace cydedex.baggage.core
 			cache.TryAdd(new Version(5, 26, 0), typeof(urn.alnonex.Information.CustomsAuditDocuments.NotifPerformAudit.NotifPerformAuditType_190));
 			return cache;
 		}
+#endif
 
 		/// <summary>
 		/// Maps only six versions, 5.13.2 through 5.14.3, to the OrderSellCash class. This is the
@@ -133,6 +137,7 @@ namespace cydedex.baggage.core
 			return cache;
 		}
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 		/// <summary>
 		/// Maps the same 19 versions as the other audit and finance methods to the single
 		/// PaymentRequirements class. Each listed version yields this type, so a lookup here cannot
@@ -163,6 +168,7 @@ namespace cydedex.baggage.core
 			cache.TryAdd(new Version(5, 26, 0), typeof(urn.alnonex.Information.CommercialFinanceDocuments.PaymentRequirements.PaymentRequirementsType_74));
 			return cache;
 		}
+#endif
 
 		/// <summary>
 		/// Maps the 19 versions from 5.13.2 to 5.26.0 to the single PermissionUseArrestedGoods
@@ -253,6 +259,7 @@ namespace cydedex.baggage.core
 			return cache;
 		}
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 		/// <summary>
 		/// Maps the 19 versions from 5.13.2 to 5.26.0 to the single TransportMeansProcessingApp
 		/// class. Like every method here, it returns a new dictionary on each call and shares no
@@ -285,5 +292,5 @@ namespace cydedex.baggage.core
 			cache.TryAdd(new Version(5, 26, 0), typeof(urn.alnonex.Information.CustomsDocuments.TransportMeansProcessingApp.TransportMeansProcessingAppType_240));
 			return cache;
 		}
+#endif
 	}
-}

@@ -4,11 +4,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_10_0 {
     using System.ComponentModel.DataAnnotations;
     using LorvaVel;
     using urn.LORDEMEX.M.ComplexDataObjects_v0_4_16;
-    using urn.LORDEMEX.M.ServiceDataObjects_v0_4_16;
     using urn.LORDEMEX.M.SimpleDataObjects_v0_4_16;
-    using urn.LORDEMEX.M.ComplexDataObjects_v2_10_0;
-    using urn.LORDEMEX.M.ServiceDataObjects_v2_10_0;
-    using urn.LORDEMEX.M.SimpleDataObjects_v2_10_0;
     using urn.LORDEMEX.M.CA.SimpleDataObjects_v1_10_0;
 
     /// <summary>

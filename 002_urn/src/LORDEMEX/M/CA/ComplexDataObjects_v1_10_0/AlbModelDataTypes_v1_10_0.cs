@@ -2,17 +2,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_10_0 {
     using System;
     using System.ComponentModel;
     using AlbModel;
-    using urn._IPM.Cabs.CommonDataTypes.SimpleDataObjects;
-    using urn._IPM.Cabs.RDM.SimpleDataObjects;
-    using urn.LORDEMEX.CDIPM.EECARNT.MTR.v1_8_0.ComplexDataObject;
-    using urn.LORDEMEX.CDIPM.EECARNT.MTR.v1_8_0.SimpleDataObject;
-    using urn.LORDEMEX.DCT.IndicatorCodeType.v1_0;
-    using urn.LORDEMEX.DCT.SgrType.v1_0;
     using urn.LORDEMEX.M.CA.SimpleDataObjects_v1_10_0;
-    using urn.LORDEMEX.M.Norvovex.CommonDataTypes.ComplexDataObjects;
-    using urn.LORDEMEX.M.Norvovex.CommonDataTypes.SimpleDataObjects;
-    using urn.LORDEMEX.M.Norvovex.RDM.ComplexDataObjects_v1_1_0_2;
-    using urn.LORDEMEX.M.Norvovex.RDM.SimpleDataObjects_v1_1_0_2;
 
 
     /// <summary>

@@ -7,12 +7,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_11
 	using System.Xml;
 	using System.Xml.Schema;
 	using System.Xml.Serialization;
-	using WelvavioInterfaces;
-	using WelvavioExceptions;
 	using LorvaVel;
-	using WelvavioConstants;
-	using WelvavioTypeConverters;
-	using WelvavioEDocSGrafReport;
 
 	/// <summary>
 	/// Both profile attributes must be kept identical, or the 5.14.3 and 5.14.5 mappings of this

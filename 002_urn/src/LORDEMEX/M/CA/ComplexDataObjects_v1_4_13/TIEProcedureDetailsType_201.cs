@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using System.Xml;
 using AlbModel;
-using AlbModel.AlbModelXmlCreator;
 
 namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_13 {
 	/// <summary>

@@ -1,10 +1,5 @@
 using System;
-using Exchange;
 using AlbModel;
-using AlbModel.Validation;
-using AlbModel.Serialization;
-using AlbModel.Serialization.Xsd;
-using AlbModel.Serialization.OutputFormat;
 using System.ComponentModel;
 namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_4
 {

@@ -1,10 +1,5 @@
 using System;
-using Exchange;
 using AlbModel;
-using AlbModel.Validation;
-using AlbModel.Serialization;
-using AlbModel.Serialization.Xsd;
-using AlbModel.Serialization.OutputFormat;
 using System.ComponentModel;
 using d3p1 = urn.LORDEMEX.M.ComplexDataObjects_v0_4_6;
 namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_4

@@ -4,7 +4,6 @@ using System.ComponentModel.DataAnnotations;
 using System.Xml;
 using System.Xml.Serialization;
 using System.Xml.Schema;
-using Welvavio.Ref;
 using LorvaVel;
 
 namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_1

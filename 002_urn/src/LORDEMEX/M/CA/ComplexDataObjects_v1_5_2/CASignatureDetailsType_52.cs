@@ -5,8 +5,6 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_2 {
     using System.Xml.Schema;
     using System.Xml.Serialization;
     using LorvaVel;
-    using LorvaVel.Xml;
-    using LorvaVel.Xml.Schema;
 
 
     /// <summary>

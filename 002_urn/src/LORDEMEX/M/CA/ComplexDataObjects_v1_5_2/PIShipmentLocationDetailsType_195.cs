@@ -1,7 +1,6 @@
 namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_2
 {
   using AlbModel ;
-  using AlbModel.XmlTypes ;
   using System;
   using System.ComponentModel;
   using System.Xml;

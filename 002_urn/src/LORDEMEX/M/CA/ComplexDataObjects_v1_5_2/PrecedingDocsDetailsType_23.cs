@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Xml.Serialization;
 using LorvaVel;
-using LorvaVel.XLang;
 
 namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_2 {
 /// <summary>

@@ -9,7 +9,6 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_6
 	using System.Xml.Serialization;
 	
 	using LorvaVel;
-	using LorvaVel.Internal;
 	
 	using urn.LORDEMEX.M.CA.SimpleDataObjects_v1_5_6;
 	using urn.LORDEMEX.M.SimpleDataObjects_v0_4_11;

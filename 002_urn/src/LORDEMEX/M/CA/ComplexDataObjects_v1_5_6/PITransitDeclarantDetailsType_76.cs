@@ -5,7 +5,6 @@ using System.Xml;
 
 
 using AlbModel;
-using AlbModel.Xml;
 using QName = AlbModel.Xml.QName;
 
 

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using System.Xml.Serialization;
-using urn.LORDEMEX.M.BasicComponentLib;
 using LorvaVel;
 
 namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_6

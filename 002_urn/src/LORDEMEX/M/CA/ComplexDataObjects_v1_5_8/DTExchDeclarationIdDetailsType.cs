@@ -3,7 +3,6 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_8
     using System;
     using System.ComponentModel;
     using LorvaVel;
-    using LorvaVel.Xml;
     using System.Xml.Serialization;
     using System.Xml;
     using System.CodeDom.Compiler;

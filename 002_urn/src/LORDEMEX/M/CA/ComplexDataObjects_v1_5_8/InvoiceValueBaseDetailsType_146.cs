@@ -5,7 +5,6 @@ using System.Xml.Schema;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using AlbModel;
-using urn.LORDEMEX.M.Core_v0_4_11;
 using urn.LORDEMEX.M.SimpleDataObjects_v0_4_11;
 using urn.LORDEMEX.M.CA.SimpleDataObjects_v1_5_8;
 using urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_8;

@@ -5,9 +5,7 @@ using System.Xml;
 using System.Xml.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 
-using AlbManager;
 using AlbModel;
-using MessageLibCommon;
 
 #pragma warning disable 1591
 

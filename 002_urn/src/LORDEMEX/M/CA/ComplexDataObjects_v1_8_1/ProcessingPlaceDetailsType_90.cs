@@ -7,7 +7,6 @@ using urn.LORDEMEX.M.SimpleDataObjects_v0_4_14;
 namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_1
 {
 	using urn.LORDEMEX.M.ComplexDataObjects_v0_4_14;
-	using urn.LORDEMEX.M.CA.CommonCustomsAuthoritiesMessagesTypes_v1_5;
 	using urn.LORDEMEX.M.CA.SimpleDataObjects_v1_8_1;
 	
 	/// <summary>

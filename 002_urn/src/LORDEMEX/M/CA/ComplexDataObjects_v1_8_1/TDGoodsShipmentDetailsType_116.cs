@@ -4,7 +4,6 @@ using System.ComponentModel;
 using LorvaVel;
 using System.Xml;
 using System.Xml.Schema;
-using LorvaVel.DataSet;
 namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_1
 {
     /// <summary>

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using AlbModel;
 using System.Xml.Serialization;
-using urn.LORDEMEX.M.CA.CoreComponents_v1_8_4;
 using urn.LORDEMEX.M.SimpleDataObjects_v0_4_14;
 using urn.LORDEMEX.M.CA.SimpleDataObjects_v1_8_4;
 

@@ -7,7 +7,6 @@ using System.Linq.Expressions;
 using AlbModel;
 using urn.LORDEMEX.M.CA.SimpleDataObjects_v1_8_4;
 using urn.LORDEMEX.M.SimpleDataObjects_v0_4_14;
-using urn.LORDEMEX.M.CA.SimplifiedMetadataObjects_v1_0_15;
 
 namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_4
 {

@@ -1,5 +1,4 @@
 using System;
-using AlbLibrary.Interfaces;
 using AlbModel;
 using System.ComponentModel.DataAnnotations;
 using System.Xml.Serialization;

@@ -5,8 +5,6 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_4
     using System.ComponentModel.DataAnnotations;
 
     using AlbModel;
-    using AlbModel.XML.AlbValidation;
-    using AlbModel.XML.ValidationResultsExtension;
 
     ///<summary>
     ///компоненты, представляющие номер зоны таможенного контроля либо номер и дата документа, утверждающего ее создание

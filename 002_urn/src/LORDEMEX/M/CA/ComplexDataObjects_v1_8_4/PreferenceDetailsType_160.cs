@@ -2,7 +2,6 @@ using System.ComponentModel.DataAnnotations;
 using System.Xml.Serialization;
 using System.Xml;
 using System;
-using urn.LORDEMEX.M.Alb;
 using AlbModel;
 namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_4 {
 		/// <summary>

@@ -5,7 +5,6 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_4
   using System.ComponentModel.DataAnnotations;
   
   using LorvaVel;
-  using Welvavio.Xml;
   
   /// <summary>
   /// Компоненты, представляющие сведения о перевозке товаров

@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using System.Xml;
-using System.Ext.Xml;
 using AlbModel;
 
 namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_9_3 { 

@@ -5,9 +5,6 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_9_3
     using System.Xml.Serialization;
     using System.ComponentModel;
     using AlbModel;
-    using AlbModel.Array;
-    using AlbModel.PatternRestrictions;
-    using ModelUtil;
     
     /// <summary>
     /// Компоненты, представляющие сведения о подробностях расчета по методам по стоимости сделки с идентичными или с однородными товарами или по резервному методу на их основе

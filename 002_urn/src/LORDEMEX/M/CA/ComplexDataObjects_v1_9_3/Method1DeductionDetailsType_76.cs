@@ -5,9 +5,6 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_9_3
     using System.Xml.Serialization;
     using System.ComponentModel;
     using AlbModel;
-    using AlbModel.Array;
-    using AlbModel.PatternRestrictions;
-    using ModelUtil;
     
     /// <summary>
     /// Сведения о вычетах, включенных в основу для расчета таможенной стоимости

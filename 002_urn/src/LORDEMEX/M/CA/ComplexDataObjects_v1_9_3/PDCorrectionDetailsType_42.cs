@@ -5,7 +5,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using AlbModel;
-using urn.LORDEMEX.M.CSDO_v0_4_15;
 namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_9_3
 {
 	/// <summary>

@@ -5,7 +5,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using AlbModel;
-using urn.LORDEMEX.M.CSDO_v0_4_15;
 using urn.LORDEMEX.M.CA.SimpleDataObjects_v1_9_3;
 namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_9_3
 {

@@ -5,7 +5,6 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_9_3 {
     using System.Xml.Schema;
     using System.ComponentModel;
     using LorvaVel;
-    using LorvaVel.Utility;
     using System.ComponentModel.DataAnnotations;
     
     

@@ -1,10 +1,7 @@
 using System;
 using System.Xml.Serialization;
 using System.Xml;
-using ALB.Utils;
-using ALB;
 using System.ComponentModel;
-using ALB.SchemaDoc;
 namespace urn.alnonex.Information.CommercialFinanceDocuments.BarterTransactionPasport
 {
 	// Model for the barter passport's goods cost. Each AlbClass attribute maps one format version

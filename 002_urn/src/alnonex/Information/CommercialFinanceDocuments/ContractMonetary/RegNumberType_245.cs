@@ -2,7 +2,6 @@ using LorvaVel;
 using System;
 using System.ComponentModel;
 using System.Xml.Serialization;
-using LorvaVel.Serialization;
 namespace urn.alnonex.Information.CommercialFinanceDocuments.ContractMonetary {
     // Holds the parts of a currency-control contract number. Each WelvavioClass attribute pairs a
     // supported schema version with the XML namespace used for that version. Several versions

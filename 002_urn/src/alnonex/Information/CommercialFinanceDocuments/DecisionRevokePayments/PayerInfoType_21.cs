@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using System.Xml.Serialization;
 using LorvaVel;
-using LorvaVel.Xml;
 namespace urn.alnonex.Information.CommercialFinanceDocuments.DecisionRevokePayments {
     /// <summary>
     /// Maps the payer details onto ten schema versions, 5.17.0 to 5.26.0. Some versions reuse an

@@ -3,7 +3,6 @@ using LorvaVel;
 using System.Xml.Serialization;
 using System.Xml;
 using urn.alnonex.CommonAggregateTypes;
-using urn.alnonex.Parties.OTTypes;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel;
 namespace urn.alnonex.Information.CommercialFinanceDocuments.GuaranteeContract

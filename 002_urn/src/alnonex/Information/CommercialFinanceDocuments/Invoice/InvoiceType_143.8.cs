@@ -1,11 +1,9 @@
 using System.Xml.Serialization;
 using urn.alnonex.CommonAggregateTypes;
-using urn.alnonex.CommonAggregateTypes.Cust;
 using urn.alnonex.Information.CommercialFinanceDocuments.CommercialFinanceCommonAgregateTypesCust;
 using System.ComponentModel;
 using System.Xml;
 using System.Xml.Schema;
-using Welvavio.Common;
 using LorvaVel;
 
 

@@ -2,7 +2,6 @@ using System;
 
 using urn.alnonex.Information.CustomsAuditDocuments.AuditCommonAggregateTypesCust;
 using urn.alnonex.CommonAggregateTypes;
-using urn.alnonex.Information.CustomsAuditDocuments.AuditCommon;
 using System.ComponentModel.DataAnnotations;
 
 namespace urn.alnonex.Information.CustomsAuditDocuments.ActAuditCameral

@@ -1,6 +1,5 @@
 using System;
 using System.Xml;
-using LorvaVel.XmlTypes;
 using LorvaVel;
 using urn.alnonex.CommonAggregateTypes;
 namespace urn.alnonex.Information.CustomsAuditDocuments.ActAuditCameral {

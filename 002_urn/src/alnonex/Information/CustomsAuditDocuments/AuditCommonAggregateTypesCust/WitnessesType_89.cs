@@ -6,23 +6,7 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 using LorvaVel;
 using urn.alnonex.CommonAggregateTypes;
-using urn.alnonex.Information.CommonInformation;
-using urn.alnonex.Information.SupplementaryInformation;
-using urn.alnonex.Information.ExportDeclaration;
-using urn.alnonex.Information.ArrivalNotification;
-using urn.alnonex.Information.CustomsAuditProceedings;
-using urn.alnonex.Information.CancellationInformation;
-using urn.alnonex.Information.CustomsAuditActViolationInfo;
-using urn.alnonex.Information.CustomsAuditAnDocumentation;
 using urn.alnonex.Information.CustomsAuditDocuments.AuditCommonAggregateTypesCust;
-using urn.alnonex.Information.CustomsAuditDocuments.CustomsAuditDecision;
-using urn.alnonex.Information.CustomsAuditDocuments.CustomsAuditRegulation;
-using urn.alnonex.Information.CustomsAuditDocuments.CustomsDecisionDocument;
-using urn.alnonex.Information.CustomsAuditDocuments.CustomsDisposition;
-using urn.alnonex.Information.CustomsAuditDocuments.CustomsTransCargoRegistryAuditData;
-using urn.alnonex.Information.CustomsAuditDocuments.CustomsTransBankGuaranteeData;
-using urn.alnonex.Information.CustomsAuditDocuments.CustomsTransDeclarationAuditData;
-using urn.alnonex.Information.CustomsAuditDocuments.CustomsTransInfo;
 using urn.alnonex.RUSCommonAggregateTypes;
 
 namespace urn.alnonex.Information.CustomsAuditDocuments.AuditCommonAggregateTypesCust

@@ -4,8 +4,6 @@ using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using System.Xml;
 using AlbModel;
-using AlbModel.SchemaS2;
-using S2_SchemaAnnotations;
 
 namespace urn.alnonex.Information.CustomsAuditDocuments.ComplyConditionTempImpReport {
 	// Data class for whether the temporary import procedure was suspended or resumed (box 14). It

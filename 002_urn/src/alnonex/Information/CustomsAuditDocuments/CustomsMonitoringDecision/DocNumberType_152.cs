@@ -4,34 +4,6 @@ using System.Xml.XPath;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using LorvaVel;
-using urn.alnonex.EDExchange.ServiceIE.Services;
-using urn.alnonex.Information.Common_Data.Customs_Documents;
-using urn.alnonex.Services.Asynchronous.RequestResults;
-using urn.alnonex.Informational_Queries.CommonDataElements;
-using urn.alnonex.Information.Common;
-using urn.alnonex.Information.Nsi.NsiRu;
-using urn.alnonex.Information.SV_DT_DT_mono.SVPassCustomsDeclaration;
-using urn.alnonex.Information.Payment.PaymentResult;
-using urn.alnonex.Services.Asynchronous.RequestsManagement;
-using urn.alnonex.Information.SV_DT_DT_mono.PassageMode;
-using urn.alnonex.Services.Direct.TaxationInformation;
-using urn.alnonex.Information.Customs_Documents.DocumentRelation;
-using urn.alnonex.Ugtp.Docs.DocInclusionNotification;
-using urn.alnonex.Ugtp.Grouping.ConsolidationNotification;
-using urn.alnonex.Ugtp.Grouping.PassTheSecondSectionPGD;
-using urn.alnonex.Information.Certificate.TaskToComplete;
-using urn.alnonex.Services.Asynchronous.ResultsForming;
-using urn.alnonex.Information.CustomsAuditDocuments.PersonRegistrationUpdateRequest;
-using urn.alnonex.Information.Declarations.CBR.Checkout;
-using urn.alnonex.Information.Declarations.ErrorsDepot;
-using urn.alnonex.Information.CertificateInformationREkey;
-using urn.alnonex.Information.Information.CustomsAuditDocuments.P8311.DecisionPlannedCheck;
-using urn.alnonex.Information.Declarations.DocsRecDesignation;
-using urn.alnonex.Information.M2357.CarrierReport;
-using urn.alnonex.Information.Declarations.ConfirmationNotification;
-using urn.alnonex.Information.Information.CustomsAuditDocuments.CustomsMonitoringDecision;
-using urn.alnonex.Information.Declarations.DocRevocationRequestTerm;
-using urn.alnonex.Information.Declarations.GTD;
 
 namespace urn.alnonex.Information.CustomsAuditDocuments.CustomsMonitoringDecision {
     /// <summary>

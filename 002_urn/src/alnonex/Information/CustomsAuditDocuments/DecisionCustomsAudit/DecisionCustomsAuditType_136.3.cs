@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Xml;
 using LorvaVel;
 using urn.alnonex.Information.CustomsAuditDocuments.AuditCommonAggregateTypesCust;
-using urn.alnonex.Information.CustomsAuditDocuments.CustomsDecisionGeneric;
 using urn.alnonex.CommonAggregateTypes;
 
 namespace urn.alnonex.Information.CustomsAuditDocuments.DecisionCustomsAudit {

@@ -5,7 +5,6 @@ namespace urn.alnonex.Information.CustomsAuditDocuments.DecisionCustomsAudit {
     using System.Xml;
     using System.Xml.Serialization;
     using LorvaVel;
-    using LorvaVel.XmlTypes;
     using urn.alnonex.CommonAggregateTypes;
     using urn.alnonex.CUESADCommonAggregateTypesCust;
     

@@ -4,19 +4,7 @@ using System.Xml.Serialization;
 using LorvaVel;
 using urn.alnonex.CommonAggregateTypes;
 using urn.alnonex.RUSCommonAggregateTypes;
-using urn.alnonex.RUDeclCommonAggregateTypes;
 using urn.alnonex.RUDeclCommonAggregateTypesCust;
-using urn.alnonex.RUDeclCommonAggregateTypesCustExtensibles;
-using urn.alnonex.Information.CustomsAuditDocuments.AdditionalCustomsDuty;
-using urn.alnonex.Information.CustomsAuditDocuments.AdditionalCustomsDutySOLNOLIAInit;
-using urn.alnonex.Information.CustomsAuditDocuments.AdditionalCustomsDutyHOZGAnalysis;
-using urn.alnonex.Information.CustomsAuditDocuments.AdditionalCustomsDutyRK;
-using urn.alnonex.Information.CustomsAuditDocuments.AdditionalCustomsDutyRK2;
-using urn.alnonex.Information.CustomsAuditDocuments.AdditionalCustomsDutyRK2Y;
-using urn.alnonex.Information.CustomsAuditDocuments.AdditionalCustomsDutyRK3;
-using urn.alnonex.Information.CustomsAuditDocuments.AdditionalCustomsDutyRK4;
-using urn.alnonex.Information.CustomsAuditDocuments.AdditionalCustomsDutyRK6;
-using urn.alnonex.Information.CustomsAuditDocuments.ObjectionCustomsValue;
 
 namespace urn.alnonex.Information.CustomsAuditDocuments.DecisionCustomsAudit
 {

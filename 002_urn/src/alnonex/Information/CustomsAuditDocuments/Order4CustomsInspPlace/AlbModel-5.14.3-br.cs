@@ -1,12 +1,6 @@
 namespace urn.alnonex.Information.CustomsAuditDocuments.Order4CustomsInspPlace {
     using urn.alnonex.Information;
-    using urn.alnonex.Information.CustomsAuditDocuments.AdditionalDocType;
     using urn.alnonex.Information.CustomsAuditDocuments.AuditCommonAggregateTypesCust;
-    using urn.alnonex.Information.CustomsAuditDocuments.CrimInstiDocType;
-    using urn.alnonex.Information.CustomsAuditDocuments.HBOrderDocType;
-    using urn.alnonex.Information.CustomsAuditDocuments.OrderDocTypes;
-    using urn.alnonex.Information.CustomsAuditDocuments.RequestRepresentativesType;
-    using urn.alnonex.Information.CustomsAuditDocuments.RoutingDocType;
     using AlbModel;
     using System;
     using System.ComponentModel;

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Xml; 
 using AlbModel;
 using urn.alnonex.CommonAggregateTypes;
-using urn.alnonex.CommonSimpleTypes;
 
 namespace urn.alnonex.Information.CustomsDocuments.ATDCommon
 {

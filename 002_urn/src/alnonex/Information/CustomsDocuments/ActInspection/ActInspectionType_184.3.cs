@@ -4,7 +4,6 @@ namespace urn.alnonex.Information.CustomsDocuments.ActInspection {
 	using System.Xml.Serialization;
 	using System.ComponentModel.DataAnnotations;
 	using AlbModel;
-	using AlbModel.Xml;
 	using System.Xml;
 
 	/// <summary>

@@ -5,7 +5,6 @@ using System.Xml;
 
 namespace urn.alnonex.Information.CustomsDocuments.ActInspection
 {
-    using urn.alnonex.Information.CustomsDocuments.InspResult;
 
     #region ActInspectionType_184
 

@@ -4,20 +4,6 @@ using System.ComponentModel.DataAnnotations;
 using System.Xml.Serialization;
 using System.Xml;
 using AlbModel;
-using AlbModel.RUCommonAggregateTypes_5_11;
-using AlbModel.RUCommonAggregateTypes_5_12;
-using AlbModel.RUCommonAggregateTypes_5_14;
-using AlbModel.RUCommonAggregateTypes_5_14_3;
-using AlbModel.RUCommonAggregateTypes_5_15;
-using AlbModel.RUCommonAggregateTypes_5_16;
-using AlbModel.RUCommonAggregateTypes_5_17;
-using AlbModel.RUCommonAggregateTypes_5_20;
-using AlbModel.RUCommonAggregateTypes_5_21;
-using AlbModel.RUCommonAggregateTypes_5_22;
-using AlbModel.RUCommonAggregateTypes_5_23;
-using AlbModel.RUCommonAggregateTypes_5_24;
-using AlbModel.RUCommonAggregateTypes_5_8;
-using AlbModel.RUCommonAggregateTypes_5_9;
 
 #pragma warning disable 1591
 

@@ -5,8 +5,6 @@ using LorvaVel;
 
 namespace urn.alnonex.Information.CustomsDocuments.ActInspection
 {    
-    using urn.alnonex.Base.BaseCommonTypes;
-    using urn.alnonex.Base.BaseDateTimeSemanticTypes;
     
     
     /// <summary>

@@ -2,7 +2,6 @@ namespace urn.alnonex.Information.CustomsDocuments.AppCloseSTZ {
 	using System.ComponentModel;
 	using System.Xml.Serialization;
 	using AlbModel;
-	using AlbModel.Tools;
 
 
 	#region AddInstaledGoodsDeclType_245

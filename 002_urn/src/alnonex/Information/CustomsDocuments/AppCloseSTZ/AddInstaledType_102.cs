@@ -4,24 +4,6 @@ namespace urn.alnonex.Information.CustomsDocuments.AppCloseSTZ
     using System.ComponentModel;
     using System.Xml.Serialization;
     using urn.alnonex.CommonAggregateTypes;
-    using urn.alnonex.Information.AppProcessingInfoTypes;
-    using urn.alnonex.Information.CustomsDocuments.CUAutoCTypes;
-    using urn.alnonex.Information.CustomsDocuments.CUAutoYKTypes;
-    using urn.alnonex.Information.CustomsDocuments.CUCBDTypes;
-    using urn.alnonex.Information.CustomsDocuments.CUCDExpertTypes;
-    using urn.alnonex.Information.CustomsDocuments.CUCdTIRTypes;
-    using urn.alnonex.Information.CustomsDocuments.CUCUUIDCommonTypes;
-    using urn.alnonex.Information.CustomsDocuments.CUDeclCommonTypes;
-    using urn.alnonex.Information.CustomsDocuments.CUDeclForDestrTypes;
-    using urn.alnonex.Information.CustomsDocuments.CUDTCommonTypes;
-    using urn.alnonex.Information.CustomsDocuments.CUDTDPTypes;
-    using urn.alnonex.Information.CustomsDocuments.CUDTERPTypes;
-    using urn.alnonex.Information.CustomsDocuments.CUDTPETypes;
-    using urn.alnonex.Information.CustomsDocuments.CUDTTTypes;
-    using urn.alnonex.Information.CustomsDocuments.CUDTTURTypes;
-    using urn.alnonex.Information.CustomsDocuments.CUExportGoods;
-    using urn.alnonex.Information.CustomsDocuments.CUShipmentReportTypes;
-    using urn.alnonex.Information.CustomsDocuments.CUSIDTypes;
     using urn.alnonex.Information.ProcessingDocuments.ProcessingCommonAggregateTypes;
     using LorvaVel;
     

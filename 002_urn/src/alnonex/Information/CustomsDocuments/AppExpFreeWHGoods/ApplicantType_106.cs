@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using LorvaVel;
-using LorvaVel.Xml;
 using System.ComponentModel.DataAnnotations;
 
 namespace urn.alnonex.Information.CustomsDocuments.AppExpFreeWHGoods {

@@ -7,9 +7,6 @@ using System.CodeDom.Compiler;
 using System.ComponentModel.DataAnnotations;
 using System.Reflection.Emit;
 using LorvaVel;
-using LorvaVel.Pfr;
-using LorvaVel.Fss;
-using LorvaVel.TextRecordAttributes;
 namespace urn.alnonex.Information.CustomsDocuments.ApplicationAcceptClassDecision {
 /// <summary>Информация о товаре</summary>
 [System.Serializable()]

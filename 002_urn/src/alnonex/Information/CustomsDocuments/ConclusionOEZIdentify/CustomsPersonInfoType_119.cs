@@ -3,8 +3,6 @@ namespace urn.alnonex.Information.CustomsDocuments.ConclusionOEZIdentify {
   using System.ComponentModel;
   using System.ComponentModel.DataAnnotations;
   using LorvaVel;
-  using WelvavioLib;
-  using WelvavioLib.ConditionalValidation;
   using urn.alnonex.CommonAggregateTypes;
 
 	/// <summary>

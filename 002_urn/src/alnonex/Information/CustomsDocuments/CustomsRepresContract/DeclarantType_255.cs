@@ -2,7 +2,6 @@ using System.Xml.Serialization;
 using System.Xml;
 using System.Xml.Xsl;
 using LorvaVel;
-using LorvaVel.XmlTypes;
 using urn.alnonex.CommonAggregateTypes;
 using urn.alnonex.RUSCommonAggregateTypes;
 

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 
 using LorvaVel;
-using LorvaVel.Xml;
 
 namespace urn.alnonex.Information.CustomsDocuments.DecisionCustomExpertise {
 	/// <summary>

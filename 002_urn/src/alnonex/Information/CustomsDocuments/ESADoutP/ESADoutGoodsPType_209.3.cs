@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.Xml;
 using System.ComponentModel;
-using LorvaVel.WelvavioXml;
 using LorvaVel;
 
 namespace urn.alnonex.Information.CustomsDocuments.ESADoutP {

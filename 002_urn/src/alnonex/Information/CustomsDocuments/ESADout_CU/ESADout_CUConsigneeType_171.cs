@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using System.Xml;
 using System.ComponentModel;
 using LorvaVel;
-using LorvaVel.XmlTypes;
 using urn.alnonex.CommonAggregateTypes;
 
 namespace urn.alnonex.Information.CustomsDocuments.ESADout_CU

@@ -1,8 +1,6 @@
 namespace urn.alnonex.Information.CustomsDocuments.ESADout_CU {
 	using System.Xml.Serialization;
 	using System;
-	using urn.alnonex.Information.CustomsDocuments.AggregateTypes.ESADCommonAggregateTypes;
-	using urn.alnonex.Information.CustomsDocuments.CULibrary.SimpleTypes.CommonTypes;
 	using System.ComponentModel;
 	using LorvaVel;
 

@@ -4,10 +4,7 @@ using System.ComponentModel.DataAnnotations;
 
 using LorvaVel;
 
-using urn.alnonex.Information.Pkg_x0020_of_attach_files;
-using urn.alnonex.Information.Supplier;
 using urn.alnonex.CUESADCommonAggregateTypesCust;
-using LorvaVel.Tools;
 using System.Xml;
 #pragma warning disable 1591
 

@@ -1,6 +1,5 @@
 namespace urn.alnonex.Information.CustomsDocuments.ExplanationSalesTerms
 {
-	using urn.alnonex.Information.CustomsDocuments.CommonAgregatedTypes;
 	using System;
 	using System.ComponentModel;
 	using System.Xml;

@@ -2,8 +2,6 @@ using System;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using LorvaVel;
-using urn.alnonex.Information.CustomsDocuments.Base;
-using urn.alnonex.Information.CustomsDocuments.CommonAggregateTypes;
 
 namespace urn.alnonex.Information.CustomsDocuments.ExplanationSalesTerms
 {

@@ -4,7 +4,6 @@ using System.ComponentModel.DataAnnotations;
 using System.Xml.Serialization;
 using System.Xml;
 
-using Albatross.XmlHelper;
 
 namespace urn.alnonex.Information.CustomsDocuments.ExpressCargoDeclaration
 {

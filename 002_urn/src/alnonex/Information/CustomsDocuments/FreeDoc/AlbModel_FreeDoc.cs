@@ -5,7 +5,6 @@ namespace urn.alnonex.Information.CustomsDocuments.FreeDoc
 	using System.Xml.Serialization;
 
 	using AlbModel;
-	using ClientAlb;
 	using System.ComponentModel;
 
 	#region TableHeadType

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using LorvaVel;
 using LorvaVel.ChoiceModels;
-using LorvaVel.Partial;
 using System.ComponentModel;
 using System.Xml.Serialization;
 using System.Xml.XPath;

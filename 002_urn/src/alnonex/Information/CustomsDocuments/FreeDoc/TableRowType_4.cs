@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Xml.Serialization;
 using AlbModel;
 using AlbModel.ChoiceModels;
+using AlbModelChoiceUtils = LorvaVel.ChoiceModels.LorvaVelChoiceUtils;
 
 namespace urn.alnonex.Information.CustomsDocuments.FreeDoc
 {

@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using System.Xml;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel;
-using QueriableModel;
 using LorvaVel;
 namespace urn.alnonex.Information.CustomsDocuments.GTDObligation
 {

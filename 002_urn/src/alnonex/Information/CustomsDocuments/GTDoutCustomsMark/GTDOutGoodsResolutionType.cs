@@ -3,7 +3,6 @@
 namespace urn.alnonex.Information.CustomsDocuments.GTDoutCustomsMark {
     using System;
     using AlbModel;
-    using AlbModel.Xml;
     using System.ComponentModel.DataAnnotations;
     
     

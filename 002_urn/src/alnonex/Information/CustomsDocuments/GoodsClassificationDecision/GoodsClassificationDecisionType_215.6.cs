@@ -2,8 +2,6 @@ using System;
 using System.Xml;
 using System.Xml.Schema;
 using AlbModel;
-using AlbComplexTypes;
-using tiesSchemaSignatureExternalComplexType;
 //@@protectedCustomUsingsAndNamespaceStart
 //@@protectedCustomUsingsAndNamespaceEnd
 

@@ -6,7 +6,6 @@ namespace urn.alnonex.Information.CustomsDocuments.GoodsTranshipment
 	using System.Xml;
 	using System.Xml.Serialization;
 	using LorvaVel;
-	using urn.alnonex.Information.CustomsDocuments.Base;
 	// Each version attribute pairs a schema version with the namespace used for it, and several
 	// versions reuse an earlier namespace: 5.13.0 to 5.13.4 all map to the 5.12.0 namespace, and
 	// 5.26.0 maps to 5.25.0. When a new version is added, it needs its own line here and a

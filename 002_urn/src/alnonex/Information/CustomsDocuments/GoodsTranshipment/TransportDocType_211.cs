@@ -3,36 +3,6 @@ namespace urn.alnonex.Information.CustomsDocuments.GoodsTranshipment
     using System;
     using System.ComponentModel;
     using AlbModel;
-    using urn.alnonex.Information.CustomsDocuments.Excise;
-    using urn.alnonex.Information.DictionaryBase.DependentValue;
-    using urn.alnonex.Information.FileTypes;
-    using urn.alnonex.Information.FileTypes.Excise;
-    using urn.alnonex.Information.FileTypes.InputExcise;
-    using urn.alnonex.Information.FileTypes.OutputExciseCancel;
-    using urn.alnonex.Information.FileTypes.Quotas;
-    using urn.alnonex.Information.FormalizedDocuments.Excise;
-    using urn.alnonex.Information.FormalizedDocuments.Excise.CC.InputExcise;
-    using urn.alnonex.Information.FormalizedDocuments.Information;
-    using urn.alnonex.Information.FormalizedDocuments.Information.Excise;
-    using urn.alnonex.Information.FormalizedDocuments.Information.InputExcise;
-    using urn.alnonex.Information.FormalizedDocuments.Information.Quotas;
-    using urn.alnonex.Information.FormalizedDocuments.InputExcise;
-    using urn.alnonex.Information.FormalizedDocuments.OutputExciseCancel;
-    using urn.alnonex.Information.FormalizedDocuments.Quotas;
-    using urn.alnonex.Information.LegalActs.Excise;
-    using urn.alnonex.Information.LegalActs.Quotas;
-    using urn.alnonex.Information.Organization.Common;
-    using urn.alnonex.Information.Organization.Excise;
-    using urn.alnonex.Information.Organization.InputExcise;
-    using urn.alnonex.Information.Organization.OutputExciseCancel;
-    using urn.alnonex.Information.Organization.Polka;
-    using urn.alnonex.Information.Organization.Quotas;
-    using urn.alnonex.Information.QuotasStructures;
-    using urn.alnonex.Information.References.Common;
-    using urn.alnonex.Information.References.Excise;
-    using urn.alnonex.Information.References.Quotas;
-    using urn.alnonex.Information.Structures.InputExcise;
-    using urn.alnonex.Information.Structures.OutputExciseCancel;
     using urn.alnonex.CommonAggregateTypes;
     
     /// <summary>

@@ -5,7 +5,6 @@ namespace urn.alnonex.Information.CustomsDocuments.InspectorDecision
   using System.Xml.Serialization;
   using LorvaVel;
   using System.ComponentModel;
-  using LorvaVel.XmlTypes;
   
   
   // One official's decision inside an inspector-decision document. Each WelvavioClass entry pairs

@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using System.Xml;
 using AlbModel;
 using System.ComponentModel.DataAnnotations;
-using util;
 
 namespace urn.alnonex.Information.CustomsDocuments.InstrInspection { 
     /// <summary>

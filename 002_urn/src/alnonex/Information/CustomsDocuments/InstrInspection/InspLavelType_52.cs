@@ -2,7 +2,6 @@ namespace urn.alnonex.Information.CustomsDocuments.InstrInspection {
     using System;
     using System.ComponentModel;
     using System.ComponentModel.DataAnnotations;
-    using urn.alnonex.Information.CustomsDocuments.KSP;
     using LorvaVel;
     
     

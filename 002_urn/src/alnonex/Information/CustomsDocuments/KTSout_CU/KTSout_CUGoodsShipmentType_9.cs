@@ -1,12 +1,6 @@
 namespace urn.alnonex.Information.CustomsDocuments.KTSout_CU {
     using System.Xml.Serialization;
-    using urn.alnonex.CUGTDCommonAggregateTypes;
-    using urn.alnonex.CUCommonBasicTypes;
     using System.Xml;
-    using urn.alnonex.CUEDCommonData;
-    using urn.alnonex.Information.AddInfInf;
-    using urn.alnonex.Information.GTDInformation;
-    using urn.alnonex.CUCarriageMeans;
     using System.ComponentModel;
     using LorvaVel;
     

@@ -5,7 +5,6 @@ namespace urn.alnonex.Information.CustomsDocuments.LiquidationAct {
 	using System.Xml.Serialization;
 	using System.Xml;
 	using AlbModel;		// AlbModelBase.
-	using AlbModel.XmlTypes;
 	using urn.alnonex.CommonAggregateTypes;	// SupplementaryQuantityType_189
 	
 	

@@ -7,7 +7,6 @@ namespace urn.alnonex.Information.CustomsDocuments.LongProcRequirementAppIdentif
     using System.CodeDom.Compiler;
     using System.Xml.Serialization;
     using System.ComponentModel;
-    using LorvaVel.XsdTypes;
     using System.Xml;
     using System.Xml.Schema;
     

@@ -5,8 +5,6 @@ using System.ComponentModel;
 using System.Xml;
 using System.Xml.Schema;
 using System.CodeDom.Compiler;
-using System.Globalization.Extensions;
-using System.ComponentModel.DataAnnotations.Extensions;
 namespace urn.alnonex.Information.CustomsDocuments.NotifConfirmDT
 {
 	// The class attributes below pair each supported version with its schema namespace. Several

@@ -3,9 +3,7 @@ using System.Xml;
 using System.ComponentModel; 
 using System.ComponentModel.DataAnnotations;
 using LorvaVel;
-using urn.alnonex.Information.AbstractClasses;
 using urn.alnonex.CommonAggregateTypes;
-using urn.alnonex.AdditionalDocumentType;
 namespace urn.alnonex.Information.CustomsDocuments.OEZ_ExportInventory {
 	/// <summary>
 	/// Holds one supporting document; the same XML mapping applies to schema versions 5.25.0 and

@@ -3,7 +3,6 @@ using System.Xml;
 using System.ComponentModel; 
 using System.ComponentModel.DataAnnotations;
 using LorvaVel;
-using urn.alnonex.Information.AbstractClasses;
 using urn.alnonex.CommonAggregateTypes;
 using urn.alnonex.RUSCommonAggregateTypes;
 namespace urn.alnonex.Information.CustomsDocuments.OEZ_ExportInventory {

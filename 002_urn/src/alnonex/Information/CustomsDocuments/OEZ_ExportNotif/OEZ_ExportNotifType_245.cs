@@ -8,7 +8,6 @@ using System.Linq.Expressions;
 using LorvaVel;
 using urn.alnonex.CommonAggregateTypes;
 using urn.alnonex.RUSCommonAggregateTypes;
-using urn.alnonex.EEU_CommonAggregateTypes;
 namespace urn.alnonex.Information.CustomsDocuments.OEZ_ExportNotif
 {
 	// Maps one class onto every schema version from 5.8.0 to 5.26.0. Each attribute pairs a

@@ -3,7 +3,6 @@ namespace urn.alnonex.Information.CustomsDocuments.OEZ_ExportNotif {
     using System.ComponentModel;
     using System.ComponentModel.DataAnnotations;
     using LorvaVel;
-    using WelvavioTypes;
     
     
     /// <summary>

@@ -4,11 +4,7 @@ namespace urn.alnonex.Information.CustomsDocuments.PIAirInformationCU
 	using System.ComponentModel;
 	using System.Xml;
 	using AlbModel;
-	using urn.alnonex.ClassifiersServicesSet;
 	using urn.alnonex.CommonAggregateTypes;
-	using urn.alnonex.CommonClassifierTypes;
-	using urn.alnonex.DataDictionary.CommonAttributeTypes;
-	using urn.alnonex.DataDictionary.CommonClassifierTypes;
 	/// <summary>
 	///Сведения о товарах, запрещенных или ограниченных к перемещению / об оружии и боеприпасах / о наркотических веществах
 	///</summary>

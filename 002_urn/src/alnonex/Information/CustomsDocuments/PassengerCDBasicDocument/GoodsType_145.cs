@@ -3,7 +3,6 @@ namespace urn.alnonex.Information.CustomsDocuments.PassengerCDBasicDocument
     using System.Xml.Serialization;
     using System;
     using LorvaVel;
-    using LorvaVel.Common.Attibutes;
     using System.ComponentModel;
     
     

@@ -5,7 +5,6 @@ namespace urn.alnonex.Information.CustomsDocuments.PassengerCDBasicDocument {
 	using System.ComponentModel.DataAnnotations;
 	using System;
 	using AlbModel;
-	using AlbModel.Implementation;
 	
 	
 	// Each AlbClassAttribute pairs a schema version with the namespace used for that version.

@@ -4,7 +4,6 @@ using System.ComponentModel;
 
 using urn.alnonex.Information.CustomsDocuments.PassengerDeclaration;
 using urn.alnonex.RUSCommonAggregateTypes;
-using urn.alnonex.RUSCommonBasicComponents;
 
 namespace urn.alnonex.Information.CustomsDocuments.PassengerDeclaration
 {

@@ -1,18 +1,7 @@
 namespace urn.alnonex.Information.CustomsDocuments.PermitCloseConsumedGoodsSTZ {
     using System.Diagnostics.CodeAnalysis;
     using System.ComponentModel;
-    using urn.alnonex.CUESADCommonAggregateTypescust_5_25_0;
     using urn.alnonex.CommonAggregateTypes;
-    using urn.alnonex.CUESADCommonAggregateTypescust_5_20_0;
-    using urn.alnonex.CommonAggregateTypes_5_20_0;
-    using urn.alnonex.CommonAggregateTypes_5_25_0;
-    using urn.alnonex.CommonAggregateTypes_5_22_0;
-    using urn.alnonex.CommonAggregateTypes_5_23_0;
-    using urn.alnonex.CUESADCommonAggregateTypescust_5_26_0;
-    using urn.alnonex.RUCUESADCommonAggregateTypescust_5_26_0;
-    using urn.alnonex.CommonAggregateTypes_5_26_0;
-    using urn.alnonex.CommonAggregateTypes_5_24_0;
-    using urn.alnonex.RUCUESADCommonAggregateTypescust_5_25_0;
 
     /// <summary>
     /// Товар ДТ

@@ -2,17 +2,7 @@ using System;
 using System.Xml;
 using System.Xml.Serialization;
 using LorvaVel;
-using urn.alnonex.CUConsignorAccountsCust.Persons;
-using urn.alnonex.CUESADClassifiersCust;
 using urn.alnonex.CUESADCommonAggregateTypesCust;
-using urn.alnonex.CUESADCommonCodeLists;
-using urn.alnonex.CUESADCommonDataElements;
-using urn.alnonex.Information.CommonInformationModel;
-using urn.alnonex.Information.CustomsCost;
-using urn.alnonex.Information.CustomsDocuments.DTarifMessage;
-using urn.alnonex.Information.DocumentFlow;
-using urn.alnonex.Information.SupportingDoc;
-using urn.alnonex.Information.TransitMessage;
 namespace urn.alnonex.Information.CustomsDocuments.PermitCloseConsumedGoodsSTZ
 {
 /// <summary>

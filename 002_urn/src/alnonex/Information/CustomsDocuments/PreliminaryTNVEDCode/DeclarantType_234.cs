@@ -4,7 +4,6 @@ namespace urn.alnonex.Information.CustomsDocuments.PreliminaryTNVEDCode {
     using System.ComponentModel;
     using System.ComponentModel.DataAnnotations;
     using AlbModel;
-    using AlbModel.Xml;
 
     /// <summary>
     /// Сведения о заявителе

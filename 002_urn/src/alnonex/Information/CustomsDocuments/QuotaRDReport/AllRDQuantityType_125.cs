@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using LorvaVel;
-using LorvaVel.DataTypes;
 
 namespace urn.alnonex.Information.CustomsDocuments.QuotaRDReport
 {

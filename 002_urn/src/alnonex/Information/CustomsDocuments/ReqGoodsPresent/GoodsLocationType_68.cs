@@ -2,11 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Xml;
 using LorvaVel;
-using urn.alnonex.Information.CustomsDocuments.ClassificationsCommon;
-using urn.alnonex.Information.CustomsDocuments.ReqGoodsExtensions;
 using urn.alnonex.Information.CustomsDocuments.ReqGoodsPresent;
-using urn.alnonex.Information.CustomsDocuments.TransDocuments;
-using urn.alnonex.Information.CustomsDocuments.UTrans;
 
 namespace urn.alnonex.Information.CustomsDocuments.ReqGoodsPresent
 {

@@ -6,13 +6,8 @@ namespace urn.alnonex.Information.CustomsDocuments.ResolutionDestinationExaminat
 	using System.Xml;
 
 
-	using urn.alnonex.Types.Categories;
-	using urn.alnonex.Types.Entity;
-	using urn.alnonex.Types.SimpleType;
-	using urn.alnonex.Information.CustomsDocuments.Envelope;
 	using LorvaVel;
 	using urn.alnonex.CommonAggregateTypes;
-	using ISO_Misc;
 
 	// One class serves every listed schema version. The second argument gives the namespace for
 	// that version, and it does not always match the version label. For example, 5.9.1 reuses the

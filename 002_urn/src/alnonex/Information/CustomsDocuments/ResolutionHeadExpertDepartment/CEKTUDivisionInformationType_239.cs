@@ -3,22 +3,6 @@ using System;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using System.Xml.Serialization;
-using urn.alnonex.Information.CEKTU;
-using urn.alnonex.Information.CustomsOffices;
-using urn.alnonex.Information.CustomsOfficials;
-using urn.alnonex.Information.CustomsRefs;
-using urn.alnonex.Information.CustomsRoutes;
-using urn.alnonex.Information.ExpertDepartments;
-using urn.alnonex.Information.LaboratoryRoutes;
-using urn.alnonex.Information.ReferredObjects;
-using urn.alnonex.Information.SBooks;
-using urn.alnonex.Information.S_RU0410010;
-using urn.alnonex.Information.S_RU0410011;
-using urn.alnonex.Information.TECDocuments;
-using urn.alnonex.Information.TECObjects;
-using urn.alnonex.Information.TIRNotes;
-using urn.alnonex.Information.TIROutputNotes;
-using urn.alnonex.Information.TIRPrintedForms;
 
 namespace urn.alnonex.Information.CustomsDocuments.ResolutionHeadExpertDepartment
 {

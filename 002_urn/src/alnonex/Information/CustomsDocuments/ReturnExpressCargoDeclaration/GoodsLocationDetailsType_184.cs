@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using System.Xml.Serialization;
 using LorvaVel;
-using PrimitiveTypes;
 namespace urn.alnonex.Information.CustomsDocuments.ReturnExpressCargoDeclaration
 {
     /// <summary>Местонахождение товаров</summary>

@@ -2,10 +2,6 @@ using System;
 using System.Xml.Serialization;
 using System.Xml;
 using System.ComponentModel;
-using AlambicR.Model;
-using AlambicR;
-using AlbBenderHelpers;
-using AlambicR.Validations;
 using AlbModel;
 using System.ComponentModel.DataAnnotations;
 namespace urn.alnonex.Information.CustomsDocuments.SeaPreliminary {

@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using System.ComponentModel.DataAnnotations;
 using System.Xml.Schema;
 using System.Xml;
-using System.Xml.Serialization.AlbExtensions;
 using LorvaVel;
 namespace urn.alnonex.Information.CustomsDocuments.TPO
 {

@@ -1,7 +1,6 @@
 using LorvaVel;
 using System;
 using System.Xml;
-using LorvaVel.Extension;
 
 namespace urn.alnonex.Information.CustomsDocuments.TransferPersonExplanation {
 [WelvavioClass("5.11.0", "urn:alnonex:Information:CustomsDocuments:TransferPersonExplanation:5.10.0")]

@@ -2,9 +2,6 @@ namespace urn.alnonex.Information.CustomsDocuments.TransitInfo
 {
 	using urn.alnonex.CommonAggregateTypes;
 	using urn.alnonex.CUESADCommonAggregateTypesCust;
-	using urn.alnonex.CUESADBasicComponents;
-	using urn.alnonex.OTICommonAggregateTypes;
-	using urn.alnonex.OTIBasicComponents;
 
     /// <summary>
     /// Описание товара

@@ -1,7 +1,6 @@
 using System;
 using System.Xml;
 using System.Xml.Serialization;
-using urn.alnonex.Information.BasicDirectoryOfClassifiers;
 
 namespace urn.alnonex.Information.CustomsDocuments.TransportDeclaration_CU
 {

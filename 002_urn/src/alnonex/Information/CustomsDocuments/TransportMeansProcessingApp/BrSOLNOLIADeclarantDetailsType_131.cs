@@ -3,7 +3,6 @@ namespace urn.alnonex.Information.CustomsDocuments.TransportMeansProcessingApp
     using System.ComponentModel;
     using System.Diagnostics.CodeAnalysis;
     using LorvaVel;
-    using LorvaVel.Xml;
     using System;
     
     

@@ -3,15 +3,9 @@ using System.ComponentModel;
 using System.Xml.Serialization;
 
 using System.ComponentModel.DataAnnotations;
-using WelvavioLib;
 using LorvaVel;
-using WELVAVIO;
-using Newtonsoft.Json;
-using NLog;
 using System.Xml;
 using System.Xml.Schema;
-using FluentValidation.Attributes;
-using FluentValidation;
 
 namespace urn.alnonex.Information.EArchDocuments.ArchListRequest {
 	// One class serves every schema version listed below. Several versions reuse an older

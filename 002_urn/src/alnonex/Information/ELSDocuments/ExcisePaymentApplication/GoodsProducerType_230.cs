@@ -1,8 +1,6 @@
 using System;
 using System.ComponentModel;
 using LorvaVel;
-using LorvaVel.XmlTypes;
-using LorvaVel.XmlSerialization;
 
 namespace urn.alnonex.Information.ELSDocuments.ExcisePaymentApplication
 {

@@ -5,37 +5,7 @@ using System.Xml.Serialization;
 using System.ComponentModel;
 using CES = LorvaVel.WelvavioEnumHelper.EnumExtension;
 using LorvaVel;
-using urn.alnonex.HeadWelvavio;
-using urn.alnonex.TemplatesWelvavio;
-using urn.alnonex.GlobalTypes;
-using urn.alnonex.NationalTypes;
-using urn.alnonex.DynamicDIClassifiers;
-using urn.alnonex.StatmentType;
-using urn.alnonex.ModelsAppendix;
-using urn.alnonex.UnportedEntites;
-using urn.alnonex.EAES;
-using urn.alnonex.LORDEMEX;
-using urn.alnonex.Common;
-using urn.alnonex.Persons;
-using urn.alnonex.Phones;
-using urn.alnonex.Services;
-using urn.alnonex.MeasuresTechnicalRegulation;
-using urn.alnonex.Customs_special;
-using urn.alnonex.ApprovedForm;
-using urn.alnonex.DigitalSign;
-using urn.alnonex.CustomsCost;
-using urn.alnonex.AdditionalInformation;
 using urn.alnonex.Information;
-using urn.alnonex.Information.ExchangeDocuments.DeclarationRegistration;
-using urn.alnonex.Information.ExchangeDocuments.ChangeDeclaration;
-using urn.alnonex.Information.THSpecial;
-using urn.alnonex.Information.DecisionDocuments;
-using urn.alnonex.Information.STSecial;
-using urn.alnonex.Information.Sectors;
-using urn.alnonex.GostMO.MSR;
-using urn.alnonex.Information.UnpublosableEntities;
-using urn.alnonex.Information.ResponseContenst;
-using urn.alnonex.Information.RefExchangeDocuments;
 
 namespace urn.alnonex.Information.ExchangeDocuments.ChangeRoute {
     /// <summary>

@@ -5,11 +5,6 @@ using System.ComponentModel;
 using System.Xml.Schema;
 using System.Xml;
 using LorvaVel;
-using LorvaVel.Documents;
-using LorvaVel.Documents.Kontur;
-using LorvaVel.Documents.EEK;
-using LorvaVel.Attributes;
-using LorvaVel.DocBody;
 
 namespace urn.alnonex.Information.ExchangeDocuments.EPS_DocResponse {
 // Each WelvavioClass attribute maps one exchange schema version to the namespace used for it;

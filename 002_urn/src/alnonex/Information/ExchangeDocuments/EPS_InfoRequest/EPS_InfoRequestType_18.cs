@@ -1,7 +1,6 @@
 using System;
 using AlbModel;
 using urn.alnonex.CommonAggregateTypes;
-using urn.alnonex.CommonUtilityTypes;
 using urn.alnonex.Information.ExchangeDocuments;
 
 namespace urn.alnonex.Information.ExchangeDocuments.EPS_InfoRequest

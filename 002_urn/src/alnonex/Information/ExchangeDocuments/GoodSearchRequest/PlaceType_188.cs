@@ -3,8 +3,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
-using urn.alnonex.Information.ExchangeDocumentsCommon._5_8_6;
-using urn.lordemex_eaeu.ext.gtd_packs._1_0_1;
 
 namespace urn.alnonex.Information.ExchangeDocuments.GoodSearchRequest {
 	/// <summary>

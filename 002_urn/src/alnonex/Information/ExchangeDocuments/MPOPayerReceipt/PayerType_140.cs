@@ -9,7 +9,6 @@ namespace urn.alnonex.Information.ExchangeDocuments.MPOPayerReceipt
     using System.Xml;
     using System.ComponentModel.DataAnnotations;
 
-    using LorvaVel.Xml;
     using LorvaVel;
     using urn.alnonex.CommonAggregateTypes;
     using urn.alnonex.RUSCommonAggregateTypes;

@@ -4,21 +4,6 @@ using System.Xml;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using System.Xml.XPath;
-using urn.alnonex.Information.LogicalFormsCommonTypes._3_9.Package;
-using urn.alnonex.Information.LogicalFormsCommonTypes._3_9.Response;
-using urn.alnonex.Information.LogicalFormsCommonTypes._3_9.Service;
-using urn.alnonex.Services.DocumentRegister.GetDocumentSummaryResult._1_0;
-using urn.alnonex.Services.DocumentRegister.WithdrawDocument._1_2;
-using urn.alnonex.Services.LogicalFormsService.GetAISRequiredResult._2_8;
-using urn.alnonex.Services.LogicalFormsService.GetDocumentAndGoodsStructureResult._2_9;
-using urn.alnonex.Services.LogicalFormsService.GetProcessingResult._2_6;
-using urn.alnonex.Services.LogicalFormsService.GetRevocationResult._2_5;
-using urn.alnonex.Services.LogicalFormsService.GetStateDetailResult._2_6;
-using urn.alnonex.Services.LogicalFormsService.PreliminaryDetailsSendingService._2_0;
-using urn.alnonex.Services.LogicalFormsService.RefreshDeclarationStatusResult._2_1;
-using urn.alnonex.Services.LogicalFormsService.SendRevocationRequestResult._2_2;
-using urn.alnonex.Services.LogicalFormsService.TransferCargoDeclarationResult._2_3;
-using urn.alnonex.Services.LogicalFormsService.TransferDocumentResult._2_6;
 using LorvaVel;
 
 namespace urn.alnonex.Information.ExchangeDocuments.PayerReceipt {

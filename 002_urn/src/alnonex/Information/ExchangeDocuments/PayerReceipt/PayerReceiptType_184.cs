@@ -2,13 +2,7 @@ using System;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using System.Xml.Serialization;
-using OutProcXmlFormatters;
 using LorvaVel;
-using urn.roskazna.Common;
-using urn.alnonex.Information.ClassifierEAEU;
-using urn.roskazna.Payment.Payord;
-using urn.alnonex.Information.ClassifierCommon;
-using urn.roskazna.Payment;
 namespace urn.alnonex.Information.ExchangeDocuments.PayerReceipt
 {
 /// <summary>

@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.Xml;
 using LorvaVel;
-using LorvaVel.Xml;
 namespace urn.alnonex.Information.ExchangeDocuments.PayerReceipt  {
     /// <summary>
     /// Реквизиты плательщика

@@ -3,7 +3,6 @@ namespace urn.alnonex.Information.ExchangeDocuments.PetitionToFTS {
 	using System.ComponentModel;
 	using System.Xml.Serialization;
 	using LorvaVel;
-	using LorvaVel.Design;
 	
 	/// <summary>
 	/// Сведения об организации, направившей жалобу/обращение в ФТС

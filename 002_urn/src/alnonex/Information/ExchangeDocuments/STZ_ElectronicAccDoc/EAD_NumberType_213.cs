@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Xml.Serialization;
-using urn.alnonex.Base.StructureBase.STZ_Base;
 using LorvaVel;
 
 namespace urn.alnonex.Information.ExchangeDocuments.STZ_ElectronicAccDoc

@@ -1,9 +1,7 @@
 using System;
 using System.Xml;
-using Xsd2LinqWelvavio.Schema;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
-using ExtensionsMethods;
 using LorvaVel;
 
 

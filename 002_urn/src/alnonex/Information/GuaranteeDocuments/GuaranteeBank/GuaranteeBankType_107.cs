@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using System.Xml;
 using LorvaVel;
 using System.ComponentModel.DataAnnotations;
-using WELVAVIO.CustCHECK.DataSendImport;
 
 namespace urn.alnonex.Information.GuaranteeDocuments.GuaranteeBank
 {

@@ -5,10 +5,6 @@ namespace urn.alnonex.Information.PriorInformation.PI_AirArrive {
 	using System.Xml.Schema;
 	using System.Xml.Serialization;
 	using System.ComponentModel.DataAnnotations;
-	using urn.alnonex.ElementaryTypes.m8_2_3_1_18;
-	using urn.alnonex.Information.ServiceInformation.ErrInfo;
-	using urn.alnonex.Information.ServiceInformation.ReqProcess;
-	using urn.alnonex.Information.ServiceInformation.ReqStatus;
 	
 	/// <summary>
 	/// Сведения об аэропорте

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.ComponentModel.DataAnnotations;
-using WelvavioExtension;
 using LorvaVel;
 
 

@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using LorvaVel;
-using urn.alnonex.Information.PriorInformation.PriorCommonSimpleTypes;
 namespace urn.alnonex.Information.PriorInformation.PriorCommonAggregateTypes
 {
     /// <summary>Модель данных FitoSanitaryType тип данный Все типы > Сложные типы > Фитосанитарный контроль</summary>

@@ -5,7 +5,6 @@ namespace urn.alnonex.Information.PriorInformation.PriorCommonAggregateTypes {
     using System.Xml.Schema;
     using System.ComponentModel;
     using LorvaVel;
-    using urn.alnonex.CommonAggregateTypes.Context.Versioned;
     
     
     /// <remarks/>

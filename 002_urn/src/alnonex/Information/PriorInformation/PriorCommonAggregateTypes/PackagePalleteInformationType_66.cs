@@ -18,25 +18,15 @@ namespace urn.alnonex.Information.PriorInformation.PriorCommonAggregateTypes
 
     using LorvaVel;
 
-    using urn.alnonex.Information.LicenseAndSanction.LicensingDocumentCharacteristicsEEUV20140100;
 
-    using urn.alnonex.Information.LicenseAndSanction.SanitaryVeterinaryEEUV20161001;
 
-    using urn.alnonex.Information.LicenseAndSanction.SinglePhytosanitaryEEUV20160201;
 
-    using urn.alnonex.Information.NSI.AddressClassifierRFv1018;
 
-    using urn.alnonex.Information.NSI.CustomsClassifierEEUV20130706;
 
-    using urn.alnonex.Information.NSI.NSICodClFoodsIngredientsEEUV20130705;
 
-    using urn.alnonex.Information.NSI.NSICommonTypesPriorInformation;
 
-    using urn.alnonex.Information.References_v_1_1;
 
-    using urn.alnonex.Information.Taxation.TaxVariablesType;
 
-    using urnExportType1_03;
 
     /// <summary>
     /// Сведения о грузе, таре, упаковке, поддоне

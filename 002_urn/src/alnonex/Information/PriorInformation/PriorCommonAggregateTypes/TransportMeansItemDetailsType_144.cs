@@ -3,8 +3,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using System.ComponentModel;
 using LorvaVel;
-using LorvaVel.Serialization;
-using LorvaVel.Xml;
 using System.ComponentModel.DataAnnotations;
 
 namespace urn.alnonex.Information.PriorInformation.PriorCommonAggregateTypes

@@ -4,7 +4,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using System.ComponentModel;
 using LorvaVel;
-using urn.alnonex.CommonAggregateTypes._5_26;
 
 namespace urn.alnonex.Information.RegistrationDocuments.ApplicationCustomsWarehousesRegistry {
 	/// <summary>

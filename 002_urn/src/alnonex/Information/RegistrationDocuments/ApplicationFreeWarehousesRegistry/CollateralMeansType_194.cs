@@ -4,7 +4,6 @@ using System.Xml;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using System.Xml.Schema;
-using CAX.CFT.UKTKRU;
 using LorvaVel;
 namespace urn.alnonex.Information.RegistrationDocuments.ApplicationFreeWarehousesRegistry
 {

@@ -4,7 +4,6 @@ using System.Xml;
 using System.Xml.Schema;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
-using urn.alnonex.Information.CustomsDocs.AttachedDocument;
 using urn.alnonex.CommonAggregateTypes;
 
 

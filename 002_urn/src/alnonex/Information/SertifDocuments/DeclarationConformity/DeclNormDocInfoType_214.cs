@@ -1,5 +1,4 @@
 namespace urn.alnonex.Information.SertifDocuments.DeclarationConformity {
-    using urn.alnonex.Information.SertifDocuments.Common;
     using System.ComponentModel;
     using LorvaVel;
 

@@ -4,7 +4,6 @@ namespace urn.alnonex.Information.SertifDocuments.KimberleyProcessCertificate {
     using System.ComponentModel.DataAnnotations;
     using System.Xml;
     using System.Xml.Serialization;
-    using AlbModel.Resources;
 
     using AlbModel;
     

@@ -2,7 +2,6 @@ namespace urn.alnonex.Information.SertifDocuments.VeterinaryCertificate {
     using System.Xml.Serialization;
     using System.CodeDom.Compiler;
     using System.Xml.Schema;
-    using urn.alnonex.Services.VeterinaryExportApplications.ExportApplicationTypes.v21;
     
     
     /// <summary>

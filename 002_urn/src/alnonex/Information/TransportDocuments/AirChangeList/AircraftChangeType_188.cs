@@ -1,8 +1,6 @@
 using System;
 using LorvaVel;
-using LorvaVel.XmlTypes;
 using System.ComponentModel;
-using LorvaVel.Serialization;
 
 //urn.alnonex:Information:TransportDocuments:AirChangeList:5.13.4
 //urn:alnonex:Information:TransportDocuments:AirChangeList:5.14.3

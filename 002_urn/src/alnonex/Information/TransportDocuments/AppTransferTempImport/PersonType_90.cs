@@ -1,6 +1,5 @@
 using System;
 using LorvaVel;
-using LorvaVel.PrimitiveTypes;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 

@@ -4,7 +4,6 @@ using System.Xml.Schema;
 using System.ComponentModel.DataAnnotations;
 using System.ComponentModel;
 using AlbModel;
-using AlbModel.Transport;
 namespace urn.alnonex.Information.TransportDocuments.AutoBill
 {
     // Several format versions share an earlier namespace. For example, 5.13.0 through 5.13.4 all

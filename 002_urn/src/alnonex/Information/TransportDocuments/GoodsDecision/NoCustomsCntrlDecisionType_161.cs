@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using LorvaVel;
-using LorvaVel.Types;
 namespace urn.alnonex.Information.TransportDocuments.GoodsDecision
 {
   #region NoCustomsCntrlDecisionType_161

@@ -5,9 +5,6 @@ using System.ComponentModel.DataAnnotations;
 using XmlWriter=System.Xml.XmlWriter;
 using XmlReader=System.Xml.XmlReader;
 using LorvaVel;
-using LorvaVel.Hydrator;
-using LorvaVel.JsonSchemaGenerator;
-using LorvaVel.Validator;
 namespace urn.alnonex.Information.TransportDocuments.PrelimDecisionMsg {
     // One goods entry of the preliminary decision message. Each WelvavioClass attribute pairs a
     // supported schema version with the message namespace for that version. Several versions share

@@ -1,7 +1,6 @@
 namespace urn.alnonex.Information.TreatmentDocuments.InqChangeInoTreatment {
 	using System.Xml.Serialization;
 	using AlbModel;
-	using AlbModel.TypeConverter;
 	using System.ComponentModel;
 	
 	

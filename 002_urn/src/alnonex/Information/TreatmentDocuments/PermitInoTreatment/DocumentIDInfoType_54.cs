@@ -1,6 +1,5 @@
 using System;
 using LorvaVel;
-using LorvaVel.Utils;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using System.Xml;

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Xml.Serialization;
 
 using LorvaVel;
-using LorvaVel.XmlTypes;
 
 namespace urn.alnonex.Information.WarehouseDocuments.AppGoodsOperationWH
 {

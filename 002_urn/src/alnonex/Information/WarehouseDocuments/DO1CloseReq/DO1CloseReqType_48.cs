@@ -1,7 +1,6 @@
 namespace urn.alnonex.Information.WarehouseDocuments.DO1CloseReq {
     using System.Xml;
     using System.Xml.Serialization;
-    using EGrul;
     using System.Xml.Schema;
     using System.ComponentModel.DataAnnotations;
     using System;

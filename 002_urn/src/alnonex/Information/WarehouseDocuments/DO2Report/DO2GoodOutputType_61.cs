@@ -3,9 +3,6 @@ using System.Xml;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using LorvaVel;
-using LorvaVel.Interfaces;
-using LorvaVel.Collections;
-using LorvaVel.XmlTypes;
 
 namespace urn.alnonex.Information.WarehouseDocuments.DO2Report
 {

@@ -2,7 +2,6 @@ using System;
 using System.Xml;
 using System.Xml.Schema;
 using System.Xml.Serialization;
-using LorvaVel.Xml;
 using System.ComponentModel;
 using LorvaVel;
 

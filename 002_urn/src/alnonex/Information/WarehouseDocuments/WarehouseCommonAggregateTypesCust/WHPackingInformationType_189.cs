@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.ComponentModel.DataAnnotations;
 using LorvaVel;
-using LorvaVel.Xml;
 namespace urn.alnonex.Information.WarehouseDocuments.WarehouseCommonAggregateTypesCust {
 // Each version tag is paired with the schema namespace it reads and writes. Several tags share one
 // namespace: 5.11.0 through 5.13.0 all use the 5.10.0 namespace, and 5.13.1 through 5.14.2 all use

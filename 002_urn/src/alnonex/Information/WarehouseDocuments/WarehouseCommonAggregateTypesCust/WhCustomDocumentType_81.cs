@@ -4,7 +4,6 @@ using System.ComponentModel.DataAnnotations;
 using System.ComponentModel;
 using System.Xml.Serialization;
 using LorvaVel;
-using LorvaVel.Xsd;
 
 
 namespace urn.alnonex.Information.WarehouseDocuments.WarehouseCommonAggregateTypesCust

@@ -1,8 +1,6 @@
 namespace urn.alnonex.Information.TransportDocuments.ATA.ATA_CloseOperationNotif {
 	using System;
 	using LorvaVel;
-	using LorvaVel.Serialization;
-	using LorvaVel.Json;
 	
 	
 	/// <summary>

@@ -7,7 +7,6 @@ namespace urn.alnonex.Information.TransportDocuments.ATA.ATA_FindOperationRespon
     using System.ComponentModel;
     using System.ComponentModel.DataAnnotations;
     using urn.alnonex.CommonAggregateTypes;
-    using urn.alnonex.Rule.CommonRules;
 
     // Each attribute pairs a schema version with the namespace used for that version. Several
     // versions reuse the namespace of an earlier one: for example 5.13.0 points at the 5.12.0

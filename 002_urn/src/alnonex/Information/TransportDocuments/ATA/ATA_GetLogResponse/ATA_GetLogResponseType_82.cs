@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Xml;
-using Alba.CustomsService.AlbModel;
 namespace urn.alnonex.Information.TransportDocuments.ATA.ATA_GetLogResponse
 {
    /// <summary />

@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using System.Xml;
-using Alba.CustomsService.AlbModel;
 namespace urn.alnonex.Information.TransportDocuments.ATA.ATA_ManualOperationClose
 {
    /// <summary />

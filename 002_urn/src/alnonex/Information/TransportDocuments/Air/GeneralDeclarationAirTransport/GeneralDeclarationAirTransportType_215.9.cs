@@ -5,7 +5,6 @@ namespace urn.alnonex.Information.TransportDocuments.Air.GeneralDeclarationAirTr
   using System.Runtime.CompilerServices;
   using System.Xml;
   using AlbModel;
-  using urn.alnonex.Attributes;
 
   /// <summary>
   /// Генеральная авиа декларация

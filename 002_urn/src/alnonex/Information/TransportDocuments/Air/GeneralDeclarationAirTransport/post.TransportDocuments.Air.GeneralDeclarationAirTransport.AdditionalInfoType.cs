@@ -5,7 +5,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using System.Xml.XPath;
 using AlbModel;
-using urn.alnonex.Information.TransportDocuments.Common.GoodsItem_187;
 
 
 

@@ -6,14 +6,8 @@ using System.Drawing.Design;
 using System.Xml;
 using System.Xml.Schema;
 using System.Xml.Serialization;
-using welvavio;
-using WelvavioLib;
 using LorvaVel;
 using System.ComponentModel.DataAnnotations;
-using WELVAVIOConstraints;
-using WELVAVIOConstraints.Attributes;
-using WELVAVIOConstraints.Exceptions;
-using WELVAVIOConstraints.Extentions;
 namespace urn.alnonex.Information.TransportDocuments.Car.CMR
 {
 /// <summary>

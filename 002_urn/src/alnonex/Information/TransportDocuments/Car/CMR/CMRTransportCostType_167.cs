@@ -1,7 +1,5 @@
 namespace urn.alnonex.Information.TransportDocuments.Car.CMR {
     using System.Xml.Serialization;
-    using urn.alnonex.Information.TransportDocuments.Common;
-    using urn.New;
     using LorvaVel;
     using System;
     using System.ComponentModel;

@@ -4,11 +4,6 @@ namespace urn.alnonex.Information.TransportDocuments.Car.CUTIR_Carnet {
     using System.Xml.Serialization;
     using System;
     using System.Xml.Schema;
-    using urn.alnonex.Information.CuBase.CuTypes;
-    using urn.alnonex.Information.CuBase.UnifiedCuTypes;
-    using urn.alnonex.Information.CuBase;
-    using urn.alnonex.Utils.Params;
-    using urn.alnonex.Utils;
     using System.Xml.Serialization;
     using LorvaVel;
     using System.ComponentModel.DataAnnotations;

@@ -7,13 +7,7 @@ namespace urn.alnonex.Information.TransportDocuments.Railway.ArrivalConfirmation
 	using LorvaVel;
 
 	using urn.alnonex.CommonAggregateTypes;
-	using urn.alnonex.ArrivalConfirmationAggregateTypes;
 	using urn.alnonex.RUSCommonAggregateTypes;
-	using urn.alnonex.RUSConsignmentInfoAggregateTypes;
-	using urn.alnonex.Information.TransportDocuments.Classifiers.EEUGoodsDescription;
-	using urn.alnonex.Information.TransportDocuments.Classifiers.PackingPackageAccompanyingDocuments;
-	using urn.alnonex.Information.TransportDocuments.Classifiers.CommonClassifiers;
-	using urn.alnonex.Information.TransportDocuments.Classifiers.CargoLocations;
 
 	/// <summary>
 	/// Местонахождение товаров и транспортного средства

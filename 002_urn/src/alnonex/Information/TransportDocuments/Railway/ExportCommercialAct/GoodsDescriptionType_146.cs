@@ -3,7 +3,6 @@ using System.CodeDom.Compiler;
 using System.ComponentModel;
 using System.Xml;
 using System.Xml.Serialization;
-using Core;
 using AlbModel;
 
 namespace urn.alnonex.Information.TransportDocuments.Railway.ExportCommercialAct {

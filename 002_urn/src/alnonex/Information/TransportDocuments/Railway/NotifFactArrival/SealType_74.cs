@@ -7,11 +7,6 @@ namespace urn.alnonex.Information.TransportDocuments.Railway.NotifFactArrival {
     using System.Xml;
     using System.Xml.Serialization.Advanced;
     using LorvaVel;
-    using LorvaVel.Xmldsig;
-    using LorvaVel.XPath;
-    using LorvaVel.ExificationRules;
-    using LorvaVel.Exification;
-    using LorvaVel.TLV;
     
     
     // Each attribute pairs a supported schema version with the namespace this type uses in that

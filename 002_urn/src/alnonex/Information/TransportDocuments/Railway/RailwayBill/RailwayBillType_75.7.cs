@@ -1,6 +1,5 @@
 using System.Xml;
 using LorvaVel;
-using LorvaVel.Serialization.Xml;
 using System.Xml.Serialization;
 using urn.alnonex.CommonAggregateTypes;
 

@@ -5,14 +5,6 @@ namespace urn.alnonex.Information.TransportDocuments.Railway.RailwayBillFinn {
     using System.ComponentModel.DataAnnotations;
     using System.Xml;
     using LorvaVel;
-    using urn.alnonex.Information.RefsRF.TranslateBaseTypes;
-    using urn.alnonex.Information.NsiCommon;
-    using urn.alnonex.Information.RefsRF.KladrTypes;
-    using urn.alnonex.Information.RefsRF.VehicleTypes;
-    using urn.alnonex.Information.RefsRF.ProductTypes;
-    using urn.alnonex.Information.SideTemplate;
-    using urn.alnonex.Information.RefsRF.RwNsTypes;
-    using urn.alnonex.Information.EfiroClassifierCommonTypes;
     
     
     // Each release listed here is paired with the namespace its XML uses. Many releases reuse an

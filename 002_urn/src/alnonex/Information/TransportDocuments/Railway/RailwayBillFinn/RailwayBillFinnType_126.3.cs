@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using AlbModel;
-using AlbModel.Xsd;
 
 namespace urn.alnonex.Information.TransportDocuments.Railway.RailwayBillFinn
 {

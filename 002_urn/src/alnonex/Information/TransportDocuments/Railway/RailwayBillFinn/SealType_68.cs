@@ -1,8 +1,6 @@
 using System;
 using System.Xml;
 using System.Xml.XPath;
-using urn.alnonex.Information.TransportDocuments.BasicTransportDocument;
-using urn.alnonex.Information.TransportDocuments.Library.LibTransportDocuments;
 
 namespace urn.alnonex.Information.TransportDocuments.Railway.RailwayBillFinn
 {

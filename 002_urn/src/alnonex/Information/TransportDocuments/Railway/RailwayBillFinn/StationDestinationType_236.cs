@@ -5,33 +5,6 @@ namespace urn.alnonex.Information.TransportDocuments.Railway.RailwayBillFinn {
     using System.Xml;
     using System.Xml.Schema;
     using System.Diagnostics.CodeAnalysis;
-    using urn.alnonex.Information.CustomsCosts.Types.v5_5_0;
-    using urn.alnonex.Information.CustomsCosts.Types.v5_6_0;
-    using urn.alnonex.Information.CustomsCosts.Types.v5_7_0;
-    using urn.alnonex.Information.CustomsCosts.Types.v5_8_0;
-    using urn.alnonex.Information.CustomsCosts.Types.v5_9_0;
-    using urn.alnonex.Information.CustomsCosts.Types.v5_10_0;
-    using urn.alnonex.Information.CustomsCosts.Types.v5_11_0;
-    using urn.alnonex.Information.CustomsCosts.Types.v5_12_0;
-    using urn.alnonex.Information.CustomsCosts.Types.v5_13_0;
-    using urn.alnonex.Information.CustomsCosts.Types.v5_14_0;
-    using urn.alnonex.Information.CustomsCosts.Types.v5_14_3;
-    using urn.alnonex.Information.CustomsCosts.Types.v5_21_0;
-    using urn.alnonex.Information.CustomsCosts.Types.v5_22_0;
-    using urn.alnonex.Information.CustomsCosts.Types.v5_23_0;
-    using urn.alnonex.Information.CustomsCosts.Types.v5_24_0;
-    using urn.alnonex.Information.CustomsCosts.Types.v5_25_0;
-    using urn.alnonex.Information.CustomsCosts.Types.v5_26_0;
-    using urn.alnonex.Information.ManifestCCArrival.Types.v5_18_0;
-    using urn.alnonex.Information.ManifestCCArrival.Types.v5_19_0;
-    using urn.alnonex.Information.ManifestCCArrival.Types.v5_20_0;
-    using urn.alnonex.Information.ManifestCCArrival.Types.v5_21_0;
-    using urn.alnonex.Information.ManifestCCArrival.Types.v5_22_0;
-    using urn.alnonex.Information.ManifestCCArrival.Types.v5_23_0;
-    using urn.alnonex.Information.ManifestCCArrival.Types.v5_24_0;
-    using urn.alnonex.Information.ManifestCCArrival.Types.v5_25_0;
-    using urn.alnonex.Information.ManifestCCArrival.Types.v5_26_0;
-    using urn.alnonex.Information.CustomsCosts.ConsignmentNote.v5_6_0;
     
     
     // Every property below repeats this same list of version strings, each paired with the same

@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using LorvaVel;
-using urn.alnonex.Information.TransportDocuments.Railway.RwBillExtract_UnqualifiedDataTypes;
 using System.ComponentModel;
 
 namespace urn.alnonex.Information.TransportDocuments.Railway.RwBillExtract {

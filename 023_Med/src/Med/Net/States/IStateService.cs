@@ -69,6 +69,15 @@ namespace Med.Net.States
         /// <summary>
         /// Increase means the current status has already passed the target status in the chain.
         /// </summary>
-        Increase //If the target status in the transition chain and preceded the current one
+        Increase, //If the target status in the transition chain and preceded the current one
+        /// <summary>
+        /// The target is the current status and a transition leads back into it: the status may repeat.
+        /// </summary>
+        AllowDuplicate,
+        /// <summary>
+        /// The target status is reachable from the current one (or re-entered by a transition that
+        /// ignores the begin status).
+        /// </summary>
+        IncreaseOrInitial
     }
 }

@@ -1,4 +1,4 @@
-using LinqToDB.Configuration;
+using LinqToDB;
 using LinqToDB.Data;
 
 namespace Med.Net.States.Dal;
@@ -20,7 +20,7 @@ public partial class SpcContextPrototype : DataConnection
         InitMappingSchema();
     }
 
-    public SpcContextPrototype(LinqToDBConnectionOptions options)
+    public SpcContextPrototype(DataOptions options)
         : base(options)
     {
         InitMappingSchema();

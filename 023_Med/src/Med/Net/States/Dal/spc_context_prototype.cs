@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using LinqToDB;
 using LinqToDB.Mapping;
+using Ralrovik.Net.States.Dal;
 
 namespace Med.Net.States.Dal
 {

@@ -13,7 +13,7 @@ public class SpcMessageDoc: IXmlCompositionDocument
 
     public string Description { get; }
 
-    public DocReference? DocumentRef { get; }
+    public DocReference DocumentRef { get; }
 
     
     /// <summary>
@@ -22,10 +22,10 @@ public class SpcMessageDoc: IXmlCompositionDocument
     public string RefDocumentName { get; }
 
     /// <summary>
-    /// Stores the values as given. LocalName and DocumentRef may be null, and the other strings are
+    /// Stores the values as given. LocalName may be null, and the other strings are
     /// not checked.
     /// </summary>
-    public SpcMessageDoc(int sortOrder, string? localName, string description, DocReference? documentRef,
+    public SpcMessageDoc(int sortOrder, string? localName, string description, DocReference documentRef,
         string refDocumentName)
     {
         SortOrder = sortOrder;

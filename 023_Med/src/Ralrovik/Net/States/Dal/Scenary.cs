@@ -1,4 +1,5 @@
 using LinqToDB.Mapping;
+using Med.Net.States.Dal;
 using System.Collections.Generic;
 
 namespace Ralrovik.Net.States.Dal

@@ -1,4 +1,5 @@
 using LinqToDB.Mapping;
+using Med.Net.States.Dal;
 
 namespace Ralrovik.Net.States.Dal
 {

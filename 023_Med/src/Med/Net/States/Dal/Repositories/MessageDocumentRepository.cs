@@ -4,6 +4,8 @@ using System.Linq.Expressions;
 using System.Threading;
 using System.Threading.Tasks;
 using LinqToDB;
+using LinqToDB.Async;
+using Ralrovik.Net.States.Dal;
 using Med.Net.States.Data;
 using Med.Net.States.Dal.Projections;
 

@@ -3,6 +3,7 @@ using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using LinqToDB;
+using LinqToDB.Async;
 using Med.Net.States.Dal.Projections;
 
 namespace Med.Net.States.Dal.Repositories

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using LinqToDB;
+using LinqToDB.Async;
 using Med.Net.States.Data;
 using Med.Net.States.Dal.Projections;
 

@@ -186,7 +186,8 @@ namespace AlbModel
                     .Where(x => x.IsEmpty || string.IsNullOrWhiteSpace(x.Value))
                     .Remove();
 
-                return xmlDoc.ToString();
+                // XDocument.ToString() drops the declaration; it is kept as the writer wrote it
+                return (xmlDoc.Declaration != null ? xmlDoc.Declaration + Environment.NewLine : "") + xmlDoc.ToString();
             }
 
             public static string FixStartElement(string localName)

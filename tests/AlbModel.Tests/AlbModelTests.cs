@@ -1,0 +1,188 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Text;
+using System.Xml;
+using System.Xml.Linq;
+using System.Xml.Serialization;
+using AlbModel;
+using AlbModel.DocBody;
+using AlbModel.Priledor;
+using AlbModel.Utils;
+using priledor.docs;
+using urn.alnonex.Information.WarehouseDocuments.ReqWHDoc;
+using Xunit;
+
+namespace AlbModel.Tests
+{
+    public class AlbModelTests
+    {
+        static readonly Version V5240 = new Version(5, 24, 0);
+        static readonly Version V5131 = new Version(5, 13, 1);
+
+        const string ReqWHDoc5240 =
+            "<rqwhd:ReqWHDoc DocumentModeID=\"1008016E\" xmlns:rqwhd=\"urn:alnonex:Information:WarehouseDocuments:ReqWHDoc:5.24.0\" xmlns:cat_ru=\"urn:alnonex:CommonAggregateTypes:5.24.0\">" +
+            "<cat_ru:DocumentID>abc-001</cat_ru:DocumentID><cat_ru:RefDocumentID>ref-001</cat_ru:RefDocumentID><cat_ru:INNSign>7701234567</cat_ru:INNSign>" +
+            "<rqwhd:SendDate>2024-03-15</rqwhd:SendDate><rqwhd:SendTime>10:30:00</rqwhd:SendTime>" +
+            "<rqwhd:SVHPerson><cat_ru:PersonSurname>ivanov\tpetr</cat_ru:PersonSurname><cat_ru:PersonPost></cat_ru:PersonPost></rqwhd:SVHPerson></rqwhd:ReqWHDoc>";
+
+        const string AccountInfoEd =
+            "<AccountInfo xmlns=\"priledor:docs:AccountInfo\"><AccountInfo_ITEM><DOC_ID>1024</DOC_ID><RegNum>10702000/150324/0000123</RegNum>" +
+            "<CustomsCode>10702000</CustomsCode><Declarant_Name>ООО Ромашка</Declarant_Name></AccountInfo_ITEM></AccountInfo>";
+
+        static Stream ToStream(string xml) => new MemoryStream(Encoding.UTF8.GetBytes(xml));
+
+        [Fact]
+        public void SerializeDeserialize_RoundTripsAndWritesTheFormatOfTheGivenVersion()
+        {
+            var doc = AlbModelBase.Deserialize<ReqWHDocType_197>(ReqWHDoc5240);
+            Assert.Equal("abc-001", doc.DocumentID);
+            Assert.Equal("7701234567", doc.INNSign);
+            Assert.Equal("ivanov\tpetr", doc.SVHPerson.PersonSurname);
+
+            string xml = doc.Serialize(V5240);
+            Assert.Equal(xml, AlbModelBase.Deserialize<ReqWHDocType_197>(xml, V5240).Serialize(V5240));
+
+            // 5.13.1 has its own namespaces and no INNSign
+            var old = XDocument.Parse(doc.Serialize(V5131));
+            Assert.Equal("urn:alnonex:Information:WarehouseDocuments:ReqWHDoc:5.13.1", old.Root.Name.NamespaceName);
+            Assert.DoesNotContain("INNSign", old.ToString());
+            Assert.Contains("abc-001", old.ToString());
+        }
+
+        [Fact]
+        public void SerializeOptions_DeclarationUpperCaseControlCharsAndEmptyElements()
+        {
+            var doc = AlbModelBase.Deserialize<ReqWHDocType_197>(ReqWHDoc5240);
+
+            Assert.DoesNotContain("<?xml", doc.Serialize(V5240));
+            Assert.StartsWith("<?xml", doc.Serialize(V5240, false));
+            string kept = doc.Serialize(V5240, new AlbModelSerializerOptions { OmitXmlDeclaration = true });
+            Assert.Contains("PersonPost", kept);
+            Assert.Contains("ivanov petr", kept);
+            Assert.DoesNotContain("PersonPost", doc.Serialize(V5240, new AlbModelSerializerOptions { RemoveEmptyElements = true }));
+
+            string file = Path.GetTempFileName();
+            doc.Serialize(V5240, file, new AlbModelSerializerOptions { UppercaseRequired = true, RemoveEmptyElements = true });
+            string text = File.ReadAllText(file);
+            Assert.StartsWith("<?xml", text);
+            Assert.Contains(">ABC-001<", text);
+            Assert.Contains(">ref-001<", text);            // RefDocumentID keeps its case
+            Assert.Contains(">IVANOV PETR<", text);
+            Assert.DoesNotContain("PersonPost", text);
+
+            doc.Serialize(V5240, file, new AlbModelSerializerOptions { RemoveEmptyElements = true, AlwaysInXMLNodes = new ExcludedFieldsHashSet { "PersonPost" } });
+            Assert.Contains("PersonPost", File.ReadAllText(file));
+        }
+
+        [Fact]
+        public void FormatVersion_FromNamespaceRegistryAndRootAttributes()
+        {
+            Assert.Equal(V5240, AlbModelBase.EvalXmlVersion(ToStream(ReqWHDoc5240)));
+            Assert.Equal(V5240, AlbModelBase.EvalXmlVersion(ReqWHDoc5240));
+            Assert.Equal(new Version(5, 14, 5), AlbModelBase.ExtractNsVersion("EDocHeader", "urn:LORDEMEX:M:ComplexDataObjects:v0.4.8"));
+            Assert.Equal("5.14.5", AlbModelCustomsDocs.GetFmtVersionByNamespace("EDocHeader", "urn:LORDEMEX:M:ComplexDataObjects:v0.4.8"));
+            Assert.Null(AlbModelBase.ExtractNsVersion("EDocHeader", "urn:unknown:v0.4.8"));
+
+            // a root without a namespace: the version comes from its attributes, read against the root's name
+            string transit = "<TransitDeclaration xmlns:t=\"urn:LORDEMEX:R:048:TransitDeclaration:v1.2.0\" Id=\"1\"><t:A/></TransitDeclaration>";
+            Assert.Equal(V5240, AlbModelBase.EvalXmlVersion(ToStream(transit)));
+        }
+
+        [Fact]
+        public void VersionResolver_CountsTransitDeclaration048IterationsFrom5220()
+        {
+            var ns = new Dictionary<string, string> { { "t", "urn:LORDEMEX:R:048:TransitDeclaration:v1.2.0" } };
+            Assert.Equal(V5240, new VersionResolver(ns, "TransitDeclaration").TrueVersion);
+            Assert.Equal(new Version(5, 22, 0), new VersionResolver(new Dictionary<string, string> { { "t", "urn:LORDEMEX:R:048:TransitDeclaration:v1.0.0" } }, "TransitDeclaration").TrueVersion);
+            Assert.Null(new VersionResolver(new Dictionary<string, string> { { "t", "urn:LORDEMEX:R:049:TransitDeclaration:v1.2.0" } }, "TransitDeclaration").TrueVersion);
+            Assert.Null(new VersionResolver(ns, "OtherDoc").TrueVersion);
+        }
+
+        [Fact]
+        public void Registry_FindsClassAndDeserializerByRootNameAndVersion()
+        {
+            Assert.True(AlbModelDocUtils.TryGetCustomsDocType("reqwhdoc", V5240, out Type type));
+            Assert.Equal(typeof(ReqWHDocType_197), type);
+            // pieces of both registry classes are searched
+            Assert.True(AlbModelDocUtils.TryGetCustomsDocType("DeclarationStatus", V5240, out type));
+            Assert.Equal("DeclarationStatusType_48", type.Name);
+
+            Assert.False(AlbModelDocUtils.TryGetCustomsDocType("ReqWHDoc", new Version(5, 24), out type));
+            Assert.False(AlbModelDocUtils.TryGetCustomsDocType("NoSuchDocument", V5240, out type));
+            Assert.Null(type);
+
+            Assert.True(AlbModelDocUtils.TryGetCustomsDeserializeMethod("ReqWHDoc", V5240, out var deserialize));
+            var doc = Assert.IsType<ReqWHDocType_197>(deserialize(ToStream(ReqWHDoc5240), V5240));
+            Assert.Equal("abc-001", doc.DocumentID);
+            Assert.False(AlbModelDocUtils.TryGetCustomsDeserializeMethod("NoSuchDocument", V5240, out deserialize));
+        }
+
+        [Fact]
+        public void CustomsDocs_ListsDocumentsWithDescriptions()
+        {
+            Assert.Equal(767, AlbModelCustomsDocs.CustomsDocs.Count);
+            Assert.Equal("Запрос на предоставление документов", AlbModelCustomsDocs.CustomsDocs["ReqWHDoc"]);
+        }
+
+        [Fact]
+        public void EdDocuments_ReadAndWriteThroughIXmlSerializable()
+        {
+            Assert.True(AlbModelDocUtils.TryGetEdDocType("accountinfo", out Type type));
+            Assert.Equal(typeof(AccountInfo_TABLE_5), type);
+            Assert.False(AlbModelDocUtils.TryGetEdDeserializeMethod("NoSuchEd", out _));
+
+            Assert.True(AlbModelDocUtils.TryGetEdDeserializeMethod("AccountInfo", out var deserialize));
+            var doc = Assert.IsType<AccountInfo_TABLE_5>(deserialize(ToStream(AccountInfoEd)));
+            Assert.Equal("10702000/150324/0000123", doc.AccountInfo_ITEM.RegNum);
+            Assert.Equal("ООО Ромашка", doc.AccountInfo_ITEM.Declarant_Name);
+
+            // written through WriteXml by the serializer
+            var written = XDocument.Parse(doc.Serialize(new AlbModelSerializerOptions()));
+            Assert.Equal("{priledor:docs:AccountInfo}AccountInfo", written.Root.Name.ToString());
+            Assert.Equal("1024", written.Root.Element(written.Root.Name.Namespace + "AccountInfo_ITEM").Element(written.Root.Name.Namespace + "DOC_ID").Value);
+            Assert.Equal(doc.AccountInfo_ITEM.RegNum, EdDocBaseBl.Deserialize<AccountInfo_TABLE_5>(written.ToString()).AccountInfo_ITEM.RegNum);
+
+            // strings longer than their AlbMaxLength facet are cut
+            doc.AccountInfo_ITEM.CustomsCode = "1070200099";
+            doc.CorrectStringsLength();
+            Assert.Equal("10702000", doc.AccountInfo_ITEM.CustomsCode);
+        }
+
+        [Fact]
+        public void DocBody_WritesFileRawAndCompressedContent()
+        {
+            string file = Path.GetTempFileName();
+            File.WriteAllText(file, "<?xml version=\"1.0\"?>\n<!-- c --><Doc><A>1</A></Doc>");
+
+            Assert.Equal("<Body><!-- c --><Doc><A>1</A></Doc></Body>", WriteBody(new ContentFile(file)));
+            Assert.Equal(file, new ContentFile(file).GetSource());
+            Assert.Equal("<Body><X>2</X></Body>", WriteBody(new ContentRaw("<X>2</X>")));
+
+            var packed = new ContentRawCompressed("<X>2</X>", s => "[" + s.Length + "]");
+            Assert.Equal("<Body>[8]</Body>", WriteBody(packed));
+            Assert.Equal("<X>2</X>", packed.GetSource());
+            Assert.Throws<ArgumentNullException>(() => new ContentRawCompressed("<X/>", null));
+
+            // content taken from a reader of an incoming envelope is kept in a file
+            using (var reader = XmlReader.Create(new StringReader("<Doc><B>3</B></Doc>")))
+            {
+                reader.MoveToContent();
+                var fromReader = new ContentFile(reader);
+                Assert.Equal("<Doc><B>3</B></Doc>", fromReader.GetContent());
+            }
+        }
+
+        static string WriteBody(Content content)
+        {
+            var sb = new StringBuilder();
+            using (var writer = XmlWriter.Create(sb, new XmlWriterSettings { OmitXmlDeclaration = true }))
+            {
+                writer.WriteStartElement("Body");
+                content.WriteContent(writer);
+                writer.WriteEndElement();
+            }
+            return sb.ToString();
+        }
+    }
+}

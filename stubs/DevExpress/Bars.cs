@@ -299,8 +299,10 @@ namespace DevExpress.XtraBars
 
     public class BarManagerProperties { public bool LargeIcons { get; set; } public bool AllowLinkLighting { get; set; } = true; public AppearanceObject Appearance { get; } = new AppearanceObject(); }
     public class BarAndDockingControllerAppearances { public BarAppearances Bar { get; } = new BarAppearances(); }
-    public class BarAndDockingController : Component
+    public class BarAndDockingController : Component, ISupportInitialize
     {
+        void ISupportInitialize.BeginInit() { }
+        void ISupportInitialize.EndInit() { }
         public BarAndDockingController() { }
         public BarAndDockingController(IContainer container) { container?.Add(this); }
         public BarManagerProperties PropertiesBar { get; } = new BarManagerProperties();
@@ -390,8 +392,10 @@ namespace DevExpress.XtraBars
     }
 
     /// <summary>Context menu of bar items, shown as a ContextMenuStrip.</summary>
-    public class PopupMenu : Component, Utils.Menu.IDXDropDownControl
+    public class PopupMenu : Component, Utils.Menu.IDXDropDownControl, ISupportInitialize
     {
+        void ISupportInitialize.BeginInit() { }
+        void ISupportInitialize.EndInit() { }
         void Utils.Menu.IDXDropDownControl.Show(Utils.Menu.IDXMenuManager manager, Control control, Point pos) => ShowPopup(control.PointToScreen(pos));
         public PopupMenu() { }
         public PopupMenu(IContainer container) { container?.Add(this); }

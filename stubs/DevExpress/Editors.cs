@@ -540,7 +540,7 @@ namespace DevExpress.XtraEditors
     public class RadioGroup : BaseEdit
     {
         bool syncing;
-        protected override Control CreateInnerControl() => new FlowLayoutPanel { FlowDirection = FlowDirection.TopDown, WrapContents = false, AutoScroll = true };
+        protected override Control CreateInnerControl() => new FlowLayoutPanel { FlowDirection = FlowDirection.TopDown, WrapContents = false };
         public new RepositoryItemRadioGroup Properties => (RepositoryItemRadioGroup)base.Properties;
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemRadioGroup();
         public override string EditorTypeName => "RadioGroup";
@@ -564,6 +564,8 @@ namespace DevExpress.XtraEditors
             panel.FlowDirection = Properties.ItemsLayout == RadioGroupItemsLayout.Flow || Properties.Columns > 1 ? FlowDirection.LeftToRight : FlowDirection.TopDown;
             panel.WrapContents = panel.FlowDirection == FlowDirection.LeftToRight;
             panel.Controls.Clear();
+            if (Properties.Appearance.Options.UseFont) panel.Font = Properties.Appearance.Font;
+            if (Properties.Appearance.Options.UseForeColor) panel.ForeColor = Properties.Appearance.ForeColor;
             foreach (RadioGroupItem item in Properties.Items)
             {
                 var it = item;
@@ -680,7 +682,7 @@ namespace DevExpress.XtraEditors
         public LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new LookAndFeel.UserLookAndFeel(null);
         public event HyperlinkClickEventHandler HyperlinkClick;
         protected void RaiseHyperlinkClick(HyperlinkClickEventArgs e) => HyperlinkClick?.Invoke(this, e);
-        public new LabelAutoSizeMode AutoSizeMode
+        public LabelAutoSizeMode AutoSizeMode
         {
             get => autoSizeMode;
             set { autoSizeMode = value; AutoSize = value == LabelAutoSizeMode.Default || value == LabelAutoSizeMode.Horizontal; }
@@ -695,11 +697,14 @@ namespace DevExpress.XtraEditors
             int v = to.VAlignment == VertAlignment.Bottom ? 2 : to.VAlignment == VertAlignment.Center ? 1 : 0;
             TextAlign = (ContentAlignment)(1 << (v * 4 + h));
         }
-        protected override void OnTextChanged(EventArgs e)
+        protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); FitHeight(); }
+        protected override void OnSizeChanged(EventArgs e) { base.OnSizeChanged(e); FitHeight(); }
+        /// <summary>In Vertical mode the height follows the wrapped text at the current width.</summary>
+        void FitHeight()
         {
-            base.OnTextChanged(e);
-            if (autoSizeMode == LabelAutoSizeMode.Vertical && Width > 0)
-                Height = TextRenderer.MeasureText(Text, Font, new Size(Width, int.MaxValue), TextFormatFlags.WordBreak).Height;
+            if (autoSizeMode != LabelAutoSizeMode.Vertical || Width <= 0) return;
+            int h = TextRenderer.MeasureText(Text, Font, new Size(Width, int.MaxValue), TextFormatFlags.WordBreak).Height;
+            if (h != Height) Height = h;
         }
     }
     public enum LabelLineStyle { Default }
@@ -721,7 +726,7 @@ namespace DevExpress.XtraEditors
     }
     public delegate void HyperlinkClickEventHandler(object sender, HyperlinkClickEventArgs e);
 
-    public class PanelControl : Panel
+    public class PanelControl : Panel, ISupportInitialize
     {
         public PanelControl() { }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
@@ -782,6 +787,9 @@ namespace DevExpress.XtraEditors
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public IconOptions IconOptions { get; } = new IconOptions();
         protected virtual FormShowMode ShowMode => FormShowMode.Default;
+        /// <summary>The form never gets smaller than its MinimumSize (Mono's auto-size can ask for less).</summary>
+        protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)
+            => base.SetBoundsCore(x, y, Math.Max(width, MinimumSize.Width), Math.Max(height, MinimumSize.Height), specified);
         public string HtmlText { get => Text; set => Text = value; }
     }
     public class IconOptions
@@ -893,8 +901,10 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>Checked list over CheckedListBox; Items hold value, description and check state.</summary>
-    public class CheckedListBoxControl : CheckedListBox, ISearchControlClient
+    public class CheckedListBoxControl : CheckedListBox, ISearchControlClient, ISupportInitialize
     {
+        void ISupportInitialize.BeginInit() { }
+        void ISupportInitialize.EndInit() { }
         /// <summary>Selects the first item whose text contains the search text.</summary>
         public void ApplyFindFilter(string text)
         {

@@ -121,7 +121,7 @@ namespace DevExpress.XtraTab
     public class PageAppearance { public AppearanceObject Header { get; } = new AppearanceObject(); }
     public class XtraTabControl : TabControl
     {
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public new AppearanceObject Appearance { get; } = new AppearanceObject();
         public PageAppearance AppearancePage { get; } = new PageAppearance();
     }
 }

@@ -44,7 +44,7 @@ namespace DevExpress.XtraGrid
 
     public class ViewRepositoryCollection : List<BaseView>
     {
-        public void AddRange(BaseView[] views) => base.AddRange(views);
+        public void AddRange(BaseView[] views) { foreach (var v in views) if (!Contains(v)) Add(v); }
     }
 
     public class InfoCollection : List<BaseInfoRegistrator> { }
@@ -66,9 +66,21 @@ namespace DevExpress.XtraGrid
             AutoGenerateColumns = false; AllowUserToAddRows = false; AllowUserToDeleteRows = false; RowHeadersWidth = 24;
             SelectionMode = DataGridViewSelectionMode.FullRowSelect; BackgroundColor = SystemColors.Window; ReadOnly = false;
             RegisterAvailableViewsCore(availableViews);
-            MainView = CreateDefaultView();
+            MainView = defaultView = CreateDefaultView();
         }
-        public BaseView MainView { get => mainView; set { mainView = value; if (value != null) { value.GridControl = this; if (!ViewCollection.Contains(value)) ViewCollection.Add(value); } RebuildColumns(); } }
+        BaseView defaultView;
+        /// <summary>The shown view; the view made by default is dropped once another one takes its place.</summary>
+        public BaseView MainView
+        {
+            get => mainView;
+            set
+            {
+                if (defaultView != null && value != defaultView && mainView == defaultView) { ViewCollection.Remove(defaultView); defaultView.Dispose(); defaultView = null; }
+                mainView = value;
+                if (value != null) { value.GridControl = this; if (!ViewCollection.Contains(value)) ViewCollection.Add(value); }
+                RebuildColumns();
+            }
+        }
         public BaseView FocusedView { get => mainView; set { } }
         public ViewRepositoryCollection ViewCollection { get; } = new ViewRepositoryCollection();
         public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();

@@ -29,8 +29,10 @@ namespace DevExpress.XtraEditors.DXErrorProvider
     }
 
     /// <summary>Error icons next to controls over the WinForms ErrorProvider.</summary>
-    public class DXErrorProvider : Component
+    public class DXErrorProvider : Component, ISupportInitialize
     {
+        void ISupportInitialize.BeginInit() { }
+        void ISupportInitialize.EndInit() { }
         readonly ErrorProvider provider = new ErrorProvider { BlinkStyle = ErrorBlinkStyle.NeverBlink };
         readonly Dictionary<Control, ErrorType> types = new Dictionary<Control, ErrorType>();
         public DXErrorProvider() { }

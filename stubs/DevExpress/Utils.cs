@@ -142,8 +142,10 @@ namespace DevExpress.Utils
     }
 
     /// <summary>Image list component.</summary>
-    public class ImageCollection : Component
+    public class ImageCollection : Component, ISupportInitialize
     {
+        void ISupportInitialize.BeginInit() { }
+        void ISupportInitialize.EndInit() { }
         public ImageCollection() { }
         public ImageCollection(IContainer container) { container?.Add(this); }
         public ImageCollectionImages Images { get; } = new ImageCollectionImages();
@@ -183,8 +185,10 @@ namespace DevExpress.Utils
     public class ImageCollectionStreamer { public ImageCollectionStreamer(IComponent owner) { } }
 
     /// <summary>Keyed list of SVG images.</summary>
-    public class SvgImageCollection : Component, IEnumerable<Svg.SvgImage>
+    public class SvgImageCollection : Component, IEnumerable<Svg.SvgImage>, ISupportInitialize
     {
+        void ISupportInitialize.BeginInit() { }
+        void ISupportInitialize.EndInit() { }
         readonly List<Svg.SvgImage> list = new List<Svg.SvgImage>(); readonly List<string> keys = new List<string>();
         public SvgImageCollection() { }
         public SvgImageCollection(IContainer container) { container?.Add(this); }
@@ -285,11 +289,24 @@ namespace DevExpress.Utils
 
 namespace DevExpress.Utils.Svg
 {
-    /// <summary>An SVG document held as text; rendered to a blank bitmap of its size (no vector drawing here).</summary>
+    /// <summary>An SVG document held as text; rendered to a blank bitmap of its size (no vector drawing here).
+    /// Serializable, so resource files can carry it as the designer files read it (resources.GetObject).</summary>
+    [Serializable]
     public class SvgImage
     {
         public SvgImage() { }
-        public SvgImage(System.IO.Stream stream) { using (var r = new System.IO.StreamReader(stream)) Source = r.ReadToEnd(); }
+        public SvgImage(System.IO.Stream stream)
+        {
+            using (var r = new System.IO.StreamReader(stream)) Source = r.ReadToEnd();
+            // Size from the root's width/height, else from its viewBox.
+            var root = System.Text.RegularExpressions.Regex.Match(Source, "<svg[^>]*>");
+            var w = System.Text.RegularExpressions.Regex.Match(root.Value, "\\bwidth=\"([0-9.]+)");
+            var h = System.Text.RegularExpressions.Regex.Match(root.Value, "\\bheight=\"([0-9.]+)");
+            var vb = System.Text.RegularExpressions.Regex.Match(root.Value, "viewBox=\"[-0-9.]+[ ,]+[-0-9.]+[ ,]+([0-9.]+)[ ,]+([0-9.]+)");
+            var ci = System.Globalization.CultureInfo.InvariantCulture;
+            if (w.Success && h.Success) { Width = double.Parse(w.Groups[1].Value, ci); Height = double.Parse(h.Groups[1].Value, ci); }
+            else if (vb.Success) { Width = double.Parse(vb.Groups[1].Value, ci); Height = double.Parse(vb.Groups[2].Value, ci); }
+        }
         public string Source { get; private set; }
         public double Width { get; set; } = 16;
         public double Height { get; set; } = 16;

@@ -50,7 +50,7 @@ namespace DevExpress.XtraEditors
     [DefaultEvent("EditValueChanged")]
     public class BaseEdit : BaseControl, ISupportInitialize
     {
-        object editValue; RepositoryItem properties; Control inner; bool updating;
+        object editValue; RepositoryItem properties; Control inner; bool updating, fromUser;
         public event EventHandler EditValueChanged { add => Properties.EditValueChanged += value; remove => Properties.EditValueChanged -= value; }
         public event CustomDisplayTextEventHandler CustomDisplayText { add => Properties.CustomDisplayText += value; remove => Properties.CustomDisplayText -= value; }
         public event EventHandler Modified { add => Properties.Modified += value; remove => Properties.Modified -= value; }
@@ -119,7 +119,7 @@ namespace DevExpress.XtraEditors
                 editValue = ce.NewValue;
                 updating = true;
                 try { ShowValue(editValue); } finally { updating = false; }
-                IsModified = true;
+                if (fromUser) IsModified = true;
                 OnEditValueChanged();
             }
         }
@@ -156,7 +156,13 @@ namespace DevExpress.XtraEditors
             var pe = new ConvertEditValueEventArgs(inner.Text);
             Properties.RaiseParseEditValue(pe);
             updating = true;
-            try { EditValue = pe.Value; } finally { updating = false; }
+            try { SetEditValueByUser(pe.Value); } finally { updating = false; }
+        }
+        /// <summary>A value the user entered: it also marks the editor modified.</summary>
+        protected void SetEditValueByUser(object value)
+        {
+            fromUser = true;
+            try { EditValue = value; } finally { fromUser = false; }
         }
         protected virtual void OnEditValueChanged()
         {
@@ -322,7 +328,7 @@ namespace DevExpress.XtraEditors
             var qr = new QueryResultValueEventArgs(value); Properties.RaiseQueryResultValue(qr);
             var cu = new CloseUpEventArgs(qr.Value, accept, closeMode); Properties.RaiseCloseUp(cu);
             popup.HidePopupForm();
-            if (cu.AcceptValue) EditValue = cu.Value;
+            if (cu.AcceptValue) SetEditValueByUser(cu.Value);
             var ce = new ClosedEventArgs(closeMode); Properties.RaiseClosed(ce);
             OnPopupClosed(closeMode);
         }
@@ -365,7 +371,7 @@ namespace DevExpress.XtraEditors
         protected override void OnInnerValueChanged()
         {
             int i = ComboBox.SelectedIndex;
-            EditValue = i >= 0 && i < Properties.Items.Count ? Properties.Items[i] : (object)ComboBox.Text;
+            SetEditValueByUser(i >= 0 && i < Properties.Items.Count ? Properties.Items[i] : (object)ComboBox.Text);
         }
         protected override void ShowValue(object value)
         {
@@ -404,7 +410,7 @@ namespace DevExpress.XtraEditors
         protected override void OnInnerValueChanged()
         {
             int i = ComboBox.SelectedIndex;
-            EditValue = i >= 0 && i < Properties.Items.Count ? ((ImageComboBoxItem)Properties.Items[i]).Value : null;
+            SetEditValueByUser(i >= 0 && i < Properties.Items.Count ? ((ImageComboBoxItem)Properties.Items[i]).Value : null);
         }
         protected override void ShowValue(object value)
         {
@@ -441,8 +447,8 @@ namespace DevExpress.XtraEditors
         protected override void OnInnerValueChanged()
         {
             var t = InnerControl.Text;
-            if (string.IsNullOrWhiteSpace(t)) EditValue = null;
-            else if (DateTime.TryParse(t, out var d)) EditValue = d;
+            if (string.IsNullOrWhiteSpace(t)) SetEditValueByUser(null);
+            else if (DateTime.TryParse(t, out var d)) SetEditValueByUser(d);
         }
         protected virtual void OnSpin(SpinEventArgs e) { }
         protected override void OnEditorKeyDown(KeyEventArgs e)
@@ -481,7 +487,7 @@ namespace DevExpress.XtraEditors
         public new RepositoryItemSpinEdit Properties => (RepositoryItemSpinEdit)base.Properties;
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemSpinEdit();
         public decimal Value { get => EditValue == null ? 0 : Convert.ToDecimal(EditValue); set => EditValue = value; }
-        protected override void OnInnerValueChanged() { if (decimal.TryParse(InnerControl.Text, out var v)) EditValue = v; }
+        protected override void OnInnerValueChanged() { if (decimal.TryParse(InnerControl.Text, out var v)) SetEditValueByUser(v); }
     }
 
     public class CheckEdit : BaseEdit
@@ -490,7 +496,7 @@ namespace DevExpress.XtraEditors
         protected override Control CreateInnerControl()
         {
             var cb = new CheckBox { AutoSize = false, UseVisualStyleBackColor = true };
-            cb.CheckStateChanged += (s, e) => { if (!syncing) { EditValue = cb.CheckState == CheckState.Indeterminate ? null : (object)cb.Checked; CheckedChanged?.Invoke(this, e); CheckStateChanged?.Invoke(this, e); } };
+            cb.CheckStateChanged += (s, e) => { if (!syncing) SetEditValueByUser(cb.CheckState == CheckState.Indeterminate ? null : (object)cb.Checked); };
             return cb;
         }
         bool syncing;
@@ -501,6 +507,12 @@ namespace DevExpress.XtraEditors
         public event EventHandler CheckedChanged;
         public event EventHandler CheckStateChanged;
         public bool Checked { get => EditValue is bool b && b; set => EditValue = value; }
+        protected override void OnEditValueChanged()
+        {
+            base.OnEditValueChanged();
+            CheckedChanged?.Invoke(this, EventArgs.Empty);
+            CheckStateChanged?.Invoke(this, EventArgs.Empty);
+        }
         public override string Text { get => Properties.Caption; set => Properties.Caption = value; }
         protected override void OnInnerValueChanged() { }
         protected override void ShowValue(object value)
@@ -570,7 +582,7 @@ namespace DevExpress.XtraEditors
             {
                 var it = item;
                 var rb = new RadioButton { Text = it.Description, AutoSize = true, Enabled = it.Enabled && !Properties.ReadOnly, Tag = it };
-                rb.CheckedChanged += (s, e) => { if (!syncing && rb.Checked) EditValue = it.Value; };
+                rb.CheckedChanged += (s, e) => { if (!syncing && rb.Checked) SetEditValueByUser(it.Value); };
                 panel.Controls.Add(rb);
             }
             ShowValue(EditValue);

@@ -170,7 +170,8 @@ namespace DevExpress.XtraTreeList
             var n = new TreeListNode(this, record, nodes.ParentNode);
             n.View = new TreeNode(NodeText(record));
             map[n.View] = n; views.Add(n.View); nodes.AddNode(n);
-            if (IsVirtual) n.View.Nodes.Add(new TreeNode());
+            // A virtual node gets an expand button only if the handler gives it children (they are made on expand).
+            if (IsVirtual && GetChildren(record).Count > 0) n.View.Nodes.Add(new TreeNode());
             return n;
         }
         TreeListColumn FirstVisibleColumn() { TreeListColumn best = null; foreach (TreeListColumn c in Columns) if (c.Visible && (best == null || c.VisibleIndex < best.VisibleIndex)) best = c; return best; }

@@ -7,12 +7,12 @@ namespace AlbModel
     /// Маркировка атрибутов типа
     /// </summary>
     [AttributeUsageAttribute(AttributeTargets.Class, AllowMultiple = true)]
-    public class AlbClassAttribute : Attribute
+    public partial class AlbClassAttribute : Attribute
     {
         /// <summary>
         /// Версия
         /// </summary>
-        public Version Value { get; private set; }
+        public System.Version Value { get; private set; }
         /// <summary>
         /// Пространство имен xml
         /// </summary>
@@ -28,14 +28,18 @@ namespace AlbModel
         /// <param name="version">Представление версии.</param>
         /// <param name="nameSpace">Пространство имен.</param>
         /// <param name="elementName">Тег Xml.</param>
-        public AlbClassAttribute(string version, string nameSpace, string elementName = null)
+        /// <param name="more">Дальнейшие аргументы генератора (не используются).</param>
+        /// <param name="more2">То же.</param>
+        public AlbClassAttribute(string version, string nameSpace = null, string elementName = null, object more = null, object more2 = null)
         {
             // Version throws on null or malformed text, so a bad version string fails when the
             // attribute is read, not at compile time.
-            Value = new Version(version);
+            Value = new System.Version(version);
             NameSpace = nameSpace;
             ElementName = elementName;
         }
+
+        public AlbClassAttribute() { }
 
     }
 
@@ -44,42 +48,42 @@ namespace AlbModel
     /// </summary>
     [Description("Атрибут с версионной информацией для свойства типа на основе xsd")]
     [AttributeUsageAttribute(AttributeTargets.Property, AllowMultiple = true)]
-    public class AlbPropertyAttribute : Attribute
+    public partial class AlbPropertyAttribute : Attribute
     {
         /// <summary>
         /// Версия
         /// </summary>
-        public Version Value { get; }
+        public System.Version Value { get; private set; }
         /// <summary>
         /// Тег Xml
         /// </summary>
-        public string XmlElementNamePreffix { get; }
+        public string XmlElementNamePreffix { get; set; }
         /// <summary>
         /// Тег Xml (вид <c>for "ZbrBase:UID_20"</c>)
         /// </summary>
-        public string XmlElementName { get; }
+        public string XmlElementName { get; set; }
         /// <summary>
         /// Пространство имен
         /// </summary>
-        public string NameSpace { get; }
+        public string NameSpace { get; set; }
         /// <summary>
         /// Значение IsNullable, требующееся при генерации схемы xsd.
         /// </summary>
-        public bool IsNullable { get; }
+        public bool IsNullable { get; set; }
         /// <summary>
         /// Порядок сериализации. 0 соответствует свойствам атрибутов.
         /// </summary>
-        public int Order { get; }
+        public int Order { get; set; }
 
         /// <summary>
         /// Тип Xml, где свойство отличается от выводимого из типа свойства.
         /// </summary>
-        public string DataType { get; }
+        public string DataType { get; set; }
 
         /// <summary>
         /// Тип
         /// </summary>
-        public AlbPropertyAttributeKind Kind { get; }
+        public AlbPropertyAttributeKind Kind { get; set; }
         /// <summary>
         /// Свойство в текущем объекте, которого содержит возможные типы для Choice по правилам xsd
         /// </summary>
@@ -129,7 +133,7 @@ namespace AlbModel
                     }
                     else
                     {
-                        ChoiceItems[(i-1)/2] = new XmlChoiceItemInfo(name, (Type)choiceItems[i]);
+                        ChoiceItems[(i-1)/2] = new XmlChoiceItemInfo(name, (System.Type)choiceItems[i]);
                     }
                 }
             }
@@ -145,14 +149,14 @@ namespace AlbModel
         /// <param name="isNullable">Необходимо в порядке для схемы, где на основе значения свойства для окружающих определений формируется обязательно или нет значение</param>
         /// <param name="order">Распоряжение свойств при формировании xml</param>
         /// <param name="kind">значение представления горизонтального потока свойства, атрибута, или элемента</param>
-        public AlbPropertyAttribute(string version, string xmlElementNamePreffix, string xmlElementName, string nameSpace, bool isNullable, int order, AlbPropertyAttributeKind kind = AlbPropertyAttributeKind.XmlElement, string dataType = null)
+        public AlbPropertyAttribute(string version, string xmlElementNamePreffix, string xmlElementName, string nameSpace, bool isNullable, int order, AlbPropertyAttributeKind kind = AlbModel.AlbPropertyAttributeKind.XmlElement, string dataType = null)
         {
             XmlElementNamePreffix = xmlElementNamePreffix;
             XmlElementName = xmlElementName;
             IsNullable = isNullable;
             // Parsed the same way as the class attribute; an invalid version string throws when
             // the attribute is instantiated.
-            Value = new Version(version);
+            Value = new System.Version(version);
             NameSpace = nameSpace;
             // Zero is used for properties written as XML attributes, so element ordering starts
             // above it.
@@ -160,6 +164,23 @@ namespace AlbModel
             Kind = kind;
             DataType = dataType;
         }
+
+        public AlbPropertyAttribute() { }
+
+        // Другие порядки аргументов в сгенерированных файлах: первые аргументы с именованными свойствами, без isNullable,
+        // вид перед порядком, порядок типа uint/ulong.
+        public AlbPropertyAttribute(string version, string xmlElementNamePreffix = null, string xmlElementName = null, string nameSpace = null)
+            : this(version, xmlElementNamePreffix, xmlElementName, nameSpace, false, 0) { }
+        public AlbPropertyAttribute(string version, string xmlElementNamePreffix, string xmlElementName, string nameSpace, int order, AlbPropertyAttributeKind kind = AlbModel.AlbPropertyAttributeKind.XmlElement, string dataType = null)
+            : this(version, xmlElementNamePreffix, xmlElementName, nameSpace, false, order, kind, dataType) { }
+        public AlbPropertyAttribute(string version, string xmlElementNamePreffix, string xmlElementName, int order, AlbPropertyAttributeKind kind, string dataType = null)
+            : this(version, xmlElementNamePreffix, xmlElementName, null, false, order, kind, dataType) { }
+        public AlbPropertyAttribute(string version, string xmlElementNamePreffix, string xmlElementName, string nameSpace, bool isNullable, AlbPropertyAttributeKind kind, int order)
+            : this(version, xmlElementNamePreffix, xmlElementName, nameSpace, isNullable, order, kind, null) { }
+        public AlbPropertyAttribute(string version, string xmlElementNamePreffix, string xmlElementName, string nameSpace, bool isNullable, AlbPropertyAttributeKind kind, string dataType, int order)
+            : this(version, xmlElementNamePreffix, xmlElementName, nameSpace, isNullable, order, kind, dataType) { }
+        public AlbPropertyAttribute(string version, string xmlElementNamePreffix, string xmlElementName, string nameSpace, bool isNullable, ulong order, AlbPropertyAttributeKind kind = AlbModel.AlbPropertyAttributeKind.XmlElement, string dataType = null)
+            : this(version, xmlElementNamePreffix, xmlElementName, nameSpace, isNullable, (int)order, kind, dataType) { }
 
     }
 

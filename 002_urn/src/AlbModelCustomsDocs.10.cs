@@ -159,7 +159,6 @@ public partial class AlbModelCustomsDocs
         result.TryAdd(new Version(5,26,0), typeof(urn.alnonex.IntellectualProperty.IntellectualPropertyType_144));
         return result;
     }
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds the version-to-type table for IntellectualPropertyDecision. Versions 5.16.0 through
     /// 5.26.0 map to IntellectualPropertyDecisionType_183, also directly under urn.alnonex.
@@ -180,8 +179,6 @@ public partial class AlbModelCustomsDocs
         result.TryAdd(new Version(5,26,0), typeof(urn.alnonex.IntellectualPropertyDecision.IntellectualPropertyDecisionType_183));
         return result;
     }
-#endif
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds the version-to-type table for NoPersonalUse. Versions 5.16.0 through 5.26.0 map to
     /// NoPersonalUseType_36.
@@ -202,7 +199,6 @@ public partial class AlbModelCustomsDocs
         result.TryAdd(new Version(5,26,0), typeof(urn.alnonex.Information.CustomsDocuments.NoPersonalUse.NoPersonalUseType_36));
         return result;
     }
-#endif
     /// <summary>
     /// Builds the version-to-type table for NotificationTRP. Versions 5.16.0 through 5.26.0 map to
     /// NotificationTRPType_231.
@@ -263,7 +259,6 @@ public partial class AlbModelCustomsDocs
         result.TryAdd(new Version(5,26,0), typeof(urn.alnonex.Information.ExchangeDocuments.ScanDoc.ScanDocType_153));
         return result;
     }
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds the version-to-type table for TPO_Debt. Its range is shorter than the others: only
     /// 5.16.0 through 5.22.0, seven entries, all mapping to TPO_DebtType_71.
@@ -282,7 +277,6 @@ public partial class AlbModelCustomsDocs
         // finds nothing in this table, unlike every other document kind here.
         return result;
     }
-#endif
     /// <summary>
     /// Builds the version-to-type table for ActCustomsInspPlace. It starts at 5.17.0 and runs
     /// through 5.26.0, ten entries, all mapping to ActCustomsInspPlaceType_178.

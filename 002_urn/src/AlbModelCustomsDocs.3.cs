@@ -230,7 +230,6 @@ public partial class AlbModelCustomsDocs
         rez.TryAdd(new Version(5, 9, 1), typeof(DORegInfoType_108));
         return rez;
     }
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Same 26 versions as the DO3 report table, all mapped to DTSoutType_36. Versions not listed
     /// here, such as 5.10.0, get no outgoing cost declaration class.
@@ -266,5 +265,4 @@ public partial class AlbModelCustomsDocs
         rez.TryAdd(new Version(5, 9, 1), typeof(DTSoutType_36));
         return rez;
     }
-#endif
 }

@@ -167,7 +167,6 @@ public partial class AlbModelCustomsDocs
 			return result;
 		}
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// This table has only versions 5.11.0 through 5.26.0. A lookup for 5.8.0, 5.9.0 or 5.9.1 finds
 	/// no entry, even though the other notification kinds in this class list them.
@@ -203,7 +202,6 @@ public partial class AlbModelCustomsDocs
 			result.TryAdd(new Version(5, 26, 0), typeof(TRANSDOCS.NotifFactDeparture.NotifFactDepartureType_126));
 			return result;
 		}
-#endif
 
 	/// <summary>
 	/// Same version set as the confirmation table, mapped to the finish/reject-operations

@@ -138,7 +138,6 @@ public partial class AlbModelCustomsDocs
     }
 #endif
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// This map has the same version set as the NotifViolation map, with every version on one
     /// class.
@@ -175,7 +174,6 @@ public partial class AlbModelCustomsDocs
         docTypes.TryAdd(new Version(5, 9, 1), docType);
         return docTypes;
     }
-#endif
 
     /// <summary>
     /// This map has the same version set as the NotifViolation map, with every version on one

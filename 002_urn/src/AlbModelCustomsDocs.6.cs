@@ -193,7 +193,6 @@ public partial class AlbModelCustomsDocs
         return docTypeCache;
     }
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Доступ к кэшу зарегистрированных моделей документов по типу документа
     /// </summary>
@@ -234,7 +233,6 @@ public partial class AlbModelCustomsDocs
         // Every version maps to RepresApplicChangeType_250.
         return docTypeCache;
     }
-#endif
 
     /// <summary>
     /// Доступ к кэшу зарегистрированных моделей документов по типу документа

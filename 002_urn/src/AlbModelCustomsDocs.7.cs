@@ -69,7 +69,6 @@ public partial class AlbModelCustomsDocs
     }
 #endif
     // TransitInfo
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     static ConcurrentDictionary<Version, Type> GetDocTypeCacheTransitInfo()
     {
         // Same set of 26 versions as the time-limit map, all mapped to the transit information
@@ -108,7 +107,6 @@ public partial class AlbModelCustomsDocs
 
         return types;
     }
-#endif
     //TransmissionList
     static ConcurrentDictionary<Version, Type> GetDocTypeCacheTransmissionList()
     {
@@ -148,7 +146,6 @@ public partial class AlbModelCustomsDocs
         return types;
     }
     // TransportDeclaration
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     static ConcurrentDictionary<Version, Type> GetDocTypeCacheTransportDeclaration()
     {
         // National transport declarations map every listed version to a single type. The key set
@@ -186,7 +183,6 @@ public partial class AlbModelCustomsDocs
 
         return types;
     }
-#endif
     // TransportDeclaration_CU
     static ConcurrentDictionary<Version, Type> GetDocTypeCacheTransportDeclaration_CU()
     {

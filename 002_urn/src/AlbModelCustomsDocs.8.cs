@@ -114,7 +114,6 @@ public partial class AlbModelCustomsDocs {
         return cache;
     }
     
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     private static ConcurrentDictionary<System.Version, System.Type> GetDocTypeCacheDecisionChangeDeliveryPlace() {
         ConcurrentDictionary<System.Version, System.Type> cache = new ConcurrentDictionary<System.Version, System.Type>();
         // The delivery place change decision uses a single type for all sixteen releases, from
@@ -137,7 +136,6 @@ public partial class AlbModelCustomsDocs {
         _ = cache.TryAdd(new System.Version(5, 26, 0), typeof(urn.alnonex.Information.TransportDocuments.DecisionChangeDeliveryPlace.DecisionChangeDeliveryPlaceType_144));
         return cache;
     }
-#endif
     
 #if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>

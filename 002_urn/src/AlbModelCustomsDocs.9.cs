@@ -64,7 +64,6 @@ public partial class AlbModelCustomsDocs
 		
 		 return docTypeCache;
 	}
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// Table for trusted-operator financial requests. Every listed version maps to
 	/// ReqFinSOLNOLIAType_79.
@@ -90,7 +89,6 @@ public partial class AlbModelCustomsDocs
 		
 		 return docTypeCache;
 	}
-#endif
 	/// <summary>
 	/// Unlike the other tables, this one changes type partway through the version list. Versions
 	/// 5.14.3 to 5.17.0 map to ReqPreliminaryType_69 in the RegPreliminary namespace. Versions
@@ -124,7 +122,6 @@ public partial class AlbModelCustomsDocs
 		 // the newer one.
 		 return docTypeCache;
 	}
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// A fresh dictionary is built on every call, so callers get their own copy and changes to it
 	/// never reach other callers. Keys are matched exactly and not by range: each version needs its
@@ -151,7 +148,6 @@ public partial class AlbModelCustomsDocs
 		
 		 return docTypeCache;
 	}
-#endif
 #if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// Table for rail preliminary filings. Every listed version maps to RWPreliminaryType_30.
@@ -231,7 +227,6 @@ public partial class AlbModelCustomsDocs
 		 return docTypeCache;
 	}
 #endif
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// Table for warehouse cancellation confirmations. Every listed version maps to
 	/// WHCancelDOReportConfirmType_178.
@@ -257,7 +252,6 @@ public partial class AlbModelCustomsDocs
 		
 		 return docTypeCache;
 	}
-#endif
 #if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// Table for warehouse cancellation requests. Every listed version maps to

@@ -209,7 +209,6 @@ public partial class LorvaVelCustomsDocs
         return cache;
     }
     
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     private static ConcurrentDictionary<Version, Type> GetDocTypeCacheReturnExpressCargoDeclaration()
     {
         ConcurrentDictionary<Version, Type> cache = new ConcurrentDictionary<Version, Type>();
@@ -227,5 +226,4 @@ public partial class LorvaVelCustomsDocs
         cache.TryAdd(new Version(5, 26, 0), typeof(urn.alnonex.Information.CustomsDocuments.ReturnExpressCargoDeclaration.ReturnExpressCargoDeclarationType_159));
         return cache;
     }
-#endif
 }

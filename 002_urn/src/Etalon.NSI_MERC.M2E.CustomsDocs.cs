@@ -143,7 +143,6 @@ public partial class LorvaVelCustomsDocs
         return cache;
     }
 #endif
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Version-to-type table for the processing inventory. Its type comes from the
     /// TreatmentDocuments namespace, not CustomsDocuments, but the version set is the same 26
@@ -180,7 +179,7 @@ public partial class LorvaVelCustomsDocs
         cache.TryAdd(new Version(5, 9,1), typeof(urn.alnonex.Information.TreatmentDocuments.CustProcessingInvent.CustProcessingInventType_131));
         return cache;
     }
-#endif
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Version-to-type table for the TIR carnet, whose type lives under TransportDocuments.Car. All
     /// 26 versions resolve to CUTIR_CarnetType_243. An unlisted version such as 5.10.0 finds no
@@ -217,6 +216,7 @@ public partial class LorvaVelCustomsDocs
         cache.TryAdd(new Version(5, 9,1), typeof(urn.alnonex.Information.TransportDocuments.Car.CUTIR_Carnet.CUTIR_CarnetType_243));
         return cache;
     }
+#endif
 #if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Version-to-type table for the deal passport, with its type from CommercialFinanceDocuments.

@@ -182,7 +182,6 @@ public partial class LorvaVelCustomsDocs
 	}
 #endif
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// Every version maps to one and the same type, so the table only decides which versions are
 	/// accepted; a version absent here is rejected even though the model never varies.
@@ -208,7 +207,6 @@ public partial class LorvaVelCustomsDocs
 		res.TryAdd(new Version(5, 26, 0), typeof(urn.alnonex.Information.CustomsAuditDocuments.ExtractFromActAuditCameral.ExtractFromActAuditCameralType_190));
 		return res;
 	}
-#endif
 
 	/// <summary>
 	/// One type for all sixteen versions; the key set alone limits which format versions are
@@ -262,7 +260,6 @@ public partial class LorvaVelCustomsDocs
 		return res;
 	}
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// Single type for all versions, matching the audit-act extract table; both tables use the same
 	/// version list.
@@ -288,5 +285,4 @@ public partial class LorvaVelCustomsDocs
 		res.TryAdd(new Version(5, 26, 0), typeof(urn.alnonex.Information.CustomsAuditDocuments.ObjectionToActAuditCameral.ObjectionToActAuditCameralType_60));
 		return res;
 	}
-#endif
 }

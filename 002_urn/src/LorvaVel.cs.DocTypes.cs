@@ -112,7 +112,6 @@ public partial class LorvaVelCustomsDocs
         return result;
     }
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds the map for personal accounting merge applications. Versions 5.20 to 5.26 share one
     /// class.
@@ -131,7 +130,6 @@ public partial class LorvaVelCustomsDocs
 
         return result;
     }
-#endif
 
     /// <summary>
     /// Builds the map for BigDocumentLink documents in the EArchDocuments namespace. Every
@@ -191,7 +189,6 @@ public partial class LorvaVelCustomsDocs
         return result;
     }
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds the map for customs monitoring results. Every supported version shares one class.
     /// </summary>
@@ -209,7 +206,6 @@ public partial class LorvaVelCustomsDocs
 
         return result;
     }
-#endif
 
 #if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
@@ -314,7 +310,6 @@ public partial class LorvaVelCustomsDocs
         return result;
     }
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds the map for identification conclusions. Versions 5.20 to 5.26 resolve to one class.
     /// </summary>
@@ -332,7 +327,6 @@ public partial class LorvaVelCustomsDocs
 
         return result;
     }
-#endif
 
     /// <summary>
     /// Builds the map for identification notifications. Every supported version shares one class.

@@ -10,7 +10,6 @@ using urn.alnonex.Information.ExchangeDocuments.ExpiredAdditionalList;
 
 public partial class LorvaVelCustomsDocs
 {
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds the version-to-type table for error lists. Every call returns a new dictionary, so
     /// the caller owns it and edits to one instance never reach another. All 26 versions map to the
@@ -59,7 +58,6 @@ public partial class LorvaVelCustomsDocs
         cacheReturn.TryAdd(new Version("5.9.1"), typeof(ErrorListType_54));
         return cacheReturn;
     }
-#endif
 
     /// <summary>
     /// Builds the version-to-type table for declaration info. It lists the same 26 versions as the

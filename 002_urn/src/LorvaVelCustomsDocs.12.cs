@@ -136,7 +136,6 @@ public partial class LorvaVelCustomsDocs
         return typeDict;
     }
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Air general declaration map. Every listed version gives
     /// GeneralDeclarationAirTransportType_215, and its key set is the same as in the other five
@@ -173,7 +172,6 @@ public partial class LorvaVelCustomsDocs
         typeDict.TryAdd(new Version(5, 9, 1), typeof(GeneralDeclarationAirTransportType_215));
         return typeDict;
     }
-#endif
 
 #if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>

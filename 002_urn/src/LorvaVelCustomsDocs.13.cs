@@ -70,12 +70,10 @@ public partial class LorvaVelCustomsDocs
         return CreateCustomsDocsTypeCache(typeof(urn.alnonex.Information.ExchangeDocuments.GoodSearchRequest.GoodSearchRequestType_180));
     }
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     private static ConcurrentDictionary<Version, Type> GetDocTypeCacheGoodSearchResponse()
     {
         return CreateCustomsDocsTypeCache(typeof(urn.alnonex.Information.ExchangeDocuments.GoodSearchResponse.GoodSearchResponseType_160));
     }
-#endif
 
     private static ConcurrentDictionary<Version, Type> GetDocTypeCacheGoodsOperationRequest()
     {

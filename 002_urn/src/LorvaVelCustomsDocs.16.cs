@@ -86,7 +86,6 @@ public partial class LorvaVelCustomsDocs
         docTypeCache.TryAdd(new Version(5, 9, 1), typeof(urn.alnonex.Information.CustomsDocuments.InqProlongDecl.InqProlongDeclType_232));
         return docTypeCache;
     }
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds the version-to-type table for the InqProlongInoTreatment document, with every version
     /// mapped to InqProlongInoTreatmentType_55. It covers 5.8.0 through 5.26.0 with the same gaps
@@ -123,7 +122,6 @@ public partial class LorvaVelCustomsDocs
         docTypeCache.TryAdd(new Version(5, 9, 1), typeof(urn.alnonex.Information.TreatmentDocuments.InqProlongInoTreatment.InqProlongInoTreatmentType_55));
         return docTypeCache;
     }
-#endif
     /// <summary>
     /// Builds the version-to-type table for the InqRecallGTD document, with every version mapped to
     /// InqRecallGTDType_238. Its version set is the same as the InqInoTreatment, InqProlongDecl,
@@ -197,7 +195,6 @@ public partial class LorvaVelCustomsDocs
         docTypeCache.TryAdd(new Version(5, 9, 1), typeof(urn.alnonex.Information.CustomsDocuments.InspectorDecision.InspectorDecisionType_232));
         return docTypeCache;
     }
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds the version-to-type table for the InstrInspection document, with every version mapped
     /// to InstrInspectionType_51. Unlike the other tables, this one stops at 5.16.0. Versions
@@ -226,7 +223,6 @@ public partial class LorvaVelCustomsDocs
         docTypeCache.TryAdd(new Version(5, 9, 1), typeof(urn.alnonex.Information.CustomsDocuments.InstrInspection.InstrInspectionType_51));
         return docTypeCache;
     }
-#endif
     /// <summary>
     /// Builds the version-to-type table for the Inventory document, with every version mapped to
     /// InventoryType_189. The version set is the full 5.8.0 to 5.26.0 list shared by the other

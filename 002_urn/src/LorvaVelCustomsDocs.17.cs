@@ -101,7 +101,6 @@ public partial class LorvaVelCustomsDocs
 	}
 #endif
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// инициализация справочника соответствия "версия - схема 'MinPromLicence' документа"
 	/// </summary>
@@ -142,7 +141,6 @@ public partial class LorvaVelCustomsDocs
 		result.TryAdd(new Version(5, 9, 1), typeof(urn.alnonex.Information.SQDocuments.MinPromLicence.MinPromLicenceType_231));
 		return result;
 	}
-#endif
 
 #if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>

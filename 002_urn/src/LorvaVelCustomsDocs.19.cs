@@ -169,7 +169,6 @@ public partial class LorvaVelCustomsDocs
         return r;
     }
     
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds the version-to-type table for inspection request notices, and every listed version
     /// maps to NotifInspectionReqGoodsType_20. The same three-part key rule applies: 5.20 must be
@@ -206,7 +205,6 @@ public partial class LorvaVelCustomsDocs
         r.TryAdd(new System.Version(5, 9, 1), typeof(NotifInspectionReqGoodsType_20));
         return r;
     }
-#endif
     
     /// <summary>
     /// Builds the version-to-type table for postal item registration notices, and every listed

@@ -106,7 +106,6 @@ public partial class LorvaVelCustomsDocs
 		return typeCache;
 	}
 #endif
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// Builds a new version-to-type map for ESADout_CU. It covers the same version set as the
 	/// EPS_DocResponse map, from 5.0.5 through 5.26.0, all mapped to ESADout_CUType_175. Adding a
@@ -165,7 +164,6 @@ public partial class LorvaVelCustomsDocs
 		typeCache.TryAdd(new Version("5.9.1"), typeof(urn.alnonex.Information.CustomsDocuments.ESADout_CU.ESADout_CUType_175));
 		return typeCache;
 	}
-#endif
 	/// <summary>
 	/// Builds the version map for AcceptPaymentInf. Its lowest listed version is 5.8.0, so a
 	/// version from 5.0.x through 5.6.x has no entry for this document even though the two maps
@@ -206,7 +204,6 @@ public partial class LorvaVelCustomsDocs
 		typeCache.TryAdd(new Version("5.9.1"), typeof(urn.alnonex.Information.CustomsDocuments.AcceptPaymentInf.AcceptPaymentInfType_39));
 		return typeCache;
 	}
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// Builds the version map for ActAuditCameral. Its lowest listed version is 5.9.0, one step
 	/// above the AcceptPaymentInf and ActCommonForm maps, so a 5.8.0 lookup finds nothing here.
@@ -245,7 +242,6 @@ public partial class LorvaVelCustomsDocs
 		typeCache.TryAdd(new Version("5.9.1"), typeof(urn.alnonex.Information.CustomsAuditDocuments.ActAuditCameral.ActAuditCameralType_165));
 		return typeCache;
 	}
-#endif
 #if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// Builds the version map for the railway ActCommonForm document. It covers 5.8.0 through

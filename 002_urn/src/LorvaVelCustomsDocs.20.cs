@@ -58,7 +58,6 @@ public partial class LorvaVelCustomsDocs
 	    return result;
 	}
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// Получить выбор версии в зависимости от версии документа для OEZ_ExportNotif.
 	/// </summary>
@@ -101,9 +100,7 @@ public partial class LorvaVelCustomsDocs
 	    // neither is any Type value, because typeof always yields a non-null Type.
 	    return result;
 	}
-#endif
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// Получить выбор версии в зависимости от версии документа для OEZ_ExportPass.
 	/// </summary>
@@ -146,7 +143,6 @@ public partial class LorvaVelCustomsDocs
 	    // existing key changes neither the count nor the mapped type.
 	    return result;
 	}
-#endif
 
 	/// <summary>
 	/// Получить выбор версии в зависимости от версии документа для OEZ_ExportPassExpired.
@@ -230,7 +226,6 @@ public partial class LorvaVelCustomsDocs
 	}
 #endif
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// Получить выбор версии в зависимости от версии документа для OEZ_ImportNotif.
 	/// </summary>
@@ -269,5 +264,4 @@ public partial class LorvaVelCustomsDocs
 	    // Callers must handle a missed lookup themselves.
 	    return result;
 	}
-#endif
 }

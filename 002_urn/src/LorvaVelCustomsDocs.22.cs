@@ -108,7 +108,6 @@ public partial class LorvaVelCustomsDocs
             return dinamicDocTypeCache;
         }
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
         /// <summary>
         /// Builds the version-to-type map for payment confirmations. It covers the same 26
         /// versions, all mapped to PaymentConfirmationType_208.
@@ -146,7 +145,6 @@ public partial class LorvaVelCustomsDocs
             dinamicDocTypeCache.TryAdd(new Version(5, 9, 1), typeof(PaymentConfirmationType_208));
             return dinamicDocTypeCache;
         }
-#endif
 
         /// <summary>
         /// Builds the version-to-type map for payment confirmation document lists. It covers the
@@ -186,7 +184,6 @@ public partial class LorvaVelCustomsDocs
             return dinamicDocTypeCache;
         }
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
         /// <summary>
         /// Builds the version-to-type map for payment demands. It covers the same 26 versions, all
         /// mapped to PaymentDemandType_59.
@@ -224,7 +221,6 @@ public partial class LorvaVelCustomsDocs
             dinamicDocTypeCache.TryAdd(new Version(5, 9, 1), typeof(PaymentDemandType_59));
             return dinamicDocTypeCache;
         }
-#endif
 
         /// <summary>
         /// Builds the version-to-type map for payment orders. It covers the same 26 versions, all

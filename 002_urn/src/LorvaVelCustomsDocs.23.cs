@@ -3,9 +3,7 @@ using System.Collections.Concurrent;
 using urn.alnonex.CustomsCardDoc.PaymentTransactionReport;
 using urn.alnonex.CustomsCardDoc.PaymentTransactionResult;
 using urn.alnonex.Information.CustomsDocuments.PermissionExtraction;
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 using urn.alnonex.Information.CustomsDocuments.PermitChangeData;
-#endif
 using urn.alnonex.Information.CustomsDocuments.PermitDelayDocs;
 using urn.alnonex.Information.TreatmentDocuments.PermitCustProcessing;
 
@@ -145,7 +143,6 @@ public partial class LorvaVelCustomsDocs
 		return result;
 	}
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// Типы изменения данных разрешения по версиям формата.
 	/// </summary>
@@ -185,7 +182,6 @@ public partial class LorvaVelCustomsDocs
 
 		return result;
 	}
-#endif
 
 	/// <summary>
 	/// Типы разрешения на переработку по версиям формата.

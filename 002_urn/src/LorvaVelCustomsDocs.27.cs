@@ -208,7 +208,6 @@ public partial class LorvaVelCustomsDocs
 	}
 #endif
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// Builds the table for RailwayBillFinn. It covers the same 26 versions as the RailwayBill
 	/// table but maps them to a different class, RailwayBillFinnType_126. A lookup in one of the
@@ -247,6 +246,5 @@ public partial class LorvaVelCustomsDocs
 		d.TryAdd(new System.Version(5, 9, 1), typeof(urn.alnonex.Information.TransportDocuments.Railway.RailwayBillFinn.RailwayBillFinnType_126));
 		return d;
 	}
-#endif
 
 }

@@ -62,7 +62,6 @@ public partial class LorvaVelCustomsDocs
         return cache;
     }
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds the same version list for expertise acts. Every entry maps to ActExpertiseType_190.
     /// If a version is added to one table, it has to be added to each of the others by hand, or the
@@ -104,7 +103,6 @@ public partial class LorvaVelCustomsDocs
         cache.TryAdd(new Version(5, 9, 1), typeof(ActExpertiseType_190));
         return cache;
     }
-#endif
 
 #if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
@@ -188,7 +186,6 @@ public partial class LorvaVelCustomsDocs
         return cache;
     }
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds the same version set for quarantine and phytosanitary control acts. Every listed
     /// version resolves to ActQuarantineFitoSanControlType_24.
@@ -228,9 +225,7 @@ public partial class LorvaVelCustomsDocs
         cache.TryAdd(new Version(5, 9, 1), typeof(ActQuarantineFitoSanControlType_24));
         return cache;
     }
-#endif
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds the same version set for mining registration acts. Every listed version resolves to
     /// ActRegistrationMiningType_12.
@@ -272,5 +267,4 @@ public partial class LorvaVelCustomsDocs
 
         return cache;
     }
-#endif
 }

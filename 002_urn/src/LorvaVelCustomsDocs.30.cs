@@ -10,7 +10,6 @@ using urn.alnonex.Information.TransportDocuments.Railway.RwBillExtract;
 
 public partial class LorvaVelCustomsDocs
 {
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Получение словаря для кеширования типов документов
     /// </summary>
@@ -58,7 +57,6 @@ public partial class LorvaVelCustomsDocs
         // replace entries, and those changes affect every lookup made through this instance.
         return docTypeCache;
     }
-#endif
 
 #if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>

@@ -147,7 +147,6 @@ public partial class LorvaVelCustomsDocs
 		return docTypes;
 	}
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// Builds the version table for transit declaration decisions. Every listed version, 5.8.0
 	/// through 5.26.0, maps to TDSolutionType_201. Versions not listed here, including 5.14.1 and
@@ -189,7 +188,6 @@ public partial class LorvaVelCustomsDocs
 
 		return docTypes;
 	}
-#endif
 
 #if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>

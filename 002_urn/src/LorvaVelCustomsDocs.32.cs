@@ -102,7 +102,6 @@ public partial class LorvaVelCustomsDocs {
         }
 #endif
         
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
         /// <summary>
         /// Возвращает кэш версий XSD для типа документаUploadGoodsDepartRequestType_174.
         /// </summary>
@@ -117,9 +116,7 @@ public partial class LorvaVelCustomsDocs {
             // Returns a new 4-entry dictionary on every call.
             return cache;
         }
-#endif
         
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
         /// <summary>
         /// Возвращает кэш версий XSD для типа документаVeterinaryCertificateType_49.
         /// </summary>
@@ -158,9 +155,7 @@ public partial class LorvaVelCustomsDocs {
             // Returns a new 26-entry dictionary on every call.
             return cache;
         }
-#endif
         
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
         /// <summary>
         /// Возвращает кэш версий XSD для типа документаWayBillExpressIndividualType_181.
         /// </summary>
@@ -200,7 +195,6 @@ public partial class LorvaVelCustomsDocs {
             // Returns a new 26-entry dictionary on every call.
             return cache;
         }
-#endif
         
         /// <summary>
         /// Возвращает кэш версий XSD для типа документаWHContractCloseInfoType_144.

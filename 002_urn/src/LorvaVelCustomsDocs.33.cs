@@ -48,7 +48,6 @@ public partial class LorvaVelCustomsDocs
         return cache;
     }
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     private static System.Collections.Concurrent.ConcurrentDictionary<System.Version, System.Type> GetDocTypeCacheWHGoodOut()
     {
         System.Collections.Concurrent.ConcurrentDictionary<System.Version, System.Type> cache = new System.Collections.Concurrent.ConcurrentDictionary<System.Version, System.Type>();
@@ -59,7 +58,6 @@ public partial class LorvaVelCustomsDocs
         }
         return cache;
     }
-#endif
 
 #if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     private static System.Collections.Concurrent.ConcurrentDictionary<System.Version, System.Type> GetDocTypeCacheWHGoodsDeadline()
@@ -74,7 +72,6 @@ public partial class LorvaVelCustomsDocs
     }
 #endif
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Same release list as the warehouse maps, but the class comes from the commercial finance
     /// document namespace.
@@ -89,5 +86,4 @@ public partial class LorvaVelCustomsDocs
         }
         return cache;
     }
-#endif
 }

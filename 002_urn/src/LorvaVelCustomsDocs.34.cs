@@ -9,12 +9,8 @@ using LorvaVel;
 
 using urn.alnonex.Information.TransportDocuments.Air.AirAgregateChange;
 using urn.alnonex.Information.TransportDocuments.ATA.ATA_CarnetCover;
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 using urn.alnonex.Information.TransportDocuments.ATA.ATA_CarnetExportationSheet;
-#endif
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 using urn.alnonex.Information.TransportDocuments.ATA.ATA_CarnetImportationSheet;
-#endif
 using urn.alnonex.Information.TransportDocuments.ATA.ATA_CarnetReExportationSheet;
 using urn.alnonex.Information.TransportDocuments.ATA.ATA_CarnetReImportationSheet;
 
@@ -137,7 +133,6 @@ public partial class LorvaVelCustomsDocs
 		return result;
 	}
 #endif
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// Version-to-class table for the ATA carnet importation sheet. The same 22 versions, 5.12.0 to
 	/// 5.26.0, all map to ATA_CarnetImportationSheetType_41.
@@ -171,8 +166,6 @@ public partial class LorvaVelCustomsDocs
 		result.TryAdd(new Version(5, 26, 0), typeof(ATA_CarnetImportationSheetType_41));
 		return result;
 	}
-#endif
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// Version-to-class table for the ATA carnet re-exportation sheet. The same 22 versions all map
 	/// to ATA_CarnetReExportationSheetType_171. A version outside this list, including one newer
@@ -205,8 +198,6 @@ public partial class LorvaVelCustomsDocs
 		result.TryAdd(new Version(5, 26, 0), typeof(ATA_CarnetReExportationSheetType_171));
 		return result;
 	}
-#endif
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// Version-to-class table for the ATA carnet re-importation sheet. The same 22 versions all map
 	/// to ATA_CarnetReImportationSheetType_152. Because each table lists its versions on its own,
@@ -241,5 +232,4 @@ public partial class LorvaVelCustomsDocs
 		result.TryAdd(new Version(5, 26, 0), typeof(ATA_CarnetReImportationSheetType_152));
 		return result;
 	}
-#endif
 }

@@ -147,7 +147,6 @@ public partial class LorvaVelCustomsDocs {
         result.TryAdd(new Version(5, 26, 0), typeof(urn.alnonex.Information.CustomsDocuments.AddActInsp.AddActInspType_180));
         return result;
     }
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds the map for SOLNOLIA_ReportF1 documents, with 20 keys from 5.13.1 to 5.26.0. Its class
     /// sits directly under the Information namespace rather than under CustomsDocuments, so a new
@@ -178,8 +177,6 @@ public partial class LorvaVelCustomsDocs {
         result.TryAdd(new Version(5, 26, 0), typeof(urn.alnonex.Information.SOLNOLIA_ReportF1.SOLNOLIA_ReportF1Type_69));
         return result;
     }
-#endif
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds the map for SOLNOLIA_ReportF2 documents, with the same 20 versions as the F1 map. The
     /// class and its numeric suffix differ from F1, so a line copied between the two maps has to
@@ -211,7 +208,6 @@ public partial class LorvaVelCustomsDocs {
         result.TryAdd(new Version(5, 26, 0), typeof(urn.alnonex.Information.SOLNOLIA_ReportF2.SOLNOLIA_ReportF2Type_8));
         return result;
     }
-#endif
     /// <summary>
     /// Builds the map for AgreementParticipants documents, whose class lives under EArchDocuments
     /// rather than CustomsDocuments. It has 20 keys from 5.13.1 to 5.26.0, all mapped to one class,

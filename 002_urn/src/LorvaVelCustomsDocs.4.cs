@@ -91,7 +91,6 @@ public partial class LorvaVelCustomsDocs
 		versionToType.TryAdd(new Version(5, 9, 1), typeof(urn.alnonex.Information.CustomsDocuments.AnsResolutionCustoms.AnsResolutionCustomsType_78));
 		return versionToType;
 	}
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// Кэш для метода GetDocType: urn_alnonex_Information_AnswerOwnerIntellectRights_AnswerOwnerIntellectRightsType_$11
 	/// </summary>
@@ -127,7 +126,6 @@ public partial class LorvaVelCustomsDocs
 		versionToType.TryAdd(new Version(5, 9, 1), typeof(urn.alnonex.Information.AnswerOwnerIntellectRights.AnswerOwnerIntellectRightsType_11));
 		return versionToType;
 	}
-#endif
 #if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// Кэш для метода GetDocType: urn_alnonex_Information_CustomsDocuments_ApplicationAcceptClassDecision_ApplicationAcceptClassDecisionType_$215
@@ -201,7 +199,6 @@ public partial class LorvaVelCustomsDocs
 		versionToType.TryAdd(new Version(5, 9, 1), typeof(urn.alnonex.Information.CustomsDocuments.ApplicationAdminTransport.ApplicationAdminTransportType_235));
 		return versionToType;
 	}
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// Кэш для метода GetDocType: urn_alnonex_Information_CustomsDocuments_AFES_ApplicationForExciseStampsType_$21, urn_alnonex_Information_CustomsDocuments_ApplicationForExciseStamps_ApplicationForExciseStampsType_$48
 	/// </summary>
@@ -243,5 +240,4 @@ public partial class LorvaVelCustomsDocs
 		versionToType.TryAdd(new Version(5, 26, 0), typeof(urn.alnonex.Information.CustomsDocuments.ApplicationForExciseStamps.ApplicationForExciseStampsType_48));
 		return versionToType;
 	}
-#endif
 }

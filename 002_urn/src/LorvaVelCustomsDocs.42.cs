@@ -5,7 +5,6 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 
 public partial class LorvaVelCustomsDocs {
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Кэширование информации о типах XML-документов в соответствии с версией схемы
     /// </summary>
@@ -47,7 +46,6 @@ public partial class LorvaVelCustomsDocs {
         // distinct, so every entry is stored.
         return cache;
     }
-#endif
     
     /// <summary>
     /// Кэширование информации о типах XML-документов в соответствии с версией схемы
@@ -171,7 +169,6 @@ public partial class LorvaVelCustomsDocs {
         return cache;
     }
     
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Кэширование информации о типах XML-документов в соответствии с версией схемы
     /// </summary>
@@ -202,7 +199,6 @@ public partial class LorvaVelCustomsDocs {
         // Versions outside the listed set are absent rather than mapped to a fallback class.
         return cache;
     }
-#endif
     
     /// <summary>
     /// Кэширование информации о типах XML-документов в соответствии с версией схемы
@@ -264,7 +260,6 @@ public partial class LorvaVelCustomsDocs {
         return cache;
     }
     
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Кэширование информации о типах XML-документов в соответствии с версией схемы
     /// </summary>
@@ -294,5 +289,4 @@ public partial class LorvaVelCustomsDocs {
         // Seventeen entries, 5.13.4 through 5.26.0, with 5.14.1 and 5.14.4 absent.
         return cache;
     }
-#endif
 }

@@ -45,7 +45,6 @@ public partial class LorvaVelCustomsDocs
         return result;
     }
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds the version-to-type table for account balance notices. It covers the same seventeen
     /// versions as the survey table, all read with one type. Each call returns a new instance.
@@ -72,7 +71,6 @@ public partial class LorvaVelCustomsDocs
         result.TryAdd(new System.Version(5, 26, 0), typeof(NoticeAccBalanceInfoType_181));
         return result;
     }
-#endif
 
     /// <summary>
     /// Builds the version-to-type table for interaction-way notices. It covers seventeen versions

@@ -114,7 +114,6 @@ public partial class LorvaVelCustomsDocs
         return versionTypeCache;
     }
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Maps each supported ResUnloadingStore schema version to its model type. Every listed version
     /// from 5.13.4 to 5.26.0 uses ResUnloadingStoreType_46.
@@ -144,7 +143,6 @@ public partial class LorvaVelCustomsDocs
         versionTypeCache.TryAdd(new Version(5, 26, 0), typeof(ResUnloadingStoreType_46));
         return versionTypeCache;
     }
-#endif
 
 #if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
@@ -229,7 +227,6 @@ public partial class LorvaVelCustomsDocs
         return versionTypeCache;
     }
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Maps each supported AppChangeDeliveryPlace schema version to its model type. The sixteen
     /// versions from 5.14.0 to 5.26.0 all use AppChangeDeliveryPlaceType_18.
@@ -257,7 +254,6 @@ public partial class LorvaVelCustomsDocs
         versionTypeCache.TryAdd(new Version(5, 26, 0), typeof(AppChangeDeliveryPlaceType_18));
         return versionTypeCache;
     }
-#endif
 
 #if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>

@@ -14,7 +14,6 @@ using urn.alnonex.Information.ExchangeDocuments.NotifFinishControl;
 
 public partial class LorvaVelCustomsDocs
 {
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 		/// <summary>
 		/// Each call allocates and fills a fresh dictionary, so callers that keep the result own
 		/// it. Changes made by one caller are not seen by the tables other calls return. Each table
@@ -53,7 +52,6 @@ public partial class LorvaVelCustomsDocs
 				// filled table from this method.
 				return documentTypes;
 		}
-#endif
 
 #if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 		/// <summary>
@@ -107,7 +105,6 @@ public partial class LorvaVelCustomsDocs
 		}
 #endif
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 		private static System.Collections.Concurrent.ConcurrentDictionary<Version,Type> GetDocTypeCacheAppPersonSubmitDocs()
 		{
 				ConcurrentDictionary<Version, Type> documentTypes = new ConcurrentDictionary<Version, Type>();
@@ -130,7 +127,6 @@ public partial class LorvaVelCustomsDocs
 				documentTypes.TryAdd(new Version("5.26.0"), typeof(AppPersonSubmitDocsType_99));
 				return documentTypes;
 		}
-#endif
 
 		/// <summary>
 		/// This builds the DecisionWriteOffPayments table. It runs from 5.14.2 to 5.26.0, with one
@@ -197,7 +193,6 @@ public partial class LorvaVelCustomsDocs
 				return documentTypes;
 		}
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 		/// <summary>
 		/// This builds the QuotaRDReport table, from 5.14.0 to 5.26.0 with a single class.
 		/// </summary>
@@ -225,7 +220,6 @@ public partial class LorvaVelCustomsDocs
 				documentTypes.TryAdd(new Version("5.26.0"), typeof(QuotaRDReportType_36));
 				return documentTypes;
 		}
-#endif
 
 		/// <summary>
 		/// This builds the RecDecisionRevokePayments table, from 5.14.0 to 5.26.0 with a single
@@ -278,7 +272,6 @@ public partial class LorvaVelCustomsDocs
 				return documentTypes;
 		}
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 		/// <summary>
 		/// This builds the TransitDateLimitDecision table, from 5.14.0 to 5.26.0 with a single
 		/// class.
@@ -304,5 +297,4 @@ public partial class LorvaVelCustomsDocs
 				documentTypes.TryAdd(new Version("5.26.0"), typeof(TransitDateLimitDecisionType_246));
 				return documentTypes;
 		}
-#endif
 }

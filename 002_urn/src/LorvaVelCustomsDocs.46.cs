@@ -5,9 +5,7 @@ using System.Xml.Serialization;
 using System.Collections.Concurrent;
 using urn.alnonex.Information.CustomsDocuments.AppExpFreeWHGoods;
 using urn.alnonex.Information.CommercialFinanceDocuments.AppUseAdvancePayments;
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 using urn.alnonex.Information.CustomsDocuments.ArrivalInfo;
-#endif
 using urn.alnonex.Information.CustomsDocuments.AutoPreliminary;
 using urn.alnonex.Information.TransportDocuments.ControlInformation;
 using urn.alnonex.Information.CommercialFinanceDocuments.DecisionDeferralImpCustomsDuty;
@@ -77,7 +75,6 @@ public partial class LorvaVelCustomsDocs
         return cache;
     }
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     private static ConcurrentDictionary<Version, Type> GetDocTypeCacheArrivalInfo()
     {
         // The version list is the same as in the other tables. Keep every table's key set in step
@@ -99,7 +96,6 @@ public partial class LorvaVelCustomsDocs
         cache.TryAdd(new Version(5, 26, 0), typeof(ArrivalInfoType_187));
         return cache;
     }
-#endif
 
 #if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     private static ConcurrentDictionary<Version, Type> GetDocTypeCacheAutoPreliminary()
@@ -147,7 +143,6 @@ public partial class LorvaVelCustomsDocs
         return cache;
     }
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     private static ConcurrentDictionary<Version, Type> GetDocTypeCacheDecisionDeferralImpCustomsDuty()
     {
         // Same versions, single type for every row. A duplicate key here would be dropped silently
@@ -169,7 +164,6 @@ public partial class LorvaVelCustomsDocs
         cache.TryAdd(new Version(5, 26, 0), typeof(DecisionDeferralImpCustomsDutyType_100));
         return cache;
     }
-#endif
 
     private static ConcurrentDictionary<Version, Type> GetDocTypeCacheDecisionExpFreeWHGoods()
     {

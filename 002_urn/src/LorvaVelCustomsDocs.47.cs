@@ -3,7 +3,6 @@ using System.Collections.Concurrent;
 using System.Collections.Generic;
 
 public partial class LorvaVelCustomsDocs {
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// Builds the version-to-type table for ApplicationFreeWarehousesRegistry. Every call returns a
 	/// new, separately owned dictionary, so a caller that adds or removes entries never affects
@@ -37,7 +36,6 @@ public partial class LorvaVelCustomsDocs {
 		// because lookups do not fall back to the nearest lower version.
 		return result;
 	}
-#endif
 
 #if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
@@ -117,7 +115,6 @@ public partial class LorvaVelCustomsDocs {
 		return result;
 	}
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// Builds the version-to-type table for DebtIncashANDCommission. All thirteen versions map to
 	/// DebtIncashANDCommissionType_167.
@@ -143,7 +140,6 @@ public partial class LorvaVelCustomsDocs {
 		// concurrent reads and writes without extra locking.
 		return result;
 	}
-#endif
 
 	/// <summary>
 	/// Builds the version-to-type table for DecisionBySOLNOLIARegistryCertificate. All thirteen versions
@@ -225,7 +221,6 @@ public partial class LorvaVelCustomsDocs {
 	}
 #endif
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// Builds the version-to-type table for DecisionPreliminaryOrigin. All thirteen versions map to
 	/// DecisionPreliminaryOriginType_105.
@@ -251,7 +246,6 @@ public partial class LorvaVelCustomsDocs {
 		// later calls return.
 		return result;
 	}
-#endif
 
 	/// <summary>
 	/// Builds the version-to-type table for ExpertiseExtensionNotice. All thirteen versions map to

@@ -4,9 +4,7 @@ using urn.alnonex.Information.CommercialFinanceDocuments.NotifAdvDep;
 using urn.alnonex.Information.CommercialFinanceDocuments.NotifReturnOverpaidTax;
 using urn.alnonex.Information.CommercialFinanceDocuments.ReqGuarant;
 using urn.alnonex.Information.CustomsAuditDocuments.ImpositionArrest;
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 using urn.alnonex.Information.CustomsDocuments.NotifAddInfoGoodsClassification;
-#endif
 using urn.alnonex.Information.CustomsDocuments.OrderCustomsObservation;
 using urn.alnonex.Information.ExchangeDocuments.NotifFinishCustAudit;
 using urn.alnonex.Information.ExchangeDocuments.PetitionToFTS;
@@ -76,7 +74,6 @@ public partial class LorvaVelCustomsDocs
 
     }
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Maps all thirteen listed versions to ImpositionArrestType_77. Each call builds a new
     /// dictionary, so calling it on every lookup allocates a new table each time.
@@ -101,9 +98,7 @@ public partial class LorvaVelCustomsDocs
         return docTypeCache;
 
     }
-#endif
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Maps all thirteen listed versions to NotifAddInfoGoodsClassificationType_34. The 5.14.5
     /// entry is the only key with a nonzero Build, so a caller that drops the third part of the
@@ -129,7 +124,6 @@ public partial class LorvaVelCustomsDocs
         return docTypeCache;
 
     }
-#endif
 
     /// <summary>
     /// Maps all thirteen listed versions to NotifAdvDepType_244. The value is a Type and not an
@@ -183,7 +177,6 @@ public partial class LorvaVelCustomsDocs
     }
 #endif
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Maps all thirteen listed versions to NotifReturnOverpaidTaxType_179. Keep the key set
     /// identical to the other tables, so a version supported for one document kind is supported for
@@ -209,7 +202,6 @@ public partial class LorvaVelCustomsDocs
         return docTypeCache;
 
     }
-#endif
 
 #if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
@@ -238,7 +230,6 @@ public partial class LorvaVelCustomsDocs
     }
 #endif
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Maps all thirteen listed versions to PetitionToFTSType_23. The same exact-key rules apply as
     /// in the other tables.
@@ -263,7 +254,6 @@ public partial class LorvaVelCustomsDocs
         return docTypeCache;
 
     }
-#endif
 
     /// <summary>
     /// Maps all thirteen listed versions to ReqGuarantType_211. The number in the type name is part

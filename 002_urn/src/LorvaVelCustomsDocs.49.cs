@@ -3,7 +3,6 @@ using System.Collections.Concurrent;
 
 public partial class LorvaVelCustomsDocs
 {
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// This maps each format version from 5.15 to 5.26 to the structure used for the import customs
 	/// duty deferral application. Every version in that range maps to the same type, so the version
@@ -41,7 +40,6 @@ public partial class LorvaVelCustomsDocs
 		// copy, not the table this method builds on its next call.
 		return cache;
 	}
-#endif
 
 	/// <summary>
 	/// This maps versions 5.15 to 5.26 to one structure for the application to apply an advance as
@@ -113,7 +111,6 @@ public partial class LorvaVelCustomsDocs
 		return cache;
 	}
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// This maps versions 5.15 to 5.26 to a single structure for duty free shop registry
 	/// applications. Both the namespace and the type suffix must stay in step with the generated
@@ -136,9 +133,7 @@ public partial class LorvaVelCustomsDocs
 		cache.TryAdd(new Version(5, 26, 0), typeof(urn.alnonex.Information.RegistrationDocuments.ApplicationDutyFreeShopRegistry.ApplicationDutyFreeShopRegistryType_95));
 		return cache;
 	}
-#endif
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// This maps versions 5.15 to 5.26 to a single structure for goods processing applications.
 	/// </summary>
@@ -159,7 +154,6 @@ public partial class LorvaVelCustomsDocs
 		cache.TryAdd(new Version(5, 26, 0), typeof(urn.alnonex.Information.ProcessingDocuments.AppProcessingGoods.AppProcessingGoodsType_22));
 		return cache;
 	}
-#endif
 
 	/// <summary>
 	/// This maps versions 5.15 to 5.26 to a single structure for transfer permission applications.

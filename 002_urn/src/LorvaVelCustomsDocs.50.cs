@@ -3,7 +3,6 @@ using System.Collections.Concurrent;
 
 public partial class LorvaVelCustomsDocs
 {
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds a new dictionary on every call, so each caller gets its own copy, and changes made
     /// through one result never reach another. Keys are three-part versions with the build part set
@@ -33,7 +32,6 @@ public partial class LorvaVelCustomsDocs
         // an unsupported schema version.
         return _cache;
     }
-#endif
 
     /// <summary>
     /// Covers 5.17.0 to 5.26.0, ten entries. All of them resolve to the same class.
@@ -110,7 +108,6 @@ public partial class LorvaVelCustomsDocs
         return _cache;
     }
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Like the markout map, this covers only 5.17.0 to 5.22.0. Lookups for 5.23.0 and later miss.
     /// </summary>
@@ -125,7 +122,6 @@ public partial class LorvaVelCustomsDocs
         _cache.TryAdd(new Version(5, 22, 0), typeof(urn.alnonex.Information.CustomsDocuments.E_CommerceMPODeclaration.E_CommerceMPODeclarationType_43));
         return _cache;
     }
-#endif
 
     /// <summary>
     /// Covers only 5.17.0 to 5.22.0, the same narrower range as the other two kinds that have this

@@ -97,7 +97,6 @@ public partial class LorvaVelCustomsDocs
         return dic;
     }
 #endif
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds the table for DecisionMoveFreeWHGoods. All nine versions resolve to one class.
     /// </summary>
@@ -115,8 +114,6 @@ public partial class LorvaVelCustomsDocs
         dic.TryAdd(new Version(5, 26, 0), typeof(urn.alnonex.Information.CustomsDocuments.DecisionMoveFreeWHGoods.DecisionMoveFreeWHGoodsType_225));
         return dic;
     }
-#endif
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds the table for ExcisePaymentApplication. Its class lives in the ELSDocuments
     /// namespace. There are nine keys, 5.18.0 to 5.26.0.
@@ -135,7 +132,6 @@ public partial class LorvaVelCustomsDocs
         dic.TryAdd(new Version(5, 26, 0), typeof(urn.alnonex.Information.ELSDocuments.ExcisePaymentApplication.ExcisePaymentApplicationType_35));
         return dic;
     }
-#endif
 #if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds the table for ExportNoticeFreeWHGoods. Nine versions map to one class.
@@ -155,7 +151,6 @@ public partial class LorvaVelCustomsDocs
         return dic;
     }
 #endif
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds the table for NonExportNoticeFreeWHGoods. Its type is distinct from the export notice
     /// type even though both share the same numeric suffix. Keep the two tables separate when
@@ -175,8 +170,6 @@ public partial class LorvaVelCustomsDocs
         dic.TryAdd(new Version(5, 26, 0), typeof(urn.alnonex.Information.CustomsDocuments.NonExportNoticeFreeWHGoods.NonExportNoticeFreeWHGoodsType_34));
         return dic;
     }
-#endif
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds the table for NonPayExciseAct, in the ELSDocuments namespace. Nine versions map to
     /// one class.
@@ -195,7 +188,6 @@ public partial class LorvaVelCustomsDocs
         dic.TryAdd(new Version(5, 26, 0), typeof(urn.alnonex.Information.ELSDocuments.NonPayExciseAct.NonPayExciseActType_134));
         return dic;
     }
-#endif
 #if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds the table for NotifRefuseCloseSTZ. All nine versions map to one class.
@@ -234,7 +226,6 @@ public partial class LorvaVelCustomsDocs
         return dic;
     }
 #endif
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds the table for PermitCloseSTZ. Its type is distinct from the one for
     /// PermitCloseConsumedGoodsSTZ. All nine versions map to one class.
@@ -253,7 +244,6 @@ public partial class LorvaVelCustomsDocs
         dic.TryAdd(new Version(5, 26, 0), typeof(urn.alnonex.Information.CustomsDocuments.PermitCloseSTZ.PermitCloseSTZType_187));
         return dic;
     }
-#endif
 #if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds the table for PermitProcessingGoodsSTZ. All nine versions map to one class.

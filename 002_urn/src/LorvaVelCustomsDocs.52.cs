@@ -27,7 +27,6 @@ public partial class LorvaVelCustomsDocs {
     }
 #endif
     
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Maps versions 5.22.0 to 5.26.0 to one class. To support a new version, add a TryAdd line
     /// with its three-part key. If the structure changed, point that key to the new type instead of
@@ -43,7 +42,6 @@ public partial class LorvaVelCustomsDocs {
         dicNotifUnPaidRecyclingDetails.TryAdd(new System.Version(5, 26, 0), typeof(urn.alnonex.Information.CommercialFinanceDocuments.NotifUnPaidRecyclingDetails.NotifUnPaidRecyclingDetailsType_203));
         return dicNotifUnPaidRecyclingDetails;
     }
-#endif
     
     /// <summary>
     /// Maps versions 5.22.0 to 5.26.0 to one class. A lookup outside that range finds no entry.
@@ -113,7 +111,6 @@ public partial class LorvaVelCustomsDocs {
         return dicSEZReportForm2;
     }
     
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     private static System.Collections.Concurrent.ConcurrentDictionary<System.Version, System.Type> GetDocTypeCacheSEZReportForm3()
     {
         System.Collections.Concurrent.ConcurrentDictionary<System.Version, System.Type> dicSEZReportForm3 = new System.Collections.Concurrent.ConcurrentDictionary<System.Version, System.Type>();
@@ -124,7 +121,6 @@ public partial class LorvaVelCustomsDocs {
         dicSEZReportForm3.TryAdd(new System.Version(5, 26, 0), typeof(urn.alnonex.Information.CustomsDocuments.SEZReportForm3.SEZReportForm3Type_106));
         return dicSEZReportForm3;
     }
-#endif
     
     private static System.Collections.Concurrent.ConcurrentDictionary<System.Version, System.Type> GetDocTypeCacheSEZReportForm4()
     {
@@ -165,7 +161,6 @@ public partial class LorvaVelCustomsDocs {
     }
 #endif
     
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     private static System.Collections.Concurrent.ConcurrentDictionary<System.Version, System.Type> GetDocTypeCacheAdministrativeOffenseGoodsSeizureNotice()
     {
         System.Collections.Concurrent.ConcurrentDictionary<System.Version, System.Type> dicAdministrativeOffenseGoodsSeizureNotice = new System.Collections.Concurrent.ConcurrentDictionary<System.Version, System.Type>();
@@ -176,7 +171,6 @@ public partial class LorvaVelCustomsDocs {
         dicAdministrativeOffenseGoodsSeizureNotice.TryAdd(new System.Version(5, 26, 0), typeof(urn.alnonex.Information.CustomsAuditDocuments.AdministrativeOffenseGoodsSeizureNotice.AdministrativeOffenseGoodsSeizureNoticeType_123));
         return dicAdministrativeOffenseGoodsSeizureNotice;
     }
-#endif
     
     private static System.Collections.Concurrent.ConcurrentDictionary<System.Version, System.Type> GetDocTypeCacheApplicationBankGuaranteesRegistry()
     {
@@ -279,7 +273,6 @@ public partial class LorvaVelCustomsDocs {
         return dicNotifRegisterCustRepresentatives;
     }
     
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     private static System.Collections.Concurrent.ConcurrentDictionary<System.Version, System.Type> GetDocTypeCachePaymentOrderCorrection()
     {
         System.Collections.Concurrent.ConcurrentDictionary<System.Version, System.Type> dicPaymentOrderCorrection = new System.Collections.Concurrent.ConcurrentDictionary<System.Version, System.Type>();
@@ -290,7 +283,6 @@ public partial class LorvaVelCustomsDocs {
         dicPaymentOrderCorrection.TryAdd(new System.Version(5, 26, 0), typeof(urn.alnonex.Information.ELSDocuments.PaymentOrderCorrection.PaymentOrderCorrectionType_70));
         return dicPaymentOrderCorrection;
     }
-#endif
     
     /// <summary>
     /// Maps versions 5.24.0 to 5.26.0, three entries, all to one class.

@@ -79,7 +79,6 @@ public partial class LorvaVelCustomsDocs {
         return cache;
     }
     
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// One class for 5.24.0, 5.25.0 and 5.26.0.
     /// </summary>
@@ -90,7 +89,6 @@ public partial class LorvaVelCustomsDocs {
         cache.TryAdd(new System.Version(5, 26, 0), typeof(urn.alnonex.Information.CustomsDocuments.OEZ_ImportPass.OEZ_ImportPassType_20));
         return cache;
     }
-#endif
     
     /// <summary>
     /// One class for 5.24.0, 5.25.0 and 5.26.0.
@@ -126,7 +124,6 @@ public partial class LorvaVelCustomsDocs {
         return cache;
     }
     
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// One ExchangeDocuments class for all three versions.
     /// </summary>
@@ -137,9 +134,7 @@ public partial class LorvaVelCustomsDocs {
         cache.TryAdd(new System.Version(5, 26, 0), typeof(urn.alnonex.Information.ExchangeDocuments.STZ_AppCloseConsumedGoods.STZ_AppCloseConsumedGoodsType_24));
         return cache;
     }
-#endif
     
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// One ExchangeDocuments class for all three versions.
     /// </summary>
@@ -150,7 +145,6 @@ public partial class LorvaVelCustomsDocs {
         cache.TryAdd(new System.Version(5, 26, 0), typeof(urn.alnonex.Information.ExchangeDocuments.STZ_AppClosePlacedGoods.STZ_AppClosePlacedGoodsType_72));
         return cache;
     }
-#endif
     
     /// <summary>
     /// One ExchangeDocuments class for all three versions.
@@ -285,7 +279,6 @@ public partial class LorvaVelCustomsDocs {
     }
 #endif
     
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// One ExchangeDocuments class for all three versions.
     /// </summary>
@@ -296,9 +289,7 @@ public partial class LorvaVelCustomsDocs {
         cache.TryAdd(new System.Version(5, 26, 0), typeof(urn.alnonex.Information.ExchangeDocuments.STZ_PermitClosePlacedGoods.STZ_PermitClosePlacedGoodsType_72));
         return cache;
     }
-#endif
     
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// One ExchangeDocuments class for all three versions.
     /// </summary>
@@ -309,9 +300,7 @@ public partial class LorvaVelCustomsDocs {
         cache.TryAdd(new System.Version(5, 26, 0), typeof(urn.alnonex.Information.ExchangeDocuments.STZ_PermitExportGoods.STZ_PermitExportGoodsType_92));
         return cache;
     }
-#endif
     
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// One ExchangeDocuments class for all three versions.
     /// </summary>
@@ -322,9 +311,7 @@ public partial class LorvaVelCustomsDocs {
         cache.TryAdd(new System.Version(5, 26, 0), typeof(urn.alnonex.Information.ExchangeDocuments.STZ_PermitProcessingOrRepairGoods.STZ_PermitProcessingOrRepairGoodsType_132));
         return cache;
     }
-#endif
     
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// One ExchangeDocuments class for all three versions.
     /// </summary>
@@ -335,7 +322,6 @@ public partial class LorvaVelCustomsDocs {
         cache.TryAdd(new System.Version(5, 26, 0), typeof(urn.alnonex.Information.ExchangeDocuments.STZ_RefusalDecisionCCZ.STZ_RefusalDecisionCCZType_102));
         return cache;
     }
-#endif
     
     /// <summary>
     /// This kind is from CustomsDocuments, unlike most of the STZ_ builders. It covers the same
@@ -400,7 +386,6 @@ public partial class LorvaVelCustomsDocs {
         return cache;
     }
     
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Registered from 5.25.0 onward only. A 5.24.0 lookup misses.
     /// </summary>
@@ -410,9 +395,7 @@ public partial class LorvaVelCustomsDocs {
         cache.TryAdd(new System.Version(5, 26, 0), typeof(urn.alnonex.Information.ExchangeDocuments.CustomsValueConsultationDecision.CustomsValueConsultationDecisionType_195));
         return cache;
     }
-#endif
     
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Registered from 5.25.0 onward only. Both entries point at one class.
     /// </summary>
@@ -422,7 +405,6 @@ public partial class LorvaVelCustomsDocs {
         cache.TryAdd(new System.Version(5, 26, 0), typeof(urn.alnonex.Information.ExchangeDocuments.CustomsValueUsagePrelimApplication.CustomsValueUsagePrelimApplicationType_246));
         return cache;
     }
-#endif
     
 #if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>

@@ -13,9 +13,7 @@ using urn.alnonex.Information.GuaranteeDocuments.GuaranteeCertificateDecision;
 using urn.alnonex.Information.GuaranteeDocuments.GuaranteeCertificateReservInfo;
 using urn.alnonex.Information.ReportingCollection.GoodsNoCustomsWarehouseRepRequest;
 using urn.alnonex.Information.ReportingCollection.RepGoodsNoCustomsWarehouse;
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 using urn.alnonex.Information.ReportingCollection.RepGoodsNoCustomsWarehouseCancel;
-#endif
 using urn.alnonex.Information.SertifDocuments.VeterinaryPermission;
 using urn.alnonex.ReportingCollection.ReportingOwnerCustomsWarehouse;
 using urn.alnonex.TROISIntellectualProperty;
@@ -86,7 +84,6 @@ public partial class LorvaVelCustomsDocs
 		return cache;
 	}
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	private static ConcurrentDictionary<Version, Type> GetDocTypeCacheRepGoodsNoCustomsWarehouseCancel()
 	{
 		var cache = new ConcurrentDictionary<Version, Type>();
@@ -94,7 +91,6 @@ public partial class LorvaVelCustomsDocs
 		cache.TryAdd(new Version(5, 26, 0), typeof(RepGoodsNoCustomsWarehouseCancelType_181));
 		return cache;
 	}
-#endif
 
 	private static ConcurrentDictionary<Version, Type> GetDocTypeCacheReportingOwnerCustomsWarehouse()
 	{
@@ -104,7 +100,6 @@ public partial class LorvaVelCustomsDocs
 		return cache;
 	}
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	private static ConcurrentDictionary<Version, Type> GetDocTypeCacheSTZ_ReportArctic()
 	{
 		var cache = new ConcurrentDictionary<Version, Type>();
@@ -112,7 +107,6 @@ public partial class LorvaVelCustomsDocs
 		cache.TryAdd(new Version(5, 26, 0), typeof(STZ_ReportArcticType_136));
 		return cache;
 	}
-#endif
 
 #if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	private static ConcurrentDictionary<Version, Type> GetDocTypeCacheSTZ_ReportNew()
@@ -162,7 +156,6 @@ public partial class LorvaVelCustomsDocs
 	}
 #endif
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	private static ConcurrentDictionary<Version, Type> GetDocTypeCacheE_CommerceDeclaration()
 	{
 		var cache = new ConcurrentDictionary<Version, Type>();
@@ -171,7 +164,6 @@ public partial class LorvaVelCustomsDocs
 		cache.TryAdd(new Version(5, 26, 0), typeof(E_CommerceDeclarationType_36));
 		return cache;
 	}
-#endif
 
 	private static ConcurrentDictionary<Version, Type> GetDocTypeCacheE_CommerceDeclarationCustomMark()
 	{

@@ -103,7 +103,6 @@ public partial class LorvaVelCustomsDocs
         return cache;
     }
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Unlike the other five tables, this one has no entries for 5.8.0 or 5.9.0, so those two
     /// versions find no AutoBill type here. The earliest key in this table is 5.9.1.
@@ -139,7 +138,6 @@ public partial class LorvaVelCustomsDocs
         cache.TryAdd(new Version(5, 9, 1) , typeof(AutoBillType_24));
         return cache;
     }
-#endif
 
     /// <summary>
     /// Holds the same version set as the arrival confirmation table. Every key maps to

@@ -231,7 +231,6 @@ using System.Collections.Generic;
             return cache;
         }
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
         /// <summary>
         /// Коллекция типов документа с ключом версии формата
         /// </summary>
@@ -274,6 +273,5 @@ using System.Collections.Generic;
             // return.
             return cache;
         }
-#endif
         #endregion API версии 5.11
     }

@@ -7,7 +7,6 @@ using System.Collections.Concurrent;
 
 public partial class LorvaVelCustomsDocs
 {
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds the crew list lookup from exchange format version to schema class. Each call returns
     /// a new dictionary with 26 keys, all mapped to the same class, so the caller owns it and edits
@@ -91,7 +90,6 @@ public partial class LorvaVelCustomsDocs
         // choice, and each call allocates 26 new Version objects.
         return crewListDocTypesCache;
     }
-#endif
     
     /// <summary>
     /// Builds the cultural goods certificate lookup. Its key set matches the crew list exactly:
@@ -162,7 +160,6 @@ public partial class LorvaVelCustomsDocs
         return cultureCertificateDocTypesCache;
     }
     
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds the import prolongation lookup, with the same 26 keys as the other methods. Every key
     /// maps to one class, so the version only decides whether the document is accepted, not which
@@ -230,9 +227,7 @@ public partial class LorvaVelCustomsDocs
         
         return currentImportProlongDocTypesCache;
     }
-#endif
     
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds the expert result lookup with the same version set as its siblings. Every entry
     /// points at one class, so a later version that needs a different class only needs its own key
@@ -298,9 +293,7 @@ public partial class LorvaVelCustomsDocs
 
         return custExpertResultDocTypesCache;
     }
-#endif
     
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds the broker certificate lookup. As in the other methods, the returned dictionary is
     /// mutable. A caller that adds or removes keys changes only its own copy, and the next call
@@ -366,7 +359,6 @@ public partial class LorvaVelCustomsDocs
 
         return customsBrokerCertificateDocTypesCache;
     }
-#endif
     
     /// <summary>
     /// Builds the broker report lookup. It has the same 26 versions as the other five maps, each

@@ -7,7 +7,6 @@ using System.Collections.Concurrent;
 /// it falls between listed ones.
 /// </summary>
 public partial class LorvaVelCustomsDocs {
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Covers 5.9.1 and 5.11.0 through 5.26.0, but not 5.8.0 or 5.9.0. 5.10, 5.14.1 and 5.14.4 are
     /// absent here and in every other map.
@@ -43,7 +42,6 @@ public partial class LorvaVelCustomsDocs {
         result.TryAdd(new Version(5, 9, 1), docType);
         return result;
     }
-#endif
 
 #if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>

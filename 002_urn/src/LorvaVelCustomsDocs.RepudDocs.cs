@@ -24,7 +24,6 @@ public partial class LorvaVelCustomsDocs {
         return cache;
     }
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds the map for RepudDecl documents, with the same version list as the other builders
     /// here.
@@ -39,9 +38,7 @@ public partial class LorvaVelCustomsDocs {
         }
         return cache;
     }
-#endif
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds the map for RepudDeclRegistration. Its type reuses InformationTypeDecl from the
     /// RepudDecl namespace.
@@ -56,9 +53,7 @@ public partial class LorvaVelCustomsDocs {
         }
         return cache;
     }
-#endif
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds the map for RepudInoTreatment, whose type sits in the TreatmentDocuments namespace
     /// and not in CustomsDocuments.
@@ -73,9 +68,7 @@ public partial class LorvaVelCustomsDocs {
         }
         return cache;
     }
-#endif
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds the map for RepudRecallGTD, whose type sits in the ExchangeDocuments namespace.
     /// </summary>
@@ -89,9 +82,7 @@ public partial class LorvaVelCustomsDocs {
         }
         return cache;
     }
-#endif
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds the map for ReqAcceptPayment. Adding a schema version means adding it to every list
     /// in this file.
@@ -106,5 +97,4 @@ public partial class LorvaVelCustomsDocs {
         }
         return cache;
     }
-#endif
 }

@@ -1,8 +1,6 @@
 using System.Collections.Concurrent;
 using urn.alnonex.Information.CustomsDocuments.NotifNotDecl;
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 using urn.alnonex.Information.TreatmentDocuments.NotifProlongDocsConsid;
-#endif
 using urn.alnonex.Information.CustomsDocuments.NotifRemoteStart;
 using urn.alnonex.Information.ExchangeDocuments.NotifReservation;
 using urn.alnonex.Information.ExchangeDocuments.NotifTobaccoPrices;
@@ -58,7 +56,6 @@ public partial class LorvaVelCustomsDocs
         // until then, documents of that version find no type in that table.
         return e;
     }
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Extended document review table. It uses the same layout and key rules as the
     /// undeclared-goods table, and all 26 versions map to NotifProlongDocsConsidType_73.
@@ -94,7 +91,6 @@ public partial class LorvaVelCustomsDocs
         e.TryAdd(new System.Version(5, 9, 1), typeof(NotifProlongDocsConsidType_73));
         return e;
     }
-#endif
     /// <summary>
     /// Remote release start table. It has 25 entries, all mapped to NotifRemoteStartType_180.
     /// Unlike the other five tables it has no 5.8.0 key, so a 5.8.0 document of this kind finds no

@@ -20,7 +20,6 @@ using urn.alnonex.Information.CustomsDocuments.TSMPInfoPlaceResponse;
 
 public partial class LorvaVelCustomsDocs
 {
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds the version-to-type table for baggage inspection acts. Every call returns a new
     /// dictionary, so a caller that wants a single shared table has to keep the result itself. Each
@@ -49,7 +48,6 @@ public partial class LorvaVelCustomsDocs
         result.TryAdd(new Version(5, 26, 0), typeof(ActInspectionBaggageType_159));
         return result;
     }
-#endif
 #if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Table for export repair-and-testing applications. It has the same eight keys, 5.19.0 to
@@ -192,7 +190,6 @@ public partial class LorvaVelCustomsDocs
         result.TryAdd(new Version(5, 26, 0), typeof(NotifFreeWarehousesRegistryType_24));
         return result;
     }
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Table for observation-end documents. It uses the same eight keys.
     /// </summary>
@@ -209,7 +206,6 @@ public partial class LorvaVelCustomsDocs
         result.TryAdd(new Version(5, 26, 0), typeof(ObservationEndType_57));
         return result;
     }
-#endif
     /// <summary>
     /// Table for repair-and-testing export permits. It pairs with the application and prolongation
     /// tables and shares their version range.

@@ -164,7 +164,6 @@ public partial class LorvaVelCustomsDocs: AModel
         return cache;
     }
 #endif
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Kimberley Process certificates end at 5.18.0, and 5.19.0 through 5.26.0 have no entry here.
     /// A lookup for those versions finds nothing in this map, while the other four maps reach
@@ -193,7 +192,6 @@ public partial class LorvaVelCustomsDocs: AModel
         cache.TryAdd(new Version(5, 9, 1), typeof(urn.alnonex.Information.SertifDocuments.KimberleyProcessCertificate.KimberleyProcessCertificateType_161));
         return cache;
     }
-#endif
     /// <summary>
     /// Unlike the declaration customs marks, these marks keep one class, GALNERELOutCustomsMarkType_141,
     /// for all 26 versions from 5.8.0 through 5.26.0. Each call returns a new dictionary.

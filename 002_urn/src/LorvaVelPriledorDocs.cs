@@ -45,10 +45,12 @@ public class LorvaVelPriledorDocs
 	}
 #endif
 
+#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	private static Type GetDocTypeCacheAIRSHOPWB()
 	{
 		return typeof(AIRSHOPWB_TABLE_78);
 	}
+#endif
 
 	private static Type GetDocTypeCacheANYDOC()
 	{

@@ -103,7 +103,6 @@ public partial class LorvaVelCustomsDocs
         return versionedTypes;
     }
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds a fresh map from format version to the type for a state registration certificate. It
     /// covers the same versions, 5.8.0 to 5.26.0, with the same gaps, and maps them all to one
@@ -144,7 +143,6 @@ public partial class LorvaVelCustomsDocs
         versionedTypes.TryAdd(new Version(5, 9, 1), typeof(StateRegistrationCertifType_109));
         return versionedTypes;
     }
-#endif
 
 #if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>

@@ -8,6 +8,7 @@ namespace AlbModel
         /// <summary>
         /// Stores the limit unchecked; a negative value is accepted here.
         /// </summary>
+        public AlbMaxLengthAttribute(double value) : this((int)value) { } // uint/long/ulong в сгенерированных файлах
         public AlbMaxLengthAttribute(int value)
         {
             Value = value;
@@ -17,6 +18,7 @@ namespace AlbModel
     [AttributeUsageAttribute(AttributeTargets.Property)]
     public class AlbFractionDigitsFacetAttribute : AlbBaseIntFacet
     {
+        public AlbFractionDigitsFacetAttribute(double value) : this((int)value) { } // uint/long/ulong в сгенерированных файлах
         public AlbFractionDigitsFacetAttribute(int value)
         {
             Value = value;
@@ -26,6 +28,7 @@ namespace AlbModel
     [AttributeUsageAttribute(AttributeTargets.Property)]
     public class AlbTotalDigitsFacetAttribute : AlbBaseIntFacet
     {
+        public AlbTotalDigitsFacetAttribute(double value) : this((int)value) { } // uint/long/ulong в сгенерированных файлах
         public AlbTotalDigitsFacetAttribute(int value)
         {
             Value = value;

@@ -13,6 +13,7 @@ namespace AlbModel
         /// <summary>
         /// The bound is stored as given; zero or a negative value is not rejected here.
         /// </summary>
+        public AlbMinLengthAttribute(double value) : this((int)value) { } // uint/long/ulong в сгенерированных файлах
         public AlbMinLengthAttribute(int value)
         {
             this.Value = value;

@@ -188,8 +188,8 @@ namespace AlbModel
         public object AE_version { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
         public object alb_is_array { get; set; }
         public object alb_kind { get => Kind; set => Kind = (AlbModel.AlbPropertyAttributeKind)Convert.ToInt32(value); }
-        public object alb_name { get => XmlElementName; set => XmlElementName = value as string; }
-        public object alb_namespace { get => NameSpace; set => NameSpace = value as string; }
+        public object alb_name { get => XmlElementName; set => SetName(value); }
+        public object alb_namespace { get => NameSpace; set => SetNameSpace(value); }
         public object alb_order { get => Order; set => Order = Convert.ToInt32(value); }
         public object alb_prefix { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
         public object alb_type { get; set; }
@@ -198,14 +198,14 @@ namespace AlbModel
         public object AlbDefVersion { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
         public object AlbKind { get => Kind; set => Kind = (AlbModel.AlbPropertyAttributeKind)Convert.ToInt32(value); }
         public object AlbMinVersion { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
-        public object AlbName { get => XmlElementName; set => XmlElementName = value as string; }
-        public object AlbNamespace { get => NameSpace; set => NameSpace = value as string; }
-        public object AlbNamespaceUri { get => NameSpace; set => NameSpace = value as string; }
+        public object AlbName { get => XmlElementName; set => SetName(value); }
+        public object AlbNamespace { get => NameSpace; set => SetNameSpace(value); }
+        public object AlbNamespaceUri { get => NameSpace; set => SetNameSpace(value); }
         public object AlbOrder { get => Order; set => Order = Convert.ToInt32(value); }
         public object AlbPrefix { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
         public object AlbPropertyAttributeKind { get => Kind; set => Kind = (AlbModel.AlbPropertyAttributeKind)Convert.ToInt32(value); }
         public object AlbPropertyName { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
-        public object AlbQName { get => XmlElementName; set => XmlElementName = value as string; }
+        public object AlbQName { get => XmlElementName; set => SetName(value); }
         public object AlbRef { get; set; }
         public object AlbRelease { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
         public object AlbReleaseId { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
@@ -213,14 +213,14 @@ namespace AlbModel
         public object AlbType { get; set; }
         public object AlbTypeAttributeKind { get; set; }
         public object AlbTypeName { get; set; }
-        public object AlbUrn { get => NameSpace; set => NameSpace = value as string; }
+        public object AlbUrn { get => NameSpace; set => SetNameSpace(value); }
         public object AlbVersion { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
-        public object Alias { get; set; }
+        public object Alias { get => XmlElementName; set => SetNameOrPrefix(value); }
         public object alias { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
         public object AliasPrefix { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
-        public object ANs { get => NameSpace; set => NameSpace = value as string; }
+        public object ANs { get => NameSpace; set => SetNameSpace(value); }
         public object Appinfo { get; set; }
-        public object Applicability { get => NameSpace; set => NameSpace = value as string; }
+        public object Applicability { get => NameSpace; set => SetNameSpace(value); }
         public object applicationId { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
         public object ApplicationVersion { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
         public object Architecture { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
@@ -230,7 +230,7 @@ namespace AlbModel
         public object attKind { get => Kind; set => Kind = (AlbModel.AlbPropertyAttributeKind)Convert.ToInt32(value); }
         public object attr { get => Kind; set => Kind = (AlbModel.AlbPropertyAttributeKind)Convert.ToInt32(value); }
         public object Attribute { get => Kind; set => Kind = (AlbModel.AlbPropertyAttributeKind)Convert.ToInt32(value); }
-        public object attribute_name { get => XmlElementName; set => XmlElementName = value as string; }
+        public object attribute_name { get => XmlElementName; set => SetName(value); }
         public object AttributeDataType { get; set; }
         public object AttributeKind { get => Kind; set => Kind = (AlbModel.AlbPropertyAttributeKind)Convert.ToInt32(value); }
         public object attributeKind { get => Kind; set => Kind = (AlbModel.AlbPropertyAttributeKind)Convert.ToInt32(value); }
@@ -240,7 +240,7 @@ namespace AlbModel
         public object AttributeType { get => Kind; set => Kind = (AlbModel.AlbPropertyAttributeKind)Convert.ToInt32(value); }
         public object attrKind { get => Kind; set => Kind = (AlbModel.AlbPropertyAttributeKind)Convert.ToInt32(value); }
         public object AttrName { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
-        public object banVer { get => NameSpace; set => NameSpace = value as string; }
+        public object banVer { get => NameSpace; set => SetNameSpace(value); }
         public object Base { get; set; }
         public object base_type { get; set; }
         public object BuiltInType { get; set; }
@@ -248,7 +248,7 @@ namespace AlbModel
         public object catName { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
         public object CCTS_Version { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
         public object ClassName { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
-        public object ClassNamespace { get => NameSpace; set => NameSpace = value as string; }
+        public object ClassNamespace { get => NameSpace; set => SetNameSpace(value); }
         public object ClassVersion { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
         public object client_is_array { get; set; }
         public object client_kind { get => Kind; set => Kind = (AlbModel.AlbPropertyAttributeKind)Convert.ToInt32(value); }
@@ -261,21 +261,21 @@ namespace AlbModel
         public object ComplexType { get; set; }
         public object ComponentPrefix { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
         public object Const { get; set; }
-        public object Container { get => NameSpace; set => NameSpace = value as string; }
+        public object Container { get => NameSpace; set => SetNameSpace(value); }
         public object ContainingPropertyName { get; set; }
-        public object ContentNamespace { get => NameSpace; set => NameSpace = value as string; }
+        public object ContentNamespace { get => NameSpace; set => SetNameSpace(value); }
         public object Count { get; set; }
         public object CppTypeName { get; set; }
-        public object CSharpName { get => XmlElementName; set => XmlElementName = value as string; }
-        public object CSharpPropName { get => XmlElementName; set => XmlElementName = value as string; }
+        public object CSharpName { get => XmlElementName; set => SetName(value); }
+        public object CSharpPropName { get => XmlElementName; set => SetName(value); }
         public object CSharpType { get; set; }
         public object CsType { get; set; }
         public object CSTypeName { get; set; }
-        public object currName { get => XmlElementName; set => XmlElementName = value as string; }
+        public object currName { get => XmlElementName; set => SetName(value); }
         public object currVersion { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
         public object data { get; set; }
         public object DatabaseVersion { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
-        public object DataIndex { get => XmlElementName; set => XmlElementName = value as string; }
+        public object DataIndex { get => XmlElementName; set => SetName(value); }
         public object DataModelVersion { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
         public object DataName { get; set; }
         public object dataType { get; set; }
@@ -288,12 +288,12 @@ namespace AlbModel
         public object DeclaringTypeName { get; set; }
         public object Default { get; set; }
         public object DefaultValue { get; set; }
-        public object DefaultXmlTagName { get => XmlElementName; set => XmlElementName = value as string; }
-        public object DefaultXPathExpression { get => XmlElementName; set => XmlElementName = value as string; }
+        public object DefaultXmlTagName { get => XmlElementName; set => SetName(value); }
+        public object DefaultXPathExpression { get => XmlElementName; set => SetName(value); }
         public object DefinedTypeName { get; set; }
-        public object DefineName { get => XmlElementName; set => XmlElementName = value as string; }
-        public object DefineNamespace { get => NameSpace; set => NameSpace = value as string; }
-        public object Definition { get => XmlElementName; set => XmlElementName = value as string; }
+        public object DefineName { get => XmlElementName; set => SetName(value); }
+        public object DefineNamespace { get => NameSpace; set => SetNameSpace(value); }
+        public object Definition { get => XmlElementName; set => SetName(value); }
         public object Description { get; set; }
         public object Dictionary { get; set; }
         public object DictionaryCode { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
@@ -306,39 +306,39 @@ namespace AlbModel
         public object DtdOrder { get => Order; set => Order = Convert.ToInt32(value); }
         public object DTVersion { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
         public object Element { get; set; }
-        public object element_name { get => XmlElementName; set => XmlElementName = value as string; }
-        public object element_namespace { get => NameSpace; set => NameSpace = value as string; }
+        public object element_name { get => XmlElementName; set => SetName(value); }
+        public object element_namespace { get => NameSpace; set => SetNameSpace(value); }
         public object ElementArrayName { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
         public object ElementDataType { get; set; }
         public object elementDataTypeName { get; set; }
-        public object ElementName { get => XmlElementName; set => XmlElementName = value as string; }
-        public object elementName { get => XmlElementName; set => XmlElementName = value as string; }
+        public object ElementName { get => XmlElementName; set => SetNameOrPrefix(value); }
+        public object elementName { get => XmlElementName; set => SetName(value); }
         public object ElementOrder { get => Order; set => Order = Convert.ToInt32(value); }
         public object ElementType { get; set; }
         public object ElementTypeName { get; set; }
         public object encodingOrder { get => Order; set => Order = Convert.ToInt32(value); }
         public object EncodingType { get; set; }
         public object EntityName { get; set; }
-        public object factory { get => NameSpace; set => NameSpace = value as string; }
+        public object factory { get => NameSpace; set => SetNameSpace(value); }
         public object FieldName { get; set; }
         public object FieldOrderInClass { get => Order; set => Order = Convert.ToInt32(value); }
         public object FixedValue { get; set; }
         public object Folder { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
         public object For { get; set; }
-        public object ForeignNS { get => NameSpace; set => NameSpace = value as string; }
+        public object ForeignNS { get => NameSpace; set => SetNameSpace(value); }
         public object Form { get; set; }
         public object FormatTypeName { get; set; }
         public object FromVersion { get; set; }
-        public object FullTypeName { get => XmlElementName; set => XmlElementName = value as string; }
-        public object globalNamespace { get => NameSpace; set => NameSpace = value as string; }
+        public object FullTypeName { get => XmlElementName; set => SetName(value); }
+        public object globalNamespace { get => NameSpace; set => SetNameSpace(value); }
         public object GroupIndex { get; set; }
         public object GroupName { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
         public object GroupPosition { get; set; }
         public object Hash { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
-        public object Id { get => XmlElementName; set => XmlElementName = value as string; }
+        public object Id { get => XmlElementName; set => SetName(value); }
         public object IdentificationNumber { get => Order; set => Order = Convert.ToInt32(value); }
         public object Identity { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
-        public object IdMemberName { get => XmlElementName; set => XmlElementName = value as string; }
+        public object IdMemberName { get => XmlElementName; set => SetName(value); }
         public object index { get => Order; set => Order = Convert.ToInt32(value); }
         public object IndexInContainer { get => Order; set => Order = Convert.ToInt32(value); }
         public object Info { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
@@ -389,18 +389,18 @@ namespace AlbModel
         public object KeyRef { get; set; }
         public object kind { get => Kind; set => Kind = (AlbModel.AlbPropertyAttributeKind)Convert.ToInt32(value); }
         public object Label { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
-        public object LabelName { get => XmlElementName; set => XmlElementName = value as string; }
+        public object LabelName { get => XmlElementName; set => SetName(value); }
         public object LinkedEnum { get; set; }
         public object LinkedEnumValues { get; set; }
-        public object local { get => XmlElementName; set => XmlElementName = value as string; }
-        public object LocalElementName { get => XmlElementName; set => XmlElementName = value as string; }
-        public object LocalName { get => XmlElementName; set => XmlElementName = value as string; }
-        public object localName { get => XmlElementName; set => XmlElementName = value as string; }
-        public object LocalNamespace { get => NameSpace; set => NameSpace = value as string; }
+        public object local { get => XmlElementName; set => SetName(value); }
+        public object LocalElementName { get => XmlElementName; set => SetName(value); }
+        public object LocalName { get => XmlElementName; set => SetName(value); }
+        public object localName { get => XmlElementName; set => SetName(value); }
+        public object LocalNamespace { get => NameSpace; set => SetNameSpace(value); }
         public object LocalPackageName { get; set; }
         public object LogicalName { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
-        public object LogicalParentPath { get => NameSpace; set => NameSpace = value as string; }
-        public object LogicalPath { get => XmlElementName; set => XmlElementName = value as string; }
+        public object LogicalParentPath { get => NameSpace; set => SetNameSpace(value); }
+        public object LogicalPath { get => XmlElementName; set => SetName(value); }
         public object LorvaVelVersion { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
         public object Mandatory { get; set; }
         public object MappingType { get => Kind; set => Kind = (AlbModel.AlbPropertyAttributeKind)Convert.ToInt32(value); }
@@ -415,43 +415,43 @@ namespace AlbModel
         public object Model { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
         public object ModelAttributeKind { get => Kind; set => Kind = (AlbModel.AlbPropertyAttributeKind)Convert.ToInt32(value); }
         public object ModelMandatory { get; set; }
-        public object ModelName { get => XmlElementName; set => XmlElementName = value as string; }
+        public object ModelName { get => XmlElementName; set => SetName(value); }
         public object ModelNamespace { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
-        public object ModelNS { get => NameSpace; set => NameSpace = value as string; }
+        public object ModelNS { get => NameSpace; set => SetNameSpace(value); }
         public object ModelNsAlias { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
-        public object ModelNsUri { get => NameSpace; set => NameSpace = value as string; }
+        public object ModelNsUri { get => NameSpace; set => SetNameSpace(value); }
         public object ModelOrder { get => Order; set => Order = Convert.ToInt32(value); }
         public object ModelPropertyIsNullable { get => IsNullable; set => IsNullable = Convert.ToBoolean(value); }
-        public object ModelPropertyName { get => XmlElementName; set => XmlElementName = value as string; }
-        public object ModelPropertyTypeCodeSpace { get => NameSpace; set => NameSpace = value as string; }
+        public object ModelPropertyName { get => XmlElementName; set => SetName(value); }
+        public object ModelPropertyTypeCodeSpace { get => NameSpace; set => SetNameSpace(value); }
         public object ModelPropertyTypeName { get; set; }
         public object ModelType { get; set; }
         public object ModelVer { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
         public object ModelVersion { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
         public object Module { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
-        public object Name { get => XmlElementName; set => XmlElementName = value as string; }
-        public object name { get => XmlElementName; set => XmlElementName = value as string; }
-        public object NameInSchema { get => XmlElementName; set => XmlElementName = value as string; }
-        public object NameInVersion { get => XmlElementName; set => XmlElementName = value as string; }
-        public object Namespace { get => NameSpace; set => NameSpace = value as string; }
+        public object Name { get => XmlElementName; set => SetName(value); }
+        public object name { get => XmlElementName; set => SetName(value); }
+        public object NameInSchema { get => XmlElementName; set => SetName(value); }
+        public object NameInVersion { get => XmlElementName; set => SetName(value); }
+        public object Namespace { get => NameSpace; set => SetNameSpace(value); }
         public object nameSpace { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
         public object NamespaceAlias { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
         public object NamespaceCode { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
-        public object NamespaceDefinition { get => NameSpace; set => NameSpace = value as string; }
+        public object NamespaceDefinition { get => NameSpace; set => SetNameSpace(value); }
         public object NameSpaceID { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
         public object NamespaceId { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
-        public object NamespaceKey { get => NameSpace; set => NameSpace = value as string; }
-        public object NamespaceName { get => NameSpace; set => NameSpace = value as string; }
-        public object namespaceName { get => NameSpace; set => NameSpace = value as string; }
-        public object NamespaceOfType { get => NameSpace; set => NameSpace = value as string; }
-        public object NameSpaceOwner { get => NameSpace; set => NameSpace = value as string; }
+        public object NamespaceKey { get => NameSpace; set => SetNameSpace(value); }
+        public object NamespaceName { get => NameSpace; set => SetNameSpace(value); }
+        public object namespaceName { get => NameSpace; set => SetNameSpace(value); }
+        public object NamespaceOfType { get => NameSpace; set => SetNameSpace(value); }
+        public object NameSpaceOwner { get => NameSpace; set => SetNameSpace(value); }
         public object NamespacePrefix { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
         public object NamespaceRef { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
-        public object NamespaceSystemName { get => NameSpace; set => NameSpace = value as string; }
-        public object NamespaceURI { get => NameSpace; set => NameSpace = value as string; }
-        public object NamespaceUri { get => NameSpace; set => NameSpace = value as string; }
-        public object namespaceUri { get => NameSpace; set => NameSpace = value as string; }
-        public object nameUri { get => NameSpace; set => NameSpace = value as string; }
+        public object NamespaceSystemName { get => NameSpace; set => SetNameSpace(value); }
+        public object NamespaceURI { get => NameSpace; set => SetNameSpace(value); }
+        public object NamespaceUri { get => NameSpace; set => SetNameSpace(value); }
+        public object namespaceUri { get => NameSpace; set => SetNameSpace(value); }
+        public object nameUri { get => NameSpace; set => SetNameSpace(value); }
         public object NativeType { get; set; }
         public object Necessity { get; set; }
         public object NetType { get; set; }
@@ -459,19 +459,19 @@ namespace AlbModel
         public object nillable { get => IsNullable; set => IsNullable = Convert.ToBoolean(value); }
         public object nillableonly { get => IsNullable; set => IsNullable = Convert.ToBoolean(value); }
         public object NodeKind { get => Kind; set => Kind = (AlbModel.AlbPropertyAttributeKind)Convert.ToInt32(value); }
-        public object Nodes { get => XmlElementName; set => XmlElementName = value as string; }
+        public object Nodes { get => XmlElementName; set => SetName(value); }
         public object NodeType { get => Kind; set => Kind = (AlbModel.AlbPropertyAttributeKind)Convert.ToInt32(value); }
         public object nonferTypeName { get; set; }
         public object NotRootXmlNamespace { get; set; }
-        public object NS { get => NameSpace; set => NameSpace = value as string; }
+        public object NS { get => NameSpace; set => SetNameSpace(value); }
         public object Ns { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
-        public object ns { get => NameSpace; set => NameSpace = value as string; }
+        public object ns { get => NameSpace; set => SetNameSpace(value); }
         public object Nsi { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
-        public object nspace { get => NameSpace; set => NameSpace = value as string; }
+        public object nspace { get => NameSpace; set => SetNameSpace(value); }
         public object NsPrefix { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
-        public object nsref { get => NameSpace; set => NameSpace = value as string; }
-        public object NsUri { get => NameSpace; set => NameSpace = value as string; }
-        public object nsUri { get => NameSpace; set => NameSpace = value as string; }
+        public object nsref { get => NameSpace; set => SetNameSpace(value); }
+        public object NsUri { get => NameSpace; set => SetNameSpace(value); }
+        public object nsUri { get => NameSpace; set => SetNameSpace(value); }
         public object nType { get; set; }
         public object Nullable { get => IsNullable; set => IsNullable = Convert.ToBoolean(value); }
         public object nullable { get => IsNullable; set => IsNullable = Convert.ToBoolean(value); }
@@ -480,7 +480,7 @@ namespace AlbModel
         public object NumElementInSchema { get => Order; set => Order = Convert.ToInt32(value); }
         public object NumInSequence { get; set; }
         public object Object { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
-        public object ObjectNamespace { get => NameSpace; set => NameSpace = value as string; }
+        public object ObjectNamespace { get => NameSpace; set => SetNameSpace(value); }
         public object objectRef { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
         public object objectVersion { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
         public object offset { get; set; }
@@ -502,18 +502,18 @@ namespace AlbModel
         public object OverlapType { get; set; }
         public object OverridenInSuccessors { get; set; }
         public object Owner { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
-        public object OwnerNamespace { get => NameSpace; set => NameSpace = value as string; }
+        public object OwnerNamespace { get => NameSpace; set => SetNameSpace(value); }
         public object p { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
         public object PackageVersion { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
         public object ParentType { get; set; }
         public object partype { get => Kind; set => Kind = (AlbModel.AlbPropertyAttributeKind)Convert.ToInt32(value); }
-        public object Path { get => XmlElementName; set => XmlElementName = value as string; }
+        public object Path { get => XmlElementName; set => SetName(value); }
         public object PathXmlType { get; set; }
         public object pfx { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
         public object placeInOwner { get; set; }
         public object Platform { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
         public object PlatformVersion { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
-        public object pName { get => XmlElementName; set => XmlElementName = value as string; }
+        public object pName { get => XmlElementName; set => SetName(value); }
         public object pos { get => Order; set => Order = Convert.ToInt32(value); }
         public object Position { get => Order; set => Order = Convert.ToInt32(value); }
         public object position { get => Order; set => Order = Convert.ToInt32(value); }
@@ -522,7 +522,7 @@ namespace AlbModel
         public object prefix { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
         public object PrefixName { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
         public object prefixNs { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
-        public object Property { get => XmlElementName; set => XmlElementName = value as string; }
+        public object Property { get => XmlElementName; set => SetName(value); }
         public object PropertyAttribute { get => Kind; set => Kind = (AlbModel.AlbPropertyAttributeKind)Convert.ToInt32(value); }
         public object PropertyAttributeKind { get => Kind; set => Kind = (AlbModel.AlbPropertyAttributeKind)Convert.ToInt32(value); }
         public object propertyAttributeKind { get => Kind; set => Kind = (AlbModel.AlbPropertyAttributeKind)Convert.ToInt32(value); }
@@ -530,20 +530,20 @@ namespace AlbModel
         public object propertyIndex { get => Order; set => Order = Convert.ToInt32(value); }
         public object PropertyKind { get => Kind; set => Kind = (AlbModel.AlbPropertyAttributeKind)Convert.ToInt32(value); }
         public object propertyKind { get => Kind; set => Kind = (AlbModel.AlbPropertyAttributeKind)Convert.ToInt32(value); }
-        public object PropertyName { get => XmlElementName; set => XmlElementName = value as string; }
-        public object propertyName { get => XmlElementName; set => XmlElementName = value as string; }
-        public object PropertyNamespace { get => NameSpace; set => NameSpace = value as string; }
+        public object PropertyName { get => XmlElementName; set => SetName(value); }
+        public object propertyName { get => XmlElementName; set => SetName(value); }
+        public object PropertyNamespace { get => NameSpace; set => SetNameSpace(value); }
         public object PropertyOrder { get => Order; set => Order = Convert.ToInt32(value); }
         public object propertyOrder { get => Order; set => Order = Convert.ToInt32(value); }
-        public object PropertySetNamespace { get => NameSpace; set => NameSpace = value as string; }
+        public object PropertySetNamespace { get => NameSpace; set => SetNameSpace(value); }
         public object PropertySetterTypeName { get; set; }
         public object PropertyStorage { get => Kind; set => Kind = (AlbModel.AlbPropertyAttributeKind)Convert.ToInt32(value); }
-        public object PropertyTag { get => XmlElementName; set => XmlElementName = value as string; }
+        public object PropertyTag { get => XmlElementName; set => SetName(value); }
         public object PropertyType { get; set; }
         public object propertyType { get; set; }
         public object PropertyTypeName { get; set; }
         public object psa { get => Kind; set => Kind = (AlbModel.AlbPropertyAttributeKind)Convert.ToInt32(value); }
-        public object QualifiedTypeName { get => NameSpace; set => NameSpace = value as string; }
+        public object QualifiedTypeName { get => NameSpace; set => SetNameSpace(value); }
         public object ReferencedClass { get; set; }
         public object refNsPrefixCandidate { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
         public object RelativePositionOfGetter { get => Order; set => Order = Convert.ToInt32(value); }
@@ -564,14 +564,14 @@ namespace AlbModel
         public object sa { get => Kind; set => Kind = (AlbModel.AlbPropertyAttributeKind)Convert.ToInt32(value); }
         public object SchemaCode { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
         public object SchemaId { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
-        public object schemalocation { get => NameSpace; set => NameSpace = value as string; }
+        public object schemalocation { get => NameSpace; set => SetNameSpace(value); }
         public object SchemaName { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
-        public object SchemaNamespace { get => NameSpace; set => NameSpace = value as string; }
+        public object SchemaNamespace { get => NameSpace; set => SetNameSpace(value); }
         public object SchemaPrefix { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
         public object schemaType { get; set; }
         public object schemaTypeVersion { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
         public object SchemaVersion { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
-        public object SchemeNamespace { get => NameSpace; set => NameSpace = value as string; }
+        public object SchemeNamespace { get => NameSpace; set => SetNameSpace(value); }
         public object Sequence { get => Order; set => Order = Convert.ToInt32(value); }
         public object SequenceId { get => Order; set => Order = Convert.ToInt32(value); }
         public object SequenceNumber { get => Order; set => Order = Convert.ToInt32(value); }
@@ -588,27 +588,27 @@ namespace AlbModel
         public object SortOrder { get => Order; set => Order = Convert.ToInt32(value); }
         public object Source { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
         public object source { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
-        public object sourceName { get => XmlElementName; set => XmlElementName = value as string; }
-        public object sourceNamespace { get => NameSpace; set => NameSpace = value as string; }
+        public object sourceName { get => XmlElementName; set => SetName(value); }
+        public object sourceNamespace { get => NameSpace; set => SetNameSpace(value); }
         public object SourcePrefix { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
         public object SourceType { get; set; }
         public object SourceTypeName { get; set; }
         public object SpecialFeature { get => Kind; set => Kind = (AlbModel.AlbPropertyAttributeKind)Convert.ToInt32(value); }
-        public object Specification { get => NameSpace; set => NameSpace = value as string; }
+        public object Specification { get => NameSpace; set => SetNameSpace(value); }
         public object SpecificType { get; set; }
         public object specversion { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
         public object StructPropertyIndex { get => Order; set => Order = Convert.ToInt32(value); }
-        public object SubstitutionGroupNamespace { get => NameSpace; set => NameSpace = value as string; }
+        public object SubstitutionGroupNamespace { get => NameSpace; set => SetNameSpace(value); }
         public object SystemRuntimeTypeName { get; set; }
         public object SystemTypeName { get; set; }
         public object tableName { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
         public object Tag { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
-        public object TagName { get => XmlElementName; set => XmlElementName = value as string; }
-        public object TargetNamespace { get => NameSpace; set => NameSpace = value as string; }
-        public object targetNamespace { get => NameSpace; set => NameSpace = value as string; }
+        public object TagName { get => XmlElementName; set => SetName(value); }
+        public object TargetNamespace { get => NameSpace; set => SetNameSpace(value); }
+        public object targetNamespace { get => NameSpace; set => SetNameSpace(value); }
         public object targetPrefixName { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
-        public object TargetURI { get => NameSpace; set => NameSpace = value as string; }
-        public object Term { get => XmlElementName; set => XmlElementName = value as string; }
+        public object TargetURI { get => NameSpace; set => SetNameSpace(value); }
+        public object Term { get => XmlElementName; set => SetName(value); }
         public object tmp { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
         public object ToVersion { get; set; }
         public object TType { get; set; }
@@ -621,23 +621,23 @@ namespace AlbModel
         public object TypeID { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
         public object TypeName { get; set; }
         public object typeName { get; set; }
-        public object TypeNamespace { get => NameSpace; set => NameSpace = value as string; }
+        public object TypeNamespace { get => NameSpace; set => SetNameSpace(value); }
         public object TypeNameXml { get; set; }
         public object typeOf { get; set; }
         public object typePropertyXMLKind { get => Kind; set => Kind = (AlbModel.AlbPropertyAttributeKind)Convert.ToInt32(value); }
         public object TypeSpecified { get; set; }
         public object TypeString { get; set; }
-        public object TypeUri { get => NameSpace; set => NameSpace = value as string; }
+        public object TypeUri { get => NameSpace; set => SetNameSpace(value); }
         public object TypeVersion { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
-        public object UID { get => NameSpace; set => NameSpace = value as string; }
+        public object UID { get => NameSpace; set => SetNameSpace(value); }
         public object UnderlyingType { get; set; }
         public object UnifiedType { get; set; }
-        public object Uri { get => NameSpace; set => NameSpace = value as string; }
-        public object uri { get => NameSpace; set => NameSpace = value as string; }
-        public object url { get => NameSpace; set => NameSpace = value as string; }
-        public object Urn { get => NameSpace; set => NameSpace = value as string; }
-        public object urn { get => NameSpace; set => NameSpace = value as string; }
-        public object usingWelvavioNamespace { get => NameSpace; set => NameSpace = value as string; }
+        public object Uri { get => NameSpace; set => SetNameSpace(value); }
+        public object uri { get => NameSpace; set => SetNameSpace(value); }
+        public object url { get => NameSpace; set => SetNameSpace(value); }
+        public object Urn { get => NameSpace; set => SetNameSpace(value); }
+        public object urn { get => NameSpace; set => SetNameSpace(value); }
+        public object usingWelvavioNamespace { get => NameSpace; set => SetNameSpace(value); }
         public object ValType { get; set; }
         public object ValueKind { get => Kind; set => Kind = (AlbModel.AlbPropertyAttributeKind)Convert.ToInt32(value); }
         public object ValueType { get; set; }
@@ -655,17 +655,17 @@ namespace AlbModel
         public object WelvavioDataTypeName { get; set; }
         public object WelvavioEngName { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
         public object WelvavioIsOptional { get; set; }
-        public object WelvavioName { get => XmlElementName; set => XmlElementName = value as string; }
-        public object WelvavioNamespace { get => NameSpace; set => NameSpace = value as string; }
-        public object WelvavioNstId { get => NameSpace; set => NameSpace = value as string; }
+        public object WelvavioName { get => XmlElementName; set => SetName(value); }
+        public object WelvavioNamespace { get => NameSpace; set => SetNameSpace(value); }
+        public object WelvavioNstId { get => NameSpace; set => SetNameSpace(value); }
         public object WelvavioNullable { get => IsNullable; set => IsNullable = Convert.ToBoolean(value); }
         public object WelvavioOrder { get => Order; set => Order = Convert.ToInt32(value); }
         public object WelvavioPreferredPrefix { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
         public object WelvavioPrefix { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
         public object welvavioPrefix { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
         public object WelvavioPropertyAttributeKind { get => Kind; set => Kind = (AlbModel.AlbPropertyAttributeKind)Convert.ToInt32(value); }
-        public object WelvavioPropertyName { get => XmlElementName; set => XmlElementName = value as string; }
-        public object welvavioPropertyName { get => XmlElementName; set => XmlElementName = value as string; }
+        public object WelvavioPropertyName { get => XmlElementName; set => SetName(value); }
+        public object welvavioPropertyName { get => XmlElementName; set => SetName(value); }
         public object WelvavioRedaction { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
         public object WelvavioRequired { get; set; }
         public object welvavioSchemaVersion { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
@@ -675,28 +675,28 @@ namespace AlbModel
         public object WelvavioType { get; set; }
         public object WelvavioTypeName { get; set; }
         public object WelvavioVersion { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
-        public object WelvavioXmlNamespace { get => NameSpace; set => NameSpace = value as string; }
+        public object WelvavioXmlNamespace { get => NameSpace; set => SetNameSpace(value); }
         public object WelvavioXmlNamespaceKey { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
         public object Wrapper { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
-        public object XML { get => XmlElementName; set => XmlElementName = value as string; }
+        public object XML { get => XmlElementName; set => SetName(value); }
         public object XmlAttribute { get => Kind; set => Kind = (AlbModel.AlbPropertyAttributeKind)Convert.ToInt32(value); }
         public object XmlAttributeKind { get => Kind; set => Kind = (AlbModel.AlbPropertyAttributeKind)Convert.ToInt32(value); }
-        public object XmlAttributeNamespace { get => NameSpace; set => NameSpace = value as string; }
+        public object XmlAttributeNamespace { get => NameSpace; set => SetNameSpace(value); }
         public object XmlAttributeType { get; set; }
         public object XmlDataType { get; set; }
         public object XmlElementOrder { get => Order; set => Order = Convert.ToInt32(value); }
         public object XmlFormName { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
         public object XmlIsNullable { get => IsNullable; set => IsNullable = Convert.ToBoolean(value); }
         public object XmlKind { get => Kind; set => Kind = (AlbModel.AlbPropertyAttributeKind)Convert.ToInt32(value); }
-        public object XMLName { get => XmlElementName; set => XmlElementName = value as string; }
-        public object XmlName { get => XmlElementName; set => XmlElementName = value as string; }
-        public object xmlName { get => XmlElementName; set => XmlElementName = value as string; }
-        public object XmlNamespace { get => NameSpace; set => NameSpace = value as string; }
-        public object xmlNamespace { get => NameSpace; set => NameSpace = value as string; }
+        public object XMLName { get => XmlElementName; set => SetName(value); }
+        public object XmlName { get => XmlElementName; set => SetName(value); }
+        public object xmlName { get => XmlElementName; set => SetName(value); }
+        public object XmlNamespace { get => NameSpace; set => SetNameSpace(value); }
+        public object xmlNamespace { get => NameSpace; set => SetNameSpace(value); }
         public object XmlNamespacePrefix { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
         public object xmlNodeType { get => Kind; set => Kind = (AlbModel.AlbPropertyAttributeKind)Convert.ToInt32(value); }
-        public object XmlNs { get => NameSpace; set => NameSpace = value as string; }
-        public object xmlns { get => NameSpace; set => NameSpace = value as string; }
+        public object XmlNs { get => NameSpace; set => SetNameSpace(value); }
+        public object xmlns { get => NameSpace; set => SetNameSpace(value); }
         public object XmlNullable { get => IsNullable; set => IsNullable = Convert.ToBoolean(value); }
         public object XmlOrder { get => Order; set => Order = Convert.ToInt32(value); }
         public object XmlPath { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
@@ -704,29 +704,43 @@ namespace AlbModel
         public object XMLPrefix { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
         public object XmlPrefix { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
         public object XmlPrimitiveType { get; set; }
-        public object XmlProductPrefix { get => NameSpace; set => NameSpace = value as string; }
-        public object XmlPropertyName { get => XmlElementName; set => XmlElementName = value as string; }
+        public object XmlProductPrefix { get => NameSpace; set => SetNameSpace(value); }
+        public object XmlPropertyName { get => XmlElementName; set => SetName(value); }
         public object XmlQualifiedName { get; set; }
         public object XmlRestriction { get; set; }
         public object XmlSortPosition { get => Order; set => Order = Convert.ToInt32(value); }
-        public object XmlSpace { get => NameSpace; set => NameSpace = value as string; }
-        public object XmlType { get => NameSpace; set => NameSpace = value as string; }
+        public object XmlSpace { get => NameSpace; set => SetNameSpace(value); }
+        public object XmlType { get => NameSpace; set => SetNameSpace(value); }
         public object xmlType { get; set; }
         public object xmlTypeAttributeType { get; set; }
         public object XmlTypeName { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
         public object XmlUsePrefix { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
         public object XsDataType { get; set; }
         public object XsdBase { get; set; }
-        public object XsdLocat { get => NameSpace; set => NameSpace = value as string; }
+        public object XsdLocat { get => NameSpace; set => SetNameSpace(value); }
         public object xsdMappedClrType { get; set; }
         public object XsdName { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
-        public object XsdNameSpace { get => NameSpace; set => NameSpace = value as string; }
-        public object XsdNamespace { get => NameSpace; set => NameSpace = value as string; }
-        public object XsdSchemeNamespace { get => NameSpace; set => NameSpace = value as string; }
+        public object XsdNameSpace { get => NameSpace; set => SetNameSpace(value); }
+        public object XsdNamespace { get => NameSpace; set => SetNameSpace(value); }
+        public object XsdSchemeNamespace { get => NameSpace; set => SetNameSpace(value); }
         public object XsdSchemeTypeName { get; set; }
-        public object XsdSchemeXmlElementName { get => XmlElementName; set => XmlElementName = value as string; }
-        public object XsdType { get => XmlElementName; set => XmlElementName = value as string; }
+        public object XsdSchemeXmlElementName { get => XmlElementName; set => SetName(value); }
+        public object XsdType { get => XmlElementName; set => SetName(value); }
         public object XsdTypeName { get; set; }
         public object xtypeName { get; set; }
+
+        // Одни генераторы пишут под именем пространства имён префикс, другие под одним именем то тег, то префикс.
+        private void SetNameSpace(object value) { var s = value as string; if (s != null && s.IndexOf(':') < 0) XmlElementNamePreffix = s; else NameSpace = s; }
+        private void SetNameOrPrefix(object value) { var s = value as string; if (!string.IsNullOrEmpty(s) && char.IsLower(s[0])) XmlElementNamePreffix = s; else SetName(s); }
+        private void SetName(object value) { var s = value as string; int i = s?.IndexOf(':') ?? -1; if (i > 0) { XmlElementNamePreffix = s.Substring(0, i); s = s.Substring(i + 1); } XmlElementName = s; }
+    }
+}
+
+namespace LorvaVel
+{
+    /// <summary>Код типа свойства в именованной форме атрибута (TypeCode=...)</summary>
+    public enum AlbPropertyTypeCode
+    {
+        String,
     }
 }

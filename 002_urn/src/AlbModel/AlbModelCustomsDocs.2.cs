@@ -12,7 +12,6 @@ using System.Collections.Generic;
         using urn.alnonex.Information.EArchDocuments.ArchDeleteRequest;
         public partial class AlbModelCustomsDocs
         {
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
             /// <summary>
             /// Builds a fresh map on every call, so each caller gets its own dictionary and changes
             /// to it reach no other caller. Every listed format version maps to the same type,
@@ -64,8 +63,6 @@ using System.Collections.Generic;
                                 docTypes.TryAdd(new Version(5, 9, 1), typeof(ApplicationReturnCreditingCashType_234));
                                 return docTypes;
             }
-#endif
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
             /// <summary>
             /// Same layout as the other builders. Every listed version from 5.8.0 to 5.26.0 maps to
             /// ApplicationStoreType_92, and a fresh dictionary is returned on each call.
@@ -105,8 +102,6 @@ using System.Collections.Generic;
                                 docTypes.TryAdd(new Version(5, 9, 1), typeof(ApplicationStoreType_92));
                                 return docTypes;
             }
-#endif
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
             /// <summary>
             /// This list starts at 5.9.0 and has no 5.8.0 key, unlike the other five builders. A
             /// lookup for 5.8.0 finds no entry here even though the other document kinds have one.
@@ -145,7 +140,6 @@ using System.Collections.Generic;
                                 docTypes.TryAdd(new Version(5, 9, 1), typeof(ApplicClassificationDecisionType_202));
                                 return docTypes;
             }
-#endif
 #if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
             /// <summary>
             /// Every listed version from 5.8.0 to 5.26.0 maps to ArchAddDocRequestType_167. A fresh

@@ -6,7 +6,6 @@ using System.Xml.Serialization;
     public partial class AlbModelCustomsDocs
     {
 		#region протокол обработки сведений о гарантии таможенного органа на сумму обеспечения
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
         /// <summary>
         /// Builds the version-to-type table for guarantee amount records. All 26 listed versions
         /// map to GuaranteeContractAmountType_153, so documents of every one of them are read and
@@ -55,7 +54,6 @@ using System.Xml.Serialization;
             // 5.26.0, and 5.8.0, 5.9.0 and 5.9.1.
             return versionToType;
         }
-#endif
 		#endregion
 
 		#region электронный документ о гарантии таможенного органа в виде денежного обеспечения

@@ -94,7 +94,6 @@ using System.ComponentModel.DataAnnotations;
             dictionary.TryAdd(new Version(5, 9, 1), typeof(urn.alnonex.Information.TransportDocuments.Sea.CertificateTitleVessel.CertificateTitleVesselType_37));
             return dictionary;
         }
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
         /// <summary>
         /// Builds the map for route change documents. Unlike the other document kinds here, it
         /// starts at 5.11.0, so 5.8.0, 5.9.0 and 5.9.1 have no entry. Those three versions resolve
@@ -131,8 +130,6 @@ using System.ComponentModel.DataAnnotations;
             // three 5.8 and 5.9 keys.
             return dictionary;
         }
-#endif
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
         /// <summary>
         /// Builds the map for charge-off letters, a commercial finance document. It has the same 26
         /// versions as the vessel certificate maps, all resolving to one class. Pre-5.11 versions
@@ -169,8 +166,6 @@ using System.ComponentModel.DataAnnotations;
             dictionary.TryAdd(new Version(5, 9, 1), typeof(urn.alnonex.Information.CommercialFinanceDocuments.ChargeOffLetter.ChargeOffLetterType_7));
             return dictionary;
         }
-#endif
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
         /// <summary>
         /// Builds the map for air check-in/out records. It has the same 26 versions, from 5.8.0 to
         /// 5.26.0, as listed, and every key resolves to one class.
@@ -208,7 +203,6 @@ using System.ComponentModel.DataAnnotations;
             // as a failed lookup by the caller.
             return dictionary;
         }
-#endif
         /// <summary>
         /// Builds the map for classification decision changes, a customs document. It has the same
         /// 26 versions as the other full maps, and every key resolves to one class.

@@ -58,7 +58,6 @@ using urn.alnonex.Information.TransportDocuments.Car.ShippingManifest;
             return type14Cache;
         }
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
         /// <summary>
         /// Versions for the scan attribute list start at 5.11.0. Unlike the other document kinds in
         /// this file, 5.8.0, 5.9.0 and 5.9.1 have no entry here, giving 23 keys instead of 26. All
@@ -95,7 +94,6 @@ using urn.alnonex.Information.TransportDocuments.Car.ShippingManifest;
             type9Cache.TryAdd(new Version(5, 26, 0), typeof(ScanAttributeListType_204));
             return type9Cache;
         }
-#endif
 
         /// <summary>
         /// Covers the same 26 versions as the sanitary certificate, 5.8.0 through 5.26.0, all

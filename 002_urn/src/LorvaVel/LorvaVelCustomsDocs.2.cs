@@ -54,7 +54,6 @@
             return d1;
         }
         
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
         /// <summary>
         /// Builds the version table for the goods arrival notification. It has the same 26 versions
         /// as the other tables in this class, all mapped to one class. Each table is separate, so a
@@ -98,9 +97,7 @@
             // Returns a new instance on every call, like the other tables.
             return d1;
         }
-#endif
         
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
         /// <summary>
         /// Builds the version table for the goods presentation notification. Every listed version
         /// maps to the same class, so one reader and writer serves the whole 5.8.0 to 5.26.0 range,
@@ -139,7 +136,6 @@
             d1.TryAdd(new Version(5, 9, 1), typeof(urn.alnonex.Information.CustomsDocuments.NotifGoodsPresent.NotifGoodsPresentType_169));
             return d1;
         }
-#endif
         
         /// <summary>
         /// Builds the version table for the goods timeout notification. Its class comes from the

@@ -129,7 +129,6 @@ using System.Collections.Concurrent;
             return cache;
         }
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
         /// <summary>
         /// Builds the version-to-class table for express cargo declarations. All fourteen listed
         /// versions resolve to ExpressCargoDeclarationType_204.
@@ -153,7 +152,6 @@ using System.Collections.Concurrent;
             cache.TryAdd(new Version(5, 26, 0), typeof(urn.alnonex.Information.CustomsDocuments.ExpressCargoDeclaration.ExpressCargoDeclarationType_204));
             return cache;
         }
-#endif
 
         /// <summary>
         /// Builds the version-to-class table for inspection place orders. All listed versions

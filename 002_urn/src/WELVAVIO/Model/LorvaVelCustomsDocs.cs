@@ -61,7 +61,6 @@
             return itemsKTSout_CU;
         }
 #endif
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
         /// <summary>
         /// Version map for powers of attorney. It has the same version set as the other maps in
         /// this class, and every entry points to LetterOfAttorneyType_128. When a new format
@@ -104,8 +103,6 @@
             
             return items;
         }
-#endif
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
         /// <summary>
         /// Version map for subsoil use licences. Every entry points to LicenseSubsoilUseType_127,
         /// and a new dictionary is created per call.
@@ -145,7 +142,6 @@
             
             return items;
         }
-#endif
         /// <summary>
         /// Version map for liquidation acts. Every entry points to LiquidationActType_178. The
         /// version set matches the other methods, so a version missing here but present elsewhere
@@ -220,7 +216,6 @@
             
             return items;
         }
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
         /// <summary>
         /// Version map for liquidation applications. Every entry points to
         /// LiquidationApplicationType_222. Like the others, it returns a new, fully filled
@@ -260,5 +255,4 @@
             
             return items;
         }
-#endif
     }

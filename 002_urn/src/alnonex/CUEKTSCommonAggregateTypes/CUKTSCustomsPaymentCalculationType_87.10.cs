@@ -5,7 +5,7 @@ using System.Xml.Serialization;
 using System.Xml;
 using AlbModel;
 namespace urn.alnonex.CUEKTSCommonAggregateTypes {
-public partial class CUKTSCustomsPaymentCalculationType_87 : AlbModelBase {
+public partial class CUKTSCustomsPaymentCalculationType_87 {
 
     /// <summary>
     /// NumberGroup is the only field here mapped to the CUESADCommonAggregateTypesCust namespace

@@ -41,7 +41,7 @@ namespace urn.alnonex.CUEKTSCommonAggregateTypes
 	[AlbClass("5.8.0", "urn:alnonex:CUEKTSCommonAggregateTypes:5.8.0", null)]
 	[AlbClass("5.9.0", "urn:alnonex:CUEKTSCommonAggregateTypes:5.9.0", null)]
 	[AlbClass("5.9.1", "urn:alnonex:CUEKTSCommonAggregateTypes:5.9.0", null)]
-	public class CUKTSCustomsPaymentCalculationType_87 : LorvaVel.LorvaVelBase
+	public partial class CUKTSCustomsPaymentCalculationType_87 : LorvaVel.LorvaVelBase
 	{
 		#region Объявления локальных переменных
 		// Holds the raw rate type exactly as assigned. Nothing here checks it against the

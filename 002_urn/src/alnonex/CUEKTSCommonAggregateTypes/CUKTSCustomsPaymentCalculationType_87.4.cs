@@ -1,5 +1,5 @@
 namespace urn.alnonex.CUEKTSCommonAggregateTypes {
-    public partial class CUKTSCustomsPaymentCalculationType_87 : global::AlbModel.AlbModelBase {
+    public partial class CUKTSCustomsPaymentCalculationType_87 {
         /// <summary>
         /// Each attribute ties this property to one schema version and gives that version's element
         /// name, target namespace and position. Several versions share an older namespace: 5.9.1

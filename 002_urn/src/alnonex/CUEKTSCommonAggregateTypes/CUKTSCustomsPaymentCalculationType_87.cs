@@ -9,8 +9,6 @@ namespace urn.alnonex.CUEKTSCommonAggregateTypes
     /// <summary>
     /// Таблица "КТС. Исчис-е тамож. платежей"
     /// </summary>
-    [Serializable]
-    [Description(@"КТС. Исчисление таможенных платежей")]
     [AlbClass(@"5.11.0", @"urn:alnonex:CUEKTSCommonAggregateTypes:5.11.0", null)]
     [AlbClass(@"5.12.0", @"urn:alnonex:CUEKTSCommonAggregateTypes:5.12.0", null)]
     [AlbClass(@"5.13.0", @"urn:alnonex:CUEKTSCommonAggregateTypes:5.12.0", null)]

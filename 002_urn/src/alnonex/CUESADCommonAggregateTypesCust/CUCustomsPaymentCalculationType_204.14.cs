@@ -56,7 +56,7 @@ namespace urn.alnonex.CUESADCommonAggregateTypesCust {
     [WelvavioClass("5.9.1", "urn:alnonex:CUESADCommonAggregateTypesCust:5.9.0", null)]
     [Description("Исчисление таможенных платежей.")]
     [Serializable()]
-    public class CUCustomsPaymentCalculationType_204 : LorvaVelBase {
+    public partial class CUCustomsPaymentCalculationType_204 : LorvaVelBase {
         /// <summary>
         /// The value is held as text, not as a number, even though every mapping tags it as
         /// "Decimal". The setter stores whatever string it is given. Null, empty or malformed

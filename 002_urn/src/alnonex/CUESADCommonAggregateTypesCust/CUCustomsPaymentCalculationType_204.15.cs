@@ -11,7 +11,7 @@ namespace urn.alnonex.CUESADCommonAggregateTypesCust
 //Класс 'CUCustomsPaymentCalculationType_204' определен в схемах XML: CUESADCommonAggregateTypesCust.xsd 5.14.0,5.14.2,5.14.3,5.14.5
 //Класс 'CUCustomsPaymentCalculationType_204' определен в схемах XML: CUESADCommonAggregateTypesCust.xsd 5.15.0,5.16.0,5.17.0-5.19.0
 //Класс 'CUCustomsPaymentCalculationType_204' определен в схемах XML: CUESADCommonAggregateTypesCust.xsd 5.20.0-5.26.0
-public partial class CUCustomsPaymentCalculationType_204: AlbModelBase {
+public partial class CUCustomsPaymentCalculationType_204 {
 
     /// <summary>
     ///Получить/установить значение: Число полных и неполных календарных месяцев.

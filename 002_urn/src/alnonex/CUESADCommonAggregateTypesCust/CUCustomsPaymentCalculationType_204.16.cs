@@ -5,7 +5,7 @@ using System.ComponentModel.DataAnnotations;
 using AlbModel;
 
 namespace urn.alnonex.CUESADCommonAggregateTypesCust {
-	public partial class CUCustomsPaymentCalculationType_204 : AlbModelBase
+	public partial class CUCustomsPaymentCalculationType_204
 	{
 		/// <summary>
 		/// Порядковый номер строки из гр.40

@@ -5,7 +5,7 @@ namespace urn.alnonex.CUESADCommonAggregateTypesCust {
     /// <summary>
     /// Исчисление таможенных платежей.
     /// </summary>
-    public partial class CUCustomsPaymentCalculationType_204 : AlbModel.AlbModelBase {
+    public partial class CUCustomsPaymentCalculationType_204 {
         
         /// <summary>
         /// Основа начисления

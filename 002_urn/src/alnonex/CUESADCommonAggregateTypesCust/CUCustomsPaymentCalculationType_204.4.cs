@@ -10,8 +10,6 @@ namespace urn.alnonex.CUESADCommonAggregateTypesCust
     ///<summary>
     ///Исчисление таможенных платежей.
     ///</summary>
-    [Serializable()]
-    [Description(@"Исчисление таможенных платежей.")]
     [WelvavioClass(@"5.0.10", @"urn:alnonex:CUESADCommonAggregateTypesCust:5.0.7", null)]
     [WelvavioClass(@"5.0.11", @"urn:alnonex:CUESADCommonAggregateTypesCust:5.0.7", null)]
     [WelvavioClass(@"5.0.12", @"urn:alnonex:CUESADCommonAggregateTypesCust:5.0.7", null)]
@@ -57,7 +55,7 @@ namespace urn.alnonex.CUESADCommonAggregateTypesCust
     [WelvavioClass(@"5.8.0", @"urn:alnonex:CUESADCommonAggregateTypesCust:5.8.0", null)]
     [WelvavioClass(@"5.9.0", @"urn:alnonex:CUESADCommonAggregateTypesCust:5.9.0", null)]
     [WelvavioClass(@"5.9.1", @"urn:alnonex:CUESADCommonAggregateTypesCust:5.9.0", null)]
-    public class CUCustomsPaymentCalculationType_204 : LorvaVelBase
+    public partial class CUCustomsPaymentCalculationType_204 : LorvaVelBase
     {
         // The rate is kept as text rather than as a decimal, so the value written is exactly the
         // string that was set. The facets on Rate allow at most 12 digits in total, 6 of them

@@ -6,7 +6,7 @@ namespace urn.alnonex.CUESADCommonAggregateTypesCust {
 	/// <summary>
 	/// Исчисление таможенных платежей.
 	/// </summary>
-	public partial class CUCustomsPaymentCalculationType_204: AlbModelBase {
+	public partial class CUCustomsPaymentCalculationType_204 {
 		/// <summary>
 		/// Весовой коэффициент единицы измерения (специфическая ставка)
 		/// </summary>

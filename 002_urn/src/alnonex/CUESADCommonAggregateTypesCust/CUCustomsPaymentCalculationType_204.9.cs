@@ -57,9 +57,7 @@ namespace urn.alnonex.CUESADCommonAggregateTypesCust {
 	[AlbModel.AlbClass("5.4.2", "urn:alnonex:CUESADCommonAggregateTypesCust:5.4.0", null)]
 	[AlbModel.AlbClass("5.0.14", "urn:alnonex:CUESADCommonAggregateTypesCust:5.0.7", null)]
 	[AlbModel.AlbClass("5.4.3", "urn:alnonex:CUESADCommonAggregateTypesCust:5.4.0", null)]
-	[Serializable]
-	[Description("Исчисление таможенных платежей.")]
-	public class CUCustomsPaymentCalculationType_204 : AlbModel.AlbModelBase {
+	public partial class CUCustomsPaymentCalculationType_204 {
 		// The weighting factor is held as text, not as a decimal. The value keeps the exact digits
 		// it was read or set with, and no number formatting is applied by this class. The numeric
 		// limits declared on the property are the only statement that it must be a decimal.

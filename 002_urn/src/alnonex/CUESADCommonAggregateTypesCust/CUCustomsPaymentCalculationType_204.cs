@@ -3,8 +3,6 @@ namespace urn.alnonex.CUESADCommonAggregateTypesCust
     ///<summary>
     ///Исчисление таможенных платежей.
     ///</summary>
-    [System.Serializable]
-    [System.ComponentModel.Description("Исчисление таможенных платежей.")]
     [LorvaVel.WelvavioClass("5.0.10", "urn:alnonex:CUESADCommonAggregateTypesCust:5.0.7", null)]
     [LorvaVel.WelvavioClass("5.0.11", "urn:alnonex:CUESADCommonAggregateTypesCust:5.0.7", null)]
     [LorvaVel.WelvavioClass("5.0.12", "urn:alnonex:CUESADCommonAggregateTypesCust:5.0.7", null)]
@@ -70,9 +68,7 @@ namespace urn.alnonex.CUESADCommonAggregateTypesCust
 
         private string m_TaxBaseCurrencyCode;
 
-        private string m_Rate;
 
-        private string m_RateTypeCode;
 
         private string m_RateCurrencyCode;
 
@@ -98,9 +94,7 @@ namespace urn.alnonex.CUESADCommonAggregateTypesCust
 
         private string m_RateTNVEDQualifierCode2;
 
-        private string m_WeightingFactor2;
 
-        private string m_OperationsSign;
 
         // The third rate group matches the first two. Its fields are separate, so a partly filled
         // group is not rejected here.
@@ -122,11 +116,7 @@ namespace urn.alnonex.CUESADCommonAggregateTypesCust
 
         private string m_PaymentCode;
 
-        // NumberDays, NumberStages and NumberMonths are counts held as text. Zero, empty and null
-        // are all kept as given.
-        private string m_NumberDays;
 
-        private string m_NumberStages;
 
         private string m_NumberMonths;
 

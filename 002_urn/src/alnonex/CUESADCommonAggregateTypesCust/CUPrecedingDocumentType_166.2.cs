@@ -8,7 +8,7 @@ using AlbModel;
 
 namespace urn.alnonex.CUESADCommonAggregateTypesCust
 {
-  public partial class CUPrecedingDocumentType_166: AlbModelBase
+  public partial class CUPrecedingDocumentType_166
   {
     [Description(@"Код таможенного органа предшествующего документа")]
     [RegularExpression(@"[0-9]{5}|[0-9]{8}")]

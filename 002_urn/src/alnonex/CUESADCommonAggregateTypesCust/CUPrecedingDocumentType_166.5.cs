@@ -9,7 +9,7 @@ namespace urn.alnonex.CUESADCommonAggregateTypesCust {
     /// <summary>
     /// Предшествующие документы.
     /// </summary>
-    public partial class CUPrecedingDocumentType_166 : AlbModel.AlbModelBase {
+    public partial class CUPrecedingDocumentType_166 {
         
         /// <summary>
         /// Наименование предшествующего документа

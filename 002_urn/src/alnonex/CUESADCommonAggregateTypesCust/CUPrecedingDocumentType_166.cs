@@ -4,8 +4,6 @@ namespace urn.alnonex.CUESADCommonAggregateTypesCust {
     /// <summary>
     /// <br>Предшествующие документы.</br>
     /// </summary>
-    [System.Serializable()]
-    [System.ComponentModel.Description("Предшествующие документы.")]
     [LorvaVel.WelvavioClass("5.0.10", "urn:alnonex:CUESADCommonAggregateTypesCust:5.0.7", null)]
     [LorvaVel.WelvavioClass("5.0.11", "urn:alnonex:CUESADCommonAggregateTypesCust:5.0.7", null)]
     [LorvaVel.WelvavioClass("5.0.12", "urn:alnonex:CUESADCommonAggregateTypesCust:5.0.7", null)]
@@ -65,7 +63,6 @@ namespace urn.alnonex.CUESADCommonAggregateTypesCust {
         
         private string m_PrecedingDocumentNumber;
         
-        private string m_PrecedingDocumentGoodsNumeric;
         
         private string m_PrecedingDocumentName;
         

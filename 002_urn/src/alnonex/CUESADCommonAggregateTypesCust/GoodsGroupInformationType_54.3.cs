@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using AlbModel;
 namespace urn.alnonex.CUESADCommonAggregateTypesCust {
-public partial class GoodsGroupInformationType_54 : AlbModelBase {
+public partial class GoodsGroupInformationType_54 {
     /// <summary>
     /// Each AlbProperty line ties one format version to the schema namespace version, the element
     /// name and the element's position within the group. Several format versions reuse an older

@@ -9,7 +9,7 @@ namespace urn.alnonex.CUESADCommonAggregateTypesCust
     /// <summary>
     /// Характеристика товаров в группе
     /// </summary>
-    public partial class GoodsGroupInformationType_54 : AlbModelBase
+    public partial class GoodsGroupInformationType_54
     {
         /// <summary>
         /// Сорт / Сорт или группа сортов (для лесо- и пиломатериалов)

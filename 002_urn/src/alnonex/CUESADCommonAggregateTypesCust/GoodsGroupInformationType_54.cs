@@ -53,7 +53,7 @@ namespace urn.alnonex.CUESADCommonAggregateTypesCust {
     [AlbModel.AlbClass("5.8.0", "urn:alnonex:CUESADCommonAggregateTypesCust:5.8.0", null)]
     [AlbModel.AlbClass("5.9.0", "urn:alnonex:CUESADCommonAggregateTypesCust:5.9.0", null)]
     [AlbModel.AlbClass("5.9.1", "urn:alnonex:CUESADCommonAggregateTypesCust:5.9.0", null)]
-    public partial class GoodsGroupInformationType_54 : AlbModel.AlbModelBase {
+    public partial class GoodsGroupInformationType_54 {
         
         /// <summary>
         /// Manufacturer backs the property of the same name. Several format versions share one

@@ -5,7 +5,6 @@ using LorvaVel;
 namespace urn.alnonex.CUESADCommonAggregateTypesCust
 {
 	// Числовая величина с заданной точностью, определенная в результате измерения физических параметров в каких-либо единицах измерения
-	[System.ComponentModel.Description("Числовая величина с заданной точностью, определенная в результате измерения физических параметров в каких-либо единицах измерения")]
 	[WelvavioClass("5.14.3", "urn:alnonex:CUESADCommonAggregateTypesCust:5.14.3")]
 	[WelvavioClass("5.14.5", "urn:alnonex:CUESADCommonAggregateTypesCust:5.14.3")]
 	[WelvavioClass("5.15.0", "urn:alnonex:CUESADCommonAggregateTypesCust:5.15.0")]
@@ -20,8 +19,7 @@ namespace urn.alnonex.CUESADCommonAggregateTypesCust
 	[WelvavioClass("5.24.0", "urn:alnonex:CUESADCommonAggregateTypesCust:5.24.0")]
 	[WelvavioClass("5.25.0", "urn:alnonex:CUESADCommonAggregateTypesCust:5.24.0")]
 	[WelvavioClass("5.26.0", "urn:alnonex:CUESADCommonAggregateTypesCust:5.24.0")]
-	[Serializable()]
-	public class UnifiedPhysicalMeasureType_215: LorvaVelBase{
+	public partial class UnifiedPhysicalMeasureType_215: LorvaVelBase{
 	
 
 

@@ -2,7 +2,7 @@ namespace urn.alnonex.CUESADCommonAggregateTypesCust {
     /// <summary>
     /// ESAD.Представленные документы
     /// </summary>
-    public partial class CUPresentedDocumentsType_244 : global::AlbModel.AlbModelBase {
+    public partial class CUPresentedDocumentsType_244 {
 
         /// <summary>
         /// CountryCode

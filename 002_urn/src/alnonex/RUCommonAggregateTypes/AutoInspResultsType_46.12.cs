@@ -26,7 +26,7 @@ namespace urn.alnonex.RUCommonAggregateTypes
     /// <summary>
     /// <b>Результаты досмотра автомобиля (товарная позиция 8702, 8703 по ТН ВЭД ЕАЭС)</b>
     /// </summary>
-    public partial class AutoInspResultsType_46 : AlbModelBase
+    public partial class AutoInspResultsType_46
     {
         
         #region Атрибуты

@@ -10,7 +10,7 @@ namespace urn.alnonex.RUCommonAggregateTypes {
     /// <summary>
     /// Результаты досмотра автомобиля (товарная позиция 8702, 8703 по ТН ВЭД ЕАЭС)
     /// </summary>
-    public partial class AutoInspResultsType_46 : AlbModelBase {
+    public partial class AutoInspResultsType_46 {
         
         /// <summary>
         /// Every supported format version gets its own mapping attribute, but the XML namespace

@@ -5,7 +5,7 @@ using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 
 namespace urn.alnonex.RUCommonAggregateTypes {
-	public partial class AutoInspResultsType_46 : AlbModelBase {
+	public partial class AutoInspResultsType_46 {
 		[Description("Цвет")]
 		[RegularExpression("\\d{3}")]
 		[AlbProperty("5.11.0", "catESAD_ru", "Color", "urn:alnonex:RUCommonAggregateTypes:5.11.0", false, 9, AlbPropertyAttributeKind.XmlElement, "String")]

@@ -7,7 +7,7 @@ namespace urn.alnonex.RUCommonAggregateTypes
 	/// <summary>
 	/// Результаты досмотра автомобиля (товарная позиция 8702, 8703 по ТН ВЭД ЕАЭС)
 	/// </summary>
-	public partial class AutoInspResultsType_46 : AlbModel.AlbModelBase
+	public partial class AutoInspResultsType_46
 	{
 		/// <summary>
 		/// Число электростеклоподъемников: "0" - если нет

@@ -3,7 +3,7 @@ using System.Xml;
 using System.ComponentModel;
 
 namespace urn.alnonex.RUCommonAggregateTypes {
-	public partial class AutoInspResultsType_46 : AlbModel.AlbModelBase {
+	public partial class AutoInspResultsType_46 {
 
 		/// <summary>
 		/// Hydraulic power steering flag: "0" means absent and "1" means present. StringLength(1)

@@ -3,7 +3,7 @@ namespace urn.alnonex.RUCommonAggregateTypes
     /// <summary>
     /// Карточка транспортного средства. Сведения о транспортном средстве.
     /// </summary>
-    public partial class ESAldeNexportMeanCardType_23 : AlbModel.AlbModelBase {
+    public partial class ESAldeNexportMeanCardType_23 {
         #region Свойства
 
         #region ChassisID

@@ -8,7 +8,7 @@ namespace urn.alnonex.RUCommonAggregateTypes
     /// <summary>
     /// Карточка транспортного средства. Сведения о транспортном средстве.
     /// </summary>
-    public partial class ESAldeNexportMeanCardType_23 : AlbModelBase
+    public partial class ESAldeNexportMeanCardType_23
     {
         #region Attributes
 

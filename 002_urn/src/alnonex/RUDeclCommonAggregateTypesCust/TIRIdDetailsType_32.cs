@@ -1,8 +1,6 @@
 using System;
 using System.ComponentModel;
 using AlbModel;
-using Model = urn.egov.smev.SMEVTypes_v1_3;
-using ClientType = AlbModel.Client.ClientType;
 
 namespace urn.alnonex.RUDeclCommonAggregateTypesCust {
     /// <summary>

@@ -100,7 +100,6 @@ using SertifDocuments = urn.alnonex.Information.SertifDocuments;
         }
 #endif
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
         /// <summary>
         /// Builds the version table for violation notices. Its value type lives under
         /// ExchangeDocuments rather than CustomsDocuments, so a caller that checks the namespace of
@@ -142,7 +141,6 @@ using SertifDocuments = urn.alnonex.Information.SertifDocuments;
 
             return DocTypeCache;
         }
-#endif
 
         /// <summary>
         /// Builds the version table for permit applications. Every listed version maps to
@@ -184,7 +182,6 @@ using SertifDocuments = urn.alnonex.Information.SertifDocuments;
             return DocTypeCache;
         }
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
         /// <summary>
         /// Builds the version table for reports, where every listed version maps to
         /// OEZ_ReportType_125. Its newest key is 5.23.0, so a report tagged 5.24.0, 5.25.0 or
@@ -224,7 +221,6 @@ using SertifDocuments = urn.alnonex.Information.SertifDocuments;
 
             return DocTypeCache;
         }
-#endif
         /// <summary>
         /// Builds the version table for ownership transfer documents. Its value type is under
         /// SertifDocuments, which is a third namespace besides CustomsDocuments and

@@ -57,7 +57,6 @@
             return result;
         }
         
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
         /// <summary>
         /// Builds the table for the foreign treatment documents request. It holds the same 26
         /// versions as the goods-presentation table, each mapped to ReqInoTreatmentDocsType_176.
@@ -99,7 +98,6 @@
             result.TryAdd(new System.Version(5, 9, 1), typeof(urn.alnonex.Information.TreatmentDocuments.ReqInoTreatmentDocs.ReqInoTreatmentDocsType_176));
             return result;
         }
-#endif
         
         /// <summary>
         /// Builds the table for the inventory request. Every listed version maps to
@@ -143,7 +141,6 @@
             return result;
         }
         
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
         /// <summary>
         /// Builds the table for the request that opens a procedure. All 26 versions map to
         /// ReqOpenProcType_252, from the ExchangeDocuments namespace. Each call allocates 26 new
@@ -184,9 +181,7 @@
             result.TryAdd(new System.Version(5, 9, 1), typeof(urn.alnonex.Information.ExchangeDocuments.ReqOpenProc.ReqOpenProcType_252));
             return result;
         }
-#endif
         
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
         /// <summary>
         /// Builds the table for the operations request. Every listed version maps to
         /// ReqOperationsType_24, so the returned table never yields any other type. A version not
@@ -226,7 +221,6 @@
             result.TryAdd(new System.Version(5, 9, 1), typeof(urn.alnonex.Information.CustomsDocuments.ReqOperations.ReqOperationsType_24));
             return result;
         }
-#endif
         
         /// <summary>
         /// Builds the table for the paper documents request. All 26 versions map to

@@ -7,7 +7,6 @@ using System.Xml.Serialization;
 // реестр документов — в глобальном пространстве имён (было: namespace cydedex.baggage.core)
 	public partial class AlbModelCustomsDocs
 	{
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 		/// <summary>
 		/// Builds a new map from document format version to the class for decision revoke payments
 		/// documents. Each call allocates and fills a fresh dictionary. A caller that wants one
@@ -48,7 +47,6 @@ using System.Xml.Serialization;
 			// distinct, which gives 19 entries.
 			return cache;
 		}
-#endif
 
 #if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 		/// <summary>
@@ -86,7 +84,6 @@ using System.Xml.Serialization;
 		}
 #endif
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 		/// <summary>
 		/// Maps the same 19 versions to the single NotifPerformAudit class. A version outside this
 		/// list, including 5.14.1, 5.14.4 or anything above 5.26.0, has no entry.
@@ -115,7 +112,6 @@ using System.Xml.Serialization;
 			cache.TryAdd(new Version(5, 26, 0), typeof(urn.alnonex.Information.CustomsAuditDocuments.NotifPerformAudit.NotifPerformAuditType_190));
 			return cache;
 		}
-#endif
 
 		/// <summary>
 		/// Maps only six versions, 5.13.2 through 5.14.3, to the OrderSellCash class. This is the
@@ -137,7 +133,6 @@ using System.Xml.Serialization;
 			return cache;
 		}
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 		/// <summary>
 		/// Maps the same 19 versions as the other audit and finance methods to the single
 		/// PaymentRequirements class. Each listed version yields this type, so a lookup here cannot
@@ -168,7 +163,6 @@ using System.Xml.Serialization;
 			cache.TryAdd(new Version(5, 26, 0), typeof(urn.alnonex.Information.CommercialFinanceDocuments.PaymentRequirements.PaymentRequirementsType_74));
 			return cache;
 		}
-#endif
 
 		/// <summary>
 		/// Maps the 19 versions from 5.13.2 to 5.26.0 to the single PermissionUseArrestedGoods

@@ -92,7 +92,6 @@ using System.Xml.Serialization;
             mapping.TryAdd(new Version(5, 9, 1), typeof(urn.alnonex.Information.CustomsDocuments.TOR_NotifOutConditions.TOR_NotifOutConditionsType_90));
             return mapping;
         }
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
         /// <summary>
         /// Maps each listed version to the TPO type. The range here runs from 5.8.0 to 5.26.0,
         /// wider than the two TOR maps above, with the same gaps at 5.14.1 and 5.14.4.
@@ -132,7 +131,6 @@ using System.Xml.Serialization;
             mapping.TryAdd(new Version(5, 9, 1), typeof(urn.alnonex.Information.CustomsDocuments.TPO.TPOType_222));
             return mapping;
         }
-#endif
         /// <summary>
         /// Transaction details keep one type for 5.8.0 through 5.26.0. Adding a new format version
         /// that needs a different type means adding a line here with that version as a three-part

@@ -5,9 +5,7 @@ using System.Xml.Serialization;
 
 namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_11 {
     using AlbModel;
-    using R = urn.LORDEMEX.M.CA.RegisterDataObjects_v1_4_11.MasterDataObjects;
     using M = urn.LORDEMEX.M.CA.SimpleDataObjects_v1_4_11.MasterDataObjects;
-    using A = urn.LORDEMEX.M.CA.SimpleDataObjects_v1_4_11.Attributes;
     
     /// <summary>
     /// Сведения об экземпляре КДТ

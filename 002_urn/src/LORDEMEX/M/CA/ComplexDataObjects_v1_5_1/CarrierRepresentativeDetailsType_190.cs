@@ -8,14 +8,7 @@ using System.Xml.Serialization; // XmlSerializerNamespaces
 using System.Xml.Linq; // XName, XAttribute, XElement
 using AlbModel; // AlbObject
 
-using urn.LORDEMEX.S; // *
-using urn.LORDEMEX.C; // *
-using urn.LORDEMEX.A; // *
-using urn.LORDEMEX.G; // *
 using urn.LORDEMEX.M; // *
-using urn.LORDEMEX.AppSpec; // *
-using urn.LORDEMEX.Extension; // *
-using AlbModel.Internal; // Extensions
 
 namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_1 {
 	// Компоненты, представляющие сведения о лице, являющемся сотрудником или уполномоченным представителем организации-перевозчика

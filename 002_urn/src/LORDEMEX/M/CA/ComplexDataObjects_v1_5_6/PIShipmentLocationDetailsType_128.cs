@@ -5,7 +5,6 @@ using System.Xml;
 
 
 using AlbModel;
-using QName = AlbModel.Xml.QName;
 
 
 namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_6 {

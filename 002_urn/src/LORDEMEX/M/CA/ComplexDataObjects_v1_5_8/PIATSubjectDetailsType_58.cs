@@ -11,9 +11,6 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_8
 	using cs_ = urn.LORDEMEX.M.SimpleDataObjects_v0_4_11;
 	using cc_ = urn.LORDEMEX.M.ComplexDataObjects_v0_4_11;
 	
-	using AlbFacetAttribute = global::AlbModel.AlbFacetAttribute;
-	using AlbNameClassAttribute = global::AlbModel.AlbNameClassAttribute;
-	using AlbNamespaceAttribute = global::AlbModel.AlbNamespaceAttribute;
 
 	/// <summary>
 	/// Компоненты, представляющие сведения о субъекте

@@ -3,22 +3,10 @@ using System.Xml.Serialization;
 using System.Xml;
 using LorvaVel;
 using System.ComponentModel.DataAnnotations;
-using CAfm = root.urnEECMCAConfigParams_v1_8;
 using CADO = urn.LORDEMEX.M.CA.SimpleDataObjects_v1_8_1;
 using CACDO = urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_1;
-using confirmTicketFormMetadata = root.urnEECMCAConfigParams_v1_8;
-using dataFormMetadata = root.urnEECMCAConfigParams_v1_8;
-using detachedSignatureFormMetadata = root.urnEECMCAConfigParams_v1_8;
-using hashingParameters = root.urnEECMCAConfigParams_v1_8;
-using ISDM=root.urnEECMSConfigParams_v0_4_14;
-using signatureGroup = root.urnEECMCAConfigParams_v1_8;
-using signatureParameters = root.urnEECMCAConfigParams_v1_8;
-using signingSignature = root.urnEECMCAConfigParams_v1_8;
-using Signreq=root.urnEECMSConfigParams_v0_4_14;
-using SpecialXADES_1_1=root.XAdES_1_1_1;
 using SR = urn.LORDEMEX.M.SimpleDataObjects_v0_4_14;
 using System.ComponentModel;
-using xmldsig12 = root.XMLDSig2_0_if1;
 namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_1 {
     /// <summary>
     /// This type holds one goods item of a goods declaration correction. It carries the same XML

@@ -3,7 +3,6 @@ using System.Xml;
 using System.ComponentModel;
 using AlbModel;
 using LeafComplexDataObjects_v1_8_4 = urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_4;
-using CommonSimpleDataObjects_v0_4_5 = urn.LORDEMEX.M.SimpleDataObjects_v0_4_5;
 
 namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_4
 {

@@ -4,16 +4,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_4
     using C = urn.LORDEMEX.M.ComplexDataObjects_v0_4_14;
     using CASDO = urn.LORDEMEX.M.CA.SimpleDataObjects_v1_8_4;
     using CCDO = urn.LORDEMEX.M.ComplexDataObjects_v0_4_14;
-    using CGM = urn.LORDEMEX.M.CG.ComplexDataObjects_v1_8_4;
-    using CHML7 = urn.LORDEMEX.M.CHML7.SimpleDataObjects_v0_4_14;
-    using CHML7D10 = urn.LORDEMEX.M.CHML7D10.SimpleDataObjects;
-    using CL = urn.LORDEMEX.M.CL.MessageFilteringDataObjects_v0_4_14;
-    using CLMFS = urn.LORDEMEX.M.CLMFS.SimpleDataObjects_v0_4_14;
-    using CPM = urn.LORDEMEX.M.CPM.ComplexDataObjects_v1_8_4;
-    using CR = urn.LORDEMEX.M.CR.CommonReferenceDataObjects_v0_4_14;
-    using CRUCM6SD = urn.LORDEMEX.M.CRUCM6SD.SimpleDataObjects_v1_8_4;
     using CSDO = urn.LORDEMEX.M.SimpleDataObjects_v0_4_14;
-    using CYP = urn.LORDEMEX.M.CYP.ConsignmentDetails;
     using D = System.DateTime;
     using P = System.Boolean;
     using IO = System.IO;
@@ -28,18 +19,8 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_4
     using ST = System.Xml.Serialization.XmlTextAttribute;
     using SU = System.Xml.Serialization.SoapElementAttribute;
     using SV = System.Runtime;
-    using ALBCONST = LorvaVel.WelvavioConstAttribute;
-    using U = LorvaVel.WelvavioXSDBasisType;
-    using XMLAnyAttrSpec = LorvaVel.WelvavioXmlAnyAttributeSpecifier;
-    using WELVAVIOArray = LorvaVel.WelvavioArrayAttribute;
-    using WELVAVIOMinExclusive = LorvaVel.WelvavioMinExclusiveAttribute;
-    using WELVAVIOMinInclusive = LorvaVel.WelvavioMinInclusiveAttribute;
-    using WELVAVIOMaxExclusive = LorvaVel.WelvavioMaxExclusiveAttribute;
-    using WELVAVIOMaxInclusive = LorvaVel.WelvavioMaxInclusiveAttribute;
-    using WELVAVIOXsdAttr = LorvaVel.WelvavioXsdAttributeSpecifier;
     using WELVAVIOMinLength = LorvaVel.WelvavioMinLengthAttribute;
     using WELVAVIOMaxLength = LorvaVel.WelvavioMaxLengthAttribute;
-    using WELVAVIOLength = LorvaVel.WelvavioLengthAttribute;
     using WELVAVIOProperty = LorvaVel.WelvavioPropertyAttribute;
     
     /// <summary>

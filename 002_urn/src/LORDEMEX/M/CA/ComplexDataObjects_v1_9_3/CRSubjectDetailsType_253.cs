@@ -7,8 +7,6 @@ using System.Xml.Schema;
 
 namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_9_3
 {
-    using WelvavioXmlAdapter = LorvaVel.WelvavioXmlAdapter;
-    using WelvavioXsdDateAdapter = LorvaVel.WelvavioXsdDateAdapter;
     using WelvavioClassAttribute = LorvaVel.WelvavioClassAttribute;
     using WelvavioPropertyAttribute = LorvaVel.WelvavioPropertyAttribute;
     using WelvavioMinLengthAttribute = LorvaVel.WelvavioMinLengthAttribute;

@@ -29,7 +29,7 @@ namespace urn.alnonex.Information.CommercialFinanceDocuments.ContractMonetary
     [AlbClass("5.26.0", "urn:alnonex:Information:CommercialFinanceDocuments:ContractMonetary:5.24.0", "ContractMonetary")]
 
     [System.ComponentModel.Description("Валютный контракт, принятый на учет уполномоченным банком")]
-    public class ContractMonetaryType_59 : AlbModelBase
+    public partial class ContractMonetaryType_59 : AlbModelBase
     {
 
         // -----------------------------

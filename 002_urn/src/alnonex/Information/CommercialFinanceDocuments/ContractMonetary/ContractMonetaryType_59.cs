@@ -1,6 +1,5 @@
 namespace urn.alnonex.Information.CommercialFinanceDocuments.ContractMonetary
 {
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(TypeName = "ContractMonetaryType_59", AnonymousType = true, Namespace = "urn:alnonex:Information:CommercialFinanceDocuments:ContractMonetary:5.26.0")]
     [System.ComponentModel.DataAnnotations.DisplayAttribute(
         Order = int.MaxValue,

@@ -4,7 +4,7 @@ namespace urn.alnonex.Information.CommercialFinanceDocuments.Invoice {
     using AlbModel;
     
     
-    public partial class InvoiceType_143 : AlbModel.AlbModelBase {
+    public partial class InvoiceType_143 {
         
         /// <summary>
         /// Each AlbProperty line maps one release to a namespace and a position number. Releases

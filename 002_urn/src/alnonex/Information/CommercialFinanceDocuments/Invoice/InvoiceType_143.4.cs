@@ -3,7 +3,7 @@ namespace urn.alnonex.Information.CommercialFinanceDocuments.Invoice
     /// <summary>
     /// Инвойс 
     /// </summary>
-    public partial class InvoiceType_143 : AlbModel.AlbModelBase
+    public partial class InvoiceType_143
     {
         
         /// <summary>

@@ -8,8 +8,7 @@ using System.ComponentModel;
 
 namespace urn.alnonex.Information.CommercialFinanceDocuments.Invoice
 {
-	public partial class InvoiceType_143 :
-		AlbModelBase
+	public partial class InvoiceType_143
 	{
 
 		#region PROPERTIES

@@ -6,8 +6,6 @@ namespace urn.alnonex.Information.CommercialFinanceDocuments.Invoice
     /// <summary>
     /// Инвойс 
     /// </summary>
-    [System.SerializableAttribute()]
-    [System.ComponentModel.Description("Инвойс ")]
     [LorvaVel.WelvavioClass("5.11.0", "urn:alnonex:Information:CommercialFinanceDocuments:Invoice:5.11.0", "Invoice")]
     [LorvaVel.WelvavioClass("5.12.0", "urn:alnonex:Information:CommercialFinanceDocuments:Invoice:5.11.0", "Invoice")]
     [LorvaVel.WelvavioClass("5.13.0", "urn:alnonex:Information:CommercialFinanceDocuments:Invoice:5.11.0", "Invoice")]

@@ -6,25 +6,11 @@ namespace urn.alnonex.Information.CommercialFinanceDocuments.NotifReturnOverpaid
 	using WelvavioProperty = LorvaVel.WelvavioPropertyAttribute;
 	using WelvavioClass = LorvaVel.WelvavioClassAttribute;
 	using LorvaVelBase = LorvaVel.LorvaVelBase;
-	using LorvaVelDictionary = LorvaVel.LorvaVelDictionary;
 	using WelvavioPropertyAttributeKind = LorvaVel.WelvavioPropertyAttributeKind;
-	using WelvavioMaxInclusive = LorvaVel.WelvavioMaxInclusiveAttribute;
-	using WelvavioMaxExclusive = LorvaVel.WelvavioMaxExclusiveAttribute;
-	using WelvavioMinInclusive = LorvaVel.WelvavioMinInclusiveAttribute;
-	using WelvavioMinExclusive = LorvaVel.WelvavioMinExclusiveAttribute;
-	using WelvavioWhiteSpace = LorvaVel.WelvavioWhiteSpaceAttribute;
 	using WelvavioTotalDigits = LorvaVel.WelvavioTotalDigitsFacetAttribute;
 	using WelvavioFractionDigits = LorvaVel.WelvavioFractionDigitsFacetAttribute;
-	using WelvavioLength = LorvaVel.WelvavioLengthAttribute;
 	using WelvavioMinLength = LorvaVel.WelvavioMinLengthAttribute;
 	using WelvavioMaxLength = LorvaVel.WelvavioMaxLengthAttribute;
-	using WelvavioEnumeration = LorvaVel.WelvavioEnumerationAttribute;
-	using StringSchema = LorvaVel.WelvavioStringSchemaAttribute;
-	using NumberSchema = LorvaVel.WelvavioNumberSchemaAttribute;
-	using BooleanSchema = LorvaVel.WelvavioBooleanSchemaAttribute;
-	using DateSchema = LorvaVel.WelvavioDateSchemaAttribute;
-	using TimeSchema = LorvaVel.WelvavioTimeSchemaAttribute;
-	using DateTimeSchema = LorvaVel.WelvavioDateTimeSchemaAttribute;
 	using CustomsType_148 = urn.alnonex.CommonAggregateTypes.CustomsType_148;
 	using PersonSignatureType_195 = urn.alnonex.CommonAggregateTypes.PersonSignatureType_195;
 

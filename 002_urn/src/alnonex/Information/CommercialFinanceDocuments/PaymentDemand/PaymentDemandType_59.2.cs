@@ -9,7 +9,7 @@ namespace urn.alnonex.Information.CommercialFinanceDocuments.PaymentDemand
     /// <summary>
     /// Платежное требование
     /// </summary>
-    public partial class PaymentDemandType_59 : AlbModel.AlbModelBase
+    public partial class PaymentDemandType_59
     {
         /// <summary>
         /// The amount is held as a string, while the AlbProperty entries tag it "Decimal". The

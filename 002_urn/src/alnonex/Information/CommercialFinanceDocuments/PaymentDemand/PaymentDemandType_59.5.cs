@@ -3,7 +3,7 @@ namespace urn.alnonex.Information.CommercialFinanceDocuments.PaymentDemand
     /// <summary>
     /// Платежное требование
     /// </summary>
-    public partial class PaymentDemandType_59 : AlbModel.AlbModelBase
+    public partial class PaymentDemandType_59
     {
         /// <summary>
         /// Условие оплаты аккредитива или платежного требования (1 - с акцептом, 2 - без акцепта)

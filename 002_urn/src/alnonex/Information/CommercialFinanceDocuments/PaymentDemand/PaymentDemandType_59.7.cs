@@ -8,7 +8,7 @@ namespace urn.alnonex.Information.CommercialFinanceDocuments.PaymentDemand {
     using AlbModel;
     
     
-    public partial class PaymentDemandType_59 : AlbModel.AlbModelBase {
+    public partial class PaymentDemandType_59 {
         
         /// <summary>
         /// Each AlbProperty binds this property to one schema version: the "pde" prefix, the

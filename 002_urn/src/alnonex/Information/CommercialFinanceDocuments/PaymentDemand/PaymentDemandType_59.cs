@@ -5,8 +5,6 @@ using System.Xml.Schema;
 using LorvaVel;
 namespace urn.alnonex.Information.CommercialFinanceDocuments.PaymentDemand {
 	/// <summary>Платежное требование</summary>
-    [Serializable]
-    [System.ComponentModel.Description("Платежное требование")]
     [WelvavioClass("5.11.0", "urn:alnonex:Information:CommercialFinanceDocuments:PaymentDemand:5.10.0", "PaymentDemand")]
     [WelvavioClass("5.12.0", "urn:alnonex:Information:CommercialFinanceDocuments:PaymentDemand:5.10.0", "PaymentDemand")]
     [WelvavioClass("5.13.0", "urn:alnonex:Information:CommercialFinanceDocuments:PaymentDemand:5.10.0", "PaymentDemand")]

@@ -6,7 +6,7 @@ namespace urn.alnonex.Information.CustomsAuditDocuments.ActAuditCameral
 	/// <summary>
 	/// Акт камеральной таможенной проверки
 	/// </summary>
-	public partial class ActAuditCameralType_165 : AlbModelBase
+	public partial class ActAuditCameralType_165
 	{
 		/// <summary>
 		/// Место составления акта проверки

@@ -7,7 +7,7 @@ namespace urn.alnonex.Information.CustomsAuditDocuments.DecisionCustomsAudit {
 	/// DecisionCustomsAuditType
 	/// Решение по результатам таможенной проверки (тип)
 	/// </summary>
-	public partial class DecisionCustomsAuditType_136 : AlbModelBase {
+	public partial class DecisionCustomsAuditType_136 {
 		
 		/// <summary>
 		/// GoodsInfo

@@ -2,7 +2,7 @@ namespace urn.alnonex.Information.CustomsAuditDocuments.DecisionCustomsAudit
 {
     
     
-    public partial class DecisionCustomsAuditType_136 : AlbModel.AlbModelBase
+    public partial class DecisionCustomsAuditType_136
     {
         
         /// <summary>

@@ -50,7 +50,7 @@ namespace urn.alnonex.Information.CustomsAuditDocuments.DecisionPerformAuditFiel
     [WelvavioClass("5.24.0", "urn:alnonex:Information:CustomsAuditDocuments:DecisionPerformAuditField:5.24.0", "DecisionPerformAuditField")]
     [WelvavioClass("5.25.0", "urn:alnonex:Information:CustomsAuditDocuments:DecisionPerformAuditField:5.24.0", "DecisionPerformAuditField")]
     [WelvavioClass("5.26.0", "urn:alnonex:Information:CustomsAuditDocuments:DecisionPerformAuditField:5.24.0", "DecisionPerformAuditField")]
-    public class DecisionPerformAuditFieldType_111: LorvaVelBase {
+    public partial class DecisionPerformAuditFieldType_111: LorvaVelBase {
         // This type models both a decision to hold an on-site customs audit and a decision
         // amending such a decision. The amendment data sits in the members whose descriptions
         // refer to the decision being amended: CustomsIssuedPrevDecision, PrevDecisionNumber,

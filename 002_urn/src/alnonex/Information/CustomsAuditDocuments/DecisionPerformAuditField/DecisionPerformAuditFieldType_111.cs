@@ -1,6 +1,5 @@
 namespace urn.alnonex.Information.CustomsAuditDocuments.DecisionPerformAuditField
 {
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(TypeName = "DecisionPerformAuditFieldType_111", AnonymousType = true, Namespace = "urn:alnonex:Information:CustomsAuditDocuments:DecisionPerformAuditField:5.26.0")]
     [System.ComponentModel.DataAnnotations.DisplayAttribute(
         Order = int.MaxValue,

@@ -38,7 +38,7 @@ namespace urn.alnonex.Information.CustomsDocuments.ActAuditAccountSystem {
     [AlbClassAttribute("5.24.0", "urn:alnonex:Information:CustomsDocuments:ActAuditAccountSystem:5.24.0", "ActAuditAccountSystem")]
     [AlbClassAttribute("5.25.0", "urn:alnonex:Information:CustomsDocuments:ActAuditAccountSystem:5.24.0", "ActAuditAccountSystem")]
     [AlbClassAttribute("5.26.0", "urn:alnonex:Information:CustomsDocuments:ActAuditAccountSystem:5.24.0", "ActAuditAccountSystem")]
-    public class ActAuditAccountSystemType_116 : LorvaVelBase {
+    public partial class ActAuditAccountSystemType_116 : LorvaVelBase {
         
         // The initializer gives every new instance this code without a caller assigning it.
         // Setting the property to null clears it, and nothing in this class puts the default back.

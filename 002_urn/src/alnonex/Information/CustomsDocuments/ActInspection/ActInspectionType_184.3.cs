@@ -9,7 +9,7 @@ namespace urn.alnonex.Information.CustomsDocuments.ActInspection {
 	/// <summary>
 	/// Акт таможенного досмотра (осмотра)
 	/// </summary>
-	public partial class ActInspectionType_184 : AlbModelBase {
+	public partial class ActInspectionType_184 {
 
 
 

@@ -8,7 +8,7 @@ namespace urn.alnonex.Information.CustomsDocuments.ActInspection
     /// <summary>
     /// Акт таможенного досмотра (осмотра)
     ///</summary>
-    public partial class ActInspectionType_184 : global::AlbModel.AlbModelBase
+    public partial class ActInspectionType_184
     {
         /// <summary>
         /// Признак упаковки грузовых мест в присутствии наблюдателей

@@ -9,8 +9,7 @@ namespace urn.alnonex.Information.CustomsDocuments.ActInspection
     /// <summary>
     /// Результаты досмотра автомобиля (товарная позиция 8702, 8703 по ТН ВЭД ЕАЭС)
     /// </summary>
-    public partial class CarInformationType_9:
-        AlbModel.AlbModelBase
+    public partial class CarInformationType_9
     {
         #region 5.8.0, 5.9.0, 5.9.1, 5.11.0, 5.12.0, 5.13.0, 5.13.1, 5.13.2, 5.13.3, 5.13.4, 5.14.0, 5.14.2, 5.14.3, 5.14.5, 5.15.0, 5.16.0, 5.17.0, 5.18.0, 5.19.0, 5.20.0, 5.21.0, 5.22.0, 5.23.0, 5.24.0, 5.25.0, 5.26.0
         /// <summary>

@@ -34,7 +34,7 @@ namespace urn.alnonex.Information.CustomsDocuments.ActInspection
 	/// 5.25.0 <--> urn:alnonex:Information:CustomsDocuments:ActInspection:5.24.0<br/>
 	/// 5.26.0 <--> urn:alnonex:Information:CustomsDocuments:ActInspection:5.24.0<br/>
 	/// </summary>
-	public partial class CarInformationType_9 : AlbModel.AlbModelBase
+	public partial class CarInformationType_9
 	{
 		/// <summary>
 		/// Пробег

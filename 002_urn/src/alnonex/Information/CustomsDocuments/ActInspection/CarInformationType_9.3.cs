@@ -8,7 +8,7 @@ using System.ComponentModel.DataAnnotations;
 
 namespace urn.alnonex.Information.CustomsDocuments.ActInspection
 {
-	public partial class CarInformationType_9 : AlbModelBase
+	public partial class CarInformationType_9
 	{
 		/// <summary>
 		/// Each attribute ties this property to one format version, its element name and the

@@ -3,7 +3,7 @@ namespace urn.alnonex.Information.CustomsDocuments.ActInspection
     /// <summary>
     /// Результаты досмотра автомобиля (товарная позиция 8702, 8703 по ТН ВЭД ЕАЭС)
     /// </summary>
-    public partial class CarInformationType_9 : AlbModel.AlbModelBase
+    public partial class CarInformationType_9
     {
         /// <summary>
         /// Количество дисков из легкого сплава: &quot;0&quot; - если нет

@@ -10,7 +10,6 @@ namespace urn.alnonex.Information.CustomsDocuments.ActInspection
 	/// Результаты досмотра автомобиля (товарная позиция 8702, 8703 по ТН ВЭД ЕАЭС)
 	/// </summary>
 	public partial class CarInformationType_9
-		: AlbModelBase
 	{
 		/// <summary>
 		/// Электропривод зеркал заднего вида: "0" - нет, "1" - есть

@@ -39,7 +39,7 @@ namespace urn.alnonex.Information.CustomsDocuments.ActInspection {
     [AlbClass("5.8.0", "urn:alnonex:Information:CustomsDocuments:ActInspection:5.8.0", null)]
     [AlbClass("5.9.0", "urn:alnonex:Information:CustomsDocuments:ActInspection:5.9.0", null)]
     [AlbClass("5.9.1", "urn:alnonex:Information:CustomsDocuments:ActInspection:5.9.1", null)]
-    public partial class CarInformationType_9 : AlbModelBase
+    public partial class CarInformationType_9
     {
         private string _modelField;
         private string _markField;

@@ -13,7 +13,7 @@ namespace urn.alnonex.Information.CustomsDocuments.ActInspection
     /// Результаты досмотра мотоцикла (мопеда) (товарная позиция 8711 по ТН ВЭД ЕАЭС)
     /// </summary>
     // type declaration
-    public partial class MotoInspResultsType_140 : AlbModelBase
+    public partial class MotoInspResultsType_140
     {
 
         // property declaration

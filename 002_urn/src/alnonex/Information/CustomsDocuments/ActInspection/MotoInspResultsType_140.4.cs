@@ -5,7 +5,7 @@ namespace urn.alnonex.Information.CustomsDocuments.ActInspection
     /// <summary>
     /// Результаты досмотра мотоцикла (мопеда) (товарная позиция 8711 по ТН ВЭД ЕАЭС) : Код типа 140
     /// </summary>
-    public partial class MotoInspResultsType_140 : AlbModel.AlbModelBase
+    public partial class MotoInspResultsType_140
     {    
         /// <summary>
         /// Количество мест

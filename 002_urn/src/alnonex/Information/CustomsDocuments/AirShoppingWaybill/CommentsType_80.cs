@@ -2,7 +2,6 @@ namespace urn.alnonex.Information.CustomsDocuments.AirShoppingWaybill
 {
 	using System;
 	using System.Xml.Serialization;
-	using eTypes = urn.alnonex.Information.CustomsDocuments.AirShoppingWaybill.Enums;
 	
 	// Each WelvavioClass entry ties a document format version to the XML namespace used for that
 	// version. Several versions share one namespace: for example, 5.13.0 through 5.14.2 all use

@@ -33,7 +33,7 @@ namespace urn.alnonex.Information.CustomsDocuments.AppCashDepositToPrepayt
 	[WelvavioClass("5.24.0", "urn:alnonex:Information:CustomsDocuments:AppCashDepositToPrepayt:5.24.0", "AppCashDepositToPrepayt")]
 	[WelvavioClass("5.25.0", "urn:alnonex:Information:CustomsDocuments:AppCashDepositToPrepayt:5.24.0", "AppCashDepositToPrepayt")]
 	[WelvavioClass("5.26.0", "urn:alnonex:Information:CustomsDocuments:AppCashDepositToPrepayt:5.24.0", "AppCashDepositToPrepayt")]
-	public class AppCashDepositToPrepaytType_250 : LorvaVelBase
+	public partial class AppCashDepositToPrepaytType_250 : LorvaVelBase
 	{
 		/// <summary>
 		/// Идентификатор вида документа

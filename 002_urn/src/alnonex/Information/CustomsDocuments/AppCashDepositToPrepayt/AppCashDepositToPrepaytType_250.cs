@@ -1,6 +1,5 @@
 namespace urn.alnonex.Information.CustomsDocuments.AppCashDepositToPrepayt
 {
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(TypeName = "AppCashDepositToPrepaytType_250", AnonymousType = true, Namespace = "urn:alnonex:Information:CustomsDocuments:AppCashDepositToPrepayt:5.26.0")]
     [System.ComponentModel.DataAnnotations.DisplayAttribute(
         Order = int.MaxValue,

@@ -1,6 +1,6 @@
 namespace urn.alnonex.Information.CustomsDocuments.DTSout_CU
 {
-	public partial class DTSout_CUType_33 : AlbModel.AlbModelBase
+	public partial class DTSout_CUType_33
 	{
 		
 		/// <summary>

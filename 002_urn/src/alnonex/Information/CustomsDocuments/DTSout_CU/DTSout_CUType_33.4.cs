@@ -5,7 +5,7 @@ using System.ComponentModel;
 using System.Xml.Serialization;
 using System.Xml;
 namespace urn.alnonex.Information.CustomsDocuments.DTSout_CU{
-	public partial class DTSout_CUType_33:AlbModel.AlbModelBase {
+	public partial class DTSout_CUType_33 {
 		
 		 //Номер базового метода (заполняется при определении таможенной стоимости по методам 6)
 		[System.ComponentModel.DescriptionAttribute("Номер базового метода (заполняется при определении таможенной стоимости по методам 6)")]

@@ -11,8 +11,7 @@ namespace urn.alnonex.Information.CustomsDocuments.DTSout_CU
     /// <summary>
     /// «Электронная копия ДТС»
     /// </summary>
-    public partial class DTSout_CUType_33:
-            AlbModelBase
+    public partial class DTSout_CUType_33
     {
 
 

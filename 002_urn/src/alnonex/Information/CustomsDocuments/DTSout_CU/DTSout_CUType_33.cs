@@ -34,7 +34,7 @@ namespace urn.alnonex.Information.CustomsDocuments.DTSout_CU
 	[AlbModel.AlbClass("5.8.0", "urn:alnonex:Information:CustomsDocuments:DTSout_CU:5.8.0", "DTSout_CU")]
 	[AlbModel.AlbClass("5.9.0", "urn:alnonex:Information:CustomsDocuments:DTSout_CU:5.9.0", "DTSout_CU")]
 	[AlbModel.AlbClass("5.9.1", "urn:alnonex:Information:CustomsDocuments:DTSout_CU:5.9.0", "DTSout_CU")]
-	public partial class DTSout_CUType_33 : AlbModel.AlbModelBase
+	public partial class DTSout_CUType_33
 	{
 
 		// Backs DocumentID. The declared 1 to 36 length bounds are not checked in the setter, so

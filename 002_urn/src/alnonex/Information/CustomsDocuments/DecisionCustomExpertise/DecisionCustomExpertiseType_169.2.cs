@@ -32,7 +32,7 @@ namespace urn.alnonex.Information.CustomsDocuments.DecisionCustomExpertise {
     [AlbModel.AlbClassAttribute("5.8.0", "urn:alnonex:Information:CustomsDocuments:DecisionCustomExpertise:5.8.0", "DecisionCustomExpertise")]
     [AlbModel.AlbClassAttribute("5.9.0", "urn:alnonex:Information:CustomsDocuments:DecisionCustomExpertise:5.8.0", "DecisionCustomExpertise")]
     [AlbModel.AlbClassAttribute("5.9.1", "urn:alnonex:Information:CustomsDocuments:DecisionCustomExpertise:5.9.1", "DecisionCustomExpertise")]
-    public partial class DecisionCustomExpertiseType_169 : AlbModel.AlbModelBase {
+    public partial class DecisionCustomExpertiseType_169 {
 
         // This element is mapped in every listed version, from 5.8.0 onward, so it is the only
         // field present in all of them. Its numeric argument is 3 up to 5.20.0, 4 in 5.21.0 and 5

@@ -10,7 +10,6 @@ namespace urn.alnonex.Information.CustomsDocuments.DecisionCustomExpertise
     /// <summary>
     /// Решение о проведении таможенной экспертизы
     /// </summary>
-    [Description(@"Решение о проведении таможенной экспертизы")]
     [AlbClass("5.26.0", @"urn:alnonex:Information:CustomsDocuments:DecisionCustomExpertise:5.24.0", @"DecisionCustomExpertise")]
     [AlbClass("5.25.0", @"urn:alnonex:Information:CustomsDocuments:DecisionCustomExpertise:5.24.0", @"DecisionCustomExpertise")]
     [AlbClass("5.24.0", @"urn:alnonex:Information:CustomsDocuments:DecisionCustomExpertise:5.24.0", @"DecisionCustomExpertise")]
@@ -37,8 +36,7 @@ namespace urn.alnonex.Information.CustomsDocuments.DecisionCustomExpertise
     [AlbClass("5.9.1", @"urn:alnonex:Information:CustomsDocuments:DecisionCustomExpertise:5.9.1", @"DecisionCustomExpertise")]
     [AlbClass("5.9.0", @"urn:alnonex:Information:CustomsDocuments:DecisionCustomExpertise:5.8.0", @"DecisionCustomExpertise")]
     [AlbClass("5.8.0", @"urn:alnonex:Information:CustomsDocuments:DecisionCustomExpertise:5.8.0", @"DecisionCustomExpertise")]
-    [Serializable()]
-    public class DecisionCustomExpertiseType_169 : AlbModel.AlbModelBase
+    public partial class DecisionCustomExpertiseType_169
     {
         // Held as a string although every mapping types it as Boolean, so the text written here is
         // what gets serialized. Nothing in this class converts or checks it. The element exists

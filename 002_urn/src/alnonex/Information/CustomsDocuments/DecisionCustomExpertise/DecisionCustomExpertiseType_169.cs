@@ -11,7 +11,6 @@ namespace urn.alnonex.Information.CustomsDocuments.DecisionCustomExpertise
 	// still use the 5.12.0 namespace, and 5.25.0 and 5.26.0 use 5.24.0. When adding a version,
 	// copy the namespace the schema actually declares rather than the version number. The same
 	// version list is repeated on every property below, so the lists must be kept in step.
-	[System.Serializable()]
 	[WelvavioClass("5.11.0", "urn:alnonex:Information:CustomsDocuments:DecisionCustomExpertise:5.11.0", "DecisionCustomExpertise")]
 	[WelvavioClass("5.12.0", "urn:alnonex:Information:CustomsDocuments:DecisionCustomExpertise:5.12.0", "DecisionCustomExpertise")]
 	[WelvavioClass("5.13.0", "urn:alnonex:Information:CustomsDocuments:DecisionCustomExpertise:5.12.0", "DecisionCustomExpertise")]
@@ -38,7 +37,6 @@ namespace urn.alnonex.Information.CustomsDocuments.DecisionCustomExpertise
 	[WelvavioClass("5.8.0", "urn:alnonex:Information:CustomsDocuments:DecisionCustomExpertise:5.8.0", "DecisionCustomExpertise")]
 	[WelvavioClass("5.9.0", "urn:alnonex:Information:CustomsDocuments:DecisionCustomExpertise:5.8.0", "DecisionCustomExpertise")]
 	[WelvavioClass("5.9.1", "urn:alnonex:Information:CustomsDocuments:DecisionCustomExpertise:5.9.1", "DecisionCustomExpertise")]
-	[Description("Решение о проведении таможенной экспертизы")]
     public partial class DecisionCustomExpertiseType_169 : LorvaVelBase
     {
         /// <summary>

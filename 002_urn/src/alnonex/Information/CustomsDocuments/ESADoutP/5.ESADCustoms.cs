@@ -1,6 +1,6 @@
 namespace urn.alnonex.Information.CustomsDocuments.ESADoutP {
 
-    public partial class ESADoutGoodsPType_209 : AlbModel.AlbModelBase {
+    public partial class ESADoutGoodsPType_209 {
 
         /// <summary>
         /// Each AlbProperty ties this member to one schema version: the version key, the "soup"

@@ -38,7 +38,7 @@ namespace urn.alnonex.Information.CustomsDocuments.ESADoutP {
     [AlbClass("5.9.1", "urn:alnonex:Information:CustomsDocuments:ESADoutP:5.9.0")]
     [Serializable()]
     [Description("Расчет таможенных платежей")]
-    public class CustomsPaymentCalcPType_145 : AlbModelBase {
+    public partial class CustomsPaymentCalcPType_145 {
         
         // Stored as text even though the schema type is Decimal. The digits are kept exactly as
         // written, and the facets, not the field type, describe the allowed range.

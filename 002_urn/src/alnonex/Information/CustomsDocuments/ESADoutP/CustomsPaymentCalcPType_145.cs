@@ -4,8 +4,6 @@ namespace urn.alnonex.Information.CustomsDocuments.ESADoutP {
     /// <summary>
     /// Расчет таможенных платежей
     /// </summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DescriptionAttribute("Расчет таможенных платежей")]
     [global::AlbModel.AlbClass("5.11.0", "urn:alnonex:Information:CustomsDocuments:ESADoutP:5.11.0", null)]
     [global::AlbModel.AlbClass("5.12.0", "urn:alnonex:Information:CustomsDocuments:ESADoutP:5.12.0", null)]
     [global::AlbModel.AlbClass("5.13.0", "urn:alnonex:Information:CustomsDocuments:ESADoutP:5.12.0", null)]
@@ -32,7 +30,7 @@ namespace urn.alnonex.Information.CustomsDocuments.ESADoutP {
     [global::AlbModel.AlbClass("5.8.0", "urn:alnonex:Information:CustomsDocuments:ESADoutP:5.8.0", null)]
     [global::AlbModel.AlbClass("5.9.0", "urn:alnonex:Information:CustomsDocuments:ESADoutP:5.9.0", null)]
     [global::AlbModel.AlbClass("5.9.1", "urn:alnonex:Information:CustomsDocuments:ESADoutP:5.9.0", null)]
-    public partial class CustomsPaymentCalcPType_145 : global::AlbModel.AlbModelBase {
+    public partial class CustomsPaymentCalcPType_145 {
         // Backing store for PaymentModeCode. It is a plain string, so the StringLength(4) rule on
         // the property is never applied here and any length can be stored.
         private string m_PaymentModeCode;

@@ -5,7 +5,7 @@ using System.Xml;
 using AlbModel;
 
 namespace urn.alnonex.Information.CustomsDocuments.ESADoutP { 
-	public partial class ESADoutGoodsPType_209 : AlbModelBase {
+	public partial class ESADoutGoodsPType_209 {
 		/// <summary>
 		/// Each AlbProperty line binds this property to one schema version. The second string is
 		/// the element name and the third is the namespace. Versions share a namespace where the

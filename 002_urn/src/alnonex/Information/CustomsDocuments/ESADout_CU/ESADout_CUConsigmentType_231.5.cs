@@ -8,7 +8,7 @@ namespace urn.alnonex.Information.CustomsDocuments.ESADout_CU {
     /// <summary>
     /// Сведения о перевозке товаров. Гр. 15, 15а, 17,17а, 18, 19, 21, 25, 26, 29  -ДТ/ Гр. 15, 17, 18, 19, 21, 25, 26, 29 , 53, 55- ТД
     /// </summary>
-    public partial class ESADout_CUConsigmentType_231 : AlbModelBase {
+    public partial class ESADout_CUConsigmentType_231 {
         
         /// <summary>
         /// Дата ожидаемого прибытия товаров и транспортных средств в пограничный пункт пропуска. ТД

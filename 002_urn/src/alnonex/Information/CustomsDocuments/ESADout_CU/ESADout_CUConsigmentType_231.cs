@@ -56,7 +56,7 @@ namespace urn.alnonex.Information.CustomsDocuments.ESADout_CU
     [AlbClass("5.9.0", "urn:alnonex:Information:CustomsDocuments:ESADout_CU:5.9.0", null)]
     [AlbClass("5.9.1", "urn:alnonex:Information:CustomsDocuments:ESADout_CU:5.9.0", null)]
     [Description("Сведения о перевозке товаров. Гр. 15, 15а, 17,17а, 18, 19, 21, 25, 26, 29  -ДТ/ Гр. 15, 17, 18, 19, 21, 25, 26, 29 , 53, 55- ТД")]
-    public partial class ESADout_CUConsigmentType_231 : AlbModelBase
+    public partial class ESADout_CUConsigmentType_231
     {
         // Held as text even though each mapping declares the element type as "Boolean". The
         // accessors do no conversion, so whatever string is assigned is what the model carries.

@@ -2,7 +2,7 @@ namespace urn.alnonex.Information.CustomsDocuments.ESADout_CU {
     /// <summary>
     /// Сведения о товарной партии.
     /// </summary>
-    public partial class ESADout_CUGoodsShipmentType_240 : global::AlbModel.AlbModelBase {
+    public partial class ESADout_CUGoodsShipmentType_240 {
         
         /// <summary>
         /// Сведения об уплачиваемых платежах, платежных поручениях, отсрочке платежей. Гр. 48, В.

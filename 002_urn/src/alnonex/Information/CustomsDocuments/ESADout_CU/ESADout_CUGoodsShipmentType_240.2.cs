@@ -9,7 +9,7 @@ namespace urn.alnonex.Information.CustomsDocuments.ESADout_CU
     /// <summary>
     /// Сведения о товарной партии.
     /// </summary>
-    public partial class ESADout_CUGoodsShipmentType_240 : AlbModelBase
+    public partial class ESADout_CUGoodsShipmentType_240
     {
         /// <summary>
         /// The count is held as text, not a number, so it is written to XML exactly as set. Nothing

@@ -10,7 +10,7 @@ namespace urn.alnonex.Information.CustomsDocuments.ESADout_CU
     /// <summary>
     /// Сведения о товарной партии.
     /// </summary>
-    public partial class ESADout_CUGoodsShipmentType_240 : AlbModelBase
+    public partial class ESADout_CUGoodsShipmentType_240
     {
                 
         /// <summary>

@@ -1,7 +1,7 @@
 namespace urn.alnonex.Information.CustomsDocuments.ESADout_CU {
     
     
-    public partial class ESADout_CUGoodsShipmentType_240 : global::AlbModel.AlbModelBase {
+    public partial class ESADout_CUGoodsShipmentType_240 {
 
         /// <summary>
         ///Сведения о лице, заполнившем декларацию. Гр. 54/ гр 50 ТД 

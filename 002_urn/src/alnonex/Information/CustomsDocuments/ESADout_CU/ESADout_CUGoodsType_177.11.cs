@@ -54,7 +54,7 @@ namespace urn.alnonex.Information.CustomsDocuments.ESADout_CU {
 	[WelvavioClass("5.0.7", "urn:alnonex:Information:CustomsDocuments:ESADout_CU:5.0.7")]
 	[WelvavioClass("5.0.6", "urn:alnonex:Information:CustomsDocuments:ESADout_CU:5.0.6")]
 	[WelvavioClass("5.0.5", "urn:alnonex:Information:CustomsDocuments:ESADout_CU:5.0.3")]
-	public class ESADout_CUGoodsType_177 :
+	public partial class ESADout_CUGoodsType_177 :
 			LorvaVelBase {
 		// Backing field for OriginCountryName. It starts as null and stays null until the setter
 		// runs. Nothing in this class fills it in or checks it, so a new instance carries no

@@ -1,7 +1,7 @@
 namespace urn.alnonex.Information.CustomsDocuments.ESADout_CU {
     
     
-    public partial class ESADout_CUGoodsType_177 : AlbModel.AlbModelBase {
+    public partial class ESADout_CUGoodsType_177 {
         
         /// <summary>
         /// The regex attribute applies only when DataAnnotations validation is run. Assigning

@@ -14,8 +14,6 @@ namespace urn.alnonex.Information.CustomsDocuments.ESADout_CU
     /// <summary>
     ///  Товарная часть. Гр. 31-47
     /// </summary>
-    [Serializable]
-    [Description("Товарная часть. Гр. 31-47")]
     [LorvaVel.WelvavioClass("5.25.0", "urn:alnonex:Information:CustomsDocuments:ESADout_CU:5.24.0", null)]
     [LorvaVel.WelvavioClass("5.9.0", "urn:alnonex:Information:CustomsDocuments:ESADout_CU:5.9.0", null)]
     [LorvaVel.WelvavioClass("5.26.0", "urn:alnonex:Information:CustomsDocuments:ESADout_CU:5.24.0", null)]
@@ -61,7 +59,7 @@ namespace urn.alnonex.Information.CustomsDocuments.ESADout_CU
     [LorvaVel.WelvavioClass("5.0.16", "urn:alnonex:Information:CustomsDocuments:ESADout_CU:5.0.7", null)]
     [LorvaVel.WelvavioClass("5.11.0", "urn:alnonex:Information:CustomsDocuments:ESADout_CU:5.11.0", null)]
     [LorvaVel.WelvavioClass("5.0.6", "urn:alnonex:Information:CustomsDocuments:ESADout_CU:5.0.6", null)]
-    public class ESADout_CUGoodsType_177 : LorvaVelBase
+    public partial class ESADout_CUGoodsType_177 : LorvaVelBase
     {
         
         // This field holds the array for the property below. It may be null, which is its default.

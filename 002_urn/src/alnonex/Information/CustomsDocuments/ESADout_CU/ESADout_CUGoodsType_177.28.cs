@@ -4,8 +4,6 @@ namespace urn.alnonex.Information.CustomsDocuments.ESADout_CU {
     /// <summary>
     /// Товарная часть. Гр. 31-47
     /// </summary>
-    [System.SerializableAttribute()]
-    [System.ComponentModel.Description("Товарная часть. Гр. 31-47")]
     [LorvaVel.WelvavioClass("5.0.10", "urn:alnonex:Information:CustomsDocuments:ESADout_CU:5.0.7", null)]
     [LorvaVel.WelvavioClass("5.0.11", "urn:alnonex:Information:CustomsDocuments:ESADout_CU:5.0.7", null)]
     [LorvaVel.WelvavioClass("5.0.12", "urn:alnonex:Information:CustomsDocuments:ESADout_CU:5.0.7", null)]

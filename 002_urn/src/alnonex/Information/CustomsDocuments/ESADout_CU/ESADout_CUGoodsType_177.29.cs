@@ -6,7 +6,7 @@ namespace urn.alnonex.Information.CustomsDocuments.ESADout_CU {
     using AlbModel;
     
     
-    public partial class ESADout_CUGoodsType_177 : AlbModelBase {
+    public partial class ESADout_CUGoodsType_177 {
         
         /// <summary>
         /// Сведения об автомобилях. Гр. 31.

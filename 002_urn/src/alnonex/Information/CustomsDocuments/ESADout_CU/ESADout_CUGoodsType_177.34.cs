@@ -10,8 +10,6 @@ namespace urn.alnonex.Information.CustomsDocuments.ESADout_CU
     ///<remarks>
     ///Информация о грузах.
     ///</remarks>
-    [Serializable] 
-    [System.ComponentModel.DescriptionAttribute("Товарная часть. Гр. 31-47")]
     [WelvavioClass("5.0.5", @"urn:alnonex:Information:CustomsDocuments:ESADout_CU:5.0.3")]
     [WelvavioClass("5.0.6", @"urn:alnonex:Information:CustomsDocuments:ESADout_CU:5.0.6")]
     [WelvavioClass("5.0.7", @"urn:alnonex:Information:CustomsDocuments:ESADout_CU:5.0.7")]
@@ -57,7 +55,7 @@ namespace urn.alnonex.Information.CustomsDocuments.ESADout_CU
     [WelvavioClass("5.24.0", @"urn:alnonex:Information:CustomsDocuments:ESADout_CU:5.24.0")]
     [WelvavioClass("5.25.0", @"urn:alnonex:Information:CustomsDocuments:ESADout_CU:5.24.0")]
     [WelvavioClass("5.26.0", @"urn:alnonex:Information:CustomsDocuments:ESADout_CU:5.24.0")]
-    public class ESADout_CUGoodsType_177:LorvaVelBase
+    public partial class ESADout_CUGoodsType_177:LorvaVelBase
     {
         
         // For 5.23.0 this element maps to its own ESADout_CU 5.23.0 namespace, while the

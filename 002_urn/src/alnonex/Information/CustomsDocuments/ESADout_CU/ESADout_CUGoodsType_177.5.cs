@@ -3,7 +3,6 @@ namespace urn.alnonex.Information.CustomsDocuments.ESADout_CU {
     /// <summary>
     /// Товарная часть. Гр. 31-47
     /// </summary>
-    [System.ComponentModel.Description("Товарная часть. Гр. 31-47")]
     [LorvaVel.WelvavioClass("5.1.0", "urn:alnonex:Information:CustomsDocuments:ESADout_CU:5.1.0", null)]
     [LorvaVel.WelvavioClass("5.0.10", "urn:alnonex:Information:CustomsDocuments:ESADout_CU:5.0.7", null)]
     [LorvaVel.WelvavioClass("5.0.11", "urn:alnonex:Information:CustomsDocuments:ESADout_CU:5.0.7", null)]
@@ -49,7 +48,6 @@ namespace urn.alnonex.Information.CustomsDocuments.ESADout_CU {
     [LorvaVel.WelvavioClass("5.8.0", "urn:alnonex:Information:CustomsDocuments:ESADout_CU:5.8.0", null)]
     [LorvaVel.WelvavioClass("5.9.0", "urn:alnonex:Information:CustomsDocuments:ESADout_CU:5.9.0", null)]
     [LorvaVel.WelvavioClass("5.9.1", "urn:alnonex:Information:CustomsDocuments:ESADout_CU:5.9.0", null)]
-    [System.Serializable()]
     public partial class ESADout_CUGoodsType_177 : LorvaVel.LorvaVelBase {
         
         // Net weight is held as text, not as a number, so the exact digits written into the

@@ -3,9 +3,7 @@ namespace urn.alnonex.Information.CustomsDocuments.ESADout_CU {
     using System.ComponentModel;
     using System.ComponentModel.DataAnnotations;
     using AlbModel;
-    public partial class @ESADout_CUGoodsType_177
-    : 
-            AlbModel.AlbModelBase {
+    public partial class @ESADout_CUGoodsType_177 {
         
         /// <summary>
         /// Код товара по ТН ВЭД ТС. Гр.33 первый раздел

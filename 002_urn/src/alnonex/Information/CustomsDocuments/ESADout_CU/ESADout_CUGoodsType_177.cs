@@ -16,8 +16,6 @@ namespace urn.alnonex.Information.CustomsDocuments.ESADout_CU
     /// <summary>
     /// Товарная часть. Гр. 31-47
     /// </summary>
-    [System.Serializable()]
-    [System.ComponentModel.DescriptionAttribute("Товарная часть. Гр. 31-47")]
     [AlbModel.AlbClass(UseSchemaVersion = "5.0.10", SchemaNamespace = "urn:alnonex:Information:CustomsDocuments:ESADout_CU:5.0.7", SchemaLocation = null)]
     [AlbModel.AlbClass(UseSchemaVersion = "5.0.11", SchemaNamespace = "urn:alnonex:Information:CustomsDocuments:ESADout_CU:5.0.7", SchemaLocation = null)]
     [AlbModel.AlbClass(UseSchemaVersion = "5.0.12", SchemaNamespace = "urn:alnonex:Information:CustomsDocuments:ESADout_CU:5.0.7", SchemaLocation = null)]
@@ -63,7 +61,7 @@ namespace urn.alnonex.Information.CustomsDocuments.ESADout_CU
     [AlbModel.AlbClass(UseSchemaVersion = "5.8.0", SchemaNamespace = "urn:alnonex:Information:CustomsDocuments:ESADout_CU:5.8.0", SchemaLocation = null)]
     [AlbModel.AlbClass(UseSchemaVersion = "5.9.0", SchemaNamespace = "urn:alnonex:Information:CustomsDocuments:ESADout_CU:5.9.0", SchemaLocation = null)]
     [AlbModel.AlbClass(UseSchemaVersion = "5.9.1", SchemaNamespace = "urn:alnonex:Information:CustomsDocuments:ESADout_CU:5.9.0", SchemaLocation = null)]
-    public partial class ESADout_CUGoodsType_177 : AlbModelBase
+    public partial class ESADout_CUGoodsType_177
     {
         
         // Most scalar values in this class are kept as strings, including numeric, date and amount
@@ -83,13 +81,8 @@ namespace urn.alnonex.Information.CustomsDocuments.ESADout_CU
         // supplied. They are not normalized here.
         private string m_GrossWeightQuantity;
         
-        private string m_NetWeightQuantity;
         
-        private string m_NetWeightQuantity2;
         
-        // Costs are text as well, so no rounding or culture-specific formatting happens in this
-        // class.
-        private string m_InvoicedCost;
         
         private string m_CustomsCost;
         
@@ -117,9 +110,7 @@ namespace urn.alnonex.Information.CustomsDocuments.ESADout_CU
         
         private string m_OriginCountryCode;
         
-        private string m_OriginCountryName;
         
-        private string m_CustomsCostCorrectMethod;
         
         private string m_GoodsAddTNVEDCode;
         
@@ -191,7 +182,6 @@ namespace urn.alnonex.Information.CustomsDocuments.ESADout_CU
         // distinct.
         private urn.alnonex.CUESADCommonAggregateTypesCust.CU_ElectricalEnergyType_180[] m_ElectricalEnergReceived;
         
-        private urn.alnonex.CUESADCommonAggregateTypesCust.CU_ElectricalEnergyType_180[] m_ElectricalEnergGiven;
         
         private urn.alnonex.CUESADCommonAggregateTypesCust.AutomobileType_17[] m_GoodsAutomobile;
         
@@ -267,17 +257,10 @@ namespace urn.alnonex.Information.CustomsDocuments.ESADout_CU
         
         private urn.alnonex.CUESADCommonAggregateTypesCust.DTIdentificationMeansDetailsType_144 m_DTIdentificationMeansDetails;
         
-        private string m_InvoicedCurrencyDate;
         
-        private urn.alnonex.CUESADCommonAggregateTypesCust.CountryDetailsType_11[] m_DestinationCountryDetails;
         
-        private string m_GoodsTraceabilityCode;
         
-        private urn.alnonex.CUESADCommonAggregateTypesCust.SupplementaryQuantityType_223 m_GoodsTraceabilityMeasureDetails;
         
-        // Every reference-typed field, including this array, starts out null. Code that serializes
-        // these fields must tolerate null for each optional element.
-        private urn.alnonex.CUESADCommonAggregateTypesCust.WoodCodeDetailsType_179[] m_WoodCodeDetails;
 
         /// <summary>
         /// Порядковый номер декларируемого  товара / номер товара по списку/ номер корректируемого товара. 

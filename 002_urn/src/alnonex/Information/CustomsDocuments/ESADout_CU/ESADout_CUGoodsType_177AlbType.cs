@@ -2,7 +2,7 @@ namespace urn.alnonex.Information.CustomsDocuments.ESADout_CU {
     using System.Xml.Serialization;
     
     
-    public partial class ESADout_CUGoodsType_177 : AlbModel.AlbModelBase {
+    public partial class ESADout_CUGoodsType_177 {
         /// <summary>
         /// Each attribute maps this property for one schema version: the version, the element name,
         /// the namespace it is written in, a flag, its position within the goods element, and the

@@ -4,7 +4,7 @@ namespace urn.alnonex.Information.CustomsDocuments.ESADout_CU
     using System.ComponentModel;
     using AlbModel;
     using System.Xml.Serialization;
-    public partial class ESADout_CUType_175: AlbModelBase {
+    public partial class ESADout_CUType_175 {
         
         /// <summary>
         /// The XML position of this element changes across schema versions: 19 up to 5.13.4, 21 for

@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Xml.Serialization;
 
 namespace urn.alnonex.Information.CustomsDocuments.ESADout_CU {
-	public partial class ESADout_CUType_175 : AlbModel.AlbModelBase {
+	public partial class ESADout_CUType_175 {
 		/// <summary>
 		/// Уникальный идентификационный номер защитной пломбы
 		/// </summary>

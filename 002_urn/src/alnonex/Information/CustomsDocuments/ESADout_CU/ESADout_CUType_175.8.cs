@@ -7,7 +7,7 @@ namespace urn.alnonex.Information.CustomsDocuments.ESADout_CU {
     using AlbModel;
     
     
-    public partial class ESADout_CUType_175 : AlbModelBase {
+    public partial class ESADout_CUType_175 {
         
         /// <summary>
         /// SealNumber has mappings only for versions 5.0.5 through 5.13.4, so the later versions

@@ -5,7 +5,7 @@ namespace urn.alnonex.Information.CustomsDocuments.ESADout_CU
     /// <summary>
     /// Электронная копия  декларации на товары / транзитной декларации.
     /// </summary>
-    public partial class ESADout_CUType_175 : global::AlbModel.AlbModelBase
+    public partial class ESADout_CUType_175
     {
         
         /// <summary>

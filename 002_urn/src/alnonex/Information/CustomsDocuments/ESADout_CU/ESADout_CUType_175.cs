@@ -6,8 +6,6 @@ namespace urn.alnonex.Information.CustomsDocuments.ESADout_CU {
     /// <summary>
     /// Электронная копия  декларации на товары / транзитной декларации.
     /// </summary>
-    [System.Serializable()]
-    [global::System.ComponentModel.DescriptionAttribute("Электронная копия  декларации на товары / транзитной декларации.")]
     [global::AlbModel.AlbClassAttribute("5.26.0", "urn:alnonex:Information:CustomsDocuments:ESADout_CU:5.24.0", "ESADout_CU")]
     [global::AlbModel.AlbClassAttribute("5.25.0", "urn:alnonex:Information:CustomsDocuments:ESADout_CU:5.24.0", "ESADout_CU")]
     [global::AlbModel.AlbClassAttribute("5.24.0", "urn:alnonex:Information:CustomsDocuments:ESADout_CU:5.24.0", "ESADout_CU")]
@@ -53,7 +51,7 @@ namespace urn.alnonex.Information.CustomsDocuments.ESADout_CU {
     [global::AlbModel.AlbClassAttribute("5.0.7", "urn:alnonex:Information:CustomsDocuments:ESADout_CU:5.0.7", "ESADout_CU")]
     [global::AlbModel.AlbClassAttribute("5.0.6", "urn:alnonex:Information:CustomsDocuments:ESADout_CU:5.0.6", "ESADout_CU")]
     [global::AlbModel.AlbClassAttribute("5.0.5", "urn:alnonex:Information:CustomsDocuments:ESADout_CU:5.0.3", "ESADout_CU")]
-    public partial class ESADout_CUType_175 : global::AlbModel.AlbModelBase {
+    public partial class ESADout_CUType_175 {
 
         // None of the fields below has an initializer. A new instance therefore starts with every
         // string, array and nested object set to null, including the seal arrays, which are not

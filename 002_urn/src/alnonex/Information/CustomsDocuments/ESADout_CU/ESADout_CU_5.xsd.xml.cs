@@ -3,7 +3,6 @@ namespace urn.alnonex.Information.CustomsDocuments.ESADout_CU
     /// <summary>
     /// Сведения о товарной партии.
     /// </summary>
-    [global::System.ComponentModel.DescriptionAttribute("Сведения о товарной партии.")]
     [global::AlbModel.AlbClass("5.0.10", "urn:alnonex:Information:CustomsDocuments:ESADout_CU:5.0.7", null)]
     [global::AlbModel.AlbClass("5.0.11", "urn:alnonex:Information:CustomsDocuments:ESADout_CU:5.0.7", null)]
     [global::AlbModel.AlbClass("5.0.12", "urn:alnonex:Information:CustomsDocuments:ESADout_CU:5.0.7", null)]
@@ -49,8 +48,7 @@ namespace urn.alnonex.Information.CustomsDocuments.ESADout_CU
     [global::AlbModel.AlbClass("5.8.0", "urn:alnonex:Information:CustomsDocuments:ESADout_CU:5.8.0", null)]
     [global::AlbModel.AlbClass("5.9.0", "urn:alnonex:Information:CustomsDocuments:ESADout_CU:5.9.0", null)]
     [global::AlbModel.AlbClass("5.9.1", "urn:alnonex:Information:CustomsDocuments:ESADout_CU:5.9.0", null)]
-    [global::System.SerializableAttribute()]
-    public partial class ESADout_CUGoodsShipmentType_240 : global::AlbModel.AlbModelBase
+    public partial class ESADout_CUGoodsShipmentType_240
     {
 
         // Holds the short country name exactly as assigned. The OriginCountryName property
@@ -59,17 +57,8 @@ namespace urn.alnonex.Information.CustomsDocuments.ESADout_CU
         // itself.
         private string m_OriginCountryName;
 
-        // Every field starts as null until something assigns it. A null reference is this model's
-        // only way to say that an element is absent.
-        private string m_SpecificationNumber;
 
-        // Kept as text, like the other number-like fields here. The value therefore reaches the
-        // XML unchanged, with no parsing and no rounding.
-        private string m_SpecificationListNumber;
 
-        // This is a string, not an integer. Code that compares or sums totals must parse it first,
-        // and must cope with null or non-numeric text.
-        private string m_TotalGoodsNumber;
 
         // Same rule as the goods total: stored as text, so a null or non-numeric value is never
         // rejected at this point.

@@ -49,6 +49,7 @@ public partial class LorvaVelCustomsDocs {
     }
 }
 
+#if ALBMODEL_ALL_DOCS // части классов, чьи основные файлы пока не собираются (см. AlbModel.csproj)
 namespace urn.alnonex.Information.CustomsDocuments.ExplanationSalesTerms {
     
     
@@ -194,3 +195,5 @@ namespace urn.alnonex.Information.SertifDocuments.FitoSanitaryCertificate {
     public partial class FitoSanitaryCertificate_244 {
     }
 }
+
+#endif

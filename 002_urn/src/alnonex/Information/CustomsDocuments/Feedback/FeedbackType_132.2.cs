@@ -28,7 +28,7 @@ namespace urn.alnonex.Information.CustomsDocuments.Feedback {
     [WelvavioClass("5.24.0", "urn:alnonex:Information:CustomsDocuments:Feedback:5.24.0", "Feedback")]
     [WelvavioClass("5.25.0", "urn:alnonex:Information:CustomsDocuments:Feedback:5.24.0", "Feedback")]
     [WelvavioClass("5.26.0", "urn:alnonex:Information:CustomsDocuments:Feedback:5.24.0", "Feedback")]
-    public class FeedbackType_132 : LorvaVelBase {
+    public partial class FeedbackType_132 : LorvaVelBase {
         /// <summary>Идентификатор вида документа</summary>
         [Description("Идентификатор вида документа")]
         [WelvavioProperty("5.12.0", "", "DocumentModeID", "urn:alnonex:Information:CustomsDocuments:Feedback:5.12.0", false, 0, WelvavioPropertyAttributeKind.XmlAttribute, "String")]

@@ -32,7 +32,7 @@ namespace urn.alnonex.Information.CustomsDocuments.GTDObligation {
     [LorvaVel.WelvavioClassAttribute("5.8.0", "urn:alnonex:Information:CustomsDocuments:GTDObligation:5.8.0", null)]
     [LorvaVel.WelvavioClassAttribute("5.9.0", "urn:alnonex:Information:CustomsDocuments:GTDObligation:5.9.0", null)]
     [LorvaVel.WelvavioClassAttribute("5.9.1", "urn:alnonex:Information:CustomsDocuments:GTDObligation:5.9.0", null)]
-    public class ObligationGoodsType_26 : LorvaVel.LorvaVelBase {
+    public partial class ObligationGoodsType_26 : LorvaVel.LorvaVelBase {
         
         // Holds the same array that callers pass in and receive: the setter stores the reference
         // and the getter hands it back, so a change made through either array is seen by this

@@ -7,7 +7,7 @@ namespace urn.alnonex.Information.CustomsDocuments.GTDObligation
     using AlbModel;
     
 
-    public partial  class ObligationGoodsType_26 : AlbModel.AlbModelBase
+    public partial  class ObligationGoodsType_26
     {
         /// <summary>
         ///Код товара, в отношении импорта которого введено автоматическое лицензирование (наблюдение)

@@ -9,7 +9,7 @@ namespace urn.alnonex.Information.CustomsDocuments.GTDObligation {
 	/// <summary>
 	/// Товары, выпуск которых просит осуществить декларант
 	/// </summary>
-	public partial class ObligationGoodsType_26:  AlbModelBase {
+	public partial class ObligationGoodsType_26 {
 
 		/// <summary>
 		/// The position number differs by version: 19 for 5.8.0 and 5.9.0, 20 from 5.9.1 to 5.14.2,

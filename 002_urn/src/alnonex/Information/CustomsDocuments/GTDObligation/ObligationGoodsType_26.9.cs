@@ -12,7 +12,7 @@ namespace urn.alnonex.Information.CustomsDocuments.GTDObligation
     /// <summary>
     /// Товары, выпуск которых просит осуществить декларант
     /// </summary>
-    public partial class ObligationGoodsType_26 : AlbModelBase
+    public partial class ObligationGoodsType_26
     {
         
         /// <summary>

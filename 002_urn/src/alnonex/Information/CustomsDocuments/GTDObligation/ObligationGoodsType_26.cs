@@ -5,8 +5,6 @@ namespace urn.alnonex.Information.CustomsDocuments.GTDObligation {
     /// <summary>
     ///Товары, выпуск которых просит осуществить декларант
     ///</summary>
-    [System.SerializableAttribute()]
-    [System.ComponentModel.DescriptionAttribute("Товары, выпуск которых просит осуществить декларант")]
     [LorvaVel.AlbClass("5.11.0", "urn:alnonex:Information:CustomsDocuments:GTDObligation:5.11.0", null)]
     [LorvaVel.AlbClass("5.12.0", "urn:alnonex:Information:CustomsDocuments:GTDObligation:5.12.0", null)]
     [LorvaVel.AlbClass("5.13.0", "urn:alnonex:Information:CustomsDocuments:GTDObligation:5.12.0", null)]

@@ -6,7 +6,7 @@ namespace urn.alnonex.Information.CustomsDocuments.GoodsClassificationDecision
 	/// <summary>
 	/// Тип решения по классификации товара в несобранном или разобранном виде, в том числе в некомплектном или незавершенном виде
 	/// </summary>
-	public partial class GoodsClassificationDecisionType_215 : AlbModelBase
+	public partial class GoodsClassificationDecisionType_215
 	{
 		/// <summary>
 		/// Регистрационный номер решения

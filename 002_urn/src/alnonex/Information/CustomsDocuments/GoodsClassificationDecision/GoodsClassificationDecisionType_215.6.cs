@@ -36,7 +36,7 @@ namespace urn.alnonex.Information.CustomsDocuments.GoodsClassificationDecision
     [AlbClass("5.8.0", @"urn:alnonex:Information:CustomsDocuments:GoodsClassificationDecision:5.8.0", "GoodsClassificationDecision")]
     [AlbClass("5.9.0", @"urn:alnonex:Information:CustomsDocuments:GoodsClassificationDecision:5.9.0", "GoodsClassificationDecision")]
     [AlbClass("5.9.1", @"urn:alnonex:Information:CustomsDocuments:GoodsClassificationDecision:5.9.0", "GoodsClassificationDecision")]
-	public class GoodsClassificationDecisionType_215 : AlbModelBase
+	public partial class GoodsClassificationDecisionType_215
 	{
 
 		// Held as a string even though every mapping declares the schema type "DateTime". The text

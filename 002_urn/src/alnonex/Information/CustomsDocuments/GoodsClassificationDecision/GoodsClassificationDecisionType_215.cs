@@ -10,7 +10,6 @@ namespace urn.alnonex.Information.CustomsDocuments.GoodsClassificationDecision
 	// 5.12.0 namespace, and 5.25.0 and 5.26.0 use 5.24.0. Adding a release means adding a line
 	// here and a matching AlbProperty line on every property, or that release has no mapping for
 	// the member.
-	[Description("Тип решения по классификации товара в несобранном или разобранном виде, в том числе в некомплектном или незавершенном виде")]
 	[AlbClass("5.11.0", "urn:alnonex:Information:CustomsDocuments:GoodsClassificationDecision:5.11.0", "GoodsClassificationDecision")]
 	[AlbClass("5.12.0", "urn:alnonex:Information:CustomsDocuments:GoodsClassificationDecision:5.12.0", "GoodsClassificationDecision")]
 	[AlbClass("5.13.0", "urn:alnonex:Information:CustomsDocuments:GoodsClassificationDecision:5.12.0", "GoodsClassificationDecision")]
@@ -37,8 +36,7 @@ namespace urn.alnonex.Information.CustomsDocuments.GoodsClassificationDecision
 	[AlbClass("5.8.0", "urn:alnonex:Information:CustomsDocuments:GoodsClassificationDecision:5.8.0", "GoodsClassificationDecision")]
 	[AlbClass("5.9.0", "urn:alnonex:Information:CustomsDocuments:GoodsClassificationDecision:5.9.0", "GoodsClassificationDecision")]
 	[AlbClass("5.9.1", "urn:alnonex:Information:CustomsDocuments:GoodsClassificationDecision:5.9.0", "GoodsClassificationDecision")]
-	[Serializable()]
-	public partial class GoodsClassificationDecisionType_215 : AlbModelBase
+	public partial class GoodsClassificationDecisionType_215
 	{
 		// The backing fields cover every release at once, so a given document fills only the
 		// fields its release defines. The others stay null.

@@ -6,43 +6,8 @@ namespace urn.alnonex.Information.CustomsDocuments.KDTout
     using System.ComponentModel.DataAnnotations;
     using System.Xml;
     using AlbModel;
-    using global::urn.alnonex.ActTypes;
-    using global::urn.alnonex.AlbaranTypes;
-    using global::urn.alnonex.Alerts;
-    using global::urn.alnonex.Autotransport;
-    using global::urn.alnonex.CommercialDocuments;
     using global::urn.alnonex.CommonAggregateTypes;
-    using global::urn.alnonex.CommonDataTypes;
-    using global::urn.alnonex.CSMessages;
     using global::urn.alnonex.CUESADCommonAggregateTypesCust;
-    using global::urn.alnonex.Information.AdditionalInformation;
-    using global::urn.alnonex.Information.CommonInformation;
-    using global::urn.alnonex.Information.CreatAndSendSch;
-    using global::urn.alnonex.Information.CustomsCost;
-    using global::urn.alnonex.Information.CustomsCostCorrect;
-    using global::urn.alnonex.Information.CustomsCostWithdraw;
-    using global::urn.alnonex.Information.CustomsDocuments.CommonKDT;
-    using global::urn.alnonex.Information.CustomsDocuments.ContainerKDT;
-    using global::urn.alnonex.Information.CustomsDocuments.KDT;
-    using global::urn.alnonex.Information.AlviVikrmationLetters;
-    using global::urn.alnonex.Information.CustomsQuestionary.Request;
-    using global::urn.alnonex.Information.CustomsQuestionary.Response;
-    using global::urn.alnonex.Information.CustomsQuestionary.WithdrawMessage;
-    using global::urn.alnonex.Informer.AdditionalInformationCertificate;
-    using global::urn.alnonex.Informer.IrregularityAct;
-    using global::urn.alnonex.Package;
-    using global::urn.alnonex.PaymentETTN;
-    using global::urn.alnonex.PaymentService.Request;
-    using global::urn.alnonex.PaymentService.Response;
-    using global::urn.alnonex.PaymentService.WithdrawRequest;
-    using global::urn.alnonex.RenderingServices.Request;
-    using global::urn.alnonex.RenderingServices.Response;
-    using global::urn.alnonex.Risk;
-    using global::urn.alnonex.RiskManagementMessages;
-    using global::urn.alnonex.RiskMessages;
-    using global::urn.alnonex.SUOD;
-    using global::urn.alnonex.TransportMessages;
-    using global::urn.alnonex.AESBank;
 
     public partial class KDToutGoodsType : AlbModelBase
     {

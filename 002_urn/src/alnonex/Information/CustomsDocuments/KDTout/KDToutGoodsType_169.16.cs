@@ -40,7 +40,7 @@ namespace urn.alnonex.Information.CustomsDocuments.KDTout
     [AlbClass("5.24.0", "urn:alnonex:Information:CustomsDocuments:KDTout_CU:5.24.0")]
     [AlbClass("5.25.0", "urn:alnonex:Information:CustomsDocuments:KDTout_CU:5.24.0")]
     [AlbClass("5.26.0", "urn:alnonex:Information:CustomsDocuments:KDTout_CU:5.24.0")]
-    public class KDToutGoodsType_169 : AlbModelBase
+    public partial class KDToutGoodsType_169
     {
         // Decimal values are kept as strings so the exact text is written out as given. Nothing in
         // this class parses, rounds or range-checks them; the facet attributes only declare the

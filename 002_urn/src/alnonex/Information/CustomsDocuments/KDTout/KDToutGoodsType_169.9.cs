@@ -6,7 +6,6 @@ namespace urn.alnonex.Information.CustomsDocuments.KDTout {
     ///Товарная часть КТД. Гр. 31-47
     ///Current model version: 5.26.0
     ///</summary>
-    [System.ComponentModel.Description("Товарная часть КТД. Гр. 31-47")]
     [LorvaVel.WelvavioClass("5.26.0", "urn:alnonex:Information:CustomsDocuments:KDTout_CU:5.24.0", null)]
     [LorvaVel.WelvavioClass("5.25.0", "urn:alnonex:Information:CustomsDocuments:KDTout_CU:5.24.0", null)]
     [LorvaVel.WelvavioClass("5.24.0", "urn:alnonex:Information:CustomsDocuments:KDTout_CU:5.24.0", null)]
@@ -33,8 +32,7 @@ namespace urn.alnonex.Information.CustomsDocuments.KDTout {
     [LorvaVel.WelvavioClass("5.9.1", "urn:alnonex:Information:CustomsDocuments:KDTout:5.9.0", null)]
     [LorvaVel.WelvavioClass("5.9.0", "urn:alnonex:Information:CustomsDocuments:KDTout:5.9.0", null)]
     [LorvaVel.WelvavioClass("5.8.0", "urn:alnonex:Information:CustomsDocuments:KDTout:5.8.0", null)]
-    [System.Serializable()]
-    public class KDToutGoodsType_169 : LorvaVel.LorvaVelBase {
+    public partial class KDToutGoodsType_169 : LorvaVel.LorvaVelBase {
         // Holds the benefit preferences for column 36. The field defaults to null, and the class
         // never fills it in itself, so a new instance has no preferences until a caller assigns
         // them. Every mapped version from 5.8.0 to 5.26.0 writes it under the element name

@@ -30,8 +30,6 @@ namespace urn.alnonex.Information.CustomsDocuments.KDTout
     [LorvaVel.WelvavioClass("5.8.0", "urn:alnonex:Information:CustomsDocuments:KDTout:5.8.0", null)]
     [LorvaVel.WelvavioClass("5.9.0", "urn:alnonex:Information:CustomsDocuments:KDTout:5.9.0", null)]
     [LorvaVel.WelvavioClass("5.9.1", "urn:alnonex:Information:CustomsDocuments:KDTout:5.9.0", null)]
-    [System.Serializable()]
-    [System.ComponentModel.Description("Товарная часть КТД. Гр. 31-47")]
     public partial class KDToutGoodsType_169 : LorvaVel.LorvaVelBase
     {
         

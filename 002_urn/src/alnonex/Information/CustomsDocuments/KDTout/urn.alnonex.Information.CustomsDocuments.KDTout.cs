@@ -1,7 +1,7 @@
 namespace urn.alnonex.Information.CustomsDocuments.KDTout {
     using System.Xml.Serialization;
 
-    public partial class KDToutGoodsType_169 : AlbModel.AlbModelBase {
+    public partial class KDToutGoodsType_169 {
 
         /// <summary>
         /// Each AlbProperty line maps this property for one format version: the element name, the

@@ -5,7 +5,7 @@ using System.Xml.Serialization;
 
 namespace urn.alnonex.Information.CustomsDocuments.KTSout_CU
 {
-  public partial class KTSout_CUGoodsItemType_189: AlbModelBase
+  public partial class KTSout_CUGoodsItemType_189
   {
     /// <summary>
     /// Тип корректировки - блок 1

@@ -12,7 +12,7 @@ namespace urn.alnonex.Information.CustomsDocuments.KTSout_CU
 	/// <summary>
 	///Класс "Сведения о корректируемых товарах" для внешнего использования
 	///</summary>
-	public partial class KTSout_CUGoodsItemType_189 : AlbModel.AlbModelBase
+	public partial class KTSout_CUGoodsItemType_189
 	{
 		
 		/// <summary>

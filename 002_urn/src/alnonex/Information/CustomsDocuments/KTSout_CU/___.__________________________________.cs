@@ -1,7 +1,7 @@
 namespace urn.alnonex.Information.CustomsDocuments.KTSout_CU {
     
     
-    public partial class KTSout_CUGoodsItemType_189 : AlbModel.AlbModelBase {
+    public partial class KTSout_CUGoodsItemType_189 {
         
         /// <summary>
         /// Each AlbPropertyAttribute maps this property for one schema revision: the revision, a

@@ -9,7 +9,7 @@ namespace urn.alnonex.Information.CustomsDocuments.MPO_Declaration
 	using AlbModel;
 	
 	
-    public partial class MPO_DeclarationType_249 : AlbModelBase
+    public partial class MPO_DeclarationType_249
     {
 		/// <summary>
 		/// Each AlbProperty line maps this property for one schema version. The arguments are the

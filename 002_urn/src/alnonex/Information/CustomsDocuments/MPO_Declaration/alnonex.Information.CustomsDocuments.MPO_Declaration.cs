@@ -1,7 +1,7 @@
 namespace urn.alnonex.Information.CustomsDocuments.MPO_Declaration {
     
     
-    public partial class MPO_DeclarationType_249 : AlbModel.AlbModelBase {
+    public partial class MPO_DeclarationType_249 {
         
         /// <summary>
         /// Страна отправления товара

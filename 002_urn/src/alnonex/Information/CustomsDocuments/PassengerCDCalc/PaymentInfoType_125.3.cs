@@ -12,7 +12,7 @@ namespace urn.alnonex.Information.CustomsDocuments.PassengerCDCalc
     /// <summary>
     /// Платеж по товару
     /// </summary>
-    public partial class PaymentInfoType_125 : AlbModelBase
+    public partial class PaymentInfoType_125
     {
 
         #region Public properties

@@ -8,7 +8,7 @@ namespace urn.alnonex.Information.CustomsDocuments.PassengerCDCalc
 	/// <summary>
 	/// Платеж по товару
 	/// </summary>
-	public partial class PaymentInfoType_125 : AlbModelBase
+	public partial class PaymentInfoType_125
 	{
 		/// <summary>
 		/// Цифровой код валюты основы начисления (адвалорная ставка)

@@ -39,7 +39,7 @@ namespace urn.alnonex.Information.CustomsDocuments.RepudDecl
 	[WelvavioClass ("5.9.1", "urn:alnonex:Information:CustomsDocuments:RepudDecl:5.8.0", "RepudDecl")]
 	[Serializable]
 	[Description("Отказ в принятии декларации на товары. ")]
-	public class RepudDeclType_184 : LorvaVelBase
+	public partial class RepudDeclType_184 : LorvaVelBase
 	{
 		// This value is written as an XML attribute of the root element, not as a child element,
 		// and it has no prefix. Its order value of 0 places it ahead of every element.

@@ -36,7 +36,7 @@ namespace urn.alnonex.Information.CustomsDocuments.RepudDeclRegistration
 	[LorvaVel.WelvavioClass("5.25.0", "urn:alnonex:Information:CustomsDocuments:RepudDeclRegistration:5.24.0", "RepudDeclRegistration")]
 	[LorvaVel.WelvavioClass("5.26.0", "urn:alnonex:Information:CustomsDocuments:RepudDeclRegistration:5.24.0", "RepudDeclRegistration")]
 	[Description("Лист отказа в регистрации таможенного документа")]
-	public class RepudDeclRegistrationType_245: LorvaVelBase
+	public partial class RepudDeclRegistrationType_245: LorvaVelBase
 	{
 		// The only field with a starting value, so every new instance carries this mode identifier
 		// before any code sets it. All other fields stay null until assigned. In every version the

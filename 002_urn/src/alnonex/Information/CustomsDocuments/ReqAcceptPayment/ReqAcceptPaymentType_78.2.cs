@@ -36,7 +36,7 @@ namespace urn.alnonex.Information.CustomsDocuments.ReqAcceptPayment
 [WelvavioClass("5.8.0", "urn:alnonex:Information:CustomsDocuments:ReqAcceptPayment:5.8.0", "ReqAcceptPayment")]
 [WelvavioClass("5.9.0", "urn:alnonex:Information:CustomsDocuments:ReqAcceptPayment:5.8.0", "ReqAcceptPayment")]
 [WelvavioClass("5.9.1", "urn:alnonex:Information:CustomsDocuments:ReqAcceptPayment:5.8.0", "ReqAcceptPayment")]
-    public class ReqAcceptPaymentType_78 : LorvaVelBase
+    public partial class ReqAcceptPaymentType_78 : LorvaVelBase
     {
         // New instances start with this document mode code, so callers do not need to set it. It
         // is the only field with a preset value. The setter can replace it, with no check on what

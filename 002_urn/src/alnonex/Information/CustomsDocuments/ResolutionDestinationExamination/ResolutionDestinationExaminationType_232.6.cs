@@ -4,7 +4,7 @@ using System.Xml;
 using System.ComponentModel;
 
 namespace urn.alnonex.Information.CustomsDocuments.ResolutionDestinationExamination {
-    public partial class ResolutionDestinationExaminationType_232 : AlbModel.AlbModelBase {
+    public partial class ResolutionDestinationExaminationType_232 {
         /// <summary>
         /// Each AlbProperty binds this member to one schema version: version, prefix, element name,
         /// namespace, a false flag, element order, XML kind and a type hint. A version with no

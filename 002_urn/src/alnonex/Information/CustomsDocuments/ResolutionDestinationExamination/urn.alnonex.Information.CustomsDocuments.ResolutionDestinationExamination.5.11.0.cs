@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using AlbModel;
 namespace urn.alnonex.Information.CustomsDocuments.ResolutionDestinationExamination {
-	public partial class ResolutionDestinationExaminationType_232 : AlbModelBase {
+	public partial class ResolutionDestinationExaminationType_232 {
 
 		/// <summary>
 		/// Each attribute ties this property to one format version. Read one as: version, prefix

@@ -27,7 +27,7 @@ namespace urn.alnonex.Information.EArchDocuments.NotifDocRegistration
     [global::LorvaVel.WelvavioClass("5.24.0", "urn:alnonex:Information:EArchDocuments:NotifDocRegistration:5.24.0", "NotifDocRegistration")]
     [global::LorvaVel.WelvavioClass("5.25.0", "urn:alnonex:Information:EArchDocuments:NotifDocRegistration:5.24.0", "NotifDocRegistration")]
     [global::LorvaVel.WelvavioClass("5.26.0", "urn:alnonex:Information:EArchDocuments:NotifDocRegistration:5.24.0", "NotifDocRegistration")]
-	public class NotifDocRegistrationType_239 : global::LorvaVel.LorvaVelBase
+	public partial class NotifDocRegistrationType_239 : global::LorvaVel.LorvaVelBase
 	{
 		
 		// The field starts as "1005018E", so a new instance reports this document mode until a

@@ -1,6 +1,5 @@
 namespace urn.alnonex.Information.EArchDocuments.NotifDocRegistration
 {
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(TypeName = "NotifDocRegistrationType_239", AnonymousType = true, Namespace = "urn:alnonex:Information:EArchDocuments:NotifDocRegistration:5.26.0")]
     [System.ComponentModel.DataAnnotations.DisplayAttribute(
         Order = int.MaxValue,

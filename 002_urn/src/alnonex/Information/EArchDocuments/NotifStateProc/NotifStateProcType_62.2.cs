@@ -34,7 +34,7 @@ namespace urn.alnonex.Information.EArchDocuments.NotifStateProc {
     [WelvavioClass("5.24.0", "urn:alnonex:Information:EArchDocuments:NotifStateProc:5.24.0", "NotifStateProc")]
     [WelvavioClass("5.25.0", "urn:alnonex:Information:EArchDocuments:NotifStateProc:5.24.0", "NotifStateProc")]
     [WelvavioClass("5.26.0", "urn:alnonex:Information:EArchDocuments:NotifStateProc:5.24.0", "NotifStateProc")]
-    public class NotifStateProcType_62 : LorvaVelBase {
+    public partial class NotifStateProcType_62 : LorvaVelBase {
         // This value is set by the field initializer, so every new instance carries it before any
         // deserialization or assignment. It is written as an XML attribute with position index 0.
         // That keeps it separate from the child elements, which are numbered from 1. The same

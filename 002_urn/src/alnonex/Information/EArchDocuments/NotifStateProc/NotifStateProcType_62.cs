@@ -1,6 +1,5 @@
 namespace urn.alnonex.Information.EArchDocuments.NotifStateProc
 {
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(TypeName = "NotifStateProcType_62", AnonymousType = true, Namespace = "urn:alnonex:Information:EArchDocuments:NotifStateProc:5.26.0")]
     [System.ComponentModel.DataAnnotations.DisplayAttribute(
         Order = int.MaxValue,

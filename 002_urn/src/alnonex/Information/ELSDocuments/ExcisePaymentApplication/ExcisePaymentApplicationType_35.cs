@@ -7,7 +7,6 @@ using System.Xml.Serialization;
 using LorvaVel;
 using urn.alnonex.CommonAggregateTypes;
 using urn.alnonex.RUSCommonAggregateTypes;
-using Strings=global::LorvaVel.Strings;
 
 namespace urn.alnonex.Information.ELSDocuments.ExcisePaymentApplication
 {

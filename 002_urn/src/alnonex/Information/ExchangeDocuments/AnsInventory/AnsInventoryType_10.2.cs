@@ -29,7 +29,7 @@ namespace urn.alnonex.Information.ExchangeDocuments.AnsInventory
 	[WelvavioClass("5.24.0", "urn:alnonex:Information:ExchangeDocuments:AnsInventory:5.24.0", "AnsInventory")]
 	[WelvavioClass("5.25.0", "urn:alnonex:Information:ExchangeDocuments:AnsInventory:5.24.0", "AnsInventory")]
 	[WelvavioClass("5.26.0", "urn:alnonex:Information:ExchangeDocuments:AnsInventory:5.24.0", "AnsInventory")]
-	public class AnsInventoryType_10 : LorvaVelBase
+	public partial class AnsInventoryType_10 : LorvaVelBase
 	{
 		// Preset so every new instance carries this document kind code without the caller
 		// assigning it. The setter can still overwrite it, including with null. It is the only

@@ -1,6 +1,5 @@
 namespace urn.alnonex.Information.ExchangeDocuments.AnsInventory
 {
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(TypeName = "AnsInventoryType_10", AnonymousType = true, Namespace = "urn:alnonex:Information:ExchangeDocuments:AnsInventory:5.26.0")]
     [System.ComponentModel.DataAnnotations.DisplayAttribute(
         Order = int.MaxValue,

@@ -3,7 +3,6 @@ using System.Xml;
 using System.Xml.Serialization;
 
 using System.ComponentModel;
-using CES = LorvaVel.WelvavioEnumHelper.EnumExtension;
 using LorvaVel;
 using urn.alnonex.Information;
 

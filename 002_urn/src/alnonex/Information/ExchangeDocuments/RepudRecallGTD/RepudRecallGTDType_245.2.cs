@@ -37,7 +37,7 @@ namespace urn.alnonex.Information.ExchangeDocuments.RepudRecallGTD
  [WelvavioClass("5.9.1", "urn:alnonex:Information:ExchangeDocuments:RepudRecallGTD:5.8.0", @"RepudRecallGTD")]
 	[System.SerializableAttribute()]
 	[Description(@"Запрет на отзыв декларации")]
-	public class RepudRecallGTDType_245 : LorvaVelBase
+	public partial class RepudRecallGTDType_245 : LorvaVelBase
 	{
 		
 		// The document kind identifier starts with a fixed default, so a new instance already

@@ -2,9 +2,6 @@ using System;
 using System.ComponentModel;
 using Aggs = urn.alnonex.CUESADCommonAggregateTypesCust;
 using AlbModel;
-using ns5 = urn.alnonex.CUESADCommonComplexTypesCust;
-using Comps = urn.alnonex.CUStatExportCommonComplexTypesCust;
-using Aggs1 = urn.alnonex.CUStatExportCommonAggregateTypesCust;
 using Aggs2 = urn.alnonex.RUSCommonAggregateTypes;
 namespace urn.alnonex.Information.ExchangeDocuments.STZ_PermitClosePlacedGoods
 {

@@ -2,8 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Xml.Serialization;
 using System.Xml;
-using rt3responses = urn.alnonex.Information.Request.ResponseTypes;
-using rtp3responses = urn.alnonex.Information.Provision.ResponseTypes.v3;
 
 namespace urn.alnonex.Information.ExchangeDocuments.TDSolution
 {

@@ -24,7 +24,7 @@ namespace urn.alnonex.Information.GuaranteeDocuments.NotifRequirmentDebt {
     [LorvaVel.WelvavioClassAttribute("5.24.0", "urn:alnonex:Information:GuaranteeDocuments:NotifRequirmentDebt:5.24.0", "NotifRequirmentDebt")]
     [LorvaVel.WelvavioClassAttribute("5.25.0", "urn:alnonex:Information:GuaranteeDocuments:NotifRequirmentDebt:5.24.0", "NotifRequirmentDebt")]
     [LorvaVel.WelvavioClassAttribute("5.26.0", "urn:alnonex:Information:GuaranteeDocuments:NotifRequirmentDebt:5.24.0", "NotifRequirmentDebt")]
-    public class NotifRequirmentDebtType_217 : LorvaVel.LorvaVelBase {
+    public partial class NotifRequirmentDebtType_217 : LorvaVel.LorvaVelBase {
         
         // Preset for every new instance, so an object built with the default constructor already
         // carries this document mode identifier without the caller setting it. Assigning another

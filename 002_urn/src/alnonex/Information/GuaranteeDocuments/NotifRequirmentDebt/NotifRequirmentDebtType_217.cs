@@ -1,6 +1,5 @@
 namespace urn.alnonex.Information.GuaranteeDocuments.NotifRequirmentDebt
 {
-    [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(TypeName = "NotifRequirmentDebtType_217", AnonymousType = true, Namespace = "urn:alnonex:Information:GuaranteeDocuments:NotifRequirmentDebt:5.26.0")]
     [System.ComponentModel.DataAnnotations.DisplayAttribute(
         Order = int.MaxValue,

@@ -30,7 +30,7 @@ namespace urn.alnonex.Information.RegistrationDocuments.AppInclSOLNOLIARegistry
     [WelvavioClass("5.24.0", "urn:alnonex:Information:RegistrationDocuments:AppInclSOLNOLIARegistry:5.24.0", "AppInclSOLNOLIARegistry")]
     [WelvavioClass("5.25.0", "urn:alnonex:Information:RegistrationDocuments:AppInclSOLNOLIARegistry:5.24.0", "AppInclSOLNOLIARegistry")]
     [WelvavioClass("5.26.0", "urn:alnonex:Information:RegistrationDocuments:AppInclSOLNOLIARegistry:5.24.0", "AppInclSOLNOLIARegistry")]
-    public class AppInclSOLNOLIARegistryType_129 : LorvaVelBase
+    public partial class AppInclSOLNOLIARegistryType_129 : LorvaVelBase
     {
         // Years are kept as text rather than a number, so what was read is held as it was read.
         // Any check of the digit and minimum facets happens outside these accessors.

@@ -11,7 +11,7 @@ namespace urn.alnonex.Information.RegistrationDocuments.AppInclSOLNOLIARegistry
     /// Заявление о включении в реестр уполномоченных экономических 
     ///операторов (Тип)
     /// </summary>
-    public partial class AppInclSOLNOLIARegistryType_129 : AlbModelBase
+    public partial class AppInclSOLNOLIARegistryType_129
     {
         /// <summary>
         /// Each AlbProperty line maps this property for one format version: the version, the

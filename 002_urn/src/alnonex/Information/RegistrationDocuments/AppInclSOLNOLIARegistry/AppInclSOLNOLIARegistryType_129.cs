@@ -11,8 +11,6 @@ namespace urn.alnonex.Information.RegistrationDocuments.AppInclSOLNOLIARegistry
     // the namespace the schema actually declares rather than deriving it from the version number.
     // The class is Serializable, so every field type below must also be serializable for binary
     // serialization of the whole object graph to succeed.
-    [Serializable]
-    [Description("Заявление о включении в реестр уполномоченных экономических операторов")]
 	[WelvavioClass("5.13.3", "urn:alnonex:Information:RegistrationDocuments:AppInclSOLNOLIARegistry:5.13.3", "AppInclSOLNOLIARegistry")]
 	[WelvavioClass("5.13.4", "urn:alnonex:Information:RegistrationDocuments:AppInclSOLNOLIARegistry:5.13.3", "AppInclSOLNOLIARegistry")]
 	[WelvavioClass("5.14.0", "urn:alnonex:Information:RegistrationDocuments:AppInclSOLNOLIARegistry:5.14.0", "AppInclSOLNOLIARegistry")]

@@ -1,6 +1,6 @@
 namespace urn.alnonex.Information.SQDocuments.RosstandartVehicleApproval
 {
-	public partial class TransportMeanType_157 : global::AlbModel.AlbModelBase
+	public partial class TransportMeanType_157
 	{
 		///<summary>
 		///Оборудование транспортного средства

@@ -20,7 +20,7 @@ namespace urn.alnonex.Information.SQDocuments.RosstandartVehicleApproval {
     [AlbModel.AlbClass("5.24.0", "urn:alnonex:Information:SQDocuments:RosstandartVehicleApproval:5.24.0", null)]
     [AlbModel.AlbClass("5.25.0", "urn:alnonex:Information:SQDocuments:RosstandartVehicleApproval:5.24.0", null)]
     [AlbModel.AlbClass("5.26.0", "urn:alnonex:Information:SQDocuments:RosstandartVehicleApproval:5.24.0", null)]
-    public class TransportMeanType_157 : AlbModel.AlbModelBase {
+    public partial class TransportMeanType_157 {
         
         // Holds whatever the setter was given. The 1 to 150 length limit on PartySize is declared
         // only as an attribute, so a null, empty or overlong value sits here until something reads

@@ -1,7 +1,7 @@
 namespace urn.alnonex.Information.SQDocuments.RosstandartVehicleApproval {
     
     
-    public partial class TransportMeanType_157 : AlbModel.AlbModelBase {
+    public partial class TransportMeanType_157 {
         
         /// <summary>
         /// Tnved accepts only a tariff code of 4, 6, 8 or 10 digits, so a 5-, 7- or 9-digit value

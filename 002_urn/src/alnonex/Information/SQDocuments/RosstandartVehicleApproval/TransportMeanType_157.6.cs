@@ -4,7 +4,6 @@ namespace urn.alnonex.Information.SQDocuments.RosstandartVehicleApproval {
     /// <summary>
     ///Транспортное средство
     ///</summary>
-    [System.SerializableAttribute()]
     [AlbModel.AlbClassAttribute("5.14.5", "urn:alnonex:Information:SQDocuments:RosstandartVehicleApproval:5.14.5", null)]
     [AlbModel.AlbClassAttribute("5.15.0", "urn:alnonex:Information:SQDocuments:RosstandartVehicleApproval:5.15.0", null)]
     [AlbModel.AlbClassAttribute("5.16.0", "urn:alnonex:Information:SQDocuments:RosstandartVehicleApproval:5.16.0", null)]
@@ -18,8 +17,7 @@ namespace urn.alnonex.Information.SQDocuments.RosstandartVehicleApproval {
     [AlbModel.AlbClassAttribute("5.24.0", "urn:alnonex:Information:SQDocuments:RosstandartVehicleApproval:5.24.0", null)]
     [AlbModel.AlbClassAttribute("5.25.0", "urn:alnonex:Information:SQDocuments:RosstandartVehicleApproval:5.24.0", null)]
     [AlbModel.AlbClassAttribute("5.26.0", "urn:alnonex:Information:SQDocuments:RosstandartVehicleApproval:5.24.0", null)]
-    [System.ComponentModel.DescriptionAttribute("Транспортное средство")]
-    public partial class TransportMeanType_157 : AlbModel.AlbModelBase {
+    public partial class TransportMeanType_157 {
         
         /// <summary>
         ///Масса транспортного средства в снаряженном состоянии, кг

@@ -5,7 +5,7 @@ namespace urn.alnonex.Information.SQDocuments.RosstandartVehicleApproval
     using System.ComponentModel;
     
     
-    public partial class TransportMeanType_157 : AlbModel.AlbModelBase
+    public partial class TransportMeanType_157
     {
         /// <summary>
         /// Each schema version has its own attribute, and several versions reuse an older

@@ -6,8 +6,7 @@ namespace urn.alnonex.Information.SQDocuments.RosstandartVehicleApproval {
 	// *
 	// * Транспортное средство
 	// 
-	public partial class TransportMeanType_157 
-		: global::AlbModel.AlbModelBase {
+	public partial class TransportMeanType_157 {
 
 		#region Type IntakeSilencers
 

@@ -13,8 +13,6 @@ namespace urn.alnonex.Information.SQDocuments.RosstandartVehicleApproval {
     // adding a version, copy the namespace its schema really declares rather than its own number,
     // and mirror the same pairing in every AlbPropertyAttribute below, or the class and its
     // elements will end up in different namespaces.
-    [System.SerializableAttribute()]
-    [System.ComponentModel.DescriptionAttribute("Транспортное средство")]
     [LorvaVel.AlbClassAttribute("5.14.5", "urn:alnonex:Information:SQDocuments:RosstandartVehicleApproval:5.14.5", null )]
     [LorvaVel.AlbClassAttribute("5.15.0", "urn:alnonex:Information:SQDocuments:RosstandartVehicleApproval:5.15.0", null )]
     [LorvaVel.AlbClassAttribute("5.16.0", "urn:alnonex:Information:SQDocuments:RosstandartVehicleApproval:5.16.0", null )]

@@ -10,7 +10,7 @@ namespace urn.alnonex.Information.SertifDocuments.ConformanceSertif
     using System.Xml;
     
     
-    public partial class ConformanceSertifType_109 : AlbModelBase
+    public partial class ConformanceSertifType_109
     {
         
         /// <summary>

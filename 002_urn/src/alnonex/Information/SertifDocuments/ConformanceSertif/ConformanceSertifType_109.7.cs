@@ -2,7 +2,7 @@ namespace urn.alnonex.Information.SertifDocuments.ConformanceSertif {
     /// <summary>
     /// Сертификат соответствия - документ, подтверждающий соответствие продукции определенным требованиям качества и безопасности.
     /// </summary>
-    public partial class ConformanceSertifType_109 : AlbModel.AlbModelBase {
+    public partial class ConformanceSertifType_109 {
         
         /// <summary>
         /// One array property serves every schema version from 5.13.1 to 5.26.0, so each version

@@ -1,7 +1,7 @@
 using AlbModel;
 namespace urn.alnonex.Information.SertifDocuments.VeterinaryCertificate
 {
-    public partial class VeterinaryCertificateType_49 : AlbModelBase
+    public partial class VeterinaryCertificateType_49
     {
         /// <summary>
         /// Each AlbProperty line maps this property for one format version: version, prefix "verc",

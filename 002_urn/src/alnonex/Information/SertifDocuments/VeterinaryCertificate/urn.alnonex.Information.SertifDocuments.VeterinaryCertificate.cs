@@ -2,7 +2,7 @@ namespace urn.alnonex.Information.SertifDocuments.VeterinaryCertificate
 {
     using urn.alnonex.CommonAggregateTypes;
 
-public partial class VeterinaryCertificateType_49 : AlbModel.AlbModelBase {
+public partial class VeterinaryCertificateType_49 {
 		/// <summary>
 		/// The format version (first argument) and the namespace version differ for most entries.
 		/// 5.9.0 and 5.9.1 reuse the 5.8.0 namespace, 5.11.0 to 5.20.0 reuse 5.10.0, and 5.23.0

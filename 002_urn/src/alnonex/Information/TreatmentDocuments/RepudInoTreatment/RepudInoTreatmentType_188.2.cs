@@ -36,7 +36,7 @@ namespace urn.alnonex.Information.TreatmentDocuments.RepudInoTreatment
     [LorvaVel.WelvavioClassAttribute("5.9.1", "urn:alnonex:Information:TreatmentDocuments:RepudInoTreatment:5.8.0", "RepudInoTreatment")]
     [System.ComponentModel.Description("Отказ в выдаче разрешения на переработку товаров вне таможенной территории")]
     [System.Serializable()]
-    public class RepudInoTreatmentType_188 : LorvaVel.LorvaVelBase
+    public partial class RepudInoTreatmentType_188 : LorvaVel.LorvaVelBase
     {
         
         // Every field below starts as null except this one, so a newly created instance already

@@ -2,7 +2,6 @@ using System;
 using System.Xml;
 using System.ComponentModel.DataAnnotations;
 using LorvaVel;
-using NPTypes=LorvaVel.PortableTypes;
 using System.ComponentModel;
 namespace urn.alnonex.Information.WarehouseDocuments.DO2Report {
     /// <summary>

@@ -28,7 +28,7 @@ namespace urn.alnonex.Information.TransportDocuments.ATA.ATA_FindOpenOperationRe
     [AlbClass("5.24.0", "urn:alnonex:Information:TransportDocuments:ATA:ATA_FindOpenOperationRequest:5.24.0", "ATA_FindOpenOperationRequest")]
     [AlbClass("5.25.0", "urn:alnonex:Information:TransportDocuments:ATA:ATA_FindOpenOperationRequest:5.24.0", "ATA_FindOpenOperationRequest")]
     [AlbClass("5.26.0", "urn:alnonex:Information:TransportDocuments:ATA:ATA_FindOpenOperationRequest:5.24.0", "ATA_FindOpenOperationRequest")]
-    public class ATA_FindOpenOperationRequestType_35: AlbModelBase {
+    public partial class ATA_FindOpenOperationRequestType_35: AlbModelBase {
         // Preset so every new instance carries this document-kind code without the caller setting
         // it. It is written as an XML attribute with no prefix in every listed schema version,
         // unlike the other members, which are elements. Assigning null or another value replaces

@@ -31,7 +31,7 @@ namespace urn.alnonex.Information.TransportDocuments.ATA.ATA_FindOpenOperationRe
   [WelvavioClass(Version="5.25.0", TargetNamespace="urn:alnonex:Information:TransportDocuments:ATA:ATA_FindOpenOperationResponse:5.24.0", RootElementName="ATA_FindOpenOperationResponse")]
   [WelvavioClass(Version="5.26.0", TargetNamespace="urn:alnonex:Information:TransportDocuments:ATA:ATA_FindOpenOperationResponse:5.24.0", RootElementName="ATA_FindOpenOperationResponse")]
   [System.ComponentModel.Description("Результат поиска незавершенных операций по карнетам АТА")]
-  public class ATA_FindOpenOperationResponseType_143 : LorvaVelBase
+  public partial class ATA_FindOpenOperationResponseType_143 : LorvaVelBase
   {
     // The field starts with a fixed document-kind code, so every new instance carries it without
     // any caller setting it. The code is written as an XML attribute, not an element, in every

@@ -23,7 +23,7 @@ namespace urn.alnonex.Information.TransportDocuments.ATA.ATA_GetCarnetStoryReque
 		, "urn:alnonex:Information:TransportDocuments:ATA:ATA_GetCarnetStoryRequestType:5.12.0" // пространство имен XSD
 		, typeName: "ATA_GetCarnetStoryRequest" // имя типа
 		)]
-	public class ATA_GetCarnetStoryRequestType_85 : LorvaVelBase
+	public partial class ATA_GetCarnetStoryRequestType_85 : LorvaVelBase
 	{
 		/// <summary>
 		/// Defaults to this fixed document-kind code, so a new instance already carries it; setting

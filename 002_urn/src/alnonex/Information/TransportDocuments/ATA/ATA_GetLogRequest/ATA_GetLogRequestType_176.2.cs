@@ -31,7 +31,7 @@ namespace urn.alnonex.Information.TransportDocuments.ATA.ATA_GetLogRequest
     [WelvavioClass("5.24.0", "urn:alnonex:Information:TransportDocuments:ATA:ATA_GetLogRequest:5.24.0", "ATA_GetLogRequest")]
     [WelvavioClass("5.25.0", "urn:alnonex:Information:TransportDocuments:ATA:ATA_GetLogRequest:5.24.0", "ATA_GetLogRequest")]
     [WelvavioClass("5.26.0", "urn:alnonex:Information:TransportDocuments:ATA:ATA_GetLogRequest:5.24.0", "ATA_GetLogRequest")]
-    public class ATA_GetLogRequestType_176 : LorvaVelBase
+    public partial class ATA_GetLogRequestType_176 : LorvaVelBase
     {
         
         // Starts with a fixed value so every new instance carries the document kind for this

@@ -30,7 +30,7 @@ namespace urn.alnonex.Information.TransportDocuments.ATA.ATA_GetLogResponse {
     [LorvaVel.WelvavioClassAttribute(@"5.25.0", @"urn:alnonex:Information:TransportDocuments:ATA:ATA_GetLogResponse:5.24.0", @"ATA_GetLogResponse")]
     [LorvaVel.WelvavioClassAttribute(@"5.26.0", @"urn:alnonex:Information:TransportDocuments:ATA:ATA_GetLogResponse:5.24.0", @"ATA_GetLogResponse")]
     [Description(@"Результат запроса журнала регистрации")]
-    public class ATA_GetLogResponseType_82 : LorvaVel.LorvaVelBase {
+    public partial class ATA_GetLogResponseType_82 : LorvaVel.LorvaVelBase {
         
         // A new instance starts with this document-kind code already set, so callers do not have
         // to fill it in. The same code is written for every mapped version, because it is the

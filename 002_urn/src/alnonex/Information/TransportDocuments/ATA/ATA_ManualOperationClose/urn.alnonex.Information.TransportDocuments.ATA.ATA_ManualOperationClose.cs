@@ -33,7 +33,7 @@ namespace urn.alnonex.Information.TransportDocuments.ATA.ATA_ManualOperationClos
     [LorvaVel.WelvavioClass("5.24.0", "urn:alnonex:Information:TransportDocuments:ATA:ATA_ManualOperationClose:5.24.0", "ATA_ManualOperationClose")]
     [LorvaVel.WelvavioClass("5.25.0", "urn:alnonex:Information:TransportDocuments:ATA:ATA_ManualOperationClose:5.24.0", "ATA_ManualOperationClose")]
     [LorvaVel.WelvavioClass("5.26.0", "urn:alnonex:Information:TransportDocuments:ATA:ATA_ManualOperationClose:5.24.0", "ATA_ManualOperationClose")]
-    public class ATA_ManualOperationCloseType_22 : LorvaVel.LorvaVelBase {
+    public partial class ATA_ManualOperationCloseType_22 : LorvaVel.LorvaVelBase {
     
     
         /// <summary>

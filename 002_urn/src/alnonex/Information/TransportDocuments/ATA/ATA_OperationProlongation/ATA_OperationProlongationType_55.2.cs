@@ -31,7 +31,7 @@ namespace urn.alnonex.Information.TransportDocuments.ATA.ATA_OperationProlongati
     [AlbClass("5.24.0", "urn:alnonex:Information:TransportDocuments:ATA:ATA_OperationProlongation:5.24.0", "ATA_OperationProlongation")]
     [AlbClass("5.25.0", "urn:alnonex:Information:TransportDocuments:ATA:ATA_OperationProlongation:5.24.0", "ATA_OperationProlongation")]
     [AlbClass("5.26.0", "urn:alnonex:Information:TransportDocuments:ATA:ATA_OperationProlongation:5.24.0", "ATA_OperationProlongation")]
-    public class ATA_OperationProlongationType_55 : AlbModelBase {
+    public partial class ATA_OperationProlongationType_55 : AlbModelBase {
         
         // The fields hold raw values with no checks. Length, enumeration and range facets live
         // only in the attributes on the properties, so any enforcement has to happen wherever

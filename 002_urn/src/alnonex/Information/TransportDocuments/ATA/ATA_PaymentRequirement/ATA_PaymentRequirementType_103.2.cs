@@ -29,7 +29,7 @@ namespace urn.alnonex.Information.TransportDocuments.ATA.ATA_PaymentRequirement
 [WelvavioClass("5.24.0", "urn:alnonex:Information:TransportDocuments:ATA:ATA_PaymentRequirement:5.24.0", "ATA_PaymentRequirement")]
 [WelvavioClass("5.25.0", "urn:alnonex:Information:TransportDocuments:ATA:ATA_PaymentRequirement:5.24.0", "ATA_PaymentRequirement")]
 [WelvavioClass("5.26.0", "urn:alnonex:Information:TransportDocuments:ATA:ATA_PaymentRequirement:5.24.0", "ATA_PaymentRequirement")]
-public class ATA_PaymentRequirementType_103 : LorvaVelBase {
+public partial class ATA_PaymentRequirementType_103 : LorvaVelBase {
     
     // This field starts with a fixed value, so a newly created instance already carries it. It is
     // emitted as an XML attribute, not an element, in every listed version. Its ordinal stays 0

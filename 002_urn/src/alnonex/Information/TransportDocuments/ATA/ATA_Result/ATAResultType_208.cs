@@ -10,7 +10,7 @@ namespace urn.alnonex.Information.TransportDocuments.ATA.ATA_Result {
     [Description ("Результат обработки сообщения/выполнения операции Карнет АТА")]
     [WelvavioClass ("5.12.0", "urn:alnonex:Information:TransportDocuments:ATA:ATA_Result:5.12.0", "ATA_Result")]
     [WelvavioClass ("5.13.0", "urn:alnonex:Information:TransportDocuments:ATA:ATA_Result:5.12.0", "ATA_Result")]
-    public class ATAResultType_208 : LorvaVelBase {
+    public partial class ATAResultType_208 : LorvaVelBase {
         /// <summary>
         /// Идентификатор вида документа
         /// </summary>

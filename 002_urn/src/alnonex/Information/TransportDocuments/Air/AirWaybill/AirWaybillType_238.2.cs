@@ -4,7 +4,7 @@ using AlbModel;
 
 namespace urn.alnonex.Information.TransportDocuments.Air.AirWaybill
 {
-    public partial class AirWaybillType_238 : AlbModelBase
+    public partial class AirWaybillType_238
     {
         #region Свойства
 

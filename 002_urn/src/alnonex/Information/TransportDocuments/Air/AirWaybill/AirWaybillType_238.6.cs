@@ -5,7 +5,7 @@ namespace urn.alnonex.Information.TransportDocuments.Air.AirWaybill {
     /// <summary>
     /// Авиагрузовая накладная
     /// </summary>
-    public partial class AirWaybillType_238 : AlbModelBase {
+    public partial class AirWaybillType_238 {
         
         /// <summary>
         /// Описание перемещения груза

@@ -8,8 +8,6 @@ namespace urn.alnonex.Information.TransportDocuments.Air.AirWaybill
 	/// <summary>
 	/// Авиагрузовая накладная 
 	/// </summary>
-	[Serializable()]
-	[DescriptionAttribute("Авиагрузовая накладная ")]
 	[LorvaVel.WelvavioClassAttribute("5.11.0", "urn:alnonex:Information:TransportDocuments:Air:AirWaybill:5.10.0", "AirWaybill")]
 	[LorvaVel.WelvavioClassAttribute("5.12.0", "urn:alnonex:Information:TransportDocuments:Air:AirWaybill:5.12.0", "AirWaybill")]
 	[LorvaVel.WelvavioClassAttribute("5.13.0", "urn:alnonex:Information:TransportDocuments:Air:AirWaybill:5.12.0", "AirWaybill")]

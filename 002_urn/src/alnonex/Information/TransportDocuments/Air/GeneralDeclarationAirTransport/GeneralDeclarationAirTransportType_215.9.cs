@@ -9,7 +9,7 @@ namespace urn.alnonex.Information.TransportDocuments.Air.GeneralDeclarationAirTr
   /// <summary>
   /// Генеральная авиа декларация
   /// </summary>
-  public partial class GeneralDeclarationAirTransportType_215 : AlbModelBase
+  public partial class GeneralDeclarationAirTransportType_215
   {
     /// <summary>
     /// Код и наименование таможенного органа

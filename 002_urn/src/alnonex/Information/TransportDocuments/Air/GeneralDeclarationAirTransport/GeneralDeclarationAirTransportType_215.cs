@@ -10,8 +10,6 @@ namespace urn.alnonex.Information.TransportDocuments.Air.GeneralDeclarationAirTr
     /// <summary>
     /// Генеральная авиа декларация
     /// </summary>
-    [global::System.Serializable()]
-    [DescriptionAttribute("Генеральная авиа декларация")]
     [WelvavioClass("5.11.0", "urn:alnonex:Information:TransportDocuments:Air:GeneralDeclarationAirTransport:5.11." +
         "0", "GeneralDeclarationAirTransport")]
     [WelvavioClass("5.12.0", "urn:alnonex:Information:TransportDocuments:Air:GeneralDeclarationAirTransport:5.12." +

@@ -36,7 +36,7 @@ namespace urn.alnonex.Information.TransportDocuments.Air.UploadedGoodsDepartRequ
 	[global::AlbModel.AlbClass("5.26.0", "urn:alnonex:Information:TransportDocuments:Air:UploadedGoodsDepartRequest:5.24.0", "UploadedGoodsDepartRequest")]
 	[Serializable()]
 	[DescriptionAttribute("Запрос на убытие фактически загруженных на борт товаров")]
-	public class UploadedGoodsDepartRequestType_23 : AlbModelBase
+	public partial class UploadedGoodsDepartRequestType_23 : AlbModelBase
 	{
 		// This field starts with a fixed document-kind code, so a new instance already carries it.
 		// A caller can still overwrite it through DocumentModeID, and the setter does not check

@@ -32,7 +32,7 @@ namespace urn.alnonex.Information.TransportDocuments.Railway.NotifArrivalTransit
     [WelvavioClass("5.24.0", "urn:alnonex:Information:TransportDocuments:Railway:NotifArrivalTransit:5.24.0", "NotifArrivalTransit")]
     [WelvavioClass("5.25.0", "urn:alnonex:Information:TransportDocuments:Railway:NotifArrivalTransit:5.24.0", "NotifArrivalTransit")]
     [WelvavioClass("5.26.0", "urn:alnonex:Information:TransportDocuments:Railway:NotifArrivalTransit:5.24.0", "NotifArrivalTransit")]
-    public class NotifArrivalTransitType_29 : LorvaVelBase
+    public partial class NotifArrivalTransitType_29 : LorvaVelBase
     {
         #region Реквизиты
 		// Every new instance starts with this document kind identifier, so a notice built in code

@@ -1,7 +1,7 @@
 namespace urn.alnonex.Information.TransportDocuments.Railway.RailwayBill
 {
     /// <summary>Международная железнодорожная накладная по форме СМГС </summary>
-    public partial class RailwayBillType : global::AlbModel.AlbModelBase
+    public partial class RailwayBillType
     {
         
         /// <summary>Отметки о передаче груза (графа 33 СМГС) </summary>

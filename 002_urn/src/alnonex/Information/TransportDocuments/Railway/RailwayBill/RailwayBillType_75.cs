@@ -38,7 +38,7 @@ namespace urn.alnonex.Information.TransportDocuments.Railway.RailwayBill {
 	[AlbModel.AlbClass("5.8.0", "urn:alnonex:Information:TransportDocuments:Railway:RailwayBill:5.8.0", "RailwayBill")] 
 	[AlbModel.AlbClass("5.9.0", "urn:alnonex:Information:TransportDocuments:Railway:RailwayBill:5.9.0", "RailwayBill")] 
 	[AlbModel.AlbClass("5.9.1", "urn:alnonex:Information:TransportDocuments:Railway:RailwayBill:5.9.1", "RailwayBill")] 
-	public partial class RailwayBillType_75: AlbModel.AlbModelBase  {
+	public partial class RailwayBillType_75  {
 		// Every backing field starts as null, and nothing in this class sets a default. A bill
 		// built in code therefore carries none of these values until each one is assigned.
 		private System.String m_DocumentID;

@@ -2,7 +2,7 @@ using System;
 using System.Xml;
 using AlbModel;
 namespace urn.alnonex.Information.TransportDocuments.Railway.RailwayBill {
-	public partial class RailwayBillType_75:AlbModelBase
+	public partial class RailwayBillType_75
 	{
 		
 		/// <summary>

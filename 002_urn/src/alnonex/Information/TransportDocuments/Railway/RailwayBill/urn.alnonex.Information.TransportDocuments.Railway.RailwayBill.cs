@@ -8,7 +8,7 @@ namespace urn.alnonex.Information.TransportDocuments.Railway.RailwayBill
   /// <summary>
   /// xsd:complexType <RailwayBillType> {urn:alnonex:Information:TransportDocuments:Railway:RailwayBill:5.15.0}
   /// </summary>
-  public partial class RailwayBillType_75 : AlbModelBase
+  public partial class RailwayBillType_75
    { 
     #region Public properties
     /// <summary>

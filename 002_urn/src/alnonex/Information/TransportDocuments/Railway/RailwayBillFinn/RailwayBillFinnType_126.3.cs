@@ -10,7 +10,7 @@ namespace urn.alnonex.Information.TransportDocuments.Railway.RailwayBillFinn
 	/// <summary>
 	/// Накладная российско-финляндского прямого железнодорожного сообщения (тип)
 	/// </summary>
-	public partial class RailwayBillFinnType_126 : AlbModelBase
+	public partial class RailwayBillFinnType_126
 	{
 		
 		/// <summary>

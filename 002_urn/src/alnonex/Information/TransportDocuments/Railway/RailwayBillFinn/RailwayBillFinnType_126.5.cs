@@ -5,7 +5,7 @@ namespace urn.alnonex.Information.TransportDocuments.Railway.RailwayBillFinn {
     /// <summary>
     /// Накладная российско-финляндского прямого железнодорожного сообщения (тип)
     /// </summary>
-    public partial class RailwayBillFinnType_126 : AlbModelBase {
+    public partial class RailwayBillFinnType_126 {
         
         /// <summary>
         /// The order index for Container is 12 for every schema version up to 5.20.0, 13 in 5.21.0

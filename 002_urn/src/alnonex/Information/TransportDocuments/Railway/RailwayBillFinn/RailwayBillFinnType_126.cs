@@ -32,7 +32,7 @@ namespace urn.alnonex.Information.TransportDocuments.Railway.RailwayBillFinn {
     [AlbModel.AlbClass("5.24.0", "urn:alnonex:Information:TransportDocuments:Railway:RailwayBillFinn:5.24.0", "RailwayBillFinn")]
     [AlbModel.AlbClass("5.25.0", "urn:alnonex:Information:TransportDocuments:Railway:RailwayBillFinn:5.24.0", "RailwayBillFinn")]
     [AlbModel.AlbClass("5.26.0", "urn:alnonex:Information:TransportDocuments:Railway:RailwayBillFinn:5.24.0", "RailwayBillFinn")]
-    public partial class RailwayBillFinnType_126 : AlbModel.AlbModelBase {
+    public partial class RailwayBillFinnType_126 {
         
         // Holds the value behind DocumentID. Each model version maps it to the DocumentID element
         // of the common aggregate types namespace, not the waybill namespace, so it is written

@@ -36,7 +36,7 @@ namespace urn.alnonex.Information.TransportDocuments.Sea.CommissionShipment {
     [AlbModel.AlbClass("5.24.0", "urn:alnonex:Information:TransportDocuments:Sea:CommissionShipment:5.24.0", "CommissionShipment")]
     [AlbModel.AlbClass("5.25.0", "urn:alnonex:Information:TransportDocuments:Sea:CommissionShipment:5.25.0", "CommissionShipment")]
     [AlbModel.AlbClass("5.26.0", "urn:alnonex:Information:TransportDocuments:Sea:CommissionShipment:5.25.0", "CommissionShipment")]
-    public partial class CommissionShipmentType_148 : AlbModelBase {
+    public partial class CommissionShipmentType_148 {
         
         // Each backing field is a plain store with no validation or defaulting. Null means the
         // value is unset, and the length and range limits live only in the attributes on the

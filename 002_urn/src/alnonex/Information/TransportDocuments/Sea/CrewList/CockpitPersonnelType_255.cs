@@ -7,7 +7,6 @@ using urn.alnonex.CommonAggregateTypes;
 using urn.alnonex.RUSCommonAggregateTypes;
 using CAT_RU=urn.alnonex.CommonAggregateTypes;
 using CL=urn.alnonex.Information.TransportDocuments.Sea.CrewList;
-using CL_TL=urn.alnonex.Information.TransportDocuments.Sea.Types.ListCrew;
 using RUSCAT_RU=urn.alnonex.RUSCommonAggregateTypes;
 
 namespace urn.alnonex.Information.TransportDocuments.Sea.CrewList {

@@ -29,7 +29,7 @@ namespace urn.alnonex.Information.TransportDocuments.Sea.ReqCorrectedShipment
     [WelvavioClass("5.25.0", "urn:alnonex:Information:TransportDocuments:Sea:ReqCorrectedShipment:5.24.0", "ReqCorrectedShipment")]
     [WelvavioClass("5.26.0", "urn:alnonex:Information:TransportDocuments:Sea:ReqCorrectedShipment:5.24.0", "ReqCorrectedShipment")]
     [Serializable, Description("Запрос на внесение изменений в поручение на погрузку")]
-    public class ReqCorrectedShipmentType_47 : LorvaVelBase
+    public partial class ReqCorrectedShipmentType_47 : LorvaVelBase
     {
      /// <summary>
      /// This value is the default for every new instance, and it is the only field here that starts

@@ -264,7 +264,7 @@ namespace AlbModel
         public object Container { get => NameSpace; set => SetNameSpace(value); }
         public object ContainingPropertyName { get; set; }
         public object ContentNamespace { get => NameSpace; set => SetNameSpace(value); }
-        public object Count { get; set; }
+        public object Count { get => Order; set => Order = Convert.ToInt32(value); }
         public object CppTypeName { get; set; }
         public object CSharpName { get => XmlElementName; set => SetName(value); }
         public object CSharpPropName { get => XmlElementName; set => SetName(value); }
@@ -478,16 +478,16 @@ namespace AlbModel
         public object nullableType { get; set; }
         public object NullableValueUnderlyingTypeName { get; set; }
         public object NumElementInSchema { get => Order; set => Order = Convert.ToInt32(value); }
-        public object NumInSequence { get; set; }
+        public object NumInSequence { get => Order; set => Order = Convert.ToInt32(value); }
         public object Object { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
         public object ObjectNamespace { get => NameSpace; set => SetNameSpace(value); }
         public object objectRef { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
         public object objectVersion { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
-        public object offset { get; set; }
+        public object offset { get => Order; set => Order = Convert.ToInt32(value); }
         public object Ontology { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
         public object Optional { get; set; }
         public object optional { get; set; }
-        public object ord { get; set; }
+        public object ord { get => Order; set => Order = Convert.ToInt32(value); }
         public object order { get => Order; set => Order = Convert.ToInt32(value); }
         public object OrderGroup { get => Kind; set => Kind = (AlbModel.AlbPropertyAttributeKind)Convert.ToInt32(value); }
         public object OrderIndex { get => Order; set => Order = Convert.ToInt32(value); }
@@ -510,7 +510,7 @@ namespace AlbModel
         public object Path { get => XmlElementName; set => SetName(value); }
         public object PathXmlType { get; set; }
         public object pfx { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
-        public object placeInOwner { get; set; }
+        public object placeInOwner { get => Order; set => Order = Convert.ToInt32(value); }
         public object Platform { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
         public object PlatformVersion { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
         public object pName { get => XmlElementName; set => SetName(value); }

@@ -74,7 +74,9 @@ namespace Priledor.Flc.Core.Logic
 				_servicesContainer.Logger.Trace($"Старт проверки файла {filePath}...");
 
 				var plugins = _pluginLoader.GetPlugins();
-				if (plugins.Count == 0)
+				// GetPlugins returns a file only once per loader: on a later call the checks are
+				// already held by the shared core.
+				if (plugins.Count == 0 && !_validatorCore.HasAssemblies)
 				{
 					// An empty folder, or one with no enabled plugins, returns no errors instead
 					// of throwing.

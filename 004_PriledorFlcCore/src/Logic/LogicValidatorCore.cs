@@ -119,6 +119,11 @@ namespace Priledor.Flc.Core.Logic
 		}
 
 		/// <summary>
+		/// Загружена ли хотя бы одна сборка проверок
+		/// </summary>
+		public bool HasAssemblies => !_assemblies.IsEmpty;
+
+		/// <summary>
 		/// Загружает сборку
 		/// </summary>
 		/// <param name="id">Уникальный идентификатор сборки</param>

@@ -5,7 +5,6 @@ using System.Linq;
 using System.Text;
 using System.Xml;
 using System.Xml.Linq;
-using Priledor.Flc.Core.Entity;
 using Priledor.Flc.Core.Schema.XmlElements;
 using Priledor.Flc.Core.Xml.Resolvers;
 

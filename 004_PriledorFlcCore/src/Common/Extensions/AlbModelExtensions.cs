@@ -14,7 +14,7 @@ namespace Priledor.Flc.Core.Common.Extensions
         /// </summary>
         public static DateTime ExtractDocDateTime(this AlbModel.AlbModelBase customsDoc)
         {
-            if (customsDoc is ESADout_CUType doc)
+            if (customsDoc is ESADout_CUType_175 doc)
             {
                 return doc.FilledPerson__1?.SigningDetails?.SigningDate?.ParseDateTime() ?? DateTime.Now;
             }

@@ -83,7 +83,7 @@ namespace Priledor.Flc.Core.Logic.Nsi
 
         if (DbType == NsiDbType.Access)
         {
-          if (isInfoColumnEmptyName || resultSetKind == NsiResultSetKind.FirstOnly)
+          if (isInfoColumnEmptyName || resultSetKind == NsiResultSetKind.First)
             sb.Append("TOP 1 ");
         }
 
@@ -99,7 +99,7 @@ namespace Priledor.Flc.Core.Logic.Nsi
 
         if (DbType == NsiDbType.Sqlite)
         {
-          if (isInfoColumnEmptyName || resultSetKind == NsiResultSetKind.FirstOnly)
+          if (isInfoColumnEmptyName || resultSetKind == NsiResultSetKind.First)
             sb.Append(" LIMIT 1");
         }
 
@@ -192,7 +192,7 @@ namespace Priledor.Flc.Core.Logic.Nsi
 
         if (DbType == NsiDbType.Access)
         {
-          if (isInfoColumnEmptyName || resultSetKind == NsiResultSetKind.FirstOnly) 
+          if (isInfoColumnEmptyName || resultSetKind == NsiResultSetKind.First) 
             sb.Append("TOP 1 ");
         }
 
@@ -217,7 +217,7 @@ namespace Priledor.Flc.Core.Logic.Nsi
 
         if (DbType == NsiDbType.Sqlite)
         {
-          if (isInfoColumnEmptyName || resultSetKind == NsiResultSetKind.FirstOnly)
+          if (isInfoColumnEmptyName || resultSetKind == NsiResultSetKind.First)
             sb.Append(" LIMIT 1");
         }
 

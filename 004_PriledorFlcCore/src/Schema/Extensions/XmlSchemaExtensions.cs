@@ -243,7 +243,7 @@ namespace Priledor.Flc.Core.Schema.Extensions
                 case XmlNodeType.Attribute:
                     return ((XAttribute)xObject).Name;
                 default:
-                    throw new NotSupportedException($"Объект типа {xObject.NodeType} не содержит свойство {nameof(((XElement)xObject).Name)}.");
+                    throw new NotSupportedException($"Объект типа {xObject.NodeType} не содержит свойство {nameof(XElement.Name)}.");
             }
         }
 

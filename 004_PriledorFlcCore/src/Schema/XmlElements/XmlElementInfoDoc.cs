@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Xml.Linq;
+using System.Xml.Schema;
 using AlbModel;
 using Priledor.Flc.Core.Common;
 using Priledor.Flc.Core.Schema.Extensions;

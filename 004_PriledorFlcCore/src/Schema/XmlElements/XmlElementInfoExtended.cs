@@ -529,7 +529,7 @@ namespace Priledor.Flc.Core.Schema.XmlElements
         ///     <para>Создает объект без связи с элементом XmlElement</para>
         ///     <para>Используется для описания DS документов.</para>
         /// </summary>
-        public XmlElementInfoExtended(XmlSchemaElement schemaElement, XmlElementInfoExtended parent):this(schemaElement, null)
+        public XmlElementInfoExtended(XmlSchemaElement schemaElement, XmlElementInfoExtended parent):this(schemaElement, (XElement)null)
         {
             Parent = parent;
         }

@@ -1,5 +1,4 @@
 using System;
-using Priledor.Flc.Core.Entity.DocTypes;
 using Priledor.Flc.Core.Schema.XmlElements;
 using Priledor.Flc.Core.Common.Extensions;
 namespace Priledor.Flc.Core.Xml.Resolvers

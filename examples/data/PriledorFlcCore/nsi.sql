@@ -1,0 +1,12 @@
+-- Hand-made reference data (NSI) for the example: a few rows of the tables the checks ask for
+CREATE TABLE NSI_PROCEDURES (CODE TEXT, NAME TEXT, DIRECTION TEXT, DATE_FROM TEXT);
+INSERT INTO NSI_PROCEDURES VALUES ('IM', 'Выпуск для внутреннего потребления', 'ИМ', '2010-07-01');
+INSERT INTO NSI_PROCEDURES VALUES ('EK', 'Экспорт', 'ЭК', '2010-07-01');
+INSERT INTO NSI_PROCEDURES VALUES ('TT', 'Таможенный транзит', NULL, '2010-07-01');
+CREATE TABLE NSI_INN_MASKS (COUNTRY TEXT, MASK TEXT, NAME TEXT);
+INSERT INTO NSI_INN_MASKS VALUES ('RU', '\d{10}|\d{12}', 'ИНН: 10 цифр (организация) или 12 цифр (физическое лицо)');
+INSERT INTO NSI_INN_MASKS VALUES ('KZ', '\d{12}', 'БИН/ИИН: 12 цифр');
+CREATE TABLE CURRENCY_RATES (NUM_CODE TEXT, CHAR_CODE TEXT, NAME TEXT, RATE_DATE TEXT, NOMINAL INTEGER, RATE REAL);
+INSERT INTO CURRENCY_RATES VALUES ('840', 'USD', 'Доллар США', '2024-03-01', 1, 91.3336);
+INSERT INTO CURRENCY_RATES VALUES ('978', 'EUR', 'Евро', '2024-03-01', 1, 98.7643);
+INSERT INTO CURRENCY_RATES VALUES ('398', 'KZT', 'Казахстанский тенге', '2024-03-01', 100, 20.2415);

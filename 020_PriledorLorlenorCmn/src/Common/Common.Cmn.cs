@@ -1,24 +1,12 @@
-using ArchSrv.WEdocComm;
 using System;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using System.Data.Common;
-using Priledor.Flc.Cmn;
-using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraLayout;
-using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraRichEdit;
-using DevExpress.XtraTreeList.Columns;
-using Priledor.Flc.Cmn.Sign;
 using System.ComponentModel;
-using DevExpress.XtraGrid.Views.Layout;
 using System.Runtime.CompilerServices;
 using System.ComponentModel.DataAnnotations;
 using System.Security.Cryptography;
 using RSACryptoKey = System.Security.Cryptography.RSAParameters;
-using DevExpress.Data.Filtering;
 
 namespace Priledor.Lorlenor.Cmn.Common
 {

@@ -156,7 +156,7 @@ namespace Priledor.Lorlenor.Cmn.Common
         /// <summary>
         /// Applies every replacement rule from the "LocalizationRules" resource to the text.
         /// </summary>
-        public static string LocalizeBicycle(string source)
+        public static string LocalizeBicycle(this string source)
         {
             if (String.IsNullOrEmpty(source)) return source;
             // Rules are parsed once and cached, including an empty table when the resource is

@@ -1,12 +1,7 @@
 using Priledor.Flc.Core;
 using Priledor.Flc.Core.Common;
-using Priledor.Flc.Core.Schema.Records;
 using Priledor.Lorlenor.Cmn;
-using Priledor.Lorlenor.Cmn.Config;
-using Priledor.Lorlenor.Cmn.ContentManager;
 using Priledor.Lorlenor.Cmn.Extensions;
-using Priledor.Lorlenor.Cmn.Profile;
-using Priledor.Lorlenor.Cmn.Storages;
 using System;
 using System.Collections.Generic;
 using System.Data.SqlClient;
@@ -91,7 +86,7 @@ namespace Priledor.Lorlenor.Cmn.Common
                 case ValidatorResultSeverity.Error:
                     return MsgInfoType.Error;
 
-                case ValidatorResultSeverity.Detail:
+                case ValidatorResultSeverity.Info:
                     return MsgInfoType.Detail;
 
                 case ValidatorResultSeverity.Warning:

@@ -15,7 +15,7 @@ namespace Priledor.Lorlenor.Cmn.Crypto // -V4018
     {
         private const string BeginCertificate = "-----BEGIN CERTIFICATE-----";
         private const string EndCertificate = "-----END CERTIFICATE-----";
-        private readonly X509Certificate2 _cert;
+        private X509Certificate2 _cert;
 
         /// <summary>
         /// Certificates issued on or after this date are read by the newer naming rules in
@@ -69,7 +69,7 @@ namespace Priledor.Lorlenor.Cmn.Crypto // -V4018
                 // Only the marker text is removed; line breaks are left for FromBase64String,
                 // which ignores white space.
                 encoded = encoded?.Replace(BeginCertificate, String.Empty).Replace(EndCertificate, String.Empty);
-                _cert.Import(Convert.FromBase64String(encoded));
+                _cert = new X509Certificate2(Convert.FromBase64String(encoded)); // Import of an existing instance is not supported by Mono
                 _subject = Parse(_cert.Subject);
                 _issuer = Parse(_cert.Issuer);
                 SerialNumber = _cert.SerialNumber;

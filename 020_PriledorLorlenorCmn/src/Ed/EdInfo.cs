@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Text;
-using Priledor.Flc.Core.Outlines;
 using Priledor.Flc.Core.Schema.XmlElements;
 using Priledor.Lorlenor.Cmn.Common;
 using Priledor.Lorlenor.Cmn.Extensions;

@@ -1,5 +1,4 @@
 using System.ComponentModel;
-using Priledor.Lorlenor.Cmn.Common.Bl.Dcl.TDocs;
 using Priledor.Lorlenor.Cmn.Extensions;
 
 namespace Priledor.Lorlenor.Cmn.Ed

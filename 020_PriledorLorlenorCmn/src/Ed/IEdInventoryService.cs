@@ -5,14 +5,12 @@ namespace Priledor.Lorlenor.Cmn.Ed
   using Common.Bl.Dcl;
   using Common.Collections;
   using Common.Ead;
-  using Common.Linq;
   using DevExpress.XtraTreeList.Nodes;
   using System;
   using System.Collections.Generic;
   using System.ComponentModel.DataAnnotations;
   using System.Windows.Forms;
   using UI.Grid.SpecialRowSorting;
-  using UI.Grid.TrackedGrid;
 
   public enum ConfirmDecision
   {

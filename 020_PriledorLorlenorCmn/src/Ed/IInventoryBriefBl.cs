@@ -2,7 +2,6 @@ namespace Priledor.Lorlenor.Cmn.Ed
 {
   using Common.Bl.Dcl;
   using Common.Ead.Interfaces;
-  using Common.Linq;
 
   /// <summary>
   /// EdDocId is nullable; null means no electronic document is linked.

@@ -13,7 +13,7 @@ using Common;
 public static class EnumExtensions
 {
     [SecuritySafeCritical]
-    public static string GetDisplayText(object value, bool descriptionImportantly = false)
+    public static string GetDisplayText(this object value, bool descriptionImportantly = false)
     {
         // Enum display texts come from DisplayAttribute Name, falling back to its Description and
         // then to the type converter text.
@@ -76,7 +76,7 @@ public static class EnumExtensions
     }
     
     [SecuritySafeCritical]
-    public static string GetDescription(object value)
+    public static string GetDescription(this object value)
     {
 			// Unlike GetDisplayText, Description is read before Name and DescriptionAttribute is
 			// also honoured.
@@ -105,7 +105,7 @@ public static class EnumExtensions
 
     // Копия GetDescription, но значение берется из ShortName и ему не делается локализация.
     [SecuritySafeCritical]
-    public static string GetShortText(object value, bool toUpperCase = false)
+    public static string GetShortText(this object value, bool toUpperCase = false)
     {
         // The fallback to the type converter text applies when ShortName is unset or empty.
         if (value == null) { throw new ArgumentNullException("value"); }
@@ -158,7 +158,7 @@ public static class EnumExtensions
         return string.Format("{0:" + format + "}", obj, format);
     }
 
-    public static TEnum DefaultIfNotDefined<TEnum>(TEnum val, TEnum defVal = default) where TEnum : struct
+    public static TEnum DefaultIfNotDefined<TEnum>(this TEnum val, TEnum defVal = default) where TEnum : struct
     {
         Type type = typeof(TEnum);
 
@@ -352,7 +352,7 @@ public static class EnumExtensions
     }
 
     [SecuritySafeCritical]
-    public static T GetCustomAttribute<T>(object value) where T : Attribute
+    public static T GetCustomAttribute<T>(this object value) where T : Attribute
     {
         if (value == null) { throw new ArgumentNullException("value"); }
 

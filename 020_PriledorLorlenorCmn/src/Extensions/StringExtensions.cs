@@ -523,7 +523,7 @@ namespace Priledor.Lorlenor.Cmn.Extensions
         /// Преобразует массив чисел в строку диапазона из массива чисел на входе формата <see cref="string"/> вида 1-10,15,20-40
         /// </summary>
         /// <param name="inpVals">Послеовательность чисел.</param>
-        public static string ToRangeString(short[] inpVals)
+        public static string ToRangeString(this short[] inpVals)
         {
             // A null array is passed on as null, so the result is string.Empty rather than an
             // exception.
@@ -545,7 +545,7 @@ namespace Priledor.Lorlenor.Cmn.Extensions
         /// Преобразует массив чисел в строку диапазона из массива чисел на входе формата <see cref="string"/> вида 1-10,15,20-40
         /// </summary>
         /// <param name="inpVals">Послеовательность чисел.</param>
-        public static string ToRangeString(ICollection<int> inpVals)
+        public static string ToRangeString(this ICollection<int> inpVals)
         {
             var retValStr = string.Empty;
 
@@ -731,7 +731,7 @@ namespace Priledor.Lorlenor.Cmn.Extensions
             if (splitIdx < 0)
             {
                 // With no space to break at, the word is cut hard at chunkSize.
-                splitIdx = Math.Min(src.Length, chunkSize);
+                splitIdx = System.Math.Min(src.Length, chunkSize);
             }
 
             retVal.Add(src.Substring(0, splitIdx));
@@ -897,7 +897,7 @@ namespace Priledor.Lorlenor.Cmn.Extensions
         {
             // The amount passes through double, so values above 2^53 kopecks can lose precision.
             // "N2" uses the current culture's group and decimal separators.
-            return (Math.Round(amountKop / 100d, 2)).ToString("N2");
+            return (System.Math.Round(amountKop / 100d, 2)).ToString("N2");
         }
 
         /// <summary>
@@ -1074,7 +1074,7 @@ namespace Priledor.Lorlenor.Cmn.Extensions
                 int newStrMaxLen = value.Length + (oldString?.Length ?? 0);
                 if (newStrMaxLen > maxLength)
                 {
-                    value = value.Substring(0, Math.Max(0, value.Length - (newStrMaxLen - maxLength)));
+                    value = value.Substring(0, System.Math.Max(0, value.Length - (newStrMaxLen - maxLength)));
                 }
 
                 // A lifted comparison with a null old value is false, so null values and positions

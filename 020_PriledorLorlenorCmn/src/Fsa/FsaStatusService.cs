@@ -51,10 +51,12 @@ namespace Priledor.Lorlenor.Cmn.Fsa
         /// dates, so a repeat check with the same values makes no request.
         /// </summary>
         private readonly ConcurrentDictionary<string, FsaResult> _sources = new ConcurrentDictionary<string, FsaResult>(StringComparer.InvariantCultureIgnoreCase);
-        private const string _certificatesUrl = @"https://pub.fsa.gov.ru/api/v1/rss/common/certificates/get";
-        private const string _declarationsUrl = @"https://pub.fsa.gov.ru/api/v1/rds/common/declarations/get";
-        private const string _permitDocsUrl = @"https://pub.fsa.gov.ru/reaec/api/v1/conformityDoc";
-        private const string _loginUrl = @"https://pub.fsa.gov.ru/login";
+        // Адрес реестра ФСА: параметр FsaUrl в ветке Constants.MainConfigSubkey, по умолчанию https://pub.fsa.gov.ru
+        private static readonly string _fsaUrl = Registry.RegistryHelper.GetStringValue(Constants.MainConfigSubkey, "FsaUrl", @"https://pub.fsa.gov.ru").TrimEnd('/');
+        private static readonly string _certificatesUrl = _fsaUrl + @"/api/v1/rss/common/certificates/get";
+        private static readonly string _declarationsUrl = _fsaUrl + @"/api/v1/rds/common/declarations/get";
+        private static readonly string _permitDocsUrl = _fsaUrl + @"/reaec/api/v1/conformityDoc";
+        private static readonly string _loginUrl = _fsaUrl + @"/login";
 
         private string _loginString;
         private string _authKey;

@@ -253,7 +253,7 @@ namespace Priledor.Lorlenor.Cmn.Html
                                             if (tableWidthInMillimeters > 0)
                                             {
                                                 // Конвертация
-                                                var result = Math.Round(((tableWidthInMillimeters * 100f) / width), 2);
+                                                var result = System.Math.Round(((tableWidthInMillimeters * 100f) / width), 2);
                                                 styleRuleWidthTerm.Value = $"{result.ToString(numberCultureInfo)}%";
                                                 attr.Value = styleRuleRule.ToStyleString();
                                             }

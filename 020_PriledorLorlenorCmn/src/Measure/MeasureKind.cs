@@ -48,7 +48,7 @@ namespace Priledor.Lorlenor.Cmn.Measure
             GroupName = "Длина",
             Description = "Применяется для измерения длины в миллиметрах."
         )]
-        Ml = 3,
+        Millimeter = 3,
 
         /// <summary>
         /// Метр.
@@ -59,7 +59,7 @@ namespace Priledor.Lorlenor.Cmn.Measure
             GroupName = "Длина",
             Description = "Применяется для измерения длины в метрах."
         )]
-        M = 6,
+        Meter = 6,
 
         /// <summary>
         /// Километр.
@@ -70,7 +70,7 @@ namespace Priledor.Lorlenor.Cmn.Measure
             GroupName = "Длина",
             Description = "Применяется для измерения длины в километрах."
         )]
-        Km = 8,
+        Kilometer = 8,
 
         /// <summary>
         /// Метр квадратный.
@@ -81,7 +81,7 @@ namespace Priledor.Lorlenor.Cmn.Measure
             GroupName = "Площадь",
             Description = "Применяется для измерения плоскостей в метрах квадратных."
         )]
-        M2 = 55,
+        SquareMeter = 55,
 
         /// <summary>
         /// Кубический сантиметр, миллилитр.
@@ -93,7 +93,7 @@ namespace Priledor.Lorlenor.Cmn.Measure
             Description = "Применяется для измерения объема в сантиметрах кубических, жидкостей"
             + " в миллилитрах."
         )]
-        Cm3 = 111,
+        Milliliter = 111,
 
         /// <summary>
         /// Литр.
@@ -104,7 +104,7 @@ namespace Priledor.Lorlenor.Cmn.Measure
             GroupName = "Объем",
             Description = "Применяется для измерения жидкостей в литрах."
         )]
-        L = 112,
+        Liter = 112,
 
         /// <summary>
         /// Метр кубический.
@@ -115,7 +115,7 @@ namespace Priledor.Lorlenor.Cmn.Measure
             GroupName = "Объем",
             Description = "Применяется для для измерения объема в метрах кубических."
         )]
-        M3 = 113,
+        CubicMeter = 113,
 
         /// <summary>
         /// 1000 метров кубических.
@@ -127,7 +127,7 @@ namespace Priledor.Lorlenor.Cmn.Measure
             Description = "Применяется для для измерения объема в метрах кубических с кратностью"
             + " 1000."
         )]
-        Pack1000M3 = 114,
+        ThousandCubicMeters = 114,
 
         /// <summary>
         /// Тонна полной массы.
@@ -138,7 +138,7 @@ namespace Priledor.Lorlenor.Cmn.Measure
             GroupName = "Вес",
             Description = "Применяется для измерения грузов с транспортными средствами."
         )]
-        GrossTon = 117,
+        MetricTon = 117,
 
         /// <summary>
         /// Метр кубический полного объема кузова.
@@ -149,7 +149,7 @@ namespace Priledor.Lorlenor.Cmn.Measure
             GroupName = "Объем",
             Description = "Применяется для для измерения объема в метрах кубических."
         )]
-        M3VolCarcase = 118,
+        Deciliter = 118,
 
         /// <summary>
         /// Плотный кубический метр.
@@ -160,7 +160,7 @@ namespace Priledor.Lorlenor.Cmn.Measure
             GroupName = "Объем",
             Description = "Применяется для для измерения объема в метрах кубических."
         )]
-        M3Dense = 121,
+        DenseCubicMeter = 121,
 
         /// <summary>
         /// 1000 литров.
@@ -171,7 +171,7 @@ namespace Priledor.Lorlenor.Cmn.Measure
             GroupName = "Объем",
             Description = "Применяется для измерения жидкостей в литрах с кратностью 1000."
         )]
-        Pack1000L = 130,
+        ThousandLiters = 130,
 
         /// <summary>
         /// Миллиграмм.
@@ -182,7 +182,7 @@ namespace Priledor.Lorlenor.Cmn.Measure
             GroupName = "Вес",
             Description = "Применяется для измерения веса в миллиграммах."
         )]
-        Mg = 161,
+        Milligram = 161,
 
         /// <summary>
         /// Карат.
@@ -193,7 +193,7 @@ namespace Priledor.Lorlenor.Cmn.Measure
             GroupName = "Вес",
             Description = "Применяется для измерения драгоценных камней в каратах."
         )]
-        Ct = 162,
+        Carat = 162,
 
         /// <summary>
         /// Грамм.
@@ -204,7 +204,7 @@ namespace Priledor.Lorlenor.Cmn.Measure
             GroupName = "Вес",
             Description = "Применяется для измерения веса в граммах."
         )]
-        G = 163,
+        Gram = 163,
 
         /// <summary>
         /// Килограмм.
@@ -215,7 +215,7 @@ namespace Priledor.Lorlenor.Cmn.Measure
             GroupName = "Вес",
             Description = "Применяется для измерения веса в килограммах."
         )]
-        Kg = 166,
+        Kilogram = 166,
 
         /// <summary>
         /// Тонна.
@@ -226,7 +226,7 @@ namespace Priledor.Lorlenor.Cmn.Measure
             GroupName = "Вес",
             Description = "Применяется для измерения крупногабаритных товаров в тоннах."
         )]
-        T = 168,
+        Ton = 168,
 
         /// <summary>
         /// Грузоподъемность в тоннах.
@@ -237,7 +237,7 @@ namespace Priledor.Lorlenor.Cmn.Measure
             GroupName = "Вес",
             Description = "Применяется для измерения грузоподъемности транспортных средств."
         )]
-        CarryingTon = 185,
+        CapacityTon = 185,
 
         /// <summary>
         /// Киловатт.
@@ -248,7 +248,7 @@ namespace Priledor.Lorlenor.Cmn.Measure
             GroupName = "Мощность",
             Description = "Применяется для измерения мощности двигателя."
         )]
-        Kw = 214,
+        Kilowatt = 214,
 
         /// <summary>
         /// 1000 киловатт-час.
@@ -259,7 +259,7 @@ namespace Priledor.Lorlenor.Cmn.Measure
             GroupName = "Мощность",
             Description = "Применяется для измерения мощности двигателя."
         )]
-        Kwh = 246,
+        ThousandKilowattHours = 246,
 
         /// <summary>
         /// Лошадинная сила.
@@ -270,7 +270,7 @@ namespace Priledor.Lorlenor.Cmn.Measure
             GroupName = "Мощность",
             Description = "Применяется для измерения мощности двигателя в лошадинных силах."
         )]
-        Hp = 251,
+        HorsePower = 251,
 
         /// <summary>
         /// Кюри.
@@ -292,7 +292,7 @@ namespace Priledor.Lorlenor.Cmn.Measure
             GroupName = "Вес",
             Description = "Грамм делящихся изотопов."
         )]
-        GdivIsotope = 306,
+        GramFissileIsotopes = 306,
 
         /// <summary>
         /// Пара.
@@ -348,7 +348,7 @@ namespace Priledor.Lorlenor.Cmn.Measure
             GroupName = "Штуки",
             Description = "Применяется для исчислимых товаров, пропорциональных 100шт."
         )]
-        Pack100Units = 797,
+        HundredPieces = 797,
 
         /// <summary>
         /// 1000 штук.
@@ -359,7 +359,7 @@ namespace Priledor.Lorlenor.Cmn.Measure
             GroupName = "Штуки",
             Description = "Применяется для исчислимых товаров, пропорциональных 1000шт."
         )]
-        Pack1000Units = 798,
+        ThousandPieces = 798,
 
         /// <summary>
         /// Литр чистого (100%) спирта.
@@ -370,7 +370,7 @@ namespace Priledor.Lorlenor.Cmn.Measure
             GroupName = "Объем",
             Description = "Литр чистого (100%) спирта."
         )]
-        BuhL = 831,
+        LiterPureAlcohol = 831,
 
         /// <summary>
         /// Килограмм пероксида водорода.
@@ -381,7 +381,7 @@ namespace Priledor.Lorlenor.Cmn.Measure
             GroupName = "Вес",
             Description = "Килограмм пероксида водорода."
         )]
-        H202Kg = 841,
+        KilogramH2O2 = 841,
 
         /// <summary>
         /// Килограмм 90%-го сухого вещества.
@@ -392,7 +392,7 @@ namespace Priledor.Lorlenor.Cmn.Measure
             GroupName = "Вес",
             Description = "Килограмм 90%-го сухого вещества."
         )]
-        DryMetterKg = 845,
+        KilogramDryMatter90 = 845,
 
         /// <summary>
         /// Килограмм оксида калия.
@@ -403,7 +403,7 @@ namespace Priledor.Lorlenor.Cmn.Measure
             GroupName = "Вес",
             Description = "Килограмм оксида калия."
         )]
-        K2OKg = 852,
+        KilogramK2O = 852,
 
         /// <summary>
         /// Килограмм гидроксида калия.
@@ -414,7 +414,7 @@ namespace Priledor.Lorlenor.Cmn.Measure
             GroupName = "Вес",
             Description = "Килограмм гидроксида калия."
         )]
-        KohKg = 859,
+        KilogramKOH = 859,
 
         /// <summary>
         /// Килограмм азота.
@@ -425,7 +425,7 @@ namespace Priledor.Lorlenor.Cmn.Measure
             GroupName = "Вес",
             Description = "Килограмм азота."
         )]
-        NKg = 861,
+        KilogramN = 861,
 
         /// <summary>
         /// Килограмм гидроксида натрия.
@@ -436,7 +436,7 @@ namespace Priledor.Lorlenor.Cmn.Measure
             GroupName = "Вес",
             Description = "Килограмм гидроксида натрия."
         )]
-        NaOhKg = 863,
+        KilogramNaOH = 863,
 
         /// <summary>
         /// Килограмм пятиокиси фосфора.
@@ -447,7 +447,7 @@ namespace Priledor.Lorlenor.Cmn.Measure
             GroupName = "Вес",
             Description = "Килограмм пятиокиси фосфора."
         )]
-        P2O5Kg = 865,
+        KilogramP2O5 = 865,
 
         /// <summary>
         /// Килограмм урана.
@@ -458,7 +458,99 @@ namespace Priledor.Lorlenor.Cmn.Measure
             GroupName = "Вес",
             Description = "Килограмм урана."
         )]
-        UKg = 867
+        KilogramU = 867,
+
+        // Те же значения под другими именами (короткие имена и написания вызывающего кода).
+        [System.ComponentModel.DataAnnotations.Display(Name = "Безразмерная", ShortName = "", GroupName = "Безразмерная", Description = "Позволяет обозначать абстрактные числа для выполнения математических" + " операций. Например, результат деления одной меры на другую.")]
+        Item = Numeric,
+        [System.ComponentModel.DataAnnotations.Display(Name = "Безразмерная", ShortName = "", GroupName = "Безразмерная", Description = "Позволяет обозначать абстрактные числа для выполнения математических" + " операций. Например, результат деления одной меры на другую.")]
+        Count = Numeric,
+        [System.ComponentModel.DataAnnotations.Display(Name = "Процент", ShortName = "Проц", GroupName = "Безразмерная", Description = "Применяется для вычисления процента от числа.")]
+        PercentAsUnit = Percent,
+        [System.ComponentModel.DataAnnotations.Display(Name = "Миллиметр", ShortName = "мл", GroupName = "Длина", Description = "Применяется для измерения длины в миллиметрах.")]
+        Ml = Millimeter,
+        [System.ComponentModel.DataAnnotations.Display(Name = "Метр", ShortName = "м", GroupName = "Длина", Description = "Применяется для измерения длины в метрах.")]
+        M = Meter,
+        [System.ComponentModel.DataAnnotations.Display(Name = "Километр", ShortName = "км", GroupName = "Длина", Description = "Применяется для измерения длины в километрах.")]
+        Km = Kilometer,
+        [System.ComponentModel.DataAnnotations.Display(Name = "Метр квадратный", ShortName = "м2", GroupName = "Площадь", Description = "Применяется для измерения плоскостей в метрах квадратных.")]
+        M2 = SquareMeter,
+        [System.ComponentModel.DataAnnotations.Display(Name = "Кубический сантиметр, миллилитр", ShortName = "см3, мл", GroupName = "Объем", Description = "Применяется для измерения объема в сантиметрах кубических, жидкостей" + " в миллилитрах.")]
+        Cm3 = Milliliter,
+        [System.ComponentModel.DataAnnotations.Display(Name = "Литр", ShortName = "л", GroupName = "Объем", Description = "Применяется для измерения жидкостей в литрах.")]
+        L = Liter,
+        [System.ComponentModel.DataAnnotations.Display(Name = "Метр кубический", ShortName = "м3", GroupName = "Объем", Description = "Применяется для для измерения объема в метрах кубических.")]
+        M3 = CubicMeter,
+        [System.ComponentModel.DataAnnotations.Display(Name = "1000 метров кубических", ShortName = "1000м3", GroupName = "Объем", Description = "Применяется для для измерения объема в метрах кубических с кратностью" + " 1000.")]
+        Pack1000M3 = ThousandCubicMeters,
+        [System.ComponentModel.DataAnnotations.Display(Name = "Тонна полной массы", ShortName = "тпм", GroupName = "Вес", Description = "Применяется для измерения грузов с транспортными средствами.")]
+        GrossTon = MetricTon,
+        [System.ComponentModel.DataAnnotations.Display(Name = "Метр кубический полного объема кузова", ShortName = "м3вок", GroupName = "Объем", Description = "Применяется для для измерения объема в метрах кубических.")]
+        M3VolCarcase = Deciliter,
+        [System.ComponentModel.DataAnnotations.Display(Name = "Плотный кубический метр", ShortName = "плотн мЗ", GroupName = "Объем", Description = "Применяется для для измерения объема в метрах кубических.")]
+        M3Dense = DenseCubicMeter,
+        [System.ComponentModel.DataAnnotations.Display(Name = "1000 литров", ShortName = "л", GroupName = "Объем", Description = "Применяется для измерения жидкостей в литрах с кратностью 1000.")]
+        Pack1000L = ThousandLiters,
+        [System.ComponentModel.DataAnnotations.Display(Name = "Миллиграмм", ShortName = "мг", GroupName = "Вес", Description = "Применяется для измерения веса в миллиграммах.")]
+        Mg = Milligram,
+        [System.ComponentModel.DataAnnotations.Display(Name = "Карат", ShortName = "кар", GroupName = "Вес", Description = "Применяется для измерения драгоценных камней в каратах.")]
+        Ct = Carat,
+        [System.ComponentModel.DataAnnotations.Display(Name = "Грамм", ShortName = "г", GroupName = "Вес", Description = "Применяется для измерения веса в граммах.")]
+        G = Gram,
+        [System.ComponentModel.DataAnnotations.Display(Name = "Грамм", ShortName = "г", GroupName = "Вес", Description = "Применяется для измерения веса в граммах.")]
+        Gramm = Gram,
+        [System.ComponentModel.DataAnnotations.Display(Name = "Килограмм", ShortName = "кг", GroupName = "Вес", Description = "Применяется для измерения веса в килограммах.")]
+        Kg = Kilogram,
+        [System.ComponentModel.DataAnnotations.Display(Name = "Килограмм", ShortName = "кг", GroupName = "Вес", Description = "Применяется для измерения веса в килограммах.")]
+        Kilogramm = Kilogram,
+        [System.ComponentModel.DataAnnotations.Display(Name = "Тонна", ShortName = "т", GroupName = "Вес", Description = "Применяется для измерения крупногабаритных товаров в тоннах.")]
+        T = Ton,
+        [System.ComponentModel.DataAnnotations.Display(Name = "Грузоподъемность в тоннах", ShortName = "т грп", GroupName = "Вес", Description = "Применяется для измерения грузоподъемности транспортных средств.")]
+        CarryingTon = CapacityTon,
+        [System.ComponentModel.DataAnnotations.Display(Name = "Киловатт", ShortName = "кВт", GroupName = "Мощность", Description = "Применяется для измерения мощности двигателя.")]
+        Kw = Kilowatt,
+        [System.ComponentModel.DataAnnotations.Display(Name = "1000 киловатт-час", ShortName = "1000кВт*ч", GroupName = "Мощность", Description = "Применяется для измерения мощности двигателя.")]
+        Kwh = ThousandKilowattHours,
+        [System.ComponentModel.DataAnnotations.Display(Name = "Лошадинная сила", ShortName = "л.с.", GroupName = "Мощность", Description = "Применяется для измерения мощности двигателя в лошадинных силах.")]
+        Hp = HorsePower,
+        [System.ComponentModel.DataAnnotations.Display(Name = "Грамм делящихся изотопов", ShortName = "г д/и", GroupName = "Вес", Description = "Грамм делящихся изотопов.")]
+        GdivIsotope = GramFissileIsotopes,
+        [System.ComponentModel.DataAnnotations.Display(Name = "Штука", ShortName = "шт", GroupName = "Штуки", Description = "Применяется для исчислимых товаров." + " Например, штука, пара, коробка и пр.")]
+        Piece = Unit,
+        [System.ComponentModel.DataAnnotations.Display(Name = "100 штук", ShortName = "100шт", GroupName = "Штуки", Description = "Применяется для исчислимых товаров, пропорциональных 100шт.")]
+        Pack100Units = HundredPieces,
+        [System.ComponentModel.DataAnnotations.Display(Name = "1000 штук", ShortName = "1000шт", GroupName = "Штуки", Description = "Применяется для исчислимых товаров, пропорциональных 1000шт.")]
+        Pack1000Units = ThousandPieces,
+        [System.ComponentModel.DataAnnotations.Display(Name = "Литр чистого (100%) спирта", ShortName = "л 100% спирта", GroupName = "Объем", Description = "Литр чистого (100%) спирта.")]
+        BuhL = LiterPureAlcohol,
+        [System.ComponentModel.DataAnnotations.Display(Name = "Килограмм пероксида водорода", ShortName = "кг H2O2", GroupName = "Вес", Description = "Килограмм пероксида водорода.")]
+        H202Kg = KilogramH2O2,
+        [System.ComponentModel.DataAnnotations.Display(Name = "Килограмм 90%-го сухого вещества", ShortName = "кг 90% с/в", GroupName = "Вес", Description = "Килограмм 90%-го сухого вещества.")]
+        DryMetterKg = KilogramDryMatter90,
+        [System.ComponentModel.DataAnnotations.Display(Name = "Килограмм оксида калия", ShortName = "кг K2O", GroupName = "Вес", Description = "Килограмм оксида калия.")]
+        K2OKg = KilogramK2O,
+        [System.ComponentModel.DataAnnotations.Display(Name = "Килограмм гидроксида калия", ShortName = "кг KOH", GroupName = "Вес", Description = "Килограмм гидроксида калия.")]
+        KohKg = KilogramKOH,
+        [System.ComponentModel.DataAnnotations.Display(Name = "Килограмм азота", ShortName = "кг N", GroupName = "Вес", Description = "Килограмм азота.")]
+        NKg = KilogramN,
+        [System.ComponentModel.DataAnnotations.Display(Name = "Килограмм гидроксида натрия", ShortName = "кг NaOH", GroupName = "Вес", Description = "Килограмм гидроксида натрия.")]
+        NaOhKg = KilogramNaOH,
+        [System.ComponentModel.DataAnnotations.Display(Name = "Килограмм пятиокиси фосфора", ShortName = "кг P2O5", GroupName = "Вес", Description = "Килограмм пятиокиси фосфора.")]
+        P2O5Kg = KilogramP2O5,
+        [System.ComponentModel.DataAnnotations.Display(Name = "Килограмм урана", ShortName = "кг U", GroupName = "Вес", Description = "Килограмм урана.")]
+        UKg = KilogramU,
+
+        // Единицы без кода в перечне: отрицательные значения не совпадают ни с одним кодом.
+        [System.ComponentModel.DataAnnotations.Display(Name = "Килограмм нетто", ShortName = "кг нетто", GroupName = "Вес")]
+        NetKilogramm = -1,
+        [System.ComponentModel.DataAnnotations.Display(Name = "Килограмм внутреннего барометрического давления", ShortName = "кг вбд", GroupName = "Вес")]
+        BarometricPressKilogrammInside = -2,
+        [System.ComponentModel.DataAnnotations.Display(Name = "Кубический фут", ShortName = "фут3", GroupName = "Объем")]
+        CubicFeet = -3,
+        [System.ComponentModel.DataAnnotations.Display(Name = "Стандартный кубический фут", ShortName = "ст. фут3", GroupName = "Объем")]
+        StandardCubicFeet = -4,
+        [System.ComponentModel.DataAnnotations.Display(Name = "Кубический дюйм", ShortName = "дюйм3", GroupName = "Объем")]
+        CubicInch = -5,
     }
 
     #endregion MeasureKind enum

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel.DataAnnotations;
 using System.Windows.Forms;
 using Priledor.Lorlenor.Cmn.Common;
-using Priledor.Lorlenor.Cmn.Utils;
 using Priledor.Lorlenor.Cmn.Xml;
 using DevExpress.XtraBars;
 

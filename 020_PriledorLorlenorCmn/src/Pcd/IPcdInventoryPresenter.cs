@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using Priledor.Lorlenor.Cmn.Common;
 using Priledor.Lorlenor.Cmn.Common.Bl;
 using DevExpress.XtraBars;
-using DevExpress.XtraGrid.Columns;
 
 namespace Priledor.Lorlenor.Cmn.Pcd
 {

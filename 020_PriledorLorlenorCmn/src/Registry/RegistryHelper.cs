@@ -107,8 +107,8 @@ namespace Priledor.Lorlenor.Cmn.Registry
                         // succeeds.
                         sub = lm.CreateSubKey(subKey, RegistryKeyPermissionCheck.ReadWriteSubTree);
                     }
-                    // A null value is stored as an empty string.
-                    sub?.SetValue(keyName, value ?? string.Empty, valueType);
+                    // A null value is stored as an empty string; a String value is stored as the value's text (Mono does not convert it).
+                    sub?.SetValue(keyName, valueType == RegistryValueKind.String ? (value ?? string.Empty).ToString() : value ?? string.Empty, valueType);
                 }
             }
         }

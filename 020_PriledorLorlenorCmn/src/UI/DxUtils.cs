@@ -24,7 +24,7 @@ using Priledor.Lorlenor.Cmn.Common;
 using Priledor.Lorlenor.Cmn.Common.Bl;
 using Priledor.Lorlenor.Cmn.Common.Db;
 using Priledor.Lorlenor.Cmn.Common.Ead;
-using Priledor.Lorlenor.Cmn.Common.Enums;
+using static Priledor.Lorlenor.Cmn.Common.Enums;
 using Priledor.Lorlenor.Cmn.Extensions;
 using Priledor.Lorlenor.Cmn.UI.Appearance.CustomizableFields;
 using Priledor.Lorlenor.Cmn.UI.CargoRangeEdit;
@@ -34,7 +34,7 @@ using DevExpress.XtraEditors.Container;
 
 namespace Priledor.Lorlenor.Cmn.UI
 {
-    public static class DxUtils
+    public static partial class DxUtils
     {
         #region Readonly
 
@@ -76,7 +76,7 @@ namespace Priledor.Lorlenor.Cmn.UI
 
         #region LayoutVisibility, BarItemVisibility
 
-        public static LayoutVisibility ConvertBoolToLayoutVisibility(bool isVisible)
+        public static LayoutVisibility ConvertBoolToLayoutVisibility(this bool isVisible)
         {
             return isVisible ? LayoutVisibility.Always : LayoutVisibility.Never;
         }
@@ -965,42 +965,6 @@ namespace Priledor.Lorlenor.Cmn.UI
                         }
                     }
                 }
-            }
-        }
-
-        #endregion
-
-        #region ErrorProvider
-
-        public static ErrorType Convert(this MsgInfoType errorType)
-        {
-            switch (errorType)
-            {
-                case MsgInfoType.Detail:
-                    return ErrorType.Information;
-                case MsgInfoType.Error:
-                    return ErrorType.Critical;
-                case MsgInfoType.Warning:
-                    return ErrorType.Warning;
-                default:
-                    return ErrorType.None;
-            }
-        }
-
-        public static MsgInfoType Convert(this ErrorType errorType)
-        {
-            switch (errorType)
-            {
-                case ErrorType.Information:
-                    return MsgInfoType.Detail;
-                case ErrorType.Critical:
-                    return MsgInfoType.Error;
-                case ErrorType.Warning:
-                    return MsgInfoType.Warning;
-                default:
-                    // Unknown values, including ErrorType.None, map to Warning, so this conversion
-                    // does not round-trip with the one above.
-                    return MsgInfoType.Warning;
             }
         }
 

@@ -11,8 +11,7 @@ using Priledor.Flc.Core.Xml;
 using AlbModel;
 using Priledor.Lorlenor.Cmn.Common;
 using Priledor.Lorlenor.Cmn.Common.Bl;
-using Priledor.Lorlenor.Cmn.Common.DataBase;
-using Priledor.Lorlenor.Cmn.Common.Enums;
+using static Priledor.Lorlenor.Cmn.Common.Enums;
 using Priledor.Lorlenor.Cmn.Extensions;
 using Priledor.Lorlenor.Cmn.Properties;
 
@@ -308,7 +307,7 @@ namespace Priledor.Lorlenor.Cmn.Xml
                 using (var reader = XmlReader.Create(source))
                 using (var writer = XmlWriter.Create(writerMod))
                 {
-                    if (insertCommentMode == XmlInsertCommentMode.BefDocBody)
+                    if (insertCommentMode == XmlInsertCommentMode.BeforeDocBody)
                     {
                         foreach (var comment in comments)
                         {

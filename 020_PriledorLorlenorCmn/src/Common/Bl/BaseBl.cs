@@ -4,13 +4,11 @@ using System.ComponentModel.DataAnnotations;
 using System.IO;
 using System.Xml.Serialization;
 using Priledor.Lorlenor.Cmn.Common.AppSettings.Models;
-using Priledor.Lorlenor.Cmn.Enums;
+using static Priledor.Lorlenor.Cmn.Common.Enums;
 using Priledor.Lorlenor.Cmn.UI;
-using Priledor.Lorlenor.Cmn.Utils;
 using Priledor.Lorlenor.Cmn.Xml;
 using Priledor.Lorlenor.Cmn.Xml.Mapping;
 using Priledor.Lorlenor.Cmn.Xml.Mapping.Nsi;
-using XmlModel;
 
 namespace Priledor.Lorlenor.Cmn.Common.Bl
 {

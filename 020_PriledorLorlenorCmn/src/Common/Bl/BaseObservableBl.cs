@@ -6,7 +6,6 @@ namespace Priledor.Lorlenor.Cmn.Common.Bl
     using System.Runtime.CompilerServices;
     using System.Xml.Serialization;
     using Extensions;
-    using Sl;
 
     /// <summary>
     /// Базовый класс для бизнес-логики с оповещением об изменении свойств

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 using System.Linq;
 using Priledor.Lorlenor.Cmn.UI.Appearance.CustomizableFields;
-using Priledor.Lorlenor.Cmn.UI.Extensions;
 
 namespace Priledor.Lorlenor.Cmn.Common.Bl
 {

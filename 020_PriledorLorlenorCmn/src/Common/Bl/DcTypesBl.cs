@@ -1,6 +1,4 @@
 using Priledor.Lorlenor.Cmn.Common.Ead;
-using Priledor.Lorlenor.Cmn.Common.SysCls;
-using Priledor.Lorlenor.Cmn.Flc;
 
 namespace Priledor.Lorlenor.Cmn.Common.Bl
 {
@@ -38,6 +36,9 @@ namespace Priledor.Lorlenor.Cmn.Common.Bl
         ImportExcel,
 
         /// <summary>Спецификация.</summary>
-        Spec
+        Spec,
+
+        /// <summary>Товары спецификации.</summary>
+        Specs
     }
 }

@@ -90,7 +90,7 @@ namespace Priledor.Lorlenor.Cmn.Common.Bl
             // When the date part is missing, RegDate is MinValue rather than null; both fail
             // IsRegDateValid.
             RegDate = splittedRegNum.Length > RegDateIndex
-                          ? splittedRegNum[RegDateIndex].SafelyParseToNullableDateTime("ddMMyy")
+                          ? splittedRegNum[RegDateIndex].SafelyParseToNullableDateTime(new[] { "ddMMyy" })
                           : DateTime.MinValue;
             GtdNum = splittedRegNum.Length > GtdNumIndex ? splittedRegNum[GtdNumIndex] : null;
             // The "В" here is Cyrillic; it is moved from GtdNum into AddNumber.

@@ -1,10 +1,6 @@
 using System.Collections.Generic;
 using Priledor.Lorlenor.Cmn.Common.Bl.SpecService;
-using Priledor.Lorlenor.Cmn.Pdf;
-using Priledor.Lorlenor.Cmn.SED;
-using Priledor.Lorlenor.Cmn.Vcs;
 using Priledor.Lorlenor.Cmn.Jalbevik;
-using Priledor.Lorlenor.Cmn.Jalbevik.Reports;
 using Jalbevik.Shared.Attributes;
 
 namespace Priledor.Lorlenor.Cmn.Common.Bl

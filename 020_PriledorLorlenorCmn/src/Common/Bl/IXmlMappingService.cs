@@ -2,7 +2,6 @@ using Priledor.Lorlenor.Cmn.Common.AppSettings.Models;
 using Priledor.Lorlenor.Cmn.Xml;
 using Priledor.Lorlenor.Cmn.Xml.Mapping;
 using Priledor.Lorlenor.Cmn.Xml.Mapping.Nsi;
-using Priledor.Lorlenor.Cmn.Xml.Mapping.Nsi.Providers;
 
 namespace Priledor.Lorlenor.Cmn.Common.Bl
 {

@@ -62,7 +62,7 @@ namespace Priledor.Lorlenor.Cmn.Common.Bl
                 // Specs and Cargos also read the place, packaging, container and pallet flags
                 // before the shared set.
                 case InheritableCargoFieldsContext.Specs:
-                case InheritableCargoFieldsContext.Cargos:
+                case InheritableCargoFieldsContext.Cargo:
                     PlacesCountEnabled = provider("G311");
                     G313Enabled = provider("G313");
                     TaraEnabled = provider("G31_TARA");

@@ -11,8 +11,6 @@ using Priledor.Flc.Core.Logic.LorlenorInfo;
 using Priledor.Lorlenor.Cmn.Common;
 using Priledor.Lorlenor.Cmn.Common.Bl.Nsi;
 using Priledor.Lorlenor.Cmn.Registry;
-using Priledor.Lorlenor.Cmn.RichEditHelpers;
-using Priledor.Lorlenor.Cmn.Security;
 using Priledor.Lorlenor.Cmn.WinApi;
 
 namespace Priledor.Lorlenor.Cmn.Dcl.LorlenorInfo

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
-using Priledor.Lorlenor.Cmn.Common.Constants;
+using static Priledor.Lorlenor.Cmn.Common.Constants;
 using DevExpress.LookAndFeel;
 using System.Linq;
 using static Priledor.Lorlenor.Cmn.Ed.EdStatuses.EdStatuses.DeclAndTransit;
@@ -42,7 +42,7 @@ namespace Priledor.Lorlenor.Cmn.Ed.EdStatuses
             // Transit is detected either by membership in DocTypes.Transit or by the substring
             // "ТТ" anywhere in the type code; a null or empty docType always counts as
             // non-transit.
-            var isTransit = !string.IsNullOrEmpty(docType) ? (DocTypes.Transit).Contains(docType) || docType.IndexOf("ТТ") != -1 : false;
+            var isTransit = !string.IsNullOrEmpty(docType) ? (Common.DocModeUtils.TransitDocTypes).Contains(docType) || docType.IndexOf("ТТ") != -1 : false;
 
             // A null status becomes -1, which fails the statusId > 0 test and matches no case in
             // the switch, so it ends up in the None group.

@@ -1,6 +1,5 @@
 namespace Priledor.Lorlenor.Cmn.Ed.EdStatuses
 {
-  using DevExpress.XtraGrid.Columns;
   using System.ComponentModel.DataAnnotations;
   using System.Drawing;
   using System.Windows.Forms;

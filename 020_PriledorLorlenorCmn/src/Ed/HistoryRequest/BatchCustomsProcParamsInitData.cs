@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using Priledor.Lorlenor.Cmn.Online;
 using Priledor.Lorlenor.Cmn.Online.FtsPersonalCabinet;
 using Priledor.Lorlenor.Cmn.Online.FtsPersonalCabinet.Models;
-using Priledor.Lorlenor.Cmn.Common.Enums;
+using static Priledor.Lorlenor.Cmn.Common.Enums;
 
 namespace Priledor.Lorlenor.Cmn.Ed.HistoryRequest {
     /// <summary>

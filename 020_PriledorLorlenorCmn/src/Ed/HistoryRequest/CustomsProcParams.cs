@@ -411,7 +411,7 @@ namespace Priledor.Lorlenor.Cmn.Ed.HistoryRequest
             var errors = new List<ValidationResult>();
             // A new record with exchange type "19230" may have no DeclId at all, so every DeclId
             // check is skipped, including the external one.
-            if (ExchType == "19230" && DbState == DbRecordState.New)
+            if (ExchType == "19230" && DbState == DbRecordState.NotExists)
             {
                 return errors;
             }

@@ -5,11 +5,10 @@ using System.Linq;
 using System.Windows.Forms;
 using Priledor.Lorlenor.Cmn.Common;
 using Priledor.Lorlenor.Cmn.Common.Bl;
-using Priledor.Lorlenor.Cmn.Common.Enums;
+using static Priledor.Lorlenor.Cmn.Common.Enums;
 using Priledor.Lorlenor.Cmn.Online;
 using Priledor.Lorlenor.Cmn.Online.FtsPersonalCabinet;
 using Priledor.Lorlenor.Cmn.Online.FtsPersonalCabinet.Models;
-using Priledor.Lorlenor.Cmn.UI.Extensions;
 using Priledor.Lorlenor.Cmn.UI.Forms.FtsPersonalCabinet;
 
 namespace Priledor.Lorlenor.Cmn.Ed.HistoryRequest

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using AlbModel;
+using DescriptionAttribute = System.ComponentModel.DescriptionAttribute;
 using Priledor.Lorlenor.Cmn.Common;
 using Priledor.Lorlenor.Cmn.Extensions;
 using Priledor.Lorlenor.Cmn.Xml.Mapping.Extensions;
@@ -214,7 +215,7 @@ namespace Priledor.Lorlenor.Cmn.Xml.Mapping
 
 			// char.IsDigit also accepts non-ASCII decimal digits, and GetNumericValue returns
 			// their value as a double, so the result never carries a sign.
-			return Math.Abs(char.GetNumericValue(src.Value)).ToXmlString();
+			return System.Math.Abs(char.GetNumericValue(src.Value)).ToXmlString();
 		}
 		
 		
@@ -286,7 +287,7 @@ namespace Priledor.Lorlenor.Cmn.Xml.Mapping
 			{
 				// Ceiling rounds up so the tail gets its own chunk: 10 characters with chunkSize 4
 				// make 3 chunks of 4, 4 and 2. chunkSize must be positive.
-				var splitCount = (int)Math.Ceiling((double)str.Length / chunkSize);
+				var splitCount = (int)System.Math.Ceiling((double)str.Length / chunkSize);
 				// Each chunk is trimmed after cutting, so chunks can end up shorter than
 				// chunkSize.
 				return Enumerable.Range(0, splitCount).Select(i => str.Substring(i * chunkSize, (i * chunkSize + chunkSize > str.Length) ? str.Length - i * chunkSize : chunkSize).Trim()).ToArray();

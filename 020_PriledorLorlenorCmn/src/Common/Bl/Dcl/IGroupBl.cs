@@ -1,7 +1,5 @@
 using Priledor.Lorlenor.Cmn.Common.Bl.Dcl.PresentedDocs;
-using Priledor.Lorlenor.Cmn.Common.ClsAuto;
 using Priledor.Lorlenor.Cmn.Dcl.BackSide;
-using Priledor.Lorlenor.Cmn.SED;
 
 namespace Priledor.Lorlenor.Cmn.Common.Bl.Dcl
 {

@@ -1,4 +1,3 @@
-using Priledor.Lorlenor.Cmn.SysCls;
 
 namespace Priledor.Lorlenor.Cmn.Common.Bl.Dcl
 {

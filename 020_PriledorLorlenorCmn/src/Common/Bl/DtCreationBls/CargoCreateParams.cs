@@ -3,7 +3,6 @@ namespace Priledor.Lorlenor.Cmn.Common.Bl.DtCreationBls
     using System;
     using System.Collections.Generic;
     using Dcl;
-    using Sl;
 
     /// <summary>
     /// Параметры для создания декларации в зависимости от выбранных параметров на формах.

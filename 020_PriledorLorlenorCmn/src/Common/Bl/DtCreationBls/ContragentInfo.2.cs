@@ -1,10 +1,6 @@
-using Alba.Framework.Collections;
 using Priledor.Lorlenor.Cmn.Common.AppSettings.Models;
-using Priledor.Lorlenor.Cmn.Common.ClsAuto;
 using Priledor.Lorlenor.Cmn.Common.Ead;
 using Priledor.Lorlenor.Cmn.Dcl.FrontSide;
-using Priledor.Lorlenor.Cmn.Dcl.Security;
-using Priledor.Lorlenor.Cmn.Flc;
 using System.Collections.Generic;
 using System.ComponentModel;
 

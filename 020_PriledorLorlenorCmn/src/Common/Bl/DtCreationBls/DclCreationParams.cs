@@ -1,10 +1,7 @@
 using System;
-using Priledor.Lorlenor.Cmn.Common.AppSettings.Models.SettingProvider;
-using Priledor.Lorlenor.Cmn.Common.ClsAuto;
 using Priledor.Lorlenor.Cmn.Common.Ead;
 using Priledor.Lorlenor.Cmn.Dcl.BackSide;
 using Priledor.Lorlenor.Cmn.Dcl.FrontSide;
-using Priledor.Lorlenor.Cmn.Sprav;
 
 namespace Priledor.Lorlenor.Cmn.Common.Bl.DtCreationBls
 {

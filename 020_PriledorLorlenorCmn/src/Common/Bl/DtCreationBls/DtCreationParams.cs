@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Priledor.Flc.Utils.Unity;
-using Priledor.Lorlenor.Cmn.Common.DocFoldersBls;
 
 namespace Priledor.Lorlenor.Cmn.Common.Bl.DtCreationBls
 {

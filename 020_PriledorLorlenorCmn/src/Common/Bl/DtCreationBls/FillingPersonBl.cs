@@ -5,10 +5,7 @@ using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using Priledor.Flc.Core;
 using Priledor.Lorlenor.Cmn.Common.Bl.Dcl;
-using Priledor.Lorlenor.Cmn.Common.Bl.Exceptions;
 using Priledor.Lorlenor.Cmn.Extensions;
-using DevExpress.Office;
-using Jalbevik.Shared.Dal;
 
 namespace Priledor.Lorlenor.Cmn.Common.Bl.DtCreationBls
 {

@@ -1,8 +1,6 @@
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using Priledor.Lorlenor.Cmn.Extensions;
-using DevExpress.Office;
-using DevExpress.Utils.DPI;
 
 namespace Priledor.Lorlenor.Cmn.Common.Bl.DtCreationBls
 {

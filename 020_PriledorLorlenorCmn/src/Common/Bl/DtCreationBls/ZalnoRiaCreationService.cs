@@ -1,17 +1,12 @@
 using System;
 using System.Collections.Generic;
 using Priledor.Lorlenor.Cmn.Common.Bl;
-using Priledor.Lorlenor.Cmn.Utils.Collections;
 using Priledor.Lorlenor.Cmn.Xml.Mapping;
 using System.ComponentModel;
 using System.Windows.Forms;
 using Priledor.Lorlenor.Cmn.UI.Forms.Controls.CustomClassificator;
-using Priledor.Lorlenor.Cmn.MainCache;
 using Priledor.Lorlenor.Cmn.Common.Bl.Dcl;
 using Priledor.Lorlenor.Cmn.Common.Bl.Nsi;
-using Priledor.Flc.Core.Extensions;
-using Priledor.Lorlenor.Cmn.Utils;
-using Priledor.Lorlenor.Cmn.DataSets.Dcl;
 
 namespace Priledor.Lorlenor.Cmn.Common.Bl.DtCreationBls
 {

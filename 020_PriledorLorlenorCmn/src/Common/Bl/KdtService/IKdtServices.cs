@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Priledor.Lorlenor.Cmn.Common.Bl.DSpecs;
 using Priledor.Lorlenor.Cmn.Common.Bl.Nsi;
 using Priledor.Lorlenor.Cmn.Dcl;
 using Priledor.Lorlenor.Cmn.Dcl.BackSide;

@@ -3,7 +3,6 @@ namespace Priledor.Lorlenor.Cmn.Common.Bl.Nsi
     using System;
     using System.ComponentModel;
     using Extensions;
-    using Sl;
 
     /// <summary>
     /// Бизнес-логика документа, Удостоверяющего личность

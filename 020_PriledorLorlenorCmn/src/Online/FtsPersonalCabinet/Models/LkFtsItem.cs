@@ -1,5 +1,4 @@
 using Priledor.Lorlenor.Cmn.Common;
-using Priledor.Lorlenor.Cmn.DataContracts;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -255,7 +254,7 @@ namespace Priledor.Lorlenor.Cmn.Online.FtsPersonalCabinet.Models
         /// <summary>
         /// Конец нахождения груза в СВХ
         /// </summary>
-        public DateTime? McdDateEnd => DateTo.SafelyParseToNullableDateTime("yyyy-MM-ddTHH:mm:ss");
+        public DateTime? McdDateEnd => DateTo.SafelyParseToNullableDateTime(new[] { "yyyy-MM-ddTHH:mm:ss" });
 
         /// <summary>
         /// ДатаНачала	Начало нахождения груза в СВХ
@@ -265,7 +264,7 @@ namespace Priledor.Lorlenor.Cmn.Online.FtsPersonalCabinet.Models
         /// <summary>
         /// Начало нахождения груза в СВХ
         /// </summary>
-        public DateTime? McdDateStart => DateFrom.SafelyParseToNullableDateTime("yyyy-MM-ddTHH:mm:ss");
+        public DateTime? McdDateStart => DateFrom.SafelyParseToNullableDateTime(new[] { "yyyy-MM-ddTHH:mm:ss" });
 
         /// <summary>
         /// Статус ТД или МП

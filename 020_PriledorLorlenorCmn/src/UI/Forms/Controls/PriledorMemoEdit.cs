@@ -9,7 +9,7 @@ using DevExpress.Utils;
 using DevExpress.XtraEditors;
 
 using Priledor.Lorlenor.Cmn.Common;
-using Priledor.Lorlenor.Cmn.Common.Constants.Templates;
+using static Priledor.Lorlenor.Cmn.Common.Constants.Templates;
 using Priledor.Lorlenor.Cmn.Common.RecordTemplates;
 using Priledor.Lorlenor.Cmn.Resources;
 

@@ -1,0 +1,90 @@
+using System;
+using System.Globalization;
+using System.Linq;
+using Priledor.Lorlenor.Cmn.Common;
+using Priledor.Lorlenor.Cmn.Currency;
+using Priledor.Lorlenor.Cmn.Extensions;
+using Priledor.Lorlenor.Cmn.Math;
+using Priledor.Lorlenor.Cmn.Measure;
+using Priledor.Lorlenor.Cmn.Xml.Mapping;
+using Xunit;
+
+namespace Priledor.Lorlenor.Cmn.Tests
+{
+    public class ConversionTests
+    {
+        [Fact]
+        public void Ranges_and_safe_parsing_convert_text()
+        {
+            var nums = "7-8,1-3,5".ParseCargoNumsRange().OrderBy(n => n).ToList();
+            Assert.Equal(new[] { 1, 2, 3, 5, 7, 8 }, nums);
+            Assert.Equal("1-3,5,7-8", nums.ToRangeString());
+            Assert.Equal(12.5m, "12.5".SafelyParseToDecimal(provider: CultureInfo.InvariantCulture));
+            Assert.Null("abc".SafelyParseToDecimal());
+            Assert.Equal(new DateTime(2019, 1, 31), "310119".SafelyParseToNullableDateTime(new[] { "ddMMyy" }));
+            Assert.Throws<FormatException>(() => "1-x".ParseCargoNumsRange().ToList());
+        }
+
+        [Fact]
+        public void Measure_kind_has_one_value_and_one_display_text_under_both_names()
+        {
+            Assert.Equal(MeasureKind.Kg, MeasureKind.Kilogram);
+            Assert.Equal(MeasureKind.Unit, MeasureKind.Piece);
+            Assert.Equal("Килограмм", MeasureKind.Kilogram.GetDisplayText());
+            Assert.Equal("Килограмм", MeasureKind.Kg.GetDisplayText());
+            Assert.Equal("кг", MeasureKind.Kg.GetShortText());
+        }
+
+        [Theory]
+        [InlineData("10702070/010119/0001234", true, "10702070/010119/0001234")]
+        [InlineData("10702070/010119/В000123", true, "10702070/010119/000123")]
+        [InlineData("10702070/010119/ЗВ000123", true, "10702070/010119/000123")]
+        [InlineData("10702070/010119/123", false, "10702070/010119/123")]
+        public void Registration_numbers_are_checked_and_cleaned(string regNum, bool valid, string cleaned)
+        {
+            Assert.Equal(valid, RegNumUtils.RegNumIsValid(regNum));
+            Assert.Equal(cleaned, RegNumUtils.CleanupRegNum(regNum));
+        }
+
+        [Fact]
+        public void Measured_values_convert_within_one_dimension_only()
+        {
+            var grams = new MeasuredValue(MeasureKind.Gram, 1500m);
+            Assert.Equal(1.5m, grams.ConvertTo(MeasureKind.Kilogram).Value);
+            Assert.Equal("1500г", grams.ToString());
+            Assert.False(new MeasuredValue(MeasureKind.Liter, 2m).IsConvertibleTo(MeasureKind.Kilogram));
+        }
+
+        [Fact]
+        public void Money_converts_through_the_national_amount()
+        {
+            var usd = new Money("840", 90.5m, 100m);
+            Assert.Equal(9050m, usd.NationalAmount);
+            Assert.Equal(90.5m, usd.ConvertTo("978", 100m).Amount);
+        }
+
+        [Fact]
+        public void Distributed_sum_is_rounded_and_the_remainder_reported()
+        {
+            var result = 100d.DistributeSum(new[] { 1d, 1d, 2d });
+            Assert.Equal(new[] { 25d, 25d, 50d }, result.Items.Select(i => i.ProportionValue));
+            Assert.Equal(0d, result.Remain, 6);
+
+            var thirds = 100d.DistributeSum(new[] { 1d, 1d, 1d });
+            Assert.All(thirds.Items, i => Assert.Equal(33.33d, i.ProportionValue));
+            Assert.Equal(0.01d, thirds.Remain, 6);
+            Assert.Null(1d.DistributeSum(new double[0]));
+        }
+
+        [Fact]
+        public void Mapping_functions_take_regnum_parts_and_split_text()
+        {
+            Assert.Equal("10702070", PriledorXmlFunctions.GetCustomsCodeFromRegnum("10702070/010119/0001234"));
+            Assert.Equal("2019-01-01", PriledorXmlFunctions.GetDateFromRegnum("10702070/010119/0001234"));
+            Assert.Equal("0001234", PriledorXmlFunctions.GetNumberFromRegnum("10702070/010119/0001234"));
+            Assert.Equal("b", PriledorXmlFunctions.GetStringPart("a/b/c", 2));
+            Assert.Equal(new[] { "abc", "def", "g" }, PriledorXmlFunctions.SplitString("abcdefg", 3));
+            Assert.Equal("1", PriledorXmlFunctions.BoolToInt("true"));
+        }
+    }
+}

@@ -171,7 +171,6 @@ public partial class AlbModelCustomsDocs {
     }
 #endif
     
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// This map covers only 5.14.0 to 5.14.5. For 5.15.0 and later, a lookup finds no entry, so
     /// callers must handle the miss for those releases.
@@ -185,9 +184,7 @@ public partial class AlbModelCustomsDocs {
         _ = cache.TryAdd(new System.Version(5, 14, 5), typeof(urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_11.RepresentativeContractDetailsType_233));
         return cache;
     }
-#endif
     
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// The version split here matches the presented document map: v1_4_4, v1_4_11, v1_4_13, v1_5_1,
     /// v1_5_2, v1_5_6, v1_5_8 and v1_8_1 at the same releases. When a release changes namespace,
@@ -216,9 +213,7 @@ public partial class AlbModelCustomsDocs {
         _ = cache.TryAdd(new System.Version(5, 26, 0), typeof(urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_1.SignatoryPersonIdentityDetailsType_254));
         return cache;
     }
-#endif
     
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Only two releases are mapped here, 5.14.0 and 5.14.2, and both use the v1_4_4 type. Any
     /// other release, including 5.14.3, finds no entry.
@@ -229,9 +224,7 @@ public partial class AlbModelCustomsDocs {
         _ = cache.TryAdd(new System.Version(5, 14, 2), typeof(urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_4.PowerOfAttorneyDetailsType_114));
         return cache;
     }
-#endif
     
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// This map tracks the same release-to-namespace split as the CPC presented document map. The
     /// two are separate types in each namespace, so a change to one map does not update the other.
@@ -260,5 +253,4 @@ public partial class AlbModelCustomsDocs {
         _ = cache.TryAdd(new System.Version(5, 26, 0), typeof(urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_1.PresentedDocDetailsType_180));
         return cache;
     }
-#endif
 }

@@ -42,7 +42,6 @@ public partial class LorvaVelCustomsDocs
 	}
 #endif
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// Same key set as the presented-document table above, but each version points to its simple
 	/// presented-document type from the matching model namespace; keep the two tables in step when
@@ -71,7 +70,6 @@ public partial class LorvaVelCustomsDocs
 		res.TryAdd(new Version(5, 26, 0), typeof(urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_1.SimplePresentedDocDetailsType_108));
 		return res;
 	}
-#endif
 
 #if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>

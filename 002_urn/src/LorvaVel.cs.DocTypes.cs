@@ -207,7 +207,6 @@ public partial class LorvaVelCustomsDocs
         return result;
     }
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds the map for presented document details. Unlike the other maps in this file, the class
     /// taken from the urn.LORDEMEX namespaces varies by version, so documents of different versions
@@ -235,7 +234,6 @@ public partial class LorvaVelCustomsDocs
 
         return result;
     }
-#endif
 
     /// <summary>
     /// Builds the map for excise amount reports. All seven versions resolve to one class.

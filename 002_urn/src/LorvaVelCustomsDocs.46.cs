@@ -253,7 +253,6 @@ public partial class LorvaVelCustomsDocs
     }
 #endif
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Unlike the other tables, this one maps format versions to power-of-attorney types from
     /// several namespaces. Each format version is tied to the version of the complex data objects
@@ -287,5 +286,4 @@ public partial class LorvaVelCustomsDocs
         cache.TryAdd(new Version(5, 26, 0), typeof(urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_1.PowerOfAttorneyDetailsType_106));
         return cache;
     }
-#endif
 }

@@ -330,7 +330,6 @@ public partial class LorvaVelCustomsDocs {
     }
 #endif
     
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// The type comes from a shared complex-data namespace rather than a document-specific one. It
     /// is still keyed by the same exchange versions as the other documents.
@@ -344,7 +343,6 @@ public partial class LorvaVelCustomsDocs {
         dicECDPresentedDocDetails.TryAdd(new System.Version(5, 26, 0), typeof(urn.LORDEMEX.M.CA.ComplexDataObjects_v1_9_3.ECDPresentedDocDetailsType_240));
         return dicECDPresentedDocDetails;
     }
-#endif
     
     private static System.Collections.Concurrent.ConcurrentDictionary<System.Version, System.Type> GetDocTypeCacheLongProcConclNotImpIdentify()
     {

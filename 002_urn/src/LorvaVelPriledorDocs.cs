@@ -31,19 +31,15 @@ public class LorvaVelPriledorDocs
 		return typeof(ACTINSP_TABLE_208);
 	}
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	private static Type GetDocTypeCacheActLiquidation()
 	{
 		return typeof(ActLiquidation_TABLE_74);
 	}
-#endif
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	private static Type GetDocTypeCacheAIRPASSLIST()
 	{
 		return typeof(AIRPASSLIST_TABLE_1);
 	}
-#endif
 
 #if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	private static Type GetDocTypeCacheAIRSHOPWB()
@@ -115,43 +111,35 @@ public class LorvaVelPriledorDocs
 	}
 #endif
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	private static Type GetDocTypeCacheCARGOMANIFEST()
 	{
 		return typeof(CARGOMANIFEST_TABLE_242);
 	}
-#endif
 
 	private static Type GetDocTypeCacheCashMemorandum()
 	{
 		return typeof(CashMemorandum_TABLE_130);
 	}
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	private static Type GetDocTypeCacheCashReturn()
 	{
 		return typeof(CashReturn_TABLE_100);
 	}
-#endif
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	private static Type GetDocTypeCacheCHARGEOFFLETTER()
 	{
 		return typeof(CHARGEOFFLETTER_TABLE_165);
 	}
-#endif
 
 	private static Type GetDocTypeCacheCMR()
 	{
 		return typeof(CMR_TABLE_12);
 	}
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	private static Type GetDocTypeCacheCOMMINVOICE()
 	{
 		return typeof(COMMINVOICE_TABLE_25);
 	}
-#endif
 
 	private static Type GetDocTypeCacheCONOSAMENT()
 	{
@@ -188,45 +176,35 @@ public class LorvaVelPriledorDocs
 		return typeof(CUSTREGSERTIF_TABLE_7);
 	}
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	private static Type GetDocTypeCacheCUTIRCARNET()
 	{
 		return typeof(CUTIRCARNET_TABLE_57);
 	}
-#endif
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	private static Type GetDocTypeCacheDeclChangeRequest()
 	{
 		return typeof(DeclChangeRequest_TABLE_126);
 	}
-#endif
 
 	private static Type GetDocTypeCacheDECLCNF()
 	{
 		return typeof(DECLCNF_TABLE_133);
 	}
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	private static Type GetDocTypeCacheDeclDT()
 	{
 		return typeof(DeclDT_TABLE_124);
 	}
-#endif
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	private static Type GetDocTypeCacheDECLTC()
 	{
 		return typeof(DECLTC_TABLE_196);
 	}
-#endif
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	private static Type GetDocTypeCacheDeclTransit()
 	{
 		return typeof(DeclTransit_TABLE_10);
 	}
-#endif
 
 	private static Type GetDocTypeCacheDO1()
 	{
@@ -323,38 +301,30 @@ public class LorvaVelPriledorDocs
 		return typeof(InqInoTreatment_TABLE_149);
 	}
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	private static Type GetDocTypeCacheINVOICE()
 	{
 		return typeof(INVOICE_TABLE_103);
 	}
-#endif
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	private static Type GetDocTypeCacheJPRSERTIF()
 	{
 		return typeof(JPRSERTIF_TABLE_21);
 	}
-#endif
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	private static Type GetDocTypeCacheNotification130()
 	{
 		return typeof(Notification130_TABLE_242);
 	}
-#endif
 
 	private static Type GetDocTypeCacheNPRSERTIF()
 	{
 		return typeof(NPRSERTIF_TABLE_39);
 	}
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	private static Type GetDocTypeCacheOSAGO()
 	{
 		return typeof(OSAGO_TABLE_147);
 	}
-#endif
 
 #if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	private static Type GetDocTypeCachePACKINGLIST()
@@ -478,12 +448,10 @@ public class LorvaVelPriledorDocs
 		return typeof(QUALIFSERTIF_TABLE_37);
 	}
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	private static Type GetDocTypeCacheRecycling()
 	{
 		return typeof(Recycling_TABLE_27);
 	}
-#endif
 
 	private static Type GetDocTypeCacheRESIDENTOEZSERTIF()
 	{
@@ -533,31 +501,25 @@ public class LorvaVelPriledorDocs
 		return typeof(SERTIFST1_TABLE_107);
 	}
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	private static Type GetDocTypeCacheSERTIFST2()
 	{
 		return typeof(SERTIFST2_TABLE_2);
 	}
-#endif
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	private static Type GetDocTypeCacheSERTIFST3()
 	{
 		return typeof(SERTIFST3_TABLE_150);
 	}
-#endif
 
 	private static Type GetDocTypeCacheSERVICEINVOICE()
 	{
 		return typeof(SERVICEINVOICE_TABLE_195);
 	}
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	private static Type GetDocTypeCacheSHIPPINGMANIFEST()
 	{
 		return typeof(SHIPPINGMANIFEST_TABLE_10);
 	}
-#endif
 
 	private static Type GetDocTypeCacheSPECIFICATION()
 	{
@@ -579,12 +541,10 @@ public class LorvaVelPriledorDocs
 		return typeof(TAXRSERTIFFL_TABLE_235);
 	}
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	private static Type GetDocTypeCacheTIRCARNET()
 	{
 		return typeof(TIRCARNET_TABLE_168);
 	}
-#endif
 
 	private static Type GetDocTypeCacheTransmissionList()
 	{
@@ -666,12 +626,10 @@ public class LorvaVelPriledorDocs
 		return typeof(SertifCulture_TABLE_230);
 	}
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	private static Type GetDocTypeCacheWoodProtocol()
 	{
 		return typeof(WoodProtocol_TABLE_243);
 	}
-#endif
 
 #if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	private static Type GetDocTypeCacheWoodSpecification()
@@ -680,7 +638,6 @@ public class LorvaVelPriledorDocs
 	}
 #endif
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// The account statement kind appears twice under different method names, AccountInfo and
 	/// OrgAccountsSrt, and each maps to its own class.
@@ -689,5 +646,4 @@ public class LorvaVelPriledorDocs
 	{
 		return typeof(OrgAccountsSrt_TABLE_168);
 	}
-#endif
 }

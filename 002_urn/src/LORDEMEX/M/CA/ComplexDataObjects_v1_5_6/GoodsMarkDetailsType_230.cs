@@ -172,7 +172,7 @@ using urn.LORDEMEX.M.CA.SimpleDataObjects_v1_5_6;
 		[global::System.ComponentModel.Description(@"кодовое обозначение технологической или таможенной операции")]
 		[global::LorvaVel.WelvavioMinLength(1)]
 		[global::LorvaVel.WelvavioMaxLength(5)]
-		[global::LorvaVel.WelvavioProperty("5.20.0", @"casdo", @"CustomsOperationCode", @"urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.6", @false, 1, @global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement, @"String")]
+		[global::LorvaVel.WelvavioProperty("5.20.0", @"casdo", @"CustomsOperationCode", @"urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.6", false, 1, global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement, @"String")]
 		public string CustomsOperationCode {
 
 			// All accessors simply store and return the field, with no validation or copying. The
@@ -192,7 +192,7 @@ using urn.LORDEMEX.M.CA.SimpleDataObjects_v1_5_6;
 		[global::System.ComponentModel.Description(@"Кодовое обозначение отметки таможенного органа")]
 		[global::LorvaVel.WelvavioMinLength(1)]
 		[global::LorvaVel.WelvavioMaxLength(10)]
-		[global::LorvaVel.WelvavioProperty("5.20.0", @"casdo", @"CustomsMarkCode", @"urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.6", @false, 2, @global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement, @"String")]
+		[global::LorvaVel.WelvavioProperty("5.20.0", @"casdo", @"CustomsMarkCode", @"urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.6", false, 2, global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement, @"String")]
 		public string CustomsMarkCode {
 
 			get {
@@ -208,7 +208,7 @@ using urn.LORDEMEX.M.CA.SimpleDataObjects_v1_5_6;
 		/// <para>Дата и время проставления служебной отметки</para>
 		/// </summary>
 		[global::System.ComponentModel.Description(@"Дата и время проставления служебной отметки")]
-		[global::LorvaVel.WelvavioProperty("5.20.0", @"csdo", @"EventDateTime", @"urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", @false, 3, @global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement, @"DateTime")]
+		[global::LorvaVel.WelvavioProperty("5.20.0", @"csdo", @"EventDateTime", @"urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", false, 3, global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement, @"DateTime")]
 		public string EventDateTime {
 
 			get {
@@ -226,7 +226,7 @@ using urn.LORDEMEX.M.CA.SimpleDataObjects_v1_5_6;
 		[global::System.ComponentModel.Description(@"Текст служебной отметки")]
 		[global::LorvaVel.WelvavioMinLength(1)]
 		[global::LorvaVel.WelvavioMaxLength(4000)]
-		[global::LorvaVel.WelvavioProperty("5.20.0", @"csdo", @"DescriptionText", @"urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", @false, 4, @global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement, @"String[]")]
+		[global::LorvaVel.WelvavioProperty("5.20.0", @"csdo", @"DescriptionText", @"urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", false, 4, global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement, @"String[]")]
 		public string[] DescriptionText {
 
 			get {
@@ -243,7 +243,7 @@ using urn.LORDEMEX.M.CA.SimpleDataObjects_v1_5_6;
 		/// </summary>
 		[global::System.ComponentModel.Description(@"Кодовое обозначение основания продления срока выпуска товаров")]
 		[global::System.ComponentModel.DataAnnotations.StringLength(2)]
-		[global::LorvaVel.WelvavioProperty("5.20.0", @"casdo", @"ReleaseProlongationCode", @"urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.6", @false, 5, @global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement, @"String")]
+		[global::LorvaVel.WelvavioProperty("5.20.0", @"casdo", @"ReleaseProlongationCode", @"urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.6", false, 5, global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement, @"String")]
 		public string ReleaseProlongationCode {
 
 			get {
@@ -259,7 +259,7 @@ using urn.LORDEMEX.M.CA.SimpleDataObjects_v1_5_6;
 		/// <para>Регистрационный номер документа, подтверждающего проведение таможенного досмотра (таможенного осмотра) товаров</para>
 		/// </summary>
 		[global::System.ComponentModel.Description(@"Регистрационный номер документа, подтверждающего проведение таможенного досмотра (таможенного осмотра) товаров")]
-		[global::LorvaVel.WelvavioProperty("5.20.0", @"cacdo", @"ActInspectionDocIdDetails", @"urn:LORDEMEX:M:CA:ComplexDataObjects:v1.5.6", @false, 6, @global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement)]
+		[global::LorvaVel.WelvavioProperty("5.20.0", @"cacdo", @"ActInspectionDocIdDetails", @"urn:LORDEMEX:M:CA:ComplexDataObjects:v1.5.6", false, 6, global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement)]
 		public InspectionDocIdDetailsType_190 ActInspectionDocIdDetails {
 
 			get {
@@ -275,7 +275,7 @@ using urn.LORDEMEX.M.CA.SimpleDataObjects_v1_5_6;
 		/// <para>регистрационный номер таможенной декларации</para>
 		/// </summary>
 		[global::System.ComponentModel.Description(@"регистрационный номер таможенной декларации")]
-		[global::LorvaVel.WelvavioProperty("5.20.0", @"cacdo", @"CustomsDocIdDetails", @"urn:LORDEMEX:M:CA:ComplexDataObjects:v1.5.6", @false, 7, @global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement)]
+		[global::LorvaVel.WelvavioProperty("5.20.0", @"cacdo", @"CustomsDocIdDetails", @"urn:LORDEMEX:M:CA:ComplexDataObjects:v1.5.6", false, 7, global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement)]
 		public CustomsDocumentIdWOrdinalDetailsType_238 CustomsDocIdDetails {
 
 			get {
@@ -293,7 +293,7 @@ using urn.LORDEMEX.M.CA.SimpleDataObjects_v1_5_6;
 		[global::System.ComponentModel.Description(@"Номер графы таможенной декларации")]
 		[global::LorvaVel.WelvavioMinLength(1)]
 		[global::LorvaVel.WelvavioMaxLength(4)]
-		[global::LorvaVel.WelvavioProperty("5.20.0", @"casdo", @"DocumentBoxId", @"urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.6", @false, 8, @global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement, @"String[]")]
+		[global::LorvaVel.WelvavioProperty("5.20.0", @"casdo", @"DocumentBoxId", @"urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.6", false, 8, global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement, @"String[]")]
 		public string[] DocumentBoxId {
 
 			get {
@@ -309,7 +309,7 @@ using urn.LORDEMEX.M.CA.SimpleDataObjects_v1_5_6;
 		/// <para>дата</para>
 		/// </summary>
 		[global::System.ComponentModel.Description(@"дата")]
-		[global::LorvaVel.WelvavioProperty("5.20.0", @"csdo", @"EventDate", @"urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", @false, 9, @global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement, @"DateTime")]
+		[global::LorvaVel.WelvavioProperty("5.20.0", @"csdo", @"EventDate", @"urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", false, 9, global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement, @"DateTime")]
 		public string EventDate {
 
 			get {
@@ -325,7 +325,7 @@ using urn.LORDEMEX.M.CA.SimpleDataObjects_v1_5_6;
 		/// <para>Сведения о документе</para>
 		/// </summary>
 		[global::System.ComponentModel.Description(@"Сведения о документе")]
-		[global::LorvaVel.WelvavioProperty("5.20.0", @"ccdo", @"DocV4Details", @"urn:LORDEMEX:M:ComplexDataObjects:v0.4.11", @false, 10, @global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement)]
+		[global::LorvaVel.WelvavioProperty("5.20.0", @"ccdo", @"DocV4Details", @"urn:LORDEMEX:M:ComplexDataObjects:v0.4.11", false, 10, global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement)]
 		public DocDetailsV4Type_185 DocV4Details {
 
 			get {
@@ -341,7 +341,7 @@ using urn.LORDEMEX.M.CA.SimpleDataObjects_v1_5_6;
 		/// <para>Дата начала срока</para>
 		/// </summary>
 		[global::System.ComponentModel.Description(@"Дата начала срока")]
-		[global::LorvaVel.WelvavioProperty("5.20.0", @"csdo", @"StartDate", @"urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", @false, 11, @global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement, @"DateTime")]
+		[global::LorvaVel.WelvavioProperty("5.20.0", @"csdo", @"StartDate", @"urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", false, 11, global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement, @"DateTime")]
 		public string StartDate {
 
 			get {
@@ -357,7 +357,7 @@ using urn.LORDEMEX.M.CA.SimpleDataObjects_v1_5_6;
 		/// <para>Дата окончания срока</para>
 		/// </summary>
 		[global::System.ComponentModel.Description(@"Дата окончания срока")]
-		[global::LorvaVel.WelvavioProperty("5.20.0", @"csdo", @"EndDate", @"urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", @false, 12, @global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement, @"DateTime")]
+		[global::LorvaVel.WelvavioProperty("5.20.0", @"csdo", @"EndDate", @"urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", false, 12, global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement, @"DateTime")]
 		public string EndDate {
 
 			get {
@@ -373,7 +373,7 @@ using urn.LORDEMEX.M.CA.SimpleDataObjects_v1_5_6;
 		/// <para>Кодовое обозначение вида налогов, сборов или иного платежа</para>
 		/// </summary>
 		[global::System.ComponentModel.Description(@"Кодовое обозначение вида налогов, сборов или иного платежа")]
-		[global::LorvaVel.WelvavioProperty("5.20.0", @"casdo", @"CustomsTaxModeCode", @"urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.6", @false, 13, @global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement)]
+		[global::LorvaVel.WelvavioProperty("5.20.0", @"casdo", @"CustomsTaxModeCode", @"urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.6", false, 13, global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement)]
 		public CustomsTaxModeCodeType_130 CustomsTaxModeCode {
 
 			get {
@@ -389,7 +389,7 @@ using urn.LORDEMEX.M.CA.SimpleDataObjects_v1_5_6;
 		/// <para>Сумма</para>
 		/// </summary>
 		[global::System.ComponentModel.Description(@"Сумма")]
-		[global::LorvaVel.WelvavioProperty("5.20.0", @"casdo", @"CAPaymentNAmount", @"urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.6", @false, 14, @global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement)]
+		[global::LorvaVel.WelvavioProperty("5.20.0", @"casdo", @"CAPaymentNAmount", @"urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.6", false, 14, global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement)]
 		public PaymentAmountWithNCurrencyType_37 CAPaymentNAmount {
 
 			get {
@@ -405,7 +405,7 @@ using urn.LORDEMEX.M.CA.SimpleDataObjects_v1_5_6;
 		/// <para>Сведения о предоставленном (принятом таможенным органом) обеспечении исполнения обязанности по уплате таможенных и иных платежей, которые могут быть дополнительно начислены</para>
 		/// </summary>
 		[global::System.ComponentModel.Description(@"Сведения о предоставленном (принятом таможенным органом) обеспечении исполнения обязанности по уплате таможенных и иных платежей, которые могут быть дополнительно начислены")]
-		[global::LorvaVel.WelvavioProperty("5.20.0", @"cacdo", @"PermitGuaranteeDetails", @"urn:LORDEMEX:M:CA:ComplexDataObjects:v1.5.6", @false, 15, @global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement)]
+		[global::LorvaVel.WelvavioProperty("5.20.0", @"cacdo", @"PermitGuaranteeDetails", @"urn:LORDEMEX:M:CA:ComplexDataObjects:v1.5.6", false, 15, global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement)]
 		public PermitGuaranteeDetailsType_141 PermitGuaranteeDetails {
 
 			get {
@@ -421,7 +421,7 @@ using urn.LORDEMEX.M.CA.SimpleDataObjects_v1_5_6;
 		/// <para>Сведения о субъекте</para>
 		/// </summary>
 		[global::System.ComponentModel.Description(@"Сведения о субъекте")]
-		[global::LorvaVel.WelvavioProperty("5.20.0", @"cacdo", @"CASubjectBaseDetails", @"urn:LORDEMEX:M:CA:ComplexDataObjects:v1.5.6", @false, 16, @global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement)]
+		[global::LorvaVel.WelvavioProperty("5.20.0", @"cacdo", @"CASubjectBaseDetails", @"urn:LORDEMEX:M:CA:ComplexDataObjects:v1.5.6", false, 16, global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement)]
 		public CASubjectBaseDetailsType_6 CASubjectBaseDetails {
 
 			get {
@@ -437,7 +437,7 @@ using urn.LORDEMEX.M.CA.SimpleDataObjects_v1_5_6;
 		/// <para>Продолжительность, на которую продлен срок переработки товаров</para>
 		/// </summary>
 		[global::System.ComponentModel.Description(@"Продолжительность, на которую продлен срок переработки товаров")]
-		[global::LorvaVel.WelvavioProperty("5.20.0", @"casdo", @"PeriodDuration", @"urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.6", @false, 17, @global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement, @"TimeSpan")]
+		[global::LorvaVel.WelvavioProperty("5.20.0", @"casdo", @"PeriodDuration", @"urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.6", false, 17, global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement, @"TimeSpan")]
 		public string PeriodDuration {
 
 			get {
@@ -453,7 +453,7 @@ using urn.LORDEMEX.M.CA.SimpleDataObjects_v1_5_6;
 		/// <para>Общий срок переработки товаров</para>
 		/// </summary>
 		[global::System.ComponentModel.Description(@"Общий срок переработки товаров")]
-		[global::LorvaVel.WelvavioProperty("5.20.0", @"casdo", @"ProcessingDuration", @"urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.6", @false, 18, @global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement, @"TimeSpan")]
+		[global::LorvaVel.WelvavioProperty("5.20.0", @"casdo", @"ProcessingDuration", @"urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.6", false, 18, global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement, @"TimeSpan")]
 		public string ProcessingDuration {
 
 			get {
@@ -471,7 +471,7 @@ using urn.LORDEMEX.M.CA.SimpleDataObjects_v1_5_6;
 		[global::System.ComponentModel.Description(@"Сведения о месте вывоза товаров")]
 		[global::LorvaVel.WelvavioMinLength(1)]
 		[global::LorvaVel.WelvavioMaxLength(120)]
-		[global::LorvaVel.WelvavioProperty("5.20.0", @"casdo", @"PlaceName", @"urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.6", @false, 19, @global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement, @"String")]
+		[global::LorvaVel.WelvavioProperty("5.20.0", @"casdo", @"PlaceName", @"urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.6", false, 19, global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement, @"String")]
 		public string PlaceName {
 
 			get {
@@ -487,7 +487,7 @@ using urn.LORDEMEX.M.CA.SimpleDataObjects_v1_5_6;
 		/// <para>Сведения о средствах таможенной идентификации</para>
 		/// </summary>
 		[global::System.ComponentModel.Description(@"Сведения о средствах таможенной идентификации")]
-		[global::LorvaVel.WelvavioProperty("5.20.0", @"cacdo", @"SealDetails", @"urn:LORDEMEX:M:CA:ComplexDataObjects:v1.5.6", @false, 20, @global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement)]
+		[global::LorvaVel.WelvavioProperty("5.20.0", @"cacdo", @"SealDetails", @"urn:LORDEMEX:M:CA:ComplexDataObjects:v1.5.6", false, 20, global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement)]
 		public SealDetailsType_180[] SealDetails {
 
 			get {
@@ -503,7 +503,7 @@ using urn.LORDEMEX.M.CA.SimpleDataObjects_v1_5_6;
 		/// <para>Код предыдущего решения, принятого таможенным органом</para>
 		/// </summary>
 		[global::System.ComponentModel.Description(@"Код предыдущего решения, принятого таможенным органом")]
-		[global::LorvaVel.WelvavioProperty("5.20.0", @"casdo", @"CustomsDecisionModeCode", @"urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.6", @false, 21, @global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement)]
+		[global::LorvaVel.WelvavioProperty("5.20.0", @"casdo", @"CustomsDecisionModeCode", @"urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.6", false, 21, global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement)]
 		public urn.LORDEMEX.M.CA.SimpleDataObjects_v1_5_6.CustomsDecisionCodeType_50 CustomsDecisionModeCode {
 
 			get {
@@ -519,7 +519,7 @@ using urn.LORDEMEX.M.CA.SimpleDataObjects_v1_5_6;
 		/// <para>Сведения о должностном лице таможенного органа</para>
 		/// </summary>
 		[global::System.ComponentModel.Description(@"Сведения о должностном лице таможенного органа")]
-		[global::LorvaVel.WelvavioProperty("5.20.0", @"cacdo", @"CustomsPersonDetails", @"urn:LORDEMEX:M:CA:ComplexDataObjects:v1.5.6", @false, 22, @global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement)]
+		[global::LorvaVel.WelvavioProperty("5.20.0", @"cacdo", @"CustomsPersonDetails", @"urn:LORDEMEX:M:CA:ComplexDataObjects:v1.5.6", false, 22, global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement)]
 		public CustomsPersonDetailsType_215 CustomsPersonDetails {
 
 			get {
@@ -536,7 +536,7 @@ using urn.LORDEMEX.M.CA.SimpleDataObjects_v1_5_6;
 		/// </summary>
 		[global::System.ComponentModel.Description(@"Порядковый номер товара")]
 		[global::LorvaVel.WelvavioTotalDigitsFacet(3)]
-		[global::LorvaVel.WelvavioProperty("5.20.0", @"casdo", @"ConsignmentItemOrdinal", @"urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.6", @false, 23, @global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement, @"Decimal")]
+		[global::LorvaVel.WelvavioProperty("5.20.0", @"casdo", @"ConsignmentItemOrdinal", @"urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.6", false, 23, global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement, @"Decimal")]
 		public string ConsignmentItemOrdinal {
 
 			get {
@@ -553,7 +553,7 @@ using urn.LORDEMEX.M.CA.SimpleDataObjects_v1_5_6;
 		/// </summary>
 		[global::System.ComponentModel.Description(@"Кодовое обозначение решения по таможенной стоимости")]
 		[global::System.ComponentModel.DataAnnotations.StringLength(1)]
-		[global::LorvaVel.WelvavioProperty("5.20.0", @"casdo", @"CustomsValueDecisionCode", @"urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.6", @false, 24, @global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement, @"String")]
+		[global::LorvaVel.WelvavioProperty("5.20.0", @"casdo", @"CustomsValueDecisionCode", @"urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.6", false, 24, global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement, @"String")]
 		public string CustomsValueDecisionCode {
 
 			get {
@@ -569,7 +569,7 @@ using urn.LORDEMEX.M.CA.SimpleDataObjects_v1_5_6;
 		/// <para>Количество товара</para>
 		/// </summary>
 		[global::System.ComponentModel.Description(@"Количество товара")]
-		[global::LorvaVel.WelvavioProperty("5.20.0", @"cacdo", @"GoodsMeasureDetails", @"urn:LORDEMEX:M:CA:ComplexDataObjects:v1.5.6", @false, 25, @global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement)]
+		[global::LorvaVel.WelvavioProperty("5.20.0", @"cacdo", @"GoodsMeasureDetails", @"urn:LORDEMEX:M:CA:ComplexDataObjects:v1.5.6", false, 25, global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement)]
 		public GoodsMeasureDetailsType_221 GoodsMeasureDetails {
 
 			get {
@@ -586,7 +586,7 @@ using urn.LORDEMEX.M.CA.SimpleDataObjects_v1_5_6;
 		/// </summary>
 		[global::System.ComponentModel.Description(@"Кодовое обозначение решения о предоставлении тарифных преференций")]
 		[global::System.ComponentModel.DataAnnotations.StringLength(1)]
-		[global::LorvaVel.WelvavioProperty("5.20.0", @"casdo", @"PreferenceDecisionCode", @"urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.6", @false, 26, @global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement, @"String")]
+		[global::LorvaVel.WelvavioProperty("5.20.0", @"casdo", @"PreferenceDecisionCode", @"urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.6", false, 26, global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement, @"String")]
 		public string PreferenceDecisionCode {
 
 			get {
@@ -603,7 +603,7 @@ using urn.LORDEMEX.M.CA.SimpleDataObjects_v1_5_6;
 		/// </summary>
 		[global::System.ComponentModel.Description(@"Кодовое обозначение решения по стране происхождения товара")]
 		[global::System.ComponentModel.DataAnnotations.StringLength(1)]
-		[global::LorvaVel.WelvavioProperty("5.20.0", @"casdo", @"OriginDecisionCode", @"urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.6", @false, 27, @global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement, @"String")]
+		[global::LorvaVel.WelvavioProperty("5.20.0", @"casdo", @"OriginDecisionCode", @"urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.6", false, 27, global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement, @"String")]
 		public string OriginDecisionCode {
 
 			get {

@@ -74,7 +74,7 @@ using urn.LORDEMEX.M.CA.SimpleDataObjects_v1_5_6;
 		/// </summary>
 		[global::System.ComponentModel.Description(@"Порядковый номер товара")]
 		[global::LorvaVel.WelvavioTotalDigitsFacet(3)]
-		[global::LorvaVel.WelvavioProperty("5.20.0", @"casdo", @"ConsignmentItemOrdinal", @"urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.6", @false, 1, @global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement, @"Decimal")]
+		[global::LorvaVel.WelvavioProperty("5.20.0", @"casdo", @"ConsignmentItemOrdinal", @"urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.6", false, 1, global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement, @"Decimal")]
 		public string ConsignmentItemOrdinal {
 
 			get {
@@ -91,7 +91,7 @@ using urn.LORDEMEX.M.CA.SimpleDataObjects_v1_5_6;
 		/// </summary>
 		[global::System.ComponentModel.Description("Кодовое обозначение товара в соответствии с ТН\u00A0ВЭД\u00A0ЕАЭС")]
 		[global::System.ComponentModel.DataAnnotations.RegularExpression(@"\d{2}|\d{4}|\d{6}|\d{8,10}")]
-		[global::LorvaVel.WelvavioProperty("5.20.0", @"csdo", @"CommodityCode", @"urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", @false, 2, @global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement, @"String")]
+		[global::LorvaVel.WelvavioProperty("5.20.0", @"csdo", @"CommodityCode", @"urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", false, 2, global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement, @"String")]
 		public string CommodityCode {
 
 			get {
@@ -109,7 +109,7 @@ using urn.LORDEMEX.M.CA.SimpleDataObjects_v1_5_6;
 		[global::System.ComponentModel.Description(@"описание товара, включая коммерческое, фирменное или иное традиционное наименование товара")]
 		[global::LorvaVel.WelvavioMinLength(1)]
 		[global::LorvaVel.WelvavioMaxLength(250)]
-		[global::LorvaVel.WelvavioProperty("5.20.0", @"casdo", @"GoodsDescriptionText", @"urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.6", @false, 3, @global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement, @"String[]")]
+		[global::LorvaVel.WelvavioProperty("5.20.0", @"casdo", @"GoodsDescriptionText", @"urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.6", false, 3, global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement, @"String[]")]
 		public string[] GoodsDescriptionText {
 
 			get {
@@ -125,7 +125,7 @@ using urn.LORDEMEX.M.CA.SimpleDataObjects_v1_5_6;
 		/// <para>Вес товара, брутто</para>
 		/// </summary>
 		[global::System.ComponentModel.Description(@"Вес товара, брутто")]
-		[global::LorvaVel.WelvavioProperty("5.20.0", @"csdo", @"UnifiedGrossMassMeasure", @"urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", @false, 4, @global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement)]
+		[global::LorvaVel.WelvavioProperty("5.20.0", @"csdo", @"UnifiedGrossMassMeasure", @"urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", false, 4, global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement)]
 		public UnifiedPhysicalMeasureType_15 UnifiedGrossMassMeasure {
 
 			get {
@@ -141,7 +141,7 @@ using urn.LORDEMEX.M.CA.SimpleDataObjects_v1_5_6;
 		/// <para>Вес товара, нетто</para>
 		/// </summary>
 		[global::System.ComponentModel.Description(@"Вес товара, нетто")]
-		[global::LorvaVel.WelvavioProperty("5.20.0", @"csdo", @"UnifiedNetMassMeasure", @"urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", @false, 5, @global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement)]
+		[global::LorvaVel.WelvavioProperty("5.20.0", @"csdo", @"UnifiedNetMassMeasure", @"urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", false, 5, global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement)]
 		public UnifiedPhysicalMeasureType_15 UnifiedNetMassMeasure {
 
 			get {
@@ -157,7 +157,7 @@ using urn.LORDEMEX.M.CA.SimpleDataObjects_v1_5_6;
 		/// <para>Количество товара с указанием дополнительной единицы измерения </para>
 		/// </summary>
 		[global::System.ComponentModel.Description(@"Количество товара с указанием дополнительной единицы измерения")]
-		[global::LorvaVel.WelvavioProperty("5.20.0", @"cacdo", @"GoodsMeasureDetails", @"urn:LORDEMEX:M:CA:ComplexDataObjects:v1.5.6", @false, 6, @global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement)]
+		[global::LorvaVel.WelvavioProperty("5.20.0", @"cacdo", @"GoodsMeasureDetails", @"urn:LORDEMEX:M:CA:ComplexDataObjects:v1.5.6", false, 6, global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement)]
 		public GoodsMeasureDetailsType_221 GoodsMeasureDetails {
 
 			get {
@@ -173,7 +173,7 @@ using urn.LORDEMEX.M.CA.SimpleDataObjects_v1_5_6;
 		/// <para>Общая стоимость товара (услуги), выраженная в денежной сумме</para>
 		/// </summary>
 		[global::System.ComponentModel.Description(@"Общая стоимость товара (услуги), выраженная в денежной сумме")]
-		[global::LorvaVel.WelvavioProperty("5.20.0", @"csdo", @"ProductCostAmount", @"urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", @false, 7, @global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement)]
+		[global::LorvaVel.WelvavioProperty("5.20.0", @"csdo", @"ProductCostAmount", @"urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", false, 7, global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement)]
 		public AccountingAmountType_51 ProductCostAmount {
 
 			get {
@@ -189,7 +189,7 @@ using urn.LORDEMEX.M.CA.SimpleDataObjects_v1_5_6;
 		/// <para>Реквизиты контракта</para>
 		/// </summary>
 		[global::System.ComponentModel.Description(@"Реквизиты контракта")]
-		[global::LorvaVel.WelvavioProperty("5.20.0", @"cacdo", @"GeneralContractDetails", @"urn:LORDEMEX:M:CA:ComplexDataObjects:v1.5.6", @false, 8, @global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement)]
+		[global::LorvaVel.WelvavioProperty("5.20.0", @"cacdo", @"GeneralContractDetails", @"urn:LORDEMEX:M:CA:ComplexDataObjects:v1.5.6", false, 8, global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement)]
 		public CADocBaseType_228 GeneralContractDetails {
 
 			get {
@@ -205,7 +205,7 @@ using urn.LORDEMEX.M.CA.SimpleDataObjects_v1_5_6;
 		/// <para>Сведения о спецификации </para>
 		/// </summary>
 		[global::System.ComponentModel.Description(@"Сведения о спецификации")]
-		[global::LorvaVel.WelvavioProperty("5.20.0", @"cacdo", @"SpecificationDetails", @"urn:LORDEMEX:M:CA:ComplexDataObjects:v1.5.6", @false, 9, @global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement)]
+		[global::LorvaVel.WelvavioProperty("5.20.0", @"cacdo", @"SpecificationDetails", @"urn:LORDEMEX:M:CA:ComplexDataObjects:v1.5.6", false, 9, global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement)]
 		public CADocBaseType_228 SpecificationDetails {
 
 			get {

@@ -48,7 +48,7 @@ using urn.LORDEMEX.M.CA.SimpleDataObjects_v1_5_6;
 		/// <para>Код решения, принятого таможенным органом</para>
 		/// </summary>
 		[global::System.ComponentModel.Description(@"Код решения, принятого таможенным органом")]
-		[global::LorvaVel.WelvavioProperty("5.20.0", @"casdo", @"CustomsDecisionModeCode", @"urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.6", @false, 1, @global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement)]
+		[global::LorvaVel.WelvavioProperty("5.20.0", @"casdo", @"CustomsDecisionModeCode", @"urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.6", false, 1, global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement)]
 		public urn.LORDEMEX.M.CA.SimpleDataObjects_v1_5_6.CustomsDecisionCodeType_50 CustomsDecisionModeCode {
 
 			get {
@@ -66,7 +66,7 @@ using urn.LORDEMEX.M.CA.SimpleDataObjects_v1_5_6;
 		[global::System.ComponentModel.Description(@"Описание решения")]
 		[global::LorvaVel.WelvavioMinLength(1)]
 		[global::LorvaVel.WelvavioMaxLength(4000)]
-		[global::LorvaVel.WelvavioProperty("5.20.0", @"csdo", @"DescriptionText", @"urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", @false, 2, @global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement, @"String")]
+		[global::LorvaVel.WelvavioProperty("5.20.0", @"csdo", @"DescriptionText", @"urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", false, 2, global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement, @"String")]
 		public string DescriptionText {
 
 			get {
@@ -82,7 +82,7 @@ using urn.LORDEMEX.M.CA.SimpleDataObjects_v1_5_6;
 		/// <para>Регистрационный номер выпуска товаров</para>
 		/// </summary>
 		[global::System.ComponentModel.Description(@"Регистрационный номер выпуска товаров")]
-		[global::LorvaVel.WelvavioProperty("5.20.0", @"cacdo", @"ReleaseIdDetails", @"urn:LORDEMEX:M:CA:ComplexDataObjects:v1.5.6", @false, 3, @global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement)]
+		[global::LorvaVel.WelvavioProperty("5.20.0", @"cacdo", @"ReleaseIdDetails", @"urn:LORDEMEX:M:CA:ComplexDataObjects:v1.5.6", false, 3, global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement)]
 		public ReleaseIdDetailsType_43 ReleaseIdDetails {
 
 			get {
@@ -98,7 +98,7 @@ using urn.LORDEMEX.M.CA.SimpleDataObjects_v1_5_6;
 		/// <para>дата и время принятия решения</para>
 		/// </summary>
 		[global::System.ComponentModel.Description(@"дата и время принятия решения")]
-		[global::LorvaVel.WelvavioProperty("5.20.0", @"csdo", @"EventDateTime", @"urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", @false, 4, @global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement, @"DateTime")]
+		[global::LorvaVel.WelvavioProperty("5.20.0", @"csdo", @"EventDateTime", @"urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", false, 4, global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement, @"DateTime")]
 		public string EventDateTime {
 
 			get {
@@ -114,7 +114,7 @@ using urn.LORDEMEX.M.CA.SimpleDataObjects_v1_5_6;
 		/// <para>Сведения о должностном лице таможенного органа</para>
 		/// </summary>
 		[global::System.ComponentModel.Description(@"Сведения о должностном лице таможенного органа")]
-		[global::LorvaVel.WelvavioProperty("5.20.0", @"cacdo", @"CustomsPersonDetails", @"urn:LORDEMEX:M:CA:ComplexDataObjects:v1.5.6", @false, 5, @global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement)]
+		[global::LorvaVel.WelvavioProperty("5.20.0", @"cacdo", @"CustomsPersonDetails", @"urn:LORDEMEX:M:CA:ComplexDataObjects:v1.5.6", false, 5, global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement)]
 		public CustomsPersonDetailsType_215 CustomsPersonDetails {
 
 			get {

@@ -41,12 +41,10 @@ public class LorvaVelPriledorDocs
 		return typeof(AIRPASSLIST_TABLE_1);
 	}
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	private static Type GetDocTypeCacheAIRSHOPWB()
 	{
 		return typeof(AIRSHOPWB_TABLE_78);
 	}
-#endif
 
 	private static Type GetDocTypeCacheANYDOC()
 	{

@@ -7,10 +7,12 @@ using System.Reflection;
 using System.Runtime.Serialization;
 using System.Text;
 using Priledor.Flc.Core.Logic.Fsa;
+using Priledor.Flc.Core.Logic.LorlenorInfo;
 using Priledor.Lorlenor.Cmn.Common;
 using Priledor.Lorlenor.Cmn.Common.RecordTemplates;
 using Priledor.Lorlenor.Cmn.Crypto;
 using Priledor.Lorlenor.Cmn.Currency;
+using Priledor.Lorlenor.Cmn.Dcl.LorlenorInfo;
 using Priledor.Lorlenor.Cmn.Ed;
 using Priledor.Lorlenor.Cmn.Ed.EdStatuses;
 using Priledor.Lorlenor.Cmn.Ed.HistoryRequest;
@@ -48,7 +50,8 @@ namespace Examples
             "  batch <customsCode> <declId> <processId> [regnum]   checks history request parameters\n" +
             "  fsa <docCode> <number> [date] [endDate]  checks a document in the FSA registry (HKCU Software\\Priledor\\DCL\\MAIN FsaUrl)\n" +
             "  send-system <url> | send-tpo <url>      sends system/TPO info to the vendor server\n" +
-            "  templates <context> [regnum] [new template]   built-in and saved text templates of a context ({tmpl_regnum} = regnum)";
+            "  templates <context> [regnum] [new template]   built-in and saved text templates of a context ({tmpl_regnum} = regnum)\n" +
+            "  vi <tnvedCode> [addCode] [country]      checks a code and a country's union in the tariff library (Ftsvi32 beside the assembly)";
 
         public static int Run(string job, string[] args)
         {
@@ -78,6 +81,7 @@ namespace Examples
                 case "send-system": return Need(args, 1) ?? SendSystem(args[0]);
                 case "send-tpo": return Need(args, 1) ?? SendTpo(args[0]);
                 case "templates": return Need(args, 1) ?? Templates(args);
+                case "vi": return Need(args, 1) ?? Vi(args);
             }
             Console.WriteLine(Usage);
             return 2;
@@ -322,6 +326,27 @@ namespace Examples
             var errors = proc.Validate(new System.ComponentModel.DataAnnotations.ValidationContext(proc)).ToList();
             Console.WriteLine(errors.Count == 0 ? "parameters are valid" : string.Join(Environment.NewLine, errors.Select(e => e.ErrorMessage)));
             return errors.Count == 0 ? 0 : 1;
+        }
+
+        static int Vi(string[] args)
+        {
+            var provider = new LorlenorInfoProvider();
+            try
+            {
+                Console.WriteLine("library: " + LorlenorInfoProvider.GetFullViPath() + (provider.Registered ? " (registered)" : ""));
+                Console.WriteLine("code format " + (provider.IsTnvedCodeValid(args[0], args.Length > 1 ? args[1] : null) ? "ok" : "wrong"));
+                LorlenorInfoResult result;
+                var valid = provider.IsTnvedCodeValid(args[0], args.Length > 1 ? args[1] : null, DateTime.Today, out result);
+                Console.WriteLine(valid ? $"code valid from {result.ValidFrom:d} to {result.ValidTo:d}" : "code not found" + (string.IsNullOrEmpty(result.ErrorText) ? "" : ": " + result.ErrorText));
+                var country = args.Length > 2 ? args[2] : "643";
+                var union = provider.GetCountryUnion(country);
+                Console.WriteLine($"country {country} union: " + (string.IsNullOrEmpty(union) ? "none" : union));
+                return valid ? 0 : 1;
+            }
+            finally
+            {
+                provider.UnLoadLorlenorInfo();
+            }
         }
 
         static int Fsa(string[] args)

@@ -161,7 +161,6 @@ public partial class AlbModelCustomsDocs {
         return cache;
     }
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Holds the same 26 versions, all mapped to the DO1 report class. It is separate from the DO1
     /// close request table, so a version supported for one DO1 document is not thereby supported
@@ -197,9 +196,7 @@ public partial class AlbModelCustomsDocs {
         cache.TryAdd(new Version(5, 9, 1), typeof(urn.alnonex.Information.WarehouseDocuments.DO1Report.DO1ReportType_225));
         return cache;
     }
-#endif
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Holds the same 26 versions, all mapped to the DO2 report class. It follows the same
     /// exact-match rule: a version missing from this list finds no class even if the DO1 tables
@@ -235,5 +232,4 @@ public partial class AlbModelCustomsDocs {
         cache.TryAdd(new Version(5, 9, 1), typeof(urn.alnonex.Information.WarehouseDocuments.DO2Report.DO2ReportType_10));
         return cache;
     }
-#endif
 }

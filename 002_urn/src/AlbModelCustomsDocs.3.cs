@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Concurrent;
 using urn.alnonex.Information.WarehouseDocuments.DO3Report;
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 using urn.alnonex.Information.WarehouseDocuments.DO3Request;
-#endif
 using urn.alnonex.Information.CustomsDocuments.DocRegNum;
 using urn.alnonex.Information.CustomsDocuments.DocsObligation;
 using urn.alnonex.Information.ExchangeDocuments.DocumentRegNumberNotif;
@@ -12,7 +10,6 @@ using urn.alnonex.Information.CustomsDocuments.DTSout;
 
 public partial class AlbModelCustomsDocs
 {
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds a new version-to-schema-class table for DO3 reports on each call. Changes to one
     /// returned instance never reach a later call. All 26 versions listed, from 5.8.0 to 5.26.0,
@@ -56,8 +53,6 @@ public partial class AlbModelCustomsDocs
         rez.TryAdd(new Version(5, 9, 1), typeof(DO3ReportType_83));
         return rez;
     }
-#endif
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Same 26 versions as the DO3 report table, all mapped to DO3RequestType_24. Keep the version
     /// lists in step, or a request and its report will resolve for different sets of versions.
@@ -93,7 +88,6 @@ public partial class AlbModelCustomsDocs
         rez.TryAdd(new Version(5, 9, 1), typeof(DO3RequestType_24));
         return rez;
     }
-#endif
     /// <summary>
     /// Unlike the other tables, this one starts at 5.11.0 and holds 23 versions. Versions 5.8.0,
     /// 5.9.0 and 5.9.1 have no registration number class, so lookups for them find nothing.

@@ -6,9 +6,7 @@ using RWArrive = urn.alnonex.Information.PriorInformation.PI_RWArrive;
 using RwArrive = urn.alnonex.Information.PriorInformation.PI_RwArrive;
 using SeaArrive = urn.alnonex.Information.PriorInformation.PI_SeaArrive;
 using StatusRequest = urn.alnonex.Information.PriorInformation.PI_StatusRequest;
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 using TIAuto = urn.alnonex.Information.PriorInformation.PI_TIAuto;
-#endif
 using PostalManifest = urn.alnonex.Information.TransportDocuments.PostalManifest;
 
 public partial class AlbModelCustomsDocs
@@ -93,7 +91,6 @@ public partial class AlbModelCustomsDocs
         return docTypes;
     }
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// This is the only map in this file where the class depends on the version. Versions up to
     /// 5.13.0 map to one class, and versions from 5.13.1 upward map to the other.
@@ -136,7 +133,6 @@ public partial class AlbModelCustomsDocs
         docTypes.TryAdd(new Version(5, 26, 0), newDocType);
         return docTypes;
     }
-#endif
 
     /// <summary>
     /// This map has the same version set as the NotifViolation map, with every version on one
@@ -212,7 +208,6 @@ public partial class AlbModelCustomsDocs
         return docTypes;
     }
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// This map has the same version set as the NotifViolation map, with every version on one
     /// class.
@@ -249,7 +244,6 @@ public partial class AlbModelCustomsDocs
         docTypes.TryAdd(new Version(5, 9, 1), docType);
         return docTypes;
     }
-#endif
 
 #if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>

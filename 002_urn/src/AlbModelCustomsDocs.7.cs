@@ -9,9 +9,7 @@ using urn.alnonex.Information.CustomsDocuments.TransitInfo;
 using urn.alnonex.Information.TransportDocuments.Railway.TransmissionList;
 using urn.alnonex.Information.CustomsDocuments.TransportDeclaration;
 using urn.alnonex.Information.CustomsDocuments.TransportDeclaration_CU;
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 using urn.alnonex.Information.CustomsDocuments.TransportMeanCardOut;
-#endif
 
 #pragma warning disable 1591
 
@@ -221,7 +219,6 @@ public partial class AlbModelCustomsDocs
         return types;
     }
     // TransportMeanCardOut
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     static ConcurrentDictionary<Version, Type> GetDocTypeCacheTransportMeanCardOut()
     {
         // Vehicle exit cards map all 26 versions to one type. The dictionary is concurrent, so
@@ -261,5 +258,4 @@ public partial class AlbModelCustomsDocs
         // maps from later calls.
         return types;
     }
-#endif
 }

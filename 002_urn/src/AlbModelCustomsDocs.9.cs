@@ -148,7 +148,6 @@ public partial class AlbModelCustomsDocs
 		
 		 return docTypeCache;
 	}
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// Table for rail preliminary filings. Every listed version maps to RWPreliminaryType_30.
 	/// </summary>
@@ -173,8 +172,6 @@ public partial class AlbModelCustomsDocs
 		
 		 return docTypeCache;
 	}
-#endif
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// Table for sea preliminary filings. Every listed version maps to SeaPreliminaryType_106.
 	/// </summary>
@@ -199,8 +196,6 @@ public partial class AlbModelCustomsDocs
 		
 		 return docTypeCache;
 	}
-#endif
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// Table for warehouse inspection result acts. Every listed version maps to
 	/// WHActInspectionResType_221.
@@ -226,7 +221,6 @@ public partial class AlbModelCustomsDocs
 		
 		 return docTypeCache;
 	}
-#endif
 	/// <summary>
 	/// Table for warehouse cancellation confirmations. Every listed version maps to
 	/// WHCancelDOReportConfirmType_178.
@@ -252,7 +246,6 @@ public partial class AlbModelCustomsDocs
 		
 		 return docTypeCache;
 	}
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// Table for warehouse cancellation requests. Every listed version maps to
 	/// WHCancelDOReportRequestType_92. Its number suffix matches the placement notice type, but the
@@ -279,8 +272,6 @@ public partial class AlbModelCustomsDocs
 		
 		 return docTypeCache;
 	}
-#endif
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// Table for consignee placement notices. Every listed version maps to
 	/// WHConsigneeNotifyPlacementType_92, declared in its own namespace.
@@ -306,5 +297,4 @@ public partial class AlbModelCustomsDocs
 		
 		 return docTypeCache;
 	}
-#endif
 }

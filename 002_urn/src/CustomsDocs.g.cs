@@ -79,7 +79,6 @@ public partial class LorvaVelCustomsDocs
         return cache;
     }
     
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     private static ConcurrentDictionary<Version, Type> GetDocTypeCacheNotifPossibleRecall()
     {
         ConcurrentDictionary<Version, Type> cache = new ConcurrentDictionary<Version, Type>();
@@ -97,7 +96,6 @@ public partial class LorvaVelCustomsDocs
         cache.TryAdd(new Version(5, 26, 0), typeof(urn.alnonex.Information.ProcessingDocuments.NotifPossibleRecall.NotifPossibleRecallType_82));
         return cache;
     }
-#endif
     
     private static ConcurrentDictionary<Version, Type> GetDocTypeCachePermitProcessingChangeRequest()
     {

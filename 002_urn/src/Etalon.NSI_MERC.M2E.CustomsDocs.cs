@@ -179,7 +179,6 @@ public partial class LorvaVelCustomsDocs
         cache.TryAdd(new Version(5, 9,1), typeof(urn.alnonex.Information.TreatmentDocuments.CustProcessingInvent.CustProcessingInventType_131));
         return cache;
     }
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Version-to-type table for the TIR carnet, whose type lives under TransportDocuments.Car. All
     /// 26 versions resolve to CUTIR_CarnetType_243. An unlisted version such as 5.10.0 finds no
@@ -216,8 +215,6 @@ public partial class LorvaVelCustomsDocs
         cache.TryAdd(new Version(5, 9,1), typeof(urn.alnonex.Information.TransportDocuments.Car.CUTIR_Carnet.CUTIR_CarnetType_243));
         return cache;
     }
-#endif
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Version-to-type table for the deal passport, with its type from CommercialFinanceDocuments.
     /// All 26 versions resolve to DealPassportType_122, and each call returns its own new instance,
@@ -254,5 +251,4 @@ public partial class LorvaVelCustomsDocs
         cache.TryAdd(new Version(5, 9,1), typeof(urn.alnonex.Information.CommercialFinanceDocuments.DealPassport.DealPassportType_122));
         return cache;
     }
-#endif
 }

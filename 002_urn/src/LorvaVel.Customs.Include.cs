@@ -3,7 +3,6 @@ using System.Collections.Concurrent;
 
 public partial class LorvaVelCustomsDocs
 {
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// Builds a fresh version-to-type map on every call; the caller owns the result and must cache
 	/// it itself if it wants one map shared. Keys are exact System.Version values, so a lookup for
@@ -40,7 +39,6 @@ public partial class LorvaVelCustomsDocs
 		// entry, and the caller decides what a miss means.
 		return res;
 	}
-#endif
 
 	/// <summary>
 	/// Same key set as the presented-document table above, but each version points to its simple

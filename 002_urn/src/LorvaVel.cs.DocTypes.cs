@@ -150,7 +150,6 @@ public partial class LorvaVelCustomsDocs
         return result;
     }
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds the map for customs monitoring conclusions. All seven versions share one class.
     /// </summary>
@@ -168,7 +167,6 @@ public partial class LorvaVelCustomsDocs
 
         return result;
     }
-#endif
 
     /// <summary>
     /// Builds the map for customs monitoring decisions. Versions 5.20 to 5.26 resolve to the same
@@ -362,7 +360,6 @@ public partial class LorvaVelCustomsDocs
         return result;
     }
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds the map for goods identification. Versions 5.20 to 5.26 share one class. Adding a
     /// version means adding a line to each map here; any map left without it returns no class for
@@ -382,5 +379,4 @@ public partial class LorvaVelCustomsDocs
 
         return result;
     }
-#endif
 }

@@ -58,7 +58,6 @@ public partial class LorvaVelCustomsDocs
 	}
 #endif
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// Builds the map for DTSout_CU documents. Every listed version from 5.8.0 to 5.26.0 maps to
 	/// DTSout_CUType_33. A version is found only if it has its own line, even when the class stays
@@ -99,7 +98,6 @@ public partial class LorvaVelCustomsDocs
 		ret.TryAdd(new System.Version("5.26.0"), typeof(urn.alnonex.Information.CustomsDocuments.DTSout_CU.DTSout_CUType_33));
 		return ret;
 	}
-#endif
 
 	/// <summary>
 	/// Builds the map for DuplicationDT documents. Every listed version from 5.8.0 to 5.26.0 maps
@@ -138,7 +136,6 @@ public partial class LorvaVelCustomsDocs
 		return ret;
 	}
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// Builds the map for ED_Container documents. Every listed version from 5.8.0 to 5.26.0 maps to
 	/// ED_ContainerType_160.
@@ -177,7 +174,6 @@ public partial class LorvaVelCustomsDocs
 		ret.TryAdd(new System.Version("5.26.0"), typeof(urn.alnonex.Information.ExchangeDocuments.ED_Container.ED_ContainerType_160));
 		return ret;
 	}
-#endif
 
 	/// <summary>
 	/// Builds the map for EPS_EnvResponse documents. The class changes once, between 5.20.0 and

@@ -96,7 +96,6 @@ public partial class LorvaVelCustomsDocs
         return cacheReturn;
     }
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds the version-to-type table for release outputs. It lists the same 26 versions, all
     /// mapped to ESADoutPType_43, in a new dictionary on each call.
@@ -132,7 +131,6 @@ public partial class LorvaVelCustomsDocs
         cacheReturn.TryAdd(new Version("5.9.1"), typeof(ESADoutPType_43));
         return cacheReturn;
     }
-#endif
 
     /// <summary>
     /// Builds the version-to-type table for expertise information. Unlike the other tables, it

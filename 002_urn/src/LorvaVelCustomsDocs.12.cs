@@ -58,7 +58,6 @@ public partial class LorvaVelCustomsDocs
         return typeDict;
     }
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Same version set and same three-part key rule as the binary free-form map. Every version
     /// maps to FreeDocType_105. When a version is added to or removed from the other maps, this
@@ -97,7 +96,6 @@ public partial class LorvaVelCustomsDocs
         typeDict.TryAdd(new Version(5, 9, 1), typeof(FreeDocType_105));
         return typeDict;
     }
-#endif
 
     /// <summary>
     /// Sea general declaration map. It has the same three-part keys and the same gaps, and every
@@ -212,7 +210,6 @@ public partial class LorvaVelCustomsDocs
     }
 #endif
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Goods component list map. Every listed version gives GoodsComponentListType_207. The map is
     /// rebuilt on each call, so any caching has to happen in the caller.
@@ -250,5 +247,4 @@ public partial class LorvaVelCustomsDocs
         // copy.
         return typeDict;
     }
-#endif
 }

@@ -80,10 +80,8 @@ public partial class LorvaVelCustomsDocs
         return CreateCustomsDocsTypeCache(typeof(urn.alnonex.Information.TransportDocuments.Air.GoodsOperationRequest.GoodsOperationRequestType_68));
     }
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     private static ConcurrentDictionary<Version, Type> GetDocTypeCacheGoodsTranshipment()
     {
         return CreateCustomsDocsTypeCache(typeof(urn.alnonex.Information.CustomsDocuments.GoodsTranshipment.GoodsTranshipmentType_48));
     }
-#endif
 }

@@ -60,7 +60,6 @@ public partial class LorvaVelCustomsDocs
         return graphicDocRequestCache;
     }
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Maps the same 26 versions as the graphic document request table, all to
     /// GTDObligationType_51.
@@ -102,7 +101,6 @@ public partial class LorvaVelCustomsDocs
         // Holds 26 entries, one type throughout.
         return gTDObligationCache;
     }
-#endif
 
 #if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
@@ -192,7 +190,6 @@ public partial class LorvaVelCustomsDocs
         return gTDReferenceCache;
     }
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Bank guarantees start at 5.11.0, so 5.8.0, 5.9.0 and 5.9.1 are not keys here. A lookup for
     /// them misses, even though the other document kinds accept those versions. The table holds 23
@@ -230,7 +227,6 @@ public partial class LorvaVelCustomsDocs
         // Holds 23 entries, three fewer than the reference, obligation and graphic request tables.
         return guaranteeBankCache;
     }
-#endif
 
     /// <summary>
     /// Maps 26 versions, from 5.8.0 to 5.26.0, all to GuaranteeContractAdditionType_52. This type

@@ -93,7 +93,6 @@ public partial class LorvaVelCustomsDocs
         return cache;
     }
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Same release set and behaviour: a new instance per call, one type for every key.
     /// </summary>
@@ -113,7 +112,6 @@ public partial class LorvaVelCustomsDocs
             cache.TryAdd(version, typeof(urn.alnonex.Information.CustomsDocuments.InfFromActInspection.InfFromActInspectionType_225));
         return cache;
     }
-#endif
 
     /// <summary>
     /// Same release set and behaviour: a new instance per call, one type for every key.

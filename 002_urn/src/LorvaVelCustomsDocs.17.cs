@@ -56,7 +56,6 @@ public partial class LorvaVelCustomsDocs
 		return result;
 	}
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// инициализация справочника соответствия "версия - схема 'MeasuringProtocol' документа"
 	/// </summary>
@@ -99,7 +98,6 @@ public partial class LorvaVelCustomsDocs
 		result.TryAdd(new Version(5, 9, 1), typeof(urn.alnonex.Information.CustomsDocuments.MeasuringProtocol.MeasuringProtocolType_48));
 		return result;
 	}
-#endif
 
 	/// <summary>
 	/// инициализация справочника соответствия "версия - схема 'MinPromLicence' документа"
@@ -142,7 +140,6 @@ public partial class LorvaVelCustomsDocs
 		return result;
 	}
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// инициализация справочника соответствия "версия - схема 'MistakeLetter' документа"
 	/// </summary>
@@ -183,7 +180,6 @@ public partial class LorvaVelCustomsDocs
 		result.TryAdd(new Version(5, 9, 1), typeof(urn.alnonex.Information.WarehouseDocuments.MistakeLetter.MistakeLetterType_243));
 		return result;
 	}
-#endif
 
 	/// <summary>
 	/// инициализация справочника соответствия "версия - схема 'MistakenlySentDT' документа"

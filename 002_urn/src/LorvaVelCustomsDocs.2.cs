@@ -38,7 +38,6 @@ public partial class LorvaVelCustomsDocs
 		// An unknown pair is reported the same way as a missing pair: null, never an exception.
 		return null;
 	}
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// Builds a new version-to-type map for EPS_DocResponse on every call. Nothing here stores the
 	/// result, so repeated calls allocate repeated dictionaries. Every listed version resolves to
@@ -105,7 +104,6 @@ public partial class LorvaVelCustomsDocs
 		// The caller owns the returned map. It is a fresh instance that no other call shares.
 		return typeCache;
 	}
-#endif
 	/// <summary>
 	/// Builds a new version-to-type map for ESADout_CU. It covers the same version set as the
 	/// EPS_DocResponse map, from 5.0.5 through 5.26.0, all mapped to ESADout_CUType_175. Adding a

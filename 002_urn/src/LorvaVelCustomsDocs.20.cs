@@ -184,7 +184,6 @@ public partial class LorvaVelCustomsDocs
 	    return result;
 	}
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// Получить выбор версии в зависимости от версии документа для OEZ_GoodsIdentify.
 	/// </summary>
@@ -224,7 +223,6 @@ public partial class LorvaVelCustomsDocs
 	    // listed version is read with OEZ_GoodsIdentifyType_150.
 	    return result;
 	}
-#endif
 
 	/// <summary>
 	/// Получить выбор версии в зависимости от версии документа для OEZ_ImportNotif.

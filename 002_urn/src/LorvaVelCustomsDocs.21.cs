@@ -50,7 +50,6 @@ public partial class LorvaVelCustomsDocs
 		return dict;
 	}
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// Additional passenger declaration document map: 23 versions, 5.11.0 through 5.26.0, all
 	/// resolving to PassengerCDAdditionalDocumentType_71. Any version below 5.11.0 has no entry.
@@ -85,7 +84,6 @@ public partial class LorvaVelCustomsDocs
 		dict.TryAdd(new Version(5, 26, 0), typeof(urn.alnonex.Information.CustomsDocuments.PassengerCDAdditionalDocument.PassengerCDAdditionalDocumentType_71));
 		return dict;
 	}
-#endif
 
 #if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>

@@ -62,7 +62,6 @@ public partial class LorvaVelCustomsDocs
         return temp;
     }
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Covers the same 26 versions as the warehouse change table, 5.8.0 through 5.26.0. Every
     /// version maps to the same class, so the key only decides whether a version is accepted at
@@ -99,7 +98,6 @@ public partial class LorvaVelCustomsDocs
         temp.TryAdd(new Version(5, 9, 1), typeof(PermitInoTreatmentType_194));
         return temp;
     }
-#endif
 
     /// <summary>
     /// Covers the same version set as the tables above, 5.8.0 through 5.26.0. Every entry maps to

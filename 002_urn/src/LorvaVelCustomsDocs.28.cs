@@ -137,7 +137,6 @@ public partial class LorvaVelCustomsDocs
         return mappings;
     }
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds a new version-to-class map for the refusal-in-favour-of-the-state document. All 26
     /// listed versions use RefusalInFavorOfStateApplicType_65.
@@ -173,7 +172,6 @@ public partial class LorvaVelCustomsDocs
         mappings.TryAdd(new System.Version("5.9.1"), typeof(RefusalInFavorOfStateApplicType_65));
         return mappings;
     }
-#endif
 
     /// <summary>
     /// Builds a new version-to-class map for the registration-number notice. All 26 listed versions

@@ -58,7 +58,6 @@ public partial class LorvaVelCustomsDocs
         return docTypeCache;
     }
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Получение словаря для кеширования типов документов
     /// </summary>
@@ -100,7 +99,6 @@ public partial class LorvaVelCustomsDocs
         // also read or add needs no outside lock.
         return docTypeCache;
     }
-#endif
 
     /// <summary>
     /// Получение словаря для кеширования типов документов

@@ -8,7 +8,6 @@ using System.Xml.Serialization;
     /// Класс-утилита для определения моделей документов таможенной декларации. ver. 1.1.9525.27908.
     /// </summary>
 public partial class LorvaVelCustomsDocs {
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
         /// <summary>
         /// Возвращает кэш версий XSD для типа документаTransportMeansChassisPassportType_232.
         /// </summary>
@@ -58,9 +57,7 @@ public partial class LorvaVelCustomsDocs {
             // The finished table holds 26 keys, from 5.8.0 to 5.26.0 with the gaps noted above.
             return cache;
         }
-#endif
         
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
         /// <summary>
         /// Возвращает кэш версий XSD для типа документаTransportMeansPassportType_111.
         /// </summary>
@@ -100,7 +97,6 @@ public partial class LorvaVelCustomsDocs {
             // Returns a new 26-entry dictionary on every call.
             return cache;
         }
-#endif
         
         /// <summary>
         /// Возвращает кэш версий XSD для типа документаUploadGoodsDepartRequestType_174.
@@ -236,7 +232,6 @@ public partial class LorvaVelCustomsDocs {
             return cache;
         }
         
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
         /// <summary>
         /// Возвращает кэш версий XSD для типа документаWHContractInfoType_132.
         /// </summary>
@@ -273,5 +268,4 @@ public partial class LorvaVelCustomsDocs {
             // Returns a new 24-entry dictionary on every call.
             return cache;
         }
-#endif
     }

@@ -21,7 +21,6 @@ public partial class LorvaVelCustomsDocs
         return cache;
     }
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Same layout as the WHDocInvConfirm map: same release list, one class for every release.
     /// </summary>
@@ -35,7 +34,6 @@ public partial class LorvaVelCustomsDocs
         }
         return cache;
     }
-#endif
 
     private static System.Collections.Concurrent.ConcurrentDictionary<System.Version, System.Type> GetDocTypeCacheWHDocReject()
     {
@@ -59,7 +57,6 @@ public partial class LorvaVelCustomsDocs
         return cache;
     }
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     private static System.Collections.Concurrent.ConcurrentDictionary<System.Version, System.Type> GetDocTypeCacheWHGoodsDeadline()
     {
         System.Collections.Concurrent.ConcurrentDictionary<System.Version, System.Type> cache = new System.Collections.Concurrent.ConcurrentDictionary<System.Version, System.Type>();
@@ -70,7 +67,6 @@ public partial class LorvaVelCustomsDocs
         }
         return cache;
     }
-#endif
 
     /// <summary>
     /// Same release list as the warehouse maps, but the class comes from the commercial finance

@@ -53,7 +53,6 @@ public partial class LorvaVelCustomsDocs
         return cache;
     }
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds the version-to-type map for the carnet transit sheet. It uses the same 22 versions as
     /// the carnet history map, and every one resolves to ATA_CarnetTransitSheetType_253. A version
@@ -89,7 +88,6 @@ public partial class LorvaVelCustomsDocs
         cache.TryAdd(new Version(5, 26, 0), typeof(urn.alnonex.Information.TransportDocuments.ATA.ATA_CarnetTransitSheet.ATA_CarnetTransitSheetType_253));
         return cache;
     }
-#endif
 
     /// <summary>
     /// Builds the version-to-type map for the carnet search request. It uses the same 22 versions,

@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using System;
 
 public partial class LorvaVelCustomsDocs {
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds the version-to-class map for customs payment calculation documents. Each call creates
     /// and returns a new dictionary, so entries a caller adds or removes do not show up in the
@@ -52,8 +51,6 @@ public partial class LorvaVelCustomsDocs {
         result.TryAdd(new Version(5, 26, 0), typeof(urn.alnonex.Information.CustomsDocuments.CustomsPaymentCalculation.CustomsPaymentCalculationType_46));
         return result;
     }
-#endif
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Payment guarantee calculation documents use the same layout as the payment calculation map.
     /// There are 21 three-part keys from 5.13.0 to 5.26.0, all mapped to one class, with a new
@@ -86,7 +83,6 @@ public partial class LorvaVelCustomsDocs {
         result.TryAdd(new Version(5, 26, 0), typeof(urn.alnonex.Information.CustomsDocuments.PaymentGuaranteeCalc.PaymentGuaranteeCalcType_243));
         return result;
     }
-#endif
     /// <summary>
     /// Builds the map for ActInspPhoto documents. It has 20 three-part keys from 5.13.1 to 5.26.0,
     /// all mapped to one class, and it shares the gaps at 5.14.1 and 5.14.4. Each call returns a
@@ -237,7 +233,6 @@ public partial class LorvaVelCustomsDocs {
         result.TryAdd(new Version(5, 26, 0), typeof(urn.alnonex.Information.EArchDocuments.AgreementParticipants.AgreementParticipantsType_26));
         return result;
     }
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds the map for AppReleaseGoodsBeforeDT documents, with 20 three-part keys from 5.13.1 to
     /// 5.26.0 mapped to one class. The same exact-match rules apply: no 5.13.0, 5.14.1 or 5.14.4
@@ -270,5 +265,4 @@ public partial class LorvaVelCustomsDocs {
         result.TryAdd(new Version(5, 26, 0), typeof(urn.alnonex.Information.CustomsDocuments.AppReleaseGoodsBeforeDT.AppReleaseGoodsBeforeDTType_204));
         return result;
     }
-#endif
 }

@@ -177,7 +177,6 @@ public partial class LorvaVelCustomsDocs
 		return result;
 	}
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// Maps the same twenty versions to the holder cover draft type. The same rules apply: exact
 	/// three-part keys, a new dictionary per call, and the first entry wins.
@@ -207,7 +206,6 @@ public partial class LorvaVelCustomsDocs
 		result.TryAdd(new Version(5, 26, 0), typeof (ATA_CarnetHolderCoverDraftType_50));
 		return result;
 	}
-#endif
 
 	/// <summary>
 	/// Maps the same twenty versions to the duplicate mark type. When a version is added or

@@ -9,7 +9,6 @@ using System.Xml.Serialization;
 /// </summary>
 public partial class LorvaVelCustomsDocs
 {
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// Кэш для метода GetDocType: urn_alnonex_Information_TransportDocuments_Air_AirWaybill_AirWaybillType_$238
 	/// </summary>
@@ -54,7 +53,6 @@ public partial class LorvaVelCustomsDocs
 		// a caller may create it once and share it between threads.
 		return versionToType;
 	}
-#endif
 	/// <summary>
 	/// Кэш для метода GetDocType: urn_alnonex_Information_CustomsDocuments_AnsResolutionCustoms_AnsResolutionCustomsType_$78
 	/// </summary>
@@ -126,7 +124,6 @@ public partial class LorvaVelCustomsDocs
 		versionToType.TryAdd(new Version(5, 9, 1), typeof(urn.alnonex.Information.AnswerOwnerIntellectRights.AnswerOwnerIntellectRightsType_11));
 		return versionToType;
 	}
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// Кэш для метода GetDocType: urn_alnonex_Information_CustomsDocuments_ApplicationAcceptClassDecision_ApplicationAcceptClassDecisionType_$215
 	/// </summary>
@@ -163,7 +160,6 @@ public partial class LorvaVelCustomsDocs
 		versionToType.TryAdd(new Version(5, 9, 1), typeof(urn.alnonex.Information.CustomsDocuments.ApplicationAcceptClassDecision.ApplicationAcceptClassDecisionType_215));
 		return versionToType;
 	}
-#endif
 	/// <summary>
 	/// Кэш для метода GetDocType: urn_alnonex_Information_CustomsDocuments_ApplicationAdminTransport_ApplicationAdminTransportType_$235
 	/// </summary>

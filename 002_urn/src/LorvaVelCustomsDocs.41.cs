@@ -3,7 +3,6 @@ using System.Collections.Concurrent;
 
 public partial class LorvaVelCustomsDocs
 {
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds the map from format version to the class used for AppInclSOLNOLIARegistry documents. Every
     /// listed version resolves to AppInclSOLNOLIARegistryType_129, so documents of any listed version
@@ -47,7 +46,6 @@ public partial class LorvaVelCustomsDocs
         // the strings "5.26.0" and "5.9.0" sort the other way.
         return ct;
     }
-#endif
 
 #if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>

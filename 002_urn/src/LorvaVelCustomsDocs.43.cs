@@ -197,7 +197,6 @@ public partial class LorvaVelCustomsDocs
     }
 #endif
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds the version-to-type table for reports on the use of foreign goods under a benefit. It
     /// covers seventeen versions from 5.13.4 to 5.26.0 with one type.
@@ -224,7 +223,6 @@ public partial class LorvaVelCustomsDocs
         result.TryAdd(new System.Version(5, 26, 0), typeof(ReportBenefitUserForeignGoodType_40));
         return result;
     }
-#endif
 
 #if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>

@@ -255,7 +255,6 @@ public partial class LorvaVelCustomsDocs
         return versionTypeCache;
     }
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Maps each supported AppToPayAdvPipeline schema version to its model type. The sixteen
     /// versions from 5.14.0 to 5.26.0 all use AppToPayAdvPipelineType_245.
@@ -283,5 +282,4 @@ public partial class LorvaVelCustomsDocs
         versionTypeCache.TryAdd(new Version(5, 26, 0), typeof(AppToPayAdvPipelineType_245));
         return versionTypeCache;
     }
-#endif
 }

@@ -53,7 +53,6 @@ public partial class LorvaVelCustomsDocs
 				return documentTypes;
 		}
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 		/// <summary>
 		/// This builds the AirPreliminary table, filled the same way as SOLNOLIAFinReport: 5.14.3
 		/// through 5.26.0, every version mapped to one class.
@@ -77,7 +76,6 @@ public partial class LorvaVelCustomsDocs
 				documentTypes.TryAdd(new Version("5.26.0"), typeof(AirPreliminaryType_169));
 				return documentTypes;
 		}
-#endif
 
 #if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 		/// <summary>

@@ -11,9 +11,7 @@ using urn.alnonex.Information.TransportDocuments.ControlInformation;
 using urn.alnonex.Information.CommercialFinanceDocuments.DecisionDeferralImpCustomsDuty;
 using urn.alnonex.Information.CustomsDocuments.DecisionExpFreeWHGoods;
 using urn.alnonex.Information.CommercialFinanceDocuments.DeferralStatus;
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 using urn.alnonex.Information.WarehouseDocuments.DO1KeepLimits;
-#endif
 using urn.alnonex.Information.DragWH;
 
 /// <summary>
@@ -97,7 +95,6 @@ public partial class LorvaVelCustomsDocs
         return cache;
     }
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     private static ConcurrentDictionary<Version, Type> GetDocTypeCacheAutoPreliminary()
     {
         // Same versions, single type for every row. Changing the type for one version here affects
@@ -119,7 +116,6 @@ public partial class LorvaVelCustomsDocs
         cache.TryAdd(new Version(5, 26, 0), typeof(AutoPreliminaryType_36));
         return cache;
     }
-#endif
 
     private static ConcurrentDictionary<Version, Type> GetDocTypeCacheControlInformation()
     {
@@ -207,7 +203,6 @@ public partial class LorvaVelCustomsDocs
         return cache;
     }
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     private static ConcurrentDictionary<Version, Type> GetDocTypeCacheDO1KeepLimits()
     {
         // Same versions, single type for every row, matching the sibling tables' key set.
@@ -228,9 +223,7 @@ public partial class LorvaVelCustomsDocs
         cache.TryAdd(new Version(5, 26, 0), typeof(DO1KeepLimitsType_102));
         return cache;
     }
-#endif
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     private static ConcurrentDictionary<Version, Type> GetDocTypeCacheDragWH()
     {
         // Same versions, single type for every row, matching the sibling tables' key set.
@@ -251,7 +244,6 @@ public partial class LorvaVelCustomsDocs
         cache.TryAdd(new Version(5, 26, 0), typeof(DragWHType_64));
         return cache;
     }
-#endif
 
     /// <summary>
     /// Unlike the other tables, this one maps format versions to power-of-attorney types from

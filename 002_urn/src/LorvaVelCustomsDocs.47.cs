@@ -165,7 +165,6 @@ public partial class LorvaVelCustomsDocs {
 		return result;
 	}
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// Builds the version-to-type table for DecisionClassGoodOut. All thirteen versions map to
 	/// DecisionClassGoodOutType_43.
@@ -191,9 +190,7 @@ public partial class LorvaVelCustomsDocs {
 		// the type itself is unchanged.
 		return result;
 	}
-#endif
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// Builds the version-to-type table for DecisionPreliminaryClassification. All thirteen
 	/// versions map to DecisionPreliminaryClassificationType_222.
@@ -219,7 +216,6 @@ public partial class LorvaVelCustomsDocs {
 		// one document kind supports a different set of versions.
 		return result;
 	}
-#endif
 
 	/// <summary>
 	/// Builds the version-to-type table for DecisionPreliminaryOrigin. All thirteen versions map to

@@ -150,7 +150,6 @@ public partial class LorvaVelCustomsDocs
 
     }
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Maps all thirteen listed versions to NotifFinishCustAuditType_153. Every key carries exactly
     /// three components.
@@ -175,7 +174,6 @@ public partial class LorvaVelCustomsDocs
         return docTypeCache;
 
     }
-#endif
 
     /// <summary>
     /// Maps all thirteen listed versions to NotifReturnOverpaidTaxType_179. Keep the key set
@@ -203,7 +201,6 @@ public partial class LorvaVelCustomsDocs
 
     }
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Maps all thirteen listed versions to OrderCustomsObservationType_20. The whole table is
     /// filled before it is returned, so no caller sees a partly built table.
@@ -228,7 +225,6 @@ public partial class LorvaVelCustomsDocs
         return docTypeCache;
 
     }
-#endif
 
     /// <summary>
     /// Maps all thirteen listed versions to PetitionToFTSType_23. The same exact-key rules apply as
@@ -280,7 +276,6 @@ public partial class LorvaVelCustomsDocs
 
     }
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Maps all thirteen listed versions to RosstandartVehicleApprovalType_36. When a new release
     /// is added, extend this table together with the other tables so that they stay in step.
@@ -305,6 +300,5 @@ public partial class LorvaVelCustomsDocs
         return docTypeCache;
 
     }
-#endif
 
 }

@@ -198,7 +198,6 @@ public partial class LorvaVelCustomsDocs
 		return cache;
 	}
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// This maps versions 5.15 to 5.26 to information resource details, drawn from different
 	/// ComplexDataObjects blocks depending on the version.
@@ -232,7 +231,6 @@ public partial class LorvaVelCustomsDocs
 		cache.TryAdd(new Version(5, 26, 0), typeof(urn.LORDEMEX.M.ComplexDataObjects_v0_4_14.InformationResourceDetailsType_245));
 		return cache;
 	}
-#endif
 
 	/// <summary>
 	/// This maps versions 5.15 to 5.26 to a single Energy_Act structure.

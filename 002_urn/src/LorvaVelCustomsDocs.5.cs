@@ -3,7 +3,6 @@ using System.Collections.Concurrent;
 
 public partial class LorvaVelCustomsDocs
 {
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds the version table for document-list messages. It has 26 keys, from 5.8.0 to 5.26.0,
     /// and every key maps to the same class. The version only decides whether the message is
@@ -52,7 +51,6 @@ public partial class LorvaVelCustomsDocs
         // its exact key is present.
         return versionTypes;
     }
-#endif
     
     /// <summary>
     /// Builds the version table for document-update messages. It uses the same 26 versions, 5.8.0

@@ -139,7 +139,6 @@ public partial class LorvaVelCustomsDocs
         return _cache;
     }
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Covers 5.17.0 to 5.26.0, ten entries in all.
     /// </summary>
@@ -158,7 +157,6 @@ public partial class LorvaVelCustomsDocs
         _cache.TryAdd(new Version(5, 26, 0), typeof(urn.alnonex.Information.CustomsDocuments.PassengerDeclaration.PassengerDeclarationType_160));
         return _cache;
     }
-#endif
 
     /// <summary>
     /// Covers 5.17.0 to 5.26.0. The namespace of the mapped class differs from the other kinds, but
@@ -243,7 +241,6 @@ public partial class LorvaVelCustomsDocs
         return _cache;
     }
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Covers 5.18.0 to 5.26.0. A 5.17.0 lookup finds nothing here.
     /// </summary>
@@ -261,7 +258,6 @@ public partial class LorvaVelCustomsDocs
         _cache.TryAdd(new Version(5, 26, 0), typeof(urn.alnonex.Information.CustomsDocuments.AppIdentifSTZ.AppIdentifSTZType_219));
         return _cache;
     }
-#endif
 
     /// <summary>
     /// Covers 5.18.0 to 5.26.0, the same range as the other application kinds in this group.
@@ -281,7 +277,6 @@ public partial class LorvaVelCustomsDocs
         return _cache;
     }
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Covers 5.18.0 to 5.26.0. There is no 5.17.0 entry.
     /// </summary>
@@ -299,9 +294,7 @@ public partial class LorvaVelCustomsDocs
         _cache.TryAdd(new Version(5, 26, 0), typeof(urn.alnonex.Information.CustomsDocuments.AppProcessingGoodsSTZ.AppProcessingGoodsSTZType_113));
         return _cache;
     }
-#endif
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Covers 5.18.0 to 5.26.0, the same range as the application kinds above. All nine versions
     /// resolve to one class.
@@ -320,5 +313,4 @@ public partial class LorvaVelCustomsDocs
         _cache.TryAdd(new Version(5, 26, 0), typeof(urn.alnonex.Information.CustomsDocuments.AppProlongProcessingGoodsSTZ.AppProlongProcessingGoodsSTZType_136));
         return _cache;
     }
-#endif
 }

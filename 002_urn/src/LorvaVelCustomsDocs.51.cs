@@ -77,7 +77,6 @@ public partial class LorvaVelCustomsDocs
         dic.TryAdd(new Version(5, 26, 0), typeof(urn.alnonex.Information.TransportDocuments.ATA.ATA_OffenseNotif.ATA_OffenseNotifType_146));
         return dic;
     }
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds the table for ConclusionIdentifSTZ. It has the same nine keys, each mapped to one
     /// class.
@@ -96,7 +95,6 @@ public partial class LorvaVelCustomsDocs
         dic.TryAdd(new Version(5, 26, 0), typeof(urn.alnonex.Information.CustomsDocuments.ConclusionIdentifSTZ.ConclusionIdentifSTZType_132));
         return dic;
     }
-#endif
     /// <summary>
     /// Builds the table for DecisionMoveFreeWHGoods. All nine versions resolve to one class.
     /// </summary>
@@ -132,7 +130,6 @@ public partial class LorvaVelCustomsDocs
         dic.TryAdd(new Version(5, 26, 0), typeof(urn.alnonex.Information.ELSDocuments.ExcisePaymentApplication.ExcisePaymentApplicationType_35));
         return dic;
     }
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds the table for ExportNoticeFreeWHGoods. Nine versions map to one class.
     /// </summary>
@@ -150,7 +147,6 @@ public partial class LorvaVelCustomsDocs
         dic.TryAdd(new Version(5, 26, 0), typeof(urn.alnonex.Information.CustomsDocuments.ExportNoticeFreeWHGoods.ExportNoticeFreeWHGoodsType_34));
         return dic;
     }
-#endif
     /// <summary>
     /// Builds the table for NonExportNoticeFreeWHGoods. Its type is distinct from the export notice
     /// type even though both share the same numeric suffix. Keep the two tables separate when
@@ -188,7 +184,6 @@ public partial class LorvaVelCustomsDocs
         dic.TryAdd(new Version(5, 26, 0), typeof(urn.alnonex.Information.ELSDocuments.NonPayExciseAct.NonPayExciseActType_134));
         return dic;
     }
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds the table for NotifRefuseCloseSTZ. All nine versions map to one class.
     /// </summary>
@@ -206,7 +201,6 @@ public partial class LorvaVelCustomsDocs
         dic.TryAdd(new Version(5, 26, 0), typeof(urn.alnonex.Information.CustomsDocuments.NotifRefuseCloseSTZ.NotifRefuseCloseSTZType_30));
         return dic;
     }
-#endif
 #if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds the table for PermitCloseConsumedGoodsSTZ. All nine versions map to one class.
@@ -244,7 +238,6 @@ public partial class LorvaVelCustomsDocs
         dic.TryAdd(new Version(5, 26, 0), typeof(urn.alnonex.Information.CustomsDocuments.PermitCloseSTZ.PermitCloseSTZType_187));
         return dic;
     }
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds the table for PermitProcessingGoodsSTZ. All nine versions map to one class.
     /// </summary>
@@ -262,8 +255,6 @@ public partial class LorvaVelCustomsDocs
         dic.TryAdd(new Version(5, 26, 0), typeof(urn.alnonex.Information.CustomsDocuments.PermitProcessingGoodsSTZ.PermitProcessingGoodsSTZType_60));
         return dic;
     }
-#endif
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds the table for PermitTransferGoodsSTZ. Its type is distinct from the
     /// AppTransferGoodsSTZ type. All nine versions map to one class.
@@ -282,8 +273,6 @@ public partial class LorvaVelCustomsDocs
         dic.TryAdd(new Version(5, 26, 0), typeof(urn.alnonex.Information.CustomsDocuments.PermitTransferGoodsSTZ.PermitTransferGoodsSTZType_197));
         return dic;
     }
-#endif
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds the table for ReportFreeWH. All nine versions map to one class. When a format version
     /// is added or dropped, every table in this region has to change together so that all document
@@ -303,6 +292,5 @@ public partial class LorvaVelCustomsDocs
         dic.TryAdd(new Version(5, 26, 0), typeof(urn.alnonex.Information.CustomsDocuments.ReportFreeWH.ReportFreeWHType_29));
         return dic;
     }
-#endif
     #endregion
 }

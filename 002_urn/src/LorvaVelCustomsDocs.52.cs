@@ -144,7 +144,6 @@ public partial class LorvaVelCustomsDocs {
         return dicVehiclePresentDemand;
     }
     
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Maps versions 5.23.0 to 5.26.0, four entries, all to one class.
     /// </summary>
@@ -159,7 +158,6 @@ public partial class LorvaVelCustomsDocs {
         dicAdministrativeOffenseDataRequest.TryAdd(new System.Version(5, 26, 0), typeof(urn.alnonex.Information.CustomsAuditDocuments.AdministrativeOffenseDataRequest.AdministrativeOffenseDataRequestType_75));
         return dicAdministrativeOffenseDataRequest;
     }
-#endif
     
     private static System.Collections.Concurrent.ConcurrentDictionary<System.Version, System.Type> GetDocTypeCacheAdministrativeOffenseGoodsSeizureNotice()
     {

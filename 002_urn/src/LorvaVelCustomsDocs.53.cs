@@ -170,7 +170,6 @@ public partial class LorvaVelCustomsDocs {
     }
 #endif
     
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// One ExchangeDocuments class for all three versions.
     /// </summary>
@@ -181,9 +180,7 @@ public partial class LorvaVelCustomsDocs {
         cache.TryAdd(new System.Version(5, 26, 0), typeof(urn.alnonex.Information.ExchangeDocuments.STZ_AppProcessingOrRepairGoods.STZ_AppProcessingOrRepairGoodsType_142));
         return cache;
     }
-#endif
     
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// One ExchangeDocuments class for all three versions.
     /// </summary>
@@ -194,7 +191,6 @@ public partial class LorvaVelCustomsDocs {
         cache.TryAdd(new System.Version(5, 26, 0), typeof(urn.alnonex.Information.ExchangeDocuments.STZ_ElectronicAccDoc.STZ_ElectronicAccDocType_180));
         return cache;
     }
-#endif
     
     /// <summary>
     /// One ExchangeDocuments class for all three versions.
@@ -346,7 +342,6 @@ public partial class LorvaVelCustomsDocs {
         return cache;
     }
     
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// One CustomsDocuments class for all three versions.
     /// </summary>
@@ -357,7 +352,6 @@ public partial class LorvaVelCustomsDocs {
         cache.TryAdd(new System.Version(5, 26, 0), typeof(urn.alnonex.Information.CustomsDocuments.STZ_RU_Report.STZ_RU_ReportType_187));
         return cache;
     }
-#endif
     
     /// <summary>
     /// Only 5.25.0 and 5.26.0 are registered, so a lookup for 5.24.0 finds nothing for this

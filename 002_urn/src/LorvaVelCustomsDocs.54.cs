@@ -108,7 +108,6 @@ public partial class LorvaVelCustomsDocs
 		return cache;
 	}
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	private static ConcurrentDictionary<Version, Type> GetDocTypeCacheSTZ_ReportNew()
 	{
 		var cache = new ConcurrentDictionary<Version, Type>();
@@ -116,9 +115,7 @@ public partial class LorvaVelCustomsDocs
 		cache.TryAdd(new Version(5, 26, 0), typeof(STZ_ReportNewType_153));
 		return cache;
 	}
-#endif
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	private static ConcurrentDictionary<Version, Type> GetDocTypeCacheTROISIntellectualProperty()
 	{
 		var cache = new ConcurrentDictionary<Version, Type>();
@@ -126,7 +123,6 @@ public partial class LorvaVelCustomsDocs
 		cache.TryAdd(new Version(5, 26, 0), typeof(TROISIntellectualPropertyType_39));
 		return cache;
 	}
-#endif
 
 	private static ConcurrentDictionary<Version, Type> GetDocTypeCacheTROISIntellectualPropertyReq()
 	{
@@ -172,14 +168,12 @@ public partial class LorvaVelCustomsDocs
 		return cache;
 	}
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	private static ConcurrentDictionary<Version, Type> GetDocTypeCacheOEZ_AppIdentifGoods()
 	{
 		var cache = new ConcurrentDictionary<Version, Type>();
 		cache.TryAdd(new Version(5, 26, 0), typeof(OEZ_AppIdentifGoodsType_101));
 		return cache;
 	}
-#endif
 
 	private static ConcurrentDictionary<Version, Type> GetDocTypeCacheOEZ_AppIdentifGoodsDecision()
 	{

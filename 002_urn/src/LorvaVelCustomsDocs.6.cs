@@ -15,7 +15,6 @@ public partial class LorvaVelCustomsDocs
 
     #region DocType
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Maps each format version to the ArrivalConfirmation type used for that version. Every key
     /// maps to ArrivalConfirmationType_20, so a lookup only tells whether a version is listed.
@@ -64,7 +63,6 @@ public partial class LorvaVelCustomsDocs
         cache.TryAdd(new Version(5, 9, 1) , typeof(ArrivalConfirmationType_20));
         return cache;
     }
-#endif
 
     /// <summary>
     /// Holds the same version keys as the arrival confirmation table, from 5.8.0 to 5.26.0 with the
@@ -211,7 +209,6 @@ public partial class LorvaVelCustomsDocs
         return cache;
     }
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Holds the same version set as the arrival confirmation table. Every key maps to
     /// BillofLadingType_31.
@@ -247,7 +244,6 @@ public partial class LorvaVelCustomsDocs
         cache.TryAdd(new Version(5, 9, 1) , typeof(BillofLadingType_31));
         return cache;
     }
-#endif
 
 
     #endregion

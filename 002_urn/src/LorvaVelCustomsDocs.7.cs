@@ -108,7 +108,6 @@ using System.Collections.Generic;
         }
 #endif
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
         /// <summary>
         /// Коллекция типов документа с ключом версии формата
         /// </summary>
@@ -149,9 +148,7 @@ using System.Collections.Generic;
             cache.TryAdd(new Version(5,9,1), typeof(urn.alnonex.Information.WarehouseDocuments.ConfirmWHDocReg.ConfirmWHDocRegType_75));
             return cache;
         }
-#endif
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
         /// <summary>
         /// Коллекция типов документа с ключом версии формата
         /// </summary>
@@ -190,7 +187,6 @@ using System.Collections.Generic;
             cache.TryAdd(new Version(5,9,1), typeof(urn.alnonex.Information.SertifDocuments.ConformanceSertif.ConformanceSertifType_109));
             return cache;
         }
-#endif
 
         /// <summary>
         /// Коллекция типов документа с ключом версии формата

@@ -43,7 +43,6 @@ public partial class LorvaVelCustomsDocs {
         return result;
     }
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// This map stops at 5.18.0. It reaches back to 5.8.0, unlike the intellectual property map
     /// above.
@@ -73,7 +72,6 @@ public partial class LorvaVelCustomsDocs {
         result.TryAdd(new Version(5, 9, 1), docType);
         return result;
     }
-#endif
 
 #if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
@@ -113,7 +111,6 @@ public partial class LorvaVelCustomsDocs {
     }
 #endif
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// All versions here share one reader except 5.9.0, which has its own class.
     /// </summary>
@@ -150,7 +147,6 @@ public partial class LorvaVelCustomsDocs {
         result.TryAdd(new Version(5, 9, 0), typeof(urn.alnonex.Information.CustomsAuditDocuments.DeсisionCustomsAudit.DecisionCustomsAuditType_17));
         return result;
     }
-#endif
 
     /// <summary>
     /// Every listed version, from 5.8.0 to 5.26.0, maps to the single DeclarationConformityType_64

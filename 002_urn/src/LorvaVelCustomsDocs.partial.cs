@@ -127,7 +127,6 @@ public partial class LorvaVelCustomsDocs
         e.TryAdd(new System.Version(5, 9, 1), typeof(NotifRemoteStartType_180));
         return e;
     }
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Reservation table. It covers the same 26 versions as the undeclared-goods table, all mapped
     /// to NotifReservationType_125.
@@ -163,7 +162,6 @@ public partial class LorvaVelCustomsDocs
         e.TryAdd(new System.Version(5, 9, 1), typeof(NotifReservationType_125));
         return e;
     }
-#endif
     /// <summary>
     /// Tobacco price notice table. It covers the same 26 versions, all mapped to
     /// NotifTobaccoPricesType_250.
@@ -199,7 +197,6 @@ public partial class LorvaVelCustomsDocs
         e.TryAdd(new System.Version(5, 9, 1), typeof(NotifTobaccoPricesType_250));
         return e;
     }
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Violation table. It covers the same 26 versions, all mapped to NotifViolationType_238. As in
     /// the other tables, keys must be three-part versions to match.
@@ -235,5 +232,4 @@ public partial class LorvaVelCustomsDocs
         e.TryAdd(new System.Version(5, 9, 1), typeof(NotifViolationType_238));
         return e;
     }
-#endif
 }

@@ -127,7 +127,6 @@ public partial class LorvaVelCustomsDocs: AModel
         cache.TryAdd(new Version(5, 26, 0), typeof(urn.alnonex.Information.CustomsDocuments.KDTOutCustomsMark.KDTOutCustomsMarkType_99));
         return cache;
     }
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Uses the same 26 versions as the invoice map, all resolving to KDTout_CUType_134, so
     /// declarations keep one class across every listed version. Each call returns a new dictionary.
@@ -163,7 +162,6 @@ public partial class LorvaVelCustomsDocs: AModel
         cache.TryAdd(new Version(5, 9, 1), typeof(urn.alnonex.Information.CustomsDocuments.KDTout.KDTout_CUType_134));
         return cache;
     }
-#endif
     /// <summary>
     /// Kimberley Process certificates end at 5.18.0, and 5.19.0 through 5.26.0 have no entry here.
     /// A lookup for those versions finds nothing in this map, while the other four maps reach

@@ -3,7 +3,6 @@ using System.Collections.Concurrent;
 
 public partial class LorvaVelCustomsDocs
 {
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     private static ConcurrentDictionary<Version, Type> GetDocTypeCacheNotifDocRegistration()
     {
         var cache = new ConcurrentDictionary<Version, Type>();
@@ -22,9 +21,7 @@ public partial class LorvaVelCustomsDocs
         // result themselves.
         return cache;
     }
-#endif
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     private static ConcurrentDictionary<Version, Type> GetDocTypeCacheNotifRequirmentDebt()
     {
         var cache = new ConcurrentDictionary<Version, Type>();
@@ -38,9 +35,7 @@ public partial class LorvaVelCustomsDocs
         }
         return cache;
     }
-#endif
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     private static ConcurrentDictionary<Version, Type> GetDocTypeCacheNotifStateProc()
     {
         var cache = new ConcurrentDictionary<Version, Type>();
@@ -54,9 +49,7 @@ public partial class LorvaVelCustomsDocs
         }
         return cache;
     }
-#endif
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     private static ConcurrentDictionary<Version, Type> GetDocTypeCacheReqCorrectedShipment()
     {
         var cache = new ConcurrentDictionary<Version, Type>();
@@ -70,9 +63,7 @@ public partial class LorvaVelCustomsDocs
         }
         return cache;
     }
-#endif
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     private static ConcurrentDictionary<Version, Type> GetDocTypeCacheAnsInventory()
     {
         var cache = new ConcurrentDictionary<Version, Type>();
@@ -86,9 +77,7 @@ public partial class LorvaVelCustomsDocs
         }
         return cache;
     }
-#endif
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     private static ConcurrentDictionary<Version, Type> GetDocTypeCacheAppCashDepositToPrepayt()
     {
         var cache = new ConcurrentDictionary<Version, Type>();
@@ -103,9 +92,7 @@ public partial class LorvaVelCustomsDocs
         }
         return cache;
     }
-#endif
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     private static ConcurrentDictionary<Version, Type> GetDocTypeCacheContractMonetary()
     {
         var cache = new ConcurrentDictionary<Version, Type>();
@@ -119,9 +106,7 @@ public partial class LorvaVelCustomsDocs
         }
         return cache;
     }
-#endif
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     private static ConcurrentDictionary<Version, Type> GetDocTypeCacheDecisionPerformAuditField()
     {
         var cache = new ConcurrentDictionary<Version, Type>();
@@ -135,5 +120,4 @@ public partial class LorvaVelCustomsDocs
         }
         return cache;
     }
-#endif
 }

@@ -223,12 +223,10 @@ public class LorvaVelPriledorDocs
 	}
 #endif
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	private static Type GetDocTypeCacheDOVER()
 	{
 		return typeof(DOVER_TABLE_128);
 	}
-#endif
 
 	private static Type GetDocTypeCacheEXCONT()
 	{
@@ -324,19 +322,15 @@ public class LorvaVelPriledorDocs
 		return typeof(OSAGO_TABLE_147);
 	}
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	private static Type GetDocTypeCachePACKINGLIST()
 	{
 		return typeof(PACKINGLIST_TABLE_140);
 	}
-#endif
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	private static Type GetDocTypeCachePASSPORT()
 	{
 		return typeof(PASSPORT_TABLE_98);
 	}
-#endif
 
 	/// <summary>
 	/// PASSPORT, PASSPORT138, PASSPORTBARTER and PASSPORTRF each have their own class; the suffix
@@ -578,12 +572,10 @@ public class LorvaVelPriledorDocs
 		return typeof(VETSERTIF_TABLE_59);
 	}
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	private static Type GetDocTypeCacheWBEI()
 	{
 		return typeof(WBEI_TABLE_223);
 	}
-#endif
 
 	private static Type GetDocTypeCacheSertifQuarantine()
 	{
@@ -605,19 +597,15 @@ public class LorvaVelPriledorDocs
 		return typeof(SertifTitleVessel_TABLE_167);
 	}
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	private static Type GetDocTypeCacheWHPlacement()
 	{
 		return typeof(WHPlacement_TABLE_149);
 	}
-#endif
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	private static Type GetDocTypeCacheWHDocInventory()
 	{
 		return typeof(WHDocInventory_TABLE_119);
 	}
-#endif
 
 	private static Type GetDocTypeCacheSertifCulture()
 	{

@@ -144,7 +144,6 @@ public partial class LorvaVelCustomsDocs
         return versionedTypes;
     }
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds a fresh map from format version to the static form type. It uses the same version set
     /// as the other documents in this class, and all of them map to one type.
@@ -185,7 +184,6 @@ public partial class LorvaVelCustomsDocs
         versionedTypes.TryAdd(new Version(5, 9, 1), typeof(StaticFormType_18));
         return versionedTypes;
     }
-#endif
 
     /// <summary>
     /// Builds a fresh map from format version to the type for cancelling a goods-release stop

@@ -3,7 +3,7 @@ namespace AlbModel
     using System;
 
     [AttributeUsageAttribute(AttributeTargets.Property)]
-    public class AlbMaxLengthAttribute : AlbBaseIntFacet
+    public partial class AlbMaxLengthAttribute : AlbBaseIntFacet
     {
         /// <summary>
         /// Stores the limit unchecked; a negative value is accepted here.
@@ -16,7 +16,7 @@ namespace AlbModel
     }
 
     [AttributeUsageAttribute(AttributeTargets.Property)]
-    public class AlbFractionDigitsFacetAttribute : AlbBaseIntFacet
+    public partial class AlbFractionDigitsFacetAttribute : AlbBaseIntFacet
     {
         public AlbFractionDigitsFacetAttribute(double value) : this((int)value) { } // uint/long/ulong в сгенерированных файлах
         public AlbFractionDigitsFacetAttribute(int value)
@@ -26,7 +26,7 @@ namespace AlbModel
     }
 
     [AttributeUsageAttribute(AttributeTargets.Property)]
-    public class AlbTotalDigitsFacetAttribute : AlbBaseIntFacet
+    public partial class AlbTotalDigitsFacetAttribute : AlbBaseIntFacet
     {
         public AlbTotalDigitsFacetAttribute(double value) : this((int)value) { } // uint/long/ulong в сгенерированных файлах
         public AlbTotalDigitsFacetAttribute(int value)
@@ -36,13 +36,13 @@ namespace AlbModel
     }
 
     [AttributeUsageAttribute(AttributeTargets.Property)]
-    public class AlbMinInclusiveFacetAttribute : AlbBaseDecimalFacet
+    public partial class AlbMinInclusiveFacetAttribute : AlbBaseDecimalFacet
     {
         public AlbMinInclusiveFacetAttribute(string value)
         {
             // Invariant culture makes "1.5" parse the same on every machine; a comma-decimal or
             // non-numeric string throws when the attribute is read.
-            Value = decimal.Parse(value, System.Globalization.CultureInfo.InvariantCulture);
+            base.Value = decimal.Parse(value, System.Globalization.CultureInfo.InvariantCulture);
         }
     }
 
@@ -61,7 +61,7 @@ namespace AlbModel
     /// AllowMultiple lets one property list each allowed value as its own attribute.
     /// </summary>
     [AttributeUsageAttribute(AttributeTargets.Property, AllowMultiple = true)]
-    public class AlbEnumerationFacetAttribute : AlbBaseStringFacet
+    public partial class AlbEnumerationFacetAttribute : AlbBaseStringFacet
     {
         public AlbEnumerationFacetAttribute(string value)
         {

@@ -8,7 +8,7 @@ namespace AlbModel
     ///     The AlbMinLength class.
     /// </summary>
     [AttributeUsage(AttributeTargets.Property)]
-    public class AlbMinLengthAttribute : AlbBaseIntFacet
+    public partial class AlbMinLengthAttribute : AlbBaseIntFacet
 	{
         /// <summary>
         /// The bound is stored as given; zero or a negative value is not rejected here.
@@ -21,28 +21,28 @@ namespace AlbModel
 	}
 
     /// <summary>
-    /// Each facet attribute keeps its limit in a protected property and exposes it only through
-    /// GetValue, so a checker reads the limit without being able to change it.
+    /// Each facet attribute keeps its limit in Value; the generated files also set it by name
+    /// (Value = 10), and a checker reads it through GetValue.
     /// </summary>
-    public abstract class AlbBaseIntFacet : System.Attribute
+    public abstract partial class AlbBaseIntFacet : System.Attribute
     {
-        protected int Value { get; set; }
+        public int Value { get; set; }
         public int GetValue()
         {
             return this.Value;
         }
     }
     
-    public abstract class AlbBaseStringFacet : System.Attribute
+    public abstract partial class AlbBaseStringFacet : System.Attribute
     {
-        protected string Value { get; set; }
+        public string Value { get; set; }
         public string GetValue()
         {
             return this.Value;
         }
     }
     
-    public abstract class AlbBaseDecimalFacet : System.Attribute
+    public abstract partial class AlbBaseDecimalFacet : System.Attribute
     {
         protected decimal Value { get; set; }
         public decimal GetValue()

@@ -8,6 +8,56 @@ namespace AlbModel
     [CLSCompliant(false)] // имена, различающиеся только регистром (Version, version)
     public partial class AlbClassAttribute
     {
+        // Именованные параметры конструктора (version:, namespaceURI:, root: ...): первые три держат порядок основного
+        // конструктора (версия, пространство имён, тег), так что позиционная версия-перечисление попадает сюда же.
+        public AlbClassAttribute(object version = null, object Namespace = null, object TypeName = null, object AlbVersion = null, object albVersion = null,
+            object specVersion = null, object @namespace = null, object namespaceUri = null, object namespaceURI = null, object targetNamespace = null,
+            object qualifiedName = null, object typeName = null, object root = null, object context = null)
+        {
+            SetForm(version ?? AlbVersion ?? albVersion ?? specVersion, Namespace ?? @namespace ?? namespaceUri ?? namespaceURI ?? targetNamespace ?? qualifiedName, TypeName ?? typeName ?? root);
+        }
+
+        // Под именем версии некоторые генераторы пишут пространство имён (Version = "urn:...").
+        private void SetVersion(object value)
+        {
+            if (value is string text && text.IndexOf(':') >= 0)
+            {
+                NameSpace = text;
+            }
+            else
+            {
+                Value = AlbAttributeForms.ToVersion(value);
+            }
+        }
+
+        // Под именем тега некоторые генераторы пишут пространство имён (name = "urn:..."); null оставляет свойства как есть.
+        private void SetElementName(object value)
+        {
+            if (value is string text && text.IndexOf(':') >= 0)
+            {
+                NameSpace = text;
+            }
+            else if (value != null)
+            {
+                ElementName = value as string;
+            }
+        }
+
+        private void SetNameSpace(object value)
+        {
+            if (value != null)
+            {
+                NameSpace = value as string;
+            }
+        }
+
+        protected void SetForm(object version, object nameSpace, object elementName)
+        {
+            Value = AlbAttributeForms.ToVersion(version);
+            NameSpace = nameSpace as string;
+            ElementName = elementName as string;
+        }
+
         public object alb_name { get => ElementName; set => ElementName = value as string; }
         public object alb_namespace { get => NameSpace; set => NameSpace = value as string; }
         public object alb_version { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
@@ -23,6 +73,8 @@ namespace AlbModel
         public object AlbUrn { get => NameSpace; set => NameSpace = value as string; }
         public object AlbVersion { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
         public object alias { get; set; }
+        public object ANs { get => NameSpace; set => NameSpace = value as string; }
+        public object ANsAppInfo { get; set; }
         public object Applicability { get => NameSpace; set => NameSpace = value as string; }
         public object applicationId { get; set; }
         public object ApplicationVersion { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
@@ -30,7 +82,7 @@ namespace AlbModel
         public object banVer { get => NameSpace; set => NameSpace = value as string; }
         public object CCTS_Version { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
         public object class_version { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
-        public object ClassName { get; set; }
+        public object ClassName { get => ElementName; set => ElementName = value as string; }
         public object ClassNamespacePrefix { get; set; }
         public object ClassType { get; set; }
         public object ClassUsageMode { get; set; }
@@ -49,35 +101,35 @@ namespace AlbModel
         public object Document { get; set; }
         public object Documentation { get; set; }
         public object DTVersion { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
-        public object Element { get => ElementName; set => ElementName = value as string; }
+        public object Element { get => ElementName; set => SetElementName(value); }
         public object element_name { get => ElementName; set => ElementName = value as string; }
         public object element_namespace { get => NameSpace; set => NameSpace = value as string; }
         public object factory { get => NameSpace; set => NameSpace = value as string; }
-        public object For { get; set; }
-        public object FullName { get; set; }
+        public object For { get => ElementName; set => SetElementName(value); }
+        public object FullName { get => ElementName; set => SetElementName(value); }
         public object globalNamespace { get => NameSpace; set => NameSpace = value as string; }
         public object GroupIndex { get; set; }
-        public object Id { get => NameSpace; set => NameSpace = value as string; }
+        public object Id { get => NameSpace; set => SetNameSpace(value); }
         public object Identifier { get; set; }
         public object Identity { get => NameSpace; set => NameSpace = value as string; }
         public object IntroducedIn { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
-        public object IsRoot { get => ElementName; set => ElementName = value as string; }
+        public object IsRoot { get; set; }
         public object LocalName { get => ElementName; set => ElementName = value as string; }
-        public object localName { get => ElementName; set => ElementName = value as string; }
+        public object localName { get => ElementName; set => SetElementName(value); }
         public object LogicalPath { get => NameSpace; set => NameSpace = value as string; }
         public object LorvaVelVersion { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
-        public object MethodName { get; set; }
+        public object MethodName { get => ElementName; set => SetElementName(value); }
         public object Milestone { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
         public object MinVersion { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
         public object ModelNS { get => NameSpace; set => NameSpace = value as string; }
         public object ModelVer { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
         public object ModelVersion { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
-        public object Name { get => ElementName; set => ElementName = value as string; }
-        public object name { get => ElementName; set => ElementName = value as string; }
-        public object NameInPreviousVersion { get => ElementName; set => ElementName = value as string; }
+        public object Name { get => ElementName; set => SetElementName(value); }
+        public object name { get => ElementName; set => SetElementName(value); }
+        public object NameInPreviousVersion { get => ElementName; set => SetElementName(value); }
         public object nameInSchema { get; set; }
-        public object Namespace { get => NameSpace; set => NameSpace = value as string; }
-        public object nameSpace { get => NameSpace; set => NameSpace = value as string; }
+        public object Namespace { get => NameSpace; set => SetNameSpace(value); }
+        public object nameSpace { get => NameSpace; set => SetNameSpace(value); }
         public object NamespaceId { get => NameSpace; set => NameSpace = value as string; }
         public object NamespaceName { get => NameSpace; set => NameSpace = value as string; }
         public object namespaceName { get => NameSpace; set => NameSpace = value as string; }
@@ -113,7 +165,7 @@ namespace AlbModel
         public object Revision { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
         public object RevisionId { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
         public object RevisionName { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
-        public object RootElementName { get => ElementName; set => ElementName = value as string; }
+        public object RootElementName { get => ElementName; set => SetElementName(value); }
         public object SchemaLocation { get; set; }
         public object schemalocation { get => NameSpace; set => NameSpace = value as string; }
         public object SchemaNamespace { get => NameSpace; set => NameSpace = value as string; }
@@ -121,20 +173,20 @@ namespace AlbModel
         public object SchemaVersion { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
         public object SinceVersion { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
         public object singleFileVersion { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
-        public object Source { get; set; }
+        public object Source { get => ElementName; set => SetElementName(value); }
         public object sourceNamespace { get => NameSpace; set => NameSpace = value as string; }
         public object Specification { get; set; }
         public object specversion { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
         public object Strict { get; set; }
         public object Super { get; set; }
-        public object tableName { get => ElementName; set => ElementName = value as string; }
-        public object Tag { get => ElementName; set => ElementName = value as string; }
-        public object TagName { get => ElementName; set => ElementName = value as string; }
+        public object tableName { get => ElementName; set => SetElementName(value); }
+        public object Tag { get => ElementName; set => SetElementName(value); }
+        public object TagName { get => ElementName; set => SetElementName(value); }
         public object TargetNamespace { get => NameSpace; set => NameSpace = value as string; }
         public object targetNamespace { get => NameSpace; set => NameSpace = value as string; }
         public object targetType { get; set; }
         public object TargetURI { get => NameSpace; set => NameSpace = value as string; }
-        public object Type { get; set; }
+        public object Type { get => ElementName; set => SetElementName(value); }
         public object TypeID { get => NameSpace; set => NameSpace = value as string; }
         public object TypeName { get; set; }
         public object TypeNamespace { get => NameSpace; set => NameSpace = value as string; }
@@ -151,8 +203,8 @@ namespace AlbModel
         public object UrnType { get => NameSpace; set => NameSpace = value as string; }
         public object UseSchemaVersion { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
         public object usingWelvavioNamespace { get => NameSpace; set => NameSpace = value as string; }
-        public object Version { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
-        public object version { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
+        public object Version { get => Value; set => SetVersion(value); }
+        public object version { get => Value; set => SetVersion(value); }
         public object Versions { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
         public object VersionString { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
         public object ViewModelVersion { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
@@ -169,9 +221,9 @@ namespace AlbModel
         public object xmlns { get => NameSpace; set => NameSpace = value as string; }
         public object XmlRootElementName { get => ElementName; set => ElementName = value as string; }
         public object XmlSpace { get => NameSpace; set => NameSpace = value as string; }
-        public object XmlType { get; set; }
-        public object XmlTypeName { get; set; }
-        public object xmlTypeName { get; set; }
+        public object XmlType { get => ElementName; set => SetElementName(value); }
+        public object XmlTypeName { get => ElementName; set => ElementName = value as string; }
+        public object xmlTypeName { get => ElementName; set => ElementName = value as string; }
         public object xmlTypeNamespace { get; set; }
         public object XsdElementName { get => NameSpace; set => NameSpace = value as string; }
         public object XsdLocat { get => NameSpace; set => NameSpace = value as string; }
@@ -183,6 +235,58 @@ namespace AlbModel
     [CLSCompliant(false)] // имена, различающиеся только регистром (Version, version)
     public partial class AlbPropertyAttribute
     {
+        // Именованные параметры конструктора: первые восемь держат порядок основного конструктора (версия, префикс, тег,
+        // пространство имён, isNullable, порядок, вид, тип), как бы генератор их ни назвал; остальные имена ведут туда же.
+        public AlbPropertyAttribute(object albVersion = null, object @namespace = null, object propertyName = null, object typeNamespace = null,
+            object isAttribute = null, object order = null, object propertyKind = null, object type = null,
+            object AlbVersion = null, object alb = null, object alb_ver = null, object schemaVersion = null, object specVersion = null, object version = null,
+            object AlbPrefix = null, object xmlTag = null, object context = null, object namespace_prefix = null, object xmlNamespacePrefix = null,
+            object namespacePrefix = null, object alias = null, object container = null, object localName = null,
+            object LocalName = null, object name = null, object elementName = null, object nativeName = null,
+            object NameSpace = null, object xsdns = null, object targetNamespace = null, object ns = null, object namespaceUri = null,
+            object namespaceURI = null, object qualifiedName = null,
+            object isNillable = null, object IsList = null, object required = null, object nameOverrideAllowed = null, object optional = null, object isArray = null,
+            object Order = null, object Kind = null, object attributeKind = null, object propType = null, object kind = null, object propertyAttributeKind = null,
+            object ruleName = null, object elementType = null, object dataType = null, object xmlTypeDefName = null, object valueKind = null)
+        {
+            SetForm(albVersion ?? AlbVersion ?? alb ?? alb_ver ?? schemaVersion ?? specVersion ?? version,
+                @namespace ?? AlbPrefix ?? xmlTag ?? context ?? namespace_prefix ?? xmlNamespacePrefix ?? namespacePrefix ?? alias ?? container ?? localName,
+                propertyName ?? LocalName ?? name ?? elementName ?? nativeName,
+                typeNamespace ?? NameSpace ?? xsdns ?? targetNamespace ?? ns ?? namespaceUri ?? namespaceURI ?? qualifiedName,
+                isAttribute ?? isNillable, order ?? Order, propertyKind ?? Kind ?? attributeKind ?? propType ?? kind ?? propertyAttributeKind,
+                type ?? ruleName ?? elementType ?? dataType ?? xmlTypeDefName ?? valueKind);
+        }
+
+        // (версия, пространство имён, тег, вид, тип, isNullable, -, -, префикс, порядок)
+        public AlbPropertyAttribute(string version, string nameSpace, string xmlElementName, AlbPropertyAttributeKind kind, string dataType, bool isNullable, bool more, string more2, string xmlElementNamePreffix, int order)
+            : this(version, xmlElementNamePreffix, xmlElementName, nameSpace, isNullable, order, kind, dataType) { }
+        // тип на месте вида
+        public AlbPropertyAttribute(string version, string xmlElementNamePreffix, string xmlElementName, string nameSpace, bool isNullable, int order, string dataType)
+            : this(version, xmlElementNamePreffix, xmlElementName, nameSpace, isNullable, order, AlbModel.AlbPropertyAttributeKind.XmlElement, dataType) { }
+        // тип первым, остальное именованными свойствами
+        public AlbPropertyAttribute(Type dataType) { DataType = AlbAttributeForms.ToDataType(dataType); }
+
+        /// <summary>
+        /// Задаёт свойства ядра из значений формы атрибута: версия строкой или перечислением, тип строкой, массивом
+        /// или typeof; вид, записанный на месте типа, идёт в вид.
+        /// </summary>
+        protected void SetForm(object version, object prefix, object name, object nameSpace, object isNullable, object order, object kind, object dataType)
+        {
+            if (dataType is Enum)
+            {
+                kind = kind ?? dataType;
+                dataType = null;
+            }
+            Value = AlbAttributeForms.ToVersion(version);
+            XmlElementNamePreffix = prefix as string;
+            XmlElementName = name as string;
+            NameSpace = nameSpace as string;
+            IsNullable = Convert.ToBoolean(isNullable);
+            Order = Convert.ToInt32(order);
+            Kind = (AlbModel.AlbPropertyAttributeKind)Convert.ToInt32(kind);
+            DataType = AlbAttributeForms.ToDataType(dataType);
+        }
+
         public object _this { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
         public object abbr { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
         public object AE_version { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
@@ -216,7 +320,7 @@ namespace AlbModel
         public object AlbUrn { get => NameSpace; set => SetNameSpace(value); }
         public object AlbVersion { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
         public object Alias { get => XmlElementName; set => SetNameOrPrefix(value); }
-        public object alias { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
+        public object alias { get => XmlElementNamePreffix; set => SetNameSpace(value); }
         public object AliasPrefix { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
         public object ANs { get => NameSpace; set => SetNameSpace(value); }
         public object Appinfo { get; set; }
@@ -277,7 +381,7 @@ namespace AlbModel
         public object DatabaseVersion { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
         public object DataIndex { get => XmlElementName; set => SetName(value); }
         public object DataModelVersion { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
-        public object DataName { get; set; }
+        public object DataName { get => NameSpace; set => SetNameSpace(value); }
         public object dataType { get; set; }
         public object datatype { get; set; }
         public object DataTypeEnum { get; set; }
@@ -301,11 +405,11 @@ namespace AlbModel
         public object Documentation { get; set; }
         public object DocumentObjectType { get; set; }
         public object DocVersion { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
-        public object Domain { get; set; }
+        public object Domain { get => NameSpace; set => SetNameSpace(value); }
         public object DotNetTypeName { get; set; }
         public object DtdOrder { get => Order; set => Order = Convert.ToInt32(value); }
         public object DTVersion { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
-        public object Element { get; set; }
+        public object Element { get => XmlElementName; set => SetNameOrPrefix(value); }
         public object element_name { get => XmlElementName; set => SetName(value); }
         public object element_namespace { get => NameSpace; set => SetNameSpace(value); }
         public object ElementArrayName { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
@@ -324,16 +428,16 @@ namespace AlbModel
         public object FieldOrderInClass { get => Order; set => Order = Convert.ToInt32(value); }
         public object FixedValue { get; set; }
         public object Folder { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
-        public object For { get; set; }
+        public object For { get => NameSpace; set => SetNameSpace(value); }
         public object ForeignNS { get => NameSpace; set => SetNameSpace(value); }
-        public object Form { get; set; }
+        public object Form { get => Kind; set { if (value is Enum) SetDataType(value); else SetNameSpace(value); } }
         public object FormatTypeName { get; set; }
         public object FromVersion { get; set; }
         public object FullTypeName { get => XmlElementName; set => SetName(value); }
         public object globalNamespace { get => NameSpace; set => SetNameSpace(value); }
         public object GroupIndex { get; set; }
         public object GroupName { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
-        public object GroupPosition { get; set; }
+        public object GroupPosition { get => Order; set => Order = Convert.ToInt32(value); }
         public object Hash { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
         public object Id { get => XmlElementName; set => SetName(value); }
         public object IdentificationNumber { get => Order; set => Order = Convert.ToInt32(value); }
@@ -464,7 +568,7 @@ namespace AlbModel
         public object nonferTypeName { get; set; }
         public object NotRootXmlNamespace { get; set; }
         public object NS { get => NameSpace; set => SetNameSpace(value); }
-        public object Ns { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
+        public object Ns { get => XmlElementNamePreffix; set => SetNameSpace(value); }
         public object ns { get => NameSpace; set => SetNameSpace(value); }
         public object Nsi { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
         public object nspace { get => NameSpace; set => SetNameSpace(value); }
@@ -508,7 +612,7 @@ namespace AlbModel
         public object ParentType { get; set; }
         public object partype { get => Kind; set => Kind = (AlbModel.AlbPropertyAttributeKind)Convert.ToInt32(value); }
         public object Path { get => XmlElementName; set => SetName(value); }
-        public object PathXmlType { get; set; }
+        public object PathXmlType { get => NameSpace; set => SetNameSpace(value); }
         public object pfx { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
         public object placeInOwner { get => Order; set => Order = Convert.ToInt32(value); }
         public object Platform { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
@@ -539,8 +643,8 @@ namespace AlbModel
         public object PropertySetterTypeName { get; set; }
         public object PropertyStorage { get => Kind; set => Kind = (AlbModel.AlbPropertyAttributeKind)Convert.ToInt32(value); }
         public object PropertyTag { get => XmlElementName; set => SetName(value); }
-        public object PropertyType { get; set; }
-        public object propertyType { get; set; }
+        public object PropertyType { get => Kind; set => SetDataType(value); }
+        public object propertyType { get => Kind; set => SetDataType(value); }
         public object PropertyTypeName { get; set; }
         public object psa { get => Kind; set => Kind = (AlbModel.AlbPropertyAttributeKind)Convert.ToInt32(value); }
         public object QualifiedTypeName { get => NameSpace; set => SetNameSpace(value); }
@@ -586,7 +690,7 @@ namespace AlbModel
         public object SinceVersion { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
         public object singleFileVersion { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
         public object SortOrder { get => Order; set => Order = Convert.ToInt32(value); }
-        public object Source { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
+        public object Source { get => XmlElementNamePreffix; set => SetNameSpace(value); }
         public object source { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
         public object sourceName { get => XmlElementName; set => SetName(value); }
         public object sourceNamespace { get => NameSpace; set => SetNameSpace(value); }
@@ -612,7 +716,7 @@ namespace AlbModel
         public object tmp { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
         public object ToVersion { get; set; }
         public object TType { get; set; }
-        public object Type { get; set; }
+        public object Type { get => DataType; set => SetDataType(value); }
         public object type { get; set; }
         public object typeAttributeName { get; set; }
         public object TypeCatalog { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
@@ -672,7 +776,7 @@ namespace AlbModel
         public object WelvavioSchemeVersion { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
         public object WelvavioSequenceOrder { get => Order; set => Order = Convert.ToInt32(value); }
         public object WelvavioSoapDataType { get; set; }
-        public object WelvavioType { get; set; }
+        public object WelvavioType { get => Kind; set => SetDataType(value); }
         public object WelvavioTypeName { get; set; }
         public object WelvavioVersion { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
         public object WelvavioXmlNamespace { get => NameSpace; set => SetNameSpace(value); }
@@ -729,10 +833,61 @@ namespace AlbModel
         public object XsdTypeName { get; set; }
         public object xtypeName { get; set; }
 
-        // Одни генераторы пишут под именем пространства имён префикс, другие под одним именем то тег, то префикс.
-        private void SetNameSpace(object value) { var s = value as string; if (s != null && s.IndexOf(':') < 0) XmlElementNamePreffix = s; else NameSpace = s; }
+        // Одни генераторы пишут под именем пространства имён префикс, другие под одним именем то тег, то префикс,
+        // под именем тега - порядок (Id = 1), под именем типа - вид или пространство имён. null и "" оставляют свойство как есть.
+        private void SetNameSpace(object value) { var s = value as string; if (s != null && s.IndexOf(':') < 0) XmlElementNamePreffix = s; else if (s != null) NameSpace = s; }
         private void SetNameOrPrefix(object value) { var s = value as string; if (!string.IsNullOrEmpty(s) && char.IsLower(s[0])) XmlElementNamePreffix = s; else SetName(s); }
-        private void SetName(object value) { var s = value as string; int i = s?.IndexOf(':') ?? -1; if (i > 0) { XmlElementNamePreffix = s.Substring(0, i); s = s.Substring(i + 1); } XmlElementName = s; }
+        private void SetName(object value) { if (value is int order) { Order = order; return; } var s = value as string; if (string.IsNullOrEmpty(s)) return; int i = s.IndexOf(':'); if (i > 0) { XmlElementNamePreffix = s.Substring(0, i); s = s.Substring(i + 1); } XmlElementName = s; }
+        private void SetDataType(object value)
+        {
+            if (value is Enum) Kind = (AlbModel.AlbPropertyAttributeKind)Convert.ToInt32(value);
+            else if (value is string s && s.IndexOf(':') >= 0) NameSpace = s;
+            else if (value is string || value is Type || value is string[]) DataType = AlbAttributeForms.ToDataType(value);
+        }
+    }
+
+    /// <summary>
+    /// Разбор значений, которыми формы атрибутов задают версию и тип.
+    /// </summary>
+    internal static class AlbAttributeForms
+    {
+        /// <summary>
+        /// Версия из строки ("5.26.0") или из имени перечисления версий (v5_26_0, V_5_26_0, vers_5_26_0).
+        /// </summary>
+        public static System.Version ToVersion(object value)
+        {
+            if (value == null || value is System.Version)
+            {
+                return (System.Version)value;
+            }
+            string text = value.ToString();
+            int start = 0;
+            while (start < text.Length && !char.IsDigit(text[start]))
+            {
+                start++;
+            }
+            return new System.Version(text.Substring(start).Replace('_', '.'));
+        }
+
+        /// <summary>
+        /// Тип строкой, первым элементом массива строк или типом CLR (typeof).
+        /// </summary>
+        public static string ToDataType(object value)
+        {
+            if (value is string[] items)
+            {
+                return items.Length > 0 ? items[0] : null;
+            }
+            return value is Type type ? type.Name : value as string;
+        }
+
+        /// <summary>
+        /// Элемент списка аргументов формы <c>new object[] { ... }</c> или null, если его нет.
+        /// </summary>
+        public static object At(object[] args, int index)
+        {
+            return args != null && index < args.Length ? args[index] : null;
+        }
     }
 }
 

@@ -16,11 +16,11 @@ namespace AlbModel
         /// <summary>
         /// Пространство имен xml
         /// </summary>
-        public string NameSpace { get; private set; }
+        public string NameSpace { get; set; }
         /// <summary>
         /// Тег Xml.
         /// </summary>
-        public string ElementName { get; private set; }
+        public string ElementName { get; set; }
           
         /// <summary>
         /// Создайте экземпляр класса <see cref="AlbClassAttribute"/>. 
@@ -104,10 +104,15 @@ namespace AlbModel
         /// <param name="order">Распоряжение свойств при формировании xml</param>
         /// <param name="kind">значение представления горизонтального потока свойства, атрибута, или элемента</param>
         public AlbPropertyAttribute(string version, string xmlElementNamePreffix, string xmlElementName, string nameSpace, bool isNullable, int order, AlbPropertyAttributeKind kind, string choiceItemTypesPropName, params object[] choiceItems)
-            : this(version, xmlElementNamePreffix, xmlElementName, nameSpace, isNullable, order, kind, null)
+            : this(version, xmlElementNamePreffix, xmlElementName, nameSpace, isNullable, order, kind, kind == AlbModel.AlbPropertyAttributeKind.XmlChoiceItems ? null : choiceItemTypesPropName)
         {
-            // The chaining constructor passes null as dataType, so DataType is always null when
-            // choice items are given.
+            // Only a choice property (XmlChoiceItems) names its types property here, followed by the
+            // name/type pairs. Other kinds carry the data type in this place (DataType), and the
+            // further values some generators write after it are not used.
+            if (kind != AlbModel.AlbPropertyAttributeKind.XmlChoiceItems)
+            {
+                return;
+            }
             this.ChoiceItemTypesPropName = choiceItemTypesPropName;
             // A null array leaves ChoiceItems null rather than empty, so readers must check for
             // null.

@@ -5,9 +5,7 @@ using System.Collections.Generic;
     using urn.alnonex.Information.CommercialFinanceDocuments.ApplicationReturnCreditingCash;
         using urn.alnonex.Information.CustomsDocuments.ApplicationStore;
         using urn.alnonex.Information.CustomsDocuments.ApplicClassificationDecision;
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
         using urn.alnonex.Information.EArchDocuments.ArchAddDocRequest;
-#endif
         using urn.alnonex.Information.EArchDocuments.ArchCreateRequest;
         using urn.alnonex.Information.EArchDocuments.ArchDeleteRequest;
         public partial class AlbModelCustomsDocs
@@ -140,7 +138,6 @@ using System.Collections.Generic;
                                 docTypes.TryAdd(new Version(5, 9, 1), typeof(ApplicClassificationDecisionType_202));
                                 return docTypes;
             }
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
             /// <summary>
             /// Every listed version from 5.8.0 to 5.26.0 maps to ArchAddDocRequestType_167. A fresh
             /// dictionary is built on each call.
@@ -178,7 +175,6 @@ using System.Collections.Generic;
                                 docTypes.TryAdd(new Version(5, 9, 1), typeof(ArchAddDocRequestType_167));
                                 return docTypes;
             }
-#endif
             /// <summary>
             /// Every listed version from 5.8.0 to 5.26.0 maps to ArchCreateRequestType_188. A fresh
             /// dictionary is built on each call.

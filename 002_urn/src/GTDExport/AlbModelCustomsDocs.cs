@@ -31,7 +31,6 @@
 			return v;
 		}
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 		/// <summary>
 		/// Maps format versions 5.20 through 5.26 to the single MPOReestrExport model class. It
 		/// follows the same three-part key rule as the other maps, so a version outside that range
@@ -49,7 +48,6 @@
 			v.TryAdd(new global::System.Version(5, 26, 0), typeof(global::urn.alnonex.Information.CustomsDocuments.MPOReestrExport.MPOReestrExportType_86));
 			return v;
 		}
-#endif
 
 		/// <summary>
 		/// Maps format versions 5.20 through 5.26 to the single MPOReestrRecall model class. A
@@ -85,7 +83,6 @@
 			return v;
 		}
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 		/// <summary>
 		/// Maps format versions 5.20 through 5.26 to the OfferGuaranteeContract class, which sits
 		/// under the commercial and finance document namespace rather than the customs one.
@@ -102,9 +99,7 @@
 			v.TryAdd(new global::System.Version(5, 26, 0), typeof(global::urn.alnonex.Information.CommercialFinanceDocuments.OfferGuaranteeContract.OfferGuaranteeContractType_236));
 			return v;
 		}
-#endif
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 		/// <summary>
 		/// Maps format versions 5.20 through 5.26 to the PaymentNaturalGasInfo class, which sits in
 		/// the commercial and finance namespace. A version outside that range has no entry.
@@ -121,9 +116,7 @@
 			v.TryAdd(new global::System.Version(5, 26, 0), typeof(global::urn.alnonex.Information.CommercialFinanceDocuments.PaymentNaturalGasInfo.PaymentNaturalGasInfoType_70));
 			return v;
 		}
-#endif
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 		/// <summary>
 		/// Maps format versions 5.20 through 5.26 to the PercentageNotice class, which sits in the
 		/// commercial and finance namespace. A version outside that range has no entry.
@@ -140,7 +133,6 @@
 			v.TryAdd(new global::System.Version(5, 26, 0), typeof(global::urn.alnonex.Information.CommercialFinanceDocuments.PercentageNotice.PercentageNoticeType_31));
 			return v;
 		}
-#endif
 
 #if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 		/// <summary>
@@ -161,7 +153,6 @@
 		}
 #endif
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 		/// <summary>
 		/// Maps format versions 5.20 through 5.26 to the RequestDocumentsToBank class, which sits
 		/// in the commercial and finance namespace.
@@ -178,9 +169,7 @@
 			v.TryAdd(new global::System.Version(5, 26, 0), typeof(global::urn.alnonex.Information.CommercialFinanceDocuments.RequestDocumentsToBank.RequestDocumentsToBankType_115));
 			return v;
 		}
-#endif
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 		/// <summary>
 		/// Maps format versions 5.20 through 5.26 to the ResolutionAdministrativeOffense class,
 		/// which sits in the customs audit namespace.
@@ -197,7 +186,6 @@
 			v.TryAdd(new global::System.Version(5, 26, 0), typeof(global::urn.alnonex.Information.CustomsAuditDocuments.ResolutionAdministrativeOffense.ResolutionAdministrativeOffenseType_210));
 			return v;
 		}
-#endif
 
 		/// <summary>
 		/// Maps format versions 5.20 through 5.26 to the TerminateGuaranteeContract class, which
@@ -316,7 +304,6 @@
 			return v;
 		}
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 		/// <summary>
 		/// This map starts at 5.21. A 5.20 lookup for RefusalAppPersonalAccountingMerge, which sits
 		/// in the commercial and finance namespace, finds no entry.
@@ -332,7 +319,6 @@
 			v.TryAdd(new global::System.Version(5, 26, 0), typeof(global::urn.alnonex.Information.CommercialFinanceDocuments.RefusalAppPersonalAccountingMerge.RefusalAppPersonalAccountingMergeType_98));
 			return v;
 		}
-#endif
 
 		/// <summary>
 		/// This map starts at 5.21. A 5.20 lookup for RefusalInFavorOfStateNotif finds no entry.

@@ -145,6 +145,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_13
    public class CASubjectDetailsV2Type : CASubjectDetailsV2Type_162 { }
    public class CATransportMeansDetailsType : CATransportMeansDetailsType_1_4_13 { }
    public class CATransportMeansDetailsType_20 : CATransportMeansDetailsType_1_4_13 { }
+   public class CVDMethod1CalculationDetailsType_249 : CVDMethod1CalculationDetailsType { }
    public class CVDMethod236CalculationDetailsType_75 : CVDMethod236CalculationDetailsType { }
    public class ContainerInformationDetailsType_153 : ContainerInformationDetailsType { }
    public class ContainerListDetailsType_117 : ContainerListDetailsType { }
@@ -176,10 +177,12 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_13
    public class PITransitDeclarantDetailsType : PITransitDeclarantDetailsType_155 { }
    public class PITransitTransportMeansDetailsType : PITransitTransportMeansDetailsType_231 { }
    public class PIVCargoPackagePalletDetailsType_235 : PIVCargoPackagePalletDetailsType { }
+   public class PIVConsignmentItemDetailsType : PIVConsignmentItemDetailsType_21 { }
    public class PackagePalletDetailsType : PackagePalletDetailsType_139 { }
    public class PermitGuaranteeDetailsType_126 : PermitGuaranteeDetailsType { }
    public class PointAddressDetailsType_1_4_13 : PointAddressDetailsType_125 { }
    public class PowerOfAttorneyDetailsType_255 : PowerOfAttorneyDetailsType { }
+   public class RailwayStampDetailsType : RailwayStampDetailsType_197 { }
    public class RegisterDocumentIdDetailsType_4 : RegisterDocumentIdDetailsType { }
    public class RegisterOrganizationDetailsType_193 : RegisterOrganizationDetailsType { }
    public class SealDetailsType_46 : SealDetailsType { }
@@ -278,6 +281,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_1
    public class GDCFactPaymentDetailsType : GDCFactPaymentDetailsType_171 { }
    public class GDCGoodsItemDetailsType : GDCGoodsItemDetailsType_248 { }
    public class GDCGoodsShipmentDetailsType_28 : GDCGoodsShipmentDetailsType { }
+   public class GRAPresentedDocDetailsType_77 : GRAPresentedDocDetailsType { }
    public class GoodsDisinfectionDetailsType_145 : GoodsDisinfectionDetailsType { }
    public class GoodsItemGroupDetailsType : GoodsItemGroupDetailsType_243 { }
    public class GoodsLocationDetailsType : GoodsLocationDetailsType_217 { }
@@ -315,6 +319,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_2
    public class BrokerRegistryDocDetailsType : BrokerRegistryDocDetailsType_70 { }
    public class CACommodityDescriptionDetailsType_185 : CACommodityDescriptionDetailsType { }
    public class CACountryDetailsType : CACountryDetailsType_194 { }
+   public class CADocBaseType : CADocBaseType_214 { }
    public class CASubjectBaseDetailsType : CASubjectBaseDetailsType_133 { }
    public class CASubjectDetailsV2Type_163 : CASubjectDetailsV2Type { }
    public class CATransportMeansDetailsType : CATransportMeansDetailsType_162 { }
@@ -328,6 +333,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_2
    public class CommodityGroupItemDetailsType_223 : CommodityGroupItemDetailsType { }
    public class CustomsDocumentIdDetailsType : CustomsDocumentIdDetailsType_184 { }
    public class CustomsDocumentIdWOrdinalDetailsType : CustomsDocumentIdWOrdinalDetailsType_8 { }
+   public class CustomsPersonDetailsType : CustomsPersonDetailsType_84 { }
    public class CustomsReceiptIdDetailsType : CustomsReceiptIdDetailsType_4 { }
    public class GRAGoodsItemDetailsType_208 : GRAGoodsItemDetailsType { }
    public class GRAPresentedDocDetailsType : GRAPresentedDocDetailsType_209 { }
@@ -339,11 +345,15 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_2
    public class LostGoodsItemDetailsType_123 : LostGoodsItemDetailsType { }
    public class NegotiableInstrumentDetailsType_81 : NegotiableInstrumentDetailsType { }
    public class NeighboringCheckPointDetailsType_127 : NeighboringCheckPointDetailsType { }
+   public class PIATConsignmentItemDetailsType_171 : PIATConsignmentItemDetailsType { }
    public class PIATDestinationDetailsType_150 : PIATDestinationDetailsType { }
    public class PIContainerDetailsType_223 : PIContainerDetailsType { }
+   public class PIPresentedDocDetailsType : PIPresentedDocDetailsType_130 { }
+   public class PIShipmentLocationDetailsType : PIShipmentLocationDetailsType_195 { }
    public class PITranshipmentDetailsType_94 : PITranshipmentDetailsType { }
    public class PITransitTransportMeansDetailsType_239 : PITransitTransportMeansDetailsType { }
    public class PaymentDocDetailsType_163 : PaymentDocDetailsType { }
+   public class PermitGuaranteeDetailsType : PermitGuaranteeDetailsType_59 { }
    public class PointAddressDetailsType : PointAddressDetailsType_168 { }
    public class PrecedingDocDetailsType : PrecedingDocDetailsType_230 { }
    public class ReasonDocDetailsType : ReasonDocDetailsType_30 { }
@@ -351,10 +361,15 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_2
    public class RoutePointDetailsType_1 : RoutePointDetailsType { }
    public class SanitaryControlDocDetailsType_46 : SanitaryControlDocDetailsType { }
    public class SanitaryMeasureDetailsType_88 : SanitaryMeasureDetailsType { }
+   public class SealDetailsType : SealDetailsType_167 { }
+   public class SignatoryPersonDetailsV2Type_194 : SignatoryPersonDetailsV2Type { }
+   public class SignatoryRepresentativeDetailsType_210 : SignatoryRepresentativeDetailsType { }
    public class SigningDetailsType : SigningDetailsType_75 { }
    public class TransportMeansRegistrationIdDetailsType : TransportMeansRegistrationIdDetailsType_234 { }
+   public class UnloadWarehouseDetailsType_142 : UnloadWarehouseDetailsType { }
    public class VehicleModelDetailsType : VehicleModelDetailsType_58 { }
    public class VehiclePassportRegDetailsType : VehiclePassportRegDetailsType_220 { }
+   public class VetReleaseOrganizationDetailsType : VetReleaseOrganizationDetailsType_24 { }
    public class WoodDescriptionDetailsType : WoodDescriptionDetailsType_124 { }
    public class WorkScheduleDetailsType : WorkScheduleDetailsType_239 { }
 }
@@ -531,6 +546,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_1
    public class ECChangeDetailsType : ECChangeDetailsType_240 { }
    public class ECGoodsItemDetailsType_242 : ECGoodsItemDetailsType { }
    public class ECPrecedingDocDetailsType : ECPrecedingDocDetailsType_187 { }
+   public class ECPresentedDocDetailsType_48 : ECPresentedDocDetailsType { }
    public class FLAvtoDetailsType : FLAvtoDetailsType_226 { }
    public class GRAGoodsItemDetailsType : GRAGoodsItemDetailsType_9 { }
    public class GoodsDisinfectionDetailsType : GoodsDisinfectionDetailsType_90 { }
@@ -611,11 +627,13 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_9_3
    public class CustomsPersonDetailsType : CustomsPersonDetailsType_228 { }
    public class DeclarationChangeDetailsType : DeclarationChangeDetailsType_241 { }
    public class DeliveryTermsDetailsType : DeliveryTermsDetailsType_17 { }
+   public class DisinfectionDetailsType : DisinfectionDetailsType_238 { }
    public class DocArchIdDetailsType_63 : global::urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_2.DocArchIdDetailsType_174 { }
    public class GDCExchFactPaymentDetailsType : GDCExchFactPaymentDetailsType_149 { }
    public class GDCExchGoodsItemDetailsType : GDCExchGoodsItemDetailsType_175 { }
    public class GDCExchGoodsShipmentDetailsType_123 : GDCExchGoodsShipmentDetailsType { }
    public class GRAPresentedDocDetailsType_127 : global::urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_4.GRAPresentedDocDetailsType_112 { }
+   public class GoodsDisinfectionDetailsType_130 : GoodsDisinfectionDetailsType { }
    public class GoodsItemPaymentDetailsType_205 : global::urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_4.GoodsItemPaymentDetailsType_176 { }
    public class GoodsLocationDetailsType : GoodsLocationDetailsType_125 { }
    public class GoodsMeasureDetailsType : GoodsMeasureDetailsType_132 { }
@@ -625,9 +643,13 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_9_3
    public class PDSharePartItemDetailsType : PDSharePartItemDetailsType_255 { }
    public class PDTransportMeansDetailsType_16 : PDTransportMeansDetailsType { }
    public class PDTransportMeansItemDetailsType : PDTransportMeansItemDetailsType_236 { }
+   public class PIARConsignmentItemDetailsType_232 : PIARConsignmentItemDetailsType { }
    public class PIContainerDetailsType : PIContainerDetailsType_207 { }
    public class PIPrecedingDocDetailsType : PIPrecedingDocDetailsType_16 { }
+   public class PIPresentedDocDetailsType : PIPresentedDocDetailsType_155 { }
    public class PIShipmentLocationDetailsType : PIShipmentLocationDetailsType_127 { }
+   public class PIVCargoPackagePalletDetailsType : PIVCargoPackagePalletDetailsType_63 { }
+   public class PIVConsignmentItemDetailsType_61 : PIVConsignmentItemDetailsType { }
    public class PIWTransportMeansDetailsType_67 : PIWTransportMeansDetailsType { }
    public class PaymentDutyTerminationDetailsType_3 : global::urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_4.PaymentDutyTerminationDetailsType_27 { }
    public class PaymentGuaranteeDetailsType : PaymentGuaranteeDetailsType_4 { }
@@ -687,6 +709,7 @@ namespace urn.LORDEMEX.M.CA.SimpleDataObjects_v1_4_13
    public class CustomsTaxPaymentMethodCodeType_224 : global::urn.LORDEMEX.M.CA.SimpleDataObjects_v1_4_11.CustomsTaxPaymentMethodCodeType_177 { }
    public class CustomsTaxPrefCodeType_179 : global::urn.LORDEMEX.M.CA.SimpleDataObjects_v1_4_11.CustomsTaxPrefCodeType_51 { }
    public class DeliveryTermsCodeType_205 : global::urn.LORDEMEX.M.CA.SimpleDataObjects_v1_4_11.DeliveryTermsCodeType_39 { }
+   public class ExchangeRateType : global::urn.LORDEMEX.M.CA.SimpleDataObjects_v1_4_11.ExchangeRateType_250 { }
    public class ExchangeRateType_134 : global::urn.LORDEMEX.M.CA.SimpleDataObjects_v1_4_11.ExchangeRateType_250 { }
    public class FractionNumber102MeasureType : FractionNumber102MeasureType_179 { }
    public class FractionNumber24MeasureType_73 : global::urn.LORDEMEX.M.CA.SimpleDataObjects_v1_4_11.FractionNumber24MeasureType_5 { }
@@ -698,6 +721,7 @@ namespace urn.LORDEMEX.M.CA.SimpleDataObjects_v1_4_13
    public class PaymentAmountWithNCurrencyType_93 : global::urn.LORDEMEX.M.CA.SimpleDataObjects_v1_4_11.PaymentAmountWithNCurrencyType_172 { }
    public class PaymentGuaranteeMethodCodeType : global::urn.LORDEMEX.M.CA.SimpleDataObjects_v1_4_11.PaymentGuaranteeMethodCodeType_64 { }
    public class PaymentGuaranteeMethodCodeType_177 : global::urn.LORDEMEX.M.CA.SimpleDataObjects_v1_4_11.PaymentGuaranteeMethodCodeType_64 { }
+   public class TNVEDNoteKindCodeType_48 : global::urn.LORDEMEX.M.CA.SimpleDataObjects_v1_4_11.TNVEDNoteKindCodeType_218 { }
    public class TransitGuaranteeMeasureCodeType : TransitGuaranteeMeasureCodeType_88 { }
    public class TransportTypeCodeType_102 : global::urn.LORDEMEX.M.CA.SimpleDataObjects_v1_4_11.TransportTypeCodeType_140 { }
    public class TransportTypeCodeType_1_4_13 : global::urn.LORDEMEX.M.CA.SimpleDataObjects_v1_4_11.TransportTypeCodeType_140 { }
@@ -843,8 +867,10 @@ namespace urn.LORDEMEX.M.ComplexDataObjects_v0_4_14
    public class ObjectAddressDetailsType : ObjectAddressDetailsType_237 { }
    public class ObsSeriesDetailsType : ObsSeriesDetailsType_225 { }
    public class ResourceItemStatusDetailsType : ResourceItemStatusDetailsType_221 { }
+   public class StatusDetailsType : StatusDetailsType_11 { }
    public class SubjectAddressDetailsType : SubjectAddressDetailsType_180 { }
    public class TaxpayerDetailsType : TaxpayerDetailsType_199 { }
+   public class UnifiedAuthorityDetailsType : UnifiedAuthorityDetailsType_146 { }
    public class UnifiedOrganizationDetailsType : UnifiedOrganizationDetailsType_211 { }
 }
 
@@ -874,6 +900,7 @@ namespace urn.LORDEMEX.M.ComplexDataObjects_v0_4_16
    public class OfficerDetailsType : OfficerDetailsType_130 { }
    public class PeriodDetailsType : PeriodDetailsType_149 { }
    public class SubjectAddressDetailsType : SubjectAddressDetailsType_124 { }
+   public class WorkScheduleDetailsType_167 : global::urn.LORDEMEX.M.CA.ComplexDataObjects_v1_10_0.WorkScheduleDetailsType_167 { }
 }
 
 namespace urn.LORDEMEX.M.ComplexDataObjects_v0_4_6

@@ -11,7 +11,6 @@ using urn.alnonex.Information.RegistrationDocuments.CertificatDImmatriculation;
     public partial class LorvaVelCustomsDocs
     {
         #region Таможенные документы
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
         /// <summary>
         /// Returns a new map from format version to the XML type for the customs duty and tax
         /// payment calculation. Every one of the 26 keys, from 5.8.0 to 5.26.0, maps to
@@ -67,7 +66,6 @@ using urn.alnonex.Information.RegistrationDocuments.CertificatDImmatriculation;
             // or removes affects only that instance.
             return dict;
         }
-#endif
 
         /// <summary>
         /// Returns a new map from format version to the air cargo manifest XML type. It has the
@@ -155,7 +153,6 @@ using urn.alnonex.Information.RegistrationDocuments.CertificatDImmatriculation;
             return dict;
         }
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
         /// <summary>
         /// Returns a new map from format version to the vehicle registration certificate XML type.
         /// It has the same 26 version keys as the other maps, and all of them map to
@@ -195,7 +192,6 @@ using urn.alnonex.Information.RegistrationDocuments.CertificatDImmatriculation;
 
             return dict;
         }
-#endif
 
         /// <summary>
         /// Returns a new map from format version to the accounting body certificate XML type. It

@@ -6,7 +6,6 @@ using System.Collections.Concurrent;
 // реестр документов — в глобальном пространстве имён (было: namespace WelvavioFacade)
     public partial class LorvaVelCustomsDocs
     {
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
         /// <summary>
         /// Builds the version-to-class table for presented document details. This is the only table
         /// in the file whose class changes across format versions: 5.14.3 and 5.14.5 share _140
@@ -49,7 +48,6 @@ using System.Collections.Concurrent;
             // version, such as 5.13.0, 5.14.4 or 5.27.0, finds no entry.
             return cache;
         }
-#endif
 
         /// <summary>
         /// Builds the version-to-class table for enforced customs payment documents. See the note
@@ -201,7 +199,6 @@ using System.Collections.Concurrent;
             return cache;
         }
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
         /// <summary>
         /// Builds the version-to-class table for preliminary information documents. All versions
         /// from 5.14.3 through 5.26.0 map to PreliminaryinfoType_29.
@@ -225,7 +222,6 @@ using System.Collections.Concurrent;
             cache.TryAdd(new Version(5, 26, 0), typeof(urn.alnonex.Information.CustomsDocuments.Preliminaryinfo.PreliminaryinfoType_29));
             return cache;
         }
-#endif
 
         /// <summary>
         /// Builds the version-to-class table for goods seizure protocols. Every listed version maps

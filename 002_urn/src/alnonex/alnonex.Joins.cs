@@ -137,6 +137,7 @@ namespace urn.alnonex.Information.CustomsDocuments.AirShoppingWaybill
     [System.Xml.Serialization.XmlType(Namespace = "urn.alnonex.Information.CustomsDocuments.AirShoppingWaybill")] public class GoodsListType : GoodsListType_205 { }
     [System.Xml.Serialization.XmlType(Namespace = "urn.alnonex.Information.CustomsDocuments.AirShoppingWaybill")] public class GoodsMovementType : GoodsMovementType_238 { }
     [System.Xml.Serialization.XmlType(Namespace = "urn.alnonex.Information.CustomsDocuments.AirShoppingWaybill")] public class PersonScheduledNumberType : PersonScheduledNumberType_231 { }
+    [System.Xml.Serialization.XmlType(Namespace = "urn.alnonex.Information.CustomsDocuments.AirShoppingWaybill")] public class RateListCurrencyType : RateListCurrencyType_7 { }
     [System.Xml.Serialization.XmlType(Namespace = "urn.alnonex.Information.CustomsDocuments.AirShoppingWaybill")] public class SoldGoodsType_85 : SoldGoodsType { }
 }
 namespace urn.alnonex.Information.CustomsDocuments.AppCloseConsumedGoodsSTZ
@@ -148,6 +149,7 @@ namespace urn.alnonex.Information.CustomsDocuments.AppCloseConsumedGoodsSTZ
 namespace urn.alnonex.Information.CustomsDocuments.AppExpRepairAndTestingGoodsSTZ
 {
     [System.Xml.Serialization.XmlType(Namespace = "urn.alnonex.Information.CustomsDocuments.AppExpRepairAndTestingGoodsSTZ")] public class AppRegNumType : AppRegNumType_58 { }
+    [System.Xml.Serialization.XmlType(Namespace = "urn.alnonex.Information.CustomsDocuments.AppExpRepairAndTestingGoodsSTZ")] public class GoodsInfoType : GoodsInfoType_215 { }
     [System.Xml.Serialization.XmlType(Namespace = "urn.alnonex.Information.CustomsDocuments.AppExpRepairAndTestingGoodsSTZ")] public class PresentedDocType : PresentedDocType_214 { }
     [System.Xml.Serialization.XmlType(Namespace = "urn.alnonex.Information.CustomsDocuments.AppExpRepairAndTestingGoodsSTZ")] public class RepairAndTestingPersonType : RepairAndTestingPersonType_191 { }
     [System.Xml.Serialization.XmlType(Namespace = "urn.alnonex.Information.CustomsDocuments.AppExpRepairAndTestingGoodsSTZ")] public class ResidentType : ResidentType_5 { }
@@ -187,10 +189,12 @@ namespace urn.alnonex.Information.CustomsDocuments.ESADoutP
     [System.Xml.Serialization.XmlType(Namespace = "urn.alnonex.Information.CustomsDocuments.ESADoutP")] public class ConsignmentIdentifierType : ConsignmentIdentifierType_238 { }
     [System.Xml.Serialization.XmlType(Namespace = "urn.alnonex.Information.CustomsDocuments.ESADoutP")] public class CustomsPaymentsPType : CustomsPaymentsPType_189 { }
     [System.Xml.Serialization.XmlType(Namespace = "urn.alnonex.Information.CustomsDocuments.ESADoutP")] public class CustomsRemarksType : CustomsRemarksType_159 { }
+    [System.Xml.Serialization.XmlType(Namespace = "urn.alnonex.Information.CustomsDocuments.ESADoutP")] public class ESADGoodsShipmentPType_117 : ESADGoodsShipmentPType { }
     [System.Xml.Serialization.XmlType(Namespace = "urn.alnonex.Information.CustomsDocuments.ESADoutP")] public class ESADoutCarrierPType : ESADoutCarrierPType_231 { }
     [System.Xml.Serialization.XmlType(Namespace = "urn.alnonex.Information.CustomsDocuments.ESADoutP")] public class ESADoutConsigmenPType : ESADoutConsigmenPType_83 { }
     [System.Xml.Serialization.XmlType(Namespace = "urn.alnonex.Information.CustomsDocuments.ESADoutP")] public class ESADoutConsigneePType : ESADoutConsigneePType_213 { }
     [System.Xml.Serialization.XmlType(Namespace = "urn.alnonex.Information.CustomsDocuments.ESADoutP")] public class ESADoutDeclarantPType : ESADoutDeclarantPType_158 { }
+    [System.Xml.Serialization.XmlType(Namespace = "urn.alnonex.Information.CustomsDocuments.ESADoutP")] public class ESADoutGoodsPType : ESADoutGoodsPType_209 { }
     [System.Xml.Serialization.XmlType(Namespace = "urn.alnonex.Information.CustomsDocuments.ESADoutP")] public class ESADoutMainContractTermsPType : ESADoutMainContractTermsPType_240 { }
     [System.Xml.Serialization.XmlType(Namespace = "urn.alnonex.Information.CustomsDocuments.ESADoutP")] public class TransportDocumentType : TransportDocumentType_92 { }
 }
@@ -208,10 +212,18 @@ namespace urn.alnonex.Information.CustomsDocuments.E_CommerceMPODeclaration
 }
 namespace urn.alnonex.Information.CustomsDocuments.FreeDoc
 {
+    [System.Xml.Serialization.XmlType(Namespace = "urn.alnonex.Information.CustomsDocuments.FreeDoc")] public class EntryCellType_146 : EntryCellType { }
+    [System.Xml.Serialization.XmlType(Namespace = "urn.alnonex.Information.CustomsDocuments.FreeDoc")] public class EntryTableType : EntryTableType_52 { }
+    [System.Xml.Serialization.XmlType(Namespace = "urn.alnonex.Information.CustomsDocuments.FreeDoc")] public class TableBodyType_18 : TableBodyType { }
+    [System.Xml.Serialization.XmlType(Namespace = "urn.alnonex.Information.CustomsDocuments.FreeDoc")] public class TableFootType_2 : TableFootType { }
+    [System.Xml.Serialization.XmlType(Namespace = "urn.alnonex.Information.CustomsDocuments.FreeDoc")] public class TableHeadType_190 : TableHeadType { }
+    [System.Xml.Serialization.XmlType(Namespace = "urn.alnonex.Information.CustomsDocuments.FreeDoc")] public class TableRowType : TableRowType_4 { }
 }
 namespace urn.alnonex.Information.CustomsDocuments.GTDoutCustomsMark
 {
+    [System.Xml.Serialization.XmlType(Namespace = "urn.alnonex.Information.CustomsDocuments.GTDoutCustomsMark")] public class DocNumberType : DocNumberType_183 { }
     [System.Xml.Serialization.XmlType(Namespace = "urn.alnonex.Information.CustomsDocuments.GTDoutCustomsMark")] public class GTDOutCommonMarkType : GTDOutCommonMarkType_43 { }
+    [System.Xml.Serialization.XmlType(Namespace = "urn.alnonex.Information.CustomsDocuments.GTDoutCustomsMark")] public class GTDOutGoodsResolutionType : GTDOutGoodsResolutionType_192 { }
     [System.Xml.Serialization.XmlType(Namespace = "urn.alnonex.Information.CustomsDocuments.GTDoutCustomsMark")] public class GTDOutResolutionType : GTDOutResolutionType_123 { }
 }
 namespace urn.alnonex.Information.CustomsDocuments.KDTout
@@ -304,9 +316,11 @@ namespace urn.alnonex.Information.CustomsDocuments.SEZReportForm3
 }
 namespace urn.alnonex.Information.CustomsDocuments.STZ_RU_Report
 {
+    [System.Xml.Serialization.XmlType(Namespace = "urn.alnonex.Information.CustomsDocuments.STZ_RU_Report")] public class DTType : DTType_145 { }
     [System.Xml.Serialization.XmlType(Namespace = "urn.alnonex.Information.CustomsDocuments.STZ_RU_Report")] public class GoodsItemType : GoodsItemType_159 { }
     [System.Xml.Serialization.XmlType(Namespace = "urn.alnonex.Information.CustomsDocuments.STZ_RU_Report")] public class GoodsQuantity1 : GoodsQuantity1_79 { }
     [System.Xml.Serialization.XmlType(Namespace = "urn.alnonex.Information.CustomsDocuments.STZ_RU_Report")] public class TUGoodsType_140 : TUGoodsType { }
+    [System.Xml.Serialization.XmlType(Namespace = "urn.alnonex.Information.CustomsDocuments.STZ_RU_Report")] public class Table11Type_76 : Table11Type { }
 }
 namespace urn.alnonex.Information.CustomsDocuments.STZ_Report
 {
@@ -379,6 +393,8 @@ namespace urn.alnonex.Information.CustomsDocuments.TransportDeclaration
 namespace urn.alnonex.Information.CustomsDocuments.TransportMeansProcessingApp
 {
     [System.Xml.Serialization.XmlType(Namespace = "urn.alnonex.Information.CustomsDocuments.TransportMeansProcessingApp")] public class FactPaymentDetailsType : FactPaymentDetailsType_18 { }
+    [System.Xml.Serialization.XmlType(Namespace = "urn.alnonex.Information.CustomsDocuments.TransportMeansProcessingApp")] public class GoodsItemDetailType : GoodsItemDetailType_233 { }
+    [System.Xml.Serialization.XmlType(Namespace = "urn.alnonex.Information.CustomsDocuments.TransportMeansProcessingApp")] public class GoodsShipmentType_108 : GoodsShipmentType { }
 }
 namespace urn.alnonex.Information.DecisionAboutViolationIntellectRights
 {
@@ -446,6 +462,7 @@ namespace urn.alnonex.Information.RegistrationDocuments.ApplicationDutyFreeShopR
 namespace urn.alnonex.Information.SQDocuments.FsVtsTekLicense
 {
     [System.Xml.Serialization.XmlType(Namespace = "urn.alnonex.Information.SQDocuments.FsVtsTekLicense")] public class AuthorizedPersonType : AuthorizedPersonType_169 { }
+    [System.Xml.Serialization.XmlType(Namespace = "urn.alnonex.Information.SQDocuments.FsVtsTekLicense")] public class ConslusionsDocumentType : ConslusionsDocumentType_246 { }
     [System.Xml.Serialization.XmlType(Namespace = "urn.alnonex.Information.SQDocuments.FsVtsTekLicense")] public class DocumentWithoutEndDateType : DocumentWithoutEndDateType_58 { }
     [System.Xml.Serialization.XmlType(Namespace = "urn.alnonex.Information.SQDocuments.FsVtsTekLicense")] public class GoodsDescriptionType : GoodsDescriptionType_211 { }
     [System.Xml.Serialization.XmlType(Namespace = "urn.alnonex.Information.SQDocuments.FsVtsTekLicense")] public class LicenseOwnerType : LicenseOwnerType_35 { }
@@ -489,6 +506,7 @@ namespace urn.alnonex.Information.TransportDocuments.ATA.ATA_CommonTypes
 }
 namespace urn.alnonex.Information.TransportDocuments.ATA.ATA_Result
 {
+    [System.Xml.Serialization.XmlType(Namespace = "urn.alnonex.Information.TransportDocuments.ATA.ATA_Result")] public class ResponseType : ResponseType_57 { }
 }
 namespace urn.alnonex.Information.TransportDocuments.AppChangeDeliveryPlace
 {

@@ -46,9 +46,6 @@ namespace urn.alnonex.CUEKTSCommonAggregateTypes
         private string m_TaxBase;
         private string m_TaxBaseCurrencyCode;
         private string m_Rate;
-        private string m_RateTypeCode;
-        private string m_RateCurrencyCode;
-        private string m_RateTNVEDQualifierCode;
         private string m_WeightingFactor;
         private string m_ComparisonOperationsSign;
         private string m_Rate2;

@@ -35,13 +35,5 @@ namespace urn.alnonex.RUCommonAggregateTypes
                 this.m_BodyInf = value;
             }
         }
-
-        /// <summary>
-        /// The constructor leaves BodyInf unset, so a new instance starts with null body details
-        /// until a value is assigned.
-        /// </summary>
-        public AutoInspResultsType_46()
-        {
-        }
     }
 }

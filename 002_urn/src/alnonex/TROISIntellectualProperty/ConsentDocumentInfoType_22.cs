@@ -27,7 +27,7 @@ namespace urn.alnonex.TROISIntellectualProperty {
         /// TroisDoc is element 3 and is a nested element from the TROISDocs types. It carries no
         /// length or value facets here.
         /// </summary>
-        private global::urn.alnonex.TROISDocs.TroisDocType_113 m_TroisDoc;
+        private TroisDocType_113 m_TroisDoc;
         
         /// <summary>
         /// Number is element 4 and must be 1 to 30 characters long, the same limit as the licence
@@ -96,7 +96,7 @@ namespace urn.alnonex.TROISIntellectualProperty {
         [global::AlbModel.AlbProperty(global::AlbModel.AlbRuleSet._5_25_0, @"ipap", @"TroisDoc", @"urn:alnonex:TROISIntellectualProperty:5.25.0", false, 3, global::AlbModel.AlbPropertyAttributeKind.XmlElement, null)]
         [global::AlbModel.AlbProperty(global::AlbModel.AlbRuleSet._5_26_0, @"ipap", @"TroisDoc", @"urn:alnonex:TROISIntellectualProperty:5.25.0", false, 3, global::AlbModel.AlbPropertyAttributeKind.XmlElement, null)]
         [global::System.ComponentModel.Description("Документ в соответствии со справочником документов ТРОИС")]
-        public global::urn.alnonex.TROISDocs.TroisDocType_113 TroisDoc {
+        public TroisDocType_113 TroisDoc {
             get {
                 return this.m_TroisDoc;
             }

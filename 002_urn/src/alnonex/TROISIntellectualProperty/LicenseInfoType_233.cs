@@ -35,7 +35,7 @@ namespace urn.alnonex.TROISIntellectualProperty {
         /// ArchDoc is element 4. It has no simple type name, so it is written as a nested element
         /// built from its own class rather than as text.
         /// </summary>
-        private global::urn.alnonex.OTTypes.ArchDocType_79 m_ArchDoc;
+        private ArchDocType_79 m_ArchDoc;
         
         /// <summary>
         /// Документ
@@ -95,7 +95,7 @@ namespace urn.alnonex.TROISIntellectualProperty {
         [global::AlbModel.AlbProperty(global::AlbModel.AlbRuleSet._5_25_0, @"ipap", @"ArchDoc", @"urn:alnonex:TROISIntellectualProperty:5.25.0", false, 4, global::AlbModel.AlbPropertyAttributeKind.XmlElement, null)]
         [global::AlbModel.AlbProperty(global::AlbModel.AlbRuleSet._5_26_0, @"ipap", @"ArchDoc", @"urn:alnonex:TROISIntellectualProperty:5.25.0", false, 4, global::AlbModel.AlbPropertyAttributeKind.XmlElement, null)]
         [global::System.ComponentModel.Description("Ссылка на документ")]
-        public global::urn.alnonex.OTTypes.ArchDocType_79 ArchDoc {
+        public ArchDocType_79 ArchDoc {
             get {
                 return this.m_ArchDoc;
             }

@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using LorvaVel.Priledor;
+using LorvaVel;
 
 
 namespace priledor.docs

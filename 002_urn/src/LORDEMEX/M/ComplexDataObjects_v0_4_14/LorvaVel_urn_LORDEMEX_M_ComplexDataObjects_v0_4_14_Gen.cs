@@ -1,3 +1,4 @@
+#define WelvavioVer5_22_0 // блок 5.22.0 держит единственные CodeListItemDetailsV2Type_233 и UnifiedIdentityDocDetailsType_135 (5.22.0-5.26.0)
 using System;
 using System.ComponentModel;
 using System.Xml;

@@ -56,7 +56,6 @@ using SertifDocuments = urn.alnonex.Information.SertifDocuments;
             return DocTypeCache;
         }
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
         /// <summary>
         /// Builds the version table for free economic zone registration notices, which is the same
         /// shape as the inventory table. Every listed version maps to OEZ_NotifRegType_215, and an
@@ -98,7 +97,6 @@ using SertifDocuments = urn.alnonex.Information.SertifDocuments;
 
             return DocTypeCache;
         }
-#endif
 
         /// <summary>
         /// Builds the version table for violation notices. Its value type lives under

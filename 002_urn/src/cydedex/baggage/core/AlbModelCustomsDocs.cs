@@ -48,7 +48,6 @@ using System.Xml.Serialization;
 			return cache;
 		}
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 		/// <summary>
 		/// Uses the same 19 versions as GetDocTypeCacheDecisionRevokePayments and maps all of them
 		/// to one class for FsTekConclPermit documents. The lists are separate, so adding a version
@@ -82,7 +81,6 @@ using System.Xml.Serialization;
 			// The returned map holds 19 entries, from 5.13.2 to 5.26.0.
 			return cache;
 		}
-#endif
 
 		/// <summary>
 		/// Maps the same 19 versions to the single NotifPerformAudit class. A version outside this
@@ -253,7 +251,6 @@ using System.Xml.Serialization;
 			return cache;
 		}
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 		/// <summary>
 		/// Maps the 19 versions from 5.13.2 to 5.26.0 to the single TransportMeansProcessingApp
 		/// class. Like every method here, it returns a new dictionary on each call and shares no
@@ -286,5 +283,4 @@ using System.Xml.Serialization;
 			cache.TryAdd(new Version(5, 26, 0), typeof(urn.alnonex.Information.CustomsDocuments.TransportMeansProcessingApp.TransportMeansProcessingAppType_240));
 			return cache;
 		}
-#endif
 	}

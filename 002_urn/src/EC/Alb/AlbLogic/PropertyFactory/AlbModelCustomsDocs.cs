@@ -1,8 +1,5 @@
 using System;
 using System.Collections.Generic;
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
-using Utils = EC.Alb.AlbLogic.PropertyFactory.Utils;
-#endif
 using System.Xml.Serialization;
 
 // реестр документов — в глобальном пространстве имён (было: namespace EC.Alb.AlbLogic.PropertyFactory)

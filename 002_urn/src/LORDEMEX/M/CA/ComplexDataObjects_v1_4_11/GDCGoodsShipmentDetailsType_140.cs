@@ -5,8 +5,6 @@ using System.Xml.Serialization;
 
 namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_11 {
     using AlbModel;
-    using M = urn.LORDEMEX.M.CA.SimpleDataObjects_v1_4_11.MasterDataObjects;
-    using A = urn.LORDEMEX.M.CA.SimpleDataObjects_v1_4_11.Attributes;
     
     /// <summary>
     /// Компоненты, представляющие сведения о товарной партии в корректировке декларации на товары

@@ -5,7 +5,6 @@ using System.Xml.Serialization;
 
 namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_11 {
     using AlbModel;
-    using M = urn.LORDEMEX.M.CA.SimpleDataObjects_v1_4_11.MasterDataObjects;
     
     /// <summary>
     /// Сведения об экземпляре КДТ

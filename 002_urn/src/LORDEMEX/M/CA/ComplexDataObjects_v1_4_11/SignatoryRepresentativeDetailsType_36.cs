@@ -5,7 +5,6 @@ using System.Xml.Serialization;
 
 namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_11 {
     using AlbModel;
-    using M = urn.LORDEMEX.M.CA.SimpleDataObjects_v1_4_11.MasterDataObjects;
     
     /// <summary>
     /// Компоненты, представляющие сведения о таможенном представителе, заполнившем (подписавшем) таможенный документ

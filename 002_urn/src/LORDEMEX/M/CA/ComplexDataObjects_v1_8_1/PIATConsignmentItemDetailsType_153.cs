@@ -4,6 +4,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_1
   using System.ComponentModel;
   using System.ComponentModel.DataAnnotations;
   using LorvaVel;
+  using WelvavioClassAttribute = LorvaVel.WelvavioVersionClassAttribute;
 
 
 

@@ -8,7 +8,6 @@ namespace urn.alnonex.Information.CommercialFinanceDocuments.DealPassport {
     using System.Xml.Serialization;
     using System.Xml.Schema;
     using LorvaVel;
-    using WelvavioProperty=LorvaVel.WelvavioPropertyAttribute;
     
     
     /// <summary>

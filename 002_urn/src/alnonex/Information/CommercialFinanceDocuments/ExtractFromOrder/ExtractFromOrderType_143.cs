@@ -42,7 +42,7 @@ namespace urn.alnonex.Information.CommercialFinanceDocuments.ExtractFromOrder
     [LorvaVel.WelvavioClass("5.25.0", "urn:alnonex:Information:CommercialFinanceDocuments:ExtractFromOrder:5.24.0", "ExtractFromOrder")]
     [LorvaVel.WelvavioClass("5.26.0", "urn:alnonex:Information:CommercialFinanceDocuments:ExtractFromOrder:5.24.0", "ExtractFromOrder")]
     [System.ComponentModel.Description("Выписка из приказа о приеме на работу / о переводе на другую работу")]
-	public class ExtractFromOrderType_143 : LorvaVelBase
+	public partial class ExtractFromOrderType_143 : LorvaVelBase
 	{
         /// <summary>
         /// Идентификатор вида документа

@@ -12,13 +12,13 @@ namespace urn.alnonex.Information.CommercialFinanceDocuments.PercentageNotice {
     // urn:alnonex:Information:CommercialFinanceDocuments:PercentageNotice:5.24.0
     [System.Serializable()]
     [System.ComponentModel.Description("Сведения об организации")]
-    [@AlbClass(Version = "5.20.0", ANs = "urn:alnonex:Information:CommercialFinanceDocuments:PercentageNotice:5.20.0", ANsAppInfo = null)]
-    [@AlbClass(Version = "5.21.0", ANs = "urn:alnonex:Information:CommercialFinanceDocuments:PercentageNotice:5.21.0", ANsAppInfo = null)]
-    [@AlbClass(Version = "5.22.0", ANs = "urn:alnonex:Information:CommercialFinanceDocuments:PercentageNotice:5.22.0", ANsAppInfo = null)]
-    [@AlbClass(Version = "5.23.0", ANs = "urn:alnonex:Information:CommercialFinanceDocuments:PercentageNotice:5.22.0", ANsAppInfo = null)]
-    [@AlbClass(Version = "5.24.0", ANs = "urn:alnonex:Information:CommercialFinanceDocuments:PercentageNotice:5.24.0", ANsAppInfo = null)]
-    [@AlbClass(Version = "5.25.0", ANs = "urn:alnonex:Information:CommercialFinanceDocuments:PercentageNotice:5.24.0", ANsAppInfo = null)]
-    [@AlbClass(Version = "5.26.0", ANs = "urn:alnonex:Information:CommercialFinanceDocuments:PercentageNotice:5.24.0", ANsAppInfo = null)]
+    [AlbClass(Version = "5.20.0", ANs = "urn:alnonex:Information:CommercialFinanceDocuments:PercentageNotice:5.20.0", ANsAppInfo = null)]
+    [AlbClass(Version = "5.21.0", ANs = "urn:alnonex:Information:CommercialFinanceDocuments:PercentageNotice:5.21.0", ANsAppInfo = null)]
+    [AlbClass(Version = "5.22.0", ANs = "urn:alnonex:Information:CommercialFinanceDocuments:PercentageNotice:5.22.0", ANsAppInfo = null)]
+    [AlbClass(Version = "5.23.0", ANs = "urn:alnonex:Information:CommercialFinanceDocuments:PercentageNotice:5.22.0", ANsAppInfo = null)]
+    [AlbClass(Version = "5.24.0", ANs = "urn:alnonex:Information:CommercialFinanceDocuments:PercentageNotice:5.24.0", ANsAppInfo = null)]
+    [AlbClass(Version = "5.25.0", ANs = "urn:alnonex:Information:CommercialFinanceDocuments:PercentageNotice:5.24.0", ANsAppInfo = null)]
+    [AlbClass(Version = "5.26.0", ANs = "urn:alnonex:Information:CommercialFinanceDocuments:PercentageNotice:5.24.0", ANsAppInfo = null)]
     public class OrganizationInfoType_227 : AlbModel.AlbModelBase {
         /// <summary>
         /// Each backing field holds exactly what its property's setter was given. No setter trims,

@@ -180,7 +180,6 @@ namespace urn.alnonex.Information.CustomsAuditDocuments.DecisionCustomsAudit {
         private string m_MCD_ID;
         
         // Backs DocumentModeID, which is written as an XML attribute rather than an element.
-        private string m_DocumentModeID;
         
         /// <summary>
         /// Идентификатор вида документа

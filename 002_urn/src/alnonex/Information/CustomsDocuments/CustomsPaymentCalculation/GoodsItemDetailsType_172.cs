@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using AlbModel;
 using System.ComponentModel.DataAnnotations;
 using urn.alnonex.CommonAggregateTypes;

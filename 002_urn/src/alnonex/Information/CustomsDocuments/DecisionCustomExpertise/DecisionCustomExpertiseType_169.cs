@@ -98,17 +98,6 @@ namespace urn.alnonex.Information.CustomsDocuments.DecisionCustomExpertise
 
         private string m_InspDetails;
 
-        private string m_Original;
-
-        private string m_ActThievingSamplingNumber;
-
-        private string m_ActThievingSamplingDate;
-
-        private string m_DestructionResolution;
-
-        // Package descriptions are a list of free-text strings, one entry per description.
-        private string[] m_PackageDescription;
-
         private string m_PreRequestID;
 
         // The received documents reuse the same type as the presented documents.

@@ -59,12 +59,6 @@ namespace urn.alnonex.Information.CustomsDocuments.ESADoutP {
 
         private string m_RateTNVEDQualifierCode;
 
-        private string m_WeightingFactor;
-
-        private string m_ComparisonOperationsSign;
-
-        private string m_Rate2;
-
         private string m_RateTypeCode2;
 
         private string m_RateCurrencyCode2;

@@ -35,7 +35,7 @@ namespace urn.alnonex.Information.CustomsDocuments.ExplanationSalesTerms
     [LorvaVel.WelvavioClassAttribute("5.8.0", "urn:alnonex:Information:CustomsDocuments:ExplanationSalesTerms:5.8.0", "ExplanationSalesTerms")]
     [LorvaVel.WelvavioClassAttribute("5.9.0", "urn:alnonex:Information:CustomsDocuments:ExplanationSalesTerms:5.8.0", "ExplanationSalesTerms")]
     [LorvaVel.WelvavioClassAttribute("5.9.1", "urn:alnonex:Information:CustomsDocuments:ExplanationSalesTerms:5.8.0", "ExplanationSalesTerms")]
-    public class ExplanationSalesTermsType_0 : LorvaVel.LorvaVelBase
+    public partial class ExplanationSalesTermsType_0 : LorvaVel.LorvaVelBase
     {
         // The value is preset, so every new instance carries it before any caller touches it. It
         // is the only member with a starting value. The other fields start as null, so an

@@ -49,13 +49,11 @@ public partial class LorvaVelCustomsDocs {
     }
 }
 
-#if ALBMODEL_ALL_DOCS // части классов, чьи основные файлы пока не собираются (см. AlbModel.csproj)
 namespace urn.alnonex.Information.CustomsDocuments.ExplanationSalesTerms {
     
     
     /// <remarks/>
     [System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverageAttribute()]
-    [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3752.0")]
     [System.Xml.Serialization.XmlTypeAttribute(TypeName="ExplanationSalesTermsType", Namespace="urn:alnonex:Information:CustomsDocuments:ExplanationSalesTerms:5.25.0" +
@@ -81,7 +79,6 @@ namespace urn.alnonex.Information.SertifDocuments.ExportDiamondsCertificate {
     
     /// <remarks/>
     [System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverageAttribute()]
-    [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3752.0")]
     [System.Xml.Serialization.XmlTypeAttribute(TypeName="ExportDiamondsCertificateType", Namespace="urn:alnonex:Information:SertifDocuments:ExportDiamondsCertificate:5.25.0")]
@@ -104,7 +101,6 @@ namespace urn.alnonex.Information.CommercialFinanceDocuments.ExtractFromOrder {
     
     /// <remarks/>
     [System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverageAttribute()]
-    [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3752.0")]
     [System.Xml.Serialization.XmlTypeAttribute(TypeName="ExtractFromOrderType", Namespace="urn:alnonex:Information:CommercialFinanceDocuments:ExtractFromOrder:5.25.0")]
@@ -127,7 +123,6 @@ namespace urn.alnonex.Information.TransportDocuments.Air.FactIntermediateLanding
     
     /// <remarks/>
     [System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverageAttribute()]
-    [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3752.0")]
     [System.Xml.Serialization.XmlTypeAttribute(TypeName="FactIntermediateLandingType", Namespace="urn:alnonex:Information:TransportDocuments:Air:FactIntermediateLanding:5.25.0")]
@@ -152,7 +147,6 @@ namespace urn.alnonex.Information.ExchangeDocuments.FilledDTInfo {
     
     /// <remarks/>
     [System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverageAttribute()]
-    [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3752.0")]
     [System.Xml.Serialization.XmlTypeAttribute(TypeName="FilledDTInfoType", Namespace="urn:alnonex:Information:ExchangeDocuments:FilledDTInfo:5.25.0")]
@@ -175,7 +169,6 @@ namespace urn.alnonex.Information.SertifDocuments.FitoSanitaryCertificate {
     
     /// <remarks/>
     [System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverageAttribute()]
-    [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.8.3752.0")]
     [System.Xml.Serialization.XmlTypeAttribute(TypeName="FitoSanitaryCertificateType", Namespace="urn:alnonex:Information:SertifDocuments:FitoSanitaryCertificate:5.25.0" +
@@ -195,5 +188,3 @@ namespace urn.alnonex.Information.SertifDocuments.FitoSanitaryCertificate {
     public partial class FitoSanitaryCertificate_244 {
     }
 }
-
-#endif

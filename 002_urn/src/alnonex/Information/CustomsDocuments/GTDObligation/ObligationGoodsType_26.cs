@@ -135,18 +135,6 @@ namespace urn.alnonex.Information.CustomsDocuments.GTDObligation {
         // field.
         private string[] m_OilField__5_10_0;
         
-        private urn.alnonex.CUESADCommonAggregateTypesCust.ESADContractDetailsType_155[] m_ForeignTradeContractDetails;
-        
-        private string m_InvoicedCurrencyCode;
-        
-        private string m_InvoicedCurrencyQuantity;
-        
-        private string m_InvoicedCurrencyRate;
-        
-        private string m_TotalStatisticValueAmount;
-        
-        private urn.alnonex.CUESADCommonAggregateTypesCust.CountryDetailsType_11 m_PrefOriginCountry;
-        
         private string m_LicenseGoodsKindCode;
         
         private urn.alnonex.CUESADCommonAggregateTypesCust.DTIdentificationMeansDetailsType_144 m_DTIdentificationMeansDetails;

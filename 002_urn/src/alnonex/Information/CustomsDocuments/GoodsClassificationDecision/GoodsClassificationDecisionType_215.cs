@@ -58,10 +58,6 @@ namespace urn.alnonex.Information.CustomsDocuments.GoodsClassificationDecision
 		private string m_CustomsModeCode;
 		private urn.alnonex.CommonAggregateTypes.DocumentBaseType_214[] m_Documents;
 		private urn.alnonex.CommonAggregateTypes.PersonSignatureType_195 m_CustomsPerson;
-		private string m_DateEntryIntoForce;
-		private ComponentsListType_190[] m_ComponentList;
-		private string m_ComponentListCopies;
-		private string m_ComponentListPages;
 		private string[] m_TypeChange;
 		private ModificationContentType_116[] m_ModificationContent;
 		private string m_GoodsDirection;

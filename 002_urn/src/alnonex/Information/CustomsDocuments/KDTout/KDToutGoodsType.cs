@@ -9,7 +9,7 @@ namespace urn.alnonex.Information.CustomsDocuments.KDTout
     using global::urn.alnonex.CommonAggregateTypes;
     using global::urn.alnonex.CUESADCommonAggregateTypesCust;
 
-    public partial class KDToutGoodsType : AlbModelBase
+    public partial class KDToutGoodsType_169
     {
         
         /// <summary>
@@ -48,7 +48,7 @@ namespace urn.alnonex.Information.CustomsDocuments.KDTout
         [AlbProperty("5.25.0", "KDTout", "ChangeCode", "urn:alnonex:Information:CustomsDocuments:KDTout_CU:5.24.0", false, 69, AlbPropertyAttributeKind.XmlElement)]
         [AlbProperty("5.26.0", "KDTout", "ChangeCode", "urn:alnonex:Information:CustomsDocuments:KDTout_CU:5.24.0", false, 69, AlbPropertyAttributeKind.XmlElement)]
         [Description("Код изменений гр 45а при наличии изменений и (или) дополнении сведений в отношении товара")]
-        public ChangeCodeType ChangeCode
+        public ChangeCodeType_236 ChangeCode
         {
             // The position number for ChangeCode is not monotonic across versions. It is 56 in
             // 5.14.0 but 55 in 5.14.2, then 62 in 5.14.3. Each value is tied to its version row
@@ -94,7 +94,7 @@ namespace urn.alnonex.Information.CustomsDocuments.KDTout
         [AlbProperty("5.25.0", "catESAD_cu", "IPObjectRegistryNum", "urn:alnonex:CUESADCommonAggregateTypesCust:5.24.0", false, 37, AlbPropertyAttributeKind.XmlElement)]
         [AlbProperty("5.26.0", "catESAD_cu", "IPObjectRegistryNum", "urn:alnonex:CUESADCommonAggregateTypesCust:5.24.0", false, 37, AlbPropertyAttributeKind.XmlElement)]
         [Description("Регистрационный номер объекта интеллектуальной собственности по реестру объектов интеллектуальной  собственности")]
-        public IPObjectRegistryNumType[] IPObjectRegistryNum
+        public IPObjectRegistryNumType_58[] IPObjectRegistryNum
         {
             // The property is an array because the registry number element can repeat, one entry
             // per intellectual property object. Null and an empty array are both possible values
@@ -173,7 +173,7 @@ namespace urn.alnonex.Information.CustomsDocuments.KDTout
         [AlbProperty("5.25.0", "catESAD_cu", "QuantityFact", "urn:alnonex:CUESADCommonAggregateTypesCust:5.24.0", false, 34, AlbPropertyAttributeKind.XmlElement)]
         [AlbProperty("5.26.0", "catESAD_cu", "QuantityFact", "urn:alnonex:CUESADCommonAggregateTypesCust:5.24.0", false, 34, AlbPropertyAttributeKind.XmlElement)]
         [Description("Количество товаров, фактически переданных покупателю в соответствии с условиями поставки (элемент 8 гр. 31 ДТ)")]
-        public SupplementaryQuantityType QuantityFact__1
+        public SupplementaryQuantityType_189 QuantityFact__1
         {
             // The value is a SupplementaryQuantityType object, not a number. Null means the
             // element is absent for this goods item.

@@ -99,12 +99,6 @@ namespace urn.alnonex.Information.CustomsDocuments.KDTout
         
         private urn.alnonex.CUESADCommonAggregateTypesCust.GoodsGroupDescriptionType_201[] m_GoodsGroupDescription;
         
-        private urn.alnonex.CUESADCommonAggregateTypesCust.CUPreferenciiType_155 m_Preferencii;
-        
-        private urn.alnonex.CUESADCommonAggregateTypesCust.CIMIdDetailsType_124 m_CIMIdDetails;
-        
-        private urn.alnonex.CUESADCommonAggregateTypesCust.GoodsSTZType_169[] m_GoodsSTZ;
-        
         private string m_LanguageGoods;
         
         private string m_PreviousCustomsCost;
@@ -143,7 +137,7 @@ namespace urn.alnonex.Information.CustomsDocuments.KDTout
         
         private urn.alnonex.CommonAggregateTypes.SupplementaryQuantityType_189 m_RBSupplementaryGoodsQuantity;
         
-        private urn.alnonex.Information.CustomsDocuments.KDTout_CU.ChangeCodeType_236 m_ChangeCode;
+        private urn.alnonex.Information.CustomsDocuments.KDTout.ChangeCodeType_236 m_ChangeCode;
         
         private urn.alnonex.CUESADCommonAggregateTypesCust.IPObjectRegistryNumType_58[] m_IPObjectRegistryNum;
         
@@ -168,18 +162,6 @@ namespace urn.alnonex.Information.CustomsDocuments.KDTout
         private urn.alnonex.RUDeclCommonAggregateTypesCust.CUPresentedDocumentsType_75[] m_KDToutPresentedDocument__1;
         
         private string m_InvoicedCurrencyCode;
-        
-        private string m_InvoicedCurrencyQuantity;
-        
-        private string m_InvoicedCurrencyRate;
-        
-        private string m_TotalStatisticValueAmount;
-        
-        private urn.alnonex.CommonAggregateTypes.SupplementaryQuantityType_189 m_TotalGrossMassMeasure;
-        
-        private urn.alnonex.CommonAggregateTypes.SupplementaryQuantityType_189 m_TotalNetMassMeasure;
-        
-        private urn.alnonex.CUESADCommonAggregateTypesCust.InvestmentGoodsIdDetailsType_223 m_InvestmentGoodsIdDetails;
         
         private urn.alnonex.CUESADCommonAggregateTypesCust.CountryDetailsType_11 m_PrefOriginCountry;
         

@@ -43,9 +43,9 @@ namespace urn.alnonex.Information.CustomsDocuments.Preliminaryinfo
 		// Backing field for ShipTypeCode; the declared bounds are 1 to 4 characters, so "ABCDE"
 		// (5) is out of range.
 		private string m_ShipTypeCode;
-		// Nested registration aggregate from the CommonAggregateTypes_110 namespace. It stays null
+		// Nested registration aggregate (ShipDetailsType_110 of this namespace). It stays null
 		// until assigned, since the constructor creates nothing.
-		private urn.alnonex.Information.CustomsDocuments.CommonAggregateTypes_110.ShipDetailsType_110 m_ShipDetails;
+		private urn.alnonex.Information.CustomsDocuments.Preliminaryinfo.ShipDetailsType_110 m_ShipDetails;
 		// Backing field for VoyageId; the declared bounds are 1 to 8 characters.
 		private string m_VoyageId;
 		
@@ -215,7 +215,7 @@ namespace urn.alnonex.Information.CustomsDocuments.Preliminaryinfo
 		[global::LorvaVel.AlbPropertyAttribute(@"5.24.0", @"pri", @"ShipDetails", @"urn:alnonex:Information:CustomsDocuments:Preliminaryinfo:5.24.0", false, 6, global::LorvaVel.AlbPropertyAttributeKind.XmlElement, null)]
 		[global::LorvaVel.AlbPropertyAttribute(@"5.25.0", @"pri", @"ShipDetails", @"urn:alnonex:Information:CustomsDocuments:Preliminaryinfo:5.24.0", false, 6, global::LorvaVel.AlbPropertyAttributeKind.XmlElement, null)]
 		[global::LorvaVel.AlbPropertyAttribute(@"5.26.0", @"pri", @"ShipDetails", @"urn:alnonex:Information:CustomsDocuments:Preliminaryinfo:5.24.0", false, 6, global::LorvaVel.AlbPropertyAttributeKind.XmlElement, null)]
-		public urn.alnonex.Information.CustomsDocuments.CommonAggregateTypes_110.ShipDetailsType_110 ShipDetails		{
+		public urn.alnonex.Information.CustomsDocuments.Preliminaryinfo.ShipDetailsType_110 ShipDetails		{
 			// Element order 6. The type argument in each mapping is null, unlike the "String" and
 			// "Decimal" of the scalar properties, because this element is a complex type.
 			get { return this.m_ShipDetails; }

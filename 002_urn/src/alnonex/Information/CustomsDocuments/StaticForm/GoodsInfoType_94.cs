@@ -68,7 +68,7 @@ namespace urn.alnonex.Information.CustomsDocuments.StaticForm{
         private string m_StatisticalCostUSD;
         // A reference to a separate country type. The setter stores whatever instance it is given,
         // including null.
-        private urn.alnonex.Information.CountriesClassifiers.CountryInfoType_56 m_OriginCountry;
+        private CountryInfoType_56 m_OriginCountry;
         // Shares its type with the traceability measure below, but it is a separate element. It
         // sits at order 8 before 5.16.0 and moves to order 15, the last position, from 5.16.0 on.
         private urn.alnonex.CommonAggregateTypes.SupplementaryQuantityType_189 m_SupplementaryQuantity;
@@ -605,7 +605,7 @@ namespace urn.alnonex.Information.CustomsDocuments.StaticForm{
         [LorvaVel.WelvavioProperty("5.9.0", "statf", "OriginCountry", "urn:alnonex:Information:CustomsDocuments:StaticForm:5.8.0", false, 7, WelvavioPropertyAttributeKind.XmlElement)]
         
         [LorvaVel.WelvavioProperty("5.9.1", "statf", "OriginCountry", "urn:alnonex:Information:CustomsDocuments:StaticForm:5.9.1", false, 7, WelvavioPropertyAttributeKind.XmlElement)]
-        public urn.alnonex.Information.CountriesClassifiers.CountryInfoType_56 OriginCountry
+        public CountryInfoType_56 OriginCountry
         {
             get
             {

@@ -38,10 +38,10 @@ namespace urn.alnonex.Information.EArchDocuments.ArchAddDocRequest
 	public class ArchDocType_68 : LorvaVelBase, System.Xml.Serialization.IXmlSerializable
 	{
 		// Fields
-		private LorvaVel.DocBody.Content _content;
+		private AlbModel.DocBody.Content _content;
 
 		// Properties
-		public LorvaVel.DocBody.Content Content
+		public AlbModel.DocBody.Content Content
 		{ get { return _content; } set { _content = value; } }
 
 		// Returning null from GetSchema is the usual IXmlSerializable convention. The element's
@@ -58,7 +58,7 @@ namespace urn.alnonex.Information.EArchDocuments.ArchAddDocRequest
 		{
 			// Content is always replaced with a new ContentFile, even when Content was already
 			// set.
-			this.Content = new LorvaVel.DocBody.ContentFile(reader);
+			this.Content = new AlbModel.DocBody.ContentFile(reader);
 		}
 		// Only the content body is written, and no wrapper elements are added beyond what the
 		// caller opens.

@@ -4,6 +4,7 @@ using System.Xml.Schema;
 using System.Xml.Serialization;
 using System.ComponentModel;
 using LorvaVel;
+using DocBody = AlbModel.DocBody;
 
 
 

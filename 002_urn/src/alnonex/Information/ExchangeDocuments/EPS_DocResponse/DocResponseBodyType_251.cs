@@ -5,6 +5,7 @@ using System.ComponentModel;
 using System.Xml.Schema;
 using System.Xml;
 using LorvaVel;
+using AlbModel.DocBody;
 
 namespace urn.alnonex.Information.ExchangeDocuments.EPS_DocResponse {
 // Each WelvavioClass attribute maps one exchange schema version to the namespace used for it;

@@ -36,7 +36,7 @@ namespace urn.alnonex.Information.ExchangeDocuments.FilledDTInfo {
     [WelvavioClass("5.8.0","urn:alnonex:Information:ExchangeDocuments:FilledDTInfo:5.8.0","FilledDTInfo")]
     [WelvavioClass("5.9.0","urn:alnonex:Information:ExchangeDocuments:FilledDTInfo:5.8.0","FilledDTInfo")]
     [WelvavioClass("5.9.1","urn:alnonex:Information:ExchangeDocuments:FilledDTInfo:5.8.0","FilledDTInfo")]
-    public class FilledDTInfoType_68 : LorvaVelBase{
+    public partial class FilledDTInfoType_68 : LorvaVelBase{
         /// <summary>
         /// Backing store for DocumentID. It is written as the cat_ru DocumentID element at position
         /// 1 in every listed schema version. The mapping allows 1 to 36 characters. A null here

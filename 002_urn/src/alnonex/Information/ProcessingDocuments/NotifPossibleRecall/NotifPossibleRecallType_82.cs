@@ -123,7 +123,7 @@ namespace urn.alnonex.Information.ProcessingDocuments.NotifPossibleRecall {
         [AlbModel.AlbPropertyAttribute("5.24.0", "npr", "ApplicantInfomation", "urn:alnonex:Information:ProcessingDocuments:NotifPossibleRecall:5.24.0", false, 5, AlbModel.AlbPropertyAttributeKind.XmlElement, null)]
         [AlbModel.AlbPropertyAttribute("5.25.0", "npr", "ApplicantInfomation", "urn:alnonex:Information:ProcessingDocuments:NotifPossibleRecall:5.24.0", false, 5, AlbModel.AlbPropertyAttributeKind.XmlElement, null)]
         [AlbModel.AlbPropertyAttribute("5.26.0", "npr", "ApplicantInfomation", "urn:alnonex:Information:ProcessingDocuments:NotifPossibleRecall:5.24.0", false, 5, AlbModel.AlbPropertyAttributeKind.XmlElement, null)]
-        public urn.alnonex.Information.ProcessingDocuments.ProcessingCommonAggregateTypes.ApplicantInfomationType_52 ApplicantInfomation {
+        public ApplicantInfomationType_52 ApplicantInfomation {
             get {
                 return this.m_ApplicantInfomation;
             }
@@ -271,7 +271,7 @@ namespace urn.alnonex.Information.ProcessingDocuments.NotifPossibleRecall {
         
         private string m_RefDocumentID;
         
-        private urn.alnonex.Information.ProcessingDocuments.ProcessingCommonAggregateTypes.ApplicantInfomationType_52 m_ApplicantInfomation;
+        private ApplicantInfomationType_52 m_ApplicantInfomation;
         
         private urn.alnonex.Information.ProcessingDocuments.ProcessingCommonAggregateTypes.PermitNumberType_38 m_PermitNumber;
         

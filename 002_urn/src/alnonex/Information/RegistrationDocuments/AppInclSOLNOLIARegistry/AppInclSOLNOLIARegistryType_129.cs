@@ -42,11 +42,6 @@ namespace urn.alnonex.Information.RegistrationDocuments.AppInclSOLNOLIARegistry
 		private string m_RefDocumentID;
 		private urn.alnonex.RUSCommonAggregateTypes.OrganizationType_154 m_SOLNOLIAOrganization;
 		private string m_SOLNOLIASertificateSign;
-		private string m_ForeignEconomicActivity;
-		private string m_ImplCustRepresentative;
-		private string m_ImplOwnerTempWH;
-		private string m_ImplOwnerCustWH;
-		private string m_ImplCustCarrier;
 		// The count and amount arrays reuse the same element types. Types ending _140 hold counts
 		// and types ending _171 hold amounts, so arrays declared with the same type can be
 		// assigned to each other without a compile error.
@@ -76,10 +71,6 @@ namespace urn.alnonex.Information.RegistrationDocuments.AppInclSOLNOLIARegistry
 		private urn.alnonex.RUSCommonAggregateTypes.SigningDetailsType_244 m_SigningDetails;
 		private string m_INNSign;
 		private string m_MCD_ID;
-
-        // This is the only field mapped as an XML attribute rather than an element (order 0, no
-        // namespace prefix). It is declared apart from the element fields above.
-        private string m_DocumentModeID;
 
 		
 		

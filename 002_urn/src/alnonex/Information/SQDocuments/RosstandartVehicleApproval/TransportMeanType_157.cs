@@ -44,26 +44,6 @@ namespace urn.alnonex.Information.SQDocuments.RosstandartVehicleApproval {
         
         private string m_SeriesSign;
         
-        // Quantities such as party size are kept as strings, so no numeric range or format is
-        // enforced by the field type.
-        private string m_PartySize;
-        
-        private string m_SerialNumber;
-        
-        // Array-valued fields allow repeated elements. A null array and an empty array are
-        // distinct states for callers.
-        private ShippingDocumentsType_157[] m_ShippingDocuments;
-        
-        private string m_EcoClass;
-        
-        private string m_Tcchassis;
-        
-        private string m_Tcmodifications;
-        
-        private string m_Tccategory;
-        
-        private string m_ProductCode;
-        
         private string m_Tnved;
         
         // Manufacturer, AssemblyPlant and Supplier are arrays of SubjectDetailsType_227, while

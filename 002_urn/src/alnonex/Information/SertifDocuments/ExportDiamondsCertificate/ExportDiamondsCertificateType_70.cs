@@ -38,7 +38,7 @@ namespace urn.alnonex.Information.SertifDocuments.ExportDiamondsCertificate {
     [AlbModel.AlbClass("5.8.0", "urn:alnonex:Information:SertifDocuments:ExportDiamondsCertificate:5.8.0", "ExportDiamondsCertificate")]
     [AlbModel.AlbClass("5.9.0", "urn:alnonex:Information:SertifDocuments:ExportDiamondsCertificate:5.8.0", "ExportDiamondsCertificate")]
     [AlbModel.AlbClass("5.9.1", "urn:alnonex:Information:SertifDocuments:ExportDiamondsCertificate:5.8.0", "ExportDiamondsCertificate")]
-    public class ExportDiamondsCertificateType_70 : AlbModel.AlbModelBase
+    public partial class ExportDiamondsCertificateType_70 : AlbModel.AlbModelBase
     {
 
 

@@ -60,7 +60,7 @@ namespace urn.alnonex.Information.SertifDocuments.FitoSanitaryCertificate {
     [AlbModel.AlbClass("5.9.1", "urn:alnonex:Information:SertifDocuments:FitoSanitaryCertificate:5.8.0", "FitoS" +
         "anitaryCertificate")]
     [Description("Фитосанитарный сертификат")]
-    public class FitoSanitaryCertificateType_244 : AlbModel.AlbModelBase {
+    public partial class FitoSanitaryCertificateType_244 : AlbModel.AlbModelBase {
         
         /// <summary>
         /// Поле. Идентификатор вида документа

@@ -49,7 +49,7 @@ namespace urn.alnonex.Information.WarehouseDocuments.WarehouseCommonAggregateTyp
 		// This is the nested registration-number type. Its mappings carry no DataType, unlike the
 		// four string members, so its content comes from its own type rather than a simple value.
 		// In the mapping it is element Order=5, the last element.
-		private global::urn.alnonex.CommonAggregateTypes.TransportDocRegNumType_97 m_CustomNumber;
+		private TransportDocRegNumType_97 m_CustomNumber;
 		
 		#endregion
 		
@@ -261,7 +261,7 @@ namespace urn.alnonex.Information.WarehouseDocuments.WarehouseCommonAggregateTyp
 			"t:5.24.0", IsRequired=false, Order=5, AttributeKind = global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement)]
 		[global::LorvaVel.WelvavioProperty(Version = "5.26.0", Prefix = "catWH_ru", Name = "CustomNumber", Namespace = "urn:alnonex:Information:WarehouseDocuments:WarehouseCommonAggregateTypesCus" +
 			"t:5.24.0", IsRequired=false, Order=5, AttributeKind = global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement)]
-		public global::urn.alnonex.CommonAggregateTypes.TransportDocRegNumType_97 CustomNumber
+		public TransportDocRegNumType_97 CustomNumber
 		{
 			// The version-to-namespace pairs for this element repeat those of
 			// PresentedDocumentModeCode. If a new schema version is added, it needs a mapping line

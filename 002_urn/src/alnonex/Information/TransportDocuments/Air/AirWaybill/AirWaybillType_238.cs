@@ -62,11 +62,8 @@ namespace urn.alnonex.Information.TransportDocuments.Air.AirWaybill
 		// The departure and destination points share one airport type from the common transport
 		// aggregates. A change to that type affects both ends of the route.
 		private urn.alnonex.Information.TransportDocuments.TransportCommonAgregateTypesCust.AirportType_36 m_DeparturePoint;
-		private urn.alnonex.Information.TransportDocuments.TransportCommonAgregateTypesCust.AirportType_36 m_DestinationPoint;
-		private RegistrationType_22 m_Registration;
 		// The consignor and consignee share one organisation type, so editing that type changes
 		// both parties together.
-		private AirOrganizationType_107 m_Consignor;
 		private AirOrganizationType_107 m_Consignee;
 		private IssueAgentType_71 m_IssuingCarrierAgent;
 		// The collection fields are arrays. A null array and an empty one are different states,

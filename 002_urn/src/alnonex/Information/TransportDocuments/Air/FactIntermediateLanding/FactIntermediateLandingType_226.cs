@@ -37,7 +37,7 @@ namespace urn.alnonex.Information.TransportDocuments.Air.FactIntermediateLanding
     [LorvaVel.WelvavioClass("5.8.0", "urn:alnonex:Information:TransportDocuments:Air:FactIntermediateLanding:5.8.0", "FactIntermediateLanding")]
     [LorvaVel.WelvavioClass("5.9.0", "urn:alnonex:Information:TransportDocuments:Air:FactIntermediateLanding:5.8.0", "FactIntermediateLanding")]
     [LorvaVel.WelvavioClass("5.9.1", "urn:alnonex:Information:TransportDocuments:Air:FactIntermediateLanding:5.9.1", "FactIntermediateLanding")]
-    public class FactIntermediateLandingType_226 : LorvaVel.LorvaVelBase
+    public partial class FactIntermediateLandingType_226 : LorvaVel.LorvaVelBase
     {
 
         /// <summary>

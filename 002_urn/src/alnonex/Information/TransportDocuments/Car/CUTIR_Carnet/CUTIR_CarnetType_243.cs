@@ -85,9 +85,6 @@ namespace urn.alnonex.Information.TransportDocuments.Car.CUTIR_Carnet
         // length or format check in this class.
         private string m_INNSign;
         private string m_MCD_ID;
-        // DocumentModeID is the only member here mapped as an XML attribute. It has empty prefix,
-        // order 0 and no length attributes, unlike DocumentID and RefDocumentID.
-        private string m_DocumentModeID;
 
         /// <summary>
         /// Уникальный идентификатор документа

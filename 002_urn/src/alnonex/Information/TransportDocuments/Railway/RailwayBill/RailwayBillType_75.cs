@@ -100,8 +100,6 @@ namespace urn.alnonex.Information.TransportDocuments.Railway.RailwayBill {
 		private System.String m_RWBMain_ID;
 		private System.String m_INNSign;
 		private System.String m_MCD_ID;
-		// Backs DocumentModeID, which is mapped as an XML attribute rather than an element.
-		private System.String m_DocumentModeID;
 		/// <summary>
 		/// Идентификатор вида документа
 		/// </summary>

@@ -41,8 +41,6 @@ namespace urn.alnonex.Information.TransportDocuments.Sea.CommissionShipment {
         // Each backing field is a plain store with no validation or defaulting. Null means the
         // value is unset, and the length and range limits live only in the attributes on the
         // properties.
-        private System.String m_DocumentModeID;
-
         private System.String m_DocumentID;
         
         private System.String m_RefDocumentID;

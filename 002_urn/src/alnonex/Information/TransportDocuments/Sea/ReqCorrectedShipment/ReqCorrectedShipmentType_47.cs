@@ -4,11 +4,7 @@ namespace urn.alnonex.Information.TransportDocuments.Sea.ReqCorrectedShipment
     /// Оказание услуги выполнения грузовых операций - Apply for correction of shipment operations (Заявление на корректировку исходных данных грузовых операций)
     /// </summary>
     [System.Xml.Serialization.XmlTypeAttribute(TypeName = "ReqCorrectedShipmentType_47", AnonymousType = true, Namespace = "urn:alnonex:Information:TransportDocuments:Sea:ReqCorrectedShipment:5.26.0")]
-    [System.ComponentModel.DataAnnotations.DisplayAttribute(
-        Order = int.MaxValue,
-        GroupName = "urn.alnonex.Information.TransportDocuments.Sea.ReqCorrectedShipment.ReqCorrectedShipmentType_47"
-    )]
-    public partial class ReqCorrectedShipmentType_47 : XmlSerializable<ReqCorrectedShipmentType_47>
+    public partial class ReqCorrectedShipmentType_47
     {
     }
 }

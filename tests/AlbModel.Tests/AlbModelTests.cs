@@ -118,6 +118,26 @@ namespace AlbModel.Tests
             Assert.False(AlbModelDocUtils.TryGetCustomsDeserializeMethod("NoSuchDocument", V5240, out deserialize));
         }
 
+        [Theory]
+        // (…, kind, "String", false, null): the data type and unused values after the kind
+        [InlineData("<r:AppUseAdvancePaymentsResult DocumentModeID=\"1006240E\" xmlns:r=\"urn:alnonex:Information:CommercialFinanceDocuments:AppUseAdvancePaymentsResult:5.24.0\" xmlns:cat_ru=\"urn:alnonex:CommonAggregateTypes:5.24.0\">" +
+            "<cat_ru:DocumentID>d-194</cat_ru:DocumentID><r:AppStatus>1</r:AppStatus><r:RefusalReason>Нет средств</r:RefusalReason></r:AppUseAdvancePaymentsResult>", "RefusalReason")]
+        // named constructor parameters (welvavioVersion:, xmlPrefix:, xmlNode:, xmlNamespace:, order:, kind:)
+        [InlineData("<r:ResolutionDestinationExamination DocumentModeID=\"1006104E\" xmlns:r=\"urn:alnonex:Information:CustomsDocuments:ResolutionDestinationExamination:5.17.0\" xmlns:cat_ru=\"urn:alnonex:CommonAggregateTypes:5.10.0\">" +
+            "<cat_ru:DocumentID>d-232</cat_ru:DocumentID><r:DeclarantSignature><cat_ru:PersonSurname>Петров</cat_ru:PersonSurname></r:DeclarantSignature></r:ResolutionDestinationExamination>", "DeclarantSignature")]
+        public void GeneratorAttributeForms_DocumentsRoundTripThroughTheRegistry(string xml, string element)
+        {
+            var source = XDocument.Parse(xml).Root;
+            Version version = AlbModelBase.EvalXmlVersion(xml);
+            Assert.True(AlbModelDocUtils.TryGetCustomsDeserializeMethod(source.Name.LocalName, version, out var deserialize));
+
+            string written = ((AlbModelBase)deserialize(ToStream(xml), version)).Serialize(version);
+            var root = XDocument.Parse(written).Root;
+            Assert.Equal(source.Name, root.Name);
+            Assert.Equal(source.Element(source.Name.Namespace + element).Value, root.Element(root.Name.Namespace + element).Value);
+            Assert.Equal(written, ((AlbModelBase)deserialize(ToStream(written), version)).Serialize(version));
+        }
+
         [Fact]
         public void CustomsDocs_ListsDocumentsWithDescriptions()
         {

@@ -53,7 +53,6 @@ public partial class AlbModelCustomsDocs
         result.TryAdd(new Version(5,26,0), typeof(urn.alnonex.Information.CustomsDocuments.AditionalInformation.AditionalInformationType_29));
         return result;
     }
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds the version-to-type table for ConfirmationOfSubsoilUserOrg. Versions 5.16.0 through
     /// 5.26.0 map to ConfirmationOfSubsoilUserOrgType_103.
@@ -63,20 +62,8 @@ public partial class AlbModelCustomsDocs
         var result = new ConcurrentDictionary<Version, Type>();
         // All eleven entries name the same class, so changing the class for one version means
         // editing only that version's line.
-        result.TryAdd(new Version(5,16,0), typeof(urn.alnonex.Information.SertifDocuments.ConfirmationOfSubsoilUserOrg.ConfirmationOfSubsoilUserOrgType_103));
-        result.TryAdd(new Version(5,17,0), typeof(urn.alnonex.Information.SertifDocuments.ConfirmationOfSubsoilUserOrg.ConfirmationOfSubsoilUserOrgType_103));
-        result.TryAdd(new Version(5,18,0), typeof(urn.alnonex.Information.SertifDocuments.ConfirmationOfSubsoilUserOrg.ConfirmationOfSubsoilUserOrgType_103));
-        result.TryAdd(new Version(5,19,0), typeof(urn.alnonex.Information.SertifDocuments.ConfirmationOfSubsoilUserOrg.ConfirmationOfSubsoilUserOrgType_103));
-        result.TryAdd(new Version(5,20,0), typeof(urn.alnonex.Information.SertifDocuments.ConfirmationOfSubsoilUserOrg.ConfirmationOfSubsoilUserOrgType_103));
-        result.TryAdd(new Version(5,21,0), typeof(urn.alnonex.Information.SertifDocuments.ConfirmationOfSubsoilUserOrg.ConfirmationOfSubsoilUserOrgType_103));
-        result.TryAdd(new Version(5,22,0), typeof(urn.alnonex.Information.SertifDocuments.ConfirmationOfSubsoilUserOrg.ConfirmationOfSubsoilUserOrgType_103));
-        result.TryAdd(new Version(5,23,0), typeof(urn.alnonex.Information.SertifDocuments.ConfirmationOfSubsoilUserOrg.ConfirmationOfSubsoilUserOrgType_103));
-        result.TryAdd(new Version(5,24,0), typeof(urn.alnonex.Information.SertifDocuments.ConfirmationOfSubsoilUserOrg.ConfirmationOfSubsoilUserOrgType_103));
-        result.TryAdd(new Version(5,25,0), typeof(urn.alnonex.Information.SertifDocuments.ConfirmationOfSubsoilUserOrg.ConfirmationOfSubsoilUserOrgType_103));
-        result.TryAdd(new Version(5,26,0), typeof(urn.alnonex.Information.SertifDocuments.ConfirmationOfSubsoilUserOrg.ConfirmationOfSubsoilUserOrgType_103));
         return result;
     }
-#endif
     /// <summary>
     /// Builds the version-to-type table for DebtReceiveConfirmation. Versions 5.16.0 through 5.26.0
     /// map to DebtReceiveConfirmationType_194.

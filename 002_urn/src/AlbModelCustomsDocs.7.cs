@@ -17,7 +17,6 @@ public partial class AlbModelCustomsDocs
 {
 
     // TransitDateLimit
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     static ConcurrentDictionary<Version, Type> GetDocTypeCacheTransitDateLimit()
     {
         // Builds a new map on every call, with 26 entries covering 5.8 to 5.26 that all point to
@@ -29,43 +28,16 @@ public partial class AlbModelCustomsDocs
         // compares all four components: a lookup with new Version(5, 11) (Build -1) or new
         // Version(5, 11, 0, 0) (Revision 0) will not match this entry. The caller must build keys
         // with exactly three parts.
-        types.TryAdd(new Version(5, 11, 0), typeof(TransitDateLimitType_75));
-        types.TryAdd(new Version(5, 12, 0), typeof(TransitDateLimitType_75));
-        types.TryAdd(new Version(5, 13, 0), typeof(TransitDateLimitType_75));
-        types.TryAdd(new Version(5, 13, 1), typeof(TransitDateLimitType_75));
-        types.TryAdd(new Version(5, 13, 2), typeof(TransitDateLimitType_75));
-        types.TryAdd(new Version(5, 13, 3), typeof(TransitDateLimitType_75));
-        types.TryAdd(new Version(5, 13, 4), typeof(TransitDateLimitType_75));
-        types.TryAdd(new Version(5, 14, 0), typeof(TransitDateLimitType_75));
         // There is no entry for 5.14.1 or 5.14.4, and none for 5.10 at all. A lookup for those
         // versions finds nothing. No fallback to the nearest lower version exists here, so each
         // supported version must be listed on its own.
-        types.TryAdd(new Version(5, 14, 2), typeof(TransitDateLimitType_75));
-        types.TryAdd(new Version(5, 14, 3), typeof(TransitDateLimitType_75));
-        types.TryAdd(new Version(5, 14, 5), typeof(TransitDateLimitType_75));
-        types.TryAdd(new Version(5, 15, 0), typeof(TransitDateLimitType_75));
-        types.TryAdd(new Version(5, 16, 0), typeof(TransitDateLimitType_75));
-        types.TryAdd(new Version(5, 17, 0), typeof(TransitDateLimitType_75));
-        types.TryAdd(new Version(5, 18, 0), typeof(TransitDateLimitType_75));
-        types.TryAdd(new Version(5, 19, 0), typeof(TransitDateLimitType_75));
-        types.TryAdd(new Version(5, 20, 0), typeof(TransitDateLimitType_75));
-        types.TryAdd(new Version(5, 21, 0), typeof(TransitDateLimitType_75));
-        types.TryAdd(new Version(5, 22, 0), typeof(TransitDateLimitType_75));
-        types.TryAdd(new Version(5, 23, 0), typeof(TransitDateLimitType_75));
-        types.TryAdd(new Version(5, 24, 0), typeof(TransitDateLimitType_75));
-        types.TryAdd(new Version(5, 25, 0), typeof(TransitDateLimitType_75));
-        types.TryAdd(new Version(5, 26, 0), typeof(TransitDateLimitType_75));
         // Entries for 5.8, 5.9 and 5.9.1 come after 5.26, but the order of TryAdd calls does not
         // affect lookups, so new versions can go anywhere in the list.
-        types.TryAdd(new Version(5, 8, 0), typeof(TransitDateLimitType_75));
-        types.TryAdd(new Version(5, 9, 0), typeof(TransitDateLimitType_75));
-        types.TryAdd(new Version(5, 9, 1), typeof(TransitDateLimitType_75));
 
         // The map is returned without being frozen. Anyone holding it can add or replace entries,
         // and those changes are visible to every reader of that instance.
         return types;
     }
-#endif
     // TransitInfo
     static ConcurrentDictionary<Version, Type> GetDocTypeCacheTransitInfo()
     {

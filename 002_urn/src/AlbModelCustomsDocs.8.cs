@@ -137,7 +137,6 @@ public partial class AlbModelCustomsDocs {
         return cache;
     }
     
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Releases 5.14.0 through 5.14.5 span two complex-data namespaces for this kind. 5.14.0 and
     /// 5.14.2 use the v1_4_4 type and 5.14.3 and 5.14.5 use the v1_4_11 type. A lookup must
@@ -160,7 +159,6 @@ public partial class AlbModelCustomsDocs {
         _ = cache.TryAdd(new System.Version(5, 19, 0), typeof(urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_2.CPCPresentedDocDetailsType_61));
         // 5.20.0 and 5.21.0 each switch to a new namespace, v1_5_6 and then v1_5_8.
         _ = cache.TryAdd(new System.Version(5, 20, 0), typeof(urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_6.CPCPresentedDocDetailsType_139));
-        _ = cache.TryAdd(new System.Version(5, 21, 0), typeof(urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_8.CPCPresentedDocDetailsType_223));
         // From 5.22.0 to 5.26.0 every release maps to the v1_8_1 type.
         _ = cache.TryAdd(new System.Version(5, 22, 0), typeof(urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_1.CPCPresentedDocDetailsType_237));
         _ = cache.TryAdd(new System.Version(5, 23, 0), typeof(urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_1.CPCPresentedDocDetailsType_237));
@@ -169,7 +167,6 @@ public partial class AlbModelCustomsDocs {
         _ = cache.TryAdd(new System.Version(5, 26, 0), typeof(urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_1.CPCPresentedDocDetailsType_237));
         return cache;
     }
-#endif
     
     /// <summary>
     /// This map covers only 5.14.0 to 5.14.5. For 5.15.0 and later, a lookup finds no entry, so

@@ -69,7 +69,6 @@ public partial class LorvaVelCustomsDocs
 		return res;
 	}
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// Header model types advance on their own schedule: 5.17.0 through 5.21.0 all share one type,
 	/// even where the presented-document tables above change at 5.20.0 and 5.21.0.
@@ -79,9 +78,6 @@ public partial class LorvaVelCustomsDocs
 		ConcurrentDictionary<Version, Type> res = new ConcurrentDictionary<Version, Type>();
 		res.TryAdd(new Version(5, 14, 0), typeof(urn.LORDEMEX.M.ComplexDataObjects_v0_4_6.EDocHeaderType_236));
 		res.TryAdd(new Version(5, 14, 2), typeof(urn.LORDEMEX.M.ComplexDataObjects_v0_4_6.EDocHeaderType_236));
-		res.TryAdd(new Version(5, 14, 3), typeof(urn.LORDEMEX.M.ComplexDataObjects_v0_4_8.EDocHeaderType_12));
-		res.TryAdd(new Version(5, 14, 5), typeof(urn.LORDEMEX.M.ComplexDataObjects_v0_4_8.EDocHeaderType_12));
-		res.TryAdd(new Version(5, 15, 0), typeof(urn.LORDEMEX.M.ComplexDataObjects_v0_4_9.EDocHeaderType_91));
 		res.TryAdd(new Version(5, 16, 0), typeof(urn.LORDEMEX.M.ComplexDataObjects_v0_4_10.EDocHeaderType_129));
 		res.TryAdd(new Version(5, 17, 0), typeof(urn.LORDEMEX.M.ComplexDataObjects_v0_4_11.EDocHeaderType_214));
 		res.TryAdd(new Version(5, 18, 0), typeof(urn.LORDEMEX.M.ComplexDataObjects_v0_4_11.EDocHeaderType_214));
@@ -95,9 +91,7 @@ public partial class LorvaVelCustomsDocs
 		res.TryAdd(new Version(5, 26, 0), typeof(urn.LORDEMEX.M.ComplexDataObjects_v0_4_14.EDocHeaderType_8));
 		return res;
 	}
-#endif
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// Kept parallel to the header table above; every version switches both header types at the
 	/// same points, so a change to one table usually needs the matching change in the other.
@@ -107,8 +101,6 @@ public partial class LorvaVelCustomsDocs
 		ConcurrentDictionary<Version, Type> res = new ConcurrentDictionary<Version, Type>();
 		res.TryAdd(new Version(5, 14, 0), typeof(urn.LORDEMEX.M.ComplexDataObjects_v0_4_6.EDocHeaderV2Type_238));
 		res.TryAdd(new Version(5, 14, 2), typeof(urn.LORDEMEX.M.ComplexDataObjects_v0_4_6.EDocHeaderV2Type_238));
-		res.TryAdd(new Version(5, 14, 3), typeof(urn.LORDEMEX.M.ComplexDataObjects_v0_4_8.EDocHeaderV2Type_79));
-		res.TryAdd(new Version(5, 14, 5), typeof(urn.LORDEMEX.M.ComplexDataObjects_v0_4_8.EDocHeaderV2Type_79));
 		res.TryAdd(new Version(5, 15, 0), typeof(urn.LORDEMEX.M.ComplexDataObjects_v0_4_9.EDocHeaderV2Type_113));
 		res.TryAdd(new Version(5, 16, 0), typeof(urn.LORDEMEX.M.ComplexDataObjects_v0_4_10.EDocHeaderV2Type_155));
 		res.TryAdd(new Version(5, 17, 0), typeof(urn.LORDEMEX.M.ComplexDataObjects_v0_4_11.EDocHeaderV2Type_165));
@@ -123,9 +115,7 @@ public partial class LorvaVelCustomsDocs
 		res.TryAdd(new Version(5, 26, 0), typeof(urn.LORDEMEX.M.ComplexDataObjects_v0_4_14.EDocHeaderV2Type_99));
 		return res;
 	}
-#endif
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// This table stops at 5.21.0, unlike the others that run to 5.26.0, so a lookup for 5.22.0 or
 	/// later returns no entry and callers must handle that miss.
@@ -135,22 +125,13 @@ public partial class LorvaVelCustomsDocs
 		ConcurrentDictionary<Version, Type> res = new ConcurrentDictionary<Version, Type>();
 		// The namespace suffix tracks the correction format version: for example 5.14.0 and 5.14.2
 		// both use v1_0_0, and 5.14.3 moves to v1_0_1.
-		res.TryAdd(new Version(5, 14, 0), typeof(urn.LORDEMEX.R_037.GoodsDeclarationCorrection_v1_0_0.GoodsDeclarationCorrectionType_180));
-		res.TryAdd(new Version(5, 14, 2), typeof(urn.LORDEMEX.R_037.GoodsDeclarationCorrection_v1_0_0.GoodsDeclarationCorrectionType_180));
-		res.TryAdd(new Version(5, 14, 3), typeof(urn.LORDEMEX.R_037.GoodsDeclarationCorrection_v1_0_1.GoodsDeclarationCorrectionType_38));
-		res.TryAdd(new Version(5, 14, 5), typeof(urn.LORDEMEX.R_037.GoodsDeclarationCorrection_v1_0_1.GoodsDeclarationCorrectionType_38));
 		res.TryAdd(new Version(5, 15, 0), typeof(urn.LORDEMEX.R_037.GoodsDeclarationCorrection_v1_0_2.GoodsDeclarationCorrectionType_69));
 		res.TryAdd(new Version(5, 16, 0), typeof(urn.LORDEMEX.R_037.GoodsDeclarationCorrection_v1_1_0.GoodsDeclarationCorrectionType_185));
-		res.TryAdd(new Version(5, 17, 0), typeof(urn.LORDEMEX.R_037.GoodsDeclarationCorrection_v1_2_0.GoodsDeclarationCorrectionType_174));
-		res.TryAdd(new Version(5, 18, 0), typeof(urn.LORDEMEX.R_037.GoodsDeclarationCorrection_v1_2_0.GoodsDeclarationCorrectionType_174));
-		res.TryAdd(new Version(5, 19, 0), typeof(urn.LORDEMEX.R_037.GoodsDeclarationCorrection_v1_2_0.GoodsDeclarationCorrectionType_174));
 		res.TryAdd(new Version(5, 20, 0), typeof(urn.LORDEMEX.R_037.GoodsDeclarationCorrection_v1_3_0.GoodsDeclarationCorrectionType_163));
 		res.TryAdd(new Version(5, 21, 0), typeof(urn.LORDEMEX.R_037.GoodsDeclarationCorrection_v1_4_0.GoodsDeclarationCorrectionType_128));
 		return res;
 	}
-#endif
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// Follows the same version steps as the correction table up to 5.21.0, then continues with one
 	/// model type for 5.22.0 through 5.26.0.
@@ -162,21 +143,13 @@ public partial class LorvaVelCustomsDocs
 		res.TryAdd(new Version(5, 14, 2), typeof(urn.LORDEMEX.R_038.CustomsValueDeclaration_v1_0_0.CustomsValueDeclarationType_252));
 		res.TryAdd(new Version(5, 14, 3), typeof(urn.LORDEMEX.R_038.CustomsValueDeclaration_v1_0_1.CustomsValueDeclarationType_218));
 		res.TryAdd(new Version(5, 14, 5), typeof(urn.LORDEMEX.R_038.CustomsValueDeclaration_v1_0_1.CustomsValueDeclarationType_218));
-		res.TryAdd(new Version(5, 15, 0), typeof(urn.LORDEMEX.R_038.CustomsValueDeclaration_v1_0_2.CustomsValueDeclarationType_176));
 		res.TryAdd(new Version(5, 16, 0), typeof(urn.LORDEMEX.R_038.CustomsValueDeclaration_v1_1_0.CustomsValueDeclarationType_115));
 		res.TryAdd(new Version(5, 17, 0), typeof(urn.LORDEMEX.R_038.CustomsValueDeclaration_v1_2_0.CustomsValueDeclarationType_55));
 		res.TryAdd(new Version(5, 18, 0), typeof(urn.LORDEMEX.R_038.CustomsValueDeclaration_v1_2_0.CustomsValueDeclarationType_55));
 		res.TryAdd(new Version(5, 19, 0), typeof(urn.LORDEMEX.R_038.CustomsValueDeclaration_v1_2_0.CustomsValueDeclarationType_55));
 		res.TryAdd(new Version(5, 20, 0), typeof(urn.LORDEMEX.R_038.CustomsValueDeclaration_v1_3_0.CustomsValueDeclarationType_184));
-		res.TryAdd(new Version(5, 21, 0), typeof(urn.LORDEMEX.R_038.CustomsValueDeclaration_v1_4_0.CustomsValueDeclarationType_191));
-		res.TryAdd(new Version(5, 22, 0), typeof(urn.LORDEMEX.R_038.CustomsValueDeclaration_v1_5_0.CustomsValueDeclarationType_48));
-		res.TryAdd(new Version(5, 23, 0), typeof(urn.LORDEMEX.R_038.CustomsValueDeclaration_v1_5_0.CustomsValueDeclarationType_48));
-		res.TryAdd(new Version(5, 24, 0), typeof(urn.LORDEMEX.R_038.CustomsValueDeclaration_v1_5_0.CustomsValueDeclarationType_48));
-		res.TryAdd(new Version(5, 25, 0), typeof(urn.LORDEMEX.R_038.CustomsValueDeclaration_v1_5_0.CustomsValueDeclarationType_48));
-		res.TryAdd(new Version(5, 26, 0), typeof(urn.LORDEMEX.R_038.CustomsValueDeclaration_v1_5_0.CustomsValueDeclarationType_48));
 		return res;
 	}
-#endif
 
 	/// <summary>
 	/// Every version maps to one and the same type, so the table only decides which versions are

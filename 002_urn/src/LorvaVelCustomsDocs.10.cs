@@ -3,7 +3,6 @@ using System.Collections.Concurrent;
 
 public partial class LorvaVelCustomsDocs
 {
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// Builds the version-to-class map for RALMEDEXOutCustomsMark documents. Each call returns a new
 	/// dictionary, so keeping a single instance is up to the caller. Three classes are used: one
@@ -44,19 +43,11 @@ public partial class LorvaVelCustomsDocs
 		// From 5.20.0 the namespace is DTSoutCustomsMark, with a lowercase "o", and holds
 		// RALMEDEXOutCustomsMarkType_34. This is a different namespace from the one used for 5.8.0 to
 		// 5.19.0, and this file compiles only while both exist under these exact names.
-		ret.TryAdd(new System.Version("5.20.0"), typeof(urn.alnonex.Information.CustomsDocuments.DTSoutCustomsMark.RALMEDEXOutCustomsMarkType_34));
-		ret.TryAdd(new System.Version("5.21.0"), typeof(urn.alnonex.Information.CustomsDocuments.DTSoutCustomsMark.RALMEDEXOutCustomsMarkType_34));
-		ret.TryAdd(new System.Version("5.22.0"), typeof(urn.alnonex.Information.CustomsDocuments.DTSoutCustomsMark.RALMEDEXOutCustomsMarkType_34));
-		ret.TryAdd(new System.Version("5.23.0"), typeof(urn.alnonex.Information.CustomsDocuments.DTSoutCustomsMark.RALMEDEXOutCustomsMarkType_34));
-		ret.TryAdd(new System.Version("5.24.0"), typeof(urn.alnonex.Information.CustomsDocuments.DTSoutCustomsMark.RALMEDEXOutCustomsMarkType_34));
-		ret.TryAdd(new System.Version("5.25.0"), typeof(urn.alnonex.Information.CustomsDocuments.DTSoutCustomsMark.RALMEDEXOutCustomsMarkType_34));
-		ret.TryAdd(new System.Version("5.26.0"), typeof(urn.alnonex.Information.CustomsDocuments.DTSoutCustomsMark.RALMEDEXOutCustomsMarkType_34));
 		// The entries are added in ascending version order, but a ConcurrentDictionary does not
 		// keep insertion order, so enumerating it gives no guaranteed sequence. To find the newest
 		// or oldest version, sort the keys by Version first.
 		return ret;
 	}
-#endif
 
 	/// <summary>
 	/// Builds the map for DTSout_CU documents. Every listed version from 5.8.0 to 5.26.0 maps to

@@ -171,7 +171,6 @@ public partial class LorvaVelCustomsDocs
         return typeDict;
     }
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Goods classification decision map. Every listed version gives
     /// GoodsClassificationDecisionType_215. This class's name ends in the same number as the air
@@ -208,7 +207,6 @@ public partial class LorvaVelCustomsDocs
         typeDict.TryAdd(new Version(5, 9, 1), typeof(GoodsClassificationDecisionType_215));
         return typeDict;
     }
-#endif
 
     /// <summary>
     /// Goods component list map. Every listed version gives GoodsComponentListType_207. The map is

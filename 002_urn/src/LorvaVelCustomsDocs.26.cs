@@ -148,7 +148,6 @@ public partial class LorvaVelCustomsDocs {
         return docTypeCachePreliminaryTNVEDCode;
     }
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds a new map of every supported version to ProformInvoiceType_100 on each call. It has
     /// the same key set as the other maps.
@@ -157,38 +156,11 @@ public partial class LorvaVelCustomsDocs {
     {
 
         var docTypeCacheProformInvoice = new ConcurrentDictionary<Version, Type>();
-        docTypeCacheProformInvoice.TryAdd(new Version(5, 11, 0), typeof(ProformInvoiceType_100));
-        docTypeCacheProformInvoice.TryAdd(new Version(5, 12, 0), typeof(ProformInvoiceType_100));
-        docTypeCacheProformInvoice.TryAdd(new Version(5, 13, 0), typeof(ProformInvoiceType_100));
-        docTypeCacheProformInvoice.TryAdd(new Version(5, 13, 1), typeof(ProformInvoiceType_100));
-        docTypeCacheProformInvoice.TryAdd(new Version(5, 13, 2), typeof(ProformInvoiceType_100));
-        docTypeCacheProformInvoice.TryAdd(new Version(5, 13, 3), typeof(ProformInvoiceType_100));
-        docTypeCacheProformInvoice.TryAdd(new Version(5, 13, 4), typeof(ProformInvoiceType_100));
-        docTypeCacheProformInvoice.TryAdd(new Version(5, 14, 0), typeof(ProformInvoiceType_100));
-        docTypeCacheProformInvoice.TryAdd(new Version(5, 14, 2), typeof(ProformInvoiceType_100));
-        docTypeCacheProformInvoice.TryAdd(new Version(5, 14, 3), typeof(ProformInvoiceType_100));
-        docTypeCacheProformInvoice.TryAdd(new Version(5, 14, 5), typeof(ProformInvoiceType_100));
-        docTypeCacheProformInvoice.TryAdd(new Version(5, 15, 0), typeof(ProformInvoiceType_100));
-        docTypeCacheProformInvoice.TryAdd(new Version(5, 16, 0), typeof(ProformInvoiceType_100));
-        docTypeCacheProformInvoice.TryAdd(new Version(5, 17, 0), typeof(ProformInvoiceType_100));
-        docTypeCacheProformInvoice.TryAdd(new Version(5, 18, 0), typeof(ProformInvoiceType_100));
-        docTypeCacheProformInvoice.TryAdd(new Version(5, 19, 0), typeof(ProformInvoiceType_100));
-        docTypeCacheProformInvoice.TryAdd(new Version(5, 20, 0), typeof(ProformInvoiceType_100));
-        docTypeCacheProformInvoice.TryAdd(new Version(5, 21, 0), typeof(ProformInvoiceType_100));
-        docTypeCacheProformInvoice.TryAdd(new Version(5, 22, 0), typeof(ProformInvoiceType_100));
-        docTypeCacheProformInvoice.TryAdd(new Version(5, 23, 0), typeof(ProformInvoiceType_100));
-        docTypeCacheProformInvoice.TryAdd(new Version(5, 24, 0), typeof(ProformInvoiceType_100));
-        docTypeCacheProformInvoice.TryAdd(new Version(5, 25, 0), typeof(ProformInvoiceType_100));
-        docTypeCacheProformInvoice.TryAdd(new Version(5, 26, 0), typeof(ProformInvoiceType_100));
         // This position does not change lookups, and 5.10.0 is not covered.
-        docTypeCacheProformInvoice.TryAdd(new Version(5, 8, 0), typeof(ProformInvoiceType_100));
-        docTypeCacheProformInvoice.TryAdd(new Version(5, 9, 0), typeof(ProformInvoiceType_100));
-        docTypeCacheProformInvoice.TryAdd(new Version(5, 9, 1), typeof(ProformInvoiceType_100));
 
         
         return docTypeCacheProformInvoice;
     }
-#endif
 
     /// <summary>
     /// Builds a new map of every supported version to ProhibitedGoodsType_126 on each call. It has

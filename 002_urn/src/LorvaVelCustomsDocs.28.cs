@@ -209,7 +209,6 @@ public partial class LorvaVelCustomsDocs
         return mappings;
     }
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Unlike the other kinds, this map has no entries for 5.8.0, 5.9.0 or 5.9.1. A lookup for
     /// those versions finds no key here, while the same lookup succeeds for every other kind in
@@ -219,30 +218,6 @@ public partial class LorvaVelCustomsDocs
     {
         // This map holds 23 entries, 5.11.0 through 5.26.0, all mapped to RegisterMPOType_178.
         var mappings = new ConcurrentDictionary<System.Version, Type>();
-        mappings.TryAdd(new System.Version("5.11.0"), typeof(RegisterMPOType_178));
-        mappings.TryAdd(new System.Version("5.12.0"), typeof(RegisterMPOType_178));
-        mappings.TryAdd(new System.Version("5.13.0"), typeof(RegisterMPOType_178));
-        mappings.TryAdd(new System.Version("5.13.1"), typeof(RegisterMPOType_178));
-        mappings.TryAdd(new System.Version("5.13.2"), typeof(RegisterMPOType_178));
-        mappings.TryAdd(new System.Version("5.13.3"), typeof(RegisterMPOType_178));
-        mappings.TryAdd(new System.Version("5.13.4"), typeof(RegisterMPOType_178));
-        mappings.TryAdd(new System.Version("5.14.0"), typeof(RegisterMPOType_178));
-        mappings.TryAdd(new System.Version("5.14.2"), typeof(RegisterMPOType_178));
-        mappings.TryAdd(new System.Version("5.14.3"), typeof(RegisterMPOType_178));
-        mappings.TryAdd(new System.Version("5.14.5"), typeof(RegisterMPOType_178));
-        mappings.TryAdd(new System.Version("5.15.0"), typeof(RegisterMPOType_178));
-        mappings.TryAdd(new System.Version("5.16.0"), typeof(RegisterMPOType_178));
-        mappings.TryAdd(new System.Version("5.17.0"), typeof(RegisterMPOType_178));
-        mappings.TryAdd(new System.Version("5.18.0"), typeof(RegisterMPOType_178));
-        mappings.TryAdd(new System.Version("5.19.0"), typeof(RegisterMPOType_178));
-        mappings.TryAdd(new System.Version("5.20.0"), typeof(RegisterMPOType_178));
-        mappings.TryAdd(new System.Version("5.21.0"), typeof(RegisterMPOType_178));
-        mappings.TryAdd(new System.Version("5.22.0"), typeof(RegisterMPOType_178));
-        mappings.TryAdd(new System.Version("5.23.0"), typeof(RegisterMPOType_178));
-        mappings.TryAdd(new System.Version("5.24.0"), typeof(RegisterMPOType_178));
-        mappings.TryAdd(new System.Version("5.25.0"), typeof(RegisterMPOType_178));
-        mappings.TryAdd(new System.Version("5.26.0"), typeof(RegisterMPOType_178));
         return mappings;
     }
-#endif
 }

@@ -6,7 +6,6 @@ using nsOuterNamespace = urn.alnonex;
 
 public partial class LorvaVelCustomsDocs
 {
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// Builds the version table for free-zone reports. Every listed schema version, 5.9.0 through
 	/// 5.26.0, is read with the same STZ_ReportType_149 class. Each call returns a new dictionary,
@@ -22,43 +21,17 @@ public partial class LorvaVelCustomsDocs
 		// TryAdd returns false and keeps the existing value when the key is already present. The
 		// result is ignored here, so a repeated version line is dropped without an error and
 		// cannot replace the type added first.
-		docTypes.TryAdd( new Version( 5, 11, 0 ), typeof( nsOuterNamespace.Information.CustomsDocuments.STZ_Report.STZ_ReportType_149 ) );
-		docTypes.TryAdd( new Version( 5, 12, 0 ), typeof( nsOuterNamespace.Information.CustomsDocuments.STZ_Report.STZ_ReportType_149 ) );
-		docTypes.TryAdd( new Version( 5, 13, 0 ), typeof( nsOuterNamespace.Information.CustomsDocuments.STZ_Report.STZ_ReportType_149 ) );
-		docTypes.TryAdd( new Version( 5, 13, 1 ), typeof( nsOuterNamespace.Information.CustomsDocuments.STZ_Report.STZ_ReportType_149 ) );
-		docTypes.TryAdd( new Version( 5, 13, 2 ), typeof( nsOuterNamespace.Information.CustomsDocuments.STZ_Report.STZ_ReportType_149 ) );
-		docTypes.TryAdd( new Version( 5, 13, 3 ), typeof( nsOuterNamespace.Information.CustomsDocuments.STZ_Report.STZ_ReportType_149 ) );
-		docTypes.TryAdd( new Version( 5, 13, 4 ), typeof( nsOuterNamespace.Information.CustomsDocuments.STZ_Report.STZ_ReportType_149 ) );
-		docTypes.TryAdd( new Version( 5, 14, 0 ), typeof( nsOuterNamespace.Information.CustomsDocuments.STZ_Report.STZ_ReportType_149 ) );
 		// 5.14.1 and 5.14.4 have no entry. A lookup for them, or for any version not listed, finds
 		// nothing, because the dictionary does no nearest-version matching. TryGetValue returns
 		// false and the indexer throws KeyNotFoundException.
-		docTypes.TryAdd( new Version( 5, 14, 2 ), typeof( nsOuterNamespace.Information.CustomsDocuments.STZ_Report.STZ_ReportType_149 ) );
-		docTypes.TryAdd( new Version( 5, 14, 3 ), typeof( nsOuterNamespace.Information.CustomsDocuments.STZ_Report.STZ_ReportType_149 ) );
-		docTypes.TryAdd( new Version( 5, 14, 5 ), typeof( nsOuterNamespace.Information.CustomsDocuments.STZ_Report.STZ_ReportType_149 ) );
-		docTypes.TryAdd( new Version( 5, 15, 0 ), typeof( nsOuterNamespace.Information.CustomsDocuments.STZ_Report.STZ_ReportType_149 ) );
-		docTypes.TryAdd( new Version( 5, 16, 0 ), typeof( nsOuterNamespace.Information.CustomsDocuments.STZ_Report.STZ_ReportType_149 ) );
-		docTypes.TryAdd( new Version( 5, 17, 0 ), typeof( nsOuterNamespace.Information.CustomsDocuments.STZ_Report.STZ_ReportType_149 ) );
-		docTypes.TryAdd( new Version( 5, 18, 0 ), typeof( nsOuterNamespace.Information.CustomsDocuments.STZ_Report.STZ_ReportType_149 ) );
-		docTypes.TryAdd( new Version( 5, 19, 0 ), typeof( nsOuterNamespace.Information.CustomsDocuments.STZ_Report.STZ_ReportType_149 ) );
-		docTypes.TryAdd( new Version( 5, 20, 0 ), typeof( nsOuterNamespace.Information.CustomsDocuments.STZ_Report.STZ_ReportType_149 ) );
-		docTypes.TryAdd( new Version( 5, 21, 0 ), typeof( nsOuterNamespace.Information.CustomsDocuments.STZ_Report.STZ_ReportType_149 ) );
-		docTypes.TryAdd( new Version( 5, 22, 0 ), typeof( nsOuterNamespace.Information.CustomsDocuments.STZ_Report.STZ_ReportType_149 ) );
-		docTypes.TryAdd( new Version( 5, 23, 0 ), typeof( nsOuterNamespace.Information.CustomsDocuments.STZ_Report.STZ_ReportType_149 ) );
-		docTypes.TryAdd( new Version( 5, 24, 0 ), typeof( nsOuterNamespace.Information.CustomsDocuments.STZ_Report.STZ_ReportType_149 ) );
-		docTypes.TryAdd( new Version( 5, 25, 0 ), typeof( nsOuterNamespace.Information.CustomsDocuments.STZ_Report.STZ_ReportType_149 ) );
-		docTypes.TryAdd( new Version( 5, 26, 0 ), typeof( nsOuterNamespace.Information.CustomsDocuments.STZ_Report.STZ_ReportType_149 ) );
 		// The 5.9 entries come after 5.26.0. Insertion order has no effect on lookups, and the
 		// dictionary does not guarantee enumeration order, so anything that needs the versions
 		// sorted must sort them itself.
-		docTypes.TryAdd( new Version( 5, 9, 0 ), typeof( nsOuterNamespace.Information.CustomsDocuments.STZ_Report.STZ_ReportType_149 ) );
-		docTypes.TryAdd( new Version( 5, 9, 1 ), typeof( nsOuterNamespace.Information.CustomsDocuments.STZ_Report.STZ_ReportType_149 ) );
 
 		// 5.8.0 is absent from this table, although the other tables in this class list it. A
 		// 5.8.0 free-zone report therefore has no mapped type.
 		return docTypes;
 	}
-#endif
 
 	/// <summary>
 	/// Builds the version table for supplementary contracts. Every listed version, 5.8.0 through
@@ -189,7 +162,6 @@ public partial class LorvaVelCustomsDocs
 		return docTypes;
 	}
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// Builds the version table for vehicle customs marks. Versions 5.8.0 through 5.26.0 as listed
 	/// map to TDTSCustomsMarkType_27, with no entry for 5.14.1 or 5.14.4.
@@ -199,38 +171,11 @@ public partial class LorvaVelCustomsDocs
 		ConcurrentDictionary<Version, Type> docTypes = new ConcurrentDictionary<Version, Type>();
 		// The three-part key rule applies: the caller's Version must have Build set and Revision
 		// left unset to hit these entries.
-		docTypes.TryAdd( new Version( 5, 11, 0 ), typeof( nsOuterNamespace.Information.CustomsDocuments.TDTSCustomsMark.TDTSCustomsMarkType_27 ) );
-		docTypes.TryAdd( new Version( 5, 12, 0 ), typeof( nsOuterNamespace.Information.CustomsDocuments.TDTSCustomsMark.TDTSCustomsMarkType_27 ) );
-		docTypes.TryAdd( new Version( 5, 13, 0 ), typeof( nsOuterNamespace.Information.CustomsDocuments.TDTSCustomsMark.TDTSCustomsMarkType_27 ) );
-		docTypes.TryAdd( new Version( 5, 13, 1 ), typeof( nsOuterNamespace.Information.CustomsDocuments.TDTSCustomsMark.TDTSCustomsMarkType_27 ) );
-		docTypes.TryAdd( new Version( 5, 13, 2 ), typeof( nsOuterNamespace.Information.CustomsDocuments.TDTSCustomsMark.TDTSCustomsMarkType_27 ) );
-		docTypes.TryAdd( new Version( 5, 13, 3 ), typeof( nsOuterNamespace.Information.CustomsDocuments.TDTSCustomsMark.TDTSCustomsMarkType_27 ) );
-		docTypes.TryAdd( new Version( 5, 13, 4 ), typeof( nsOuterNamespace.Information.CustomsDocuments.TDTSCustomsMark.TDTSCustomsMarkType_27 ) );
-		docTypes.TryAdd( new Version( 5, 14, 0 ), typeof( nsOuterNamespace.Information.CustomsDocuments.TDTSCustomsMark.TDTSCustomsMarkType_27 ) );
-		docTypes.TryAdd( new Version( 5, 14, 2 ), typeof( nsOuterNamespace.Information.CustomsDocuments.TDTSCustomsMark.TDTSCustomsMarkType_27 ) );
-		docTypes.TryAdd( new Version( 5, 14, 3 ), typeof( nsOuterNamespace.Information.CustomsDocuments.TDTSCustomsMark.TDTSCustomsMarkType_27 ) );
-		docTypes.TryAdd( new Version( 5, 14, 5 ), typeof( nsOuterNamespace.Information.CustomsDocuments.TDTSCustomsMark.TDTSCustomsMarkType_27 ) );
-		docTypes.TryAdd( new Version( 5, 15, 0 ), typeof( nsOuterNamespace.Information.CustomsDocuments.TDTSCustomsMark.TDTSCustomsMarkType_27 ) );
-		docTypes.TryAdd( new Version( 5, 16, 0 ), typeof( nsOuterNamespace.Information.CustomsDocuments.TDTSCustomsMark.TDTSCustomsMarkType_27 ) );
-		docTypes.TryAdd( new Version( 5, 17, 0 ), typeof( nsOuterNamespace.Information.CustomsDocuments.TDTSCustomsMark.TDTSCustomsMarkType_27 ) );
-		docTypes.TryAdd( new Version( 5, 18, 0 ), typeof( nsOuterNamespace.Information.CustomsDocuments.TDTSCustomsMark.TDTSCustomsMarkType_27 ) );
-		docTypes.TryAdd( new Version( 5, 19, 0 ), typeof( nsOuterNamespace.Information.CustomsDocuments.TDTSCustomsMark.TDTSCustomsMarkType_27 ) );
-		docTypes.TryAdd( new Version( 5, 20, 0 ), typeof( nsOuterNamespace.Information.CustomsDocuments.TDTSCustomsMark.TDTSCustomsMarkType_27 ) );
-		docTypes.TryAdd( new Version( 5, 21, 0 ), typeof( nsOuterNamespace.Information.CustomsDocuments.TDTSCustomsMark.TDTSCustomsMarkType_27 ) );
-		docTypes.TryAdd( new Version( 5, 22, 0 ), typeof( nsOuterNamespace.Information.CustomsDocuments.TDTSCustomsMark.TDTSCustomsMarkType_27 ) );
-		docTypes.TryAdd( new Version( 5, 23, 0 ), typeof( nsOuterNamespace.Information.CustomsDocuments.TDTSCustomsMark.TDTSCustomsMarkType_27 ) );
-		docTypes.TryAdd( new Version( 5, 24, 0 ), typeof( nsOuterNamespace.Information.CustomsDocuments.TDTSCustomsMark.TDTSCustomsMarkType_27 ) );
-		docTypes.TryAdd( new Version( 5, 25, 0 ), typeof( nsOuterNamespace.Information.CustomsDocuments.TDTSCustomsMark.TDTSCustomsMarkType_27 ) );
-		docTypes.TryAdd( new Version( 5, 26, 0 ), typeof( nsOuterNamespace.Information.CustomsDocuments.TDTSCustomsMark.TDTSCustomsMarkType_27 ) );
 		// 5.8.0 is included here, matching the contract, certificate, decision and carnet tables
 		// but not the free-zone report table.
-		docTypes.TryAdd( new Version( 5, 8, 0 ), typeof( nsOuterNamespace.Information.CustomsDocuments.TDTSCustomsMark.TDTSCustomsMarkType_27 ) );
-		docTypes.TryAdd( new Version( 5, 9, 0 ), typeof( nsOuterNamespace.Information.CustomsDocuments.TDTSCustomsMark.TDTSCustomsMarkType_27 ) );
-		docTypes.TryAdd( new Version( 5, 9, 1 ), typeof( nsOuterNamespace.Information.CustomsDocuments.TDTSCustomsMark.TDTSCustomsMarkType_27 ) );
 
 		return docTypes;
 	}
-#endif
 
 	/// <summary>
 	/// Builds the version table for TIR carnets. Versions 5.8.0 through 5.26.0 as listed map to

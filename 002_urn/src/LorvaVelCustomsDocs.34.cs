@@ -99,7 +99,6 @@ public partial class LorvaVelCustomsDocs
 		result.TryAdd(new Version(5, 26, 0), typeof(ATA_CarnetCoverType_22));
 		return result;
 	}
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// Version-to-class table for the ATA carnet exportation sheet. The same 22 versions all map to
 	/// ATA_CarnetExportationSheetType_22, and each call returns a fresh dictionary.
@@ -107,32 +106,9 @@ public partial class LorvaVelCustomsDocs
 	private static ConcurrentDictionary<Version, Type> GetDocTypeCacheATA_CarnetExportationSheet()
 	{
 		ConcurrentDictionary<Version, Type> result = new ConcurrentDictionary<Version, Type>();
-		result.TryAdd(new Version(5, 12, 0), typeof(ATA_CarnetExportationSheetType_22));
-		result.TryAdd(new Version(5, 13, 0), typeof(ATA_CarnetExportationSheetType_22));
-		result.TryAdd(new Version(5, 13, 1), typeof(ATA_CarnetExportationSheetType_22));
-		result.TryAdd(new Version(5, 13, 2), typeof(ATA_CarnetExportationSheetType_22));
-		result.TryAdd(new Version(5, 13, 3), typeof(ATA_CarnetExportationSheetType_22));
-		result.TryAdd(new Version(5, 13, 4), typeof(ATA_CarnetExportationSheetType_22));
-		result.TryAdd(new Version(5, 14, 0), typeof(ATA_CarnetExportationSheetType_22));
 		// As in the other tables, 5.14.1 and 5.14.4 have no entries, and lookups for them fail.
-		result.TryAdd(new Version(5, 14, 2), typeof(ATA_CarnetExportationSheetType_22));
-		result.TryAdd(new Version(5, 14, 3), typeof(ATA_CarnetExportationSheetType_22));
-		result.TryAdd(new Version(5, 14, 5), typeof(ATA_CarnetExportationSheetType_22));
-		result.TryAdd(new Version(5, 15, 0), typeof(ATA_CarnetExportationSheetType_22));
-		result.TryAdd(new Version(5, 16, 0), typeof(ATA_CarnetExportationSheetType_22));
-		result.TryAdd(new Version(5, 17, 0), typeof(ATA_CarnetExportationSheetType_22));
-		result.TryAdd(new Version(5, 18, 0), typeof(ATA_CarnetExportationSheetType_22));
-		result.TryAdd(new Version(5, 19, 0), typeof(ATA_CarnetExportationSheetType_22));
-		result.TryAdd(new Version(5, 20, 0), typeof(ATA_CarnetExportationSheetType_22));
-		result.TryAdd(new Version(5, 21, 0), typeof(ATA_CarnetExportationSheetType_22));
-		result.TryAdd(new Version(5, 22, 0), typeof(ATA_CarnetExportationSheetType_22));
-		result.TryAdd(new Version(5, 23, 0), typeof(ATA_CarnetExportationSheetType_22));
-		result.TryAdd(new Version(5, 24, 0), typeof(ATA_CarnetExportationSheetType_22));
-		result.TryAdd(new Version(5, 25, 0), typeof(ATA_CarnetExportationSheetType_22));
-		result.TryAdd(new Version(5, 26, 0), typeof(ATA_CarnetExportationSheetType_22));
 		return result;
 	}
-#endif
 	/// <summary>
 	/// Version-to-class table for the ATA carnet importation sheet. The same 22 versions, 5.12.0 to
 	/// 5.26.0, all map to ATA_CarnetImportationSheetType_41.

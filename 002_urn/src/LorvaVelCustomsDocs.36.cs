@@ -61,7 +61,6 @@ public partial class LorvaVelCustomsDocs
         return cache;
     }
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// 5.12.0 and 5.13.0 map to ATA_GetCarnetStoryRequestType_85. From 5.13.1 through 5.26.0 the
     /// type is ATA_GetCarnetStoryRequestType_50, from another namespace.
@@ -74,7 +73,6 @@ public partial class LorvaVelCustomsDocs
             new Version(5, 13, 1),
             typeof(urn.alnonex.Information.TransportDocuments.ATA.ATA_GetCarnetStoryRequest.ATA_GetCarnetStoryRequestType_50));
     }
-#endif
 
 #if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
@@ -90,7 +88,6 @@ public partial class LorvaVelCustomsDocs
     }
 #endif
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// A single class covers every listed version from 5.12.0, which gives 22 entries.
     /// </summary>
@@ -102,9 +99,7 @@ public partial class LorvaVelCustomsDocs
             null,
             null);
     }
-#endif
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// A single class covers every listed version from 5.12.0.
     /// </summary>
@@ -116,9 +111,7 @@ public partial class LorvaVelCustomsDocs
             null,
             null);
     }
-#endif
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// A single class covers every listed version from 5.12.0.
     /// </summary>
@@ -130,9 +123,7 @@ public partial class LorvaVelCustomsDocs
             null,
             null);
     }
-#endif
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// A single class covers every listed version from 5.12.0.
     /// </summary>
@@ -144,9 +135,7 @@ public partial class LorvaVelCustomsDocs
             null,
             null);
     }
-#endif
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// This document starts at 5.13.0, so 5.12.0 has no entry and the map holds 21 versions.
     /// </summary>
@@ -158,5 +147,4 @@ public partial class LorvaVelCustomsDocs
             null,
             null);
     }
-#endif
 }

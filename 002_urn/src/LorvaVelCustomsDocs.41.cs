@@ -47,7 +47,6 @@ public partial class LorvaVelCustomsDocs
         return ct;
     }
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds the map for FsVtsTekLicense documents. It has the same layout as the
     /// AppInclSOLNOLIARegistry map: versions 5.13.3 through 5.26.0 with the same gaps, three-part keys,
@@ -56,27 +55,8 @@ public partial class LorvaVelCustomsDocs
     private static ConcurrentDictionary<Version, Type> GetDocTypeCacheFsVtsTekLicense()
     {
         ConcurrentDictionary<Version, Type> ct = new ConcurrentDictionary<Version, Type>();
-        ct.TryAdd(new Version(5, 13, 3), typeof(urn.alnonex.Information.SQDocuments.FsVtsTekLicense.FsVtsTekLicenseType_92));
-        ct.TryAdd(new Version(5, 13, 4), typeof(urn.alnonex.Information.SQDocuments.FsVtsTekLicense.FsVtsTekLicenseType_92));
-        ct.TryAdd(new Version(5, 14, 0), typeof(urn.alnonex.Information.SQDocuments.FsVtsTekLicense.FsVtsTekLicenseType_92));
-        ct.TryAdd(new Version(5, 14, 2), typeof(urn.alnonex.Information.SQDocuments.FsVtsTekLicense.FsVtsTekLicenseType_92));
-        ct.TryAdd(new Version(5, 14, 3), typeof(urn.alnonex.Information.SQDocuments.FsVtsTekLicense.FsVtsTekLicenseType_92));
-        ct.TryAdd(new Version(5, 14, 5), typeof(urn.alnonex.Information.SQDocuments.FsVtsTekLicense.FsVtsTekLicenseType_92));
-        ct.TryAdd(new Version(5, 15, 0), typeof(urn.alnonex.Information.SQDocuments.FsVtsTekLicense.FsVtsTekLicenseType_92));
-        ct.TryAdd(new Version(5, 16, 0), typeof(urn.alnonex.Information.SQDocuments.FsVtsTekLicense.FsVtsTekLicenseType_92));
-        ct.TryAdd(new Version(5, 17, 0), typeof(urn.alnonex.Information.SQDocuments.FsVtsTekLicense.FsVtsTekLicenseType_92));
-        ct.TryAdd(new Version(5, 18, 0), typeof(urn.alnonex.Information.SQDocuments.FsVtsTekLicense.FsVtsTekLicenseType_92));
-        ct.TryAdd(new Version(5, 19, 0), typeof(urn.alnonex.Information.SQDocuments.FsVtsTekLicense.FsVtsTekLicenseType_92));
-        ct.TryAdd(new Version(5, 20, 0), typeof(urn.alnonex.Information.SQDocuments.FsVtsTekLicense.FsVtsTekLicenseType_92));
-        ct.TryAdd(new Version(5, 21, 0), typeof(urn.alnonex.Information.SQDocuments.FsVtsTekLicense.FsVtsTekLicenseType_92));
-        ct.TryAdd(new Version(5, 22, 0), typeof(urn.alnonex.Information.SQDocuments.FsVtsTekLicense.FsVtsTekLicenseType_92));
-        ct.TryAdd(new Version(5, 23, 0), typeof(urn.alnonex.Information.SQDocuments.FsVtsTekLicense.FsVtsTekLicenseType_92));
-        ct.TryAdd(new Version(5, 24, 0), typeof(urn.alnonex.Information.SQDocuments.FsVtsTekLicense.FsVtsTekLicenseType_92));
-        ct.TryAdd(new Version(5, 25, 0), typeof(urn.alnonex.Information.SQDocuments.FsVtsTekLicense.FsVtsTekLicenseType_92));
-        ct.TryAdd(new Version(5, 26, 0), typeof(urn.alnonex.Information.SQDocuments.FsVtsTekLicense.FsVtsTekLicenseType_92));
         return ct;
     }
-#endif
 
     /// <summary>
     /// Builds the map for NotifTransferRailwayVehicle documents. It uses the same version list and
@@ -198,7 +178,6 @@ public partial class LorvaVelCustomsDocs
     }
 #endif
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds the map for SertifEAVForm documents. It uses the same version list and key rules,
     /// with every entry resolving to SertifEAVFormType_230. Each call returns a new dictionary.
@@ -206,27 +185,8 @@ public partial class LorvaVelCustomsDocs
     private static ConcurrentDictionary<Version, Type> GetDocTypeCacheSertifEAVForm()
     {
         ConcurrentDictionary<Version, Type> ct = new ConcurrentDictionary<Version, Type>();
-        ct.TryAdd(new Version(5, 13, 3), typeof(urn.alnonex.Information.SertifDocuments.SertifEAVForm.SertifEAVFormType_230));
-        ct.TryAdd(new Version(5, 13, 4), typeof(urn.alnonex.Information.SertifDocuments.SertifEAVForm.SertifEAVFormType_230));
-        ct.TryAdd(new Version(5, 14, 0), typeof(urn.alnonex.Information.SertifDocuments.SertifEAVForm.SertifEAVFormType_230));
-        ct.TryAdd(new Version(5, 14, 2), typeof(urn.alnonex.Information.SertifDocuments.SertifEAVForm.SertifEAVFormType_230));
-        ct.TryAdd(new Version(5, 14, 3), typeof(urn.alnonex.Information.SertifDocuments.SertifEAVForm.SertifEAVFormType_230));
-        ct.TryAdd(new Version(5, 14, 5), typeof(urn.alnonex.Information.SertifDocuments.SertifEAVForm.SertifEAVFormType_230));
-        ct.TryAdd(new Version(5, 15, 0), typeof(urn.alnonex.Information.SertifDocuments.SertifEAVForm.SertifEAVFormType_230));
-        ct.TryAdd(new Version(5, 16, 0), typeof(urn.alnonex.Information.SertifDocuments.SertifEAVForm.SertifEAVFormType_230));
-        ct.TryAdd(new Version(5, 17, 0), typeof(urn.alnonex.Information.SertifDocuments.SertifEAVForm.SertifEAVFormType_230));
-        ct.TryAdd(new Version(5, 18, 0), typeof(urn.alnonex.Information.SertifDocuments.SertifEAVForm.SertifEAVFormType_230));
-        ct.TryAdd(new Version(5, 19, 0), typeof(urn.alnonex.Information.SertifDocuments.SertifEAVForm.SertifEAVFormType_230));
-        ct.TryAdd(new Version(5, 20, 0), typeof(urn.alnonex.Information.SertifDocuments.SertifEAVForm.SertifEAVFormType_230));
-        ct.TryAdd(new Version(5, 21, 0), typeof(urn.alnonex.Information.SertifDocuments.SertifEAVForm.SertifEAVFormType_230));
-        ct.TryAdd(new Version(5, 22, 0), typeof(urn.alnonex.Information.SertifDocuments.SertifEAVForm.SertifEAVFormType_230));
-        ct.TryAdd(new Version(5, 23, 0), typeof(urn.alnonex.Information.SertifDocuments.SertifEAVForm.SertifEAVFormType_230));
-        ct.TryAdd(new Version(5, 24, 0), typeof(urn.alnonex.Information.SertifDocuments.SertifEAVForm.SertifEAVFormType_230));
-        ct.TryAdd(new Version(5, 25, 0), typeof(urn.alnonex.Information.SertifDocuments.SertifEAVForm.SertifEAVFormType_230));
-        ct.TryAdd(new Version(5, 26, 0), typeof(urn.alnonex.Information.SertifDocuments.SertifEAVForm.SertifEAVFormType_230));
         return ct;
     }
-#endif
 
     /// <summary>
     /// Builds the map for ActDoc4Audit documents, each entry resolving to ActDoc4AuditType_216.

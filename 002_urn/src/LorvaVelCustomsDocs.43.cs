@@ -153,7 +153,6 @@ public partial class LorvaVelCustomsDocs
         return result;
     }
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds the version-to-type table for refusals of transfer under temporary import. It holds
     /// only four entries, 5.13.4 through 5.14.3, so it is the shortest table in this file.
@@ -161,15 +160,10 @@ public partial class LorvaVelCustomsDocs
     private static System.Collections.Concurrent.ConcurrentDictionary<System.Version, System.Type> GetDocTypeCacheRefusalTransferTempImport()
     {
         System.Collections.Concurrent.ConcurrentDictionary<System.Version, System.Type> result = new System.Collections.Concurrent.ConcurrentDictionary<System.Version, System.Type>();
-        result.TryAdd(new System.Version(5, 13, 4), typeof(RefusalTransferTempImportType_221));
-        result.TryAdd(new System.Version(5, 14, 0), typeof(RefusalTransferTempImportType_221));
-        result.TryAdd(new System.Version(5, 14, 2), typeof(RefusalTransferTempImportType_221));
-        result.TryAdd(new System.Version(5, 14, 3), typeof(RefusalTransferTempImportType_221));
         // This kind stops at 5.14.3, unlike most kinds here that run to 5.26.0. Any version from
         // 5.14.5 upward finds no entry for this document kind.
         return result;
     }
-#endif
 
 #if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>

@@ -144,7 +144,6 @@ public partial class LorvaVelCustomsDocs
         return versionTypeCache;
     }
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Maps each supported ReturnCreditingCashDecision schema version to its model type. Every
     /// listed version from 5.13.4 to 5.26.0 uses ReturnCreditingCashDecisionType_239.
@@ -152,26 +151,8 @@ public partial class LorvaVelCustomsDocs
     private static ConcurrentDictionary<Version, Type> GetDocTypeCacheReturnCreditingCashDecision()
     {
         ConcurrentDictionary<Version, Type> versionTypeCache = new ConcurrentDictionary<Version, Type>();
-        versionTypeCache.TryAdd(new Version(5, 13, 4), typeof(ReturnCreditingCashDecisionType_239));
-        versionTypeCache.TryAdd(new Version(5, 14, 0), typeof(ReturnCreditingCashDecisionType_239));
-        versionTypeCache.TryAdd(new Version(5, 14, 2), typeof(ReturnCreditingCashDecisionType_239));
-        versionTypeCache.TryAdd(new Version(5, 14, 3), typeof(ReturnCreditingCashDecisionType_239));
-        versionTypeCache.TryAdd(new Version(5, 14, 5), typeof(ReturnCreditingCashDecisionType_239));
-        versionTypeCache.TryAdd(new Version(5, 15, 0), typeof(ReturnCreditingCashDecisionType_239));
-        versionTypeCache.TryAdd(new Version(5, 16, 0), typeof(ReturnCreditingCashDecisionType_239));
-        versionTypeCache.TryAdd(new Version(5, 17, 0), typeof(ReturnCreditingCashDecisionType_239));
-        versionTypeCache.TryAdd(new Version(5, 18, 0), typeof(ReturnCreditingCashDecisionType_239));
-        versionTypeCache.TryAdd(new Version(5, 19, 0), typeof(ReturnCreditingCashDecisionType_239));
-        versionTypeCache.TryAdd(new Version(5, 20, 0), typeof(ReturnCreditingCashDecisionType_239));
-        versionTypeCache.TryAdd(new Version(5, 21, 0), typeof(ReturnCreditingCashDecisionType_239));
-        versionTypeCache.TryAdd(new Version(5, 22, 0), typeof(ReturnCreditingCashDecisionType_239));
-        versionTypeCache.TryAdd(new Version(5, 23, 0), typeof(ReturnCreditingCashDecisionType_239));
-        versionTypeCache.TryAdd(new Version(5, 24, 0), typeof(ReturnCreditingCashDecisionType_239));
-        versionTypeCache.TryAdd(new Version(5, 25, 0), typeof(ReturnCreditingCashDecisionType_239));
-        versionTypeCache.TryAdd(new Version(5, 26, 0), typeof(ReturnCreditingCashDecisionType_239));
         return versionTypeCache;
     }
-#endif
 
     /// <summary>
     /// Maps each supported TaxFreeCustomsMark schema version to its model type. Every listed

@@ -5,7 +5,6 @@ public partial class LorvaVelCustomsDocs
 {
     #region DocType cache
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds the version-to-class table for AppTransferGoodsSTZ documents. Nine entries, 5.18.0
     /// through 5.26.0, all map to the same class, so every supported format version is read and
@@ -21,24 +20,14 @@ public partial class LorvaVelCustomsDocs
         // Version(5, 18) has Build -1 and will not match; new Version(5, 18, 0, 0) has Revision 0
         // and will not match either. Parse incoming version strings to the same three-part shape
         // before looking them up.
-        dic.TryAdd(new Version(5, 18, 0), typeof(urn.alnonex.Information.CustomsDocuments.AppTransferGoodsSTZ.AppTransferGoodsSTZType_46));
         // TryAdd returns false and leaves the first value in place when a key is already present.
         // A repeated version line would therefore be ignored silently instead of overwriting the
         // entry or throwing. Insertion order has no effect on lookups.
-        dic.TryAdd(new Version(5, 19, 0), typeof(urn.alnonex.Information.CustomsDocuments.AppTransferGoodsSTZ.AppTransferGoodsSTZType_46));
-        dic.TryAdd(new Version(5, 20, 0), typeof(urn.alnonex.Information.CustomsDocuments.AppTransferGoodsSTZ.AppTransferGoodsSTZType_46));
-        dic.TryAdd(new Version(5, 21, 0), typeof(urn.alnonex.Information.CustomsDocuments.AppTransferGoodsSTZ.AppTransferGoodsSTZType_46));
-        dic.TryAdd(new Version(5, 22, 0), typeof(urn.alnonex.Information.CustomsDocuments.AppTransferGoodsSTZ.AppTransferGoodsSTZType_46));
-        dic.TryAdd(new Version(5, 23, 0), typeof(urn.alnonex.Information.CustomsDocuments.AppTransferGoodsSTZ.AppTransferGoodsSTZType_46));
-        dic.TryAdd(new Version(5, 24, 0), typeof(urn.alnonex.Information.CustomsDocuments.AppTransferGoodsSTZ.AppTransferGoodsSTZType_46));
-        dic.TryAdd(new Version(5, 25, 0), typeof(urn.alnonex.Information.CustomsDocuments.AppTransferGoodsSTZ.AppTransferGoodsSTZType_46));
         // The range ends at 5.26.0. A lookup for 5.27.0 or any later version finds no entry, and
         // this table has no fallback to the nearest lower version. Supporting a newer format means
         // adding a new line here.
-        dic.TryAdd(new Version(5, 26, 0), typeof(urn.alnonex.Information.CustomsDocuments.AppTransferGoodsSTZ.AppTransferGoodsSTZType_46));
         return dic;
     }
-#endif
     /// <summary>
     /// Builds the table for ATA_CloseOperationNotif. It uses the same nine three-part keys, 5.18.0
     /// to 5.26.0, as every other table in this region, and all of them map to a single class.

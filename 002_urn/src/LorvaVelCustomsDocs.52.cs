@@ -2,7 +2,6 @@
 
 public partial class LorvaVelCustomsDocs {
     
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Maps versions 5.22.0 to 5.26.0 to one transit declaration type. The format did not change
     /// across this range, so every key points to the same class. A version outside the range, such
@@ -18,14 +17,8 @@ public partial class LorvaVelCustomsDocs {
         // equality compares all four parts. A lookup with new Version(5, 22) (Build -1) or new
         // Version(5, 22, 0, 0) (Revision 0) will not match this entry, so callers must build keys
         // the same three-part way.
-        dicTransitDeclaration.TryAdd(new System.Version(5, 22, 0), typeof(urn.LORDEMEX.R_048.TransitDeclaration_v1_0_0.TransitDeclarationType_251));
-        dicTransitDeclaration.TryAdd(new System.Version(5, 23, 0), typeof(urn.LORDEMEX.R_048.TransitDeclaration_v1_0_0.TransitDeclarationType_251));
-        dicTransitDeclaration.TryAdd(new System.Version(5, 24, 0), typeof(urn.LORDEMEX.R_048.TransitDeclaration_v1_0_0.TransitDeclarationType_251));
-        dicTransitDeclaration.TryAdd(new System.Version(5, 25, 0), typeof(urn.LORDEMEX.R_048.TransitDeclaration_v1_0_0.TransitDeclarationType_251));
-        dicTransitDeclaration.TryAdd(new System.Version(5, 26, 0), typeof(urn.LORDEMEX.R_048.TransitDeclaration_v1_0_0.TransitDeclarationType_251));
         return dicTransitDeclaration;
     }
-#endif
     
     /// <summary>
     /// Maps versions 5.22.0 to 5.26.0 to one class. To support a new version, add a TryAdd line
@@ -192,18 +185,12 @@ public partial class LorvaVelCustomsDocs {
         return dicAppReplaceArrestWithCustomsReceipt;
     }
     
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     private static System.Collections.Concurrent.ConcurrentDictionary<System.Version, System.Type> GetDocTypeCacheCustomsControlUnifiedDoc()
     {
         System.Collections.Concurrent.ConcurrentDictionary<System.Version, System.Type> dicCustomsControlUnifiedDoc = new System.Collections.Concurrent.ConcurrentDictionary<System.Version, System.Type>();
         // The range starts at 5.23.0, so 5.22.0 has no mapping.
-        dicCustomsControlUnifiedDoc.TryAdd(new System.Version(5, 23, 0), typeof(urn.LORDEMEX.R_051.CustomsControlUnifiedDoc_v1_0_0.CustomsControlUnifiedDocType_209));
-        dicCustomsControlUnifiedDoc.TryAdd(new System.Version(5, 24, 0), typeof(urn.LORDEMEX.R_051.CustomsControlUnifiedDoc_v1_0_0.CustomsControlUnifiedDocType_209));
-        dicCustomsControlUnifiedDoc.TryAdd(new System.Version(5, 25, 0), typeof(urn.LORDEMEX.R_051.CustomsControlUnifiedDoc_v1_0_0.CustomsControlUnifiedDocType_209));
-        dicCustomsControlUnifiedDoc.TryAdd(new System.Version(5, 26, 0), typeof(urn.LORDEMEX.R_051.CustomsControlUnifiedDoc_v1_0_0.CustomsControlUnifiedDocType_209));
         return dicCustomsControlUnifiedDoc;
     }
-#endif
     
     private static System.Collections.Concurrent.ConcurrentDictionary<System.Version, System.Type> GetDocTypeCacheExpressCargoAppeal()
     {
@@ -316,17 +303,12 @@ public partial class LorvaVelCustomsDocs {
         return dicCopyrightHolderRequest;
     }
     
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     private static System.Collections.Concurrent.ConcurrentDictionary<System.Version, System.Type> GetDocTypeCacheGuaranteeCertificate()
     {
         System.Collections.Concurrent.ConcurrentDictionary<System.Version, System.Type> dicGuaranteeCertificate = new System.Collections.Concurrent.ConcurrentDictionary<System.Version, System.Type>();
         // The range starts at 5.24.0, so 5.22.0 and 5.23.0 have no mapping.
-        dicGuaranteeCertificate.TryAdd(new System.Version(5, 24, 0), typeof(urn.LORDEMEX.R_044.GuaranteeCertificate_v2_0_0.GuaranteeCertificateType_208));
-        dicGuaranteeCertificate.TryAdd(new System.Version(5, 25, 0), typeof(urn.LORDEMEX.R_044.GuaranteeCertificate_v2_0_0.GuaranteeCertificateType_208));
-        dicGuaranteeCertificate.TryAdd(new System.Version(5, 26, 0), typeof(urn.LORDEMEX.R_044.GuaranteeCertificate_v2_0_0.GuaranteeCertificateType_208));
         return dicGuaranteeCertificate;
     }
-#endif
     
     /// <summary>
     /// The type comes from a shared complex-data namespace rather than a document-specific one. It

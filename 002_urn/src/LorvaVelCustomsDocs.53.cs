@@ -236,18 +236,13 @@ public partial class LorvaVelCustomsDocs {
         return cache;
     }
     
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// One ExchangeDocuments class for all three versions.
     /// </summary>
     private static System.Collections.Concurrent.ConcurrentDictionary<System.Version, System.Type> GetDocTypeCacheSTZ_NotifViolation() {
         System.Collections.Concurrent.ConcurrentDictionary<System.Version, System.Type> cache = new System.Collections.Concurrent.ConcurrentDictionary<System.Version, System.Type>();
-        cache.TryAdd(new System.Version(5, 24, 0), typeof(urn.alnonex.Information.ExchangeDocuments.STZ_NotifViolation.STZ_NotifViolationType_166));
-        cache.TryAdd(new System.Version(5, 25, 0), typeof(urn.alnonex.Information.ExchangeDocuments.STZ_NotifViolation.STZ_NotifViolationType_166));
-        cache.TryAdd(new System.Version(5, 26, 0), typeof(urn.alnonex.Information.ExchangeDocuments.STZ_NotifViolation.STZ_NotifViolationType_166));
         return cache;
     }
-#endif
     
 #if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>

@@ -140,17 +140,14 @@ public partial class LorvaVelCustomsDocs
 		return cache;
 	}
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	private static ConcurrentDictionary<Version, Type> GetDocTypeCacheECommerceDeclaration()
 	{
 		var cache = new ConcurrentDictionary<Version, Type>();
 		// Only 5.26.0 is registered here, so a 5.25.0 document of this kind has no class. The key
 		// is the dictionary's version, while the class comes from the LORDEMEX R_063 namespace rather
 		// than the urn.alnonex ones.
-		cache.TryAdd(new Version(5, 26, 0), typeof(ECommerceDeclarationDetailsType_55));
 		return cache;
 	}
-#endif
 
 	private static ConcurrentDictionary<Version, Type> GetDocTypeCacheE_CommerceDeclaration()
 	{

@@ -73,7 +73,6 @@ public partial class LorvaVelCustomsDocs {
         return result;
     }
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// The same version set as the declaration of conformity and crew maps: 5.8.0, 5.9.0 and 5.9.1,
     /// then 5.11.0 through 5.26.0.
@@ -109,7 +108,6 @@ public partial class LorvaVelCustomsDocs {
         result.TryAdd(new Version(5, 9, 1), docType);
         return result;
     }
-#endif
 
     /// <summary>
     /// All versions here share one reader except 5.9.0, which has its own class.

@@ -48,7 +48,6 @@ public partial class LorvaVelCustomsDocs
         result.TryAdd(new Version(5, 26, 0), typeof(ActInspectionBaggageType_159));
         return result;
     }
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Table for export repair-and-testing applications. It has the same eight keys, 5.19.0 to
     /// 5.26.0, all mapped to one class. A new format version needs its own line here and in every
@@ -57,18 +56,8 @@ public partial class LorvaVelCustomsDocs
     private static ConcurrentDictionary<Version, Type> GetDocTypeCacheAppExpRepairAndTestingGoodsSTZ()
     {
         var result = new ConcurrentDictionary<Version, Type>();
-        result.TryAdd(new Version(5, 19, 0), typeof(AppExpRepairAndTestingGoodsSTZType_89));
-        result.TryAdd(new Version(5, 20, 0), typeof(AppExpRepairAndTestingGoodsSTZType_89));
-        result.TryAdd(new Version(5, 21, 0), typeof(AppExpRepairAndTestingGoodsSTZType_89));
-        result.TryAdd(new Version(5, 22, 0), typeof(AppExpRepairAndTestingGoodsSTZType_89));
-        result.TryAdd(new Version(5, 23, 0), typeof(AppExpRepairAndTestingGoodsSTZType_89));
-        result.TryAdd(new Version(5, 24, 0), typeof(AppExpRepairAndTestingGoodsSTZType_89));
-        result.TryAdd(new Version(5, 25, 0), typeof(AppExpRepairAndTestingGoodsSTZType_89));
-        result.TryAdd(new Version(5, 26, 0), typeof(AppExpRepairAndTestingGoodsSTZType_89));
         return result;
     }
-#endif
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Table for warehouse goods-operation applications. It uses the same key set and has the same
     /// gap rule: only the eight listed versions resolve.
@@ -76,18 +65,8 @@ public partial class LorvaVelCustomsDocs
     private static ConcurrentDictionary<Version, Type> GetDocTypeCacheAppGoodsOperationCW()
     {
         var result = new ConcurrentDictionary<Version, Type>();
-        result.TryAdd(new Version(5, 19, 0), typeof(AppGoodsOperationCWType_17));
-        result.TryAdd(new Version(5, 20, 0), typeof(AppGoodsOperationCWType_17));
-        result.TryAdd(new Version(5, 21, 0), typeof(AppGoodsOperationCWType_17));
-        result.TryAdd(new Version(5, 22, 0), typeof(AppGoodsOperationCWType_17));
-        result.TryAdd(new Version(5, 23, 0), typeof(AppGoodsOperationCWType_17));
-        result.TryAdd(new Version(5, 24, 0), typeof(AppGoodsOperationCWType_17));
-        result.TryAdd(new Version(5, 25, 0), typeof(AppGoodsOperationCWType_17));
-        result.TryAdd(new Version(5, 26, 0), typeof(AppGoodsOperationCWType_17));
         return result;
     }
-#endif
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Table for prolongation applications on repair-and-testing exports. This class is distinct
     /// from the one for the plain application, so the two tables must not be merged even though
@@ -96,17 +75,8 @@ public partial class LorvaVelCustomsDocs
     private static ConcurrentDictionary<Version, Type> GetDocTypeCacheAppProlongExpRepairAndTestingGoodsSTZ()
     {
         var result = new ConcurrentDictionary<Version, Type>();
-        result.TryAdd(new Version(5, 19, 0), typeof(AppProlongExpRepairAndTestingGoodsSTZType_180));
-        result.TryAdd(new Version(5, 20, 0), typeof(AppProlongExpRepairAndTestingGoodsSTZType_180));
-        result.TryAdd(new Version(5, 21, 0), typeof(AppProlongExpRepairAndTestingGoodsSTZType_180));
-        result.TryAdd(new Version(5, 22, 0), typeof(AppProlongExpRepairAndTestingGoodsSTZType_180));
-        result.TryAdd(new Version(5, 23, 0), typeof(AppProlongExpRepairAndTestingGoodsSTZType_180));
-        result.TryAdd(new Version(5, 24, 0), typeof(AppProlongExpRepairAndTestingGoodsSTZType_180));
-        result.TryAdd(new Version(5, 25, 0), typeof(AppProlongExpRepairAndTestingGoodsSTZType_180));
-        result.TryAdd(new Version(5, 26, 0), typeof(AppProlongExpRepairAndTestingGoodsSTZType_180));
         return result;
     }
-#endif
     /// <summary>
     /// Table for the balance document. All eight versions share one class.
     /// </summary>

@@ -5,7 +5,6 @@ using LorvaVel.Common;
 
 public partial class LorvaVelCustomsDocs: AModel
 {
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds a new map from schema version to the invoice class on every call, so two calls never
     /// share an instance. A caller that wants one shared map has to keep the returned dictionary.
@@ -50,7 +49,6 @@ public partial class LorvaVelCustomsDocs: AModel
         // The dictionary is returned fully populated; nothing is added after this point.
         return cache;
     }
-#endif
     /// <summary>
     /// Uses the same 26 versions as the invoice map, 5.8.0 through 5.26.0, all resolving to
     /// JuridicalPersonRegistrationCertificateType_235. Each call returns a new dictionary.

@@ -9,7 +9,6 @@
 
     public partial class LorvaVelCustomsDocs
     {
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
         /// <summary>
         /// Builds a new table on every call, so each caller gets its own dictionary and nothing
         /// here keeps or shares it. All 26 listed versions, from 5.8.0 through 5.26.0, map to
@@ -27,46 +26,19 @@
             // compares all four parts, so a lookup with new Version(5, 11) (Build -1) or new
             // Version(5, 11, 0, 0) (Revision 0) misses this key. Callers must pass exactly
             // major.minor.build.
-            cache.TryAdd(new System.Version(5, 11, 0), typeof(ActThievingSamplingType_68));
-            cache.TryAdd(new System.Version(5, 12, 0), typeof(ActThievingSamplingType_68));
-            cache.TryAdd(new System.Version(5, 13, 0), typeof(ActThievingSamplingType_68));
-            cache.TryAdd(new System.Version(5, 13, 1), typeof(ActThievingSamplingType_68));
-            cache.TryAdd(new System.Version(5, 13, 2), typeof(ActThievingSamplingType_68));
-            cache.TryAdd(new System.Version(5, 13, 3), typeof(ActThievingSamplingType_68));
-            cache.TryAdd(new System.Version(5, 13, 4), typeof(ActThievingSamplingType_68));
-            cache.TryAdd(new System.Version(5, 14, 0), typeof(ActThievingSamplingType_68));
             // Versions not listed, such as 5.10.0, 5.14.1 and 5.14.4, have no key. The dictionary
             // only finds exact matches and never falls back to a nearby version.
-            cache.TryAdd(new System.Version(5, 14, 2), typeof(ActThievingSamplingType_68));
-            cache.TryAdd(new System.Version(5, 14, 3), typeof(ActThievingSamplingType_68));
-            cache.TryAdd(new System.Version(5, 14, 5), typeof(ActThievingSamplingType_68));
-            cache.TryAdd(new System.Version(5, 15, 0), typeof(ActThievingSamplingType_68));
-            cache.TryAdd(new System.Version(5, 16, 0), typeof(ActThievingSamplingType_68));
-            cache.TryAdd(new System.Version(5, 17, 0), typeof(ActThievingSamplingType_68));
-            cache.TryAdd(new System.Version(5, 18, 0), typeof(ActThievingSamplingType_68));
-            cache.TryAdd(new System.Version(5, 19, 0), typeof(ActThievingSamplingType_68));
-            cache.TryAdd(new System.Version(5, 20, 0), typeof(ActThievingSamplingType_68));
-            cache.TryAdd(new System.Version(5, 21, 0), typeof(ActThievingSamplingType_68));
-            cache.TryAdd(new System.Version(5, 22, 0), typeof(ActThievingSamplingType_68));
-            cache.TryAdd(new System.Version(5, 23, 0), typeof(ActThievingSamplingType_68));
-            cache.TryAdd(new System.Version(5, 24, 0), typeof(ActThievingSamplingType_68));
-            cache.TryAdd(new System.Version(5, 25, 0), typeof(ActThievingSamplingType_68));
             // A version added here is known only to this document's table. Each of the other
             // tables lists its versions on its own, so supporting a new schema version means
             // adding a line to every table that should accept it.
-            cache.TryAdd(new System.Version(5, 26, 0), typeof(ActThievingSamplingType_68));
             // These older versions are added last, but the dictionary keeps neither insertion nor
             // sorted order. Moving a line changes nothing, and enumerating the keys does not give
             // ascending versions.
-            cache.TryAdd(new System.Version(5, 8, 0), typeof(ActThievingSamplingType_68));
-            cache.TryAdd(new System.Version(5, 9, 0), typeof(ActThievingSamplingType_68));
-            cache.TryAdd(new System.Version(5, 9, 1), typeof(ActThievingSamplingType_68));
 
             // The returned dictionary is writable. Entries a caller adds or replaces change only
             // this instance, because the next call builds a fresh one from the list above.
             return cache;
         }
-#endif
 
         /// <summary>
         /// Same layout as the ActThievingSampling table: the same 26 three-part versions, all
@@ -224,7 +196,6 @@
             return cache;
         }
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
         /// <summary>
         /// Same 26 three-part versions as the other tables, all mapped to
         /// AirShoppingWaybillType_86. Each call returns a separate writable dictionary, so changes
@@ -234,34 +205,7 @@
         {
             var cache = new ConcurrentDictionary<System.Version, System.Type>();
             
-            cache.TryAdd(new System.Version(5, 11, 0), typeof(AirShoppingWaybillType_86));
-            cache.TryAdd(new System.Version(5, 12, 0), typeof(AirShoppingWaybillType_86));
-            cache.TryAdd(new System.Version(5, 13, 0), typeof(AirShoppingWaybillType_86));
-            cache.TryAdd(new System.Version(5, 13, 1), typeof(AirShoppingWaybillType_86));
-            cache.TryAdd(new System.Version(5, 13, 2), typeof(AirShoppingWaybillType_86));
-            cache.TryAdd(new System.Version(5, 13, 3), typeof(AirShoppingWaybillType_86));
-            cache.TryAdd(new System.Version(5, 13, 4), typeof(AirShoppingWaybillType_86));
-            cache.TryAdd(new System.Version(5, 14, 0), typeof(AirShoppingWaybillType_86));
-            cache.TryAdd(new System.Version(5, 14, 2), typeof(AirShoppingWaybillType_86));
-            cache.TryAdd(new System.Version(5, 14, 3), typeof(AirShoppingWaybillType_86));
-            cache.TryAdd(new System.Version(5, 14, 5), typeof(AirShoppingWaybillType_86));
-            cache.TryAdd(new System.Version(5, 15, 0), typeof(AirShoppingWaybillType_86));
-            cache.TryAdd(new System.Version(5, 16, 0), typeof(AirShoppingWaybillType_86));
-            cache.TryAdd(new System.Version(5, 17, 0), typeof(AirShoppingWaybillType_86));
-            cache.TryAdd(new System.Version(5, 18, 0), typeof(AirShoppingWaybillType_86));
-            cache.TryAdd(new System.Version(5, 19, 0), typeof(AirShoppingWaybillType_86));
-            cache.TryAdd(new System.Version(5, 20, 0), typeof(AirShoppingWaybillType_86));
-            cache.TryAdd(new System.Version(5, 21, 0), typeof(AirShoppingWaybillType_86));
-            cache.TryAdd(new System.Version(5, 22, 0), typeof(AirShoppingWaybillType_86));
-            cache.TryAdd(new System.Version(5, 23, 0), typeof(AirShoppingWaybillType_86));
-            cache.TryAdd(new System.Version(5, 24, 0), typeof(AirShoppingWaybillType_86));
-            cache.TryAdd(new System.Version(5, 25, 0), typeof(AirShoppingWaybillType_86));
-            cache.TryAdd(new System.Version(5, 26, 0), typeof(AirShoppingWaybillType_86));
-            cache.TryAdd(new System.Version(5, 8, 0), typeof(AirShoppingWaybillType_86));
-            cache.TryAdd(new System.Version(5, 9, 0), typeof(AirShoppingWaybillType_86));
-            cache.TryAdd(new System.Version(5, 9, 1), typeof(AirShoppingWaybillType_86));
 
             return cache;
         }
-#endif
     }

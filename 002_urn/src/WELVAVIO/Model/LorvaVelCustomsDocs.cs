@@ -9,7 +9,6 @@
 
     public partial class LorvaVelCustomsDocs
     {
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
         /// <summary>
         /// Builds a fresh map from format version to the KTSout_CU data type on every call, so
         /// callers that cache the result own it and can change it without affecting later calls.
@@ -60,7 +59,6 @@
             // any locking by the caller.
             return itemsKTSout_CU;
         }
-#endif
         /// <summary>
         /// Version map for powers of attorney. It has the same version set as the other maps in
         /// this class, and every entry points to LetterOfAttorneyType_128. When a new format

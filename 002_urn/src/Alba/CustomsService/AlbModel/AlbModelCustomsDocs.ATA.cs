@@ -4,7 +4,6 @@ using System.Collections.Concurrent;
 // реестр документов — в глобальном пространстве имён (было: namespace Alba.CustomsService.AlbModel)
 	public partial class AlbModelCustomsDocs
 	{
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 		/// <summary>
 		/// Кэш типов документа ATA_FindOpenOperationRequest по версиям
 		/// </summary>
@@ -14,9 +13,7 @@ using System.Collections.Concurrent;
 			// should add a method like this one that passes its own class.
 			return BuildAtaDocTypeCache(typeof(urn.alnonex.Information.TransportDocuments.ATA.ATA_FindOpenOperationRequest.ATA_FindOpenOperationRequestType_35));
 		}
-#endif
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 		/// <summary>
 		/// Кэш типов документа ATA_FindOpenOperationResponse по версиям
 		/// </summary>
@@ -24,9 +21,7 @@ using System.Collections.Concurrent;
 		{
 			return BuildAtaDocTypeCache(typeof(urn.alnonex.Information.TransportDocuments.ATA.ATA_FindOpenOperationResponse.ATA_FindOpenOperationResponseType_143));
 		}
-#endif
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 		/// <summary>
 		/// Кэш типов документа ATA_GetLogRequest по версиям
 		/// </summary>
@@ -34,9 +29,7 @@ using System.Collections.Concurrent;
 		{
 			return BuildAtaDocTypeCache(typeof(urn.alnonex.Information.TransportDocuments.ATA.ATA_GetLogRequest.ATA_GetLogRequestType_176));
 		}
-#endif
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 		/// <summary>
 		/// Кэш типов документа ATA_GetLogResponse по версиям
 		/// </summary>
@@ -44,9 +37,7 @@ using System.Collections.Concurrent;
 		{
 			return BuildAtaDocTypeCache(typeof(urn.alnonex.Information.TransportDocuments.ATA.ATA_GetLogResponse.ATA_GetLogResponseType_82));
 		}
-#endif
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 		/// <summary>
 		/// Кэш типов документа ATA_ManualOperationClose по версиям
 		/// </summary>
@@ -54,9 +45,7 @@ using System.Collections.Concurrent;
 		{
 			return BuildAtaDocTypeCache(typeof(urn.alnonex.Information.TransportDocuments.ATA.ATA_ManualOperationClose.ATA_ManualOperationCloseType_22));
 		}
-#endif
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 		/// <summary>
 		/// Кэш типов документа ATA_OperationProlongation по версиям
 		/// </summary>
@@ -64,9 +53,7 @@ using System.Collections.Concurrent;
 		{
 			return BuildAtaDocTypeCache(typeof(urn.alnonex.Information.TransportDocuments.ATA.ATA_OperationProlongation.ATA_OperationProlongationType_55));
 		}
-#endif
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 		/// <summary>
 		/// Кэш типов документа ATA_PaymentRequirement по версиям
 		/// </summary>
@@ -74,7 +61,6 @@ using System.Collections.Concurrent;
 		{
 			return BuildAtaDocTypeCache(typeof(urn.alnonex.Information.TransportDocuments.ATA.ATA_PaymentRequirement.ATA_PaymentRequirementType_103));
 		}
-#endif
 
 		/// <summary>
 		/// Сопоставление всех поддерживаемых версий формата с типом документа ATA

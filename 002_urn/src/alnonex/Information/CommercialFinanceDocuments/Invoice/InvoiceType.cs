@@ -5,7 +5,7 @@ namespace urn.alnonex.Information.CommercialFinanceDocuments.Invoice
     using System.Xml;
 
 
-    public partial class InvoiceType : LorvaVelBase
+    public partial class InvoiceType_143 : LorvaVelBase
     {
         /// <summary>
         /// Each WelvavioProperty line maps this property to one schema version, giving the prefix,
@@ -44,7 +44,7 @@ namespace urn.alnonex.Information.CommercialFinanceDocuments.Invoice
         [WelvavioProperty("5.24.0", "inv", "Seler", @"urn:alnonex:Information:CommercialFinanceDocuments:Invoice:5.24.0", false, 20, WelvavioPropertyAttributeKind.XmlElement, null)]
         [WelvavioProperty("5.25.0", "inv", "Seler", @"urn:alnonex:Information:CommercialFinanceDocuments:Invoice:5.24.0", false, 20, WelvavioPropertyAttributeKind.XmlElement, null)]
         [WelvavioProperty("5.26.0", "inv", "Seler", @"urn:alnonex:Information:CommercialFinanceDocuments:Invoice:5.24.0", false, 20, WelvavioPropertyAttributeKind.XmlElement, null)]
-        public InvoiceParticipantInfType Seler
+        public InvoiceParticipantInfType_247 Seler
         {
             // There is no lazy creation here, so this returns null until a caller assigns a value.
             get
@@ -95,7 +95,7 @@ namespace urn.alnonex.Information.CommercialFinanceDocuments.Invoice
         [WelvavioProperty("5.24.0", "inv", "Consignor", @"urn:alnonex:Information:CommercialFinanceDocuments:Invoice:5.24.0", false, 21, WelvavioPropertyAttributeKind.XmlElement, null)]
         [WelvavioProperty("5.25.0", "inv", "Consignor", @"urn:alnonex:Information:CommercialFinanceDocuments:Invoice:5.24.0", false, 21, WelvavioPropertyAttributeKind.XmlElement, null)]
         [WelvavioProperty("5.26.0", "inv", "Consignor", @"urn:alnonex:Information:CommercialFinanceDocuments:Invoice:5.24.0", false, 21, WelvavioPropertyAttributeKind.XmlElement, null)]
-        public urn.alnonex.CommonAggregateTypes.OrganizationType Consignor
+        public urn.alnonex.CommonAggregateTypes.OrganizationType_44 Consignor
         {
             // This returns the stored organization, or null if none has been assigned.
             get
@@ -142,7 +142,7 @@ namespace urn.alnonex.Information.CommercialFinanceDocuments.Invoice
         [WelvavioProperty("5.24.0", "inv", "Consignee", @"urn:alnonex:Information:CommercialFinanceDocuments:Invoice:5.24.0", false, 22, WelvavioPropertyAttributeKind.XmlElement, null)]
         [WelvavioProperty("5.25.0", "inv", "Consignee", @"urn:alnonex:Information:CommercialFinanceDocuments:Invoice:5.24.0", false, 22, WelvavioPropertyAttributeKind.XmlElement, null)]
         [WelvavioProperty("5.26.0", "inv", "Consignee", @"urn:alnonex:Information:CommercialFinanceDocuments:Invoice:5.24.0", false, 22, WelvavioPropertyAttributeKind.XmlElement, null)]
-        public urn.alnonex.CommonAggregateTypes.OrganizationType Consignee
+        public urn.alnonex.CommonAggregateTypes.OrganizationType_44 Consignee
         {
             // This returns the stored organization, or null if none has been assigned.
             get

@@ -43,72 +43,72 @@ namespace urn.alnonex.Information.CommercialFinanceDocuments.Invoice
 
         // The currency rate is text, not a decimal, so its precision and formatting round-trip
         // unchanged between the document and this model.
-        private string currencyRateField;
+        private string m_CurrencyRate;
 
-        private string currencyCodeField;
+        private string m_CurrencyCode;
 
-        private string placesQuantityField;
+        private string m_PlacesQuantity;
 
-        private string placesDescriptionField;
+        private string m_PlacesDescription;
 
-        private string grossWeightQuantityField;
+        private string m_GrossWeightQuantity;
 
-        private string netWeightQuantityField;
+        private string m_NetWeightQuantity;
 
         // The cost and charge fields below are separate strings; this class does not recompute or
         // check any total against the others.
-        private string gCostField;
+        private string m_GCost;
 
-        private string discountField;
+        private string m_Discount;
 
-        private string discountPercentageField;
+        private string m_DiscountPercentage;
 
-        private string transportChargesField;
+        private string m_TransportCharges;
 
-        private string insuranceChargesField;
+        private string m_InsuranceCharges;
 
-        private string otherChargesField;
+        private string m_OtherCharges;
 
         // The total cost is stored as given and is never derived here from the cost, discount or
         // charge fields.
-        private string totalCostField;
+        private string m_TotalCost;
 
-        private string paymentPeriodField;
+        private string m_PaymentPeriod;
 
         // The buyer and the seller share one participant type, so a change to that type affects
         // both roles.
-        private InvoiceParticipantInfType_247 buyerField;
+        private InvoiceParticipantInfType_247 m_Buyer;
 
-        private InvoiceParticipantInfType_247 selerField;
+        private InvoiceParticipantInfType_247 m_Seler;
 
         // The consignor and the consignee use the common organization type, not the invoice
         // participant type used by the buyer and the seller.
-        private urn.alnonex.CommonAggregateTypes.OrganizationType_44 consignorField;
+        private urn.alnonex.CommonAggregateTypes.OrganizationType_44 m_Consignor;
 
-        private urn.alnonex.CommonAggregateTypes.OrganizationType_44 consigneeField;
+        private urn.alnonex.CommonAggregateTypes.OrganizationType_44 m_Consignee;
 
         // Goods lines are held as an array; their order is the order in which they appear in the
         // document.
-        private urn.alnonex.Information.CommercialFinanceDocuments.CommercialFinanceCommonAgregateTypesCust.InvoiceGoodsType_123[] invoiceGoodsField;
+        private urn.alnonex.Information.CommercialFinanceDocuments.CommercialFinanceCommonAgregateTypesCust.InvoiceGoodsType_123[] m_InvoiceGoods;
 
-        private InvoiceDeliveryTermsType_219 deliveryTermsField;
+        private InvoiceDeliveryTermsType_219 m_DeliveryTerms;
 
         // Transport means are an array and may hold several entries for one invoice.
-        private urn.alnonex.Information.CommercialFinanceDocuments.CommercialFinanceCommonAgregateTypesCust.TransportMeansType_239[] transportMeansField;
+        private urn.alnonex.Information.CommercialFinanceDocuments.CommercialFinanceCommonAgregateTypesCust.TransportMeansType_239[] m_TransportMeans;
 
-        private urn.alnonex.CommonAggregateTypes.DocumentBaseType_214 registrationField;
+        private urn.alnonex.CommonAggregateTypes.DocumentBaseType_214 m_Registration;
 
-        private urn.alnonex.CommonAggregateTypes.DocumentBaseType_214 contractField;
+        private urn.alnonex.CommonAggregateTypes.DocumentBaseType_214 m_Contract;
 
         // Enclosures are an array of the same base document type used by the registration and
         // contract fields.
-        private urn.alnonex.CommonAggregateTypes.DocumentBaseType_214[] enclosureField;
+        private urn.alnonex.CommonAggregateTypes.DocumentBaseType_214[] m_Enclosure;
 
-        private urn.alnonex.Information.CommercialFinanceDocuments.CommercialFinanceCommonAgregateTypesCust.MarkType_158 markField;
+        private urn.alnonex.Information.CommercialFinanceDocuments.CommercialFinanceCommonAgregateTypesCust.MarkType_158 m_Mark;
 
-        private string iNNSignField;
+        private string m_INNSign;
 
-        private string mCD_IDField;
+        private string m_MCD_ID;
 
         /// <summary>
         /// Идентификатор вида документа.

@@ -9,7 +9,7 @@ namespace urn.alnonex.Information.CustomsAuditDocuments.ActAuditCameral
     /// <summary>
     ///Акт камеральной таможенной проверки
     /// </summary>
-	    public partial class ActAuditCameralType : LorvaVel.LorvaVelBase
+	    public partial class ActAuditCameralType_165 : LorvaVel.LorvaVelBase
     {
 
 		
@@ -103,7 +103,7 @@ namespace urn.alnonex.Information.CustomsAuditDocuments.ActAuditCameral
 		
 		[LorvaVel.WelvavioProperty("5.9.1", "aac", "CustomsPerson", "urn:alnonex:Information:CustomsAuditDocuments:ActAuditCameral:5.9.0", false, 25, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, null)]
 	
-        public CustomsPersonType CustomsPerson
+        public CustomsPersonType_70 CustomsPerson
         {
             // Returns the stored CustomsPersonType reference itself, so callers that change its
             // members change this report.
@@ -313,7 +313,7 @@ namespace urn.alnonex.Information.CustomsAuditDocuments.ActAuditCameral
 		
 		[LorvaVel.WelvavioProperty("5.26.0", "aac", "DecisionPerformAudit", "urn:alnonex:Information:CustomsAuditDocuments:ActAuditCameral:5.24.0", false, 7, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, null)]
 	
-        public NumberType DecisionPerformAudit
+        public NumberType_169 DecisionPerformAudit
         {
             // Returns the stored reference itself, so changes made through it reach this report.
             get { return this.m_DecisionPerformAudit; }

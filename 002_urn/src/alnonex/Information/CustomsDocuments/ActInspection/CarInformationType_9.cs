@@ -43,62 +43,62 @@ namespace urn.alnonex.Information.CustomsDocuments.ActInspection {
     {
         private string _modelField;
         private string _markField;
-        private string _transmissionField;
-        private string _numberOfWheelField;
-        private string _numberOfDriveWheelField;
-        private string _elGlassLiftField;
-        private string _radioDeviceField;
-        private string _radioDeviceDescrField;
-        private string _seatHeatingField;
-        private string _numberOfSeatField;
-        private string _aBSField;
-        private string _bortComputerField;
-        private string _sIGNALIZATIONField;
+        private string m_Transmission;
+        private string m_NumberOfWheel;
+        private string m_NumberOfDriveWheel;
+        private string m_ElGlassLift;
+        private string m_RadioDevice;
+        private string m_RadioDeviceDescr;
+        private string m_SeatHeating;
+        private string m_NumberOfSeat;
+        private string m_ABS;
+        private string m_BortComputer;
+        private string m_Signalization;
         // The string[] fields hold repeated elements. A null array and an empty array are
         // different values at this level.
-        private string[] _addonDeviceField;
-        private string[] _tuningField;
-        private string[] _visDamageField;
-        private string[] _otherField;
-        private string _engineNumberField;
+        private string[] m_AddonDevice;
+        private string[] m_Tuning;
+        private string[] m_VisDamage;
+        private string[] m_Other;
+        private string m_EngineNumber;
         private string _productionYearField;
-        private string _autoKindField;
-        private string _engineVolumeField;
-        private string _engineKindField;
-        private string _colorField;
-        private string _distanceField;
-        private string _carriageNumberField;
-        private string _vINField;
-        private string _lightDiskField;
-        private string _gURField;
-        private string _elURField;
-        private string _airBagField;
-        private string _elBackGlassField;
-        private string _elHeatingGlassField;
-        private string _conditionerField;
-        private string _upholsteryField;
-        private string[] _svetDeviceField;
-        private string _numberOfHatchField;
-        private string _telefonField;
-        private string _distanceUnitField;
-        private string _centrLockField;
-        private string _salonWindowField;
-        private string _distanceControlField;
-        private string _parktronicField;
-        private string _fireExtenField;
-        private string _parkHeatingField;
-        private string _pnevmoDeviceField;
-        private string _broneClassField;
-        private string _regCodeField;
+        private string m_AutoKind;
+        private string m_EngineVolume;
+        private string m_EngineKind;
+        private string m_Color;
+        private string m_Distance;
+        private string m_CarriageNumber;
+        private string m_VIN;
+        private string m_LightDisk;
+        private string m_GUR;
+        private string m_ElUR;
+        private string m_AirBag;
+        private string m_ElBackGlass;
+        private string m_ElHeatingGlass;
+        private string m_Conditioner;
+        private string m_Upholstery;
+        private string[] m_SvetDevice;
+        private string m_NumberOfHatch;
+        private string m_Telefon;
+        private string m_DistanceUnit;
+        private string m_CentrLock;
+        private string m_SalonWindow;
+        private string m_DistanceControl;
+        private string m_Parktronic;
+        private string m_FireExten;
+        private string m_ParkHeating;
+        private string m_PnevmoDevice;
+        private string m_BroneClass;
+        private string m_RegCode;
         
         // These are the only fields typed with aggregate types from RUCommonAggregateTypes rather
         // than string or string[]. HatchType_186 is held as an array and BodyInfType_143 as a
         // single instance.
-        private urn.alnonex.RUCommonAggregateTypes.HatchType_186[] _hatchField;
+        private urn.alnonex.RUCommonAggregateTypes.HatchType_186[] m_Hatch;
         
-        private urn.alnonex.RUCommonAggregateTypes.BodyInfType_143 _bodyInfField;
+        private urn.alnonex.RUCommonAggregateTypes.BodyInfType_143 m_BodyInf;
         
-        private string _arriveModeField;
+        private string m_ArriveMode;
         
         // The number after the false flag is the element's position within the type: Model 1, Mark
         // 2, ProductionYear 3. The value is the same in every version, so the written order does

@@ -2,7 +2,7 @@ using AlbModel;
 
 namespace urn.alnonex.Information.CustomsDocuments.DecisionCustomExpertise
 {
-    public partial class DecisionCustomExpertiseType : global::AlbModel.AlbModelBase
+    public partial class DecisionCustomExpertiseType_169
     {
         /// <summary>
         /// DeliveryDate is mapped in every schema version from 5.14.3 through 5.26.0, but its
@@ -139,7 +139,7 @@ namespace urn.alnonex.Information.CustomsDocuments.DecisionCustomExpertise
         [AlbProperty("5.26.0", "dce", "ReceivedDocuments", "urn:alnonex:Information:CustomsDocuments:DecisionCustomExpertise:5.24.0",
             false, 11, global::AlbModel.AlbPropertyAttributeKind.XmlElement, null)]
         [global::System.ComponentModel.DescriptionAttribute("Документ-основание для\r\nпроведения таможенной экспертизы (один из списка)")] // IGNORE:ST4927
-        public global::urn.alnonex.Information.CustomsDocuments.DecisionCustomExpertise.DocIDType1 ReceivedDocuments__1
+        public global::urn.alnonex.Information.CustomsDocuments.DecisionCustomExpertise.DocIDType_75 ReceivedDocuments__1
         {
             // A null value here means no ReceivedDocuments element is held for this decision.
             get
@@ -230,7 +230,7 @@ namespace urn.alnonex.Information.CustomsDocuments.DecisionCustomExpertise
         [AlbProperty("5.26.0", "dce", "PresentedDocuments", "urn:alnonex:Information:CustomsDocuments:DecisionCustomExpertise:5.24.0",
             false, 20, global::AlbModel.AlbPropertyAttributeKind.XmlElement, null)]
         [global::System.ComponentModel.DescriptionAttribute("Документы, предоставленные для проведения экспертизы")] // IGNORE:ST4927
-        public global::urn.alnonex.Information.CustomsDocuments.DecisionCustomExpertise.DocumentType[] PresentedDocuments__5_14_5
+        public global::urn.alnonex.Information.CustomsDocuments.DecisionCustomExpertise.DocumentType_105[] PresentedDocuments__5_14_5
         {
             get
             {
@@ -350,7 +350,7 @@ namespace urn.alnonex.Information.CustomsDocuments.DecisionCustomExpertise
         [AlbProperty("5.9.1", "dce", "StatedSample", "urn:alnonex:Information:CustomsDocuments:DecisionCustomExpertise:5.9.1",
             false, 13, global::AlbModel.AlbPropertyAttributeKind.XmlElement, null)]
         [global::System.ComponentModel.DescriptionAttribute("Упаковка образцов")] // IGNORE:ST4927
-        public global::urn.alnonex.Information.CustomsDocuments.DecisionCustomExpertise.SampleType2[] StatedSample
+        public global::urn.alnonex.Information.CustomsDocuments.DecisionCustomExpertise.SampleType_170[] StatedSample
         {
             get
             {

@@ -11,7 +11,7 @@ namespace urn.alnonex.Information.CustomsDocuments.DecisionCustomExpertise
 	/// Сведения о решении таможенного органа о проведении таможенной экспертизы<br></br>
 	/// DecisionCustomExpertiseType
 	/// </summary>
-	public partial class DecisionCustomExpertiseType:AlbModelBase
+	public partial class DecisionCustomExpertiseType_169
 	{
 
 		/// <summary>
@@ -69,7 +69,7 @@ namespace urn.alnonex.Information.CustomsDocuments.DecisionCustomExpertise
 		[AlbProperty("5.14.0", "dce", "InspectionPlace", "urn:alnonex:Information:CustomsDocuments:DecisionCustomExpertise:5.14.0", false, 20, AlbPropertyAttributeKind.XmlElement, null)]
 		[AlbProperty("5.14.2", "dce", "InspectionPlace", "urn:alnonex:Information:CustomsDocuments:DecisionCustomExpertise:5.14.0", false, 20, AlbPropertyAttributeKind.XmlElement, null)]
 		[Description("Описание места проведения отбора образцов")]
-		public InspectionPlaceType InspectionPlace
+		public InspectionPlaceType_188 InspectionPlace
 		{
 			// Mapped only from 5.11.0 through 5.14.2, always at position 20. In 5.14.3 and later
 			// this property has no mapping, so a value set here is not represented in documents of
@@ -181,7 +181,7 @@ namespace urn.alnonex.Information.CustomsDocuments.DecisionCustomExpertise
 		[AlbProperty("5.25.0", "dce", "CustomsFact", "urn:alnonex:Information:CustomsDocuments:DecisionCustomExpertise:5.24.0", false, 21, AlbPropertyAttributeKind.XmlElement, null)]
 		[AlbProperty("5.26.0", "dce", "CustomsFact", "urn:alnonex:Information:CustomsDocuments:DecisionCustomExpertise:5.24.0", false, 21, AlbPropertyAttributeKind.XmlElement, null)]
 		[Description("Сведения о внешнем ТО")]
-		public CUCustomsType CustomsFact
+		public CUCustomsType_139 CustomsFact
 		{
 			// Mapped in every version from 5.11.0 through 5.26.0. Its position index is 19 in most
 			// versions, 20 in 5.14.5 to 5.16.0 and in 5.21.0, and 21 from 5.22.0 on. In 5.25.0 and

@@ -10,7 +10,7 @@ namespace urn.alnonex.Information.CustomsDocuments.GoodsClassificationDecision
     /// This document mode identifier is fixed per type and has no setter in this file. Keep the
     /// literal exactly as written.
     /// </summary>
-    private string _documentModeID="1006057E";
+    private string m_DocumentModeID="1006057E";
     
     /// <summary>
     /// The parameterless constructor leaves every property null, so every element starts unset.

@@ -48,133 +48,133 @@ namespace urn.alnonex.Information.CustomsDocuments.KTSout_CU {
         
         // The array fields hold repeated elements. Null and an empty array are both possible, and
         // nothing in this class tells them apart or sets a default.
-        private string[] goodsDescriptionField;
+        private string[] m_GoodsDescription;
 
-        private string grossWeightQuantityField;
+        private string m_GrossWeightQuantity;
         
-        private string netWeightQuantityField;
+        private string m_NetWeightQuantity;
         
-        private string netWeightQuantity2Field;
+        private string m_NetWeightQuantity2;
         
-        private string invoicedCostField;
+        private string m_InvoicedCost;
         
-        private string customsCostField;
+        private string m_CustomsCost;
         
-        private string statisticalCostField;
+        private string m_StatisticalCost;
         
-        private string goodsTNVEDCodeField;
+        private string m_GoodsTNVEDCode;
         
-        private string goodsClassificationCodeField;
+        private string m_GoodsClassificationCode;
         
-        private string additionalSignField;
+        private string m_AdditionalSign;
         
-        private string intellectPropertySignField;
+        private string m_IntellectPropertySign;
         
-        private string cIMSignField;
+        private string m_CIMSign;
         
-        private string[] restrictionSignField;
+        private string[] m_RestrictionSign;
         
-        private string beginPeriodDateField;
+        private string m_BeginPeriodDate;
         
-        private string endPeriodDateField;
+        private string m_EndPeriodDate;
         
-        private string originCountryCodeField;
+        private string m_OriginCountryCode;
         
-        private string originCountryNameField;
+        private string m_OriginCountryName;
         
-        private string customsCostCorrectMethodField;
+        private string m_CustomsCostCorrectMethod;
         
-        private string goodsAddTNVEDCodeField;
+        private string m_GoodsAddTNVEDCode;
         
-        private string deliveryTimeField;
+        private string m_DeliveryTime;
         
-        private string deliveryTimeENDField;
+        private string m_DeliveryTimeEND;
         
-        private string additionalSheetCountField;
+        private string m_AdditionalSheetCount;
         
-        private string quantityFactField;
+        private string m_QuantityFact;
         
-        private string oilFieldField;
+        private string m_OilField;
         
-        private string tNVEDContractField;
+        private string m_TNVEDContract;
         
-        private urn.alnonex.CommonAggregateTypes.DeliveryTermsType_242[] cUESADDeliveryTermsField;
+        private urn.alnonex.CommonAggregateTypes.DeliveryTermsType_242[] m_CUESADDeliveryTerms;
         
-        private urn.alnonex.CUESADCommonAggregateTypesCust.GoodsGroupDescriptionType_201[] goodsGroupDescriptionField;
+        private urn.alnonex.CUESADCommonAggregateTypesCust.GoodsGroupDescriptionType_201[] m_GoodsGroupDescription;
         
-        private urn.alnonex.CUESADCommonAggregateTypesCust.CUPreferenciiType_155 preferenciiField;
+        private urn.alnonex.CUESADCommonAggregateTypesCust.CUPreferenciiType_155 m_Preferencii;
         
-        private urn.alnonex.CUESADCommonAggregateTypesCust.CIMIdDetailsType_124 cIMIdDetailsField;
+        private urn.alnonex.CUESADCommonAggregateTypesCust.CIMIdDetailsType_124 m_CIMIdDetails;
         
-        private urn.alnonex.CUESADCommonAggregateTypesCust.GoodsSTZType_169[] goodsSTZField;
+        private urn.alnonex.CUESADCommonAggregateTypesCust.GoodsSTZType_169[] m_GoodsSTZ;
         
-        private string goodsSerialNumberField;
+        private string m_GoodsSerialNumber;
         
-        private string adjustment1TypeCodeField;
+        private string m_Adjustment1TypeCode;
         
-        private string adjustment3TypeCodeField;
+        private string m_Adjustment3TypeCode;
         
-        private string additionalSheetNumberField;
+        private string m_AdditionalSheetNumber;
         
-        private string sheetPartNumericField;
+        private string m_SheetPartNumeric;
         
-        private string previousCustomsCostField;
+        private string m_PreviousCustomsCost;
         
-        private string totalCorrectedCostField;
+        private string m_TotalCorrectedCost;
         
-        private string galneRelKindField;
+        private string m_GALNERELKind;
         
-        private urn.alnonex.CUEKTSCommonAggregateTypes.Adjustment2TypeCodeType_166 adjustment2TypeCodeField;
+        private urn.alnonex.CUEKTSCommonAggregateTypes.Adjustment2TypeCodeType_166 m_Adjustment2TypeCode;
         
-        private urn.alnonex.CommonAggregateTypes.SupplementaryQuantityType_189 supplementaryQuantityField;
+        private urn.alnonex.CommonAggregateTypes.SupplementaryQuantityType_189 m_SupplementaryQuantity;
         
-        private urn.alnonex.CommonAggregateTypes.SupplementaryQuantityType_189[] supplementaryQuantity1Field;
+        private urn.alnonex.CommonAggregateTypes.SupplementaryQuantityType_189[] m_SupplementaryQuantity1;
         
-        private urn.alnonex.CUESADCommonAggregateTypesCust.ESADGoodsPackagingType_83 galneRelGoodsPackagingField;
+        private urn.alnonex.CUESADCommonAggregateTypesCust.ESADGoodsPackagingType_83 m_GALNERELGoodsPackaging;
         
-        private urn.alnonex.CommonAggregateTypes.SupplementaryQuantityType_189 rBSupplementaryGoodsQuantityField;
+        private urn.alnonex.CommonAggregateTypes.SupplementaryQuantityType_189 m_RBSupplementaryGoodsQuantity;
         
-        private KTSoutPresentedDocumentsType_18[] kTSoutPresentedDocumentsField;
+        private KTSoutPresentedDocumentsType_18[] m_KTSoutPresentedDocuments;
         
-        private urn.alnonex.CUEKTSCommonAggregateTypes.CUKTSCustomsPaymentCalculationType_87[] galneRelCustomsPaymentCalculationField;
+        private urn.alnonex.CUEKTSCommonAggregateTypes.CUKTSCustomsPaymentCalculationType_87[] m_GALNERELCustomsPaymentCalculation;
 
-        private urn.alnonex.CUESADCommonAggregateTypesCust.ESADCustomsProcedureType_134 customsProcedureField;
+        private urn.alnonex.CUESADCommonAggregateTypesCust.ESADCustomsProcedureType_134 m_CustomsProcedure;
         
-        private urn.alnonex.CUESADCommonAggregateTypesCust.AutomobileType_17[] goodsAutomobileField;
+        private urn.alnonex.CUESADCommonAggregateTypesCust.AutomobileType_17[] m_GoodsAutomobile;
         
-        private urn.alnonex.CUESADCommonAggregateTypesCust.IPObjectRegistryNumType_58[] iPObjectRegistryNumField;
+        private urn.alnonex.CUESADCommonAggregateTypesCust.IPObjectRegistryNumType_58[] m_IPObjectRegistryNum;
         
-        private string rBOriginCountryCodeField;
+        private string m_RBOriginCountryCode;
         
-        private urn.alnonex.CommonAggregateTypes.SupplementaryQuantityType_189 quantityFact__1Field;
+        private urn.alnonex.CommonAggregateTypes.SupplementaryQuantityType_189 m_QuantityFact__1;
         
         // This field follows a different naming pattern from the rest and has no property in the
         // code shown here. Keep its name as it stands until its use is known.
-        private string[] oilField__5_10_0;
+        private string[] m_OilField__5_10_0;
         
-        private urn.alnonex.CUESADCommonAggregateTypesCust.ESADContractDetailsType_155[] foreignTradeContractDetailsField;
+        private urn.alnonex.CUESADCommonAggregateTypesCust.ESADContractDetailsType_155[] m_ForeignTradeContractDetails;
         
-        private string invoicedCurrencyCodeField;
+        private string m_InvoicedCurrencyCode;
         
-        private string invoicedCurrencyQuantityField;
+        private string m_InvoicedCurrencyQuantity;
         
-        private string invoicedCurrencyRateField;
+        private string m_InvoicedCurrencyRate;
         
-        private string totalStatisticValueAmountField;
+        private string m_TotalStatisticValueAmount;
 
-        private urn.alnonex.CUESADCommonAggregateTypesCust.CountryDetailsType_11 prefOriginCountryField;
+        private urn.alnonex.CUESADCommonAggregateTypesCust.CountryDetailsType_11 m_PrefOriginCountry;
         
-        private string licenseGoodsKindCodeField;
+        private string m_LicenseGoodsKindCode;
         
-        private urn.alnonex.CUESADCommonAggregateTypesCust.DTIdentificationMeansDetailsType_144 dTIdentificationMeansDetailsField;
+        private urn.alnonex.CUESADCommonAggregateTypesCust.DTIdentificationMeansDetailsType_144 m_DTIdentificationMeansDetails;
         
-        private string invoicedCurrencyDateField;
+        private string m_InvoicedCurrencyDate;
         
-        private string goodsTraceabilityCodeField;
+        private string m_GoodsTraceabilityCode;
         
-        private urn.alnonex.CUESADCommonAggregateTypesCust.SupplementaryQuantityType_223 goodsTraceabilityMeasureDetailsField;
+        private urn.alnonex.CUESADCommonAggregateTypesCust.SupplementaryQuantityType_223 m_GoodsTraceabilityMeasureDetails;
         
-        private urn.alnonex.CUESADCommonAggregateTypesCust.WoodCodeDetailsType_179[] woodCodeDetailsField;
+        private urn.alnonex.CUESADCommonAggregateTypesCust.WoodCodeDetailsType_179[] m_WoodCodeDetails;
         
         // The schema limits this number to at most 3 digits and a minimum of 0, so 0 to 999 for
         // whole values. The setter does not check these facets, so any string can be stored and

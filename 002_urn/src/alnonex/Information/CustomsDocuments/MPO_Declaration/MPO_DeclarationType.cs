@@ -11,8 +11,11 @@ namespace urn.alnonex.Information.CustomsDocuments.MPO_Declaration
     /// <summary>
     ///<para xml:lang="ru">Таможенная декларация товаров, пересылаемых в МПО</para>
     ///</summary>
-    public partial class MPO_DeclarationType : AlbModelBase
+    public partial class MPO_DeclarationType_249
     {
+        private String m_FeesCurrencyCode;
+        private String m_TotalCost;
+        private String m_CurrencyCode;
         /// <summary>
         /// Each AlbProperty line maps this property to the "FeesCurrencyCode" element for one
         /// schema version. Several versions reuse an older namespace; for example, 5.13.0 writes

@@ -1,5 +1,5 @@
 namespace urn.alnonex.Information.CustomsDocuments.ResolutionDestinationExamination {
-    public partial class ResolutionDestinationExaminationType : global::LorvaVel.LorvaVelBase {
+    public partial class ResolutionDestinationExaminationType_232 : global::LorvaVel.LorvaVelBase {
         
         /// <summary>
         /// Each attribute maps this property for one format version. The first argument is the
@@ -62,7 +62,7 @@ namespace urn.alnonex.Information.CustomsDocuments.ResolutionDestinationExaminat
         [LorvaVel.WelvavioPropertyAttribute("5.9.1", "rde", "CommissionExamination", "urn:alnonex:Information:CustomsDocuments:ResolutionDestinationExamination:5.9" +
             ".0", false, 12, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, null)]
         [System.ComponentModel.Description("Поручение на экспертизу")]
-        public CommissionExaminationType CommissionExamination {
+        public CommissionExaminationType_39 CommissionExamination {
             // Returns the stored reference as is. Null means the commission was never set or was
             // cleared.
             get {
@@ -134,7 +134,7 @@ namespace urn.alnonex.Information.CustomsDocuments.ResolutionDestinationExaminat
         [LorvaVel.WelvavioPropertyAttribute("5.9.1", "rde", "TermRealizationExamination", "urn:alnonex:Information:CustomsDocuments:ResolutionDestinationExamination:5.9" +
             ".0", false, 13, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, null)]
         [System.ComponentModel.Description("Срок проведения экспертизы")]
-        public TermRealizationExaminationType TermRealizationExamination {
+        public TermRealizationExaminationType_208 TermRealizationExamination {
             // Returns the stored reference; null when no deadline has been set.
             get {
                 return this.m_TermRealizationExamination;
@@ -203,7 +203,7 @@ namespace urn.alnonex.Information.CustomsDocuments.ResolutionDestinationExaminat
         [LorvaVel.WelvavioPropertyAttribute("5.9.1", "rde", "GoodsAccordanceExhert", "urn:alnonex:Information:CustomsDocuments:ResolutionDestinationExamination:5.9" +
             ".0", false, 14, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, null)]
         [System.ComponentModel.Description("Материалы, предоставленные эксперту")]
-        public GoodsAccordanceExhertType[] GoodsAccordanceExhert {
+        public GoodsAccordanceExhertType_47[] GoodsAccordanceExhert {
             // Returns the stored array itself, not a copy. Writing to its items changes this
             // document's data, and the result may be null when nothing was assigned.
             get {

@@ -5,7 +5,7 @@ namespace urn.alnonex.Information.SertifDocuments.ConformanceSertif
     using urn.alnonex.CommonAggregateTypes;
     
     
-    public partial class ConformanceSertifType : LorvaVel.LorvaVelBase {
+    public partial class ConformanceSertifType_109 : LorvaVel.LorvaVelBase {
         
         #region Public properties
         /// <summary>
@@ -101,7 +101,7 @@ namespace urn.alnonex.Information.SertifDocuments.ConformanceSertif
         [LorvaVel.AlbPropertyAttribute("5.25.0", "cos", "DocumentSignature", "urn:alnonex:Information:SertifDocuments:ConformanceSertif:5.24.0", false, 9, LorvaVel.AlbPropertyAttributeKind.XmlElement, null)]
         [LorvaVel.AlbPropertyAttribute("5.26.0", "cos", "DocumentSignature", "urn:alnonex:Information:SertifDocuments:ConformanceSertif:5.24.0", false, 9, LorvaVel.AlbPropertyAttributeKind.XmlElement, null)]
         [LorvaVel.AlbPropertyAttribute("5.9.1", "cos", "DocumentSignature", "urn:alnonex:Information:SertifDocuments:ConformanceSertif:5.9.1", false, 8, LorvaVel.AlbPropertyAttributeKind.XmlElement, null)]
-        public urn.alnonex.CommonAggregateTypes.PersonSignatureType DocumentSignature {
+        public urn.alnonex.CommonAggregateTypes.PersonSignatureType_195 DocumentSignature {
             // This returns the stored signature object, so edits made through it change this
             // document as well.
             get {

@@ -2,7 +2,7 @@ namespace urn.alnonex.Information.SertifDocuments.VeterinaryCertificate {
   /// <summary>
   /// Ветеринарный сертификат
   /// </summary>
-  public partial class VeterinaryCertificateType : global::LorvaVel.LorvaVelBase {
+  public partial class VeterinaryCertificateType_49 : global::LorvaVel.LorvaVelBase {
     
     /// <summary>
     /// Отправитель
@@ -34,7 +34,7 @@ namespace urn.alnonex.Information.SertifDocuments.VeterinaryCertificate {
     [global::LorvaVel.AlbProperty("5.24.0", "verc", "Sender", "urn:alnonex:Information:SertifDocuments:VeterinaryCertificate:5.24.0", false, 23, global::LorvaVel.AlbPropertyAttributeKind.XmlElement, null)]
     [global::LorvaVel.AlbProperty("5.25.0", "verc", "Sender", "urn:alnonex:Information:SertifDocuments:VeterinaryCertificate:5.25.0", false, 24, global::LorvaVel.AlbPropertyAttributeKind.XmlElement, null)]
     [global::LorvaVel.AlbProperty("5.26.0", "verc", "Sender", "urn:alnonex:Information:SertifDocuments:VeterinaryCertificate:5.25.0", false, 24, global::LorvaVel.AlbPropertyAttributeKind.XmlElement, null)]
-    public urn.alnonex.CommonAggregateTypes.OrganizationType Sender {
+    public urn.alnonex.CommonAggregateTypes.OrganizationType_44 Sender {
       // Sender is serialized as the "Sender" element with the "verc" prefix, but its namespace
       // does not always match the version key. Formats 5.8.0 to 5.9.1 share the 5.8.0 namespace.
       // Formats 5.11.0 to 5.20.0 share the 5.10.0 namespace. Format 5.23.0 reuses 5.22.0, and
@@ -86,7 +86,7 @@ namespace urn.alnonex.Information.SertifDocuments.VeterinaryCertificate {
     [global::LorvaVel.AlbProperty("5.24.0", "verc", "Location", "urn:alnonex:Information:SertifDocuments:VeterinaryCertificate:5.24.0", false, 24, global::LorvaVel.AlbPropertyAttributeKind.XmlElement, null)]
     [global::LorvaVel.AlbProperty("5.25.0", "verc", "Location", "urn:alnonex:Information:SertifDocuments:VeterinaryCertificate:5.25.0", false, 25, global::LorvaVel.AlbPropertyAttributeKind.XmlElement, null)]
     [global::LorvaVel.AlbProperty("5.26.0", "verc", "Location", "urn:alnonex:Information:SertifDocuments:VeterinaryCertificate:5.25.0", false, 25, global::LorvaVel.AlbPropertyAttributeKind.XmlElement, null)]
-    public LocationType Location {
+    public LocationType_164 Location {
       // Location is serialized as the "Location" element with the "verc" prefix. It groups two
       // meanings under one element: where the goods or animal are, or where the certificate was
       // drawn up. Its namespace follows the same reuse as Sender: 5.8.0 for 5.8.0 to 5.9.1, 5.10.0
@@ -135,7 +135,7 @@ namespace urn.alnonex.Information.SertifDocuments.VeterinaryCertificate {
     [global::LorvaVel.AlbProperty("5.24.0", "verc", "Receiver", "urn:alnonex:Information:SertifDocuments:VeterinaryCertificate:5.24.0", false, 25, global::LorvaVel.AlbPropertyAttributeKind.XmlElement, null)]
     [global::LorvaVel.AlbProperty("5.25.0", "verc", "Receiver", "urn:alnonex:Information:SertifDocuments:VeterinaryCertificate:5.25.0", false, 26, global::LorvaVel.AlbPropertyAttributeKind.XmlElement, null)]
     [global::LorvaVel.AlbProperty("5.26.0", "verc", "Receiver", "urn:alnonex:Information:SertifDocuments:VeterinaryCertificate:5.25.0", false, 26, global::LorvaVel.AlbPropertyAttributeKind.XmlElement, null)]
-    public urn.alnonex.CommonAggregateTypes.OrganizationType Receiver {
+    public urn.alnonex.CommonAggregateTypes.OrganizationType_44 Receiver {
       // Receiver is serialized as the "Receiver" element with the "verc" prefix. Its per-format
       // namespaces are the same as those of Sender and Location, so all three fields of one format
       // always resolve to one namespace.

@@ -1,7 +1,7 @@
 namespace urn.alnonex.Information.TransportDocuments.Railway.RailwayBill
 {
     /// <summary>Международная железнодорожная накладная по форме СМГС </summary>
-    public partial class RailwayBillType
+    public partial class RailwayBillType_75
     {
         
         /// <summary>Отметки о передаче груза (графа 33 СМГС) </summary>
@@ -28,7 +28,7 @@ namespace urn.alnonex.Information.TransportDocuments.Railway.RailwayBill
         [global::AlbModel.AlbPropertyAttribute("5.24.0", "rwb", "Stamp33", "urn:alnonex:Information:TransportDocuments:Railway:RailwayBill:5.24.0", false, 40, global::AlbModel.AlbPropertyAttributeKind.XmlElement, null)]
         [global::AlbModel.AlbPropertyAttribute("5.25.0", "rwb", "Stamp33", "urn:alnonex:Information:TransportDocuments:Railway:RailwayBill:5.24.0", false, 40, global::AlbModel.AlbPropertyAttributeKind.XmlElement, null)]
         [global::AlbModel.AlbPropertyAttribute("5.26.0", "rwb", "Stamp33", "urn:alnonex:Information:TransportDocuments:Railway:RailwayBill:5.24.0", false, 40, global::AlbModel.AlbPropertyAttributeKind.XmlElement, null)]
-        public StampType[] Stamp33
+        public StampType_191[] Stamp33
         {
             // The version attributes above give Stamp33 order 37 up to 5.14.2, 38 from 5.14.3, 39
             // in 5.21.0 and 40 from 5.22.0. Stamp34, Stamp35 and IssueStamp always sit one, two
@@ -75,7 +75,7 @@ namespace urn.alnonex.Information.TransportDocuments.Railway.RailwayBill
         [global::AlbModel.AlbPropertyAttribute("5.24.0", "rwb", "Stamp34", "urn:alnonex:Information:TransportDocuments:Railway:RailwayBill:5.24.0", false, 41, global::AlbModel.AlbPropertyAttributeKind.XmlElement, null)]
         [global::AlbModel.AlbPropertyAttribute("5.25.0", "rwb", "Stamp34", "urn:alnonex:Information:TransportDocuments:Railway:RailwayBill:5.24.0", false, 41, global::AlbModel.AlbPropertyAttributeKind.XmlElement, null)]
         [global::AlbModel.AlbPropertyAttribute("5.26.0", "rwb", "Stamp34", "urn:alnonex:Information:TransportDocuments:Railway:RailwayBill:5.24.0", false, 41, global::AlbModel.AlbPropertyAttributeKind.XmlElement, null)]
-        public StampType[] Stamp34
+        public StampType_191[] Stamp34
         {
             // In each version Stamp34 is ordered one place after Stamp33: 38 up to 5.14.2, 39 from
             // 5.14.3, 40 in 5.21.0 and 41 from 5.22.0.
@@ -118,7 +118,7 @@ namespace urn.alnonex.Information.TransportDocuments.Railway.RailwayBill
         [global::AlbModel.AlbPropertyAttribute("5.24.0", "rwb", "Stamp35", "urn:alnonex:Information:TransportDocuments:Railway:RailwayBill:5.24.0", false, 42, global::AlbModel.AlbPropertyAttributeKind.XmlElement, null)]
         [global::AlbModel.AlbPropertyAttribute("5.25.0", "rwb", "Stamp35", "urn:alnonex:Information:TransportDocuments:Railway:RailwayBill:5.24.0", false, 42, global::AlbModel.AlbPropertyAttributeKind.XmlElement, null)]
         [global::AlbModel.AlbPropertyAttribute("5.26.0", "rwb", "Stamp35", "urn:alnonex:Information:TransportDocuments:Railway:RailwayBill:5.24.0", false, 42, global::AlbModel.AlbPropertyAttributeKind.XmlElement, null)]
-        public StampType Stamp35
+        public StampType_191 Stamp35
         {
             // Stamp35 is ordered two places after Stamp33: 39 up to 5.14.2, 40 from 5.14.3, 41 in
             // 5.21.0 and 42 from 5.22.0. The namespace tracks the same schema steps as the other
@@ -161,7 +161,7 @@ namespace urn.alnonex.Information.TransportDocuments.Railway.RailwayBill
         [global::AlbModel.AlbPropertyAttribute("5.24.0", "rwb", "IssueStamp", "urn:alnonex:Information:TransportDocuments:Railway:RailwayBill:5.24.0", false, 43, global::AlbModel.AlbPropertyAttributeKind.XmlElement, null)]
         [global::AlbModel.AlbPropertyAttribute("5.25.0", "rwb", "IssueStamp", "urn:alnonex:Information:TransportDocuments:Railway:RailwayBill:5.24.0", false, 43, global::AlbModel.AlbPropertyAttributeKind.XmlElement, null)]
         [global::AlbModel.AlbPropertyAttribute("5.26.0", "rwb", "IssueStamp", "urn:alnonex:Information:TransportDocuments:Railway:RailwayBill:5.24.0", false, 43, global::AlbModel.AlbPropertyAttributeKind.XmlElement, null)]
-        public StampType IssueStamp
+        public StampType_191 IssueStamp
         {
             // IssueStamp is the last of these four and is ordered three places after Stamp33: 40
             // up to 5.14.2, 41 from 5.14.3, 42 in 5.21.0 and 43 from 5.22.0. Its element name is

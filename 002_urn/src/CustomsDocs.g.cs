@@ -172,6 +172,18 @@ public partial class LorvaVelCustomsDocs
     private static ConcurrentDictionary<Version, Type> GetDocTypeCacheRecyclingDetails()
     {
         ConcurrentDictionary<Version, Type> cache = new ConcurrentDictionary<Version, Type>();
+        cache.TryAdd(new Version(5, 15, 0), typeof(urn.alnonex.Information.CommercialFinanceDocuments.RecyclingDetails.RecyclingDetailsType_103));
+        cache.TryAdd(new Version(5, 16, 0), typeof(urn.alnonex.Information.CommercialFinanceDocuments.RecyclingDetails.RecyclingDetailsType_103));
+        cache.TryAdd(new Version(5, 17, 0), typeof(urn.alnonex.Information.CommercialFinanceDocuments.RecyclingDetails.RecyclingDetailsType_103));
+        cache.TryAdd(new Version(5, 18, 0), typeof(urn.alnonex.Information.CommercialFinanceDocuments.RecyclingDetails.RecyclingDetailsType_103));
+        cache.TryAdd(new Version(5, 19, 0), typeof(urn.alnonex.Information.CommercialFinanceDocuments.RecyclingDetails.RecyclingDetailsType_103));
+        cache.TryAdd(new Version(5, 20, 0), typeof(urn.alnonex.Information.CommercialFinanceDocuments.RecyclingDetails.RecyclingDetailsType_103));
+        cache.TryAdd(new Version(5, 21, 0), typeof(urn.alnonex.Information.CommercialFinanceDocuments.RecyclingDetails.RecyclingDetailsType_103));
+        cache.TryAdd(new Version(5, 22, 0), typeof(urn.alnonex.Information.CommercialFinanceDocuments.RecyclingDetails.RecyclingDetailsType_103));
+        cache.TryAdd(new Version(5, 23, 0), typeof(urn.alnonex.Information.CommercialFinanceDocuments.RecyclingDetails.RecyclingDetailsType_103));
+        cache.TryAdd(new Version(5, 24, 0), typeof(urn.alnonex.Information.CommercialFinanceDocuments.RecyclingDetails.RecyclingDetailsType_103));
+        cache.TryAdd(new Version(5, 25, 0), typeof(urn.alnonex.Information.CommercialFinanceDocuments.RecyclingDetails.RecyclingDetailsType_103));
+        cache.TryAdd(new Version(5, 26, 0), typeof(urn.alnonex.Information.CommercialFinanceDocuments.RecyclingDetails.RecyclingDetailsType_103));
         return cache;
     }
     

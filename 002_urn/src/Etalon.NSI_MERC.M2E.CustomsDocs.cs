@@ -113,6 +113,32 @@ public partial class LorvaVelCustomsDocs
         var cache = new System.Collections.Concurrent.ConcurrentDictionary<System.Version, System.Type>();
         // Keys follow the same rule as the other tables. Build the lookup key with three parts,
         // for example new Version(5, 26, 0), or it will not match.
+        cache.TryAdd(new Version(5, 11,0), typeof(urn.alnonex.Information.CustomsDocuments.CustOpinion.CustOpinionType_48));
+        cache.TryAdd(new Version(5, 12,0), typeof(urn.alnonex.Information.CustomsDocuments.CustOpinion.CustOpinionType_48));
+        cache.TryAdd(new Version(5, 13,0), typeof(urn.alnonex.Information.CustomsDocuments.CustOpinion.CustOpinionType_48));
+        cache.TryAdd(new Version(5, 13,1), typeof(urn.alnonex.Information.CustomsDocuments.CustOpinion.CustOpinionType_48));
+        cache.TryAdd(new Version(5, 13,2), typeof(urn.alnonex.Information.CustomsDocuments.CustOpinion.CustOpinionType_48));
+        cache.TryAdd(new Version(5, 13,3), typeof(urn.alnonex.Information.CustomsDocuments.CustOpinion.CustOpinionType_48));
+        cache.TryAdd(new Version(5, 13,4), typeof(urn.alnonex.Information.CustomsDocuments.CustOpinion.CustOpinionType_48));
+        cache.TryAdd(new Version(5, 14,0), typeof(urn.alnonex.Information.CustomsDocuments.CustOpinion.CustOpinionType_48));
+        cache.TryAdd(new Version(5, 14,2), typeof(urn.alnonex.Information.CustomsDocuments.CustOpinion.CustOpinionType_48));
+        cache.TryAdd(new Version(5, 14,3), typeof(urn.alnonex.Information.CustomsDocuments.CustOpinion.CustOpinionType_48));
+        cache.TryAdd(new Version(5, 14,5), typeof(urn.alnonex.Information.CustomsDocuments.CustOpinion.CustOpinionType_48));
+        cache.TryAdd(new Version(5, 15,0), typeof(urn.alnonex.Information.CustomsDocuments.CustOpinion.CustOpinionType_48));
+        cache.TryAdd(new Version(5, 16,0), typeof(urn.alnonex.Information.CustomsDocuments.CustOpinion.CustOpinionType_48));
+        cache.TryAdd(new Version(5, 17,0), typeof(urn.alnonex.Information.CustomsDocuments.CustOpinion.CustOpinionType_48));
+        cache.TryAdd(new Version(5, 18,0), typeof(urn.alnonex.Information.CustomsDocuments.CustOpinion.CustOpinionType_48));
+        cache.TryAdd(new Version(5, 19,0), typeof(urn.alnonex.Information.CustomsDocuments.CustOpinion.CustOpinionType_48));
+        cache.TryAdd(new Version(5, 20,0), typeof(urn.alnonex.Information.CustomsDocuments.CustOpinion.CustOpinionType_48));
+        cache.TryAdd(new Version(5, 21,0), typeof(urn.alnonex.Information.CustomsDocuments.CustOpinion.CustOpinionType_48));
+        cache.TryAdd(new Version(5, 22,0), typeof(urn.alnonex.Information.CustomsDocuments.CustOpinion.CustOpinionType_48));
+        cache.TryAdd(new Version(5, 23,0), typeof(urn.alnonex.Information.CustomsDocuments.CustOpinion.CustOpinionType_48));
+        cache.TryAdd(new Version(5, 24,0), typeof(urn.alnonex.Information.CustomsDocuments.CustOpinion.CustOpinionType_48));
+        cache.TryAdd(new Version(5, 25,0), typeof(urn.alnonex.Information.CustomsDocuments.CustOpinion.CustOpinionType_48));
+        cache.TryAdd(new Version(5, 26,0), typeof(urn.alnonex.Information.CustomsDocuments.CustOpinion.CustOpinionType_48));
+        cache.TryAdd(new Version(5, 8,0), typeof(urn.alnonex.Information.CustomsDocuments.CustOpinion.CustOpinionType_48));
+        cache.TryAdd(new Version(5, 9,0), typeof(urn.alnonex.Information.CustomsDocuments.CustOpinion.CustOpinionType_48));
+        cache.TryAdd(new Version(5, 9,1), typeof(urn.alnonex.Information.CustomsDocuments.CustOpinion.CustOpinionType_48));
         return cache;
     }
     /// <summary>

@@ -92,6 +92,29 @@ public partial class LorvaVelCustomsDocs
 	private static ConcurrentDictionary<Version, Type> GetDocTypeCachePassengerCDBasicDocument()
 	{
 		ConcurrentDictionary<Version, Type> dict = new ConcurrentDictionary<Version, Type>();
+		dict.TryAdd(new Version(5, 11, 0), typeof(urn.alnonex.Information.CustomsDocuments.PassengerCDBasicDocument.PassengerCDBasicDocumentType_48));
+		dict.TryAdd(new Version(5, 12, 0), typeof(urn.alnonex.Information.CustomsDocuments.PassengerCDBasicDocument.PassengerCDBasicDocumentType_48));
+		dict.TryAdd(new Version(5, 13, 0), typeof(urn.alnonex.Information.CustomsDocuments.PassengerCDBasicDocument.PassengerCDBasicDocumentType_48));
+		dict.TryAdd(new Version(5, 13, 1), typeof(urn.alnonex.Information.CustomsDocuments.PassengerCDBasicDocument.PassengerCDBasicDocumentType_48));
+		dict.TryAdd(new Version(5, 13, 2), typeof(urn.alnonex.Information.CustomsDocuments.PassengerCDBasicDocument.PassengerCDBasicDocumentType_48));
+		dict.TryAdd(new Version(5, 13, 3), typeof(urn.alnonex.Information.CustomsDocuments.PassengerCDBasicDocument.PassengerCDBasicDocumentType_48));
+		dict.TryAdd(new Version(5, 13, 4), typeof(urn.alnonex.Information.CustomsDocuments.PassengerCDBasicDocument.PassengerCDBasicDocumentType_48));
+		dict.TryAdd(new Version(5, 14, 0), typeof(urn.alnonex.Information.CustomsDocuments.PassengerCDBasicDocument.PassengerCDBasicDocumentType_48));
+		dict.TryAdd(new Version(5, 14, 2), typeof(urn.alnonex.Information.CustomsDocuments.PassengerCDBasicDocument.PassengerCDBasicDocumentType_48));
+		dict.TryAdd(new Version(5, 14, 3), typeof(urn.alnonex.Information.CustomsDocuments.PassengerCDBasicDocument.PassengerCDBasicDocumentType_48));
+		dict.TryAdd(new Version(5, 14, 5), typeof(urn.alnonex.Information.CustomsDocuments.PassengerCDBasicDocument.PassengerCDBasicDocumentType_48));
+		dict.TryAdd(new Version(5, 15, 0), typeof(urn.alnonex.Information.CustomsDocuments.PassengerCDBasicDocument.PassengerCDBasicDocumentType_48));
+		dict.TryAdd(new Version(5, 16, 0), typeof(urn.alnonex.Information.CustomsDocuments.PassengerCDBasicDocument.PassengerCDBasicDocumentType_48));
+		dict.TryAdd(new Version(5, 17, 0), typeof(urn.alnonex.Information.CustomsDocuments.PassengerCDBasicDocument.PassengerCDBasicDocumentType_48));
+		dict.TryAdd(new Version(5, 18, 0), typeof(urn.alnonex.Information.CustomsDocuments.PassengerCDBasicDocument.PassengerCDBasicDocumentType_48));
+		dict.TryAdd(new Version(5, 19, 0), typeof(urn.alnonex.Information.CustomsDocuments.PassengerCDBasicDocument.PassengerCDBasicDocumentType_48));
+		dict.TryAdd(new Version(5, 20, 0), typeof(urn.alnonex.Information.CustomsDocuments.PassengerCDBasicDocument.PassengerCDBasicDocumentType_48));
+		dict.TryAdd(new Version(5, 21, 0), typeof(urn.alnonex.Information.CustomsDocuments.PassengerCDBasicDocument.PassengerCDBasicDocumentType_48));
+		dict.TryAdd(new Version(5, 22, 0), typeof(urn.alnonex.Information.CustomsDocuments.PassengerCDBasicDocument.PassengerCDBasicDocumentType_48));
+		dict.TryAdd(new Version(5, 23, 0), typeof(urn.alnonex.Information.CustomsDocuments.PassengerCDBasicDocument.PassengerCDBasicDocumentType_48));
+		dict.TryAdd(new Version(5, 24, 0), typeof(urn.alnonex.Information.CustomsDocuments.PassengerCDBasicDocument.PassengerCDBasicDocumentType_48));
+		dict.TryAdd(new Version(5, 25, 0), typeof(urn.alnonex.Information.CustomsDocuments.PassengerCDBasicDocument.PassengerCDBasicDocumentType_48));
+		dict.TryAdd(new Version(5, 26, 0), typeof(urn.alnonex.Information.CustomsDocuments.PassengerCDBasicDocument.PassengerCDBasicDocumentType_48));
 		return dict;
 	}
 

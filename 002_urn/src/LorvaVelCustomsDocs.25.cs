@@ -218,6 +218,32 @@ public partial class LorvaVelCustomsDocs
         // All versions map to PI_ConsignmentType_23. Because all five tables other than the short
         // one share one version list, adding a format version usually means adding a line to each
         // table that needs it.
+        ret.TryAdd(new Version(5, 11, 0), typeof(urn.alnonex.Information.PriorInformation.PI_Consignment.PI_ConsignmentType_23));
+        ret.TryAdd(new Version(5, 12, 0), typeof(urn.alnonex.Information.PriorInformation.PI_Consignment.PI_ConsignmentType_23));
+        ret.TryAdd(new Version(5, 13, 0), typeof(urn.alnonex.Information.PriorInformation.PI_Consignment.PI_ConsignmentType_23));
+        ret.TryAdd(new Version(5, 13, 1), typeof(urn.alnonex.Information.PriorInformation.PI_Consignment.PI_ConsignmentType_23));
+        ret.TryAdd(new Version(5, 13, 2), typeof(urn.alnonex.Information.PriorInformation.PI_Consignment.PI_ConsignmentType_23));
+        ret.TryAdd(new Version(5, 13, 3), typeof(urn.alnonex.Information.PriorInformation.PI_Consignment.PI_ConsignmentType_23));
+        ret.TryAdd(new Version(5, 13, 4), typeof(urn.alnonex.Information.PriorInformation.PI_Consignment.PI_ConsignmentType_23));
+        ret.TryAdd(new Version(5, 14, 0), typeof(urn.alnonex.Information.PriorInformation.PI_Consignment.PI_ConsignmentType_23));
+        ret.TryAdd(new Version(5, 14, 2), typeof(urn.alnonex.Information.PriorInformation.PI_Consignment.PI_ConsignmentType_23));
+        ret.TryAdd(new Version(5, 14, 3), typeof(urn.alnonex.Information.PriorInformation.PI_Consignment.PI_ConsignmentType_23));
+        ret.TryAdd(new Version(5, 14, 5), typeof(urn.alnonex.Information.PriorInformation.PI_Consignment.PI_ConsignmentType_23));
+        ret.TryAdd(new Version(5, 15, 0), typeof(urn.alnonex.Information.PriorInformation.PI_Consignment.PI_ConsignmentType_23));
+        ret.TryAdd(new Version(5, 16, 0), typeof(urn.alnonex.Information.PriorInformation.PI_Consignment.PI_ConsignmentType_23));
+        ret.TryAdd(new Version(5, 17, 0), typeof(urn.alnonex.Information.PriorInformation.PI_Consignment.PI_ConsignmentType_23));
+        ret.TryAdd(new Version(5, 18, 0), typeof(urn.alnonex.Information.PriorInformation.PI_Consignment.PI_ConsignmentType_23));
+        ret.TryAdd(new Version(5, 19, 0), typeof(urn.alnonex.Information.PriorInformation.PI_Consignment.PI_ConsignmentType_23));
+        ret.TryAdd(new Version(5, 20, 0), typeof(urn.alnonex.Information.PriorInformation.PI_Consignment.PI_ConsignmentType_23));
+        ret.TryAdd(new Version(5, 21, 0), typeof(urn.alnonex.Information.PriorInformation.PI_Consignment.PI_ConsignmentType_23));
+        ret.TryAdd(new Version(5, 22, 0), typeof(urn.alnonex.Information.PriorInformation.PI_Consignment.PI_ConsignmentType_23));
+        ret.TryAdd(new Version(5, 23, 0), typeof(urn.alnonex.Information.PriorInformation.PI_Consignment.PI_ConsignmentType_23));
+        ret.TryAdd(new Version(5, 24, 0), typeof(urn.alnonex.Information.PriorInformation.PI_Consignment.PI_ConsignmentType_23));
+        ret.TryAdd(new Version(5, 25, 0), typeof(urn.alnonex.Information.PriorInformation.PI_Consignment.PI_ConsignmentType_23));
+        ret.TryAdd(new Version(5, 26, 0), typeof(urn.alnonex.Information.PriorInformation.PI_Consignment.PI_ConsignmentType_23));
+        ret.TryAdd(new Version(5, 8, 0), typeof(urn.alnonex.Information.PriorInformation.PI_Consignment.PI_ConsignmentType_23));
+        ret.TryAdd(new Version(5, 9, 0), typeof(urn.alnonex.Information.PriorInformation.PI_Consignment.PI_ConsignmentType_23));
+        ret.TryAdd(new Version(5, 9, 1), typeof(urn.alnonex.Information.PriorInformation.PI_Consignment.PI_ConsignmentType_23));
         return ret;
     }
 }

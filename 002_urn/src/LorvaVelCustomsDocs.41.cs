@@ -55,6 +55,24 @@ public partial class LorvaVelCustomsDocs
     private static ConcurrentDictionary<Version, Type> GetDocTypeCacheFsVtsTekLicense()
     {
         ConcurrentDictionary<Version, Type> ct = new ConcurrentDictionary<Version, Type>();
+        ct.TryAdd(new Version(5, 13, 3), typeof(urn.alnonex.Information.SQDocuments.FsVtsTekLicense.FsVtsTekLicenseType_92));
+        ct.TryAdd(new Version(5, 13, 4), typeof(urn.alnonex.Information.SQDocuments.FsVtsTekLicense.FsVtsTekLicenseType_92));
+        ct.TryAdd(new Version(5, 14, 0), typeof(urn.alnonex.Information.SQDocuments.FsVtsTekLicense.FsVtsTekLicenseType_92));
+        ct.TryAdd(new Version(5, 14, 2), typeof(urn.alnonex.Information.SQDocuments.FsVtsTekLicense.FsVtsTekLicenseType_92));
+        ct.TryAdd(new Version(5, 14, 3), typeof(urn.alnonex.Information.SQDocuments.FsVtsTekLicense.FsVtsTekLicenseType_92));
+        ct.TryAdd(new Version(5, 14, 5), typeof(urn.alnonex.Information.SQDocuments.FsVtsTekLicense.FsVtsTekLicenseType_92));
+        ct.TryAdd(new Version(5, 15, 0), typeof(urn.alnonex.Information.SQDocuments.FsVtsTekLicense.FsVtsTekLicenseType_92));
+        ct.TryAdd(new Version(5, 16, 0), typeof(urn.alnonex.Information.SQDocuments.FsVtsTekLicense.FsVtsTekLicenseType_92));
+        ct.TryAdd(new Version(5, 17, 0), typeof(urn.alnonex.Information.SQDocuments.FsVtsTekLicense.FsVtsTekLicenseType_92));
+        ct.TryAdd(new Version(5, 18, 0), typeof(urn.alnonex.Information.SQDocuments.FsVtsTekLicense.FsVtsTekLicenseType_92));
+        ct.TryAdd(new Version(5, 19, 0), typeof(urn.alnonex.Information.SQDocuments.FsVtsTekLicense.FsVtsTekLicenseType_92));
+        ct.TryAdd(new Version(5, 20, 0), typeof(urn.alnonex.Information.SQDocuments.FsVtsTekLicense.FsVtsTekLicenseType_92));
+        ct.TryAdd(new Version(5, 21, 0), typeof(urn.alnonex.Information.SQDocuments.FsVtsTekLicense.FsVtsTekLicenseType_92));
+        ct.TryAdd(new Version(5, 22, 0), typeof(urn.alnonex.Information.SQDocuments.FsVtsTekLicense.FsVtsTekLicenseType_92));
+        ct.TryAdd(new Version(5, 23, 0), typeof(urn.alnonex.Information.SQDocuments.FsVtsTekLicense.FsVtsTekLicenseType_92));
+        ct.TryAdd(new Version(5, 24, 0), typeof(urn.alnonex.Information.SQDocuments.FsVtsTekLicense.FsVtsTekLicenseType_92));
+        ct.TryAdd(new Version(5, 25, 0), typeof(urn.alnonex.Information.SQDocuments.FsVtsTekLicense.FsVtsTekLicenseType_92));
+        ct.TryAdd(new Version(5, 26, 0), typeof(urn.alnonex.Information.SQDocuments.FsVtsTekLicense.FsVtsTekLicenseType_92));
         return ct;
     }
 
@@ -185,6 +203,24 @@ public partial class LorvaVelCustomsDocs
     private static ConcurrentDictionary<Version, Type> GetDocTypeCacheSertifEAVForm()
     {
         ConcurrentDictionary<Version, Type> ct = new ConcurrentDictionary<Version, Type>();
+        ct.TryAdd(new Version(5, 13, 3), typeof(urn.alnonex.Information.SertifDocuments.SertifEAVForm.SertifEAVFormType_230));
+        ct.TryAdd(new Version(5, 13, 4), typeof(urn.alnonex.Information.SertifDocuments.SertifEAVForm.SertifEAVFormType_230));
+        ct.TryAdd(new Version(5, 14, 0), typeof(urn.alnonex.Information.SertifDocuments.SertifEAVForm.SertifEAVFormType_230));
+        ct.TryAdd(new Version(5, 14, 2), typeof(urn.alnonex.Information.SertifDocuments.SertifEAVForm.SertifEAVFormType_230));
+        ct.TryAdd(new Version(5, 14, 3), typeof(urn.alnonex.Information.SertifDocuments.SertifEAVForm.SertifEAVFormType_230));
+        ct.TryAdd(new Version(5, 14, 5), typeof(urn.alnonex.Information.SertifDocuments.SertifEAVForm.SertifEAVFormType_230));
+        ct.TryAdd(new Version(5, 15, 0), typeof(urn.alnonex.Information.SertifDocuments.SertifEAVForm.SertifEAVFormType_230));
+        ct.TryAdd(new Version(5, 16, 0), typeof(urn.alnonex.Information.SertifDocuments.SertifEAVForm.SertifEAVFormType_230));
+        ct.TryAdd(new Version(5, 17, 0), typeof(urn.alnonex.Information.SertifDocuments.SertifEAVForm.SertifEAVFormType_230));
+        ct.TryAdd(new Version(5, 18, 0), typeof(urn.alnonex.Information.SertifDocuments.SertifEAVForm.SertifEAVFormType_230));
+        ct.TryAdd(new Version(5, 19, 0), typeof(urn.alnonex.Information.SertifDocuments.SertifEAVForm.SertifEAVFormType_230));
+        ct.TryAdd(new Version(5, 20, 0), typeof(urn.alnonex.Information.SertifDocuments.SertifEAVForm.SertifEAVFormType_230));
+        ct.TryAdd(new Version(5, 21, 0), typeof(urn.alnonex.Information.SertifDocuments.SertifEAVForm.SertifEAVFormType_230));
+        ct.TryAdd(new Version(5, 22, 0), typeof(urn.alnonex.Information.SertifDocuments.SertifEAVForm.SertifEAVFormType_230));
+        ct.TryAdd(new Version(5, 23, 0), typeof(urn.alnonex.Information.SertifDocuments.SertifEAVForm.SertifEAVFormType_230));
+        ct.TryAdd(new Version(5, 24, 0), typeof(urn.alnonex.Information.SertifDocuments.SertifEAVForm.SertifEAVFormType_230));
+        ct.TryAdd(new Version(5, 25, 0), typeof(urn.alnonex.Information.SertifDocuments.SertifEAVForm.SertifEAVFormType_230));
+        ct.TryAdd(new Version(5, 26, 0), typeof(urn.alnonex.Information.SertifDocuments.SertifEAVForm.SertifEAVFormType_230));
         return ct;
     }
 

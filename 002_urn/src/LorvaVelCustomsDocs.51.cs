@@ -20,12 +20,21 @@ public partial class LorvaVelCustomsDocs
         // Version(5, 18) has Build -1 and will not match; new Version(5, 18, 0, 0) has Revision 0
         // and will not match either. Parse incoming version strings to the same three-part shape
         // before looking them up.
+        dic.TryAdd(new Version(5, 18, 0), typeof(urn.alnonex.Information.CustomsDocuments.AppTransferGoodsSTZ.AppTransferGoodsSTZType_46));
         // TryAdd returns false and leaves the first value in place when a key is already present.
         // A repeated version line would therefore be ignored silently instead of overwriting the
         // entry or throwing. Insertion order has no effect on lookups.
+        dic.TryAdd(new Version(5, 19, 0), typeof(urn.alnonex.Information.CustomsDocuments.AppTransferGoodsSTZ.AppTransferGoodsSTZType_46));
+        dic.TryAdd(new Version(5, 20, 0), typeof(urn.alnonex.Information.CustomsDocuments.AppTransferGoodsSTZ.AppTransferGoodsSTZType_46));
+        dic.TryAdd(new Version(5, 21, 0), typeof(urn.alnonex.Information.CustomsDocuments.AppTransferGoodsSTZ.AppTransferGoodsSTZType_46));
+        dic.TryAdd(new Version(5, 22, 0), typeof(urn.alnonex.Information.CustomsDocuments.AppTransferGoodsSTZ.AppTransferGoodsSTZType_46));
+        dic.TryAdd(new Version(5, 23, 0), typeof(urn.alnonex.Information.CustomsDocuments.AppTransferGoodsSTZ.AppTransferGoodsSTZType_46));
+        dic.TryAdd(new Version(5, 24, 0), typeof(urn.alnonex.Information.CustomsDocuments.AppTransferGoodsSTZ.AppTransferGoodsSTZType_46));
+        dic.TryAdd(new Version(5, 25, 0), typeof(urn.alnonex.Information.CustomsDocuments.AppTransferGoodsSTZ.AppTransferGoodsSTZType_46));
         // The range ends at 5.26.0. A lookup for 5.27.0 or any later version finds no entry, and
         // this table has no fallback to the nearest lower version. Supporting a newer format means
         // adding a new line here.
+        dic.TryAdd(new Version(5, 26, 0), typeof(urn.alnonex.Information.CustomsDocuments.AppTransferGoodsSTZ.AppTransferGoodsSTZType_46));
         return dic;
     }
     /// <summary>

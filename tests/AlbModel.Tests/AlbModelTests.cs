@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Text;
 using System.Xml;
 using System.Xml.Linq;
@@ -125,6 +126,9 @@ namespace AlbModel.Tests
         // named constructor parameters (welvavioVersion:, xmlPrefix:, xmlNode:, xmlNamespace:, order:, kind:)
         [InlineData("<r:ResolutionDestinationExamination DocumentModeID=\"1006104E\" xmlns:r=\"urn:alnonex:Information:CustomsDocuments:ResolutionDestinationExamination:5.17.0\" xmlns:cat_ru=\"urn:alnonex:CommonAggregateTypes:5.10.0\">" +
             "<cat_ru:DocumentID>d-232</cat_ru:DocumentID><r:DeclarantSignature><cat_ru:PersonSurname>Петров</cat_ru:PersonSurname></r:DeclarantSignature></r:ResolutionDestinationExamination>", "DeclarantSignature")]
+        // a class the registry names under another suffix (GuaranteeKindType_172, joined to GuaranteeKindType): inherited members
+        [InlineData("<r:GuaranteeKind DocumentModeID=\"1006000E\" xmlns:r=\"urn:alnonex:Information:ExchangeDocuments:GuaranteeKind:5.24.0\" xmlns:cat_ru=\"urn:alnonex:CommonAggregateTypes:5.24.0\">" +
+            "<cat_ru:DocumentID>d-172</cat_ru:DocumentID></r:GuaranteeKind>", "DocumentID")]
         public void GeneratorAttributeForms_DocumentsRoundTripThroughTheRegistry(string xml, string element)
         {
             var source = XDocument.Parse(xml).Root;
@@ -134,7 +138,9 @@ namespace AlbModel.Tests
             string written = ((AlbModelBase)deserialize(ToStream(xml), version)).Serialize(version);
             var root = XDocument.Parse(written).Root;
             Assert.Equal(source.Name, root.Name);
-            Assert.Equal(source.Element(source.Name.Namespace + element).Value, root.Element(root.Name.Namespace + element).Value);
+            var expected = source.Elements().Single(e => e.Name.LocalName == element);
+            Assert.Equal(expected.Value, root.Element(expected.Name)?.Value);
+            Assert.Equal(source.Attribute("DocumentModeID").Value, root.Attribute("DocumentModeID")?.Value);
             Assert.Equal(written, ((AlbModelBase)deserialize(ToStream(written), version)).Serialize(version));
         }
 

@@ -769,6 +769,11 @@ namespace AlbModel
             { return false; }
 
             var propAttr = GetVersionedPropertyAttribute(property, serializerParams.Version);
+            // XmlSerializer reads a member's overrides under the type that declares it (a class derived from a model
+            // class inherits its properties); a member already set up through another derived class is done.
+            modelType = property.DeclaringType;
+            if (serializerParams.Overrides[modelType, property.Name] != null)
+            { return propAttr != null; }
             if (propAttr == null)
             {
                 // A property with no attribute for this version is ignored by the serializer, so

@@ -60,28 +60,28 @@ namespace AlbModel
 
         public object alb_name { get => ElementName; set => ElementName = value as string; }
         public object alb_namespace { get => NameSpace; set => NameSpace = value as string; }
-        public object alb_version { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
+        public object alb_version { get => Value; set => Value = AlbAttributeForms.ToVersion(value); }
         public object AlbClassName { get; set; }
-        public object AlbClassVersion { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
-        public object AlbDefVersion { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
-        public object AlbMinVersion { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
+        public object AlbClassVersion { get => Value; set => Value = AlbAttributeForms.ToVersion(value); }
+        public object AlbDefVersion { get => Value; set => Value = AlbAttributeForms.ToVersion(value); }
+        public object AlbMinVersion { get => Value; set => Value = AlbAttributeForms.ToVersion(value); }
         public object AlbNamespace { get => NameSpace; set => NameSpace = value as string; }
         public object AlbNamespacePrefix { get; set; }
         public object AlbNamespaceUri { get => NameSpace; set => NameSpace = value as string; }
-        public object AlbRelease { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
-        public object AlbReleaseId { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
+        public object AlbRelease { get => Value; set => Value = AlbAttributeForms.ToVersion(value); }
+        public object AlbReleaseId { get => Value; set => Value = AlbAttributeForms.ToVersion(value); }
         public object AlbUrn { get => NameSpace; set => NameSpace = value as string; }
-        public object AlbVersion { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
+        public object AlbVersion { get => Value; set => Value = AlbAttributeForms.ToVersion(value); }
         public object alias { get; set; }
         public object ANs { get => NameSpace; set => NameSpace = value as string; }
         public object ANsAppInfo { get; set; }
         public object Applicability { get => NameSpace; set => NameSpace = value as string; }
         public object applicationId { get; set; }
-        public object ApplicationVersion { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
-        public object Architecture { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
+        public object ApplicationVersion { get => Value; set => Value = AlbAttributeForms.ToVersion(value); }
+        public object Architecture { get => Value; set => Value = AlbAttributeForms.ToVersion(value); }
         public object banVer { get => NameSpace; set => NameSpace = value as string; }
-        public object CCTS_Version { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
-        public object class_version { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
+        public object CCTS_Version { get => Value; set => Value = AlbAttributeForms.ToVersion(value); }
+        public object class_version { get => Value; set => Value = AlbAttributeForms.ToVersion(value); }
         public object ClassName { get => ElementName; set => ElementName = value as string; }
         public object ClassNamespacePrefix { get; set; }
         public object ClassType { get; set; }
@@ -90,9 +90,9 @@ namespace AlbModel
         public object ComplexName { get => ElementName; set => ElementName = value as string; }
         public object ComplexTypeName { get; set; }
         public object container { get; set; }
-        public object currVersion { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
-        public object DatabaseVersion { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
-        public object DataModelVersion { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
+        public object currVersion { get => Value; set => Value = AlbAttributeForms.ToVersion(value); }
+        public object DatabaseVersion { get => Value; set => Value = AlbAttributeForms.ToVersion(value); }
+        public object DataModelVersion { get => Value; set => Value = AlbAttributeForms.ToVersion(value); }
         public object dateTo { get; set; }
         public object Definition { get; set; }
         public object Description { get; set; }
@@ -100,7 +100,7 @@ namespace AlbModel
         public object DocForm { get; set; }
         public object Document { get; set; }
         public object Documentation { get; set; }
-        public object DTVersion { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
+        public object DTVersion { get => Value; set => Value = AlbAttributeForms.ToVersion(value); }
         public object Element { get => ElementName; set => SetElementName(value); }
         public object element_name { get => ElementName; set => ElementName = value as string; }
         public object element_namespace { get => NameSpace; set => NameSpace = value as string; }
@@ -112,18 +112,18 @@ namespace AlbModel
         public object Id { get => NameSpace; set => SetNameSpace(value); }
         public object Identifier { get; set; }
         public object Identity { get => NameSpace; set => NameSpace = value as string; }
-        public object IntroducedIn { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
+        public object IntroducedIn { get => Value; set => Value = AlbAttributeForms.ToVersion(value); }
         public object IsRoot { get; set; }
         public object LocalName { get => ElementName; set => ElementName = value as string; }
         public object localName { get => ElementName; set => SetElementName(value); }
         public object LogicalPath { get => NameSpace; set => NameSpace = value as string; }
-        public object LorvaVelVersion { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
+        public object LorvaVelVersion { get => Value; set => Value = AlbAttributeForms.ToVersion(value); }
         public object MethodName { get => ElementName; set => SetElementName(value); }
-        public object Milestone { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
-        public object MinVersion { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
+        public object Milestone { get => Value; set => Value = AlbAttributeForms.ToVersion(value); }
+        public object MinVersion { get => Value; set => Value = AlbAttributeForms.ToVersion(value); }
         public object ModelNS { get => NameSpace; set => NameSpace = value as string; }
-        public object ModelVer { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
-        public object ModelVersion { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
+        public object ModelVer { get => Value; set => Value = AlbAttributeForms.ToVersion(value); }
+        public object ModelVersion { get => Value; set => Value = AlbAttributeForms.ToVersion(value); }
         public object Name { get => ElementName; set => SetElementName(value); }
         public object name { get => ElementName; set => SetElementName(value); }
         public object NameInPreviousVersion { get => ElementName; set => SetElementName(value); }
@@ -143,40 +143,40 @@ namespace AlbModel
         public object nsuri { get => NameSpace; set => NameSpace = value as string; }
         public object ObjectNamespace { get => NameSpace; set => NameSpace = value as string; }
         public object objectNamespace { get => NameSpace; set => NameSpace = value as string; }
-        public object objectVersion { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
-        public object Ontology { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
+        public object objectVersion { get => Value; set => Value = AlbAttributeForms.ToVersion(value); }
+        public object Ontology { get => Value; set => Value = AlbAttributeForms.ToVersion(value); }
         public object Package { get; set; }
-        public object PackageVersion { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
+        public object PackageVersion { get => Value; set => Value = AlbAttributeForms.ToVersion(value); }
         public object Parent { get; set; }
         public object parentNamespacePrefix { get; set; }
         public object ParentType { get; set; }
-        public object PlatformVersion { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
+        public object PlatformVersion { get => Value; set => Value = AlbAttributeForms.ToVersion(value); }
         public object pref { get; set; }
         public object Prefix { get; set; }
         public object prefix { get; set; }
         public object PropertySetNamespace { get => NameSpace; set => NameSpace = value as string; }
         public object References { get; set; }
-        public object Release { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
-        public object release { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
-        public object ReleaseId { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
-        public object releaseId { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
-        public object releaseVersion { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
+        public object Release { get => Value; set => Value = AlbAttributeForms.ToVersion(value); }
+        public object release { get => Value; set => Value = AlbAttributeForms.ToVersion(value); }
+        public object ReleaseId { get => Value; set => Value = AlbAttributeForms.ToVersion(value); }
+        public object releaseId { get => Value; set => Value = AlbAttributeForms.ToVersion(value); }
+        public object releaseVersion { get => Value; set => Value = AlbAttributeForms.ToVersion(value); }
         public object RequiredBy { get; set; }
-        public object Revision { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
-        public object RevisionId { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
-        public object RevisionName { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
+        public object Revision { get => Value; set => Value = AlbAttributeForms.ToVersion(value); }
+        public object RevisionId { get => Value; set => Value = AlbAttributeForms.ToVersion(value); }
+        public object RevisionName { get => Value; set => Value = AlbAttributeForms.ToVersion(value); }
         public object RootElementName { get => ElementName; set => SetElementName(value); }
         public object SchemaLocation { get; set; }
         public object schemalocation { get => NameSpace; set => NameSpace = value as string; }
         public object SchemaNamespace { get => NameSpace; set => NameSpace = value as string; }
-        public object schemaTypeVersion { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
-        public object SchemaVersion { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
-        public object SinceVersion { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
-        public object singleFileVersion { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
+        public object schemaTypeVersion { get => Value; set => Value = AlbAttributeForms.ToVersion(value); }
+        public object SchemaVersion { get => Value; set => Value = AlbAttributeForms.ToVersion(value); }
+        public object SinceVersion { get => Value; set => Value = AlbAttributeForms.ToVersion(value); }
+        public object singleFileVersion { get => Value; set => Value = AlbAttributeForms.ToVersion(value); }
         public object Source { get => ElementName; set => SetElementName(value); }
         public object sourceNamespace { get => NameSpace; set => NameSpace = value as string; }
         public object Specification { get; set; }
-        public object specversion { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
+        public object specversion { get => Value; set => Value = AlbAttributeForms.ToVersion(value); }
         public object Strict { get; set; }
         public object Super { get; set; }
         public object tableName { get => ElementName; set => SetElementName(value); }
@@ -201,18 +201,18 @@ namespace AlbModel
         public object Urn { get => NameSpace; set => NameSpace = value as string; }
         public object urn { get => NameSpace; set => NameSpace = value as string; }
         public object UrnType { get => NameSpace; set => NameSpace = value as string; }
-        public object UseSchemaVersion { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
+        public object UseSchemaVersion { get => Value; set => Value = AlbAttributeForms.ToVersion(value); }
         public object usingWelvavioNamespace { get => NameSpace; set => NameSpace = value as string; }
         public object Version { get => Value; set => SetVersion(value); }
         public object version { get => Value; set => SetVersion(value); }
-        public object Versions { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
-        public object VersionString { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
-        public object ViewModelVersion { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
+        public object Versions { get => Value; set => Value = AlbAttributeForms.ToVersion(value); }
+        public object VersionString { get => Value; set => Value = AlbAttributeForms.ToVersion(value); }
+        public object ViewModelVersion { get => Value; set => Value = AlbAttributeForms.ToVersion(value); }
         public object WelvavioDefaultNamespace { get => NameSpace; set => NameSpace = value as string; }
         public object WelvavioNamespace { get => NameSpace; set => NameSpace = value as string; }
         public object WelvavioNstid { get => NameSpace; set => NameSpace = value as string; }
-        public object welvavioSchemaVersion { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
-        public object WelvavioVersion { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
+        public object welvavioSchemaVersion { get => Value; set => Value = AlbAttributeForms.ToVersion(value); }
+        public object WelvavioVersion { get => Value; set => Value = AlbAttributeForms.ToVersion(value); }
         public object XmlElementName { get => ElementName; set => ElementName = value as string; }
         public object XmlName { get => ElementName; set => ElementName = value as string; }
         public object XmlNamespace { get => NameSpace; set => NameSpace = value as string; }
@@ -289,7 +289,7 @@ namespace AlbModel
 
         public object _this { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
         public object abbr { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
-        public object AE_version { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
+        public object AE_version { get => Value; set => Value = AlbAttributeForms.ToVersion(value); }
         public object alb_is_array { get; set; }
         public object alb_kind { get => Kind; set => Kind = (AlbModel.AlbPropertyAttributeKind)Convert.ToInt32(value); }
         public object alb_name { get => XmlElementName; set => SetName(value); }
@@ -297,11 +297,11 @@ namespace AlbModel
         public object alb_order { get => Order; set => Order = Convert.ToInt32(value); }
         public object alb_prefix { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
         public object alb_type { get; set; }
-        public object alb_version { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
-        public object AlbClassVersion { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
-        public object AlbDefVersion { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
+        public object alb_version { get => Value; set => Value = AlbAttributeForms.ToVersion(value); }
+        public object AlbClassVersion { get => Value; set => Value = AlbAttributeForms.ToVersion(value); }
+        public object AlbDefVersion { get => Value; set => Value = AlbAttributeForms.ToVersion(value); }
         public object AlbKind { get => Kind; set => Kind = (AlbModel.AlbPropertyAttributeKind)Convert.ToInt32(value); }
-        public object AlbMinVersion { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
+        public object AlbMinVersion { get => Value; set => Value = AlbAttributeForms.ToVersion(value); }
         public object AlbName { get => XmlElementName; set => SetName(value); }
         public object AlbNamespace { get => NameSpace; set => SetNameSpace(value); }
         public object AlbNamespaceUri { get => NameSpace; set => SetNameSpace(value); }
@@ -311,14 +311,14 @@ namespace AlbModel
         public object AlbPropertyName { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
         public object AlbQName { get => XmlElementName; set => SetName(value); }
         public object AlbRef { get; set; }
-        public object AlbRelease { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
-        public object AlbReleaseId { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
+        public object AlbRelease { get => Value; set => Value = AlbAttributeForms.ToVersion(value); }
+        public object AlbReleaseId { get => Value; set => Value = AlbAttributeForms.ToVersion(value); }
         public object AlbTag { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
         public object AlbType { get; set; }
         public object AlbTypeAttributeKind { get; set; }
         public object AlbTypeName { get; set; }
         public object AlbUrn { get => NameSpace; set => SetNameSpace(value); }
-        public object AlbVersion { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
+        public object AlbVersion { get => Value; set => Value = AlbAttributeForms.ToVersion(value); }
         public object Alias { get => XmlElementName; set => SetNameOrPrefix(value); }
         public object alias { get => XmlElementNamePreffix; set => SetNameSpace(value); }
         public object AliasPrefix { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
@@ -326,8 +326,8 @@ namespace AlbModel
         public object Appinfo { get; set; }
         public object Applicability { get => NameSpace; set => SetNameSpace(value); }
         public object applicationId { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
-        public object ApplicationVersion { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
-        public object Architecture { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
+        public object ApplicationVersion { get => Value; set => Value = AlbAttributeForms.ToVersion(value); }
+        public object Architecture { get => Value; set => Value = AlbAttributeForms.ToVersion(value); }
         public object AssemblyName { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
         public object AsXmlSchemaType { get; set; }
         public object AtrributeKind { get => Kind; set => Kind = (AlbModel.AlbPropertyAttributeKind)Convert.ToInt32(value); }
@@ -350,15 +350,15 @@ namespace AlbModel
         public object BuiltInType { get; set; }
         public object Category { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
         public object catName { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
-        public object CCTS_Version { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
+        public object CCTS_Version { get => Value; set => Value = AlbAttributeForms.ToVersion(value); }
         public object ClassName { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
         public object ClassNamespace { get => NameSpace; set => SetNameSpace(value); }
-        public object ClassVersion { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
+        public object ClassVersion { get => Value; set => Value = AlbAttributeForms.ToVersion(value); }
         public object client_is_array { get; set; }
         public object client_kind { get => Kind; set => Kind = (AlbModel.AlbPropertyAttributeKind)Convert.ToInt32(value); }
         public object client_namespace { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
         public object client_order { get => Order; set => Order = Convert.ToInt32(value); }
-        public object client_version { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
+        public object client_version { get => Value; set => Value = AlbAttributeForms.ToVersion(value); }
         public object Clr { get; set; }
         public object cls { get; set; }
         public object CollectionType { get; set; }
@@ -376,11 +376,11 @@ namespace AlbModel
         public object CsType { get; set; }
         public object CSTypeName { get; set; }
         public object currName { get => XmlElementName; set => SetName(value); }
-        public object currVersion { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
+        public object currVersion { get => Value; set => Value = AlbAttributeForms.ToVersion(value); }
         public object data { get; set; }
-        public object DatabaseVersion { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
+        public object DatabaseVersion { get => Value; set => Value = AlbAttributeForms.ToVersion(value); }
         public object DataIndex { get => XmlElementName; set => SetName(value); }
-        public object DataModelVersion { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
+        public object DataModelVersion { get => Value; set => Value = AlbAttributeForms.ToVersion(value); }
         public object DataName { get => NameSpace; set => SetNameSpace(value); }
         public object dataType { get; set; }
         public object datatype { get; set; }
@@ -404,11 +404,11 @@ namespace AlbModel
         public object Disp { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
         public object Documentation { get; set; }
         public object DocumentObjectType { get; set; }
-        public object DocVersion { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
+        public object DocVersion { get => Value; set => Value = AlbAttributeForms.ToVersion(value); }
         public object Domain { get => NameSpace; set => SetNameSpace(value); }
         public object DotNetTypeName { get; set; }
         public object DtdOrder { get => Order; set => Order = Convert.ToInt32(value); }
-        public object DTVersion { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
+        public object DTVersion { get => Value; set => Value = AlbAttributeForms.ToVersion(value); }
         public object Element { get => XmlElementName; set => SetNameOrPrefix(value); }
         public object element_name { get => XmlElementName; set => SetName(value); }
         public object element_namespace { get => NameSpace; set => SetNameSpace(value); }
@@ -449,7 +449,7 @@ namespace AlbModel
         public object Inherited { get; set; }
         public object InternalOrder { get => Order; set => Order = Convert.ToInt32(value); }
         public object internalType { get; set; }
-        public object IntroducedIn { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
+        public object IntroducedIn { get => Value; set => Value = AlbAttributeForms.ToVersion(value); }
         public object is_required { get; set; }
         public object IsAbstract { get; set; }
         public object isAbstract { get; set; }
@@ -505,14 +505,14 @@ namespace AlbModel
         public object LogicalName { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
         public object LogicalParentPath { get => NameSpace; set => SetNameSpace(value); }
         public object LogicalPath { get => XmlElementName; set => SetName(value); }
-        public object LorvaVelVersion { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
+        public object LorvaVelVersion { get => Value; set => Value = AlbAttributeForms.ToVersion(value); }
         public object Mandatory { get; set; }
         public object MappingType { get => Kind; set => Kind = (AlbModel.AlbPropertyAttributeKind)Convert.ToInt32(value); }
         public object Max { get; set; }
         public object MaxOccurs { get; set; }
         public object MdmGuid { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
         public object MemberType { get; set; }
-        public object Milestone { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
+        public object Milestone { get => Value; set => Value = AlbAttributeForms.ToVersion(value); }
         public object Min { get; set; }
         public object MinOccurs { get; set; }
         public object minOccurs { get; set; }
@@ -530,8 +530,8 @@ namespace AlbModel
         public object ModelPropertyTypeCodeSpace { get => NameSpace; set => SetNameSpace(value); }
         public object ModelPropertyTypeName { get; set; }
         public object ModelType { get; set; }
-        public object ModelVer { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
-        public object ModelVersion { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
+        public object ModelVer { get => Value; set => Value = AlbAttributeForms.ToVersion(value); }
+        public object ModelVersion { get => Value; set => Value = AlbAttributeForms.ToVersion(value); }
         public object Module { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
         public object Name { get => XmlElementName; set => SetName(value); }
         public object name { get => XmlElementName; set => SetName(value); }
@@ -542,7 +542,7 @@ namespace AlbModel
         public object NamespaceAlias { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
         public object NamespaceCode { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
         public object NamespaceDefinition { get => NameSpace; set => SetNameSpace(value); }
-        public object NameSpaceID { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
+        public object NameSpaceID { get => Value; set => Value = AlbAttributeForms.ToVersion(value); }
         public object NamespaceId { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
         public object NamespaceKey { get => NameSpace; set => SetNameSpace(value); }
         public object NamespaceName { get => NameSpace; set => SetNameSpace(value); }
@@ -586,9 +586,9 @@ namespace AlbModel
         public object Object { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
         public object ObjectNamespace { get => NameSpace; set => SetNameSpace(value); }
         public object objectRef { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
-        public object objectVersion { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
+        public object objectVersion { get => Value; set => Value = AlbAttributeForms.ToVersion(value); }
         public object offset { get => Order; set => Order = Convert.ToInt32(value); }
-        public object Ontology { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
+        public object Ontology { get => Value; set => Value = AlbAttributeForms.ToVersion(value); }
         public object Optional { get; set; }
         public object optional { get; set; }
         public object ord { get => Order; set => Order = Convert.ToInt32(value); }
@@ -608,15 +608,15 @@ namespace AlbModel
         public object Owner { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
         public object OwnerNamespace { get => NameSpace; set => SetNameSpace(value); }
         public object p { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
-        public object PackageVersion { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
+        public object PackageVersion { get => Value; set => Value = AlbAttributeForms.ToVersion(value); }
         public object ParentType { get; set; }
         public object partype { get => Kind; set => Kind = (AlbModel.AlbPropertyAttributeKind)Convert.ToInt32(value); }
         public object Path { get => XmlElementName; set => SetName(value); }
         public object PathXmlType { get => NameSpace; set => SetNameSpace(value); }
         public object pfx { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
         public object placeInOwner { get => Order; set => Order = Convert.ToInt32(value); }
-        public object Platform { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
-        public object PlatformVersion { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
+        public object Platform { get => Value; set => Value = AlbAttributeForms.ToVersion(value); }
+        public object PlatformVersion { get => Value; set => Value = AlbAttributeForms.ToVersion(value); }
         public object pName { get => XmlElementName; set => SetName(value); }
         public object pos { get => Order; set => Order = Convert.ToInt32(value); }
         public object Position { get => Order; set => Order = Convert.ToInt32(value); }
@@ -651,19 +651,19 @@ namespace AlbModel
         public object ReferencedClass { get; set; }
         public object refNsPrefixCandidate { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
         public object RelativePositionOfGetter { get => Order; set => Order = Convert.ToInt32(value); }
-        public object Release { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
-        public object release { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
-        public object ReleaseId { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
-        public object releaseId { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
-        public object releaseVersion { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
+        public object Release { get => Value; set => Value = AlbAttributeForms.ToVersion(value); }
+        public object release { get => Value; set => Value = AlbAttributeForms.ToVersion(value); }
+        public object ReleaseId { get => Value; set => Value = AlbAttributeForms.ToVersion(value); }
+        public object releaseId { get => Value; set => Value = AlbAttributeForms.ToVersion(value); }
+        public object releaseVersion { get => Value; set => Value = AlbAttributeForms.ToVersion(value); }
         public object Required { get; set; }
         public object required { get; set; }
         public object ResourceType { get; set; }
         public object restriction { get; set; }
         public object RestrictionType { get; set; }
-        public object Revision { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
-        public object RevisionId { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
-        public object RevisionName { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
+        public object Revision { get => Value; set => Value = AlbAttributeForms.ToVersion(value); }
+        public object RevisionId { get => Value; set => Value = AlbAttributeForms.ToVersion(value); }
+        public object RevisionName { get => Value; set => Value = AlbAttributeForms.ToVersion(value); }
         public object RuntimeVersion { get; set; }
         public object sa { get => Kind; set => Kind = (AlbModel.AlbPropertyAttributeKind)Convert.ToInt32(value); }
         public object SchemaCode { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
@@ -673,8 +673,8 @@ namespace AlbModel
         public object SchemaNamespace { get => NameSpace; set => SetNameSpace(value); }
         public object SchemaPrefix { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
         public object schemaType { get; set; }
-        public object schemaTypeVersion { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
-        public object SchemaVersion { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
+        public object schemaTypeVersion { get => Value; set => Value = AlbAttributeForms.ToVersion(value); }
+        public object SchemaVersion { get => Value; set => Value = AlbAttributeForms.ToVersion(value); }
         public object SchemeNamespace { get => NameSpace; set => SetNameSpace(value); }
         public object Sequence { get => Order; set => Order = Convert.ToInt32(value); }
         public object SequenceId { get => Order; set => Order = Convert.ToInt32(value); }
@@ -682,13 +682,13 @@ namespace AlbModel
         public object sequenceNumber { get => Order; set => Order = Convert.ToInt32(value); }
         public object SerializableType { get; set; }
         public object SerializedType { get; set; }
-        public object Sid { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
+        public object Sid { get => Value; set => Value = AlbAttributeForms.ToVersion(value); }
         public object SidMemberName { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
         public object SimpleType { get; set; }
         public object SimpleTypeAnnotation { get; set; }
         public object SimpleTypeName { get; set; }
-        public object SinceVersion { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
-        public object singleFileVersion { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
+        public object SinceVersion { get => Value; set => Value = AlbAttributeForms.ToVersion(value); }
+        public object singleFileVersion { get => Value; set => Value = AlbAttributeForms.ToVersion(value); }
         public object SortOrder { get => Order; set => Order = Convert.ToInt32(value); }
         public object Source { get => XmlElementNamePreffix; set => SetNameSpace(value); }
         public object source { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
@@ -700,7 +700,7 @@ namespace AlbModel
         public object SpecialFeature { get => Kind; set => Kind = (AlbModel.AlbPropertyAttributeKind)Convert.ToInt32(value); }
         public object Specification { get => NameSpace; set => SetNameSpace(value); }
         public object SpecificType { get; set; }
-        public object specversion { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
+        public object specversion { get => Value; set => Value = AlbAttributeForms.ToVersion(value); }
         public object StructPropertyIndex { get => Order; set => Order = Convert.ToInt32(value); }
         public object SubstitutionGroupNamespace { get => NameSpace; set => SetNameSpace(value); }
         public object SystemRuntimeTypeName { get; set; }
@@ -732,7 +732,7 @@ namespace AlbModel
         public object TypeSpecified { get; set; }
         public object TypeString { get; set; }
         public object TypeUri { get => NameSpace; set => SetNameSpace(value); }
-        public object TypeVersion { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
+        public object TypeVersion { get => Value; set => Value = AlbAttributeForms.ToVersion(value); }
         public object UID { get => NameSpace; set => SetNameSpace(value); }
         public object UnderlyingType { get; set; }
         public object UnifiedType { get; set; }
@@ -745,11 +745,11 @@ namespace AlbModel
         public object ValType { get; set; }
         public object ValueKind { get => Kind; set => Kind = (AlbModel.AlbPropertyAttributeKind)Convert.ToInt32(value); }
         public object ValueType { get; set; }
-        public object Version { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
-        public object version { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
-        public object Versions { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
-        public object VersionString { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
-        public object ViewModelVersion { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
+        public object Version { get => Value; set => Value = AlbAttributeForms.ToVersion(value); }
+        public object version { get => Value; set => Value = AlbAttributeForms.ToVersion(value); }
+        public object Versions { get => Value; set => Value = AlbAttributeForms.ToVersion(value); }
+        public object VersionString { get => Value; set => Value = AlbAttributeForms.ToVersion(value); }
+        public object ViewModelVersion { get => Value; set => Value = AlbAttributeForms.ToVersion(value); }
         public object Vocabulary { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
         public object welvavio_typename { get; set; }
         public object WelvavioAttributeKind { get => Kind; set => Kind = (AlbModel.AlbPropertyAttributeKind)Convert.ToInt32(value); }
@@ -770,15 +770,15 @@ namespace AlbModel
         public object WelvavioPropertyAttributeKind { get => Kind; set => Kind = (AlbModel.AlbPropertyAttributeKind)Convert.ToInt32(value); }
         public object WelvavioPropertyName { get => XmlElementName; set => SetName(value); }
         public object welvavioPropertyName { get => XmlElementName; set => SetName(value); }
-        public object WelvavioRedaction { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
+        public object WelvavioRedaction { get => Value; set => Value = AlbAttributeForms.ToVersion(value); }
         public object WelvavioRequired { get; set; }
-        public object welvavioSchemaVersion { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
-        public object WelvavioSchemeVersion { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
+        public object welvavioSchemaVersion { get => Value; set => Value = AlbAttributeForms.ToVersion(value); }
+        public object WelvavioSchemeVersion { get => Value; set => Value = AlbAttributeForms.ToVersion(value); }
         public object WelvavioSequenceOrder { get => Order; set => Order = Convert.ToInt32(value); }
         public object WelvavioSoapDataType { get; set; }
         public object WelvavioType { get => Kind; set => SetDataType(value); }
         public object WelvavioTypeName { get; set; }
-        public object WelvavioVersion { get => Value; set => Value = value == null ? null : new System.Version(value.ToString()); }
+        public object WelvavioVersion { get => Value; set => Value = AlbAttributeForms.ToVersion(value); }
         public object WelvavioXmlNamespace { get => NameSpace; set => SetNameSpace(value); }
         public object WelvavioXmlNamespaceKey { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
         public object Wrapper { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }

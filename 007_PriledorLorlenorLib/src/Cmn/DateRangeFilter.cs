@@ -1,6 +1,5 @@
 using System.Runtime.InteropServices;
 using Priledor.Lorlenor.Lib.Dcl.Com;
-using Priledor.Lorlenor.Lib.Dcl.ImpInt;
 
 namespace Priledor.Lorlenor.Lib.Cmn
 {

@@ -4,7 +4,7 @@ using Priledor.Lorlenor.Lib.Cmn.Ed;
 using MonitorEDIfs;
 using System;
 using System.Runtime.InteropServices;
-using DialogResult = Priledor.Lorlenor.Lib.Cmn.Bl.DialogResult;
+using DialogResult = Priledor.Lorlenor.Lib.Cmn.DialogResult;
 
 namespace Priledor.Lorlenor.Lib.Cmn
 {
@@ -23,11 +23,11 @@ namespace Priledor.Lorlenor.Lib.Cmn
         {
             switch (dbType)
             {
-                case DbTypeParam.DbSqlServer:
+                case DbTypeParam.Sql:
                     return DCLDBIfs.EDatabaseTypes.dtMSSQLServer;
-                case DbTypeParam.DbPostgre:
+                case DbTypeParam.Pgsql:
                     return DCLDBIfs.EDatabaseTypes.dtPostgreSql;
-                case DbTypeParam.DbAccess:
+                case DbTypeParam.Access:
                     return DCLDBIfs.EDatabaseTypes.dtAccess;
                 default:
                     throw new NotSupportedException($"Db type {dbType} is not supported.");
@@ -43,11 +43,11 @@ namespace Priledor.Lorlenor.Lib.Cmn
             switch (dbType)
             {
                 case DCLDBIfs.EDatabaseTypes.dtMSSQLServer:
-                    return DbTypeParam.DbSqlServer;
+                    return DbTypeParam.Sql;
                 case DCLDBIfs.EDatabaseTypes.dtPostgreSql:
-                    return DbTypeParam.DbPostgre;
+                    return DbTypeParam.Pgsql;
                 case DCLDBIfs.EDatabaseTypes.dtAccess:
-                    return DbTypeParam.DbAccess;
+                    return DbTypeParam.Access;
                 default:
                     throw new NotSupportedException($"Db type {dbType} is not supported.");
             }
@@ -256,10 +256,10 @@ namespace Priledor.Lorlenor.Lib.Cmn
 
         /// <summary>
         /// The direction matters only for SendPaymentChecks. Export gives the export mode, and any
-        /// other direction, including the default DirectNone, gives the import mode. Actions
+        /// other direction, including the default Unknown, gives the import mode. Actions
         /// without a case throw NotImplementedException.
         /// </summary>
-        public static ESendDeclDocsMode AsSendDeclDocsMode(this EdAction action, DeclDirection declDirection = DeclDirection.DirectNone)
+        public static ESendDeclDocsMode AsSendDeclDocsMode(this EdAction action, DeclDirection declDirection = DeclDirection.Unknown)
         {
             switch (action)
             {
@@ -286,7 +286,7 @@ namespace Priledor.Lorlenor.Lib.Cmn
                 case EdAction.SendDeclChangeRequest:
                     return ESendDeclDocsMode.esddmMainDocs_DeclChangeRequest;
                 case EdAction.SendPaymentChecks:
-                    // DirectNone and Import both end up in the import payment-checks mode.
+                    // Unknown and Import both end up in the import payment-checks mode.
                     return declDirection == DeclDirection.Export ? ESendDeclDocsMode.esddmPaymentChecksOnExport : ESendDeclDocsMode.esddmPaymentChecksOnImport;
                 case EdAction.SendNoticeOfImpossibilityOfTimelyChange:
                     return ESendDeclDocsMode.esddmNoticeOfImpossibilityOfTimelyChange;
@@ -342,6 +342,7 @@ namespace Priledor.Lorlenor.Lib.Cmn
                 case EdAction.SendCloseRequest:
                 case EdAction.SendProcStateReq:
                 case EdAction.SendReqProcHistory:
+                case EdAction.SendCheckMessageReq:
                 case EdAction.SendInqRecallGtd:
                 case EdAction.SendFilledDTInfo:
                 case EdAction.SendNotifFinishRejectOperations:

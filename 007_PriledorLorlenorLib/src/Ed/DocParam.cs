@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 namespace Priledor.Lorlenor.Lib.Ed
 {
     /// <summary>
-    /// DocParam is hidden from COM. Its explicit values run from 0 to 6.
+    /// DocParam is hidden from COM. Its explicit values run from 0 to 9.
     /// </summary>
     [ComVisible(false)]
     public enum DocParam
@@ -14,6 +14,9 @@ namespace Priledor.Lorlenor.Lib.Ed
         Num         = 3,
         Date        = 4,
         BeginDate   = 5,
-        EndDate     = 6
+        EndDate     = 6,
+        CDate       = 7,
+        DocDate     = 8,
+        AddInfoDDate = 9
     }
 }

@@ -1,4 +1,4 @@
-using Priledor.Lorlenor.Cmn.Common.Enums;
+using static Priledor.Lorlenor.Cmn.Common.Enums;
 using Priledor.Lorlenor.Cmn.IO;
 using Priledor.Lorlenor.Cmn.Xml;
 using Priledor.Lorlenor.Lib.Cmn.Log;

@@ -244,6 +244,11 @@ namespace Priledor.Lorlenor.Lib.Cmn.Ed {
         [Display(Name = "Обращение об отзыве таможенной декларации")]
         SendInqRecallGtd = 52,
 
+        /// <summary>
+        ///     Запрос проверки сообщения (отправляется как запрос статуса и истории, MonitorEd.SendDocs)
+        /// </summary>
+        SendCheckMessageReq = 53,
+
         #endregion
 
         #region  Control send

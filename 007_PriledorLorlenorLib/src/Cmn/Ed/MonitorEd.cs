@@ -260,19 +260,17 @@ namespace Priledor.Lorlenor.Lib.Cmn.Ed
 					string procCode = string.Empty;
 					switch(declPackType)
 					{
-						case DeclPackType.DeclarationExp:
-						case DeclPackType.DeclarationImp:
+						case DeclPackType.Dt:
 							// Декларация
-						case DeclPackType.DeclarationExpress:
 							return new Tuple<Version, Version>(
 								_medDecl.GetXMLFormatVerId(ref nd, ref procCode).SafelyParseToVersion(null),
 								procCode.SafelyParseToVersion(null));
-						case DeclPackType.TransitDecl:
+						case DeclPackType.Tt:
 							// СТ
 							return new Tuple<Version, Version>(
 								_medTransit.GetXMLFormatVerId(ref nd, "").SafelyParseToVersion(null),
 								procCode.SafelyParseToVersion(null));
-						case DeclPackType.ApplicationStatement:
+						case DeclPackType.Pi:
 
 							// Заявка
 							return new Tuple<Version, Version>(
@@ -304,10 +302,10 @@ namespace Priledor.Lorlenor.Lib.Cmn.Ed
 			var canBeSkip = edAction == EdAction.SendProcStateReq || edAction == EdAction.SendReqProcHistory;
 			switch(declPackType)
 			{
-				case DeclPackType.TransitDecl:
+				case DeclPackType.Tt:
 					bCanSend = _medTransit.CommonActionEnabled(ref canBeSkip, ref nd, ref processId, false, ref message);
 					break;
-				case DeclPackType.ApplicationStatement:
+				case DeclPackType.Pi:
 					// Application statements are always allowed; no subsystem is asked.
 					bCanSend = true;
 					break;
@@ -339,12 +337,11 @@ namespace Priledor.Lorlenor.Lib.Cmn.Ed
 
 			switch(declPackType)
 			{
-				case DeclPackType.DeclarationExp:
-				case DeclPackType.DeclarationImp:
+				case DeclPackType.Dt:
 
 					// Декларация
 					return _medDecl.LogExists(ref nd, "");
-				case DeclPackType.TransitDecl:
+				case DeclPackType.Tt:
 
 					// СТ
 					return _medTransit.LogExists(ref nd);
@@ -523,7 +520,7 @@ namespace Priledor.Lorlenor.Lib.Cmn.Ed
 
 			// Transit maps the action with the direction; every other type uses declaration
 			// mapping, which ignores direction.
-			if(type == DeclPackType.TransitDecl)
+			if(type == DeclPackType.Tt)
 			{
 				var outOnD = nd;
 				var sendMode = action.AsSendTransitDocsMode(direction);
@@ -544,7 +541,7 @@ namespace Priledor.Lorlenor.Lib.Cmn.Ed
 		{
 			bool result = false;
 
-			if(type == DeclPackType.TransitDecl)
+			if(type == DeclPackType.Tt)
 			{
 				var outOnD = nd;
 				var sendMode = action.AsSendTransitDocsMode(direction);
@@ -565,16 +562,14 @@ namespace Priledor.Lorlenor.Lib.Cmn.Ed
 		{
 			switch(type)
 			{
-				case DeclPackType.DeclarationImp:
-				case DeclPackType.DeclarationExp:
-				case DeclPackType.DeclarationCSP:
+				case DeclPackType.Dt:
 					return _medDecl.ConfiguredExchangeVersionIsActual();
-				case DeclPackType.TransitDecl:
+				case DeclPackType.Tt:
 					return _medTransit.ConfiguredExchangeVersionIsActual();
-				case DeclPackType.ApplicationStatement:
+				case DeclPackType.Pi:
 					return _medPi.ConfiguredExchangeVersionIsActual();
 				default:
-					// Express and any other type not listed here throw.
+					// Any other type not listed here throws.
 					throw new NotImplementedException();
 			}
 		}

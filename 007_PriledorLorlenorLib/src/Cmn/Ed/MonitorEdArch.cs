@@ -75,7 +75,7 @@ namespace Priledor.Lorlenor.Lib.Cmn.Ed
                     // Each record is expected to be an object array whose first two elements are
                     // the profile values; a null element becomes a null string.
                     var values = (object[])rec;
-                    filterParams.AddProfile(values[0]?.ToString(), values[1]?.ToString());
+                    filterParams.AddProfile(values[0]?.ToString(), values[1]?.ToString(), false);
                 }
                 filterParams.UserName = userName;
                 return filterParams;

@@ -4,7 +4,6 @@ using System.Runtime.InteropServices;
 
 using Priledor.Lorlenor.Lib.Cmn.Com;
 using Priledor.Lorlenor.Lib.Dcl.Com;
-using Priledor.Lorlenor.Lib.Dcl.Reg;
 using Priledor.Lorlenor.Lib.Dcl.Bl;
 
 namespace Priledor.Lorlenor.Lib.Dcl.Com

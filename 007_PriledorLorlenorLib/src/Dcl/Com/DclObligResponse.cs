@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Runtime.InteropServices;
 using Priledor.Lorlenor.Lib.Cmn.Com;
 using Priledor.Lorlenor.Lib.Dcl.Bl;
-using Priledor.Lorlenor.Lib.Dcl.DAL;
 using Priledor.Lorlenor.Lib.Cmn;
 
 namespace Priledor.Lorlenor.Lib.Dcl.Com

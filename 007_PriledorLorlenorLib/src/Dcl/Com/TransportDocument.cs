@@ -5,7 +5,6 @@ using System.Runtime.InteropServices;
 using Priledor.Lorlenor.Lib.Cmn;
 using Priledor.Lorlenor.Lib.Cmn.Com;
 using Priledor.Lorlenor.Lib.Dcl.Bl;
-using Priledor.Lorlenor.Lib.Dcl.DAL.Ados;
 
 namespace Priledor.Lorlenor.Lib.Dcl.Com
 {

@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.InteropServices;
 using Priledor.Lorlenor.Cmn.Common;
-using Priledor.Lorlenor.Cmn.Online.HttpPriledorClient;
+using static Priledor.Lorlenor.Cmn.Online.HttpPriledorClient;
 
 namespace Priledor.Lorlenor.Lib.Cmn.Com.Online
 {

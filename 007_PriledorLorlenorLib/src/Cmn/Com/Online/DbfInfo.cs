@@ -1,4 +1,4 @@
-using Priledor.Lorlenor.Cmn.Online.HttpPriledorClient;
+using static Priledor.Lorlenor.Cmn.Online.HttpPriledorClient;
 using System.Runtime.InteropServices;
 
 namespace Priledor.Lorlenor.Lib.Cmn.Com.Online

@@ -1,5 +1,5 @@
 using System.Runtime.InteropServices;
-using Priledor.Lorlenor.Cmn.Online.HttpPriledorClient;
+using static Priledor.Lorlenor.Cmn.Online.HttpPriledorClient;
 
 namespace Priledor.Lorlenor.Lib.Cmn.Com.Online {
     /// <summary>

@@ -1,5 +1,5 @@
 using System.Runtime.InteropServices;
-using global::Priledor.Lorlenor.Cmn.Online.HttpPriledorClient;
+using static global::Priledor.Lorlenor.Cmn.Online.HttpPriledorClient;
 
 namespace Priledor.Lorlenor.Lib.Cmn.Com.Online {
     /// <summary>

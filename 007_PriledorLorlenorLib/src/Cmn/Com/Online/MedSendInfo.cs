@@ -1,5 +1,5 @@
 using Priledor.Lorlenor.Cmn.Common;
-using Priledor.Lorlenor.Cmn.Online.HttpPriledorClient;
+using static Priledor.Lorlenor.Cmn.Online.HttpPriledorClient;
 using System.Runtime.InteropServices;
 
 namespace Priledor.Lorlenor.Lib.Cmn.Com.Online

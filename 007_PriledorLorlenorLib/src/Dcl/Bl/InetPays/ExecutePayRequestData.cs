@@ -6,7 +6,6 @@ using Priledor.Lorlenor.Lib.Cmn;
 using Priledor.Lorlenor.Lib.Cmn.Com;
 using Priledor.Lorlenor.Lib.Dcl.Com;
 using Priledor.Lorlenor.Lib.Dcl.Com.InetPays;
-using Priledor.Lorlenor.Lib.Dcl.Com.Payments;
 
 namespace Priledor.Lorlenor.Lib.Dcl.Bl.InetPays
 {

@@ -1,4 +1,3 @@
-using DCLContragentsIfs;
 using System;
 using System.Runtime.InteropServices;
 

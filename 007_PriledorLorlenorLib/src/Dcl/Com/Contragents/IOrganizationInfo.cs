@@ -1,5 +1,4 @@
 using Priledor.Lorlenor.Lib.Cmn;
-using DCLContragentsIfs;
 using System.Runtime.InteropServices;
 
 namespace Priledor.Lorlenor.Lib.Dcl.Com.Contragents

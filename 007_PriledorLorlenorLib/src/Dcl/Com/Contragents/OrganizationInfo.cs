@@ -202,7 +202,7 @@ namespace Priledor.Lorlenor.Lib.Dcl.Com.Contragents
             FirmId = firm.Id.GetValueOrDefault();
             OrgName = firm.Name;
             // The address is collected first and only assigned at the end, because the
-            // ForeignPerson branch adds the country to it.
+            // ForeignOrg branch adds the country to it.
             var address = new AddressDetails
             {
                 Region = firm.Region,
@@ -226,7 +226,7 @@ namespace Priledor.Lorlenor.Lib.Dcl.Com.Contragents
             // the address, and RusOrgFeatures stays null.
             switch (firm.ContragentKind)
             {
-                case ContragentKind.Declarant:
+                case ContragentKind.RussianOrg:
                     RusOrgFeatures = new RusOrgFeatures { Inn = firm.Inn, Kpp = firm.Kpp, Ogrn = firm.Ogrn };
                     Okpo = firm.Okpo;
                     BrokerCode = firm.BrokerCode;
@@ -241,7 +241,7 @@ namespace Priledor.Lorlenor.Lib.Dcl.Com.Contragents
                     CarrierCertNum = firm.CarrierCertNum;
                     CarrierReRegSign = firm.CarrierReRegSign?.ToString();
                     break;
-                case ContragentKind.ForeignPerson:
+                case ContragentKind.ForeignOrg:
                     // Country is dereferenced without a null check, so a foreign person record
                     // must carry a country.
                     address.CountryCode = firm.Country.Char2Code;
@@ -256,7 +256,7 @@ namespace Priledor.Lorlenor.Lib.Dcl.Com.Contragents
                     CarrierReRegSign = firm.CarrierReRegSign?.ToString();
                     TaxpayerNum = firm.TaxpayerNum;
                     break;
-                case ContragentKind.Person:
+                case ContragentKind.Individual:
                     // A person given only as a single Name string is split into parts. If any of
                     // the separate name fields is filled, those fields are used as they are.
                     if (!string.IsNullOrEmpty(firm.Name) && string.IsNullOrEmpty(firm.LastName) && string.IsNullOrEmpty(firm.FirstName) && string.IsNullOrEmpty(firm.MdlName))

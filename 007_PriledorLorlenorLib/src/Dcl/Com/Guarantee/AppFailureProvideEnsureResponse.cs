@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 
 using Priledor.Lorlenor.Lib.Cmn;
-using Priledor.Lorlenor.Lib.Dcl.Bl.Com.BlToComExchange;
 using Priledor.Lorlenor.Lib.Dcl.Com.Contragents;
 
 namespace Priledor.Lorlenor.Lib.Dcl.Com.Guarantee

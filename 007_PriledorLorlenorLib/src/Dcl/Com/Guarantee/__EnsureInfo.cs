@@ -2,8 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using System.Xml.Serialization;
 using Priledor.Lorlenor.Lib.Cmn;
-using Priledor.Lorlenor.Lib.Cmn.Logging;
-using Priledor.Lorlenor.Lib.Dcl.Bl.Utils.GtdRegistry;
 using Priledor.Lorlenor.Lib.Dcl.Com.Contragents;
 using Priledor.Lorlenor.Lib.Dcl.Com.InetPays;
 using Priledor.Lorlenor.Lib.Dcl.Com.Notifications;

@@ -1,5 +1,4 @@
 using Priledor.Lorlenor.Lib.Dcl.Bl.InetPays;
-using Priledor.Lorlenor.Lib.Dcl.Com.Payments;
 using System;
 using System.ComponentModel;
 using System.Runtime.InteropServices;

@@ -1,4 +1,3 @@
-using Priledor.Lorlenor.Lib.Dcl.Bl.Com.Primitives;
 using System.Linq;
 using System.Runtime.InteropServices;
 

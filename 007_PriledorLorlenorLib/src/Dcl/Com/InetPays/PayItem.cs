@@ -2,9 +2,6 @@ using System.Runtime.InteropServices;
 using Priledor.Lorlenor.Cmn.Extensions;
 using Priledor.Lorlenor.Lib.Cmn.Com;
 using Priledor.Lorlenor.Lib.Dcl.Bl.InetPays;
-using Priledor.Lorlenor.Lib.Dcl.Cmn;
-using Priledor.Lorlenor.Lib.Dcl.Com.Payments;
-using Priledor.Lorlenor.Lib.Dcl.Com.ResourceTables;
 
 namespace Priledor.Lorlenor.Lib.Dcl.Com.InetPays
 {

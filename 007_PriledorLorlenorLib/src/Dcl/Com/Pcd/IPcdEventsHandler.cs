@@ -5,12 +5,10 @@ using Priledor.Lorlenor.Lib.Cmn;
 using Priledor.Lorlenor.Lib.Ed;
 using Priledor.Lorlenor.Lib.Ed.ScanDoc;
 using Priledor.Lorlenor.Lib.Dcl.Com.Ead;
-using Priledor.Lorlenor.Lib.Interfaces.Common;
 using CTMVBCommonIfs;
 using Lorlenor.Cmn;
 using System;
 using System.Runtime.CompilerServices;
-using Priledor.Lorlenor.Lib.Dcl.Com.DclCore;
 using Priledor.Lorlenor.Cmn.Common.Bl;
 
 namespace Priledor.Lorlenor.Lib.Dcl.Com.Pcd

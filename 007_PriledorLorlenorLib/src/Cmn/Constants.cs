@@ -142,6 +142,15 @@ namespace Priledor.Lorlenor.Lib.Cmn
         /// Корневой путь в реестре, в котором хранится конфигурация
         /// </summary>
         public static readonly string PriledorRoot = Priledor.Lorlenor.Cmn.Common.Constants.CmnPriledorRoot;
+        public const string CmnPriledorRoot = Priledor.Lorlenor.Cmn.Common.Constants.CmnPriledorRoot;
+        public static readonly string PriledorRootAppData = Priledor.Lorlenor.Cmn.Common.Constants.PriledorRootAppDataCommon;
+        public const string LorlenorMedAppName = Priledor.Lorlenor.Cmn.Common.Constants.LorlenorMedAppName;
+        public const string MainConfigSubkey = Priledor.Lorlenor.Cmn.Common.Constants.MainConfigSubkey;
+        public const string DclDirRegSubKey = Priledor.Lorlenor.Cmn.Common.Constants.DclDirRegSubKey;
+        /// <summary>
+        /// Ветка реестра (HKCU) настроек платёжных документов DCL (значение Enabled)
+        /// </summary>
+        public const string DCL_PAYMENT_DOCS = Priledor.Lorlenor.Cmn.Common.Constants.RegistryAppDcl + @"PaymentDocs";
         /// <summary>
         /// Значения для дефолтной ветки DCL (для доступа к нему без указания реестровых ключей)
         /// </summary>

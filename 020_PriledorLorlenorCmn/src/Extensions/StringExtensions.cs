@@ -893,7 +893,7 @@ namespace Priledor.Lorlenor.Cmn.Extensions
         /// Преобразует сумму в копейках в строку.
         /// </summary>
         /// <param name="amountKop">Сумма в копейках.</param>
-        public static string AmountToString(ulong amountKop)
+        public static string AmountToString(this ulong amountKop)
         {
             // The amount passes through double, so values above 2^53 kopecks can lose precision.
             // "N2" uses the current culture's group and decimal separators.
@@ -904,7 +904,7 @@ namespace Priledor.Lorlenor.Cmn.Extensions
         /// Преобразует сумму строку для отображения в проекции графы 45 ДТ.
         /// </summary>
         /// <param name="amountKop">Сумма в копейках.</param>
-        public static string AmountToDotString(ulong amountKop)
+        public static string AmountToDotString(this ulong amountKop)
         {
             // Padding to three digits keeps a leading zero: 5 becomes "0.05" and 12345 becomes
             // "123.45". The separator is always a dot, whatever the culture.

@@ -18,8 +18,8 @@ namespace Priledor.Lorlenor.Lib.Cmn.Com.Online
 		public SendContext SendContextCom
 		{
 			// This only passes through to the inherited SendContext, for COM clients.
-			get => SendContext;
-			set => SendContext = value;
+			get => (SendContext)SendContext;
+			set => SendContext = (Priledor.Lorlenor.Cmn.Online.HttpPriledorClient.SendContext)value;
 		}
 
 		/// <summary>

@@ -1,7 +1,7 @@
 /* Stand-in for the Windows kernel32 profile (INI file) API on Linux: GetPrivateProfileStringA and
  * GetPrivateProfileSectionA, the two entry points INIFileUtils.INIFile calls. Mono's <dllmap> in
  * INIFileUtils.dll.config points DllImport("KERNEL32") here. Sections and keys compare without case,
- * values are trimmed, ';' and '#' lines are comments, bytes pass through in the file's own encoding. */
+ * values are trimmed (and unquoted by GetPrivateProfileStringA), ';' and '#' lines are comments, bytes pass through in the file's own encoding. */
 #include <stdio.h>
 #include <string.h>
 #include <strings.h>
@@ -44,7 +44,10 @@ struct lookup { const char *key; const char *found; char value[8192]; };
 static int findKey(char *key, char *value, void *ctx)
 {
     struct lookup *l = ctx;
+    size_t n = strlen(value);
     if (strcasecmp(key, l->key) != 0) return 0;
+    /* as on Windows, a value enclosed in double or single quotes is returned without them */
+    if (n >= 2 && (value[0] == '"' || value[0] == '\'') && value[n - 1] == value[0]) { value[n - 1] = '\0'; value++; }
     strncpy(l->value, value, sizeof l->value - 1);
     l->found = l->value;
     return 1;

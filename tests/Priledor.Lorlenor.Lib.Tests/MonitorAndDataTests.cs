@@ -1,0 +1,189 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Linq.Expressions;
+using System.Reflection;
+using System.Runtime.Remoting.Messaging;
+using System.Runtime.Remoting.Proxies;
+using Priledor.Lorlenor.Cmn.Common;
+using Priledor.Lorlenor.Cmn.Common.Db;
+using Priledor.Lorlenor.Lib.Cmn;
+using Priledor.Lorlenor.Lib.Cmn.Ed;
+using Priledor.Lorlenor.Lib.Cmn.Ed.Exceptions;
+using Priledor.Lorlenor.Lib.Dcl.Com.InetPays;
+using Priledor.Lorlenor.Lib.Ed;
+using Xunit;
+using LibDialogResult = Priledor.Lorlenor.Lib.Cmn.DialogResult;
+
+namespace Priledor.Lorlenor.Lib.Tests
+{
+    /// <summary>007-J8 (MonitorED wrappers), 007-J9 (internet payment), 007-J10 (conversions), 007-J11 (COM nullables).</summary>
+    public class MonitorAndDataTests
+    {
+        /// <summary>
+        /// The monitor's object: 007 carries the monitor's interfaces as embedded copies no other
+        /// assembly can name, so the host answers late-bound, by method name (as over COM).
+        /// </summary>
+        class Host : RealProxy
+        {
+            readonly Func<string, object[], object> _answer;
+            Host(Type t, Func<string, object[], object> answer) : base(t) { _answer = answer; }
+
+            public static object Of(string typeName, Func<string, object[], object> answer) =>
+                new Host(typeof(MonitorEd).Assembly.GetType(typeName, true), answer).GetTransparentProxy();
+
+            public override IMessage Invoke(IMessage msg)
+            {
+                var call = (IMethodCallMessage)msg;
+                var args = call.Args;
+                var result = _answer(call.MethodName, args);
+                var type = ((MethodInfo)call.MethodBase).ReturnType;
+                if (result == null && type.IsValueType && type != typeof(void)) result = Activator.CreateInstance(type);
+                return new ReturnMessage(result, args, args.Length, call.LogicalCallContext, call);
+            }
+        }
+
+        static MonitorEd Monitor(List<string> calls, bool ready = true)
+        {
+            var ctrl = Host.Of("MonitorEDIfs.IMonitorEDCtrl", (n, a) => n == "ReadyForSend" || n == "Ready" ? ready : n == "get_ConfigProcessed" ? (object)true : null);
+            var decl = Host.Of("MonitorEDIfs.IMonitorEDDecl", (n, a) =>
+            {
+                switch (n)
+                {
+                    case "GetXMLFormatVerId": a[1] = "2.0"; return "5.14.3";
+                    case "SendDocs":
+                        var args = (CTMVBCommonIfs.ICollection)a[3];
+                        calls.Add($"{n} {a[0]} {a[1]} {a[2]} " + string.Join(",", Enumerable.Range(1, args.Count()).Select(i => args[i] is IEdSendContext c ? "ctx:" + c.ContextId : args[i])));
+                        return true;
+                    case "StoreDoc": calls.Add($"{n} {a[0]} {a[1]} {a[2]}"); a[2] = "stored.xml"; return true;
+                    default: calls.Add(n); return false;
+                }
+            });
+            var transit = Host.Of("MonitorEDIfs.IMonitorEDTransit", (n, a) => { calls.Add("transit " + n + " " + a.ElementAtOrDefault(1)); return true; });
+            var pi = Host.Of("MonitorEDIfs.IMonitorEDPI", (n, a) => n == "GetXMLFormatVerIdByND" ? "5.13.1" : null);
+            var state = (StateServiceClient)Activator.CreateInstance(typeof(StateServiceClient), Host.Of("MonitorEDIfs.IMedSpcStateService", (n, a) => true));
+
+            var monitor = new MonitorEd();
+            typeof(MonitorEd).GetMethod("BeginInit").Invoke(monitor, new[] { state, ctrl });
+            typeof(MonitorEd).GetMethod("WithDcl").Invoke(monitor, new[] { decl, transit, pi });
+            monitor.EndInit();
+            return monitor;
+        }
+
+        [Fact]
+        public void Monitor_wrappers_send_and_store_documents_through_the_host_objects()
+        {
+            var calls = new List<string>();
+            using (var monitor = Monitor(calls))
+            {
+                Assert.Equal(Tuple.Create(new Version(5, 14, 3), new Version(2, 0)), monitor.GetExchangeVersion("ND1", DeclPackType.Dt));
+                Assert.Equal(new Version(5, 13, 1), monitor.GetExchangeVersion("ND1", DeclPackType.Pi).Item1);
+
+                var ctx = new EdSendContext { Nd = "ND1", ProcessId = "P1", FmtVersion = "5.14.3", SpecVersion = "2.0", ContextId = "CMN.1", DocId = "D1" };
+                Assert.True(monitor.SendDocs("ND1", EdAction.SendProcStateReq, ctx));
+                Assert.False(monitor.SendDocs("ND1", EdAction.SendMainDoc, ctx)); // only the requests go this way
+                Assert.True(monitor.SendDocs(new List<IEdSendContext> { ctx }));
+                Assert.Equal(new[]
+                {
+                    "SendDocs ND1 P1 esddm_NotifDepartureVehicle ctx:CMN.1,5.14.3,2.0",
+                    "SendDocs ND1 P1 esddm_Max D1,P1,5.14.3,2.0,None,IEdSendContext-2.0,ctx:CMN.1"
+                }, calls.Where(c => c.StartsWith("SendDocs")));
+
+                var file = "in.xml";
+                Assert.True(monitor.StoreDoc("ND1", DeclPackType.Dt, EdAction.SendMainDoc, ref file));
+                Assert.Equal("stored.xml", file);
+                Assert.Contains("StoreDoc ND1 esddmMainDocs in.xml", calls);
+                Assert.True(monitor.DeleteStoredDocs("ND2", DeclPackType.Tt, EdAction.SendMainDoc));
+                Assert.Contains("transit DeleteStoredDoc estdMainDocs", calls);
+            }
+        }
+
+        [Fact]
+        public void Monitor_that_is_not_ready_refuses_to_send()
+        {
+            using (var monitor = Monitor(new List<string>(), ready: false))
+            {
+                Assert.Throws<MonitorEdNotReadyException>(() => monitor.SendDocs(new List<IEdSendContext> { new EdSendContext { Nd = "ND1" } }));
+                Assert.Throws<ArgumentNullException>(() => monitor.SendDocs("", EdAction.SendProcStateReq, new EdSendContext()));
+            }
+            Assert.Throws<NullReferenceException>(() => new MonitorEd().WithScanDoc(null)); // BeginInit first
+        }
+
+        [Fact]
+        public void Internet_payment_request_carries_the_items_in_hundredths()
+        {
+            var request = new InetPayRequestData { DocNum = "7", DocDate = new DateTime(1990, 5, 1), SelectedPayerInn = "7707083894", AmountTotal = 1334.567 };
+            request.AddPayItem("10", "153", 1234.567);
+            request.AddPayItem("20", "154", 99.99, alreadyPaid: true);
+
+            var executed = request.MakeRequest();
+
+            Assert.Equal(new ulong[] { 123457, 9999 }, executed.PayItems.Select(p => p.Amount));
+            Assert.Equal(133457UL, executed.TotalAmount);
+            Assert.Equal(DateTime.MinValue, executed.DocDate); // before 1991: unset
+            Assert.Equal("7707083894", executed.SelectedPayer.Inn);
+        }
+
+        [Theory]
+        [InlineData(DbTypeParam.Access, "dtAccess")]
+        [InlineData(DbTypeParam.Sql, "dtMSSQLServer")]
+        [InlineData(DbTypeParam.Pgsql, "dtPostgreSql")]
+        public void Database_types_convert_both_ways(DbTypeParam type, string comName)
+        {
+            var toCom = typeof(EnumConverter).GetMethod("AsComDbType");
+            var com = toCom.Invoke(null, new object[] { type });
+            Assert.Equal(comName, com.ToString());
+            Assert.Equal(type, typeof(EnumConverter).GetMethod("AsDbType").Invoke(null, new[] { com }));
+        }
+
+        [Fact]
+        public void Enum_conversions_map_results_and_send_modes()
+        {
+            var ex = Assert.Throws<TargetInvocationException>(() => typeof(EnumConverter).GetMethod("AsComDbType").Invoke(null, new object[] { DbTypeParam.Sqlite }));
+            Assert.IsType<NotSupportedException>(ex.InnerException);
+
+            Assert.Equal(LibDialogResult.Cancel, System.Windows.Forms.DialogResult.Cancel.AsPriledorDialogResult());
+            Assert.Equal(System.Windows.Forms.DialogResult.Yes, LibDialogResult.Yes.AsWinFormsDialogResult());
+            Assert.True(LibDialogResult.Cancel.IsInitFailedResult());
+            Assert.False(LibDialogResult.Cancel.IsOperationFailedResult());
+
+            var mode = typeof(EnumConverter).GetMethod("AsSendDeclDocsMode");
+            Assert.Equal("esddmPaymentChecksOnExport", mode.Invoke(null, new object[] { EdAction.SendPaymentChecks, DeclDirection.Export }).ToString());
+            Assert.Equal("esddmPaymentChecksOnImport", mode.Invoke(null, new object[] { EdAction.SendPaymentChecks, DeclDirection.Unknown }).ToString());
+            Assert.Equal("esddm_NotifDepartureVehicle", mode.Invoke(null, new object[] { EdAction.SendCheckMessageReq, DeclDirection.Unknown }).ToString());
+        }
+
+        public class Src { public string Nd { get; set; } public int Count { get; set; } public string Extra { get; set; } }
+        public class Dst { public string Nd { get; set; } public int Count { get; set; } }
+
+        [Fact]
+        public void Mapping_projects_members_of_the_same_name()
+        {
+            var src = new Src { Nd = "ND1", Count = 3, Extra = "x" };
+            var one = src.MapTo<Src, Dst>();
+            Assert.Equal(("ND1", 3), (one.Nd, one.Count));
+            Assert.Equal(new[] { "ND1:3", "ND2:1" }, new[] { src, new Src { Nd = "ND2", Count = 1 } }.AsQueryable().ProjectTo<Src, Dst>().Select(d => d.Nd + ":" + d.Count).ToArray());
+        }
+
+        [Fact]
+        public void Com_nullables_fall_back_to_the_default_rules()
+        {
+            NInt five = 5;
+            Assert.Equal(5, five.Value);
+            Assert.False(new NInt().HasValue);
+            Assert.Equal(0, new NInt().Value);
+            ((Expression<Func<int>>)(() => -1)).UseAsDefaultValue<int, NInt>();
+            try
+            {
+                Assert.Equal(-1, new NInt().Value);
+            }
+            finally
+            {
+                ((Expression<Func<int>>)null).UseAsDefaultValue<int, NInt>();
+            }
+            Assert.Equal(0, new NInt().Value);
+            Assert.Equal(new DateTime(2024, 2, 1), ((NDateTime)new DateTime(2024, 2, 1)).Value);
+        }
+    }
+}

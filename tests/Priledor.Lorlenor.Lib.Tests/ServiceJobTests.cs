@@ -1,0 +1,197 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Text;
+using System.Threading;
+using Priledor.Lorlenor.Cmn.Online;
+using Priledor.Lorlenor.Cmn.Online.FtsPersonalCabinet;
+using Priledor.Lorlenor.Cmn.Online.FtsPersonalCabinet.Models;
+using Priledor.Lorlenor.Lib.Cmn;
+using Priledor.Lorlenor.Lib.Cmn.Log;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Priledor.Lorlenor.Lib.Tests
+{
+    /// <summary>007-J4 (settings), 007-J5 (logging), 007-J6 (usage statistics), 007-J7 (FTS cabinet).</summary>
+    public class ServiceJobTests
+    {
+        /// <summary>Loads the settings in a fresh AppDomain whose base folder holds copies of the assemblies.</summary>
+        public class SettingsProbe : MarshalByRefObject
+        {
+            public string Read()
+            {
+                var cfg = DclAppSettingsManager.Cfg;
+                return cfg == null ? null : cfg.LkFtsSettings.CookieSessionId + "|" + string.Join(",", cfg.ImportFromExcelAutoFieldsAssociation["GOODS"].Select(f => f.Key + "=" + f.Value));
+            }
+        }
+
+        static string ReadSettingsIn(string folder, bool withCfg)
+        {
+            Directory.CreateDirectory(folder);
+            var bin = AppDomain.CurrentDomain.BaseDirectory;
+            foreach (var f in Directory.GetFiles(bin, "*.dll").Concat(new[] { Path.Combine(bin, "Nlog.config") }))
+                File.Copy(f, Path.Combine(folder, Path.GetFileName(f)), true);
+            if (withCfg)
+                File.Copy(Path.Combine(bin, "Dcl.net.Settings.cfg"), Path.Combine(folder, "Dcl.net.Settings.cfg"), true);
+            var domain = AppDomain.CreateDomain("settings", null, new AppDomainSetup { ApplicationBase = folder });
+            try
+            {
+                var probe = (SettingsProbe)domain.CreateInstanceAndUnwrap(typeof(SettingsProbe).Assembly.FullName, typeof(SettingsProbe).FullName);
+                return probe.Read();
+            }
+            finally
+            {
+                AppDomain.Unload(domain);
+            }
+        }
+
+        [Fact]
+        public void Settings_are_read_once_from_the_file_beside_the_dll_and_a_missing_file_is_logged()
+        {
+            var root = Path.Combine(Path.GetTempPath(), "l07-cfg-" + Guid.NewGuid().ToString("N"));
+            try
+            {
+                // table and field names are looked up without case
+                Assert.Equal("SID|Name=G31_1,Weight=35", ReadSettingsIn(Path.Combine(root, "with"), true));
+
+                var without = Path.Combine(root, "without");
+                Assert.Null(ReadSettingsIn(without, false));
+                var log = File.ReadAllText(Path.Combine(without, "Log", "Dcl.log"));
+                Assert.Contains("FileNotFoundException", log);
+                Assert.Contains("Dcl.net.Settings.cfg", log);
+            }
+            finally
+            {
+                Directory.Delete(root, true);
+            }
+        }
+
+        [Fact]
+        public void Logger_writes_one_file_per_log_dir()
+        {
+            var mark = Guid.NewGuid().ToString("N");
+            new Logger(LogDir.Pcd).AddInfo("pcd " + mark);
+            Logger.AddError(LogDir.InetPays, new InvalidOperationException("pay " + mark), "failed");
+            Logger.AddDebug(LogDir.InetPays, "debug " + mark); // below the configured level
+            NLog.LogManager.Flush();
+
+            var dir = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Log");
+            Assert.Contains("INFO pcd " + mark, File.ReadAllText(Path.Combine(dir, "Pcd.log")));
+            var pays = File.ReadAllText(Path.Combine(dir, "InetPays.log"));
+            Assert.Contains("ERROR failed", pays);
+            Assert.Contains("InvalidOperationException: pay " + mark, pays);
+            Assert.DoesNotContain("debug " + mark, pays);
+        }
+
+        /// <summary>A local HTTP server; the handler answers (status, body, cookies).</summary>
+        internal sealed class Server : IDisposable
+        {
+            readonly HttpListener _listener = new HttpListener();
+            public readonly List<string> Requests = new List<string>();
+
+            public Server(string prefix, Func<HttpListenerRequest, string, (int, string, Cookie[])> handler)
+            {
+                _listener.Prefixes.Add(prefix);
+                _listener.Start();
+                new Thread(() =>
+                {
+                    while (true)
+                    {
+                        HttpListenerContext ctx;
+                        try { ctx = _listener.GetContext(); } catch { return; }
+                        string body;
+                        using (var sr = new StreamReader(ctx.Request.InputStream, Encoding.UTF8)) body = sr.ReadToEnd();
+                        lock (Requests) Requests.Add(ctx.Request.HttpMethod + " " + ctx.Request.Url.PathAndQuery + " " + body);
+                        var (status, answer, cookies) = handler(ctx.Request, body);
+                        ctx.Response.StatusCode = status;
+                        foreach (var c in cookies ?? new Cookie[0]) ctx.Response.AppendCookie(c);
+                        var bytes = Encoding.UTF8.GetBytes(answer ?? "");
+                        ctx.Response.OutputStream.Write(bytes, 0, bytes.Length);
+                        ctx.Response.Close();
+                    }
+                }) { IsBackground = true }.Start();
+            }
+
+            public void Dispose() => _listener.Close();
+        }
+
+        [Fact]
+        public void Usage_statistics_are_posted_to_the_server_from_the_settings()
+        {
+            // PriledorSrvSettings: http://127.0.0.1 + /test/sendinfo; the port is the code's own 443
+            using (var server = new Server("http://127.0.0.1:443/test/sendinfo/", (r, b) => (200, "{}", null)))
+            {
+                Assert.True(PriledorB2bService.Send(new HttpPriledorClient.TpoInfo { TpoAddingCount = 3 }));
+                Assert.Single(server.Requests);
+                Assert.StartsWith("POST /test/sendinfo {\"Ei1\":\"", server.Requests[0]);
+            }
+            // nobody listening: this form hands the failure on (only the IB2bInfo form swallows errors)
+            Assert.Throws<WebException>(() => PriledorB2bService.Send(new HttpPriledorClient.TpoInfo()));
+        }
+
+        static Server Cabinet() => new Server("http://127.0.0.1:18766/", (r, body) =>
+        {
+            var path = r.Url.AbsolutePath.Trim('/');
+            if (path == "auth")
+                return body == "{\"login\":\"ivanov\",\"password\":\"secret\"}"
+                    ? (200, "{\"User\":{\"LastName\":\"Петров\",\"FirstName\":\"Иван\",\"Organization\":{\"Id\":\"1\",\"ShortName\":\"Ромашка\",\"INN\":\"7707083894\"}," +
+                            "\"Organizations\":[{\"Id\":\"1\",\"ShortName\":\"Ромашка\",\"INN\":\"7707083894\"},{\"Id\":\"2\",\"ShortName\":\"Лютик\",\"INN\":\"7701234567\"}]}}",
+                        new[] { new Cookie("SID", "S1") })
+                    : (401, "bad password", (Cookie[])null);
+            if (r.Cookies["SID"]?.Value != "S1")
+                return (401, "no session", null);
+            if (path == "org")
+                return (200, "{}", null);
+            var start = int.Parse(r.QueryString["start"]);
+            var org = r.Cookies["ORG"]?.Value ?? "1";
+            var items = Enumerable.Range(start + 1, Math.Max(0, Math.Min(10, 25 - start))).Select(i => $"{{\"Id\":\"{org}-{i}\",\"NSUMFULL\":\"{i}.5\"}}");
+            return (200, $"{{\"Items\":[{string.Join(",", items)}],\"Total\":25,\"Start\":{start},\"Limit\":10}}", null);
+        });
+
+        [Fact]
+        public void Fts_cabinet_logs_in_switches_organization_and_pages_into_items()
+        {
+            using (var server = Cabinet())
+            {
+                var service = new LkFtsService(FtsQueryType.Balance, "ivanov", "secret", kbk => new LkFtsPaymentTypeInfo[0]);
+                var sessions = new List<(string, bool)>();
+                service.OnLkFtsAuth += (s, isNew) => sessions.Add((s, isNew));
+                var error = "";
+
+                var first = service.GetLkFtsInfo(0, "", ref error);
+                Assert.Equal(new[] { "Ромашка, ИНН: 7707083894", "Лютик, ИНН: 7701234567" }, service.GetOrganizations("S1").Select(o => o.OrganizationInfo));
+                Assert.True(service.SetActiveOrganization("S1", "2", ref error));
+                service.FillData(first, true);
+                Assert.Equal("Ромашка (ИНН 7707083894)", service.OrganizationInfo);
+                Assert.Equal(25, service.Items.Count);
+                Assert.Equal(new[] { 1, 1, 2, 3 }, new[] { 0, 9, 10, 24 }.Select(i => service.Items[i].Page));
+                Assert.True(service.Items[9].IsLoaded && !service.Items[10].IsLoaded);
+
+                var second = service.GetLkFtsInfo(10, "", ref error);
+                service.FillData(second, false);
+                Assert.Equal("2-11", service.Items[10].Id);        // the active organization is sent from now on
+                Assert.Equal("Лютик (ИНН 7701234567)", service.OrganizationInfo);
+                Assert.Equal(11.5m, service.Items[10].SumRest);
+                Assert.Equal(new[] { ("S1", true), ("S1", false) }, sessions); // the session is reused
+                Assert.Contains(server.Requests, q => q.StartsWith("POST /org {\"organizationId\":\"2\"}"));
+            }
+        }
+
+        [Fact]
+        public void Fts_cabinet_returns_null_and_the_server_text_for_a_wrong_password()
+        {
+            using (Cabinet())
+            {
+                var service = new LkFtsService(FtsQueryType.Balance, "petrov", "wrong", kbk => new LkFtsPaymentTypeInfo[0]);
+                var error = "";
+                Assert.Null(service.GetLkFtsInfo(0, "", ref error));
+                Assert.Equal("ЛК ФТС: 401 Unauthorized. bad password", error);
+                Assert.Equal(string.Empty, service.OrganizationInfo);
+            }
+        }
+    }
+}

@@ -126,8 +126,10 @@ namespace Priledor.Lorlenor.Lib.Tests
             using (var server = new Server("http://127.0.0.1:443/test/sendinfo/", (r, b) => (200, "{}", null)))
             {
                 Assert.True(PriledorB2bService.Send(new HttpPriledorClient.TpoInfo { TpoAddingCount = 3 }));
-                Assert.Single(server.Requests);
-                Assert.StartsWith("POST /test/sendinfo {\"Ei1\":\"", server.Requests[0]);
+                // system info: MAC, OS, registry values and the session id (stubs/wtsapi32)
+                Assert.True(PriledorB2bService.Send(new Priledor.Lorlenor.Lib.Cmn.Com.Online.B2bInfo { DclVersion = "1.2.3" }));
+                Assert.Equal(2, server.Requests.Count);
+                Assert.All(server.Requests, r => Assert.StartsWith("POST /test/sendinfo {\"Ei1\":\"", r));
             }
             // nobody listening: this form hands the failure on (only the IB2bInfo form swallows errors)
             Assert.Throws<WebException>(() => PriledorB2bService.Send(new HttpPriledorClient.TpoInfo()));

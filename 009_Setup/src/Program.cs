@@ -110,7 +110,7 @@ internal class Program
 
                 ExecutionSetupResults executionSetupResults = default;
                 Starter starter = new Starter();
-                starter.Start(setupProgramInfo, new SetupAutoRunDetails(), null, IntPtr.Zero, out executionSetupResults);
+                starter.Start(setupProgramInfo, new SetupAutoRunDetails(), null, IntPtr.Zero, ref executionSetupResults);
 
                 if (executionSetupResults.Success)
                 {

@@ -151,7 +151,7 @@ public class AskRenewViewModel : ViewModelExt<MessageBoxButton?>
                         ViewModelLocalizer.GetValue("Errors", "Error"),
                         ViewModelLocalizer.GetValue("NewsFileNotFoundMessageTitle"),
                         string.Format(ViewModelLocalizer.GetValue("NewsFileNotFoundMessage"), "https://www.vendor.example"),
-                        MessageBoxIcon.Error, [MessageBoxButton.Ok], MessageBoxButton.Ok, StartupPosition.Center, -1, -1, _windowHandle);
+                        MessageBoxIcon.Error, [MessageBoxButton.OK], MessageBoxButton.OK, StartupPosition.Center, -1, -1, _windowHandle);
                 return;
             }
 

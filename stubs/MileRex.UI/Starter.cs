@@ -61,4 +61,17 @@ namespace MileRex.UI
             return true;
         }
     }
+
+    /// <summary>
+    /// setup.exe (009) passes the result by ref, the engine (027) by out; C# allows no two overloads that differ only
+    /// so, so the ref form is an extension (bound where the out form does not apply).
+    /// </summary>
+    public static class StarterRef
+    {
+        public static bool Start(this Starter starter, SetupProgramInfo programInfo, SetupAutoRunDetails autoRunDetails, UIInteractionClass uiInteraction,
+            IntPtr ownerHwnd, ref ExecutionSetupResults executionSetupResults)
+        {
+            return starter.Start(programInfo, autoRunDetails, uiInteraction, ownerHwnd, out executionSetupResults);
+        }
+    }
 }

@@ -122,7 +122,7 @@ namespace ElriLia.ViewModel.Tests
                 call = wm2.WaitForCall();
                 Assert.Equal("MsgBoxV2Async", call.Name);
                 Assert.Equal(MessageBoxIcon.Error, call.Args[3]);
-                Assert.Equal(new List<MessageBoxButton> { MessageBoxButton.Ok }, call.Args[4]);
+                Assert.Equal(new List<MessageBoxButton> { MessageBoxButton.OK }, call.Args[4]);
             }
             finally
             {

@@ -23,6 +23,15 @@ namespace INIFileUtils.Tests
         }
 
         [Fact]
+        public void GetString_DropsOnePairOfQuotesAndMatchesCyrillicNamesIgnoringCase()
+        {
+            string file = Path.GetTempFileName();
+            File.WriteAllText(file, "[Раздел]\nИмя = \"\"Иван\"\"\nКод='7'\n");
+            Assert.Equal("\"Иван\"", INIFile.GetString("имя", "", "РАЗДЕЛ", file));
+            Assert.Equal(7, INIFile.GetNumber("КОД", 0, "раздел", file));
+        }
+
+        [Fact]
         public void GetNumber_ParsesOrKeepsDefault()
         {
             string file = MakeIni();

@@ -105,8 +105,9 @@ namespace Setup.Tests
             _log.Logs.Clear();
             Run($"/STARTUP_CONT={dist}");
             Assert.Equal("level=\"highestAvailable\"", File.ReadAllText(manifest));
-            // with InstCfg.ini a copy of the running setup is started instead of milerex.exe
-            Assert.True(File.Exists(Path.Combine(TempSetup, "setup.exe")));
+            // with InstCfg.ini a copy of the running setup is started instead of milerex.exe: the program's own file
+            // (here the test host's entry assembly), not the dotnet host running it
+            Assert.Equal(File.ReadAllBytes(Assembly.GetEntryAssembly().Location), File.ReadAllBytes(Path.Combine(TempSetup, "setup.exe")));
             Assert.StartsWith($"Запуск \"{TempSetup}/setup.exe\"", Started);
         }
 

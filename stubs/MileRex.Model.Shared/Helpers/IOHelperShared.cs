@@ -2,6 +2,7 @@
 // Setup folders lie under the temp folder (Path.GetTempPath, i.e. TMPDIR here): MileRex/Setup and MileRex/Logs.
 using System;
 using System.IO;
+using System.Reflection;
 
 namespace MileRex.Model.Shared.Helpers
 {
@@ -13,7 +14,14 @@ namespace MileRex.Model.Shared.Helpers
 
         public static string GetCurrentDirectory() => Directory.GetCurrentDirectory();
 
-        public static string GetCurrentProcessFileName() => Environment.ProcessPath;
+        /// <summary>The running program's own file: under `dotnet Setup.dll` the process is the dotnet host, so its entry assembly.</summary>
+        public static string GetCurrentProcessFileName()
+        {
+            string path = Environment.ProcessPath;
+            return string.Equals(Path.GetFileNameWithoutExtension(path), "dotnet", StringComparison.OrdinalIgnoreCase)
+                ? Assembly.GetEntryAssembly()?.Location ?? path
+                : path;
+        }
 
         public static bool IsNetworkPath(string path)
         {

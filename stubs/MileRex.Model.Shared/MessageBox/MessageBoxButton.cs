@@ -8,6 +8,8 @@ namespace MileRex.Model.Shared.MessageBox
         Cancel,
         No,
         Confirm,
-        ConfirmiAll
+        ConfirmiAll,
+        // 011 names the OK button so (029 names it Ok)
+        OK
     }
 }

@@ -33,7 +33,7 @@ namespace MileRex.Model.Shared.UIInteraction
     /// <summary>
     /// The windows a product shows for the engine. Both forms of the news window are carried: a manager written
     /// against the older form (without ownerHwnd) gets the newer one by default, and the other way round; a manager
-    /// without the renew question answers it as closed (Cancel).
+    /// without the renew question answers it as closed (Cancel), off Windows it asks on the console.
     /// </summary>
     public interface IWindowManager
     {
@@ -92,7 +92,17 @@ namespace MileRex.Model.Shared.UIInteraction
 
         Task<MessageBoxButton> AskRenewAsync(IWindowManager windowManager, string programName, string programVersion,
             Func<string, string> getNewsFileFunc, int minWidth = -1, int maxWidth = -1, IntPtr ownerHwnd = 0)
-            => Task.FromResult(MessageBoxButton.Cancel);
+        {
+            if (OperatingSystem.IsWindows())
+            {
+                return Task.FromResult(MessageBoxButton.Cancel);
+            }
+
+            // off Windows the question goes to the console, as User32.MessageBox does; the answer is read from it
+            Console.Error.WriteLine($"[MessageBox] Обновление: {programName} \u2014 {programVersion}? ({MessageBoxButton.Confirm}, {MessageBoxButton.ConfirmiAll}, {MessageBoxButton.Cancel})");
+            return Task.FromResult(Enum.TryParse(Console.In.ReadLine()?.Trim(), true, out MessageBoxButton answer)
+                && (answer == MessageBoxButton.Confirm || answer == MessageBoxButton.ConfirmiAll) ? answer : MessageBoxButton.Cancel);
+        }
 
         void ShowWarning32Bit();
 

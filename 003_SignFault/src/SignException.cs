@@ -57,6 +57,16 @@ namespace SignFault {
 				case SignFaultCode.IllegalUserName	: text = "Логин содержит недопустимые символы."; break;
 				case SignFaultCode.DuplicateUserName : text = "Дублирование имени пользователя."; break;
 				case SignFaultCode.UserNameNotFound	: text = "Не найден пользователь с таким именем."; break;
+				case SignFaultCode.AuthorizationFailed : text = "Ошибка аутентификации."; break;
+				case SignFaultCode.SysException	: text = "Ошибка в дополнительном модуле сервера."; break;
+				case SignFaultCode.UnknownError	: text = "Неизвестная ошибка на сервере."; break;
+				case SignFaultCode.PermissionDenied	: text = "Логин содержит недопустимые символы."; break;
+				case SignFaultCode.PermissionDeniedToChangeUser : text = "Изменение пользователя запрещено: логин содержит недопустимые символы."; break;
+				case SignFaultCode.UserAlreadyExist	: text = "Дублирование имени пользователя."; break;
+				case SignFaultCode.UserNotFound	: text = "Не найден пользователь с таким именем."; break;
+				case SignFaultCode.UserProfileNotFound : text = "Не найден профиль пользователя."; break;
+				case SignFaultCode.SignNotSpecified	: text = "Подпись не разрешена пользователю."; break;
+				case SignFaultCode.E_ID_SERVICE_UNAVAILABLE : text = "Сервис удаленного подписания недоступен."; break;
 				default								: text = "Внезапная ошибка сервера."; break;
 			}
 

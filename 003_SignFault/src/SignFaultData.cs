@@ -5,6 +5,8 @@ namespace SignFault {
 	// список кодов ошибок
 	public enum SignFaultCode	{ General, ServerInternal, Auth, ExtUnit, XmlSign2Dll, SignNotFound, IllegalUserName, DuplicateUserName
 	,		UserNameNotFound
+	,		AuthorizationFailed, SysException, UnknownError, PermissionDenied, PermissionDeniedToChangeUser, UserAlreadyExist
+	,		UserNotFound, UserProfileNotFound, SignNotSpecified, E_ID_SERVICE_UNAVAILABLE
 	}
 
 	// экземпляр этого класса сериализуем для передачи между клиентом и сервером

@@ -5,7 +5,6 @@ using System.IO;
 using System.Text;
 using System.Xml;
 using CydeDex;
-using CydeDex.SignDocumentClasses;
 using NLog;
 using SignCommon;
 using SignFault;
@@ -513,7 +512,7 @@ namespace SignSrvExt
 		/// </summary>
 		private void InitLog()
 		{
-            var commonAppDir = Path.Combine(Constants.PriledorRootAppDataCommon, "SignService");
+            var commonAppDir = Path.Combine(Priledor.Lorlenor.Cmn.Common.Constants.PriledorRootAppDataCommon, "SignService");
 
                     // The folder is created before the file name is set so the target's log path
                     // is under an existing folder.

@@ -53,15 +53,12 @@ namespace SignSrvExt
         /// <param name="serviceAddress">Адрес сервиса, с которым устанавливается соединение.</param>
         public void Open(string serviceAddress)
         {
-            // No transport security on the pipe. The size limit is raised to the maximum so large
-            // documents and signed results fit in one message, whose default limit is much
-            // smaller.
-            var binding = new NetNamedPipeBinding(NetNamedPipeSecurityMode.None)
-            {
-                MaxReceivedMessageSize = Int32.MaxValue
-            };
+            // No transport security on the pipe (or tcp: the binding follows the address's scheme). The
+            // size limit is raised to the maximum so large documents and signed results fit in one
+            // message, whose default limit is much smaller.
+            var binding = SignCommon.ClientChannel.ChannelBinding.Create(new Uri(serviceAddress), Int32.MaxValue);
 
-            // serviceAddress must be an absolute net.pipe URI, or the Uri constructor throws.
+            // serviceAddress must be an absolute URI, or the Uri constructor throws.
             factory = new ChannelFactory<ISignInternalClient>(binding, new EndpointAddress(new Uri(serviceAddress)));
             // Open is called explicitly so connection errors come up here instead of on the first
             // operation.

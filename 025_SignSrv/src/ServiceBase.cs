@@ -39,7 +39,7 @@ namespace SignSrv
       MethodInfo mi = OperationContext.Current.Host.Description.ServiceType.GetMethod(dopr.Name);
 
       logInfo.Append(String.Format("{0}; ip: {1}; l: {2}; d: {3}; m: {4}; u: {5}", mi.Name, (OperationContext.Current.IncomingMessageProperties[RemoteEndpointMessageProperty.Name]
-                                                                     as RemoteEndpointMessageProperty).Address, authData.Login, authData.UserDomainName, authData.MachineName, authData.UserName));
+                                                                     as RemoteEndpointMessageProperty)?.Address, authData.Login, authData.UserDomainName, authData.MachineName, authData.UserName));
 
 
       logger.Info(logInfo.ToString());

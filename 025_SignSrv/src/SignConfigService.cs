@@ -133,7 +133,9 @@ namespace SignSrv
     {
       LogRequest(authData);
 
-      if (!(OperationContext.Current.IncomingMessageProperties[RemoteEndpointMessageProperty.Name] as RemoteEndpointMessageProperty).Address.Equals("127.0.0.1") &&
+      // Mono's net.tcp gives no remote address: a call that reached a listener on 127.0.0.1 came from this machine.
+      if (!((OperationContext.Current.IncomingMessageProperties[RemoteEndpointMessageProperty.Name] as RemoteEndpointMessageProperty)?.Address
+            ?? OperationContext.Current.EndpointDispatcher.EndpointAddress.Uri.Host).Equals("127.0.0.1") &&
           !UserProfileCache.CheckAdminPassword(authData.PassHash))
       {
         throw new SignException(SignFaultCode.AuthorizationFailed);
@@ -204,7 +206,8 @@ namespace SignSrv
     {
       ConfigProxy proxySettings = GetConfigProxy();
 
-      return SignOnline.SignOnline.CheckSignOnlineServiceAccess(userName, proxySettings, out error);
+      error = string.Empty;
+      return SignOnline.SignOnline.CheckSignOnlineServiceAccess(userName, proxySettings, ref error);
     }
 
     public ConfigProxy GetConfigProxy()

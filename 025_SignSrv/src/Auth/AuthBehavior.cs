@@ -1,4 +1,7 @@
 using System;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.CompilerServices;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 using System.ServiceModel.Description;
@@ -20,7 +23,7 @@ namespace SignSrv.Auth
             {
                 foreach (EndpointDispatcher ed in channelDispatcher.Endpoints)
                 {
-                    ed.DispatchRuntime.MessageInspectors.Add(new AuthMessageInspector());
+                    ed.DispatchRuntime.MessageInspectors.Add(new AuthMessageInspector(AuthFaultInvoker.Wrap(ed.DispatchRuntime)));
                 }
             }
         }
@@ -42,6 +45,17 @@ namespace SignSrv.Auth
     internal sealed class AuthMessageInspector : IDispatchMessageInspector
     {
         /// <summary>
+        /// Mono sends no reply for an exception thrown in a message inspector (the client waits for its timeout):
+        /// where the operations' invokers are wrapped, a refused login is thrown by the invoker instead.
+        /// </summary>
+        private readonly bool invokerThrows;
+
+        public AuthMessageInspector(bool invokerThrows)
+        {
+            this.invokerThrows = invokerThrows;
+        }
+
+        /// <summary>
         /// The message can be read only once, so a buffered copy is made. Request is replaced with
         /// a fresh copy, and the header is then read from that copy.
         /// </summary>
@@ -58,7 +72,14 @@ namespace SignSrv.Auth
             var authCallback = instanceContext.GetServiceInstance() as IAuthCallback;
             if (authCallback != null)
             {
-                authCallback.ProcAuthMessage(authData);
+                try
+                {
+                    authCallback.ProcAuthMessage(authData);
+                }
+                catch (Exception e) when (invokerThrows)
+                {
+                    AuthFaultInvoker.Refuse(instanceContext.GetServiceInstance(), e);
+                }
             }
             return null;
         }
@@ -66,6 +87,78 @@ namespace SignSrv.Auth
 
         public void BeforeSendReply(ref Message reply, object correlationState)
         {
+        }
+    }
+
+    /// <summary>
+    /// Throws, in place of the operation, the login refusal the inspector noted for the service instance; an
+    /// exception thrown there reaches the client as a typed fault.
+    /// </summary>
+    internal sealed class AuthFaultInvoker : IOperationInvoker
+    {
+        private static readonly ConditionalWeakTable<object, Exception> refusals = new ConditionalWeakTable<object, Exception>();
+        private readonly IOperationInvoker invoker;
+
+        private AuthFaultInvoker(IOperationInvoker invoker)
+        {
+            this.invoker = invoker;
+        }
+
+        /// <summary>
+        /// Wraps the operations' invokers when they are built before the endpoint behaviours run (Mono); where
+        /// operation behaviours set them later (.NET Framework) nothing is wrapped and the inspector throws itself.
+        /// </summary>
+        public static bool Wrap(DispatchRuntime dispatchRuntime)
+        {
+            if (dispatchRuntime.Operations.Count == 0 || dispatchRuntime.Operations.Any(o => o.Invoker == null))
+                return false;
+            foreach (DispatchOperation operation in dispatchRuntime.Operations)
+                operation.Invoker = new AuthFaultInvoker(operation.Invoker);
+            return true;
+        }
+
+        public static void Refuse(object instance, Exception refusal)
+        {
+            refusals.Remove(instance);
+            refusals.Add(instance, refusal);
+        }
+
+        private static void ThrowRefusal(object instance)
+        {
+            Exception refusal;
+            if (refusals.TryGetValue(instance, out refusal))
+            {
+                refusals.Remove(instance);
+                // as the operation itself would have thrown it through reflection: Mono's dispatcher faults that form
+                throw new TargetInvocationException(refusal);
+            }
+        }
+
+        public object[] AllocateInputs()
+        {
+            return invoker.AllocateInputs();
+        }
+
+        public object Invoke(object instance, object[] inputs, out object[] outputs)
+        {
+            ThrowRefusal(instance);
+            return invoker.Invoke(instance, inputs, out outputs);
+        }
+
+        public IAsyncResult InvokeBegin(object instance, object[] inputs, AsyncCallback callback, object state)
+        {
+            ThrowRefusal(instance);
+            return invoker.InvokeBegin(instance, inputs, callback, state);
+        }
+
+        public object InvokeEnd(object instance, out object[] outputs, IAsyncResult result)
+        {
+            return invoker.InvokeEnd(instance, out outputs, result);
+        }
+
+        public bool IsSynchronous
+        {
+            get { return invoker.IsSynchronous; }
         }
     }
 

@@ -18,7 +18,8 @@ namespace SignSrv.Fault
         /// </summary>
         public bool HandleError(Exception error)
         {
-            logger.Error(error);
+            // Mono hands operation errors over still wrapped in their TargetInvocationException
+            logger.Error(error is System.Reflection.TargetInvocationException && error.InnerException != null ? error.InnerException : error);
             return true;
         }
 
@@ -49,7 +50,7 @@ namespace SignSrv.Fault
     /// channel dispatchers. The type must implement IErrorHandler and have a parameterless
     /// constructor.
     /// </summary>
-    internal sealed class ServiceErrorHandlerBehaviorAttribute : Attribute, IServiceBehavior
+    public sealed class ServiceErrorHandlerBehaviorAttribute : Attribute, IServiceBehavior
     {
         private readonly Type errorHandlerType;
 

@@ -5,7 +5,7 @@ using System.IO;
 using System.Linq;
 using System.Timers;
 using Priledor.Lorlenor.Cmn.Common;
-using Priledor.Lorlenor.Cmn.Common.Enums;
+using static Priledor.Lorlenor.Cmn.Common.Enums;
 using Priledor.Lorlenor.Cmn.Online;
 using Priledor.Lorlenor.Cmn.Proxy;
 using Priledor.Lorlenor.Cmn.Xml;

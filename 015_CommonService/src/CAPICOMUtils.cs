@@ -5,7 +5,7 @@ using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
 using System.Text;
 using System.Windows.Forms;
-using Priledor.Lorlenor.Cmn.Common.Constants;
+using static Priledor.Lorlenor.Cmn.Common.Constants;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 
@@ -69,10 +69,11 @@ namespace CommonService
                 }
                 return ImportRet;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
                 // Failures are silent unless the caller asks for messages; the result stays false
                 // either way.
+                ProjectData.SetProjectError(ex);
                 if (bWithErrorMessages)
                     mdlErrorHandle.HandleUnexpectedError("при импорте сертификата из  строки");
                 return ImportRet;
@@ -123,8 +124,9 @@ namespace CommonService
                 }
                 return LoadFromFileRet;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                ProjectData.SetProjectError(ex);
                 if (bWithErrorMessages)
                     mdlErrorHandle.HandleUnexpectedError("при загрузке сертификата из " + fileName);
                 return LoadFromFileRet;

@@ -1,7 +1,7 @@
 using System.Security.Cryptography;
 using System.Windows.Forms;
 using Priledor.Lorlenor.Cmn.Common;
-using Priledor.Lorlenor.Cmn.Common.Constants;
+using static Priledor.Lorlenor.Cmn.Common.Constants;
 using Microsoft.VisualBasic;
 
 namespace CommonService

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using Microsoft.VisualBasic;
 
 namespace CommonService
@@ -33,6 +34,16 @@ namespace CommonService
             if (DateTime.Compare(dat1, dat2) <= 0)
                 return dat2;
             return dat1;
+        }
+
+        /// <summary>
+        /// строка является датой (дд.ММ.гггг или дата в текущей культуре); пустая строка (или пустая маска даты "  .  .    ") - только при bEmptyIsDate
+        /// </summary>
+        public static bool IsDate(string sDate, bool bEmptyIsDate)
+        {
+            if ((sDate ?? string.Empty).Trim(' ', '.').Length == 0)
+                return bEmptyIsDate;
+            return DateTime.TryParseExact(sDate.Trim(), DateConst.DateFormatString, CultureInfo.InvariantCulture, DateTimeStyles.None, out _) || Information.IsDate(sDate);
         }
     }
 }

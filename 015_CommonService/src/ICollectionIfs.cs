@@ -10,7 +10,7 @@ namespace CommonService
     [Serializable]
     public class ICollectionIfs : CTMVBCommonIfs.ICollection
     {
-        private Microsoft.VisualBasic.Collection collInternal;
+        private Microsoft.VisualBasic.Collection collInternal = new Microsoft.VisualBasic.Collection();
 
         /// <summary>
         /// проверяет наличие ключа в коллекции
@@ -36,6 +36,27 @@ namespace CommonService
             bool TryGetByKeyRet = ContainsKey(ref key);
             item = TryGetByKeyRet ? collInternal[key] : null;
             return TryGetByKeyRet;
+        }
+
+        /// <summary>
+        /// добавляет элемент (с ключом) в коллекцию, как VB Collection.Add
+        /// </summary>
+        public void Add(object item, object key = null, object before = null, object after = null)
+        {
+            collInternal.Add(item, key?.ToString(), before, after);
+        }
+
+        public int Count()
+        {
+            return collInternal.Count;
+        }
+
+        /// <summary>
+        /// элемент по индексу (с 1) или по ключу
+        /// </summary>
+        public object this[object index]
+        {
+            get { return collInternal[index]; }
         }
 
     }

@@ -2,6 +2,7 @@ using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using System;
 using Microsoft.Win32;
+using Priledor.Lorlenor.Cmn.Registry;
 
 namespace CommonService
 {
@@ -39,6 +40,38 @@ namespace CommonService
             }
 
             return sResult;
+        }
+
+        // #Region "Параметры приложения (HKCU)"
+        // Values under HKEY_CURRENT_USER\<sKey>, read and written as 020's RegistryHelper does for the same keys.
+        public static string GetString(string sKey, string sName, string sDefault)
+        {
+            return RegistryHelper.GetStringValue(sKey, sName, sDefault);
+        }
+
+        public static void SetString(string sKey, string sName, string sValue)
+        {
+            RegistryHelper.SetStringValue(sKey, sName, sValue);
+        }
+
+        public static int GetNumber(string sKey, string sName, int lDefault)
+        {
+            return RegistryHelper.GetIntValue(sKey, sName, lDefault);
+        }
+
+        public static void SetNumber(string sKey, string sName, int lValue)
+        {
+            RegistryHelper.SetIntValue(sKey, sName, lValue);
+        }
+
+        public static bool GetBoolean(string sKey, string sName, bool bDefault)
+        {
+            return RegistryHelper.GetBoolValue(sKey, sName, bDefault);
+        }
+
+        public static void SetBoolean(string sKey, string sName, bool bValue)
+        {
+            RegistryHelper.SetBoolValue(sKey, sName, bValue);
         }
     }
 }

@@ -3,7 +3,7 @@ using System;
 using System.Runtime.InteropServices;
 using Microsoft.VisualBasic;
 using Priledor.Lorlenor.Cmn;
-using static Priledor.Lorlenor.Cmn.TypeUtils;
+using static CommonService.TypeUtils;
 
 
 namespace CommonService
@@ -73,6 +73,24 @@ namespace CommonService
       }
 
       return tmpForm;
+    }
+
+    /// <summary>
+    /// Shows the extended dialog (icon, text, buttons from iStyle, a details button, a "don't show again"
+    /// checkbox) and returns the pressed button; bNoMsgInFuture gets the checkbox state when it is shown.
+    /// An enabled host output (PriledorMsgBox.Logger) takes the message instead, as for every dialog.
+    /// </summary>
+    public static MsgBoxResult ShowUserDialog(string sDlgCaption, string sMainInfo, string sAddInfo, MsgBoxStyle iStyle, bool bNoAddInfo, string sAddInfoCaption, bool bWithNoMsgInFuture, ref bool bNoMsgInFuture, string sNoMsgInFutureText, int lAddInfoHelpTopicId, OnHelpCommand HelpCommandHandler, MsgBoxResult mbAddInfoModalResult)
+    {
+      if (PriledorMsgBox.ResolveSpecOutputMode())
+        return ShowUserDialog(sMainInfo, iStyle, sDlgCaption);
+      using (MsgBoxForm frm = CreateDefaultDialog(sDlgCaption, sMainInfo, sAddInfo, iStyle, bNoAddInfo, sAddInfoCaption, bWithNoMsgInFuture, ref bNoMsgInFuture, sNoMsgInFutureText, lAddInfoHelpTopicId, HelpCommandHandler, mbAddInfoModalResult))
+      {
+        MsgBoxResult ret = (MsgBoxResult)frm.ShowDialog();
+        if (bWithNoMsgInFuture)
+          bNoMsgInFuture = frm.bCheckBoxChecked;
+        return ret;
+      }
     }
 
     public static MsgBoxResult ShowUserDialog(string sMsg, MsgBoxStyle iStyle = MsgBoxStyle.Information, string sTitle = null)

@@ -43,7 +43,8 @@ namespace CommonService
             if (OldMouse != null)
                 CommonUtilsUI.SetMousePointer(OldMouse);
             // closed by the window's close box without a Cancel button: the most cautious answer
-            if (DialogResult == DialogResult.Cancel && !cmdCancel.Visible)
+            // (the result is Cancel here on .NET, still None on Mono)
+            if (!cmdCancel.Visible && (DialogResult == DialogResult.Cancel || DialogResult == DialogResult.None))
                 DialogResult = DefaultResult;
         }
 

@@ -87,7 +87,7 @@ namespace Priledor.Lorlenor.Lib.Tests
                 Assert.Equal(new[]
                 {
                     "SendDocs ND1 P1 esddm_NotifDepartureVehicle ctx:CMN.1,5.14.3,2.0",
-                    "SendDocs ND1 P1 esddm_Max D1,P1,5.14.3,2.0,None,IEdSendContext-2.0,ctx:CMN.1"
+                    "SendDocs ND1 P1 esddm_Max D1,P1,5.14.3,2.0,NoKind,IEdSendContext-2.0,ctx:CMN.1"
                 }, calls.Where(c => c.StartsWith("SendDocs")));
 
                 var file = "in.xml";

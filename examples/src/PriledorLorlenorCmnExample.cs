@@ -30,7 +30,7 @@ namespace Examples
 {
     // 020_PriledorLorlenorCmn (Priledor.Lorlenor.Cmn): the shared library's jobs on input given as arguments or files.
     // Registry jobs use Mono's file registry under $HOME/.mono/registry: run them with HOME set to a scratch folder.
-    static class PriledorLorlenorCmnExample
+    static partial class PriledorLorlenorCmnExample
     {
         const string Usage =
             "usage: Priledor.Lorlenor.Cmn <job> <args...>\n" +
@@ -83,6 +83,9 @@ namespace Examples
                 case "templates": return Need(args, 1) ?? Templates(args);
                 case "vi": return Need(args, 1) ?? Vi(args);
             }
+            // the windows' jobs (020 part 2), one partial file each: .Grid.cs, .Dialogs.cs, .Viewer.cs
+            int? windows = RunGrid(job, args) ?? RunDialogs(job, args) ?? RunViewer(job, args);
+            if (windows != null) return windows.Value;
             Console.WriteLine(Usage);
             return 2;
         }

@@ -83,6 +83,8 @@ namespace DevExpress.XtraEditors
 
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
         public RepositoryItem Properties => properties ?? (properties = CreateRepositoryItemCore());
+        /// <summary>The editor's settings as designer code of derived editors names them.</summary>
+        protected RepositoryItem fProperties => Properties;
         RepositoryItem CreateRepositoryItemCore() { var p = CreateRepositoryItem(); p.SetOwnerEdit(this); return p; }
         protected virtual RepositoryItem CreateRepositoryItem() => new RepositoryItem();
         public virtual string EditorTypeName => "BaseEdit";
@@ -304,7 +306,7 @@ namespace DevExpress.XtraEditors
         public event ClosedEventHandler Closed { add => Properties.Closed += value; remove => Properties.Closed -= value; }
         public event QueryResultValueEventHandler QueryResultValue { add => Properties.QueryResultValue += value; remove => Properties.QueryResultValue -= value; }
         public bool IsPopupOpen => popup != null && popup.Visible;
-        protected bool PopupShowing => IsPopupOpen;
+        protected bool PopupShowing { get; set; }
         protected void DestroyPopupForm() { if (popup != null) { popup.Hide(); popup.Dispose(); popup = null; } }
         public PopupBaseForm PopupForm => popup;
         protected virtual PopupBaseForm CreatePopupForm() => null;
@@ -812,11 +814,11 @@ namespace DevExpress.XtraEditors
         public bool ShowIcon { get; set; } = true;
     }
 
-    /// <summary>Dialog form; ShowMessageBoxDialog shows the args' content with its buttons.</summary>
+    /// <summary>Dialog form; ShowMessageBoxDialog shows this form with the args' content and buttons.</summary>
     public class XtraDialogForm : XtraForm
     {
         public bool CloseBox { get => ControlBox; set => ControlBox = value; }
-        public DialogResult ShowMessageBoxDialog(XtraDialogArgs args) => XtraDialog.Show(args);
+        public DialogResult ShowMessageBoxDialog(XtraDialogArgs args) => XtraDialog.Show(args, this);
     }
 
     public class XtraDialogArgs
@@ -847,7 +849,8 @@ namespace DevExpress.XtraEditors
     /// <summary>Shows a control in a modal dialog with the given buttons.</summary>
     public static class XtraDialog
     {
-        public static DialogResult Show(XtraDialogArgs args) => Show(args.Owner, args.Content, args.Caption, args.Buttons ?? new[] { DialogResult.OK, DialogResult.Cancel }, args.DefaultButtonIndex, args);
+        public static DialogResult Show(XtraDialogArgs args) => Show(args, null);
+        internal static DialogResult Show(XtraDialogArgs args, XtraDialogForm form) => Show(args.Owner, args.Content, args.Caption, args.Buttons ?? new[] { DialogResult.OK, DialogResult.Cancel }, args.DefaultButtonIndex, args, form);
         public static DialogResult Show(Control content, string caption) => Show(null, content, caption, new[] { DialogResult.OK, DialogResult.Cancel }, 0);
         public static DialogResult Show(Control content, string caption, MessageBoxButtons buttons) => Show(null, content, caption, ToResults(buttons), 0);
         public static DialogResult Show(IWin32Window owner, Control content, string caption) => Show(owner, content, caption, new[] { DialogResult.OK, DialogResult.Cancel }, 0);
@@ -865,9 +868,13 @@ namespace DevExpress.XtraEditors
                 default: return new[] { DialogResult.OK, DialogResult.Cancel };
             }
         }
-        static DialogResult Show(IWin32Window owner, Control content, string caption, DialogResult[] buttons, int defaultIndex, XtraDialogArgs args = null)
+        /// <summary>Shows the content above a row of buttons in the given dialog form (the caller's, which it disposes) or a new one.</summary>
+        static DialogResult Show(IWin32Window owner, Control content, string caption, DialogResult[] buttons, int defaultIndex, XtraDialogArgs args = null, XtraDialogForm form = null)
         {
-            using (var f = new XtraDialogForm { Text = caption, StartPosition = FormStartPosition.CenterParent, FormBorderStyle = FormBorderStyle.FixedDialog, MinimizeBox = false, MaximizeBox = false, ShowInTaskbar = false })
+            var f = form ?? new XtraDialogForm();
+            if (f.StartPosition == FormStartPosition.WindowsDefaultLocation) f.StartPosition = FormStartPosition.CenterParent;
+            f.Text = caption; f.FormBorderStyle = FormBorderStyle.FixedDialog; f.MinimizeBox = false; f.MaximizeBox = false; f.ShowInTaskbar = false;
+            try
             {
                 var bar = new FlowLayoutPanel { Dock = DockStyle.Bottom, FlowDirection = FlowDirection.RightToLeft, Height = 36, Padding = new Padding(4) };
                 for (int i = buttons.Length - 1; i >= 0; i--)
@@ -885,6 +892,10 @@ namespace DevExpress.XtraEditors
                 var r = owner == null ? f.ShowDialog() : f.ShowDialog(owner);
                 f.Controls.Remove(content);
                 return r;
+            }
+            finally
+            {
+                if (form == null) f.Dispose();
             }
         }
         static string ButtonText(DialogResult r)

@@ -5,6 +5,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Data;
 using DevExpress.Utils;
@@ -90,11 +91,46 @@ namespace DevExpress.XtraGrid
         public GridControlNavigator EmbeddedNavigator { get; } = new GridControlNavigator();
         public ToolTipController ToolTipController { get; set; }
         public LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new LookAndFeel.UserLookAndFeel(null);
+        object userSource; GridRowList rowList; List<object> snapshot;
+        /// <summary>
+        /// What the caller set. A plain list or enumeration (not an IBindingList/IListSource, which the DataGridView
+        /// binds and sorts itself) is shown through a row list that the view filters (FindFilterText) and sorts (SortInfo).
+        /// </summary>
         public new object DataSource
         {
-            get => base.DataSource;
-            set { base.DataSource = value; RebuildColumns(); mainView?.OnDataSourceChanged(); }
+            get => rowList != null ? userSource : base.DataSource;
+            set
+            {
+                if (userSource is System.Collections.Specialized.INotifyCollectionChanged old) old.CollectionChanged -= OnSourceCollectionChanged;
+                userSource = value;
+                if (value is System.Collections.Specialized.INotifyCollectionChanged source) source.CollectionChanged += OnSourceCollectionChanged;
+                snapshot = value is IEnumerable && !(value is ICollection) ? new List<object>(((IEnumerable)value).Cast<object>()) : null;
+                rowList = value is IEnumerable && !(value is IBindingList) && !(value is IListSource) && !(value is string) ? new GridRowList(value, snapshot) : null;
+                if (rowList != null) rowList.Reset(SourceItems());
+                base.DataSource = (object)rowList ?? value;
+                RebuildColumns(); RefreshRows(); mainView?.OnDataSourceChanged();
+            }
         }
+        // a source that tells of its changes (ObservableCollection) is shown anew after each
+        void OnSourceCollectionChanged(object sender, System.Collections.Specialized.NotifyCollectionChangedEventArgs e) { if (rowList != null) RefreshRows(); }
+        List<object> SourceItems() => snapshot != null ? new List<object>(snapshot) : new List<object>(((IEnumerable)userSource).Cast<object>());
+        internal bool HasRowList => rowList != null;
+        internal PropertyDescriptorCollection RowItemProperties => rowList?.GetItemProperties(null);
+        /// <summary>Shows the source's items that pass the view's find text, in the view's sort order; the focused item stays focused.</summary>
+        internal void RefreshRows()
+        {
+            if (rowList == null) return;
+            var view = mainView as ColumnView;
+            var focused = view?.GetFocusedRow();
+            var items = SourceItems();
+            if (view != null) items = view.FilterAndSort(items);
+            rowList.Reset(items);
+            if (focused != null && view != null) { int i = items.IndexOf(focused); if (i >= 0) view.FocusedRowHandle = i; }
+        }
+        /// <summary>Index in the source of a shown item (row list), else -1.</summary>
+        internal int SourceIndexOf(object row) => rowList == null ? -1 : SourceItems().IndexOf(row);
+        /// <summary>Row of the source's item at the index (row list), else InvalidRowHandle.</summary>
+        internal int RowOfSourceIndex(int index) { var items = SourceItems(); int i = index >= 0 && index < items.Count ? rowList.IndexOf(items[index]) : -1; return i >= 0 ? i : InvalidRowHandle; }
         public bool IsLoaded => loaded;
         public InfoCollection AvailableViews => availableViews;
         public event EventHandler Load;
@@ -120,7 +156,7 @@ namespace DevExpress.XtraGrid
         public void EndInit() { if (--lockCount <= 0) { lockCount = 0; RebuildColumns(); } }
         public void BeginUpdate() => lockCount++;
         public void EndUpdate() => EndInit();
-        public void RefreshDataSource() { if (DataSource is CurrencyManager || BindingContext == null) return; var cm = BindingContext[base.DataSource ?? new object[0]] as CurrencyManager; cm?.Refresh(); Invalidate(); }
+        public void RefreshDataSource() { if (rowList != null) { RefreshRows(); Invalidate(); return; } if (DataSource is CurrencyManager || BindingContext == null) return; var cm = BindingContext[base.DataSource ?? new object[0]] as CurrencyManager; cm?.Refresh(); Invalidate(); }
         public void Print() { }
         /// <summary>Writes the visible columns and rows as separated text.</summary>
         public void ExportToCsv(string path)
@@ -145,7 +181,7 @@ namespace DevExpress.XtraGrid
             visible.Sort((a, b) => a.VisibleIndex.CompareTo(b.VisibleIndex));
             foreach (var col in visible)
             {
-                DataGridViewColumn dc = col.ColumnEdit is RepositoryItemCheckEdit ? new DataGridViewCheckBoxColumn() : (DataGridViewColumn)new DataGridViewTextBoxColumn();
+                DataGridViewColumn dc = view.IsCheckColumn(col) ? new DataGridViewCheckBoxColumn() : (DataGridViewColumn)new DataGridViewTextBoxColumn();
                 dc.Name = string.IsNullOrEmpty(col.Name) ? col.FieldName : col.Name;
                 dc.DataPropertyName = col.UnboundType == UnboundColumnType.Bound ? col.FieldName : null;
                 dc.HeaderText = col.GetCaption();
@@ -175,7 +211,9 @@ namespace DevExpress.XtraGrid
         protected override void OnSelectionChanged(EventArgs e) { base.OnSelectionChanged(e); (mainView as ColumnView)?.OnSelectionChanged(); }
         protected override void OnDefaultValuesNeeded(DataGridViewRowEventArgs e) { base.OnDefaultValuesNeeded(e); (mainView as ColumnView)?.OnInitNewRow(e.Row.Index); }
         protected override void OnUserDeletingRow(DataGridViewRowCancelEventArgs e) { base.OnUserDeletingRow(e); }
-        protected override void OnKeyDown(KeyEventArgs e) { (mainView as ColumnView)?.OnKeyDownCore(e); if (!e.Handled) base.OnKeyDown(e); }
+        /// <summary>Keys pressed in the grid itself (not in a cell editor) also go to RaiseEditorKeyDown, as the container's EditorKeyDown.</summary>
+        protected override void OnKeyDown(KeyEventArgs e) { (mainView as ColumnView)?.OnKeyDownCore(e); if (!e.Handled && !IsCurrentCellInEditMode) RaiseEditorKeyDown(e); if (!e.Handled) base.OnKeyDown(e); }
+        protected override void OnKeyPress(KeyPressEventArgs e) { mainView?.RaiseKeyPress(e); if (!e.Handled) base.OnKeyPress(e); }
         protected override void OnDoubleClick(EventArgs e) { base.OnDoubleClick(e); (mainView as ColumnView)?.RaiseDoubleClick(e); }
         protected override void OnClick(EventArgs e) { base.OnClick(e); (mainView as ColumnView)?.RaiseClick(e); }
         protected override void OnMouseDown(MouseEventArgs e) { base.OnMouseDown(e); (mainView as ColumnView)?.OnMouseDownCore(e); }
@@ -347,7 +385,43 @@ namespace DevExpress.XtraGrid.Columns
         public new void Add(GridColumnSortInfo info) { base.Add(info); info.Column.SortOrder = info.SortOrder; view.ApplySort(); }
         public GridColumnSortInfo Add(GridColumn column, ColumnSortOrder order) { var i = new GridColumnSortInfo(column, order); Add(i); return i; }
         public void ClearAndAddRange(GridColumnSortInfo[] infos) { Clear(); foreach (var i in infos) Add(i); }
-        public new void Clear() { foreach (var i in this) i.Column.SortOrder = ColumnSortOrder.None; base.Clear(); }
+        public new void Clear() { foreach (var i in this) i.Column.SortOrder = ColumnSortOrder.None; base.Clear(); view.ApplySort(); }
+    }
+
+    /// <summary>
+    /// The rows a grid shows of a plain list: the source's items, filtered and ordered by the view. Item properties are
+    /// the source's (its ITypedList, its element type, or the first item's type).
+    /// </summary>
+    internal class GridRowList : List<object>, IBindingList, ITypedList
+    {
+        readonly PropertyDescriptorCollection props;
+        public GridRowList(object source, List<object> snapshot)
+        {
+            if (source is ITypedList typed) { props = typed.GetItemProperties(null); return; }
+            Type itemType = null;
+            foreach (var t in source.GetType().GetInterfaces()) if (t.IsGenericType && t.GetGenericTypeDefinition() == typeof(IEnumerable<>)) { itemType = t.GetGenericArguments()[0]; break; }
+            if (itemType == null || itemType == typeof(object)) foreach (var o in snapshot ?? (IEnumerable)source) { if (o != null) itemType = o.GetType(); break; }
+            props = itemType != null ? TypeDescriptor.GetProperties(itemType) : new PropertyDescriptorCollection(new PropertyDescriptor[0]);
+        }
+        public void Reset(IEnumerable<object> items) { Clear(); AddRange(items); ListChanged?.Invoke(this, new ListChangedEventArgs(ListChangedType.Reset, -1)); }
+        public PropertyDescriptorCollection GetItemProperties(PropertyDescriptor[] listAccessors) => props;
+        public string GetListName(PropertyDescriptor[] listAccessors) => "";
+        public event ListChangedEventHandler ListChanged;
+        public bool AllowNew => false;
+        public bool AllowEdit => true;
+        public bool AllowRemove => false;
+        public bool SupportsChangeNotification => true;
+        public bool SupportsSearching => false;
+        public bool SupportsSorting => false;
+        public bool IsSorted => false;
+        public PropertyDescriptor SortProperty => null;
+        public ListSortDirection SortDirection => ListSortDirection.Ascending;
+        public object AddNew() => throw new NotSupportedException();
+        public void AddIndex(PropertyDescriptor property) { }
+        public void RemoveIndex(PropertyDescriptor property) { }
+        public void ApplySort(PropertyDescriptor property, ListSortDirection direction) => throw new NotSupportedException();
+        public int Find(PropertyDescriptor property, object key) => -1;
+        public void RemoveSort() { }
     }
 }
 

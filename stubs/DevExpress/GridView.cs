@@ -156,6 +156,8 @@ namespace DevExpress.XtraGrid.Views.Grid
     public class GridView : ColumnView
     {
         GridViewAppearances appearance;
+        /// <summary>The column that takes the width left over by the others.</summary>
+        public GridColumn AutoFillColumn { get; set; }
         public GridView() : this(null) { }
         public GridView(GridControl grid) : base(grid) { }
         protected override string ViewName => "GridView";

@@ -197,6 +197,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public virtual object GetFocusedRow() => null;
         protected virtual BaseViewAppearanceCollection CreateAppearances() => new BaseViewAppearanceCollection(this);
         public ToolTipController ToolTipController { get; set; }
+        public XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
         public bool IsLoading { get; private set; }
         public virtual bool IsEditing => false;
         public event EventHandler Click;
@@ -212,6 +213,7 @@ namespace DevExpress.XtraGrid.Views.Base
         protected internal virtual void RaiseClick(EventArgs e) => Click?.Invoke(this, e);
         protected internal virtual void RaiseDoubleClick(EventArgs e) => DoubleClick?.Invoke(this, e);
         protected internal virtual void RaiseKeyDown(KeyEventArgs e) => KeyDown?.Invoke(this, e);
+        protected internal virtual void RaiseKeyPress(KeyPressEventArgs e) => KeyPress?.Invoke(this, e);
         protected internal virtual void RaiseMouseDown(MouseEventArgs e) => MouseDown?.Invoke(this, e);
         protected internal virtual void RaiseMouseUp(MouseEventArgs e) => MouseUp?.Invoke(this, e);
         protected internal virtual void OnDataSourceChanged() => DataSourceChanged?.Invoke(this, EventArgs.Empty);
@@ -227,10 +229,10 @@ namespace DevExpress.XtraGrid.Views.Base
         public void Invalidate() => GridControl?.Invalidate();
         public void LayoutChanged() => GridControl?.RebuildColumns();
         public void Focus() => GridControl?.Focus();
-        public void SaveLayoutToStream(System.IO.Stream stream) { }
-        public void SaveLayoutToStream(System.IO.Stream stream, Utils.OptionsLayoutBase options) { }
-        public void RestoreLayoutFromStream(System.IO.Stream stream) { }
-        public void RestoreLayoutFromStream(System.IO.Stream stream, Utils.OptionsLayoutBase options) { }
+        public virtual void SaveLayoutToStream(System.IO.Stream stream) { }
+        public void SaveLayoutToStream(System.IO.Stream stream, Utils.OptionsLayoutBase options) => SaveLayoutToStream(stream);
+        public virtual void RestoreLayoutFromStream(System.IO.Stream stream) { }
+        public void RestoreLayoutFromStream(System.IO.Stream stream, Utils.OptionsLayoutBase options) => RestoreLayoutFromStream(stream);
         public void Print() { }
         public void ShowPrintDialog() { }
         public void ShowPrintPreviewDialog() { }
@@ -254,7 +256,64 @@ namespace DevExpress.XtraGrid.Views.Base
         public virtual ColumnViewOptionsSelection OptionsSelection { get; } = new ColumnViewOptionsSelection();
         public string ActiveFilterString { get; set; } = "";
         public ViewFilter ActiveFilter { get; } = new ViewFilter();
-        public string FindFilterText { get; set; } = "";
+        string findFilterText = "";
+        /// <summary>Find-panel text: a plain-list grid shows only rows whose visible columns' text holds it (any case).</summary>
+        public string FindFilterText
+        {
+            get => findFilterText;
+            set { value = value ?? ""; if (value == findFilterText) return; findFilterText = value; GridControl?.RefreshRows(); ColumnFilterChanged?.Invoke(this, EventArgs.Empty); }
+        }
+        /// <summary>The items that pass FindFilterText, ordered by SortInfo (stable; nulls first).</summary>
+        internal List<object> FilterAndSort(List<object> items)
+        {
+            var cols = VisibleColumns;
+            if (findFilterText.Length > 0)
+                items = items.FindAll(o => cols.Exists(c => (c.DisplayFormat.GetDisplayText(GetFieldValue(o, c.FieldName)) ?? "").IndexOf(findFilterText, StringComparison.CurrentCultureIgnoreCase) >= 0));
+            if (SortInfo.Count > 0)
+            {
+                var order = new Dictionary<object, int>(); for (int i = 0; i < items.Count; i++) order[items[i]] = i;
+                items = new List<object>(items);
+                items.Sort((a, b) =>
+                {
+                    foreach (var s in SortInfo)
+                    {
+                        int r = Comparer.Default.Compare(GetFieldValue(a, s.Column.FieldName), GetFieldValue(b, s.Column.FieldName));
+                        if (r != 0) return s.SortOrder == ColumnSortOrder.Descending ? -r : r;
+                    }
+                    return order[a].CompareTo(order[b]);
+                });
+            }
+            return items;
+        }
+        /// <summary>Writes the columns' visibility, order, width and sort order.</summary>
+        public override void SaveLayoutToStream(System.IO.Stream stream)
+        {
+            var x = new System.Xml.Linq.XElement("Layout");
+            foreach (GridColumn c in Columns)
+                x.Add(new System.Xml.Linq.XElement("Column", new System.Xml.Linq.XAttribute("Name", c.Name ?? ""), new System.Xml.Linq.XAttribute("FieldName", c.FieldName),
+                    new System.Xml.Linq.XAttribute("VisibleIndex", c.VisibleIndex), new System.Xml.Linq.XAttribute("Width", c.Width), new System.Xml.Linq.XAttribute("SortOrder", c.SortOrder)));
+            x.Save(stream);
+        }
+        /// <summary>Reads back what SaveLayoutToStream wrote, column by name (else field name).</summary>
+        public override void RestoreLayoutFromStream(System.IO.Stream stream)
+        {
+            var x = System.Xml.Linq.XElement.Load(stream);
+            BeginUpdate();
+            try
+            {
+                foreach (var e in x.Elements("Column"))
+                {
+                    string name = (string)e.Attribute("Name"), field = (string)e.Attribute("FieldName");
+                    GridColumn col = null;
+                    foreach (GridColumn c in Columns) if (name.Length > 0 ? c.Name == name : c.FieldName == field) { col = c; break; }
+                    if (col == null) continue;
+                    col.VisibleIndex = (int)e.Attribute("VisibleIndex");
+                    col.Width = (int)e.Attribute("Width");
+                    col.SortOrder = (ColumnSortOrder)Enum.Parse(typeof(ColumnSortOrder), (string)e.Attribute("SortOrder"));
+                }
+            }
+            finally { EndUpdate(); }
+        }
         public BaseEdit ActiveEditor { get; protected set; }
         public object DataSource => GridControl?.DataSource;
         internal BaseViewHandler Handler => handler ?? (handler = CreateHandlerCore());
@@ -292,9 +351,12 @@ namespace DevExpress.XtraGrid.Views.Base
         PropertyDescriptorCollection ItemProperties()
         {
             var ds = GridControl?.DataSource;
+            if (ds != null && GridControl.HasRowList) return GridControl.RowItemProperties;
             if (ds == null || GridControl.BindingContext == null) return null;
             try { return GridControl.BindingContext[ds, GridControl.DataMember ?? ""].GetItemProperties(); } catch (ArgumentException) { return null; }
         }
+        /// <summary>A check box column: a CheckEdit, or a bool field without an editor of its own.</summary>
+        internal bool IsCheckColumn(GridColumn c) => c.ColumnEdit is RepositoryItemCheckEdit || (c.ColumnEdit == null && c.UnboundType == UnboundColumnType.Bound && (GetColumnType(c) == typeof(bool) || GetColumnType(c) == typeof(bool?)));
         internal Type GetColumnType(GridColumn c) { var p = ItemProperties()?.Find(c.FieldName, false); return p?.PropertyType ?? typeof(object); }
         internal void OnColumnChanged() { if (!IsLoading) GridControl?.RebuildColumns(); }
         protected override void OnGridControlChanged() { handler = null; }
@@ -305,8 +367,8 @@ namespace DevExpress.XtraGrid.Views.Base
         public int DataRowCount => Rows.Count;
         public bool IsNewItemRow(int rowHandle) => rowHandle == GridControl.NewItemRowHandle || (RowAt(rowHandle)?.IsNewRow ?? false);
         public bool IsEmpty => RowCount == 0;
-        public int GetRowHandle(int listSourceIndex) => listSourceIndex;
-        public int GetDataSourceRowIndex(int rowHandle) => rowHandle;
+        public int GetRowHandle(int listSourceIndex) => GridControl != null && GridControl.HasRowList ? GridControl.RowOfSourceIndex(listSourceIndex) : listSourceIndex;
+        public int GetDataSourceRowIndex(int rowHandle) => GridControl != null && GridControl.HasRowList ? GridControl.SourceIndexOf(GetRow(rowHandle)) : rowHandle;
         public object GetRow(int rowHandle) => RowAt(rowHandle)?.DataBoundItem;
         public override object GetFocusedRow() => GetRow(FocusedRowHandle);
         public object FocusedRowObject => GetFocusedRow();
@@ -334,7 +396,7 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             if (column == null) return null;
             var row = GetRow(rowHandle);
-            if (column.UnboundType != UnboundColumnType.Bound)
+            if (IsUnbound(column, row))
             {
                 var e = new CustomColumnDataEventArgs(column, rowHandle, row, null, true);
                 CustomUnboundColumnData?.Invoke(this, e);
@@ -353,6 +415,10 @@ namespace DevExpress.XtraGrid.Views.Base
             return e.DisplayText;
         }
         public string GetRowCellDisplayText(int rowHandle, string fieldName) => GetRowCellDisplayText(rowHandle, Columns.ColumnByFieldName(fieldName));
+        /// <summary>Unbound: an UnboundType set and no field of that name in the row (a data field wins, as in the grid).</summary>
+        static bool IsUnbound(GridColumn column, object row) =>
+            column.UnboundType != UnboundColumnType.Bound &&
+            (row == null || string.IsNullOrEmpty(column.FieldName) || (row is System.Data.DataRowView drv ? !drv.Row.Table.Columns.Contains(column.FieldName) : TypeDescriptor.GetProperties(row).Find(column.FieldName, false) == null));
         internal static object GetFieldValue(object row, string fieldName)
         {
             if (row == null || string.IsNullOrEmpty(fieldName)) return null;
@@ -363,7 +429,7 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             var row = GetRow(rowHandle);
             if (row == null || column == null) return;
-            if (column.UnboundType != UnboundColumnType.Bound) { CustomUnboundColumnData?.Invoke(this, new CustomColumnDataEventArgs(column, rowHandle, row, value, false)); }
+            if (IsUnbound(column, row)) { CustomUnboundColumnData?.Invoke(this, new CustomColumnDataEventArgs(column, rowHandle, row, value, false)); }
             else if (row is System.Data.DataRowView drv) drv[column.FieldName] = value ?? DBNull.Value;
             else TypeDescriptor.GetProperties(row).Find(column.FieldName, false)?.SetValue(row, value);
             GridControl.InvalidateRow(rowHandle);
@@ -412,7 +478,8 @@ namespace DevExpress.XtraGrid.Views.Base
             var row = GetRow(rowHandle);
             var e = new Data.RowDeletingEventArgs(rowHandle, row); RowDeleting?.Invoke(this, e);
             if (e.Cancel) return;
-            if (GridControl?.DataSource != null && GridControl.BindingContext[GridControl.DataSource, GridControl.DataMember ?? ""] is CurrencyManager cm && cm.List is IList list && !list.IsReadOnly && !list.IsFixedSize) list.Remove(row);
+            if (GridControl != null && GridControl.HasRowList) { if (GridControl.DataSource is IList source && !source.IsReadOnly && !source.IsFixedSize) source.Remove(row); GridControl.RefreshRows(); }
+            else if (GridControl?.DataSource != null && GridControl.BindingContext[GridControl.DataSource, GridControl.DataMember ?? ""] is CurrencyManager cm && cm.List is IList list && !list.IsReadOnly && !list.IsFixedSize) list.Remove(row);
             else if (RowAt(rowHandle) != null && GridControl.DataSource == null) GridControl.Rows.RemoveAt(rowHandle);
             RowDeleted?.Invoke(this, new Data.RowDeletedEventArgs(rowHandle, rowHandle, row));
             RowCountChanged?.Invoke(this, EventArgs.Empty);
@@ -438,6 +505,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         internal void ApplySort()
         {
+            if (GridControl != null && GridControl.HasRowList) { GridControl.RefreshRows(); return; }
             if (GridControl == null || SortInfo.Count == 0) return;
             var s = SortInfo[SortInfo.Count - 1];
             GridControl.SortBy(GridControl.ColumnIndexOf(s.Column), s.SortOrder == ColumnSortOrder.Descending ? ListSortDirection.Descending : ListSortDirection.Ascending);
@@ -482,7 +550,7 @@ namespace DevExpress.XtraGrid.Views.Base
             var col = GridControl.GridColumnOf(e.ColumnIndex);
             if (col == null || e.RowIndex < 0) return;
             var value = GetRowCellValue(e.RowIndex, col);
-            var text = col.ColumnEdit is RepositoryItemCheckEdit ? null : col.ColumnEdit != null ? col.ColumnEdit.GetDisplayText(col.DisplayFormat, value) : col.DisplayFormat.GetDisplayText(value);
+            var text = IsCheckColumn(col) ? null : col.ColumnEdit != null ? col.ColumnEdit.GetDisplayText(col.DisplayFormat, value) : col.DisplayFormat.GetDisplayText(value);
             var de = new CustomColumnDisplayTextEventArgs(e.RowIndex, col, value) { DisplayText = text };
             RaiseCustomColumnDisplayText(de);
             if (text != null) { e.Value = de.DisplayText; e.FormattingApplied = true; }

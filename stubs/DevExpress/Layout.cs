@@ -63,7 +63,8 @@ namespace DevExpress.XtraLayout
         public string CustomizationFormText { get; set; }
         public Point Location { get => location; set { location = value; Changed(); } }
         public Size Size { get => size; set { size = value; Changed(); } }
-        public int Width { get => size.Width; set => Size = new Size(value, size.Height); }
+        /// <summary>A layout control's Root group without a size of its own spans the control (never less than its MinSize).</summary>
+        public int Width { get => size.Width == 0 && this is LayoutControlGroup g && g.owner != null ? Math.Max(g.owner.Width, MinSize.Width) : size.Width; set => Size = new Size(value, size.Height); }
         public int Height { get => size.Height; set => Size = new Size(size.Width, value); }
         public int X { get => location.X; set => Location = new Point(value, location.Y); }
         public int Y { get => location.Y; set => Location = new Point(location.X, value); }
@@ -76,7 +77,10 @@ namespace DevExpress.XtraLayout
         public int TextToControlDistance { get; set; } = 5;
         public Utils.Padding Padding { get; set; } = new Utils.Padding(2);
         public Utils.Padding Spacing { get; set; }
-        public Size MinSize { get; set; }
+        Size minSize;
+        /// <summary>As set; a group's, when not set, is what its items need as the LayoutControl places them.</summary>
+        public Size MinSize { get => minSize.IsEmpty ? DefaultMinSize : minSize; set => minSize = value; }
+        internal virtual Size DefaultMinSize => Size.Empty;
         public Size MaxSize { get; set; }
         public SizeConstraintsType SizeConstraintsType { get; set; }
         public bool AllowHotTrack { get; set; }
@@ -154,6 +158,30 @@ namespace DevExpress.XtraLayout
     {
         public LayoutItemCollection Items { get; protected set; }
         public override bool IsGroup => true;
+        /// <summary>Items with a size: their extent; items without: stacked at the heights LayoutControl gives them, captions beside.</summary>
+        internal override Size DefaultMinSize
+        {
+            get
+            {
+                var font = Owner?.Font ?? Control.DefaultFont;
+                int captionW = 0, w = 0, h = 0, flowH = 0;
+                foreach (var i in Items)
+                    if (i is LayoutControlItem ci && ci.TextVisible && !string.IsNullOrEmpty(ci.Text) && ci.TextLocation != Locations.Top)
+                        captionW = Math.Max(captionW, Math.Max(ci.TextSize.Width, TextRenderer.MeasureText(ci.Text, font).Width));
+                foreach (var i in Items)
+                {
+                    if (!i.Visible) continue;
+                    if (!i.Size.IsEmpty) { w = Math.Max(w, i.Location.X + i.Size.Width); h = Math.Max(h, i.Location.Y + i.Size.Height); continue; }
+                    var ctl = (i as LayoutControlItem)?.Control;
+                    bool caption = i.TextVisible && !string.IsNullOrEmpty(i.Text) && ctl != null;
+                    int cw = ctl != null ? Math.Max(ctl.Width, ctl.MinimumSize.Width) : 0;
+                    if (caption && i.TextLocation != Locations.Top) cw += captionW + i.TextToControlDistance;
+                    w = Math.Max(w, cw + i.Padding.Width);
+                    flowH += ctl != null ? Math.Max(ctl.Height, 20) + 4 : 24;
+                }
+                return new Size(w + Padding.Width, Math.Max(h, flowH) + Padding.Height);
+            }
+        }
     }
 
     /// <summary>A group of items; its Items keep the positions given to them.</summary>
@@ -184,13 +212,31 @@ namespace DevExpress.XtraLayout
 
     public class TabbedControlGroup : LayoutControlGroup
     {
-        public TabbedGroupPages TabPages { get; } = new TabbedGroupPages();
-        public LayoutControlGroup SelectedTabPage { get; set; }
+        public TabbedControlGroup() { TabPages = new TabbedGroupPages(this); }
+        public TabbedGroupPages TabPages { get; }
+        LayoutControlGroup selectedTabPage;
+        /// <summary>Only this page's items are shown; a change lays the control out again and, once the
+        /// designer code has run, raises SelectedPageChanged.</summary>
+        public LayoutControlGroup SelectedTabPage
+        {
+            get => selectedTabPage;
+            set
+            {
+                if (selectedTabPage == value) return;
+                var prev = selectedTabPage;
+                selectedTabPage = value;
+                Changed();
+                if (Owner != null && !Owner.Initializing) SelectedPageChanged?.Invoke(this, new LayoutTabPageChangedEventArgs(prev, value));
+            }
+        }
         public event LayoutTabPageChangedEventHandler SelectedPageChanged;
     }
+    /// <summary>The pages are the group's items too, laid out on one another; only the selected one is shown.</summary>
     public class TabbedGroupPages : List<LayoutControlGroup>
     {
-        public void AddRange(BaseLayoutItem[] pages) { foreach (var p in pages) if (p is LayoutControlGroup g) Add(g); }
+        readonly TabbedControlGroup owner;
+        internal TabbedGroupPages(TabbedControlGroup owner) { this.owner = owner; }
+        public void AddRange(BaseLayoutItem[] pages) { foreach (var p in pages) if (p is LayoutControlGroup g) { Add(g); owner.Items.Add(g); } }
     }
     public class LayoutTabPageChangedEventArgs : EventArgs
     {
@@ -242,6 +288,7 @@ namespace DevExpress.XtraLayout
             foreach (var i in g.Items) { l.Add(i); if (i is LayoutControlGroup sub) l.AddRange(AllItems(sub)); }
             return l;
         }
+        internal bool Initializing => lockCount > 0;
         internal void RequestLayout() { if (lockCount == 0 && IsHandleCreated) DoLayout(); }
         /// <summary>Designed size: the Root group's size, or the extent of its items, plus its padding.</summary>
         public override Size GetPreferredSize(Size proposedSize)
@@ -261,9 +308,11 @@ namespace DevExpress.XtraLayout
         protected override void OnLayout(LayoutEventArgs levent) { base.OnLayout(levent); if (lockCount == 0) DoLayout(); }
         protected override void OnSizeChanged(EventArgs e) { base.OnSizeChanged(e); RequestLayout(); }
 
+        protected override void OnParentChanged(EventArgs e) { base.OnParentChanged(e); if (lockCount == 0) DoLayout(); }
+        /// <summary>Lays the items out once the control is placed somewhere (a control not yet added keeps its items' sizes).</summary>
         void DoLayout()
         {
-            if (root == null) return;
+            if (root == null || Parent == null) return;
             SuspendLayout();
             try
             {
@@ -282,12 +331,17 @@ namespace DevExpress.XtraLayout
         {
             double sx = designWidth > 0 ? (double)area.Width / designWidth : 1.0;
             int flowY = 0;
+            // items without a size stack under each other; the last of them takes the height left (a single one fills the group)
+            // unless its control has a maximum height
+            BaseLayoutItem lastFlowed = null;
+            foreach (var item in group.Items) { if (!item.Size.IsEmpty) { lastFlowed = null; break; } if (item.Visible) lastFlowed = item; }
             foreach (var item in group.Items)
             {
                 Rectangle r;
                 if (item.Size.IsEmpty)
                 {
                     int h = item is LayoutControlItem ci0 && ci0.Control != null ? Math.Max(ci0.Control.Height, 20) + 4 : 24;
+                    if (item == lastFlowed && !(item is LayoutControlItem ci1 && ci1.Control != null && ci1.Control.MaximumSize.Height > 0)) h = Math.Max(h, area.Height - flowY);
                     r = new Rectangle(area.X, area.Y + flowY, area.Width, h);
                 }
                 else

@@ -12,6 +12,24 @@ using DevExpress.XtraEditors.Mask;
 
 namespace DevExpress.XtraEditors.Repository
 {
+    /// <summary>The text an enum member is shown by: its [Display(Name)], else its [Description], else its name.</summary>
+    internal static class EnumDisplayText
+    {
+        public static string Get(Type enumType, object value)
+        {
+            var name = Enum.GetName(enumType, value);
+            var field = name == null ? null : enumType.GetField(name);
+            if (field == null) return Convert.ToString(value);
+            foreach (var a in field.GetCustomAttributes(false))
+            {
+                var t = a.GetType();
+                if (t.Name == "DisplayAttribute" && t.GetMethod("GetName")?.Invoke(a, null) is string display && display.Length > 0) return display;
+            }
+            foreach (var a in field.GetCustomAttributes(typeof(DescriptionAttribute), false)) if (((DescriptionAttribute)a).Description.Length > 0) return ((DescriptionAttribute)a).Description;
+            return name;
+        }
+    }
+
     /// <summary>Settings and events of an editor; an editor owns one (BaseEdit.Properties), a grid column may share one.</summary>
     public class RepositoryItem : Component, ISupportInitialize
     {
@@ -279,11 +297,11 @@ namespace DevExpress.XtraEditors.Repository
         public object SmallImages { get; set; }
         public HorzAlignment GlyphAlignment { get; set; }
         public DefaultBoolean ShowToolTipForTrimmedText { get; set; }
-        /// <summary>One item per enum member, described by its name.</summary>
+        /// <summary>One item per enum member, described by its display name ([Display(Name)], [Description], else its name).</summary>
         public void AddEnum(Type enumType) => AddEnum(enumType, false);
         public void AddEnum(Type enumType, bool addEnumeratorIntegerValues)
         {
-            foreach (var v in Enum.GetValues(enumType)) Items.Add(new ImageComboBoxItem(Enum.GetName(enumType, v), addEnumeratorIntegerValues ? Convert.ToInt32(v) : v, -1));
+            foreach (var v in Enum.GetValues(enumType)) Items.Add(new ImageComboBoxItem(EnumDisplayText.Get(enumType, v), addEnumeratorIntegerValues ? Convert.ToInt32(v) : v, -1));
         }
         public void AddEnum<T>() => AddEnum(typeof(T));
         protected override string GetFormattedDisplayText(FormatInfo format, object editValue)
@@ -416,9 +434,14 @@ namespace DevExpress.XtraEditors.Repository
         public string DisplayMember { get; set; } = "";
         public string ValueMember { get; set; } = "";
         public bool ShowHeader { get; set; } = true;
-        /// <summary>Display text of a value: DisplayMember of the DataSource row whose ValueMember equals it.</summary>
+        /// <summary>
+        /// Display text of a value: DisplayMember of the DataSource row whose ValueMember equals it; with no ValueMember
+        /// the value is the row itself.
+        /// </summary>
         public object GetDisplayValueByKeyValue(object keyValue)
         {
+            if (string.IsNullOrEmpty(ValueMember) && keyValue != null && !string.IsNullOrEmpty(DisplayMember))
+                return TypeDescriptor.GetProperties(keyValue)[DisplayMember]?.GetValue(keyValue);
             if (DataSource is IEnumerable list && !string.IsNullOrEmpty(ValueMember))
                 foreach (var row in list)
                 {
@@ -443,6 +466,8 @@ namespace DevExpress.XtraEditors.Repository
     {
         public override string EditorTypeName => "LookUpEdit";
         public LookUpColumnInfoCollection Columns { get; } = new LookUpColumnInfoCollection();
+        public AppearanceObject AppearanceDropDown { get; } = new AppearanceObject();
+        public AppearanceObject AppearanceDropDownHeader { get; } = new AppearanceObject();
     }
     public class RepositoryItemGridLookUpEditBase : RepositoryItemLookUpEditBase { public XtraGrid.Views.Grid.GridView View { get; set; } }
 
@@ -542,8 +567,9 @@ namespace DevExpress.XtraEditors.Controls
     }
     public class EditorButtonImageOptions : ImageOptionsBase { }
 
-    public class EditorButtonCollection : CollectionBase
+    public class EditorButtonCollection : CollectionBase, IEnumerable<EditorButton>
     {
+        IEnumerator<EditorButton> IEnumerable<EditorButton>.GetEnumerator() { foreach (EditorButton b in List) yield return b; }
         public event EventHandler CollectionChanged;
         public EditorButton this[int index] => (EditorButton)List[index];
         public int Add(EditorButton button) => List.Add(button);
@@ -594,8 +620,9 @@ namespace DevExpress.XtraEditors.Controls
     }
 
     /// <summary>Typed view over the combo's items.</summary>
-    public class ImageComboBoxItemCollection : IEnumerable
+    public class ImageComboBoxItemCollection : IEnumerable<ImageComboBoxItem>
     {
+        IEnumerator<ImageComboBoxItem> IEnumerable<ImageComboBoxItem>.GetEnumerator() { foreach (ImageComboBoxItem i in items) yield return i; }
         readonly ComboBoxItemCollection items;
         internal ImageComboBoxItemCollection(ComboBoxItemCollection items) { this.items = items; }
         public int Count => items.Count;
@@ -607,7 +634,7 @@ namespace DevExpress.XtraEditors.Controls
         public void BeginUpdate() => items.BeginUpdate();
         public void EndUpdate() => items.EndUpdate();
         public ImageComboBoxItem GetItem(object value) { foreach (ImageComboBoxItem i in items) if (Equals(i.Value, value)) return i; return null; }
-        public void AddEnum(Type enumType) { foreach (var v in Enum.GetValues(enumType)) Add(new ImageComboBoxItem(Enum.GetName(enumType, v), v)); }
+        public void AddEnum(Type enumType) { foreach (var v in Enum.GetValues(enumType)) Add(new ImageComboBoxItem(Repository.EnumDisplayText.Get(enumType, v), v)); }
         public IEnumerator GetEnumerator() => items.GetEnumerator();
     }
 
@@ -625,16 +652,17 @@ namespace DevExpress.XtraEditors.Controls
         public object Tag { get; set; }
     }
 
-    public class RadioGroupItemCollection : CollectionBase
+    public class RadioGroupItemCollection : CollectionBase, IEnumerable<RadioGroupItem>
     {
+        IEnumerator<RadioGroupItem> IEnumerable<RadioGroupItem>.GetEnumerator() { foreach (RadioGroupItem i in List) yield return i; }
         public event EventHandler CollectionChanged;
         public RadioGroupItem this[int index] => (RadioGroupItem)List[index];
         public int Add(RadioGroupItem item) => List.Add(item);
         public void AddRange(RadioGroupItem[] items) { foreach (var i in items) List.Add(i); }
         public void Remove(RadioGroupItem item) => List.Remove(item);
         public int GetItemIndexByValue(object value) { for (int i = 0; i < Count; i++) if (Equals(this[i].Value, value)) return i; return -1; }
-        /// <summary>One item per enum member, described by its name.</summary>
-        public void AddEnum(Type enumType) { foreach (var v in Enum.GetValues(enumType)) Add(new RadioGroupItem(v, Enum.GetName(enumType, v))); }
+        /// <summary>One item per enum member, described by its display name ([Display(Name)], [Description], else its name).</summary>
+        public void AddEnum(Type enumType) { foreach (var v in Enum.GetValues(enumType)) Add(new RadioGroupItem(v, Repository.EnumDisplayText.Get(enumType, v))); }
         public void AddEnum<T>() => AddEnum(typeof(T));
         protected override void OnInsertComplete(int index, object value) => CollectionChanged?.Invoke(this, EventArgs.Empty);
         protected override void OnRemoveComplete(int index, object value) => CollectionChanged?.Invoke(this, EventArgs.Empty);

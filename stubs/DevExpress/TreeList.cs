@@ -120,7 +120,8 @@ namespace DevExpress.XtraTreeList
         public TreeListNode FocusedNode
         {
             get => focused;
-            set { if (value?.View != null) SelectedNode = value.View; else { SelectedNode = null; SetFocused(null); } }
+            // the TreeView raises AfterSelect only once it has a window (not while hidden): focus follows the set value anyway
+            set { if (value?.View != null) { SelectedNode = value.View; if (focused != value) SetFocused(value); } else { SelectedNode = null; SetFocused(null); } }
         }
         void SetFocused(TreeListNode n) { var old = focused; focused = n; if (old != n) { FocusedNodeChanged?.Invoke(this, new FocusedNodeChangedEventArgs(old, n)); SelectionChanged?.Invoke(this, EventArgs.Empty); } }
         protected override void OnAfterSelect(TreeViewEventArgs e) { base.OnAfterSelect(e); SetFocused(e.Node != null && map.TryGetValue(e.Node, out var n) ? n : null); }

@@ -150,7 +150,9 @@ namespace DevExpress.Utils
         public ImageCollection(IContainer container) { container?.Add(this); }
         public ImageCollectionImages Images { get; } = new ImageCollectionImages();
         public Size ImageSize { get; set; } = new Size(16, 16);
-        public ImageCollectionStreamer ImageStream { get; set; }
+        ImageCollectionStreamer imageStream;
+        /// <summary>Images a designer file streams in (a form's resources): added to Images.</summary>
+        public ImageCollectionStreamer ImageStream { get => imageStream; set { imageStream = value; if (value != null) foreach (var i in value.Images) Images.Add(i); } }
         public void AddImage(Image image) => Images.Add(image);
         public void AddImage(Image image, string key) => Images.Add(image, key);
         public static Image GetImageListImage(object images, int index)
@@ -182,7 +184,13 @@ namespace DevExpress.Utils
         IEnumerator IEnumerable.GetEnumerator() => list.GetEnumerator();
     }
 
-    public class ImageCollectionStreamer { public ImageCollectionStreamer(IComponent owner) { } }
+    public class ImageCollectionStreamer
+    {
+        public ImageCollectionStreamer(IComponent owner) { }
+        /// <summary>From a resource stream: one image (PNG/BMP).</summary>
+        public ImageCollectionStreamer(System.IO.Stream stream) { using (var image = Image.FromStream(stream)) Images.Add(new Bitmap(image)); }
+        internal List<Image> Images { get; } = new List<Image>();
+    }
 
     /// <summary>Keyed list of SVG images.</summary>
     public class SvgImageCollection : Component, IEnumerable<Svg.SvgImage>, ISupportInitialize
@@ -199,6 +207,12 @@ namespace DevExpress.Utils
         public void Add(string key, Svg.SvgImage image) { keys.Add(key); list.Add(image); }
         public void Add(Svg.SvgImage image) => Add("", image);
         public void Add(string key, string resourceUri) { keys.Add(key); list.Add(null); }
+        /// <summary>The image stored under resourceName in the resources named after resourceType.</summary>
+        public void Add(string key, string resourceName, Type resourceType)
+        {
+            var o = new System.Resources.ResourceManager(resourceType).GetObject(resourceName);
+            Add(key, o as Svg.SvgImage ?? (o is byte[] b ? new Svg.SvgImage(new System.IO.MemoryStream(b)) : null));
+        }
         public bool ContainsKey(string key) => keys.Contains(key);
         public Image GetImage(int index) => index >= 0 && index < list.Count ? list[index]?.Render(null) : null;
         public IEnumerator<Svg.SvgImage> GetEnumerator() => list.GetEnumerator();

@@ -19,6 +19,7 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.LookAndFeel;
 using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
+using Padding = System.Windows.Forms.Padding;
 using System.Text.RegularExpressions;
 using Priledor.Lorlenor.Cmn.Common;
 using Priledor.Lorlenor.Cmn.Common.Bl;
@@ -519,7 +520,7 @@ namespace Priledor.Lorlenor.Cmn.UI
                     Caption = "Выбор товаров",
                     Buttons = new[] { DialogResult.OK, DialogResult.Cancel }
                 };
-                if (XtraDialog.Show(dialogArgs) == DialogResult.OK)
+                if (DevExpress.XtraEditors.XtraDialog.Show(dialogArgs) == DialogResult.OK)
                 {
                     editor.Text = goods.Where(cargo => cargo.IsSelected).Select(cargo => cargo.CargoNum.GetValueOrDefault()).ToArray().ToRangeString();
                 }
@@ -740,7 +741,7 @@ namespace Priledor.Lorlenor.Cmn.UI
 
         #region Layout items
 
-        public static IEnumerable<BaseLayoutItem> EnumerateLayoutItems(LayoutControl layoutControl)
+        public static IEnumerable<BaseLayoutItem> EnumerateLayoutItems(this LayoutControl layoutControl)
         {
             // The HashSet stops an item reached through more than one path from being yielded
             // twice. Nested groups are flattened, so the groups themselves are never returned.

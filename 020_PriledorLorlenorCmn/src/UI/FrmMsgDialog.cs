@@ -203,8 +203,8 @@ namespace Priledor.Lorlenor.Cmn.UI
       }
 
       // Empty header or epilog text collapses its layout row, so the grid takes the space.
-      lciHeader.Visibility = !string.IsNullOrEmpty(lbHeader.Text).ConvertBoolToLayoutVisibility();
-      lciEpilog.Visibility = !string.IsNullOrEmpty(lbEpilog.Text).ConvertBoolToLayoutVisibility();
+      lciHeader.Visibility = (!string.IsNullOrEmpty(lbHeader.Text)).ConvertBoolToLayoutVisibility();
+      lciEpilog.Visibility = (!string.IsNullOrEmpty(lbEpilog.Text)).ConvertBoolToLayoutVisibility();
     }
 
     private void ConfigureYesNoDialogButtons(bool withOk)

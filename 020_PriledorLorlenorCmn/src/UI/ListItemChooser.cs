@@ -11,8 +11,6 @@ using DevExpress.XtraLayout;
 using System.Drawing;
 using System.Linq;
 using Priledor.Lorlenor.Cmn.UI.Grid;
-using Priledor.Flc.Core.App;
-using Priledor.Flc.Core.Extensions;
 
 namespace Priledor.Lorlenor.Cmn.UI {
     public abstract class ListItemChooser<T> {

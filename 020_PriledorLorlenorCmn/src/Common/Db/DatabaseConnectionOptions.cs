@@ -661,7 +661,7 @@ namespace Priledor.Lorlenor.Cmn.Common.Db
             var regkey = doc.XPathSelectElement($"/ConfigParams/Param[@Id='{key}']/RegKey").Value;
             // A missing registry key or value makes GetValue return null, and ToString then
             // throws, so every configured parameter must exist in the registry.
-            return Registry.GetValue(keyBase + section, regkey, null).ToString();
+            return Microsoft.Win32.Registry.GetValue(keyBase + section, regkey, null).ToString();
         }
 
         /// <summary>

@@ -23,7 +23,9 @@ namespace Priledor.Lorlenor.Cmn.Online.FtsPersonalCabinet
         None = 0,
         LoginPassword = 1,
         SignMonitorProfile = 2,
-        SignLocal = 3
+        SignLocal = 3,
+        FtsLogin = SignMonitorProfile,
+        FtsLoginWithoutCert = SignLocal
     }
 
     /// <summary>
@@ -42,7 +44,9 @@ namespace Priledor.Lorlenor.Cmn.Online.FtsPersonalCabinet
         ArrivalInfoAir = 6,
         DeclHeaders = 7,
         SetActiveOrganization = 8,
-        McdInfo = 9
+        McdInfo = 9,
+        GoodsInfo = 10,
+        CarriageInfo = 11
     }
 
     /// <summary>

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.TextEdit;
+using static DevExpress.XtraEditors.TextEdit;
 
 namespace Priledor.Lorlenor.Cmn.UI.Editors
 {

@@ -7,6 +7,7 @@ using System.Diagnostics;
 using System.IO;
 using Priledor.Flc.Core.Common;
 using Priledor.Lorlenor.Cmn.Common;
+using Constants = Priledor.Lorlenor.Cmn.Common.Constants;
 using Priledor.Lorlenor.Cmn.Registry;
 using DevExpress.Accessibility;
 using DevExpress.Utils;

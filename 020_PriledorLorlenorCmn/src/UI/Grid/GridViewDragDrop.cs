@@ -57,8 +57,8 @@ namespace Priledor.Lorlenor.Cmn.UI.Grid
         {
             if (_draggingStarted)
             {
-                if (Math.Abs(e.X - _draggingStartPoint.X) > _draggingOffset ||
-                    Math.Abs(e.Y - _draggingStartPoint.Y) > _draggingOffset)
+                if (System.Math.Abs(e.X - _draggingStartPoint.X) > _draggingOffset ||
+                    System.Math.Abs(e.Y - _draggingStartPoint.Y) > _draggingOffset)
                 {
                     // Cleared before DoDragDrop because that call blocks until the drop ends, so
                     // later moves must not start a second drag.

@@ -6,7 +6,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using Priledor.Lorlenor.Cmn.UI.Grid.SpecialRowSorting;
 using Priledor.Lorlenor.Cmn.UI.Grid.Utils;
-using Priledor.Lorlenor.Cmn.UI.Saver.SaveExt.PriledorFilterExt;
 
 namespace Priledor.Lorlenor.Cmn.UI.Grid
 {

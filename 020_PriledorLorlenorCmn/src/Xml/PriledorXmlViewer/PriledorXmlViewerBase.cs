@@ -464,7 +464,7 @@ namespace Priledor.Lorlenor.Cmn.Xml.PriledorXmlViewer
                 // Заменяем последний элемент на элемент прокси, если не все загружены.
                 // Элемент имеет тот же родительский элемент, чтобы встроиться в дерево,
                 // однако визуально верхний и нижний дочерние элементы родительского узла будут одинаковы.
-                element1 = new XmlElementInfoExtended("...", $"Отображены первые {DocElementsPartSize - 1} элементов", element1.Parent);
+                element1 = new XmlElementInfoExtended("...", $"Отображены первые {DocElementsPartSize - 1} элементов", (XmlElementInfoExtended)element1.Parent);
                 element1.SetAsValid();
                 result.Add(element1);
             }

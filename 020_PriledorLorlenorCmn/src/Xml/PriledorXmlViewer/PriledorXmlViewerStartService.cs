@@ -70,7 +70,7 @@ namespace Priledor.Lorlenor.Cmn.Xml.PriledorXmlViewer
             ProcNonModalInfo = new Dictionary<int, PriledorXmlViewerOptions>();
 
             DefaultDirectoryPath = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
-            XsltDirectory = Path.Combine (Path.GetDirectoryName(assemblyDirectory), "CUSTOMS\\XSLT");
+            XsltDirectory = Path.Combine (Path.GetDirectoryName(assemblyDirectory), "CUSTOMS", "XSLT");
         }
 
         public static bool OpenViewer(PriledorXmlViewerOptions options, ILorlenorLogger logger=null)

@@ -20,6 +20,11 @@ namespace Priledor.Lorlenor.Cmn.Xml.PriledorXmlViewer
         /// <summary>
         /// Окно ввода документа при проверке документов осуществляется с помощью этого окна.
         /// </summary>
-        DisplayWithQuestionDialog
+        DisplayWithQuestionDialog,
+
+        /// <summary>
+        /// Не проверять структуру: просмотрщик открывается сразу.
+        /// </summary>
+        DisplaySilentlyValid
     }
 }

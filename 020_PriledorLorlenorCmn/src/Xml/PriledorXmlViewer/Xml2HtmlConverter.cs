@@ -157,7 +157,7 @@ namespace Priledor.Lorlenor.Cmn.Xml.PriledorXmlViewer
           settings.FmtVersion = XmlElementInfoDoc.ExtractNamespaceFmtVersion(documentName, documentElement.Name.NamespaceName);
         }
 
-        var documentModeId = documentElement.ExtractDocumentModeId();
+        var documentModeId = XmlElementInfoDoc.ExtractDocumentModeId(documentElement);
 
         #region Загрузка шаблонов из основного каталога
         var versionedRoot = Path.Combine(settings.XsltDirectory, settings.FmtVersion.ToString(3));
@@ -400,7 +400,7 @@ namespace Priledor.Lorlenor.Cmn.Xml.PriledorXmlViewer
           // deleted at the end, so output must be moved out first.
           regPathData = Path.Combine(Path.GetTempPath(), "PRILEDOR_DCL\\Xml2HtmlConverter");
           var documents = new List<XmlElementInfoExtended>();
-          var rootDocInfo = XmlUtils.CollectDocInfo(XDocument.Load(xmlFile), resolver: new XmlDocDescResolver());
+          var rootDocInfo = Priledor.Flc.Core.Xml.XmlUtils.CollectDocInfo(XDocument.Load(xmlFile), descriptionResolver: new XmlDocDescResolver());
           if (rootDocInfo is XmlContainerDocInfo)
           {
             foreach (var doc in ((XmlContainerDocInfo)rootDocInfo).Docs)

@@ -11,7 +11,6 @@ using DevExpress.XtraEditors;
 using Priledor.Lorlenor.Cmn.Common;
 using static Priledor.Lorlenor.Cmn.Common.Constants.Templates;
 using Priledor.Lorlenor.Cmn.Common.RecordTemplates;
-using Priledor.Lorlenor.Cmn.Resources;
 
 
 namespace Priledor.Lorlenor.Cmn.UI.Forms.Controls
@@ -340,7 +339,7 @@ namespace Priledor.Lorlenor.Cmn.UI.Forms.Controls
             buttonImageOptions1.SvgImageSize = new System.Drawing.Size(16, 16);
             toolTipItem2.Appearance.Font = new System.Drawing.Font("Tahoma", 9.75F);
             toolTipItem2.Appearance.Options.UseFont = true;
-            toolTipItem2.ImageOptions.SvgImage = global::Priledor.Lorlenor.Cmn.Resources.CommonResources.about;
+            toolTipItem2.ImageOptions.SvgImage = global::Priledor.Lorlenor.Cmn.CommonResources.about;
             toolTipItem2.ImageOptions.SvgImageSize = new System.Drawing.Size(16, 16);
             toolTipItem2.Text = "Открыть окно шаблонов";
             superToolTip2.Items.Add(toolTipItem2);

@@ -15,7 +15,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Priledor.Lorlenor.Cmn.UI.Grid;
-using Priledor.Lorlenor.Cmn.UI.Editors.ListBoxControl;
 // ReSharper disable IdentifierTypo
 // ReSharper disable StringLiteralTypo
 
@@ -89,7 +88,7 @@ namespace Priledor.Lorlenor.Cmn.UI.Forms.Db
 				throw new ArgumentNullException(nameof(presenter));
 			}
 			InitializeComponent();
-			riSqlDirSelector.RegKey = System.IO.Path.Combine(Constants.RegistryAppDcl, "MAIN\\DB_Selector\\SqlFolders");
+			riSqlDirSelector.RegKey = Constants.RegistryAppDcl + "MAIN\\DB_Selector\\SqlFolders";
 			_presenter = presenter;
 			// Each database kind maps to its own view over the one shared list; every view filters
 			// rows by its Type value, and the keys also fill the radio group.
@@ -204,7 +203,7 @@ namespace Priledor.Lorlenor.Cmn.UI.Forms.Db
 					string Filter = _presenter.SelectedTypeDb == DbTypeParam.Access ? "Microsoft Office Access (*.mdb)|*.mdb" : "Все файлы|*.*";
 					// The current cell value, if any, is passed so the dialog opens at the
 					// existing path.
-					var result = DxUtils.ShowOpenFileDialog(this, Filter, string.Empty, mainView.GetFocusedValue()?.ToString());
+					var result = DxUtils.ShowOpenFileDialog(this, Filter, string.Empty, mainView.GetFocusedValue()?.ToString(), false, true, true);
 					if (result.IsSuccess)
 					{
 						// The value is written only on success, so cancelling the file dialog

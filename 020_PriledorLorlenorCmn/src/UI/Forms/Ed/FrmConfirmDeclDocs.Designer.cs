@@ -495,7 +495,7 @@ namespace Priledor.Lorlenor.Cmn.UI.Forms.Ed
       // svgImageCollection
       // 
       this.svgImageCollection.Add("bo_document", "image://svgimages/business objects/bo_document.svg");
-      this.svgImageCollection.Add("inspection", "inspection", typeof(Priledor.Lorlenor.Cmn.UI.Forms.CommonResources));
+      this.svgImageCollection.Add("inspection", "inspection", typeof(Priledor.Lorlenor.Cmn.CommonResources));
       // 
       // FrmConfirmDeclDocs
       // 

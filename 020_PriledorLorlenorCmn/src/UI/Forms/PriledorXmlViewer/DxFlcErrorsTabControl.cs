@@ -59,7 +59,7 @@ namespace Priledor.Lorlenor.Cmn.UI.Forms.PriledorXmlViewer {
             dxFlcErrorsViewerControl.DisplayMode = mode;
             // The header bar shows only where the error list is displayed; later visibility
             // setters may turn it back on.
-            barHeader.Visible = mode == PriledorFrmFlcErrorsDisplayMode.ErrorList || mode == PriledorFrmFlcErrorsDisplayMode.Both;
+            barHeader.Visible = mode == PriledorFrmFlcErrorsDisplayMode.Logic || mode == PriledorFrmFlcErrorsDisplayMode.Both;
         }
 
         public void SetBarHeaderVisible(bool visible)
@@ -219,7 +219,7 @@ namespace Priledor.Lorlenor.Cmn.UI.Forms.PriledorXmlViewer {
                 visible = true;
                 foreach (ValidatorResultSeverity severityType in _severitiesTypes)
                 {
-                    if (severityType == ValidatorResultSeverity.Unknown) continue;
+                    if (severityType == ValidatorResultSeverity.None) continue;
 
                     // Created checked, so at first every severity passes the filter.
                     BarCheckItem chk = new BarCheckItem(barManager, true)

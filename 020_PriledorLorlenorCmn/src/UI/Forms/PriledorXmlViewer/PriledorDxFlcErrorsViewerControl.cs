@@ -183,7 +183,7 @@ namespace Priledor.Lorlenor.Cmn.UI.Forms.PriledorXmlViewer
             // pane hidden.
             switch (_displayMode)
             {
-                case PriledorFrmFlcErrorsDisplayMode.Xsd:
+                case PriledorFrmFlcErrorsDisplayMode.Format:
                     doShowErrors = true;
                     isXsdVisible = true;
                     break;
@@ -454,7 +454,7 @@ namespace Priledor.Lorlenor.Cmn.UI.Forms.PriledorXmlViewer
                     // type's description when the element has none.
                     if (e.Column == colColumnNumber && e.Value == null)
                     {
-                        if (item.ControlType != PriledorControlType.Xsd)
+                        if (item.ControlType != PriledorControlType.Format)
                         {
                             return;
                         }
@@ -465,7 +465,7 @@ namespace Priledor.Lorlenor.Cmn.UI.Forms.PriledorXmlViewer
                         }
                         else
                         {
-                            if (item.ControlType == PriledorControlType.Xsd)
+                            if (item.ControlType == PriledorControlType.Format)
                             {
                                 e.DisplayText = "Форматный контроль: " + e.DisplayText;
                                 
@@ -541,7 +541,7 @@ namespace Priledor.Lorlenor.Cmn.UI.Forms.PriledorXmlViewer
         {
             // Xsd mode and group rows are never coloured by severity. No colouring happens until a
             // colour set exists.
-            if (_customColors == null || _displayMode == PriledorFrmFlcErrorsDisplayMode.Xsd || e.RowHandle < 0)
+            if (_customColors == null || _displayMode == PriledorFrmFlcErrorsDisplayMode.Format || e.RowHandle < 0)
             {
                 return;
             }

@@ -14,7 +14,6 @@ using Priledor.Lorlenor.Cmn.Common.Collections;
 using Priledor.Lorlenor.Cmn.Extensions;
 using Priledor.Lorlenor.Cmn.UI.Grid;
 using Priledor.Lorlenor.Cmn.UI.Grid.Utils;
-using Priledor.Lorlenor.Cmn.UI.Schema;
 using Priledor.Lorlenor.Cmn.Xml.PriledorXmlViewer;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraGrid.Columns;

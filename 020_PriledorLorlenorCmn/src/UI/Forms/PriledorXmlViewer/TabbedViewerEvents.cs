@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Xml.Linq;
 using Priledor.Flc.Core.Schema.XmlElements;
-using Priledor.Lorlenor.Cmn.Infrastructure.Constants;
 using DevExpress.XtraTreeList.Nodes;
 
 namespace Priledor.Lorlenor.Cmn.UI.Forms.PriledorXmlViewer {

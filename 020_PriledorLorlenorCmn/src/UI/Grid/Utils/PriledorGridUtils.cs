@@ -415,7 +415,7 @@ namespace Priledor.Lorlenor.Cmn.UI.Grid.Utils
                 // The threshold is 0.001 (mantissa 1, scale 3). Smaller values, including every
                 // negative, keep 6 decimals and the rest keep 3, with midpoints rounded away from
                 // zero. For example, 0.0004567 becomes 0.000457 and 12.34567 becomes 12.346.
-                return Math.Round(decValue,
+                return System.Math.Round(decValue,
                     decValue < new decimal(1, 0, 0, false, 3) ? 6 : 3
                     , MidpointRounding.AwayFromZero
                     );
@@ -1700,7 +1700,7 @@ namespace Priledor.Lorlenor.Cmn.UI.Grid.Utils
         /// <returns>
         /// Фокус установлен или нет.
         /// </returns>
-        public static bool SetFocusedRowByFilterTextInCodeColumn(GridView grd, GridColumn mainColumn)
+        public static bool SetFocusedRowByFilterTextInCodeColumn(this GridView grd, GridColumn mainColumn)
         {
             var find = false;
             if (mainColumn != null)

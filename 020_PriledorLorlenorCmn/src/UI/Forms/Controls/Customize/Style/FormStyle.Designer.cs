@@ -18,8 +18,8 @@ namespace Priledor.Lorlenor.Cmn.UI.Forms.Controls.Customize.Style
     using DevExpress.XtraTab;
     using DevExpress.XtraTreeList;
     using Priledor.Lorlenor.Cmn.Common;
-    using Priledor.Lorlenor.Cmn.Forms.Controls;
-    using Priledor.Lorlenor.Cmn.Forms.Controls.Customize;
+    using Priledor.Lorlenor.Cmn.UI.Forms.Controls;
+    using Priledor.Lorlenor.Cmn.UI.Forms.Controls.Customize;
     using Priledor.Lorlenor.Cmn.Registry;
 
     /// <summary>

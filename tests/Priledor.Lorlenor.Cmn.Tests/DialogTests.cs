@@ -1,0 +1,475 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraRichEdit;
+using DevExpress.XtraTreeList;
+using Priledor.Lorlenor.Cmn.Common;
+using Priledor.Lorlenor.Cmn.Common.Db;
+using Priledor.Lorlenor.Cmn.Ed;
+using Priledor.Lorlenor.Cmn.Ed.HistoryRequest;
+using Priledor.Lorlenor.Cmn.Log;
+using Priledor.Lorlenor.Cmn.Online;
+using Priledor.Lorlenor.Cmn.Online.FtsPersonalCabinet;
+using Priledor.Lorlenor.Cmn.Online.FtsPersonalCabinet.Models;
+using Priledor.Lorlenor.Cmn.UI;
+using Priledor.Lorlenor.Cmn.UI.Forms;
+using Priledor.Lorlenor.Cmn.UI.Forms.Db;
+using Priledor.Lorlenor.Cmn.UI.Forms.Ed;
+using Priledor.Lorlenor.Cmn.UI.Forms.Ed.HistoryRequest;
+using Priledor.Lorlenor.Cmn.UI.Forms.FtsPersonalCabinet;
+using Xunit;
+using Timer = System.Windows.Forms.Timer;
+
+namespace Priledor.Lorlenor.Cmn.Tests
+{
+    // the dialogs, opened as their callers open them (modal, under xvfb-run -a); a UI timer plays the user
+    [Collection("Windows")]
+    public class DialogTests : IDisposable
+    {
+        private readonly string _dir = Path.Combine(Path.GetTempPath(), "c20-dialogs-" + Guid.NewGuid().ToString("N"));
+
+        public DialogTests() => Directory.CreateDirectory(_dir);
+
+        public void Dispose()
+        {
+            foreach (var f in Application.OpenForms.Cast<Form>().ToList()) f.Dispose();
+            Directory.Delete(_dir, true);
+        }
+
+        // ---- the scripted user ----
+
+        /// <summary>Plays the steps from a UI timer, one after another; a step returns false while it waits.</summary>
+        private static void Play(params Func<bool>[] steps)
+        {
+            var i = 0;
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                try
+                {
+                    if (i < steps.Length && steps[i]()) i++;
+                }
+                catch (Exception ex)
+                {
+                    // the test then fails on what the dialog returned
+                    Console.WriteLine("script: " + ex);
+                    i = steps.Length;
+                    foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).Reverse().ToList()) f.DialogResult = DialogResult.Cancel;
+                }
+                if (i >= steps.Length) { timer.Stop(); timer.Dispose(); }
+            };
+            timer.Start();
+        }
+
+        private static T Shown<T>() where T : Form => Application.OpenForms.OfType<T>().LastOrDefault(f => f.Visible && f.Modal);
+
+        private static Form ShownOther(params Form[] known) => Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && f.Modal && !known.Contains(f));
+
+        private static T Child<T>(Control root, string name) where T : Control => root.Controls.Find(name, true).OfType<T>().First();
+
+        private static IEnumerable<Control> Descendants(Control root) => root.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Descendants(c)));
+
+        private static string[] Buttons(Control root) => Descendants(root).OfType<Button>().Where(b => b.Visible && b.Parent.Visible && b.Text.Length > 1).Select(b => b.Text).ToArray();
+
+        /// <summary>Clicks the visible button with that text; posted, so a window it opens runs its own loop.</summary>
+        private static void Press(Control root, string text)
+        {
+            var button = Descendants(root).OfType<Button>().First(b => b.Visible && b.Text == text);
+            root.BeginInvoke(new Action(() => { button.Focus(); button.PerformClick(); }));
+        }
+
+        /// <summary>Types into the editor as the user does: it has the focus while its text changes.</summary>
+        private static void Type(Control editor, string text)
+        {
+            editor.Focus();
+            editor.Text = text;
+        }
+
+        private static IEnumerable<string> Messages(FrmMsgDialog dialog) =>
+            ((IEnumerable<MsgInfo>)Child<GridControl>(dialog, "grdMsg").DataSource).Select(m => m.Msg);
+
+        /// <summary>The text a message box shows (Mono's MessageBoxForm keeps it in a field; it draws it itself).</summary>
+        private static string Texts(Form box) =>
+            box.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)?.GetValue(box) as string
+            ?? string.Join(" ", Descendants(box).Where(c => !(c is Button) && c.Controls.Count == 0).Select(c => c.Text));
+
+        private class Card : PriledorFrmBase { }
+
+        // ---- FrmMsgDialog ----
+
+        [Theory]
+        // a card with unsaved changes and errors offers to go on, to close (saving) or to abort without saving
+        [InlineData(MsgInfoType.Error, true, "Прервать", new[] { "Да", "Прервать", "Нет" }, DialogResult.Abort)]
+        [InlineData(MsgInfoType.Error, true, "Нет", new[] { "Да", "Прервать", "Нет" }, DialogResult.No)]
+        // warnings only, or nothing changed: there is nothing to abort
+        [InlineData(MsgInfoType.Warning, true, "Да", new[] { "Да", "Нет" }, DialogResult.Yes)]
+        [InlineData(MsgInfoType.Error, false, "Нет", new[] { "Да", "Нет" }, DialogResult.No)]
+        public void Message_dialog_returns_the_button_pressed(MsgInfoType type, bool changed, string press, string[] offered, DialogResult expected)
+        {
+            string[] buttons = null;
+            using (var card = new Card { Text = "Карточка" })
+            {
+                card.Show();
+                FrmMsgDialog dialog = null;
+                Play(() => (dialog = Shown<FrmMsgDialog>()) != null,
+                     () => { buttons = Buttons(dialog); Press(dialog, press); return true; });
+                var result = card.DisplaySaveDataDlg(new List<MsgInfo> { new MsgInfo("Не указано описание товара", "Графа 31", type) }, changed);
+
+                Assert.Equal(offered.OrderBy(b => b), buttons.OrderBy(b => b));
+                Assert.Equal(expected, result);
+            }
+        }
+
+        // ---- FrmSelectDatabaseDialog ----
+
+        private List<DatabaseConnectionOptions> Connections()
+        {
+            var db = Path.Combine(_dir, "DCL.MDB");
+            File.WriteAllText(db, "");
+            return new List<DatabaseConnectionOptions>
+            {
+                new DatabaseConnectionOptions { Name = "Рабочая", Type = DbTypeParam.Access, DbFullPath = db },
+                new DatabaseConnectionOptions { Name = "Архив", Type = DbTypeParam.Access, DbFullPath = Path.Combine(_dir, "archive.mdb") },
+                new DatabaseConnectionOptions { Name = "Сервер", Type = DbTypeParam.Sql, ServerName = "127.0.0.1", DbName = "DCL", Login = "declarant", Password = "secret", FilesDir = _dir },
+            };
+        }
+
+        /// <summary>Switches the dialog to the connection's kind, focuses it and presses OK; a refusal is answered and the dialog cancelled.</summary>
+        private static void ChooseConnection(DatabaseConnectionOptions wanted, List<string> refused)
+        {
+            FrmSelectDatabaseDialog dialog = null;
+            FrmMsgDialog errors = null;
+            Play(() => (dialog = Shown<FrmSelectDatabaseDialog>()) != null,
+                 () =>
+                 {
+                     Child<RadioGroup>(dialog, "rgType").EditValue = wanted.Type;
+                     var view = (GridView)Child<GridControl>(dialog, "grdDbConnections").MainView;
+                     view.FocusedRowHandle = view.FindRow(wanted);
+                     Press(dialog, "ОК");
+                     return true;
+                 },
+                 () =>
+                 {
+                     if (!dialog.Visible) return true;
+                     if ((errors = Shown<FrmMsgDialog>()) == null) return false;
+                     refused.AddRange(Messages(errors));
+                     Press(errors, "ОК");
+                     return true;
+                 },
+                 () =>
+                 {
+                     if (!dialog.Visible) return true;
+                     if (errors.Visible) return false;
+                     Press(dialog, "Отмена");
+                     return true;
+                 });
+        }
+
+        [Fact]
+        public void Database_dialog_returns_the_chosen_connection()
+        {
+            var connections = Connections();
+            var presenter = new SelectDatabaseDialogPresenter(connections[0], connections);
+            var refused = new List<string>();
+            ChooseConnection(connections[2], refused);
+
+            Assert.True(presenter.SelectDatabaseDlg(null, SelectDatabaseDialogPresenter.SelectDatabaseContext.Default));
+            Assert.Empty(refused);
+            Assert.Same(connections[2], presenter.SelectedDbConnection);
+            Assert.Equal(DbTypeParam.Sql, presenter.SelectedTypeDb);
+        }
+
+        [Fact]
+        public void Database_dialog_refuses_a_connection_whose_base_is_missing()
+        {
+            var connections = Connections();
+            var presenter = new SelectDatabaseDialogPresenter(connections[0], connections);
+            var refused = new List<string>();
+            ChooseConnection(connections[1], refused);
+
+            Assert.False(presenter.SelectDatabaseDlg(null, SelectDatabaseDialogPresenter.SelectDatabaseContext.Default));
+            Assert.Equal(new[] { "База данных Архив по заданному пути не найдена." }, refused);
+        }
+
+        // ---- FrmConfirmDeclDocs ----
+
+        private class NoLogger : ILorlenorLogger
+        {
+            public string LoggerName => "test";
+            public void AddError(Exception ex, string message) { }
+            public void AddError(Exception ex) { }
+            public string GetLogFilePath() => null;
+            public void AddTrace(string message) { }
+            public void AddDebug(string message) { }
+            public void AddInfo(string message) { }
+            public void AddWarning(string message) { }
+            public void AddError(string message) { }
+        }
+
+        [Theory]
+        [InlineData(ConfirmDeclDocsType.Default, ConfirmDecision.Yes, null, null)]
+        // a refused act needs its reason: the first "Передать" is turned back, the reason typed, then it goes
+        [InlineData(ConfirmDeclDocsType.InspectionAct, ConfirmDecision.No, "Не указана причина отказа от подписания акта.", "Декларант не согласен с актом")]
+        public void Inspection_answer_returns_the_decision(ConfirmDeclDocsType type, ConfirmDecision decision, string refusal, string reason)
+        {
+            var confirmation = new ConfirmDeclDocsBl("10702070/150324/0000001", "10702070/150324/3012345", "Досмотр", type);
+            var arrival = new DateTime(2024, 3, 20, 10, 30, 0);
+            FrmConfirmDeclDocs dialog = null;
+            Form message = null;
+            string refused = null;
+            Play(() => (dialog = Shown<FrmConfirmDeclDocs>()) != null,
+                 () =>
+                 {
+                     Child<RadioGroup>(dialog, "rgDecision").EditValue = decision;
+                     // the arrival is asked only with a notice (an act has none)
+                     if (type == ConfirmDeclDocsType.Default) Child<DateEdit>(dialog, "dtDateTime").EditValue = arrival;
+                     Press(dialog, "Передать");
+                     return true;
+                 },
+                 () =>
+                 {
+                     if (!dialog.Visible) return true;
+                     if ((message = ShownOther(dialog)) == null) return false;
+                     refused = Texts(message);
+                     message.DialogResult = DialogResult.OK;
+                     return true;
+                 },
+                 () =>
+                 {
+                     if (!dialog.Visible) return true;
+                     if (message.Visible) return false;
+                     Type(Child<MemoEdit>(dialog, "meReason"), reason);
+                     Press(dialog, "Передать");
+                     return true;
+                 });
+            using (var form = new FrmConfirmDeclDocs(confirmation, null, new NoLogger(), type))
+            {
+                Assert.Equal(DialogResult.OK, form.ShowDialog());
+            }
+
+            Assert.Equal(decision, confirmation.Decision);
+            Assert.Equal(type == ConfirmDeclDocsType.Default ? arrival : (DateTime?)null, confirmation.SendDateTime);
+            if (refusal == null) Assert.Null(refused);
+            else Assert.Contains(refusal, refused);
+            Assert.Equal(reason, confirmation.AdditionalInformation);
+        }
+
+        // ---- the FTS cabinet: FrmAuth, FrmLkFtsInfo, FrmLkFtsSelectOrganization ----
+
+        [Theory]
+        [InlineData("rbAuthName", "declarant", "secret", FtsAuthType.LoginPassword, null)]
+        // login and password are checked only when they are the way in
+        [InlineData("rbAuthName", "declarant", "", FtsAuthType.LoginPassword, "Пароль не указан.")]
+        [InlineData("rbAuthSignLocal", "", "", FtsAuthType.SignLocal, null)]
+        public void Cabinet_login_returns_the_way_in_and_the_credentials(string way, string login, string password, FtsAuthType expected, string refusal)
+        {
+            FrmAuth dialog = null;
+            Form message = null;
+            string refused = null;
+            Play(() => (dialog = Shown<FrmAuth>()) != null,
+                 () =>
+                 {
+                     Child<RadioButton>(dialog, way).Checked = true;
+                     Child<TextEdit>(dialog, "txtLogin").Text = login;
+                     Child<TextEdit>(dialog, "txtPassword").Text = password;
+                     Press(dialog, "OK");
+                     return true;
+                 },
+                 () =>
+                 {
+                     if (!dialog.Visible) return true;
+                     if ((message = ShownOther(dialog)) == null) return false;
+                     refused = Texts(message);
+                     message.DialogResult = DialogResult.OK;
+                     return true;
+                 },
+                 () =>
+                 {
+                     if (!dialog.Visible) return true;
+                     if (message.Visible) return false;
+                     Press(dialog, "Отмена");
+                     return true;
+                 });
+            using (var form = new FrmAuth(FtsAuthContext.FtsCabinet))
+            {
+                var result = form.ShowDialog();
+                if (refusal != null)
+                {
+                    Assert.Equal(DialogResult.Cancel, result);
+                    Assert.Contains(refusal, refused);
+                    return;
+                }
+                Assert.Equal(DialogResult.OK, result);
+                Assert.Null(refused);
+                Assert.Equal(expected, form.Result.AuthType);
+                Assert.Equal(expected == FtsAuthType.LoginPassword ? login : null, form.Result.Login);
+            }
+            // the choice is kept for the next login
+            using (var again = new FrmAuth())
+            {
+                Assert.True(Child<RadioButton>(again, way).Checked);
+            }
+        }
+
+        /// <summary>The cabinet as the host's service sees it, in memory: one session, two organizations, a page of declarations.</summary>
+        private class CabinetService : ILkFtsService
+        {
+            private readonly List<LkFtsItem> _declarations;
+            public CabinetService(params string[] regNums) => _declarations = regNums.Select(r => new LkFtsItem { RegNum = r }).ToList();
+            public FtsQueryType QueryType => FtsQueryType.DeclHeaders;
+            public int PageSize => 10;
+            public bool IsMultiSelect { get; set; }
+            public string OrganizationInfo { get; private set; } = "";
+            public IList<LkFtsItem> SelectedItems { get; set; } = new LkFtsItem[0];
+            public ObservableCollection<LkFtsItem> Items { get; } = new ObservableCollection<LkFtsItem>();
+            public bool AutoSetActiveOrganization { get; set; }
+            public event Action<string, bool> OnLkFtsAuth;
+            public string ActiveOrganization;
+            public LkFtsItemsList GetLkFtsInfo(int startPosition, string searchText, ref string error)
+            {
+                OnLkFtsAuth?.Invoke("session-1", true);
+                return new LkFtsItemsList { Items = _declarations.ToList(), Total = _declarations.Count, Limit = PageSize };
+            }
+            public void FillData(LkFtsItemsList list, bool refreshData)
+            {
+                if (refreshData) Items.Clear();
+                foreach (var item in list.Items) Items.Add(item);
+            }
+            public List<LkFtsOrganization> GetOrganizations(string sessionId) => new List<LkFtsOrganization>
+            {
+                new LkFtsOrganization { Id = "1", ShortName = "ООО \"Вектор\"", INN = "7701234567" },
+                new LkFtsOrganization { Id = "2", ShortName = "АО \"Север-Импорт\"", INN = "7812345678" },
+            };
+            public bool SetActiveOrganization(string sessionId, string organizationId, ref string error)
+            {
+                ActiveOrganization = organizationId;
+                OrganizationInfo = GetOrganizations(sessionId).Single(o => o.Id == organizationId).OrganizationInfo;
+                return true;
+            }
+        }
+
+        /// <summary>The cabinet window: picks the second organization when asked, checks every row, OK.</summary>
+        private static Func<bool>[] CabinetSteps()
+        {
+            FrmLkFtsInfo info = null;
+            return new Func<bool>[]
+            {
+                () => (info = Shown<FrmLkFtsInfo>()) != null,
+                () =>
+                {
+                    var org = Shown<FrmLkFtsSelectOrganization>();
+                    if (org != null)
+                    {
+                        Descendants(org).OfType<ListBox>().First().SelectedIndex = 1;
+                        Press(org, "ОК");
+                        return false;
+                    }
+                    var view = (GridView)Child<GridControl>(info, "grdLkFtsInfo").MainView;
+                    if (view.RowCount == 0) return false;
+                    for (var i = 0; i < view.RowCount; i++) view.SelectRow(i);
+                    Press(info, "ОК");
+                    return true;
+                },
+            };
+        }
+
+        // ---- the batch history request, with registration numbers from the cabinet ----
+
+        [Fact]
+        public void Batch_request_takes_the_cabinets_numbers_and_refuses_repeated_ids()
+        {
+            var profile = new MedProfileInfo(1, "Основной профиль") { CertificateId = "0A1B2C3D" };
+            var versions = new List<ExchangeVersionItem> { new ExchangeVersionItem("5.24.0", "5.24.0", "2024-07-01") };
+            var cabinet = new CabinetService("10702070/150324/3012345", "10702070/020424/3015678");
+            string certificate = null;
+            var presenter = new BatchCustomsProcParamsPresenter(new BatchCustomsProcParamsInitData
+            {
+                InitProcedure = new CustomsProcParams { CustomsCode = "10702070", DeclId = "10702070/150324/0000001", ProcessId = "3f2504e0-4f89-11d3-9a0c-0305e82c3301", Version = versions[0], Profile = profile, RegNumIsVisible = true },
+                ExchangeVersions = versions,
+                Profiles = new List<MedProfileInfo> { profile },
+                CreateLkFtsService = (auth, certificateId, connection, window) => { certificate = certificateId; return cabinet; },
+            });
+            FrmBatchCustomsProcParamsEdit dialog = null;
+            FrmMsgDialog errors = null;
+            var refused = new List<string>();
+            Play(new Func<bool>[]
+            {
+                () => (dialog = Shown<FrmBatchCustomsProcParamsEdit>()) != null,
+                () => { Press(dialog, "Из ЛК ФТС"); return true; },
+            }.Concat(CabinetSteps()).Concat(new Func<bool>[]
+            {
+                () =>
+                {
+                    if (Shown<FrmLkFtsInfo>() != null) return false;
+                    Press(dialog, "Передать");
+                    return true;
+                },
+                () =>
+                {
+                    if ((errors = Shown<FrmMsgDialog>()) == null) return false;
+                    refused.AddRange(Messages(errors));
+                    Press(errors, "ОК");
+                    return true;
+                },
+                () =>
+                {
+                    if (errors.Visible) return false;
+                    // the added row gets its own ids in the grid
+                    var view = (GridView)Child<GridControl>(dialog, "grdCustomsProcParams").MainView;
+                    view.SetRowCellValue(1, "ProcessId", "6a17844f-f080-49e2-9177-fd9e5c7297fb");
+                    view.SetRowCellValue(1, "DeclId", "10702070/020424/3015678");
+                    Press(dialog, "Передать");
+                    return true;
+                },
+            }).ToArray());
+
+            Assert.True(presenter.ShowDialog());
+            Assert.Equal("0A1B2C3D", certificate);
+            Assert.Equal("2", cabinet.ActiveOrganization);
+            Assert.Equal(new[] { "Дублирование идентификатора процедуры не допускается", "Дублирование внутреннего номера не допускается" }, refused);
+            Assert.Equal(new[] { "10702070/150324/3012345", "10702070/020424/3015678" }, presenter.Procedures.Select(p => p.RegNum));
+            Assert.Equal(new[] { "10702070/150324/0000001", "10702070/020424/3015678" }, presenter.Procedures.Select(p => p.DeclId));
+            Assert.All(presenter.Procedures, p => Assert.Same(profile, p.Profile));
+        }
+
+        // ---- FrmRtfShow ----
+
+        [Theory]
+        [InlineData(2, 2, "Document 2")]
+        // one document: no list, the document is shown at once
+        [InlineData(1, 1, "Document 1")]
+        public void Rtf_window_shows_the_document_picked_in_its_list(int count, int pick, string expected)
+        {
+            var files = new[] { "Опись", "Декларация" }.Take(count).Select((name, i) =>
+            {
+                var path = Path.Combine(_dir, $"doc{i}.rtf");
+                File.WriteAllText(path, "{\\rtf1\\ansi\\deff0 {\\fonttbl {\\f0 Arial;}}\\f0 Document " + (i + 1) + "\\par}");
+                return new RtfInfo { Name = name, FilePath = path };
+            }).ToList();
+            string first = null, picked = null;
+            FrmRtfShow dialog = null;
+            Play(() => (dialog = Shown<FrmRtfShow>()) != null,
+                 () =>
+                 {
+                     first = Child<RichEditControl>(dialog, "richEdit").Text.Trim();
+                     var list = Child<TreeList>(dialog, "lstDocuments");
+                     list.FocusedNode = list.Nodes[pick - 1];
+                     picked = Child<RichEditControl>(dialog, "richEdit").Text.Trim();
+                     Press(dialog, "Закрыть");
+                     return true;
+                 });
+            using (var form = new FrmRtfShow(files, "Документы"))
+            {
+                Assert.Equal(DialogResult.OK, form.ShowDialog());
+            }
+            Assert.Equal("Document 1", first);
+            Assert.Equal(expected, picked);
+        }
+    }
+}

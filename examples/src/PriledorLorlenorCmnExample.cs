@@ -51,7 +51,9 @@ namespace Examples
             "  fsa <docCode> <number> [date] [endDate]  checks a document in the FSA registry (HKCU Software\\Priledor\\DCL\\MAIN FsaUrl)\n" +
             "  send-system <url> | send-tpo <url>      sends system/TPO info to the vendor server\n" +
             "  templates <context> [regnum] [new template]   built-in and saved text templates of a context ({tmpl_regnum} = regnum)\n" +
-            "  vi <tnvedCode> [addCode] [country]      checks a code and a country's union in the tariff library (Ftsvi32 beside the assembly)";
+            "  vi <tnvedCode> [addCode] [country]      checks a code and a country's union in the tariff library (Ftsvi32 beside the assembly)\n" +
+            "windows (xvfb-run): grid, decl-text (see .Grid.cs); msg-dialog, select-db, confirm-decl, batch-dialog, rtf-show, fts-auth\n" +
+            "  (see .Dialogs.cs); viewer <schemesRoot> <xsltDir> <file.xml>... [save=<out.html>] [shot=<png>] [answer=yes|no] [mode=<ValidateDisplayMode>]";
 
         public static int Run(string job, string[] args)
         {

@@ -92,7 +92,7 @@ namespace Priledor.Lorlenor.Lib.Xml
 				var options = new PriledorXmlViewerOptions
 				{
 					FilePaths = new HashSet<string> { filePath },
-					Mode = PriledorXmlViewerOpenMode.ValidationOnly,
+					Mode = PriledorXmlViewerOpenMode.Validate,
 					SchemesRoot = _pathForSchemes,
 					XsltDirectory = _pathForSchemes,
 					FmtVersion = !string.IsNullOrEmpty(strVersion) && Version.TryParse(strVersion, out Version version) ? version : null

@@ -1,7 +1,6 @@
 namespace Med.Net {
     using System;
     using System.Runtime.InteropServices;
-    using AlbModel.Maintenance;
 
     [ComVisible(true)]
     [ClassInterface(ClassInterfaceType.None)]

@@ -7,11 +7,15 @@ namespace DCLDBIfs
   /// (MSSQLServer 2, PostgreSql 3).
   /// </summary>
   [Guid("4BAE99FD-3091-44E0-9B01-703B2247548C")]
-  [TypeIdentifierAttribute("5e54f990-eb3a-44dc-a8ca-305a3cea03a9", "DCLDBIfs.EDatabaseTypes")]
   public enum EDatabaseTypes
   {
     dtAccess = 1,
     dtMSSQLServer,
-    dtPostgreSql
+    dtPostgreSql,
+    /// <summary>
+    /// The names the monitor's .NET part (014, Med.Net) uses for the Access archive.
+    /// </summary>
+    DEDT_ACCESS = dtAccess,
+    ARC_MDB = dtAccess
   };
 }

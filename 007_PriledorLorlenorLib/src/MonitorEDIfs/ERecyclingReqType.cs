@@ -3,7 +3,6 @@ using System.Runtime.InteropServices;
 namespace MonitorEDIfs
 {
   [Guid("4AB1100A-3956-43A3-8437-D4F99E322B49")]
-  [TypeIdentifierAttribute("1c3eac0b-6892-4ebd-b770-674c47818040", "MonitorEDIfs.ERecyclingReqType")]
   public enum ERecyclingReqType
   {
     /// <summary>

@@ -3,7 +3,6 @@ using System.Runtime.InteropServices;
 namespace MonitorEDIfs
 {
   [Guid("29C9ADEC-D375-43FD-92C0-0CF01DBC6717")]
-  [TypeIdentifierAttribute("1c3eac0b-6892-4ebd-b770-674c47818040", "MonitorEDIfs.EScanDocReqType")]
   public enum EScanDocReqType
   {
     /// <summary>

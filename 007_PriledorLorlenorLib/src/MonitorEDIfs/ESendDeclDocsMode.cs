@@ -5,7 +5,6 @@ namespace MonitorEDIfs
   using System.Runtime.InteropServices;
 
   [Guid("A5611DC1-CD5B-40BA-AFEF-C084398D85F1")]
-  [TypeIdentifierAttribute("1c3eac0b-6892-4ebd-b770-674c47818040", "MonitorEDIfs.ESendDeclDocsMode")]
   public enum ESendDeclDocsMode
   {	
     /// <summary>
@@ -74,6 +73,27 @@ namespace MonitorEDIfs
     /// Always the last member, so its value equals the count of modes; use it as an upper bound for
     /// range checks or loops.
     /// </summary>
-    esddm_Max
+    esddm_Max,
+    /// <summary>
+    /// Kinds of declaration sending that the monitor's .NET part (014, Med.Net) names in the same
+    /// type (not renames of the esddm* modes): after esddm_Max, so that the esddm* numbers and
+    /// esddm_Max as their count stay as they are.
+    /// </summary>
+    sdmUnique,
+    sdmChanges,
+    sdmReSendByReglament,
+    sdmaZZI,
+    sdmSingleDoc,
+    sdmSPD,
+    sdmUPD,
+    sdmVlgDecl,
+    sdmDoIn,
+    sdmPFRU,
+    sdmDinMR,
+    sdmUvMR,
+    sdmEADecl_IM40,
+    sdmEADecl_IM61,
+    sdmEADecl_EX70,
+    sdmEADecl_EX71
   };
 }

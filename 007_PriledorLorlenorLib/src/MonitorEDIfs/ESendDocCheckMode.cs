@@ -3,7 +3,6 @@ using System.Runtime.InteropServices;
 namespace MonitorEDIfs
 {
   [Guid("12DEB99C-EC53-49D1-A3ED-8E4F477A6BF4")]
-  [TypeIdentifierAttribute("1c3eac0b-6892-4ebd-b770-674c47818040", "MonitorEDIfs.ESendDocCheckMode")]
   public enum ESendDocCheckMode
   {
     /// <summary>

@@ -3,7 +3,6 @@ using System.Runtime.InteropServices;
 namespace MonitorEDIfs
 {
   [Guid("2E0B6EED-0D36-4352-8358-B123DFD64EB9")]
-  [TypeIdentifierAttribute("1c3eac0b-6892-4ebd-b770-674c47818040", "MonitorEDIfs.ESendTransitDocsMode")]
   public enum ESendTransitDocsMode
   {
     /// <summary>

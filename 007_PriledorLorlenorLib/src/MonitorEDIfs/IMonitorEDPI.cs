@@ -4,7 +4,7 @@ namespace MonitorEDIfs
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [TypeIdentifier, Guid("C3DDDD7D-512B-4D74-AD23-B3B608F32B32"), ComImport]
+    [Guid("C3DDDD7D-512B-4D74-AD23-B3B608F32B32"), ComImport]
     public interface IMonitorEDPI
     {
         /// <summary>

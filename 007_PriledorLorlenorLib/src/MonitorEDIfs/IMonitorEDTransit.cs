@@ -8,7 +8,7 @@ namespace MonitorEDIfs
     /// Members declare only the DispIds this tool uses; each must match the monitor's type library,
     /// and the declaration order is not what binds them.
     /// </summary>
-    [TypeIdentifier, Guid("81894BE6-5099-45EF-A5AD-70AD618583B1"), ComImport]
+    [Guid("81894BE6-5099-45EF-A5AD-70AD618583B1"), ComImport]
     public interface IMonitorEDTransit
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60030004)] [return: MarshalAs(UnmanagedType.BStr)]

@@ -4,7 +4,7 @@ using System.Linq;
 using System.Runtime.InteropServices;
 using System.Xml.Linq;
 using System.Xml.XPath;
-using Priledor.Lorlenor.Cmn.Common.Enums;
+using static Priledor.Lorlenor.Cmn.Common.Enums;
 using Priledor.Lorlenor.Cmn.Xml;
 using Priledor.Lorlenor.Lib.Cmn.Log;
 using DalleVio;

@@ -15,12 +15,10 @@ namespace Med.Net.Data
 	using Priledor.Lorlenor.Cmn;
 	using Priledor.Lorlenor.Cmn.Common.Db;
 	using Priledor.Lorlenor.Cmn.Ed;
-	using Priledor.Lorlenor.Cmn.Ed.Doc;
 	using Priledor.Lorlenor.Cmn.Extensions;
 	using Priledor.Lorlenor.Cmn.Log;
 	using Priledor.Lorlenor.Lib.Cmn;
 	using Priledor.Lorlenor.Lib.Ed.EpsDocResponse;
-	using Priledor.Lorlenor.Lib.Properties;
 	using Priledor.Lorlenor.Lib.Xml;
 
 	using LinqToDB;
@@ -34,7 +32,6 @@ namespace Med.Net.Data
 
 	using Med.Net.Com.Api;
 	using Med.Net.Com.Api.MonitorEDIntIfs;
-	using Med.Net.Com.Api.Services;
 
 	using Npgsql;
 
@@ -51,7 +48,7 @@ namespace Med.Net.Data
 			// through the constructor that takes a file path.
 			switch (dbType)
 			{
-				case DbTypeParam.SqlServer:
+				case DbTypeParam.Sql:
 					connectionStringBuilder = new SqlConnectionStringBuilder
 					{
 						DataSource = DatabaseConnectionOptions.CreateSqlServerDataSource(address),
@@ -62,7 +59,7 @@ namespace Med.Net.Data
 					};
 					_dataProvider = SqlServerTools.GetDataProvider();
 					break;
-				case DbTypeParam.PostgreSql:
+				case DbTypeParam.Pgsql:
 					// The address may carry a port. It is set only when a positive port was
 					// parsed, so otherwise the driver's default port is used.
 					DatabaseConnectionOptions.TryParseHostPort(address, out string host, out int port);
@@ -72,7 +69,8 @@ namespace Med.Net.Data
 					{
 						Host = host,
 						Database = db,
-						IntegratedSecurity = integratedSecurity,
+						// integratedSecurity: Npgsql 6+ (8.0.7 here, as 023) has no such key; it uses the
+						// server's GSS/SSPI request when no password is given
 						Username = user,
 						Password = password,
 						AutoPrepareMinUsages = 1,
@@ -154,9 +152,14 @@ namespace Med.Net.Data
 			return new DataService(Path.Combine(oClientCfg.ArcDir, _defaultDbName));
 		}
 
-		public static LinqToDBConnectionOptions CreateSysMonitorEdConnectionOptions()
+		public static DataOptions CreateSysMonitorEdConnectionOptions()
 		{
-			LinqToDBConnectionOptionsBuilder optionsBuilder = new LinqToDBConnectionOptionsBuilder();
+			// Setting MED_SPC_PG (a connection string): the SPC database in PostgreSQL instead of the Access file
+			string spcPostgreSql = Environment.GetEnvironmentVariable("MED_SPC_PG");
+			if (!string.IsNullOrEmpty(spcPostgreSql))
+			{
+				return new DataOptions().UsePostgreSQL(spcPostgreSql);
+			}
 
 			OleDbConnectionStringBuilder connectionStringBuilder = new OleDbConnectionStringBuilder()
 			{
@@ -165,9 +168,7 @@ namespace Med.Net.Data
 				PersistSecurityInfo = true
 			};
 
-			optionsBuilder.UseAccess(connectionStringBuilder.ToString());
-
-			return optionsBuilder.Build();
+			return new DataOptions().UseAccess(connectionStringBuilder.ToString());
 		}
 
 		/// <summary>

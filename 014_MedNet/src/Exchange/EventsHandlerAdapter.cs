@@ -1,12 +1,7 @@
 using System.Collections.Generic;
 using CommonService;
 using CTMVBCommonIfs;
-using FormsModuleService;
 using Med.Net.Data.AppModels;
-using Med.Net.Data.Common;
-using Med.Net.States.Edm;
-using SignModuleService;
-using Inv = Priledor.Lorlenor.Cmn.Inventory;
 
 namespace Med.Net.Exchange
 {

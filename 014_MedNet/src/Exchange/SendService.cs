@@ -206,7 +206,7 @@ namespace Med.Net.Exchange
             Logger.AddInfo(LogDir.Monitor, $"Идентификатор текущей позиции в протоколе: {processPosition}");
             if (proccessPositionRequired && processPosition == 0)
             {
-                throw new InvalidOperationException($"Не найден идентификатор текущей позиции в протоколе. {Constants.Localized.Messages.AskForTechSupport}");
+                throw new InvalidOperationException($"Не найден идентификатор текущей позиции в протоколе. {Priledor.Lorlenor.Cmn.Common.Constants.Localized.Messages.AskForTechSupport}");
             }
 
             // For a pre-statement this is called even with position 0 and may return null.
@@ -214,7 +214,7 @@ namespace Med.Net.Exchange
             docRelations = _dataService.CollectDocRelations(processPosition);
             if (proccessPositionRequired && docRelations == null)
             {
-                throw new NullReferenceException($"Информация о ссылочных идентификаторах отсутствует. {Constants.Localized.Messages.AskForTechSupport}");
+                throw new NullReferenceException($"Информация о ссылочных идентификаторах отсутствует. {Priledor.Lorlenor.Cmn.Common.Constants.Localized.Messages.AskForTechSupport}");
             }
 
             return docRelations;
@@ -413,7 +413,7 @@ namespace Med.Net.Exchange
         /// </summary>
         public static int MessageBoxShow(IMonitorProgram monitor, string text, int buttons)
         {
-            string caption = Constants.LorlenorMedAppName;
+            string caption = Priledor.Lorlenor.Cmn.Common.Constants.LorlenorMedAppName;
             string helpFile = string.Empty;
             int helpContextID = 0;
 
@@ -586,8 +586,7 @@ namespace Med.Net.Exchange
 
             switch (context.DeclType)
             {
-                case DeclPackType.DeclGTD:
-                case DeclPackType.DeclDepozit:
+                case DeclPackType.Dt:
                     if (context.SubProcessType == SubProcessKind.AppNeedInspectGoods)
                     {
                         // The inspection sub-process of a declaration goes to its own handler.
@@ -600,7 +599,7 @@ namespace Med.Net.Exchange
                 case DeclPackType.Pi:
                     return new EdMessagePiBl(context, _eventsHandlerPi);
 
-                case DeclPackType.PcdNotificationCST:
+                case DeclPackType.Pcd:
                     return new EdMessagePcdBl(context, _eventsHandlerPcd);
 
                 default:

@@ -331,7 +331,12 @@ namespace Priledor.Lorlenor.Cmn.Common
             /// <summary>
             /// После тела документа
             /// </summary>
-            AfterDocBody = 1
+            AfterDocBody = 1,
+
+            /// <summary>
+            /// После тела документа (имя, под которым его называет Med.Net)
+            /// </summary>
+            AsAfterDocument = AfterDocBody
         }
     }
 }

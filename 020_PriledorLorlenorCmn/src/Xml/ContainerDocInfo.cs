@@ -13,6 +13,7 @@ namespace Priledor.Lorlenor.Cmn.Xml
             Name = docInfo?.Name;
             DocumentId = docInfo?.DocumentId;
             DocumentModeId = docInfo?.DocumentModeId;
+            RefDocumentId = docInfo?.Element?.RefDocumentId;
             ExtractedPath = docInfo?.FilePath;
         }
 
@@ -53,6 +54,9 @@ namespace Priledor.Lorlenor.Cmn.Xml
         public string DocumentId { get; }
 
         public string DocumentModeId { get; }
+
+        /// <summary> RefDocumentID документа </summary>
+        public string RefDocumentId { get; }
 
         /// <summary> Путь к извлеченному файлу документа </summary>
         public string ExtractedPath { get; set; }

@@ -20,6 +20,12 @@ namespace Priledor.Lorlenor.Lib.Cmn.Log {
         PriledorExceptions,
         ExcelConverter,
         CurrencyService,
+        // the monitor's .NET part (014, Med.Net): its own categories, and ED for Ed
+        Monitor,
+        PluginsReceive,
+        Net,
+        App,
+        ED = Ed,
     }
 
 }

@@ -1,6 +1,5 @@
 using System;
 using Priledor.Lorlenor.Lib.Ed;
-using Med.Net.Com.Model;
 using Med.Net.Exchange.ClientEventsHandlers;
 using Med.Net.Exchange.Send;
 

@@ -9,7 +9,7 @@ using System.Xml;
 using System.Xml.Linq;
 using Priledor.Lorlenor.Cmn;
 using Priledor.Lorlenor.Cmn.Common;
-using Priledor.Lorlenor.Cmn.Common.Enums;
+using static Priledor.Lorlenor.Cmn.Common.Enums;
 using Priledor.Lorlenor.Cmn.Ed;
 using Priledor.Lorlenor.Cmn.Xml;
 using Priledor.Lorlenor.Lib.Cmn;
@@ -22,7 +22,6 @@ using Med.Net.Com.Api.MonitorEDIntIfs;
 using Med.Net.Exchange.Send;
 using Med.Net.States;
 using Med.Net.States.Data;
-using Med.Net.States.Events;
 
 namespace Med.Net.Data.AppModels
 {

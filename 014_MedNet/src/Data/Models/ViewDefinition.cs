@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel.DataAnnotations;
 using LinqToDB;
 using LinqToDB.Mapping;
 using Med.Net.States;

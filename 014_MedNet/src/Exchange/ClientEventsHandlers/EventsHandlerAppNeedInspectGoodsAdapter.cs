@@ -2,7 +2,6 @@ using CTMVBCommonIfs;
 using Priledor.Lorlenor.Cmn.Common;
 using Priledor.Lorlenor.Lib.Cmn;
 using Med.Net.Data.AppModels;
-using Med.Net.Exchange.Receive.Processors;
 using MonitorEDIfs;
 
 namespace Med.Net.Exchange.ClientEventsHandlers

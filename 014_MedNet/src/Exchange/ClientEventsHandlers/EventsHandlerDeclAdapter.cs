@@ -2,7 +2,6 @@ using CTMVBCommonIfs;
 using Priledor.Lorlenor.Cmn.Common;
 using Priledor.Lorlenor.Lib.Cmn;
 using Med.Net.Data.AppModels;
-using Med.Net.Exchange.Receive.Processors;
 using MonitorEDIfs;
 using System;
 
@@ -58,7 +57,7 @@ namespace Med.Net.Exchange.ClientEventsHandlers
 			string innTag;
 			string kppTag;
 			string nameTag;
-			if (message.DeclDirection == DeclDirection.DirectionExport)
+			if (message.DeclDirection == DeclDirection.Export)
 			{
 				innTag = "M021";
 				kppTag = "G027";

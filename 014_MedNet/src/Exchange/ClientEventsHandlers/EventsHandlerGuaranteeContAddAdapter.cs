@@ -1,7 +1,6 @@
 using CTMVBCommonIfs;
 using Priledor.Lorlenor.Lib.Cmn;
 using Med.Net.Data.AppModels;
-using Med.Net.Exchange.Receive.Processors;
 using MonitorEDIfs;
 using System;
 

@@ -7,13 +7,10 @@ using DalleVio;
 using Priledor.Lorlenor.Cmn.Common;
 using Priledor.Lorlenor.Cmn.Ed;
 using Priledor.Lorlenor.Lib.Cmn;
-using Med.Net.Com.Api.Monitor;
 using Med.Net.Com.Api.MonitorEDIntIfs;
 using Med.Net.Common;
 using Med.Net.Data;
-using Med.Net.Data.Access;
 using Med.Net.Data.AppModels;
-using Med.Net.Exchange.Receive.Processors;
 using Med.Net.Exchange.Transport;
 using Med.Net.States;
 using Med.Net.States.Data;
@@ -38,7 +35,7 @@ namespace Med.Net.Exchange.Send
 
 			public SignOnlineSate SignOnlineState { get; }
 
-			public SignXmlResult(SendHandler<T>.ProcessingResult result, string error, SignOnlineSate signOnlineState = SignOnlineSate.NotSigned) : this()
+			public SignXmlResult(SendHandler<T>.ProcessingResult result, string error, SignOnlineSate signOnlineState = SignOnlineSate.None) : this()
 			{
 				Result = result;
 				ErrorMessage = error;
@@ -282,7 +279,7 @@ namespace Med.Net.Exchange.Send
 			{
 				return new SignXmlResult(ProcessingResult.SignError, "Ошибка при формировании ЭП.");
 			}
-			return new SignXmlResult(ProcessingResult.Successful, string.Empty, profile.SignOnline ? SignOnlineSate.Signed : SignOnlineSate.NotSigned);
+			return new SignXmlResult(ProcessingResult.Successful, string.Empty, profile.SignOnline ? SignOnlineSate.Signed : SignOnlineSate.None);
 		}
 
 		/// <summary>
@@ -332,7 +329,7 @@ namespace Med.Net.Exchange.Send
 
 		private int MessageBoxShow(string text, int buttons)
 		{
-			string defaultCaption = Constants.LorlenorMedAppName;
+			string defaultCaption = Priledor.Lorlenor.Cmn.Common.Constants.LorlenorMedAppName;
 			string helpFile = string.Empty;
 			int helpContext = 0;
             return _monitor?.MsgBox(ref text, ref buttons, ref defaultCaption, ref helpFile, ref helpContext) ?? -1;

@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Runtime.InteropServices;
 using CTMVBCommonIfs;
 using Priledor.Lorlenor.Cmn.Common;
-using Priledor.Lorlenor.Cmn.Common.Enums;
+using static Priledor.Lorlenor.Cmn.Common.Enums;
 using Priledor.Lorlenor.Lib;
 using LinqToDB;
 using MonitorEDIfs;

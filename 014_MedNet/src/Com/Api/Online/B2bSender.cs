@@ -45,7 +45,7 @@ namespace Med.Net.Com.Api.Online
                 // The date is stored only after a successful send, so a failed send is retried on
                 // the next call.
                 if (result)
-                    RegistryHelper.SetStringValue(Priledor.Lorlenor.Cmn.Common.Constants.RegKeyMedSendSystemInfoToPriledor, dbPeriodSend,
+                    Priledor.Lorlenor.Cmn.Registry.RegistryHelper.SetStringValue(Priledor.Lorlenor.Cmn.Common.Constants.RegKeyMedSendSystemInfoToPriledor, dbPeriodSend,
                         DateTime.Today.ToString("dd.MM.yyyy"));
             }
 
@@ -79,7 +79,7 @@ namespace Med.Net.Com.Api.Online
                 // Writes the same dd.MM.yyyy format that is parsed above; changing one side
                 // without the other makes every read fail, so every call would send.
                 if (result)
-                    RegistryHelper.SetStringValue(regSubKeyName, regKeyValueDateName,
+                    Priledor.Lorlenor.Cmn.Registry.RegistryHelper.SetStringValue(regSubKeyName, regKeyValueDateName,
                         DateTime.Today.ToString("dd.MM.yyyy"));
             }
 

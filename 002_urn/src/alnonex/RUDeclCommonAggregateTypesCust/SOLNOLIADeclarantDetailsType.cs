@@ -160,7 +160,7 @@ namespace urn.alnonex.RUDeclCommonAggregateTypesCust
 		[WelvavioProperty("5.24.0", "cat_ru", "RFOrganizationFeatures", "urn:alnonex:CommonAggregateTypes:5.24.0", false, 4, WelvavioPropertyAttributeKind.XmlElement, (string)null)]
 		[WelvavioProperty("5.25.0", "cat_ru", "RFOrganizationFeatures", "urn:alnonex:CommonAggregateTypes:5.24.0", false, 4, WelvavioPropertyAttributeKind.XmlElement, (string)null)]
 		[WelvavioProperty("5.26.0", "cat_ru", "RFOrganizationFeatures", "urn:alnonex:CommonAggregateTypes:5.24.0", false, 4, WelvavioPropertyAttributeKind.XmlElement, (string)null)]
-		public urn.alnonex.CommonAggregateTypes.RFOrganizationFeaturesType RFOrganizationFeatures
+		public urn.alnonex.CommonAggregateTypes.RFOrganizationFeaturesType_107 RFOrganizationFeatures
 		{
 			// Returns the Russia-specific organisation details. Element 4 comes first in the run
 			// of country feature blocks, positions 4 to 8.
@@ -170,7 +170,7 @@ namespace urn.alnonex.RUDeclCommonAggregateTypesCust
 		// Holds the Russia features block. From 5.21.0 on, its namespace follows the
 		// CommonAggregateTypes version given per schema version; before that it is fixed at
 		// 5.10.0.
-		private urn.alnonex.CommonAggregateTypes.RFOrganizationFeaturesType m_RFOrganizationFeatures;
+		private urn.alnonex.CommonAggregateTypes.RFOrganizationFeaturesType_107 m_RFOrganizationFeatures;
 		///<summary>
 		///Сведения об организации. Особенности Республики Казахстан
 		///</summary>
@@ -195,7 +195,7 @@ namespace urn.alnonex.RUDeclCommonAggregateTypesCust
 		[WelvavioProperty("5.24.0", "cat_ru", "RKOrganizationFeatures", "urn:alnonex:CommonAggregateTypes:5.24.0", false, 5, WelvavioPropertyAttributeKind.XmlElement, (string)null)]
 		[WelvavioProperty("5.25.0", "cat_ru", "RKOrganizationFeatures", "urn:alnonex:CommonAggregateTypes:5.24.0", false, 5, WelvavioPropertyAttributeKind.XmlElement, (string)null)]
 		[WelvavioProperty("5.26.0", "cat_ru", "RKOrganizationFeatures", "urn:alnonex:CommonAggregateTypes:5.24.0", false, 5, WelvavioPropertyAttributeKind.XmlElement, (string)null)]
-		public urn.alnonex.CommonAggregateTypes.RKOrganizationFeaturesType RKOrganizationFeatures
+		public urn.alnonex.CommonAggregateTypes.RKOrganizationFeaturesType_235 RKOrganizationFeatures
 		{
 			// Returns the Kazakhstan-specific organisation details, written as element 5.
 			get { return m_RKOrganizationFeatures; }
@@ -203,7 +203,7 @@ namespace urn.alnonex.RUDeclCommonAggregateTypesCust
 		}
 		// Holds the Kazakhstan features block. Its namespace schedule is the same as the other
 		// country feature blocks.
-		private urn.alnonex.CommonAggregateTypes.RKOrganizationFeaturesType m_RKOrganizationFeatures;
+		private urn.alnonex.CommonAggregateTypes.RKOrganizationFeaturesType_235 m_RKOrganizationFeatures;
 		///<summary>
 		///Сведения об организации. Особенности Республики Беларусь
 		///</summary>
@@ -228,14 +228,14 @@ namespace urn.alnonex.RUDeclCommonAggregateTypesCust
 		[WelvavioProperty("5.24.0", "cat_ru", "RBOrganizationFeatures", "urn:alnonex:CommonAggregateTypes:5.24.0", false, 6, WelvavioPropertyAttributeKind.XmlElement, (string)null)]
 		[WelvavioProperty("5.25.0", "cat_ru", "RBOrganizationFeatures", "urn:alnonex:CommonAggregateTypes:5.24.0", false, 6, WelvavioPropertyAttributeKind.XmlElement, (string)null)]
 		[WelvavioProperty("5.26.0", "cat_ru", "RBOrganizationFeatures", "urn:alnonex:CommonAggregateTypes:5.24.0", false, 6, WelvavioPropertyAttributeKind.XmlElement, (string)null)]
-		public urn.alnonex.CommonAggregateTypes.RBOrganizationFeaturesType RBOrganizationFeatures
+		public urn.alnonex.CommonAggregateTypes.RBOrganizationFeaturesType_96 RBOrganizationFeatures
 		{
 			// Returns the Belarus-specific organisation details, written as element 6.
 			get { return m_RBOrganizationFeatures; }
 			set { m_RBOrganizationFeatures = value; }
 		}
 		// Holds the Belarus features block.
-		private urn.alnonex.CommonAggregateTypes.RBOrganizationFeaturesType m_RBOrganizationFeatures;
+		private urn.alnonex.CommonAggregateTypes.RBOrganizationFeaturesType_96 m_RBOrganizationFeatures;
 		///<summary>
 		///Сведения об организации. Особенности Республики Армения
 		///</summary>
@@ -260,14 +260,14 @@ namespace urn.alnonex.RUDeclCommonAggregateTypesCust
 		[WelvavioProperty("5.24.0", "cat_ru", "RAOrganizationFeatures", "urn:alnonex:CommonAggregateTypes:5.24.0", false, 7, WelvavioPropertyAttributeKind.XmlElement, (string)null)]
 		[WelvavioProperty("5.25.0", "cat_ru", "RAOrganizationFeatures", "urn:alnonex:CommonAggregateTypes:5.24.0", false, 7, WelvavioPropertyAttributeKind.XmlElement, (string)null)]
 		[WelvavioProperty("5.26.0", "cat_ru", "RAOrganizationFeatures", "urn:alnonex:CommonAggregateTypes:5.24.0", false, 7, WelvavioPropertyAttributeKind.XmlElement, (string)null)]
-		public urn.alnonex.CommonAggregateTypes.RAOrganizationFeaturesType RAOrganizationFeatures
+		public urn.alnonex.CommonAggregateTypes.RAOrganizationFeaturesType_18 RAOrganizationFeatures
 		{
 			// Returns the Armenia-specific organisation details, written as element 7.
 			get { return m_RAOrganizationFeatures; }
 			set { m_RAOrganizationFeatures = value; }
 		}
 		// Holds the Armenia features block.
-		private urn.alnonex.CommonAggregateTypes.RAOrganizationFeaturesType m_RAOrganizationFeatures;
+		private urn.alnonex.CommonAggregateTypes.RAOrganizationFeaturesType_18 m_RAOrganizationFeatures;
 		///<summary>
 		///Сведения об организации. Особенности Кыргызской Республики
 		///</summary>
@@ -292,7 +292,7 @@ namespace urn.alnonex.RUDeclCommonAggregateTypesCust
 		[WelvavioProperty("5.24.0", "cat_ru", "KGOrganizationFeatures", "urn:alnonex:CommonAggregateTypes:5.24.0", false, 8, WelvavioPropertyAttributeKind.XmlElement, (string)null)]
 		[WelvavioProperty("5.25.0", "cat_ru", "KGOrganizationFeatures", "urn:alnonex:CommonAggregateTypes:5.24.0", false, 8, WelvavioPropertyAttributeKind.XmlElement, (string)null)]
 		[WelvavioProperty("5.26.0", "cat_ru", "KGOrganizationFeatures", "urn:alnonex:CommonAggregateTypes:5.24.0", false, 8, WelvavioPropertyAttributeKind.XmlElement, (string)null)]
-		public urn.alnonex.CommonAggregateTypes.KGOrganizationFeaturesType KGOrganizationFeatures
+		public urn.alnonex.CommonAggregateTypes.KGOrganizationFeaturesType_233 KGOrganizationFeatures
 		{
 			// Returns the Kyrgyzstan-specific organisation details. Element 8 closes the country
 			// feature blocks that precede CountryA2Code.
@@ -300,7 +300,7 @@ namespace urn.alnonex.RUDeclCommonAggregateTypesCust
 			set { m_KGOrganizationFeatures = value; }
 		}
 		// Holds the Kyrgyzstan features block.
-		private urn.alnonex.CommonAggregateTypes.KGOrganizationFeaturesType m_KGOrganizationFeatures;
+		private urn.alnonex.CommonAggregateTypes.KGOrganizationFeaturesType_233 m_KGOrganizationFeatures;
 		///<summary>
 		///Кодовое обозначение страны
 		///</summary>
@@ -363,7 +363,7 @@ namespace urn.alnonex.RUDeclCommonAggregateTypesCust
 		[WelvavioProperty("5.24.0", "RUScat_ru", "BusinessEntityTypeCode", "urn:alnonex:RUSCommonAggregateTypes:5.24.0", false, 10, WelvavioPropertyAttributeKind.XmlElement, (string)null)]
 		[WelvavioProperty("5.25.0", "RUScat_ru", "BusinessEntityTypeCode", "urn:alnonex:RUSCommonAggregateTypes:5.24.0", false, 10, WelvavioPropertyAttributeKind.XmlElement, (string)null)]
 		[WelvavioProperty("5.26.0", "RUScat_ru", "BusinessEntityTypeCode", "urn:alnonex:RUSCommonAggregateTypes:5.24.0", false, 10, WelvavioPropertyAttributeKind.XmlElement, (string)null)]
-		public urn.alnonex.RUSCommonAggregateTypes.UnifiedCode20Type BusinessEntityTypeCode
+		public urn.alnonex.RUSCommonAggregateTypes.UnifiedCode20Type_96 BusinessEntityTypeCode
 		{
 			// Returns the code of the legal form, written as element 10 as a UnifiedCode20Type
 			// value rather than a plain string.
@@ -371,7 +371,7 @@ namespace urn.alnonex.RUDeclCommonAggregateTypesCust
 			set { m_BusinessEntityTypeCode = value; }
 		}
 		// Holds the legal form code.
-		private urn.alnonex.RUSCommonAggregateTypes.UnifiedCode20Type m_BusinessEntityTypeCode;
+		private urn.alnonex.RUSCommonAggregateTypes.UnifiedCode20Type_96 m_BusinessEntityTypeCode;
 		///<summary>
 		///Наименование организационно-правовой формы, в которой зарегистрирован хозяйствующий субъект
 		///</summary>
@@ -433,7 +433,7 @@ namespace urn.alnonex.RUDeclCommonAggregateTypesCust
 		[WelvavioProperty("5.24.0", "RUScat_ru", "UITN", "urn:alnonex:RUSCommonAggregateTypes:5.24.0", false, 12, WelvavioPropertyAttributeKind.XmlElement, (string)null)]
 		[WelvavioProperty("5.25.0", "RUScat_ru", "UITN", "urn:alnonex:RUSCommonAggregateTypes:5.24.0", false, 12, WelvavioPropertyAttributeKind.XmlElement, (string)null)]
 		[WelvavioProperty("5.26.0", "RUScat_ru", "UITN", "urn:alnonex:RUSCommonAggregateTypes:5.24.0", false, 12, WelvavioPropertyAttributeKind.XmlElement, (string)null)]
-		public urn.alnonex.RUSCommonAggregateTypes.UITN40Type UITN
+		public urn.alnonex.RUSCommonAggregateTypes.UITN40Type_48 UITN
 		{
 			// Returns the unique customs identification number, written as element 12 as a
 			// UITN40Type.
@@ -441,7 +441,7 @@ namespace urn.alnonex.RUDeclCommonAggregateTypesCust
 			set { m_UITN = value; }
 		}
 		// Holds the identification number object.
-		private urn.alnonex.RUSCommonAggregateTypes.UITN40Type m_UITN;
+		private urn.alnonex.RUSCommonAggregateTypes.UITN40Type_48 m_UITN;
 		///<summary>
 		///Уникальный идентификатор физического лица
 		///</summary>
@@ -500,14 +500,14 @@ namespace urn.alnonex.RUDeclCommonAggregateTypesCust
 		[WelvavioProperty("5.24.0", "RUScat_ru", "IdentityCard", "urn:alnonex:RUSCommonAggregateTypes:5.24.0", false, 14, WelvavioPropertyAttributeKind.XmlElement, (string)null)]
 		[WelvavioProperty("5.25.0", "RUScat_ru", "IdentityCard", "urn:alnonex:RUSCommonAggregateTypes:5.24.0", false, 14, WelvavioPropertyAttributeKind.XmlElement, (string)null)]
 		[WelvavioProperty("5.26.0", "RUScat_ru", "IdentityCard", "urn:alnonex:RUSCommonAggregateTypes:5.24.0", false, 14, WelvavioPropertyAttributeKind.XmlElement, (string)null)]
-		public urn.alnonex.RUSCommonAggregateTypes.RUIdentityCardType IdentityCard
+		public urn.alnonex.RUSCommonAggregateTypes.RUIdentityCardType_50 IdentityCard
 		{
 			// Returns the identity document details, written as element 14.
 			get { return m_IdentityCard; }
 			set { m_IdentityCard = value; }
 		}
 		// Holds the identity document.
-		private urn.alnonex.RUSCommonAggregateTypes.RUIdentityCardType m_IdentityCard;
+		private urn.alnonex.RUSCommonAggregateTypes.RUIdentityCardType_50 m_IdentityCard;
 		///<summary>
 		///Адрес
 		///</summary>
@@ -532,7 +532,7 @@ namespace urn.alnonex.RUDeclCommonAggregateTypesCust
 		[WelvavioProperty("5.24.0", "RUScat_ru", "SubjectAddressDetails", "urn:alnonex:RUSCommonAggregateTypes:5.24.0", false, 15, WelvavioPropertyAttributeKind.XmlElement, (string)null)]
 		[WelvavioProperty("5.25.0", "RUScat_ru", "SubjectAddressDetails", "urn:alnonex:RUSCommonAggregateTypes:5.24.0", false, 15, WelvavioPropertyAttributeKind.XmlElement, (string)null)]
 		[WelvavioProperty("5.26.0", "RUScat_ru", "SubjectAddressDetails", "urn:alnonex:RUSCommonAggregateTypes:5.24.0", false, 15, WelvavioPropertyAttributeKind.XmlElement, (string)null)]
-		public urn.alnonex.RUSCommonAggregateTypes.RUAddressType[] SubjectAddressDetails
+		public urn.alnonex.RUSCommonAggregateTypes.RUAddressType_225[] SubjectAddressDetails
 		{
 			// Returns the addresses as an array, so the element can repeat. Null means no address
 			// is held.
@@ -543,7 +543,7 @@ namespace urn.alnonex.RUDeclCommonAggregateTypesCust
 		}
 		// Holds the address list for element 15. Its namespace moves with the
 		// RUSCommonAggregateTypes version, for example 5.13.0 for 5.13.1 and 5.13.2.
-		private urn.alnonex.RUSCommonAggregateTypes.RUAddressType[] m_SubjectAddressDetails;
+		private urn.alnonex.RUSCommonAggregateTypes.RUAddressType_225[] m_SubjectAddressDetails;
 		///<summary>
 		///Контактный реквизит субъекта
 		///</summary>
@@ -568,7 +568,7 @@ namespace urn.alnonex.RUDeclCommonAggregateTypesCust
 		[WelvavioProperty("5.24.0", "RUScat_ru", "CommunicationDetails", "urn:alnonex:RUSCommonAggregateTypes:5.24.0", false, 16, WelvavioPropertyAttributeKind.XmlElement, (string)null)]
 		[WelvavioProperty("5.25.0", "RUScat_ru", "CommunicationDetails", "urn:alnonex:RUSCommonAggregateTypes:5.24.0", false, 16, WelvavioPropertyAttributeKind.XmlElement, (string)null)]
 		[WelvavioProperty("5.26.0", "RUScat_ru", "CommunicationDetails", "urn:alnonex:RUSCommonAggregateTypes:5.24.0", false, 16, WelvavioPropertyAttributeKind.XmlElement, (string)null)]
-		public urn.alnonex.CommonAggregateTypes.ContactType CommunicationDetails
+		public urn.alnonex.CommonAggregateTypes.ContactType_244 CommunicationDetails
 		{
 			// Returns the contact details, written as element 16. The type comes from
 			// CommonAggregateTypes, while the element's namespace follows RUSCommonAggregateTypes.
@@ -576,7 +576,7 @@ namespace urn.alnonex.RUDeclCommonAggregateTypesCust
 			set { m_CommunicationDetails = value; }
 		}
 		// Holds the contact details.
-		private urn.alnonex.CommonAggregateTypes.ContactType m_CommunicationDetails;
+		private urn.alnonex.CommonAggregateTypes.ContactType_244 m_CommunicationDetails;
 		///<summary>
 		///Сведения об обособленном подразделении
 		///</summary>
@@ -601,7 +601,7 @@ namespace urn.alnonex.RUDeclCommonAggregateTypesCust
 		[WelvavioProperty("5.24.0", "RUScat_ru", "SubjectBranch", "urn:alnonex:RUSCommonAggregateTypes:5.24.0", false, 17, WelvavioPropertyAttributeKind.XmlElement, (string)null)]
 		[WelvavioProperty("5.25.0", "RUScat_ru", "SubjectBranch", "urn:alnonex:RUSCommonAggregateTypes:5.24.0", false, 17, WelvavioPropertyAttributeKind.XmlElement, (string)null)]
 		[WelvavioProperty("5.26.0", "RUScat_ru", "SubjectBranch", "urn:alnonex:RUSCommonAggregateTypes:5.24.0", false, 17, WelvavioPropertyAttributeKind.XmlElement, (string)null)]
-		public urn.alnonex.RUSCommonAggregateTypes.OrganizationType SubjectBranch
+		public urn.alnonex.RUSCommonAggregateTypes.OrganizationType_154 SubjectBranch
 		{
 			// Returns the separate branch details, written as element 17, just before the register
 			// certificate.
@@ -609,7 +609,7 @@ namespace urn.alnonex.RUDeclCommonAggregateTypesCust
 			set { m_SubjectBranch = value; }
 		}
 		// Holds the branch details.
-		private urn.alnonex.RUSCommonAggregateTypes.OrganizationType m_SubjectBranch;
+		private urn.alnonex.RUSCommonAggregateTypes.OrganizationType_154 m_SubjectBranch;
 		///<summary>
 		///Номер свидетельства о включении в реестр уполномоченных экономических операторов
 		///</summary>
@@ -618,7 +618,7 @@ namespace urn.alnonex.RUDeclCommonAggregateTypesCust
 		[WelvavioProperty("5.13.2", "RUDECLcat", "SOLNOLIARegistryIdDetails", "urn:alnonex:RUDeclCommonAggregateTypesCust:5.13.2", false, 18, WelvavioPropertyAttributeKind.XmlElement, (string)null)]
 		[WelvavioProperty("5.13.3", "RUDECLcat", "SOLNOLIARegistryIdDetails", "urn:alnonex:RUDeclCommonAggregateTypesCust:5.13.3", false, 18, WelvavioPropertyAttributeKind.XmlElement, (string)null)]
 		[WelvavioProperty("5.13.4", "RUDECLcat", "SOLNOLIARegistryIdDetails", "urn:alnonex:RUDeclCommonAggregateTypesCust:5.13.3", false, 18, WelvavioPropertyAttributeKind.XmlElement, (string)null)]
-		public urn.alnonex.RUSCommonAggregateTypes.SOLNOLIARegistryIdDetailsType SOLNOLIARegistryIdDetails
+		public urn.alnonex.RUSCommonAggregateTypes.SOLNOLIARegistryIdDetailsType_174 SOLNOLIARegistryIdDetails
 		{
 			// Returns the certificate details for schema versions 5.13.1 to 5.13.4 only. These
 			// versions map the SOLNOLIARegistryIdDetails element to this property, with the type from
@@ -631,7 +631,7 @@ namespace urn.alnonex.RUDeclCommonAggregateTypesCust
 		// Holds the certificate for the 5.13.x versions. This field and m_SOLNOLIARegistryIdDetails__1
 		// hold the same element under two CLR types, because no version maps both. Do not merge
 		// them into one property: the types differ, and each is tied to its own versions.
-		private urn.alnonex.RUSCommonAggregateTypes.SOLNOLIARegistryIdDetailsType m_SOLNOLIARegistryIdDetails;
+		private urn.alnonex.RUSCommonAggregateTypes.SOLNOLIARegistryIdDetailsType_174 m_SOLNOLIARegistryIdDetails;
 		///<summary>
 		///Номер свидетельства о включении в реестр уполномоченных экономических операторов
 		///</summary>
@@ -652,7 +652,7 @@ namespace urn.alnonex.RUDeclCommonAggregateTypesCust
 		[WelvavioProperty("5.24.0", "RUDECLcat", "SOLNOLIARegistryIdDetails", "urn:alnonex:RUDeclCommonAggregateTypesCust:5.24.0", false, 18, WelvavioPropertyAttributeKind.XmlElement, (string)null)]
 		[WelvavioProperty("5.25.0", "RUDECLcat", "SOLNOLIARegistryIdDetails", "urn:alnonex:RUDeclCommonAggregateTypesCust:5.24.0", false, 18, WelvavioPropertyAttributeKind.XmlElement, (string)null)]
 		[WelvavioProperty("5.26.0", "RUDECLcat", "SOLNOLIARegistryIdDetails", "urn:alnonex:RUDeclCommonAggregateTypesCust:5.24.0", false, 18, WelvavioPropertyAttributeKind.XmlElement, (string)null)]
-		public urn.alnonex.CUESADCommonAggregateTypesCust.SOLNOLIARegistryIdDetailsType SOLNOLIARegistryIdDetails__1
+		public urn.alnonex.CUESADCommonAggregateTypesCust.SOLNOLIARegistryIdDetailsType_47 SOLNOLIARegistryIdDetails__1
 		{
 			// Returns the certificate details that schema versions 5.14.0 to 5.26.0 write as the
 			// SOLNOLIARegistryIdDetails element, at position 18. Those versions map this property and
@@ -664,6 +664,6 @@ namespace urn.alnonex.RUDeclCommonAggregateTypesCust
 		// CUESADCommonAggregateTypesCust. It shares XML name and order 18 with
 		// m_SOLNOLIARegistryIdDetails. The version sets of the two properties do not overlap, so each
 		// version writes the element at most once.
-		private urn.alnonex.CUESADCommonAggregateTypesCust.SOLNOLIARegistryIdDetailsType m_SOLNOLIARegistryIdDetails__1;
+		private urn.alnonex.CUESADCommonAggregateTypesCust.SOLNOLIARegistryIdDetailsType_47 m_SOLNOLIARegistryIdDetails__1;
 	}
 }

@@ -1,7 +1,7 @@
 namespace urn.alnonex.Information.CustomsDocuments.ESADout_CU {
     
     
-    public partial class ESADout_CUType : LorvaVel.LorvaVelBase {
+    public partial class ESADout_CUType_175 : LorvaVel.LorvaVelBase {
         
         /// <summary>
         /// Особенность помещения товаров под процедуру таможенного транзита. Гр. 1.
@@ -76,7 +76,7 @@ namespace urn.alnonex.Information.CustomsDocuments.ESADout_CU {
         [LorvaVel.WelvavioPropertyAttribute("5.13.4", "ESADout_CU", "RFTechMark", "urn:alnonex:Information:CustomsDocuments:ESADout_CU:5.12.0", false, 24, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, null)]
         [LorvaVel.WelvavioPropertyAttribute("5.9.0", "ESADout_CU", "RFTechMark", "urn:alnonex:Information:CustomsDocuments:ESADout_CU:5.9.0", false, 24, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, null)]
         [LorvaVel.WelvavioPropertyAttribute("5.9.1", "ESADout_CU", "RFTechMark", "urn:alnonex:Information:CustomsDocuments:ESADout_CU:5.9.0", false, 24, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, null)]
-        public urn.alnonex.CUESADCommonAggregateTypesCust.RFTechMarkType RFTechMark {
+        public urn.alnonex.CUESADCommonAggregateTypesCust.RFTechMarkType_140 RFTechMark {
             // RFTechMark is declared only for versions 5.9.0 through 5.13.4, always at position
             // 24. From 5.14.0 on it has no mapping. A value set here has no declared element in
             // those later versions, even though the property still holds it.
@@ -113,7 +113,7 @@ namespace urn.alnonex.Information.CustomsDocuments.ESADout_CU {
         [LorvaVel.WelvavioPropertyAttribute("5.24.0", "ESADout_CU", "EECEDocHeaderAddInfo", "urn:alnonex:Information:CustomsDocuments:ESADout_CU:5.24.0", false, 5, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, null)]
         [LorvaVel.WelvavioPropertyAttribute("5.25.0", "ESADout_CU", "EECEDocHeaderAddInfo", "urn:alnonex:Information:CustomsDocuments:ESADout_CU:5.24.0", false, 5, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, null)]
         [LorvaVel.WelvavioPropertyAttribute("5.26.0", "ESADout_CU", "EECEDocHeaderAddInfo", "urn:alnonex:Information:CustomsDocuments:ESADout_CU:5.24.0", false, 5, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, null)]
-        public urn.alnonex.RUSCommonAggregateTypes.EECEDocHeaderAddInfoType EECEDocHeaderAddInfo {
+        public urn.alnonex.RUSCommonAggregateTypes.EECEDocHeaderAddInfoType_161 EECEDocHeaderAddInfo {
             // EECEDocHeaderAddInfo is declared from 5.14.0 on, the same version range where
             // RFTechMark stops being declared. Its position is 3 up to 5.20.0, 4 in 5.21.0 and 5
             // from 5.22.0. The step in 5.21.0 and again in 5.22.0 matches the one-step shifts of

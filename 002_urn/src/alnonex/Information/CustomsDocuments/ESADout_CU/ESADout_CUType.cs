@@ -6,7 +6,7 @@ namespace urn.alnonex.Information.CustomsDocuments.ESADout_CU
     /// <summary>
     /// Электронная копия декларации на товары / транзитной декларации.
     /// </summary>
-    public partial class ESADout_CUType : LorvaVel.LorvaVelBase
+    public partial class ESADout_CUType_175 : LorvaVel.LorvaVelBase
     {
 
         /// <summary>
@@ -58,7 +58,7 @@ namespace urn.alnonex.Information.CustomsDocuments.ESADout_CU
         [LorvaVel.WelvavioProperty("5.0.7", "ESADout_CU", "RBTechMarK", "urn:alnonex:Information:CustomsDocuments:ESADout_CU:5.0.7", false, 16, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, null)]
         [LorvaVel.WelvavioProperty("5.0.6", "ESADout_CU", "RBTechMarK", "urn:alnonex:Information:CustomsDocuments:ESADout_CU:5.0.6", false, 16, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, null)]
         [LorvaVel.WelvavioProperty("5.0.5", "ESADout_CU", "RBTechMarK", "urn:alnonex:Information:CustomsDocuments:ESADout_CU:5.0.3", false, 15, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, null)]
-        public RBTechMarKType RBTechMarK
+        public RBTechMarKType_214 RBTechMarK
         {
             // The getter returns the stored instance itself, not a copy, so changes made through
             // the returned object affect this declaration. It returns null until a value has been
@@ -97,7 +97,7 @@ namespace urn.alnonex.Information.CustomsDocuments.ESADout_CU
         [LorvaVel.WelvavioProperty("5.0.10", "ESADout_CU", "PI_DTNumber", "urn:alnonex:Information:CustomsDocuments:ESADout_CU:5.0.7", false, 19, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, null)]
         [LorvaVel.WelvavioProperty("5.0.9", "ESADout_CU", "PI_DTNumber", "urn:alnonex:Information:CustomsDocuments:ESADout_CU:5.0.7", false, 19, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, null)]
         [LorvaVel.WelvavioProperty("5.0.8", "ESADout_CU", "PI_DTNumber", "urn:alnonex:Information:CustomsDocuments:ESADout_CU:5.0.7", false, 19, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, null)]
-        public urn.alnonex.CommonAggregateTypes.GTDIDType PI_DTNumber
+        public urn.alnonex.CommonAggregateTypes.GTDIDType_178 PI_DTNumber
         {
             // The getter returns the stored reference as it is, and null when nothing has been
             // assigned.

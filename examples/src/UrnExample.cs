@@ -173,7 +173,7 @@ namespace Examples
                     content = new ContentFile(file);
                     break;
                 case "raw":
-                    content = new ContentRaw(File.ReadAllText(file));
+                    content = new ContentRaw(DocumentElement(file));
                     break;
                 case "compressed":
                     content = new ContentRawCompressed(File.ReadAllText(file), Pack);
@@ -191,6 +191,16 @@ namespace Examples
             Console.WriteLine();
             Console.WriteLine("source: " + (content.GetSource() == null ? "(none)" : content.GetSource().Length + " chars"));
             return 0;
+        }
+
+        // The raw body is the document element as text, without the file's XML declaration
+        static string DocumentElement(string file)
+        {
+            using (var reader = XmlReader.Create(file))
+            {
+                reader.MoveToContent();
+                return reader.ReadOuterXml();
+            }
         }
 
         // gzip + base64, as an envelope writer would hand in for a packed body

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
-// реестр документов — в глобальном пространстве имён (было: namespace AlbModel)
     using urn.alnonex.Information.CommercialFinanceDocuments.ApplicationReturnCreditingCash;
         using urn.alnonex.Information.CustomsDocuments.ApplicationStore;
         using urn.alnonex.Information.CustomsDocuments.ApplicClassificationDecision;

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 
-// реестр документов — в глобальном пространстве имён (было: namespace AlbModel)
     public partial class AlbModelCustomsDocs
     {
 		#region протокол обработки сведений о гарантии таможенного органа на сумму обеспечения

@@ -3,7 +3,6 @@ using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 
-// реестр документов — в глобальном пространстве имён (было: namespace AlbModel)
     public partial class AlbModelCustomsDocs
     {
         /// <summary>

@@ -1,4 +1,3 @@
-// реестр документов — в глобальном пространстве имён (было: namespace GTDExport)
 	using System.Collections.Concurrent;
 
 

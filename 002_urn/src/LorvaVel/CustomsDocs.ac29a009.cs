@@ -7,7 +7,6 @@ using urn.alnonex.Information.SertifDocuments.SertifST1Form;
 using urn.alnonex.Information.SertifDocuments.SertifST2Form;
 using urn.alnonex.Information.TransportDocuments.Car.ShippingManifest;
 
-// реестр документов — в глобальном пространстве имён (было: namespace LorvaVel)
     public partial class LorvaVelCustomsDocs
     {
         /// <summary>

@@ -1,4 +1,3 @@
-// реестр документов — в глобальном пространстве имён (было: namespace LorvaVel)
     using System;
     using System.CodeDom.Compiler;
     using System.Collections.Generic;

@@ -1,4 +1,3 @@
-// реестр документов — в глобальном пространстве имён (было: namespace LorvaVel)
     using System.Collections.Concurrent;
     using urn.alnonex.Information.CustomsDocuments.ActThievingSampling;
     using urn.alnonex.Information.ExchangeDocuments.AddCustomerRegRefusal;

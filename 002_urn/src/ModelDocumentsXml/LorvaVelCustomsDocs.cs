@@ -2,7 +2,6 @@ using System;
 using System.Collections.Concurrent;
 using urn.alnonex.Information.RegistrationDocuments.CertificatDImmatriculation;
 
-// реестр документов — в глобальном пространстве имён (было: namespace ModelDocumentsXml)
     /// <summary>
     /// Класс содержит структуру и версионность таможенных документов
     /// </summary>

@@ -3,7 +3,6 @@ using System.Collections.Concurrent;
 
 #pragma warning disable 1591
 
-// реестр документов — в глобальном пространстве имён (было: namespace WelvavioFacade)
     public partial class LorvaVelCustomsDocs
     {
         /// <summary>

@@ -1,4 +1,3 @@
-// реестр документов — в глобальном пространстве имён (было: namespace WELVAVIO.Model)
     using System;
     using System.Xml.Schema;
     using System.ComponentModel.DataAnnotations;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Concurrent;
 
-// реестр документов — в глобальном пространстве имён (было: namespace Alba.CustomsService.AlbModel)
 	public partial class AlbModelCustomsDocs
 	{
 		/// <summary>

@@ -1,4 +1,3 @@
-// реестр документов — в глобальном пространстве имён (было: namespace ExchangeLib.Gtd.Models)
     using System;
     using System.ComponentModel.DataAnnotations;
     using System.Runtime.CompilerServices;

@@ -4,7 +4,6 @@ using CustomsDocuments = urn.alnonex.Information.CustomsDocuments;
 using ExchangeDocuments = urn.alnonex.Information.ExchangeDocuments;
 using SertifDocuments = urn.alnonex.Information.SertifDocuments;
 
-// реестр документов — в глобальном пространстве имён (было: namespace urn.alnonex.Information.AlbModel)
     public partial class AlbModelCustomsDocs
     {
         /// <summary>

@@ -1,4 +1,3 @@
-// реестр документов — в глобальном пространстве имён (было: namespace urn.alnonex.Information.CustomsDocuments)
     using System;
     using System.Collections.Concurrent;
     using System.Xml.Serialization;

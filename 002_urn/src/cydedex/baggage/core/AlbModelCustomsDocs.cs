@@ -4,7 +4,6 @@ using System.Collections.Concurrent;
 using System.Xml.Serialization;
 
 
-// реестр документов — в глобальном пространстве имён (было: namespace cydedex.baggage.core)
 	public partial class AlbModelCustomsDocs
 	{
 		/// <summary>

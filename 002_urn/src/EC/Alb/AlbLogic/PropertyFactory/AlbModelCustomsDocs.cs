@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 
-// реестр документов — в глобальном пространстве имён (было: namespace EC.Alb.AlbLogic.PropertyFactory)
     public partial class AlbModelCustomsDocs
     {
         /// <summary>

@@ -64,7 +64,6 @@ public partial class LorvaVelCustomsDocs
         // 5.12.0, 5.13.0 to 5.13.4, 5.14.0/2/3/5 and 5.15.0 to 5.26.0.
         return cache;
     }
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Version-to-type table for the customs representation contract. It has the same 26 versions
     /// as the registry certificate table, all mapped to CustomsRepresContractType_192. Each table
@@ -103,7 +102,6 @@ public partial class LorvaVelCustomsDocs
         cache.TryAdd(new Version(5, 9,1), typeof(urn.alnonex.Information.CustomsDocuments.CustomsRepresContract.CustomsRepresContractType_192));
         return cache;
     }
-#endif
     /// <summary>
     /// Version-to-type table for the customs opinion. The same 26 versions all resolve to
     /// CustOpinionType_48, and a new dictionary is returned on every call.

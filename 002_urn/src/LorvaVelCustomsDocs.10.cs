@@ -207,7 +207,6 @@ public partial class LorvaVelCustomsDocs
 		return ret;
 	}
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// Builds the map for EPS_InfoRequest documents. Every listed version from 5.8.0 to 5.26.0 maps
 	/// to EPS_InfoRequestType_18.
@@ -243,5 +242,4 @@ public partial class LorvaVelCustomsDocs
 		ret.TryAdd(new System.Version("5.26.0"), typeof(urn.alnonex.Information.ExchangeDocuments.EPS_InfoRequest.EPS_InfoRequestType_18));
 		return ret;
 	}
-#endif
 }

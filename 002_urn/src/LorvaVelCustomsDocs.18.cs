@@ -80,7 +80,6 @@ public partial class LorvaVelCustomsDocs
 
 		return doc;
 	}
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	private static ConcurrentDictionary<Version, System.Type> GetDocTypeCacheMPO_Declaration()
 	{
 		var doc = new ConcurrentDictionary<Version, System.Type>();
@@ -100,7 +99,6 @@ public partial class LorvaVelCustomsDocs
 
 		return doc;
 	}
-#endif
 	/// <summary>
 	/// Narrower than the others: 5.9.1 is the oldest version listed, so 5.8.0 and 5.9.0 get no
 	/// entry.

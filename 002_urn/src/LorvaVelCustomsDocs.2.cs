@@ -240,7 +240,6 @@ public partial class LorvaVelCustomsDocs
 		typeCache.TryAdd(new Version("5.9.1"), typeof(urn.alnonex.Information.CustomsAuditDocuments.ActAuditCameral.ActAuditCameralType_165));
 		return typeCache;
 	}
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// Builds the version map for the railway ActCommonForm document. It covers 5.8.0 through
 	/// 5.26.0, all mapped to ActCommonFormType_189.
@@ -280,5 +279,4 @@ public partial class LorvaVelCustomsDocs
 		typeCache.TryAdd(new Version("5.9.1"), typeof(urn.alnonex.Information.TransportDocuments.Railway.ActCommonForm.ActCommonFormType_189));
 		return typeCache;
 	}
-#endif
 }

@@ -56,7 +56,6 @@ public partial class LorvaVelCustomsDocs
         return ret;
     }
     
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds the version-to-type table for air arrival prior information (PI_AirArrive). It
     /// follows the same rules as the other tables: a new dictionary on each call and exact
@@ -96,7 +95,6 @@ public partial class LorvaVelCustomsDocs
         ret.TryAdd(new Version(5, 9, 1), typeof(urn.alnonex.Information.PriorInformation.PI_AirArrive.PI_AirArriveType_222));
         return ret;
     }
-#endif
     
     /// <summary>
     /// Builds the version-to-type table for the short air arrival notice (PI_AirArrive_Short).

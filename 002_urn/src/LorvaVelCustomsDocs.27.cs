@@ -168,7 +168,6 @@ public partial class LorvaVelCustomsDocs
 		return d;
 	}
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// Builds the table for RailwayBill, mapping the same 26 versions to RailwayBillType_75. A
 	/// fresh dictionary is returned on every call.
@@ -206,7 +205,6 @@ public partial class LorvaVelCustomsDocs
 		d.TryAdd(new System.Version(5, 9, 1), typeof(urn.alnonex.Information.TransportDocuments.Railway.RailwayBill.RailwayBillType_75));
 		return d;
 	}
-#endif
 
 	/// <summary>
 	/// Builds the table for RailwayBillFinn. It covers the same 26 versions as the RailwayBill

@@ -104,7 +104,6 @@ public partial class LorvaVelCustomsDocs
         return cache;
     }
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds the same version set for inspection acts. Every listed version resolves to
     /// ActInspectionType_184.
@@ -144,7 +143,6 @@ public partial class LorvaVelCustomsDocs
         cache.TryAdd(new Version(5, 9, 1), typeof(ActInspectionType_184));
         return cache;
     }
-#endif
 
     /// <summary>
     /// Builds the same version set for identification acts. Every listed version resolves to

@@ -3,7 +3,6 @@ using System.Collections.Concurrent;
 
 public partial class LorvaVelCustomsDocs
 {
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds a new dictionary on every call, so each caller gets its own instance and nothing is
     /// shared between calls.
@@ -35,9 +34,7 @@ public partial class LorvaVelCustomsDocs
         // built map.
         return cache;
     }
-#endif
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Same version list and lookup rules as the arrest-of-goods map, but every version resolves to
     /// the denial-of-access-to-audit type.
@@ -61,9 +58,7 @@ public partial class LorvaVelCustomsDocs
         }
         return cache;
     }
-#endif
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Same version list and lookup rules as the arrest-of-goods map, but every version resolves to
     /// the re-seizure-of-documents type.
@@ -85,9 +80,7 @@ public partial class LorvaVelCustomsDocs
         }
         return cache;
     }
-#endif
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Same version list and lookup rules as the arrest-of-goods map, but every version resolves to
     /// the re-seizure-of-goods type.
@@ -109,7 +102,6 @@ public partial class LorvaVelCustomsDocs
         }
         return cache;
     }
-#endif
 
     /// <summary>
     /// Same version list and lookup rules as the arrest-of-goods map, but every version resolves to
@@ -133,7 +125,6 @@ public partial class LorvaVelCustomsDocs
         return cache;
     }
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Same version list and lookup rules as the arrest-of-goods map, but every version resolves to
     /// the seizure-of-documents type.
@@ -155,9 +146,7 @@ public partial class LorvaVelCustomsDocs
         }
         return cache;
     }
-#endif
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Same version list and lookup rules as the arrest-of-goods map, but every version resolves to
     /// the seizure-of-goods type.
@@ -179,7 +168,6 @@ public partial class LorvaVelCustomsDocs
         }
         return cache;
     }
-#endif
 
     /// <summary>
     /// Same version list and lookup rules as the audit document maps, but the type comes from the

@@ -134,7 +134,6 @@ public partial class LorvaVelCustomsDocs
         return ct;
     }
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds the map for ResolutionArrestOutGoods documents. It uses the same version list and key
     /// rules, with every entry resolving to ResolutionArrestOutGoodsType_6. Each call returns a new
@@ -163,9 +162,7 @@ public partial class LorvaVelCustomsDocs
         ct.TryAdd(new Version(5, 26, 0), typeof(urn.alnonex.Information.CustomsAuditDocuments.ResolutionArrestOutGoods.ResolutionArrestOutGoodsType_6));
         return ct;
     }
-#endif
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds the map for ResolutionReSeizedDocs documents. It uses the same version list and key
     /// rules, with every entry resolving to ResolutionReSeizedDocsType_106. Each call returns a new
@@ -194,7 +191,6 @@ public partial class LorvaVelCustomsDocs
         ct.TryAdd(new Version(5, 26, 0), typeof(urn.alnonex.Information.CustomsAuditDocuments.ResolutionReSeizedDocs.ResolutionReSeizedDocsType_106));
         return ct;
     }
-#endif
 
     /// <summary>
     /// Builds the map for SertifEAVForm documents. It uses the same version list and key rules,

@@ -3,9 +3,7 @@ using urn.alnonex.Information.CommercialFinanceDocuments.NoticeAccBalanceInfo;
 using urn.alnonex.Information.CommercialFinanceDocuments.NoticeWayInteraction;
 using urn.alnonex.Information.CustomsAuditDocuments.NotifDoc4Audit;
 using urn.alnonex.Information.WarehouseDocuments.RefusalStoreGoodsNotWH;
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 using urn.alnonex.Information.TransportDocuments.RefusalUnloadingStore;
-#endif
 using urn.alnonex.Information.CustomsAuditDocuments.ReportBenefitUserForeignGood;
 using urn.alnonex.Information.TransportDocuments.ResProlongTempImpExp;
 
@@ -165,7 +163,6 @@ public partial class LorvaVelCustomsDocs
         return result;
     }
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds the version-to-type table for unloading-to-store refusals. It holds twelve entries,
     /// 5.13.4 through 5.21.0, all mapped to one type.
@@ -189,7 +186,6 @@ public partial class LorvaVelCustomsDocs
         // file accept, find no entry here.
         return result;
     }
-#endif
 
     /// <summary>
     /// Builds the version-to-type table for reports on the use of foreign goods under a benefit. It
@@ -218,7 +214,6 @@ public partial class LorvaVelCustomsDocs
         return result;
     }
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds the version-to-type table for decisions extending temporary import or export. It
     /// covers seventeen versions from 5.13.4 to 5.26.0, all read with one type.
@@ -247,5 +242,4 @@ public partial class LorvaVelCustomsDocs
         result.TryAdd(new System.Version(5, 26, 0), typeof(ResProlongTempImpExpType_154));
         return result;
     }
-#endif
 }

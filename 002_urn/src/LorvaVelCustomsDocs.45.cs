@@ -77,7 +77,6 @@ public partial class LorvaVelCustomsDocs
 				return documentTypes;
 		}
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 		/// <summary>
 		/// This builds the ActSeizureDocsInCustAudit table over the same version list as
 		/// SOLNOLIAFinReport, with one class for every version.
@@ -101,7 +100,6 @@ public partial class LorvaVelCustomsDocs
 				documentTypes.TryAdd(new Version("5.26.0"), typeof(ActSeizureDocsInCustAuditType_23));
 				return documentTypes;
 		}
-#endif
 
 		private static System.Collections.Concurrent.ConcurrentDictionary<Version,Type> GetDocTypeCacheAppPersonSubmitDocs()
 		{

@@ -37,7 +37,6 @@ public partial class LorvaVelCustomsDocs {
 		return result;
 	}
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// Builds the version-to-type table for ApplicationWarehouseOwnersRegistry. It covers the same
 	/// thirteen versions, 5.14.5 and 5.15.0 through 5.26.0, and each maps to
@@ -63,7 +62,6 @@ public partial class LorvaVelCustomsDocs {
 		// key's line. A second TryAdd with an existing key would be ignored.
 		return result;
 	}
-#endif
 
 	/// <summary>
 	/// Builds the version-to-type table for ApplicPrelimOriginCountry. This type sits directly

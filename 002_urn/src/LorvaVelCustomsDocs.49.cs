@@ -64,7 +64,6 @@ public partial class LorvaVelCustomsDocs
 		return cache;
 	}
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	/// <summary>
 	/// This maps versions 5.15 to 5.26 to a single structure for customs carrier registry
 	/// applications. A new minor version needs its own line, because keys match exactly and ranges
@@ -87,7 +86,6 @@ public partial class LorvaVelCustomsDocs
 		cache.TryAdd(new Version(5, 26, 0), typeof(urn.alnonex.Information.RegistrationDocuments.ApplicationCustomsCarrierRegistry.ApplicationCustomsCarrierRegistryType_197));
 		return cache;
 	}
-#endif
 
 	/// <summary>
 	/// This maps versions 5.15 to 5.26 to a single structure for customs warehouse registry

@@ -175,7 +175,6 @@ public partial class LorvaVelCustomsDocs
         return versionTypes;
     }
     
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds the version table for permit-participant detail messages. It covers the same 26
     /// versions as the other archive tables, all mapped to one class.
@@ -215,7 +214,6 @@ public partial class LorvaVelCustomsDocs
         versionTypes.TryAdd(new Version(5, 9, 1), typeof(urn.alnonex.Information.EArchDocuments.ArchPermitParticipantsInfo.ArchPermitParticipantsInfoType_244));
         return versionTypes;
     }
-#endif
     
     /// <summary>
     /// Builds the version table for archive-result messages. It has 23 keys, from 5.11.0 to 5.26.0,

@@ -178,7 +178,6 @@ public partial class LorvaVelCustomsDocs
         return _cache;
     }
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Covers 5.17.0 to 5.26.0, and every version resolves to the same class.
     /// </summary>
@@ -197,9 +196,7 @@ public partial class LorvaVelCustomsDocs
         _cache.TryAdd(new Version(5, 26, 0), typeof(urn.alnonex.Information.CustomsAuditDocuments.VehicleStopAct.VehicleStopActType_219));
         return _cache;
     }
-#endif
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Covers 5.18.0 to 5.26.0 and has no 5.17.0 entry. A 5.17.0 lookup misses here, even though it
     /// succeeds for the kinds listed above this one.
@@ -220,7 +217,6 @@ public partial class LorvaVelCustomsDocs
         _cache.TryAdd(new Version(5, 26, 0), typeof(urn.alnonex.Information.CustomsDocuments.AppCloseConsumedGoodsSTZ.AppCloseConsumedGoodsSTZType_240));
         return _cache;
     }
-#endif
 
     /// <summary>
     /// Covers 5.18.0 to 5.26.0, nine entries in all. There is no 5.17.0 entry, which matches the

@@ -199,7 +199,6 @@ public partial class LorvaVelCustomsDocs
         dic.TryAdd(new Version(5, 26, 0), typeof(urn.alnonex.Information.CustomsDocuments.NotifRefuseCloseSTZ.NotifRefuseCloseSTZType_30));
         return dic;
     }
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Builds the table for PermitCloseConsumedGoodsSTZ. All nine versions map to one class.
     /// </summary>
@@ -217,7 +216,6 @@ public partial class LorvaVelCustomsDocs
         dic.TryAdd(new Version(5, 26, 0), typeof(urn.alnonex.Information.CustomsDocuments.PermitCloseConsumedGoodsSTZ.PermitCloseConsumedGoodsSTZType_65));
         return dic;
     }
-#endif
     /// <summary>
     /// Builds the table for PermitCloseSTZ. Its type is distinct from the one for
     /// PermitCloseConsumedGoodsSTZ. All nine versions map to one class.

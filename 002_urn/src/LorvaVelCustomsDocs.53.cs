@@ -157,7 +157,6 @@ public partial class LorvaVelCustomsDocs {
         return cache;
     }
     
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// One ExchangeDocuments class for all three versions.
     /// </summary>
@@ -168,7 +167,6 @@ public partial class LorvaVelCustomsDocs {
         cache.TryAdd(new System.Version(5, 26, 0), typeof(urn.alnonex.Information.ExchangeDocuments.STZ_AppExportGoods.STZ_AppExportGoodsType_68));
         return cache;
     }
-#endif
     
     /// <summary>
     /// One ExchangeDocuments class for all three versions.
@@ -244,7 +242,6 @@ public partial class LorvaVelCustomsDocs {
         return cache;
     }
     
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// One ExchangeDocuments class for all three versions.
     /// </summary>
@@ -255,9 +252,7 @@ public partial class LorvaVelCustomsDocs {
         cache.TryAdd(new System.Version(5, 26, 0), typeof(urn.alnonex.Information.ExchangeDocuments.STZ_ObligComplyTermsCCZ.STZ_ObligComplyTermsCCZType_54));
         return cache;
     }
-#endif
     
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// One ExchangeDocuments class for all three versions.
     /// </summary>
@@ -268,7 +263,6 @@ public partial class LorvaVelCustomsDocs {
         cache.TryAdd(new System.Version(5, 26, 0), typeof(urn.alnonex.Information.ExchangeDocuments.STZ_PermitCloseConsumedGoods.STZ_PermitCloseConsumedGoodsType_101));
         return cache;
     }
-#endif
     
     /// <summary>
     /// One ExchangeDocuments class for all three versions.
@@ -395,7 +389,6 @@ public partial class LorvaVelCustomsDocs {
         return cache;
     }
     
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
     /// <summary>
     /// Registered from 5.25.0 onward only. Both entries point at one class.
     /// </summary>
@@ -405,5 +398,4 @@ public partial class LorvaVelCustomsDocs {
         cache.TryAdd(new System.Version(5, 26, 0), typeof(urn.alnonex.Information.ExchangeDocuments.CustomsValueUsagePrelimDecision.CustomsValueUsagePrelimDecisionType_228));
         return cache;
     }
-#endif
 }

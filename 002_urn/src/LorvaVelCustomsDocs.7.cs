@@ -6,7 +6,6 @@ using System.Collections.Generic;
     {
         #region API версии 5.11
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
         /// <summary>
         /// Коллекция типов документа с ключом версии формата
         /// </summary>
@@ -60,9 +59,7 @@ using System.Collections.Generic;
             // it keep finding nothing.
             return cache;
         }
-#endif
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
         /// <summary>
         /// Коллекция типов документа с ключом версии формата
         /// </summary>
@@ -106,7 +103,6 @@ using System.Collections.Generic;
             // that version while the others do not.
             return cache;
         }
-#endif
 
         /// <summary>
         /// Коллекция типов документа с ключом версии формата

@@ -81,19 +81,15 @@ public class LorvaVelPriledorDocs
 		return typeof(ARRDEPSEADECL_TABLE_22);
 	}
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	private static Type GetDocTypeCacheATACover()
 	{
 		return typeof(ATACover_TABLE_233);
 	}
-#endif
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	private static Type GetDocTypeCacheAWB()
 	{
 		return typeof(AWB_TABLE_241);
 	}
-#endif
 
 #if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	private static Type GetDocTypeCacheBINARYDOC()
@@ -209,19 +205,15 @@ public class LorvaVelPriledorDocs
 		return typeof(DO1_TABLE_68);
 	}
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	private static Type GetDocTypeCacheDO2()
 	{
 		return typeof(DO2_TABLE_45);
 	}
-#endif
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	private static Type GetDocTypeCacheDOCSOBLIG()
 	{
 		return typeof(DOCSOBLIG_TABLE_157);
 	}
-#endif
 
 	private static Type GetDocTypeCacheDOVER()
 	{
@@ -617,12 +609,10 @@ public class LorvaVelPriledorDocs
 		return typeof(WoodProtocol_TABLE_243);
 	}
 
-#if ALBMODEL_ALL_DOCS // класс документа пока не собирается (см. AlbModel.csproj)
 	private static Type GetDocTypeCacheWoodSpecification()
 	{
 		return typeof(WoodSpecification_TABLE_2);
 	}
-#endif
 
 	/// <summary>
 	/// The account statement kind appears twice under different method names, AccountInfo and

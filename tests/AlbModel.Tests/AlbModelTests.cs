@@ -145,6 +145,40 @@ namespace AlbModel.Tests
         }
 
         [Fact]
+        public void EsadOutCu5240_RoundTripsInSchemaOrder()
+        {
+            const string ns = "urn:alnonex:Information:CustomsDocuments:ESADout_CU:5.24.0";
+            string xml = "<e:ESADout_CU DocumentModeID=\"1006107E\" xmlns:e=\"" + ns + "\" xmlns:cat_ru=\"urn:alnonex:CommonAggregateTypes:5.24.0\" xmlns:RUScat_ru=\"urn:alnonex:RUSCommonAggregateTypes:5.24.0\">" +
+                "<cat_ru:DocumentID>d-175</cat_ru:DocumentID><e:EECEDocHeaderAddInfo><RUScat_ru:EDocCode>R.036</RUScat_ru:EDocCode></e:EECEDocHeaderAddInfo>" +
+                "<e:CustomsProcedure>ТТ</e:CustomsProcedure><e:TransitFeature>ФЛ</e:TransitFeature><e:DeclarationKind>ТД</e:DeclarationKind>" +
+                "<e:SealNumber>1</e:SealNumber><e:SealNumber>2</e:SealNumber><e:ExecutionPlace>Москва</e:ExecutionPlace>" +
+                "<e:RBTechMarK><cat_ru:PrDocumentName>Разрешение</cat_ru:PrDocumentName></e:RBTechMarK></e:ESADout_CU>";
+            Assert.True(AlbModelDocUtils.TryGetCustomsDeserializeMethod("ESADout_CU", V5240, out var deserialize));
+
+            var doc = deserialize(ToStream(xml), V5240);
+            Assert.Equal("ESADout_CUType_175", doc.GetType().Name);
+            string written = doc.Serialize(V5240);
+            var names = XDocument.Parse(written).Root.Elements().Select(e => e.Name.LocalName).ToArray();
+            Assert.Equal(new[] { "DocumentID", "EECEDocHeaderAddInfo", "CustomsProcedure", "TransitFeature", "DeclarationKind", "SealNumber", "SealNumber", "ExecutionPlace", "RBTechMarK" }, names);
+            Assert.Equal(written, deserialize(ToStream(written), V5240).Serialize(V5240));
+        }
+
+        [Fact]
+        public void AuditActWithRefusalMark_RoundTrips()
+        {
+            string xml = "<a:ActSeizureGoods DocumentModeID=\"1006913E\" xmlns:a=\"urn:alnonex:Information:CustomsAuditDocuments:ActSeizureGoods:5.24.0\" xmlns:cat_ru=\"urn:alnonex:CommonAggregateTypes:5.24.0\"" +
+                " xmlns:adt_cat=\"urn:alnonex:Information:CustomsAuditDocuments:AuditCommonAggregateTypesCust:5.24.0\"><cat_ru:DocumentID>d-54</cat_ru:DocumentID><a:ActDate>2024-03-15</a:ActDate>" +
+                "<a:RefusalMark><cat_ru:PersonSurname>Петров</cat_ru:PersonSurname><adt_cat:RefusalMark>От подписи отказался</adt_cat:RefusalMark></a:RefusalMark></a:ActSeizureGoods>";
+            Assert.True(AlbModelDocUtils.TryGetCustomsDeserializeMethod("ActSeizureGoods", V5240, out var deserialize));
+
+            string written = deserialize(ToStream(xml), V5240).Serialize(V5240);
+            var mark = XDocument.Parse(written).Root.Elements().Single(e => e.Name.LocalName == "RefusalMark");
+            Assert.Equal(new[] { "Петров", "От подписи отказался" }, mark.Elements().Select(e => e.Value).ToArray());
+            Assert.Equal("urn:alnonex:Information:CustomsAuditDocuments:AuditCommonAggregateTypesCust:5.24.0", mark.Elements().Last().Name.NamespaceName);
+            Assert.Equal(written, deserialize(ToStream(written), V5240).Serialize(V5240));
+        }
+
+        [Fact]
         public void CustomsDocs_ListsDocumentsWithDescriptions()
         {
             Assert.Equal(767, AlbModelCustomsDocs.CustomsDocs.Count);

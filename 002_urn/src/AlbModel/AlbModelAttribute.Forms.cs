@@ -515,7 +515,7 @@ namespace AlbModel
         public object Milestone { get => Value; set => Value = AlbAttributeForms.ToVersion(value); }
         public object Min { get; set; }
         public object MinOccurs { get; set; }
-        public object minOccurs { get; set; }
+        public object minOccurs { get => Order; set => Order = Convert.ToInt32(value); } // единственный файл с этим именем (PassengerInfoType_168.cs) пишет в нём номер элемента
         public object Model { get => XmlElementNamePreffix; set => XmlElementNamePreffix = value as string; }
         public object ModelAttributeKind { get => Kind; set => Kind = (AlbModel.AlbPropertyAttributeKind)Convert.ToInt32(value); }
         public object ModelMandatory { get; set; }

@@ -1,7 +1,7 @@
 namespace urn.alnonex.Information.CustomsDocuments.ActInspection {
     
     
-    public partial class ActInspectionType : AlbModel.AlbModelBase {
+    public partial class ActInspectionType_184 {
         
         /// <summary>
         /// Сведения о поручении на досмотр
@@ -33,7 +33,7 @@ namespace urn.alnonex.Information.CustomsDocuments.ActInspection {
         [AlbModel.AlbPropertyAttribute(Revision="5.8.0", Namespace="ain", Name="InstructionNumber", SubstitutionGroupNamespace="urn:alnonex:Information:CustomsDocuments:ActInspection:5.8.0", IsList=false, Order=35, Kind=AlbModel.AlbPropertyAttributeKind.XmlElement, DefaultValue=null)]
         [AlbModel.AlbPropertyAttribute(Revision="5.9.0", Namespace="ain", Name="InstructionNumber", SubstitutionGroupNamespace="urn:alnonex:Information:CustomsDocuments:ActInspection:5.9.0", IsList=false, Order=35, Kind=AlbModel.AlbPropertyAttributeKind.XmlElement, DefaultValue=null)]
         [AlbModel.AlbPropertyAttribute(Revision="5.9.1", Namespace="ain", Name="InstructionNumber", SubstitutionGroupNamespace="urn:alnonex:Information:CustomsDocuments:ActInspection:5.9.1", IsList=false, Order=38, Kind=AlbModel.AlbPropertyAttributeKind.XmlElement, DefaultValue=null)]
-        public InspInstructionType InstructionNumber {
+        public InspInstructionType_187 InstructionNumber {
             // The getter returns the stored reference as is, with no default object. Read a
             // document that lacks the instruction element and you get null, so callers must check
             // for null before they use it.
@@ -86,7 +86,7 @@ namespace urn.alnonex.Information.CustomsDocuments.ActInspection {
         [AlbModel.AlbPropertyAttribute(Revision="5.8.0", Namespace="ain", Name="ATDCustomsPerson", SubstitutionGroupNamespace="urn:alnonex:Information:CustomsDocuments:ActInspection:5.8.0", IsList=false, Order=36, Kind=AlbModel.AlbPropertyAttributeKind.XmlElement, DefaultValue=null)]
         [AlbModel.AlbPropertyAttribute(Revision="5.9.0", Namespace="ain", Name="ATDCustomsPerson", SubstitutionGroupNamespace="urn:alnonex:Information:CustomsDocuments:ActInspection:5.9.0", IsList=false, Order=36, Kind=AlbModel.AlbPropertyAttributeKind.XmlElement, DefaultValue=null)]
         [AlbModel.AlbPropertyAttribute(Revision="5.9.1", Namespace="ain", Name="ATDCustomsPerson", SubstitutionGroupNamespace="urn:alnonex:Information:CustomsDocuments:ActInspection:5.9.1", IsList=false, Order=39, Kind=AlbModel.AlbPropertyAttributeKind.XmlElement, DefaultValue=null)]
-        public urn.alnonex.RUCommonAggregateTypes.ATDCustomPersonType[] ATDCustomsPerson {
+        public urn.alnonex.RUCommonAggregateTypes.ATDCustomPersonType_246[] ATDCustomsPerson {
             // The getter hands back the same array instance that is stored. Editing its elements
             // changes this object's state, and no copy is made on the way out.
             get {
@@ -137,7 +137,7 @@ namespace urn.alnonex.Information.CustomsDocuments.ActInspection {
         [AlbModel.AlbPropertyAttribute(Revision="5.8.0", Namespace="ain", Name="AutoInspResults", SubstitutionGroupNamespace="urn:alnonex:Information:CustomsDocuments:ActInspection:5.8.0", IsList=false, Order=37, Kind=AlbModel.AlbPropertyAttributeKind.XmlElement, DefaultValue=null)]
         [AlbModel.AlbPropertyAttribute(Revision="5.9.0", Namespace="ain", Name="AutoInspResults", SubstitutionGroupNamespace="urn:alnonex:Information:CustomsDocuments:ActInspection:5.9.0", IsList=false, Order=37, Kind=AlbModel.AlbPropertyAttributeKind.XmlElement, DefaultValue=null)]
         [AlbModel.AlbPropertyAttribute(Revision="5.9.1", Namespace="ain", Name="AutoInspResults", SubstitutionGroupNamespace="urn:alnonex:Information:CustomsDocuments:ActInspection:5.9.1", IsList=false, Order=40, Kind=AlbModel.AlbPropertyAttributeKind.XmlElement, DefaultValue=null)]
-        public CarInformationType[] AutoInspResults {
+        public CarInformationType_9[] AutoInspResults {
             // Like the other array property, this getter returns the stored array itself, or null
             // if nothing was set.
             get {
@@ -186,7 +186,7 @@ namespace urn.alnonex.Information.CustomsDocuments.ActInspection {
         [AlbModel.AlbPropertyAttribute(Revision="5.8.0", Namespace="ain", Name="InspTransport", SubstitutionGroupNamespace="urn:alnonex:Information:CustomsDocuments:ActInspection:5.8.0", IsList=false, Order=38, Kind=AlbModel.AlbPropertyAttributeKind.XmlElement, DefaultValue=null)]
         [AlbModel.AlbPropertyAttribute(Revision="5.9.0", Namespace="ain", Name="InspTransport", SubstitutionGroupNamespace="urn:alnonex:Information:CustomsDocuments:ActInspection:5.9.0", IsList=false, Order=38, Kind=AlbModel.AlbPropertyAttributeKind.XmlElement, DefaultValue=null)]
         [AlbModel.AlbPropertyAttribute(Revision="5.9.1", Namespace="ain", Name="InspTransport", SubstitutionGroupNamespace="urn:alnonex:Information:CustomsDocuments:ActInspection:5.9.1", IsList=false, Order=41, Kind=AlbModel.AlbPropertyAttributeKind.XmlElement, DefaultValue=null)]
-        public InspTransportType InspTransport {
+        public InspTransportType_165 InspTransport {
             // The getter returns the stored reference, which is null until something is assigned.
             get {
                 // Within every revision, InspTransport is the last of these four elements. Its

@@ -5,6 +5,9 @@ namespace urn.alnonex.Information.CustomsDocuments.MPO_Declaration
     /// </summary>    
     public partial class MPO_DeclarationType_249 : global::LorvaVel.LorvaVelBase
     {
+        private string m_FeedBillAgency;
+        private string m_FeedBillDate;
+        private string m_MPO_Number;
 
         /// <summary>
         /// Учреждение  подачи

@@ -12,6 +12,10 @@ namespace urn.alnonex.Information.CustomsDocuments.MPO_Declaration
     /// </summary>
     public partial class MPO_DeclarationType_249 : LorvaVelBase
     {
+        private string m_CustomsProcedure;
+        private string m_DocSign;
+        private string m_PI_RegID;
+        private string m_individual_flag;
 
         /// <summary>
         /// The XML type is "Decimal" while the property is a string. The digit facets limit the

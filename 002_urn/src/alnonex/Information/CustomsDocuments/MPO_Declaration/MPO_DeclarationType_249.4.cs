@@ -5,6 +5,10 @@ namespace urn.alnonex.Information.CustomsDocuments.MPO_Declaration {
 	///Таможенная декларация товаров, пересылаемых в МПО
 	///</summary>
     public partial class MPO_DeclarationType_249 : global::LorvaVel.LorvaVelBase {
+        private urn.alnonex.Information.CustomsDocuments.MPO_Declaration.MPOCategoryType_242 m_ConsignmentCategory;
+        private string m_Explication;
+        private urn.alnonex.Information.CustomsDocuments.MPO_Declaration.MPOKindType_134 m_MPOKind;
+        private string[] m_PostalFees;
         
         /// <summary>
         ///Категория отправления 

@@ -4,6 +4,10 @@ namespace urn.alnonex.Information.CustomsDocuments.MPO_Declaration {
     
     
     public partial class MPO_DeclarationType_249 {
+        private ConsigneeType_107 m_Consignee;
+        private string m_DispatchNumber;
+        private ImporterType_176 m_Importer;
+        private string m_MMPOName;
         
         /// <summary>
         ///Номер депеши

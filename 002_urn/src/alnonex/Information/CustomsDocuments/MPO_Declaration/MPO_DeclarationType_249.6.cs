@@ -2,6 +2,9 @@ namespace urn.alnonex.Information.CustomsDocuments.MPO_Declaration
 {
     public partial class MPO_DeclarationType_249
     {
+        private urn.alnonex.Information.CustomsDocuments.MPO_Declaration.ConsignorType_251 m_Consignor;
+        private DocumentInfoType_196[] m_DocumentInfo;
+        private GoodsType_24[] m_Goods;
         /// <summary>
         /// The mapping attributes give, per schema version, the prefix, element name, namespace and
         /// element position. Consignor always sits before DocumentInfo and Goods: 23 &lt; 24 &lt;

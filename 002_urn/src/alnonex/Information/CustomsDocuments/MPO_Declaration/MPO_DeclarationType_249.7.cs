@@ -11,6 +11,11 @@ namespace urn.alnonex.Information.CustomsDocuments.MPO_Declaration
 	
     public partial class MPO_DeclarationType_249
     {
+        private ConsignorType_251 m_ConsignorForeign;
+        private string m_CustomsCode;
+        private InformationType_138 m_Information;
+        private MPO_RegistrationType_113 m_MPO_Registration;
+        private string m_ReasonReturn;
 		/// <summary>
 		/// Each AlbProperty line maps this property for one schema version. The arguments are the
 		/// version, the prefix "mpod", the element name, the namespace, a flag, the element's

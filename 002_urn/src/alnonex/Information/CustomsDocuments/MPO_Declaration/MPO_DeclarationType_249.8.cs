@@ -8,6 +8,13 @@ namespace urn.alnonex.Information.CustomsDocuments.MPO_Declaration
 
     public partial class MPO_DeclarationType_249 : LorvaVelBase
     {
+        private MPOCommon.ConsigneeType_209 m_Consignee__1;
+        private string[] m_ConsignmentCategory__5_8_0;
+        private ConsignorType_251 m_ConsignorRUS;
+        private string m_INNSign;
+        private string m_MCD_ID;
+        private string m_individual_flag__1;
+        private string m_individual_flag__2;
         
         /// <summary>
         /// Fixed document mode code for this declaration type. The value is kept as given and

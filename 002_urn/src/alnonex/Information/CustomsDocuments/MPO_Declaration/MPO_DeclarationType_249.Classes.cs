@@ -12,6 +12,9 @@ namespace urn.alnonex.Information.CustomsDocuments.MPO_Declaration
 	/// </summary>
 	public partial class MPO_DeclarationType_249: LorvaVelBase
 	{
+        private string m_Comment;
+        private string m_DesignatedOperator;
+        private string m_MPOFactWeight;
 		/// <summary>
 		/// The weight is held as a string but each mapping declares the XML type "Decimal", so the
 		/// text must be a decimal literal. The facets allow values of 0 or more, with at most 24

@@ -2,6 +2,9 @@ namespace urn.alnonex.Information.CustomsDocuments.MPO_Declaration {
     
     
     public partial class MPO_DeclarationType_249 {
+        private string m_DepartureCountry;
+        private string m_DestinationCountry;
+        private string m_TotalGrossWeight;
         
         /// <summary>
         /// Страна отправления товара

@@ -45,7 +45,7 @@ namespace Med.Net.States {
             return _documents.FirstOrDefault()?.Name;
         }
 
-        private class MedSpcMessageDoc
+        private class MedSpcMessageDoc : IMedSpcMessageDoc
         {
             public string LocalName { get; }
 

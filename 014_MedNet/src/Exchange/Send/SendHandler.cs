@@ -104,13 +104,11 @@ namespace Med.Net.Exchange.Send
 		}
 
 		/// <summary>
-		/// Returns true only when the transport reports at least one file sent. The sendResult
-		/// argument is replaced by a new local object, so the caller never sees the sign state
-		/// written to it.
+		/// Returns true only when the transport reports at least one file sent. The sign state is
+		/// written to the caller's sendResult.
 		/// </summary>
 		public bool SendMessage(IMonitorProfile profile, bool throwError, SendResult sendResult)
 		{
-			sendResult = new SendResult();
 			// Without a transition from the current status for this message code, nothing is
 			// signed, sent or logged.
 			if (!QueryTransitionState())

@@ -150,7 +150,20 @@ namespace DevExpress.Utils
         public ImageCollection(IContainer container) { container?.Add(this); }
         public ImageCollectionImages Images { get; } = new ImageCollectionImages();
         public Size ImageSize { get; set; } = new Size(16, 16);
-        public ImageCollectionStreamer ImageStream { get; set; }
+        /// <summary>Setting it adds the images of the streamer's strip, cut into ImageSize pieces.</summary>
+        public ImageCollectionStreamer ImageStream
+        {
+            get => imageStream;
+            set
+            {
+                imageStream = value;
+                var strip = value?.Strip;
+                if (strip == null) return;
+                for (int x = 0; x + ImageSize.Width <= strip.Width; x += ImageSize.Width)
+                    Images.Add(strip.Clone(new Rectangle(x, 0, ImageSize.Width, Math.Min(ImageSize.Height, strip.Height)), strip.PixelFormat));
+            }
+        }
+        ImageCollectionStreamer imageStream;
         public void AddImage(Image image) => Images.Add(image);
         public void AddImage(Image image, string key) => Images.Add(image, key);
         public static Image GetImageListImage(object images, int index)
@@ -182,7 +195,14 @@ namespace DevExpress.Utils
         IEnumerator IEnumerable.GetEnumerator() => list.GetEnumerator();
     }
 
-    public class ImageCollectionStreamer { public ImageCollectionStreamer(IComponent owner) { } }
+    /// <summary>The images of a collection as one horizontal strip; a resource file carries it as an image file
+    /// (ResXFileRef), read through the Stream constructor.</summary>
+    public class ImageCollectionStreamer
+    {
+        public ImageCollectionStreamer(IComponent owner) { }
+        public ImageCollectionStreamer(System.IO.Stream stream) { using (var image = new Bitmap(stream)) Strip = new Bitmap(image); }
+        public Bitmap Strip { get; }
+    }
 
     /// <summary>Keyed list of SVG images.</summary>
     public class SvgImageCollection : Component, IEnumerable<Svg.SvgImage>, ISupportInitialize

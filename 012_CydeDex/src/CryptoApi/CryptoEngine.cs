@@ -650,18 +650,23 @@ namespace CydeDex.CryptoApi
 
         /// <summary>
         /// Заполнение шаблона (CreateSignTemplate / CreateContainerSignTemplate): сертификат,
-        /// контрольные суммы и значение подписи.
+        /// контрольные суммы и значение подписи. The two delegates, as in SignXMLDocument, let a remote side
+        /// supply the certificate and sign the hash (024's server mode, idType IDTYPE_WITHOUT_CERTIFICATE).
         /// </summary>
         public static CryptoDefine.RESULTCODES FillSignTemplate(string encoding, ref string srcXml, string signatureId, int idType,
-            ref string signedXml, bool signWithMcd, string mcdId, string mcdOwnerInn)
+            ref string signedXml, bool signWithMcd, string mcdId, string mcdOwnerInn,
+            CryptoDefine.GetCertRawDataFunc getCertRawDataFunc = null, CryptoDefine.SignDocumentHashFunc signDocumentHashFunc = null)
         {
-            return FillTemplate(encoding, ref srcXml, signatureId, idType, ref signedXml, false, signWithMcd, mcdId, mcdOwnerInn);
+            return FillTemplate(encoding, ref srcXml, signatureId, idType, ref signedXml, false, signWithMcd, mcdId, mcdOwnerInn,
+                getCertRawDataFunc, signDocumentHashFunc);
         }
 
         public static CryptoDefine.RESULTCODES FillSignTemplateFile(string encoding, ref string srcXmlFile, string signatureId, int idType,
-            ref string signedXmlFile, bool signWithMcd, string mcdId, string mcdOwnerInn)
+            ref string signedXmlFile, bool signWithMcd, string mcdId, string mcdOwnerInn,
+            CryptoDefine.GetCertRawDataFunc getCertRawDataFunc = null, CryptoDefine.SignDocumentHashFunc signDocumentHashFunc = null)
         {
-            return FillTemplate(encoding, ref srcXmlFile, signatureId, idType, ref signedXmlFile, true, signWithMcd, mcdId, mcdOwnerInn);
+            return FillTemplate(encoding, ref srcXmlFile, signatureId, idType, ref signedXmlFile, true, signWithMcd, mcdId, mcdOwnerInn,
+                getCertRawDataFunc, signDocumentHashFunc);
         }
 
         private static Encoding GetEncoding(string encoding)
@@ -831,7 +836,8 @@ namespace CydeDex.CryptoApi
         }
 
         private static CryptoDefine.RESULTCODES FillTemplate(string encoding, ref string source, string signatureId, int idType,
-            ref string result, bool isFile, bool signWithMcd, string mcdId, string mcdOwnerInn)
+            ref string result, bool isFile, bool signWithMcd, string mcdId, string mcdOwnerInn,
+            CryptoDefine.GetCertRawDataFunc getCertRawDataFunc, CryptoDefine.SignDocumentHashFunc signDocumentHashFunc)
         {
             if (!IsValidIdType((CryptoDefine.IDTYPE)idType))
                 return CryptoDefine.RESULTCODES.XMLDSIG_ERROR_PARSE_SIGNATURE_ID;
@@ -852,7 +858,7 @@ namespace CydeDex.CryptoApi
             if (signWithMcd && FindById(signature, McdObjectId) == null)
                 AddMcd(signature, mcdId, mcdOwnerInn);
 
-            resultCode = FillSignature(signature, signatureId, (CryptoDefine.IDTYPE)idType, null, null, null);
+            resultCode = FillSignature(signature, signatureId, (CryptoDefine.IDTYPE)idType, getCertRawDataFunc, signDocumentHashFunc, null);
             if (resultCode != CryptoDefine.RESULTCODES.XMLDSIG_OK)
                 return resultCode;
             return SaveDocument(doc, encoding, enc, isFile, ref result);

@@ -13,7 +13,6 @@ using System.IO;
 using System.Security.Cryptography;
 using System.Text;
 using System.Windows.Forms;
-using Priledor.Lorlenor.Cmn.Priz;
 using System.ComponentModel;
 using Priledor.Lorlenor.Cmn.Crypto;
 
@@ -422,7 +421,7 @@ namespace DalleVio
                 
                 ErrorHandler.ShowMessage(
                     message, "Проверка ЭП", 
-                    result ? ErrorHandler.MessageTypes.MessageText : ErrorHandler.MessageTypes.Error
+                    result ? ErrorHandler.MessageTypes.Info : ErrorHandler.MessageTypes.Error
                 );
             }
 

@@ -28,8 +28,8 @@ namespace DalleVio
         {
             List<SignRaw> result = new List<SignRaw>();
 
-            CertReplies certReplies = _client.GetCerts(new Google.Protobuf.WellKnownTypes.Empty());
-            ContainerReplies certContainers = _client.GetContainers(new Google.Protobuf.WellKnownTypes.Empty());
+            CertListReply certReplies = _client.GetCerts(new Google.Protobuf.WellKnownTypes.Empty());
+            ContainerListReply certContainers = _client.GetContainers(new Google.Protobuf.WellKnownTypes.Empty());
 
             // Certificates are listed before containers, so callers see registry entries first and
             // container entries after them.
@@ -284,7 +284,7 @@ namespace DalleVio
             // The key is named by a certificate find request built from keyId, the same way
             // FindX509Cert looks it up.
             SignRequest signRequest = new SignRequest { Content = ByteString.CopyFrom(raw), Cert = options.CreateCertRequest() };
-            SignReply signReply = _client.ComputeSign(signRequest);
+            SignContent signReply = _client.ComputeSign(signRequest);
             return signReply.Content.ToByteArray();
         }
 

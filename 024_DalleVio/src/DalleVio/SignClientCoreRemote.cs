@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Windows.Forms;
-using CryptoService.CAPICOM;
-using SignClient.SignOperation;
 using SignCommon;
 using SignCommon.ClientChannel;
 using SignData;
@@ -591,6 +589,55 @@ namespace DalleVio
         {
           LoggerLocal.GetInstance().Error(ex);
         }
+      }
+
+      return result;
+    }
+
+    /// <summary>
+    /// The service has no template operations and a template holds no key material: it is built here by SignCore,
+    /// as ValidateDocumentSignature is checked here.
+    /// </summary>
+    public bool CreateSignTemplate(string encoding, ref string srcXMLDocument, ref string resultXMLDocument, bool signFile = false)
+    {
+      return CydeDex.SignCore.CreateSignTemplate(encoding, ref srcXMLDocument, ref resultXMLDocument, signFile);
+    }
+
+    public bool CreateContainerSignTemplate(string encoding, ref string srcXMLDocument, ref string resultXMLDocument, string nodeName, bool signFile = false)
+    {
+      return CydeDex.SignCore.CreateContainerSignTemplate(encoding, ref srcXMLDocument, ref resultXMLDocument, nodeName, signFile);
+    }
+
+    /// <summary>
+    /// Filled here as local-hash signing signs: the certificate and the signature of the SignedInfo hash come from the
+    /// service through GetCertRawData and SignDocumentHash, each on its own channel. A negative engine code is thrown
+    /// as SignException, as SignCore does.
+    /// </summary>
+    public bool FillSignTemplate(string encoding, ref string srcXml, string signatureId, ref string signedXml,
+      bool signFile = false, bool signWithMcd = false, string mcdId = null, string mcdOwnerInn = null)
+    {
+      bool result = false;
+      try
+      {
+        var sw = new Stopwatch();
+        sw.Start();
+        int idType = (int)CydeDex.CryptoApi.CryptoDefine.IDTYPE.IDTYPE_WITHOUT_CERTIFICATE;
+        var resultCode = signFile
+          ? CydeDex.CryptoApi.CryptoEngine.FillSignTemplateFile(encoding, ref srcXml, signatureId, idType, ref signedXml, signWithMcd, mcdId, mcdOwnerInn, GetCertRawData, SignDocumentHash)
+          : CydeDex.CryptoApi.CryptoEngine.FillSignTemplate(encoding, ref srcXml, signatureId, idType, ref signedXml, signWithMcd, mcdId, mcdOwnerInn, GetCertRawData, SignDocumentHash);
+        if ((int)resultCode < 0)
+          throw new SignException((int)resultCode, CydeDex.XmlSign2Wrap.GetErrorDescr((int)resultCode));
+        result = resultCode == CydeDex.CryptoApi.CryptoDefine.RESULTCODES.XMLDSIG_OK;
+        sw.Stop();
+        LoggerLocal.GetInstance().Info("{0} [{1}ms]", "FillSignTemplateLocalHash", sw.ElapsedMilliseconds);
+      }
+      catch (System.ServiceModel.FaultException<SignFaultData> ex)
+      {
+        throw new SignException(ex.Detail);
+      }
+      catch (System.ServiceModel.EndpointNotFoundException)
+      {
+        throw new SignException(SignFaultCode.E_ID_SERVICE_UNAVAILABLE, EndpointNotFoundError);
       }
 
       return result;

@@ -93,7 +93,22 @@ namespace DevExpress.XtraGrid
         public new object DataSource
         {
             get => base.DataSource;
-            set { base.DataSource = value; RebuildColumns(); mainView?.OnDataSourceChanged(); }
+            set { base.DataSource = Listed(value); RebuildColumns(); mainView?.OnDataSourceChanged(); }
+        }
+        /// <summary>The grid also takes a plain IEnumerable (024 binds a LINQ query); DataGridView binds only lists, so such
+        /// a source is copied into a list of its item type.</summary>
+        static object Listed(object value)
+        {
+            if (value == null || value is System.Collections.IList || value is IListSource || value is string || !(value is System.Collections.IEnumerable items))
+                return value;
+            Type itemType = typeof(object);
+            foreach (var i in value.GetType().GetInterfaces())
+                if (i.IsGenericType && i.GetGenericTypeDefinition() == typeof(IEnumerable<>))
+                    itemType = i.GetGenericArguments()[0];
+            var list = (System.Collections.IList)Activator.CreateInstance(typeof(List<>).MakeGenericType(itemType));
+            foreach (var item in items)
+                list.Add(item);
+            return list;
         }
         public bool IsLoaded => loaded;
         public InfoCollection AvailableViews => availableViews;

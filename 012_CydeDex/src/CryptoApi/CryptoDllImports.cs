@@ -100,6 +100,9 @@ namespace CydeDex.CryptoApi
 
         internal static bool CryptImportPublicKeyInfo(IntPtr hCryptProv, uint dwCertEncodingType, IntPtr pInfo, ref IntPtr phKey)
             => Crypt32.CryptImportPublicKeyInfo(hCryptProv, dwCertEncodingType, pInfo, ref phKey);
+
+        internal static bool CryptRegisterOIDInfo(string pszOID, string pwszName)
+            => Crypt32.CryptRegisterOIDInfo(pszOID, pwszName);
         #endregion
 
         #region kernel32

@@ -27,6 +27,18 @@ namespace CydeDex.CryptoApi
         private const string EtranSetEcpTemplate = "<SetECP><DocID></DocID><ecp></ecp><tsp></tsp></SetECP>";
 
         /// <summary>
+        /// The GOST signature algorithms registered with CryptoAPI, as the CSP's installation does on Windows: Mono's Oid,
+        /// unlike .NET Framework's, throws for an OID it has no name for (X509Certificate2.SignatureAlgorithm), also in a
+        /// process that meets a GOST certificate before any other CryptoAPI call (024's server mode signing a hash).
+        /// </summary>
+        static CryptoEngine()
+        {
+            CryptoDllImports.CryptRegisterOIDInfo(CryptoDefine.szOID_CP_GOST_R3411_R3410EL, "GOST R 34.11-94/34.10-2001");
+            CryptoDllImports.CryptRegisterOIDInfo(CryptoDefine.szOID_CP_GOST_R3411_12_256_R3410, "GOST R 34.11-2012/34.10-2012 256 bit");
+            CryptoDllImports.CryptRegisterOIDInfo(CryptoDefine.szOID_CP_GOST_R3411_12_512_R3410, "GOST R 34.11-2012/34.10-2012 512 bit");
+        }
+
+        /// <summary>
         /// Память LocalAlloc, освобождаемая LocalFree.
         /// </summary>
         public sealed class SafeLocalAllocHandle : SafeHandleZeroOrMinusOneIsInvalid

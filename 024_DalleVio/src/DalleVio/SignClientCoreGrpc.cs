@@ -149,7 +149,7 @@ namespace DalleVio
             bool ok = SignDocumentImpl(
                 encoding,
                 ref srcXml,
-                signId,
+                signIdFull,
                 idType,
                 ref signedXml,
                 false,

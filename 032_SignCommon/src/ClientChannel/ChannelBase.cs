@@ -37,9 +37,21 @@ namespace SignCommon.ClientChannel
             GetLogger().Info("open {0} as {1}", address, login);
         }
 
+        /// <summary>
+        /// A service that does not answer gives EndpointNotFoundException, as WCF on .NET Framework reports it; Mono's
+        /// net.tcp channel connects while it is created and throws the bare SocketException.
+        /// </summary>
         public T OpenChannel()
         {
-            var channel = factory.CreateChannel();
+            T channel;
+            try
+            {
+                channel = factory.CreateChannel();
+            }
+            catch (System.Net.Sockets.SocketException e)
+            {
+                throw new EndpointNotFoundException(e.Message, e);
+            }
             ((ICommunicationObject)channel).Open();
             return channel;
         }

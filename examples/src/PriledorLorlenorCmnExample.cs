@@ -30,7 +30,7 @@ namespace Examples
 {
     // 020_PriledorLorlenorCmn (Priledor.Lorlenor.Cmn): the shared library's jobs on input given as arguments or files.
     // Registry jobs use Mono's file registry under $HOME/.mono/registry: run them with HOME set to a scratch folder.
-    static class PriledorLorlenorCmnExample
+    static partial class PriledorLorlenorCmnExample
     {
         const string Usage =
             "usage: Priledor.Lorlenor.Cmn <job> <args...>\n" +
@@ -51,7 +51,9 @@ namespace Examples
             "  fsa <docCode> <number> [date] [endDate]  checks a document in the FSA registry (HKCU Software\\Priledor\\DCL\\MAIN FsaUrl)\n" +
             "  send-system <url> | send-tpo <url>      sends system/TPO info to the vendor server\n" +
             "  templates <context> [regnum] [new template]   built-in and saved text templates of a context ({tmpl_regnum} = regnum)\n" +
-            "  vi <tnvedCode> [addCode] [country]      checks a code and a country's union in the tariff library (Ftsvi32 beside the assembly)";
+            "  vi <tnvedCode> [addCode] [country]      checks a code and a country's union in the tariff library (Ftsvi32 beside the assembly)\n" +
+            "windows (xvfb-run): grid, decl-text (see .Grid.cs); msg-dialog, select-db, confirm-decl, batch-dialog, rtf-show, fts-auth\n" +
+            "  (see .Dialogs.cs); viewer <schemesRoot> <xsltDir> <file.xml>... [save=<out.html>] [shot=<png>] [answer=yes|no] [mode=<ValidateDisplayMode>]";
 
         public static int Run(string job, string[] args)
         {
@@ -83,6 +85,9 @@ namespace Examples
                 case "templates": return Need(args, 1) ?? Templates(args);
                 case "vi": return Need(args, 1) ?? Vi(args);
             }
+            // the windows' jobs (020 part 2), one partial file each: .Grid.cs, .Dialogs.cs, .Viewer.cs
+            int? windows = RunGrid(job, args) ?? RunDialogs(job, args) ?? RunViewer(job, args);
+            if (windows != null) return windows.Value;
             Console.WriteLine(Usage);
             return 2;
         }

@@ -150,20 +150,20 @@ namespace DevExpress.Utils
         public ImageCollection(IContainer container) { container?.Add(this); }
         public ImageCollectionImages Images { get; } = new ImageCollectionImages();
         public Size ImageSize { get; set; } = new Size(16, 16);
-        /// <summary>Setting it adds the images of the streamer's strip, cut into ImageSize pieces.</summary>
-        public ImageCollectionStreamer ImageStream
-        {
-            get => imageStream;
-            set
-            {
-                imageStream = value;
-                var strip = value?.Strip;
-                if (strip == null) return;
-                for (int x = 0; x + ImageSize.Width <= strip.Width; x += ImageSize.Width)
-                    Images.Add(strip.Clone(new Rectangle(x, 0, ImageSize.Width, Math.Min(ImageSize.Height, strip.Height)), strip.PixelFormat));
-            }
-        }
         ImageCollectionStreamer imageStream;
+        /// <summary>Images a designer file streams in (a form's resources): added to Images; an image as tall as ImageSize and
+        /// a whole number of times as wide is a strip of images (as 024's FrmSelectSign.resx holds them) and is cut.</summary>
+        public ImageCollectionStreamer ImageStream { get => imageStream; set { imageStream = value; if (value != null) foreach (var i in value.Images) AddStrip(i); } }
+        void AddStrip(Image image)
+        {
+            if (image.Height != ImageSize.Height || image.Width <= ImageSize.Width || image.Width % ImageSize.Width != 0)
+            {
+                Images.Add(image);
+                return;
+            }
+            for (int x = 0; x < image.Width; x += ImageSize.Width)
+                Images.Add(((Bitmap)image).Clone(new Rectangle(x, 0, ImageSize.Width, ImageSize.Height), image.PixelFormat));
+        }
         public void AddImage(Image image) => Images.Add(image);
         public void AddImage(Image image, string key) => Images.Add(image, key);
         public static Image GetImageListImage(object images, int index)
@@ -195,13 +195,12 @@ namespace DevExpress.Utils
         IEnumerator IEnumerable.GetEnumerator() => list.GetEnumerator();
     }
 
-    /// <summary>The images of a collection as one horizontal strip; a resource file carries it as an image file
-    /// (ResXFileRef), read through the Stream constructor.</summary>
     public class ImageCollectionStreamer
     {
         public ImageCollectionStreamer(IComponent owner) { }
-        public ImageCollectionStreamer(System.IO.Stream stream) { using (var image = new Bitmap(stream)) Strip = new Bitmap(image); }
-        public Bitmap Strip { get; }
+        /// <summary>From a resource stream: one image (PNG/BMP).</summary>
+        public ImageCollectionStreamer(System.IO.Stream stream) { using (var image = Image.FromStream(stream)) Images.Add(new Bitmap(image)); }
+        internal List<Image> Images { get; } = new List<Image>();
     }
 
     /// <summary>Keyed list of SVG images.</summary>
@@ -219,6 +218,12 @@ namespace DevExpress.Utils
         public void Add(string key, Svg.SvgImage image) { keys.Add(key); list.Add(image); }
         public void Add(Svg.SvgImage image) => Add("", image);
         public void Add(string key, string resourceUri) { keys.Add(key); list.Add(null); }
+        /// <summary>The image stored under resourceName in the resources named after resourceType.</summary>
+        public void Add(string key, string resourceName, Type resourceType)
+        {
+            var o = new System.Resources.ResourceManager(resourceType).GetObject(resourceName);
+            Add(key, o as Svg.SvgImage ?? (o is byte[] b ? new Svg.SvgImage(new System.IO.MemoryStream(b)) : null));
+        }
         public bool ContainsKey(string key) => keys.Contains(key);
         public Image GetImage(int index) => index >= 0 && index < list.Count ? list[index]?.Render(null) : null;
         public IEnumerator<Svg.SvgImage> GetEnumerator() => list.GetEnumerator();

@@ -88,8 +88,8 @@ namespace DXService
             {
                 if (UseGeneralTheme)
                 {
-                    SkinName = CommonService.Reg.GetString(Common.Constants.FORM_STYLE_SUBKEY, "SkinName", "DevExpress Style");
-                    PaletteName = CommonService.Reg.GetString(Common.Constants.FORM_STYLE_SUBKEY, "PaletteName", "");
+                    SkinName = CommonService.Reg.GetString(Priledor.Lorlenor.Cmn.Common.Constants.FORM_STYLE_SUBKEY, "SkinName", "DevExpress Style");
+                    PaletteName = CommonService.Reg.GetString(Priledor.Lorlenor.Cmn.Common.Constants.FORM_STYLE_SUBKEY, "PaletteName", "");
                 }
                 else
                 {
@@ -140,8 +140,8 @@ namespace DXService
             {
                 if (UseGeneralTheme)
                 {
-                    CommonService.Reg.SetString(Common.Constants.FORM_STYLE_SUBKEY, "SkinName", SkinName);
-                    CommonService.Reg.SetString(Common.Constants.FORM_STYLE_SUBKEY, "PaletteName", PaletteName);
+                    CommonService.Reg.SetString(Priledor.Lorlenor.Cmn.Common.Constants.FORM_STYLE_SUBKEY, "SkinName", SkinName);
+                    CommonService.Reg.SetString(Priledor.Lorlenor.Cmn.Common.Constants.FORM_STYLE_SUBKEY, "PaletteName", PaletteName);
                 }
                 else
                 {
@@ -206,8 +206,8 @@ namespace DXService
             {
                 // This always rereads the shared style keys and overwrites SkinName and
                 // PaletteName, whatever UseGeneralTheme says.
-                SkinName = CommonService.Reg.GetString(Common.Constants.FORM_STYLE_SUBKEY, "SkinName", "DevExpress Style");
-                PaletteName = CommonService.Reg.GetString(Common.Constants.FORM_STYLE_SUBKEY, "PaletteName", "");
+                SkinName = CommonService.Reg.GetString(Priledor.Lorlenor.Cmn.Common.Constants.FORM_STYLE_SUBKEY, "SkinName", "DevExpress Style");
+                PaletteName = CommonService.Reg.GetString(Priledor.Lorlenor.Cmn.Common.Constants.FORM_STYLE_SUBKEY, "PaletteName", "");
                 FormUserLookAndFeel laf = frm.LookAndFeel;
                 laf.UseDefaultLookAndFeel = false;
                 laf.SetSkinStyle(SkinName, PaletteName);

@@ -90,7 +90,8 @@ namespace DevExpress.Utils.Filtering.Internal
 
 namespace DevExpress.Utils.Filtering.Internal
 {
-    public enum FilteringLocalizerStringId {  }
+    /// <summary>Texts of the filter popup (values list, search box, buttons); no code names these ids, RussianFilteringLocalizer gives them.</summary>
+    public enum FilteringLocalizerStringId { SelectAll, NullValue, SearchNullText, ValuesTab, FiltersTab, ClearFilter, ApplyButton, CloseButton, FromValue, ToValue, NoMatches }
     public class FilteringLocalizer : DevExpress.Utils.Localization.XtraLocalizer<FilteringLocalizerStringId>
     {
         public static DevExpress.Utils.Localization.XtraLocalizer<FilteringLocalizerStringId> Active { get; set; } = new FilteringLocalizer();

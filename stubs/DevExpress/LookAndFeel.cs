@@ -23,6 +23,7 @@ namespace DevExpress.LookAndFeel
         public LookAndFeelStyle Style { get; set; } = LookAndFeelStyle.Skin;
         public string SkinName { get => ActiveLookAndFeel.skinName; set { skinName = value; OnStyleChanged(); } }
         public string ActiveSkinName => ActiveLookAndFeel.skinName;
+        public string ActiveSvgPaletteName => ActiveLookAndFeel.paletteName;
         public void SetSkinStyle(string skinName) => SetSkinStyle(skinName, "");
         public void SetSkinStyle(string skinName, string paletteName)
         {

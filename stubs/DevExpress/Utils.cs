@@ -151,8 +151,19 @@ namespace DevExpress.Utils
         public ImageCollectionImages Images { get; } = new ImageCollectionImages();
         public Size ImageSize { get; set; } = new Size(16, 16);
         ImageCollectionStreamer imageStream;
-        /// <summary>Images a designer file streams in (a form's resources): added to Images.</summary>
-        public ImageCollectionStreamer ImageStream { get => imageStream; set { imageStream = value; if (value != null) foreach (var i in value.Images) Images.Add(i); } }
+        /// <summary>Images a designer file streams in (a form's resources): added to Images; an image as tall as ImageSize and
+        /// a whole number of times as wide is a strip of images (as 024's FrmSelectSign.resx holds them) and is cut.</summary>
+        public ImageCollectionStreamer ImageStream { get => imageStream; set { imageStream = value; if (value != null) foreach (var i in value.Images) AddStrip(i); } }
+        void AddStrip(Image image)
+        {
+            if (image.Height != ImageSize.Height || image.Width <= ImageSize.Width || image.Width % ImageSize.Width != 0)
+            {
+                Images.Add(image);
+                return;
+            }
+            for (int x = 0; x < image.Width; x += ImageSize.Width)
+                Images.Add(((Bitmap)image).Clone(new Rectangle(x, 0, ImageSize.Width, ImageSize.Height), image.PixelFormat));
+        }
         public void AddImage(Image image) => Images.Add(image);
         public void AddImage(Image image, string key) => Images.Add(image, key);
         public static Image GetImageListImage(object images, int index)

@@ -41,7 +41,8 @@ namespace Examples
     //   sign main <work> <container.xml> <status> [<processId>] | sign wh <work> <report.xml> DO1|DO2: SendMainDocs/SendDocsWh
     //   send <work> <doc.xml> <msgCode> <reqEnvelopeId> <reqDocumentId> <reqPositionId>: SendEdContexts with one reply
     //       to a requested document (ED.11004)
-    //   b2b <port> [<days>]: vendor statistics through B2bSender (local server on 127.0.0.1:<port>), once per period
+    //   b2b [<days>]: vendor statistics through B2bSender, at most once per <days> (the date is kept in HKCU); the server named
+    //       by 007's settings file (PriledorLorlenorLib settings <cfg>) is played on 127.0.0.1:443
     static class MedNetExample
     {
         const string Cert = "cert://097dc6f41142ccaf7bd36fae503b57eddc571f40";
@@ -49,13 +50,13 @@ namespace Examples
         public static int Run(string job, string[] args)
         {
             var need = new Dictionary<string, int> { { "state", 4 }, { "header", 1 }, { "body", 2 }, { "envelope", 4 }, { "compress", 2 }, { "decompress", 1 },
-                { "monitordb", 0 }, { "receive", 1 }, { "sign", 4 }, { "send", 6 }, { "b2b", 1 } };
+                { "monitordb", 0 }, { "receive", 1 }, { "sign", 4 }, { "send", 6 }, { "b2b", 0 } };
             if (!need.TryGetValue(job, out int count) || args.Length < count)
             {
                 Console.WriteLine("usage: MedNet state <exchType> <specVersion> <msgId> [<primaryMsgId>|status=<id>|tech] | header <envelope> | body <envelope> <dir>");
                 Console.WriteLine("       | envelope <doc> <out> <msgCode> <exchType> [<incoming envelope>] | compress <work> <file> | decompress <work> | monitordb");
                 Console.WriteLine("       | receive <work> <envelope...> | sign main <work> <container> <status> [<processId>] | sign wh <work> <report> DO1|DO2");
-                Console.WriteLine("       | send <work> <doc> <msgCode> <reqEnvelopeId> <reqDocumentId> <reqPositionId> | b2b <port> [<days>]");
+                Console.WriteLine("       | send <work> <doc> <msgCode> <reqEnvelopeId> <reqDocumentId> <reqPositionId> | b2b [<days>]");
                 return 2;
             }
             string work = new[] { "compress", "decompress", "receive", "send" }.Contains(job) ? args[0] : job == "sign" ? args[1] : Path.Combine(Path.GetTempPath(), "mednet-example");
@@ -84,7 +85,7 @@ namespace Examples
                     case "receive": return Receive(medNet, monitor, args.Skip(1).ToArray());
                     case "sign": return Sign(medNet, monitor, args);
                     case "send": return Send(medNet, monitor, args);
-                    default: return B2b(int.Parse(args[0]), args.Length > 1 ? int.Parse(args[1]) : 1);
+                    default: return B2b(args.Length > 0 ? int.Parse(args[0]) : 1);
                 }
             }
             finally
@@ -202,6 +203,12 @@ namespace Examples
                 FilePath = a[1], ContextId = a[2], XmlDocName = Path.GetFileNameWithoutExtension(a[1]),
                 InvDoc = new InvDocBl { ReqEnvelopeId = a[3], ReqDocumentId = a[4], ReqPositionId = a[5] }
             });
+            // the host's archive log holds the customs' request (ED.11003) that this document answers
+            if (Monitor.Rows("SELECT id FROM ed_procmessages WHERE envelopeid = '" + a[3].Replace("'", "") + "'").Length == 0)
+            {
+                var request = new Dictionary<string, object> { ["Incoming"] = true, ["MsgId"] = "ED.11003", ["EnvelopeId"] = a[3], ["DocId"] = a[4], ["ProcessId"] = new EpsDocResponseContext().ProcessId, ["StatusId"] = (short)40, ["ProcessedAt"] = DateTime.Now };
+                monitor.SaveMessage(HostObject.Create<IMessage>(request.ToDictionary(kv => "get_" + kv.Key, kv => (Func<object[], object>)(_ => kv.Value))));
+            }
             using (var send = medNet.CreateSendService())
             {
                 send.ConfigureExchangeManager(medNet.ExchangeService);
@@ -215,13 +222,15 @@ namespace Examples
             return 0;
         }
 
-        static int B2b(int port, int days)
+        static int B2b(int days)
         {
+            // the vendor's server as 007's settings file names it (run "PriledorLorlenorLib settings <cfg>" first), on its fixed port 443
+            var srv = Priledor.Lorlenor.Lib.DclAppSettingsManager.Cfg?.PriledorSrvSettings ?? throw new InvalidOperationException("no PriledorSrvSettings: run PriledorLorlenorLib settings <cfg> first");
             var server = new HttpListener();
-            server.Prefixes.Add($"http://127.0.0.1:{port}/");
+            server.Prefixes.Add(new UriBuilder(srv.Protocol, srv.Host, 443, srv.UrlSendInfo.TrimEnd('/') + "/").ToString());
             server.Start();
             int calls = 0;
-            var thread = new Thread(() =>
+            new Thread(() =>
             {
                 try
                 {
@@ -230,23 +239,21 @@ namespace Examples
                         var ctx = server.GetContext();
                         string body = new StreamReader(ctx.Request.InputStream).ReadToEnd();
                         calls++;
-                        Console.WriteLine($"server: {ctx.Request.HttpMethod} {ctx.Request.Url.AbsolutePath} {body.Length} bytes");
-                        var answer = Encoding.UTF8.GetBytes("{\"Result\":true}");
-                        ctx.Response.ContentType = "application/json";
+                        Console.WriteLine($"server: {ctx.Request.HttpMethod} {ctx.Request.Url.AbsolutePath} ({body.Length} characters)");
+                        var answer = Encoding.UTF8.GetBytes("{}");
                         ctx.Response.OutputStream.Write(answer, 0, answer.Length);
                         ctx.Response.Close();
                     }
                 }
-                catch (HttpListenerException) { }
-            }) { IsBackground = true };
-            thread.Start();
+                catch (Exception) { }
+            }) { IsBackground = true }.Start();
             var sender = new Med.Net.Com.Api.Online.B2bSender();
-            var info = new Priledor.Lorlenor.Lib.Cmn.Com.Online.B2bInfo();
-            const string subKey = @"Software\Priledor\MonitorED\B2bExample";
+            var info = new Priledor.Lorlenor.Lib.Cmn.Com.Online.B2bInfo { DclVersion = "3.07", PriledorRegComputerCode = "MED-01" };
+            const string subKey = @"Software\Priledor\MonitorED\SendSystemInfoExample";
             for (int i = 1; i <= 2; i++)
                 Console.WriteLine($"send {i}: {sender.Send(info, subKey, "Date", days)}");
             server.Stop();
-            Console.WriteLine($"server calls: {calls}; last date: {Med.Net.RegistryHelper.GetStringValue(subKey, "Date")}");
+            Console.WriteLine($"server calls: {calls}; date kept: {Med.Net.RegistryHelper.GetStringValue(subKey, "Date")}");
             return 0;
         }
 
@@ -331,7 +338,7 @@ namespace Examples
                 return medNet;
             }
 
-            void SaveMessage(IMessage m)
+            public void SaveMessage(IMessage m)
             {
                 using (var c = new NpgsqlConnection(ArchiveConnection))
                 {
@@ -407,8 +414,8 @@ namespace Examples
             public string DocumentId => Guid.NewGuid().ToString();
             public string ContextId { get; set; }
             public string XmlDocName { get; set; }
-            public int StatusId => 30;
-            public string StatusText => "Зарегистрирован";
+            public int StatusId => 40;
+            public string StatusText => "Запрошен документ";
             public Priledor.Lorlenor.Cmn.Common.DeclPackType DeclType => Priledor.Lorlenor.Cmn.Common.DeclPackType.Dt;
             public Priledor.Lorlenor.Cmn.Common.DeclDirection DeclDirection => Priledor.Lorlenor.Cmn.Common.DeclDirection.Import;
             public IInvDoc InvDoc { get; set; }

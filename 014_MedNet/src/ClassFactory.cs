@@ -33,7 +33,7 @@ namespace Med.Net {
             // An archive of type ARC_MDB is a file named monitored.mdb in ArcDir and needs no
             // connection check; every other type is validated first and opened with server
             // parameters.
-            if (config.ArcType == EDatabaseTypes.ARC_MDB) {
+            if (config.ArcType == EDatabaseTypes.dtAccess) {
                 return new DataService(System.IO.Path.Combine(config.ArcDir, "monitored.mdb"));
             }
 

@@ -11,11 +11,6 @@ namespace DCLDBIfs
   {
     dtAccess = 1,
     dtMSSQLServer,
-    dtPostgreSql,
-    /// <summary>
-    /// The names the monitor's .NET part (014, Med.Net) uses for the Access archive.
-    /// </summary>
-    DEDT_ACCESS = dtAccess,
-    ARC_MDB = dtAccess
+    dtPostgreSql
   };
 }

@@ -30,7 +30,7 @@ namespace Med.Net.Common
 		/// <returns>Признак успешной подписи.</returns>
 		public static bool SignXmlFileCore(SignClient signClient, IMonitorConfig config, string source, IMonitorProfile profile, bool isContainer, bool tmpWriteSignLog, out short signOnlineState, Action<string> WriteLogAction = null)
 		{
-			Logger.AddTrace(LogDir.ED, "Подпись xml документа");
+			Logger.AddTrace(LogDir.Ed, "Подпись xml документа");
 
 			signOnlineState = 0;
 			// The signed output goes to a temporary file first. The source is replaced only after
@@ -68,7 +68,7 @@ namespace Med.Net.Common
 						};
 						// The state is written as XML comments after the document so it stays with
 						// the file.
-						XmlUtils.AddComments(tmp, comments, XmlInsertCommentMode.AsAfterDocument);
+						XmlUtils.AddComments(tmp, comments, XmlInsertCommentMode.AfterDocBody);
 					}
 				}
 				else
@@ -124,7 +124,7 @@ namespace Med.Net.Common
 			}
 			catch (Exception ex)
 			{
-				Logger.AddError(LogDir.ED, ex);
+				Logger.AddError(LogDir.Ed, ex);
 				// Rethrowing with throw ex resets the stack trace. The error is logged here first.
 				throw ex;
 			}
@@ -137,7 +137,7 @@ namespace Med.Net.Common
 				}
 				catch
 				{
-					Logger.AddError(LogDir.ED, "Ошибка при удалении временного файла");
+					Logger.AddError(LogDir.Ed, "Ошибка при удалении временного файла");
 				}
 			}
 		}

@@ -133,7 +133,7 @@ namespace Med.Net.Data
 			// For non-Access archives, the connection parameters array is read at fixed positions:
 			// 1 is the address, 2 the database, 4 integrated security, 5 the user and 6 the
 			// password.
-			if (oClientCfg.ArcType != DCLDBIfs.EDatabaseTypes.DEDT_ACCESS)
+			if (oClientCfg.ArcType != DCLDBIfs.EDatabaseTypes.dtAccess)
 			{
 				bool isCrypted = true;
 				dynamic arcConnectionParams = oClientCfg.ArcConnectionParams(ref isCrypted);
@@ -311,7 +311,7 @@ namespace Med.Net.Data
 
 			// The remote customs code exists only on declaration log rows, so the other log kinds
 			// get only the customs code.
-			if (li == ELogItems.eliDECLARATION)
+			if (li == ELogItems.liDecl)
 			{
 				_db.LogDecls
 					.Where(x => x.Id == log.ID)

@@ -74,9 +74,9 @@ namespace Med.Net.States {
                     Description = transition.EndStatus.Description,
                     Name = transition.EndStatus.Name,
                     IsAttention = transition.EndStatus.IsAttention,
-                    KeepCurrentStatus = transition.Options.HasFlag(TransitionOptions.KeepCurrentStatus),
-                    IsOpenProcRequired = transition.Options.HasFlag(TransitionOptions.OpenProcessRequired),
-                    UseExistsProc = transition.Options.HasFlag(TransitionOptions.UseExistsProcWithScenario)
+                    KeepCurrentStatus = transition.Options.HasFlag(TransitionOptions.KeepStatusRequired),
+                    IsOpenProcRequired = transition.Options.HasFlag(TransitionOptions.OpenProcRequired),
+                    UseExistsProc = transition.Options.HasFlag(TransitionOptions.UseExistsProc)
                 };
             }
 

@@ -331,12 +331,7 @@ namespace Priledor.Lorlenor.Cmn.Common
             /// <summary>
             /// После тела документа
             /// </summary>
-            AfterDocBody = 1,
-
-            /// <summary>
-            /// После тела документа (имя, под которым его называет Med.Net)
-            /// </summary>
-            AsAfterDocument = AfterDocBody
+            AfterDocBody = 1
         }
     }
 }

@@ -20,12 +20,11 @@ namespace Priledor.Lorlenor.Lib.Cmn.Log {
         PriledorExceptions,
         ExcelConverter,
         CurrencyService,
-        // the monitor's .NET part (014, Med.Net): its own categories, and ED for Ed
+        // the monitor's .NET part (014, Med.Net)
         Monitor,
         PluginsReceive,
         Net,
         App,
-        ED = Ed,
     }
 
 }

@@ -79,12 +79,7 @@ namespace Med.Net.Com.Api.MonitorEDIntIfs
         /// <summary>
         /// Sits outside the liMin..liMax range, so range loops never include it.
         /// </summary>
-        liUnknown = -1,
-
-        /// <summary>
-        /// Имя протокола деклараций, под которым его называет DataService
-        /// </summary>
-        eliDECLARATION = liDecl
+        liUnknown = -1
     }
 
     [ComVisible(true), Guid("1B02F8CB-C725-486F-A1F2-EDF21B864AB2")]

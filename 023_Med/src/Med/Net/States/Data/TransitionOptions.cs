@@ -27,11 +27,7 @@ namespace Med.Net.States.Data
         /// </summary>
         WithDialog = 0x80,
 
-        // The names the monitor's send and state services (014, Med.Net) use: the three above under
-        // their other names, and three options of their own on the next free bits.
-        KeepCurrentStatus = KeepStatusRequired,
-        OpenProcessRequired = OpenProcRequired,
-        UseExistsProcWithScenario = UseExistsProc,
+        // Options the monitor's send service (014, Med.Net) reads, on the next free bits.
         SkipStatusChange = 0x100, //Статус процесса по сообщению не меняется
         SkipStatusUpdate = 0x200, //Статус сообщения в протоколе не обновляется
         LockOtherNonfinalDocsOfSameTypeInProcess = 0x400 //Блокировать другие неокончательные документы того же вида в процессе

@@ -20,6 +20,11 @@ namespace SignCommon
         public static readonly string PropFileNameHost = Path.Combine(ProgDataSignSrv, "SignSrvHost.properties");
 
         /// <summary>
+        /// Settings of the configuration tool 005 (SimpleSerializer file: the service's host and port, the service login).
+        /// </summary>
+        public static readonly string PropFileName = Path.Combine(ProgDataSignSrv, "SignSrvConfig.properties");
+
+        /// <summary>
         /// Time of the last signer run started through COM; while it is younger than 30 minutes the service runs the
         /// signer in its own process.
         /// </summary>

@@ -6,6 +6,10 @@ namespace SignCommon
     public enum ServiceState
     {
         Start,
-        Stop
+        Stop,
+        /// <summary>
+        /// Not known (the service control cannot be reached) or between the two (starting, stopping, paused).
+        /// </summary>
+        Undefined
     }
 }

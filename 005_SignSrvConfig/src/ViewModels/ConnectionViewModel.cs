@@ -134,7 +134,7 @@ namespace SignSrvConfig.ViewModels
         /// <remarks>
         /// http://catelproject.com/intro/mvvm/viewmodel/#property-change-notification
         /// </remarks>
-        public static readonly PropertyData PortProperty = RegisterProperty(nameof(Port), typeof(string), 0);
+        public static readonly PropertyData PortProperty = RegisterProperty(nameof(Port), typeof(string), "0");
 
         /// <summary>
         /// Gets or sets the property value.

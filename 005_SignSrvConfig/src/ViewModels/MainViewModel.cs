@@ -4,7 +4,6 @@ using Catel.Services;
 using Priledor.Lorlenor.Cmn.Common;
 using Priledor.Lorlenor.Cmn.Extensions;
 using Priledor.Lorlenor.Cmn.Proxy;
-using SignClient;
 using SignCommon;
 using SignCommon.Auth;
 using SignData;

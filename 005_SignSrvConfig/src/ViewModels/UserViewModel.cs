@@ -474,7 +474,7 @@ namespace SignSrvConfig.ViewModels
 
                 // The picker lists every certificate the server knows. The SignClient built from
                 // the executable's folder supplies root-certificate installation.
-                var selPresenter = new SelectSignPresenter(string.Empty, 30, null, new GetSignListDelegate(SignConfigClient.GetInstance().GetAllSign), new SignClient(assemblyDir).InstallRootCert);
+                var selPresenter = new SelectSignPresenter(string.Empty, 30, null, new GetSignListDelegate(SignConfigClient.GetInstance().GetAllSign), new SignClient(assemblyDir).InstallRootCert, NLog.LogManager.GetCurrentClassLogger());
 
                 var selectedCert = selPresenter.SelectSign();
                 var tmp = selPresenter.GetCertInfoList();

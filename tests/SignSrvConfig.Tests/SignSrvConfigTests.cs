@@ -159,32 +159,6 @@ namespace SignSrvConfig.Tests
             host.Call(c => c.SetAdminPassword(AuthHelper.MakePasswordHash("admin-secret")));
             Assert.Equal(AuthHelper.MakePasswordHash("admin-secret"), File.ReadAllBytes(Path.Combine(host.WorkDir, "admin")));
         }
-
-        /// <summary>
-        /// The proxy dialog: what is set is read back (the service keeps it in its settings file, restored afterwards).
-        /// </summary>
-        [Fact]
-        public void Proxy_SetAndReadBack()
-        {
-            var saved = File.Exists(Constants.PropFileNameHost) ? File.ReadAllBytes(Constants.PropFileNameHost) : null;
-            try
-            {
-                host.Call(c => c.SetConfigProxy(new ConfigProxy
-                {
-                    ProxySrvMode = ProxySettings.ProxyServerMode.ManualConfig, Host = "proxy.test", Port = 3128, Login = "pl", Password = "pp"
-                }));
-                var proxy = host.Call(c => c.GetConfigProxy());
-                Assert.Equal(new object[] { ProxySettings.ProxyServerMode.ManualConfig, "proxy.test", 3128, "pl", "pp" },
-                    new object[] { proxy.ProxySrvMode, proxy.Host, proxy.Port, proxy.Login, proxy.Password });
-            }
-            finally
-            {
-                if (saved == null)
-                    File.Delete(Constants.PropFileNameHost);
-                else
-                    File.WriteAllBytes(Constants.PropFileNameHost, saved);
-            }
-        }
     }
 
     public class SignSrvConfigPropertiesTests

@@ -48,8 +48,8 @@ namespace DXService
 
             rgOptions.SelectedIndex = iSel;
             // The radio group grows with its items; the scroll panel shows up to ten of them.
-            rgOptions.Height = rgOptions.Properties.Items.Count * (Font.Height + 6);
-            pcOptionsScroll.Height = Math.Min(rgOptions.Height, 10 * (Font.Height + 6));
+            rgOptions.Height = rgOptions.CalcBestSize().Height;
+            pcOptionsScroll.Height = Math.Min(rgOptions.Height, rgOptions.Height * 10 / Math.Max(1, sOptionsArr.Length));
         }
     }
 }

@@ -71,6 +71,8 @@ namespace DevExpress.XtraEditors
                 inner.MouseClick += (s, e) => OnMouseClick(e);
                 inner.MouseMove += (s, e) => OnMouseMove(e);
                 inner.TextChanged += (s, e) => { if (!updating) OnInnerValueChanged(); };
+                // the editor's own TextChanged follows the text it shows (DevExpress raises it for the editor)
+                inner.TextChanged += (s, e) => RaiseTextChanged();
                 Controls.Add(inner);
             }
             Size = DefaultSize;
@@ -78,6 +80,8 @@ namespace DevExpress.XtraEditors
 
         /// <summary>The WinForms control that shows the value; null for editors that draw nothing.</summary>
         protected virtual Control CreateInnerControl() => null;
+        /// <summary>The size the editor needs to show its content: the inner control's preferred size.</summary>
+        public virtual Size CalcBestSize() => inner?.GetPreferredSize(Size.Empty) ?? Size;
         protected internal Control InnerControl => inner;
         protected override Size DefaultSize => new Size(100, 20);
 
@@ -121,11 +125,20 @@ namespace DevExpress.XtraEditors
                 editValue = ce.NewValue;
                 updating = true;
                 try { ShowValue(editValue); } finally { updating = false; }
+                RaiseTextChanged();
                 if (fromUser) IsModified = true;
                 OnEditValueChanged();
             }
         }
         public object OldEditValue { get; private set; }
+        string shownText;
+        /// <summary>TextChanged of the editor, once for each new text it shows (Mono's list combo does not report a changed selection as a text change).</summary>
+        void RaiseTextChanged()
+        {
+            if (inner == null || inner.Text == shownText) return;
+            shownText = inner.Text;
+            OnTextChanged(EventArgs.Empty);
+        }
         public bool IsModified { get; set; }
         public virtual bool ReadOnly { get => Properties.ReadOnly; set => Properties.ReadOnly = value; }
         public string ErrorText { get; set; }
@@ -642,11 +655,16 @@ namespace DevExpress.XtraEditors
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public void NotifyDefault(bool value) => button.NotifyDefault(value);
         public void PerformClick() { if (CanSelect || Enabled) OnClick(EventArgs.Empty); }
+        /// <summary>
+        /// .NET gives the form the button's DialogResult before the Click handlers and closes it after them; Mono raises
+        /// FormClosing as soon as the result is set, before the handlers. So the handlers run first here, and the form
+        /// takes the button's result after them unless a handler gave it one.
+        /// </summary>
         protected override void OnClick(EventArgs e)
         {
             var form = FindForm();
-            if (form != null && DialogResult != DialogResult.None) form.DialogResult = DialogResult;
             base.OnClick(e);
+            if (form != null && DialogResult != DialogResult.None && form.DialogResult == DialogResult.None) form.DialogResult = DialogResult;
         }
         protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); button.Focus(); }
         protected Button InnerButton => button;
@@ -935,6 +953,8 @@ namespace DevExpress.XtraEditors
                 if (!string.IsNullOrEmpty(text) && Convert.ToString(base.Items[i]).IndexOf(text, StringComparison.CurrentCultureIgnoreCase) >= 0) { SelectedIndex = i; return; }
         }
         public CheckedListBoxControl() { CheckOnClick = true; }
+        /// <summary>Kept as set: WinForms' CheckedListBox selects one item only (it refuses the multi modes DevExpress allows).</summary>
+        public new SelectionMode SelectionMode { get; set; } = SelectionMode.One;
         public int ItemCount => base.Items.Count;
         public bool GetItemEnabled(int index) => Items[index].Enabled;
         public AppearanceObject Appearance { get; } = new AppearanceObject();

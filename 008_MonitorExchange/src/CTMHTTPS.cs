@@ -34,7 +34,7 @@ namespace MonitorExchange
         /// <summary>
         /// Реестр
         /// </summary>
-        private static readonly string RegMonitorEdKey = Constants.RegistryAppMed;
+        private static readonly string RegMonitorEdKey = Priledor.Lorlenor.Cmn.Common.Constants.RegistryAppMed;
 
         private static readonly string RegPriledorEdm2Key = RegMonitorEdKey + "PriledorEdm2";
 

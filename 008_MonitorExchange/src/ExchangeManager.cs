@@ -92,12 +92,12 @@ namespace MonitorExchange
 
         private void OnStart()
         {
-            SetProgIcon(EProgramIconState.pisRunExchange);
+            SetProgIcon(EProgramIconState.pisMailing);
         }
 
         private void OnStop()
         {
-            SetProgIcon(EProgramIconState.pisExitExchange);
+            SetProgIcon(EProgramIconState.pisNormal);
         }
 
         private void SetProgIcon(EProgramIconState pisNewState)

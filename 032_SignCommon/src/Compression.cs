@@ -34,6 +34,27 @@ namespace SignCommon
             File.WriteAllBytes(fileName, Unpack(buff));
         }
 
+        /// <summary>
+        /// gzip of a file into another file (008's HTTPS upload), copied through a buffer of the given size.
+        /// </summary>
+        public static void CompressFileToFile(string sourceFileName, string destFileName, int bufferSize)
+        {
+            using (var source = File.OpenRead(sourceFileName))
+            using (var dest = File.Create(destFileName))
+            using (var gzip = new GZipStream(dest, CompressionLevel.Optimal))
+                source.CopyTo(gzip, bufferSize);
+        }
+
+        /// <summary>
+        /// Unpacks a gzip stream (008's HTTPS download) into a file, copied through a buffer of the given size.
+        /// </summary>
+        public static void DecompressStreamToFile(Stream source, string destFileName, int bufferSize)
+        {
+            using (var gzip = new GZipStream(source, CompressionMode.Decompress, true))
+            using (var dest = File.Create(destFileName))
+                gzip.CopyTo(dest, bufferSize);
+        }
+
         static byte[] Pack(byte[] data, CompressionType compressionType)
         {
             using (var packed = new MemoryStream())

@@ -12,7 +12,7 @@ namespace MonitorCommon
 		/// </summary>
 		public static bool IsCommonLogTable(ELogItems li)
 		{
-			if (li == ELogItems.TranslogGuaranteeCertificate) return true;
+			if (li == ELogItems.liGuaranteeCertificate) return true;
 			return false;
 		}
 
@@ -33,57 +33,57 @@ namespace MonitorCommon
 			string sRet = null;
 			switch (li)
 			{
-				case ELogItems.TransLogDecl:
+				case ELogItems.liDecl:
 					sRet = "DECL";
 					break;
-				case ELogItems.TransLogTransit:
+				case ELogItems.liTransit:
 					sRet = "TRANSIT";
 					break;
-				case ELogItems.TransLogEad:
+				case ELogItems.liEAD:
 					sRet = "EAD";
 					break;
-				case ELogItems.TransLogPaymentIndentification:
+				case ELogItems.liPI:
 					sRet = "PI";
 					break;
-				case ELogItems.TransLogWh:
+				case ELogItems.liWH:
 					sRet = "WH";
 					break;
-				case ELogItems.TransLogWhPlacement:
+				case ELogItems.liWHPlacement:
 					sRet = "WHPLACEMENT";
 					break;
-				case ELogItems.TransLogInd:
+				case ELogItems.liInd:
 					sRet = "IND";
 					break;
-				case ELogItems.TransLogSez:
+				case ELogItems.liSEZ:
 					sRet = "SEZ";
 					break;
-				case ELogItems.TransLogCrContr:
+				case ELogItems.liCRCONTR:
 					sRet = "CRCONTR";
 					break;
-				case ELogItems.TransLogPCD:
+				case ELogItems.liPcd:
 					sRet = "PCD";
 					break;
-				case ELogItems.TransLogSolnoliaFinReport:
+				case ELogItems.liSolnoliaFinReport:
 					sRet = "AEOFR";
 					break;
-				case ELogItems.TransLogScanDoc:
+				case ELogItems.liScanDoc:
 					sRet = "SCANDOC";
 					break;
-				case ELogItems.TransLogAppNeedInspectGoodsDocId:
+				case ELogItems.liAppNeedInspectGoods:
 					sRet = "AppNeedInspectGoods";
 					break;
-				case ELogItems.TransLogRecyclingDocs:
+				case ELogItems.liRecycling:
 					sRet = "RECYCLING";
 					break;
-				case ELogItems.TranslogGuaranteeContrAdd:
+				case ELogItems.liGuaranteeContrAdd:
 					sRet = "GUARANTEECONTRADD";
 					break;
-				case ELogItems.TranslogNotifDepartureVehicle:
+				case ELogItems.liNotifDepartureVehicle:
 					sRet = "NOTIFDEPARTUREVEHICLE";
 					break;
 				// The guarantee certificate maps to the shared ED_PROCESS table, not to a suffix
 				// of its own, which matches IsCommonLogTable.
-				case ELogItems.TranslogGuaranteeCertificate:
+				case ELogItems.liGuaranteeCertificate:
 					sRet = "ED_PROCESS";
 					break;
 				default:
@@ -100,23 +100,23 @@ namespace MonitorCommon
 		{
 			switch (li)
 			{
-				case ELogItems.TransLogDecl: return "Декларирование";
-				case ELogItems.TransLogTransit: return "Транзит";
-				case ELogItems.TransLogEad: return "ЭАД";
-				case ELogItems.TransLogPaymentIndentification: return "ПИ";
-				case ELogItems.TransLogWh: return "СВХ";
-				case ELogItems.TransLogWhPlacement: return "Помещение на ВХ";
-				case ELogItems.TransLogInd: return "Экспресс-грузы";
-				case ELogItems.TransLogSez: return "ОЭЗ";
-				case ELogItems.TransLogCrContr: return "Договор с ТП";
-				case ELogItems.TransLogPCD: return "ПТД";
-				case ELogItems.TransLogSolnoliaFinReport: return "Отчет УЭО";
-				case ELogItems.TransLogScanDoc: return "Скан. оригинала";
-				case ELogItems.TransLogAppNeedInspectGoodsDocId: return "Осмотр на ВХ";
-				case ELogItems.TransLogRecyclingDocs: return "Утил. сбор";
-				case ELogItems.TranslogGuaranteeContrAdd: return "Поручительство при ТТ";
-				case ELogItems.TranslogNotifDepartureVehicle: return "Уведомление об убытии ТС";
-				case ELogItems.TranslogGuaranteeCertificate: return "Сертификат обеспечения";
+				case ELogItems.liDecl: return "Декларирование";
+				case ELogItems.liTransit: return "Транзит";
+				case ELogItems.liEAD: return "ЭАД";
+				case ELogItems.liPI: return "ПИ";
+				case ELogItems.liWH: return "СВХ";
+				case ELogItems.liWHPlacement: return "Помещение на ВХ";
+				case ELogItems.liInd: return "Экспресс-грузы";
+				case ELogItems.liSEZ: return "ОЭЗ";
+				case ELogItems.liCRCONTR: return "Договор с ТП";
+				case ELogItems.liPcd: return "ПТД";
+				case ELogItems.liSolnoliaFinReport: return "Отчет УЭО";
+				case ELogItems.liScanDoc: return "Скан. оригинала";
+				case ELogItems.liAppNeedInspectGoods: return "Осмотр на ВХ";
+				case ELogItems.liRecycling: return "Утил. сбор";
+				case ELogItems.liGuaranteeContrAdd: return "Поручительство при ТТ";
+				case ELogItems.liNotifDepartureVehicle: return "Уведомление об убытии ТС";
+				case ELogItems.liGuaranteeCertificate: return "Сертификат обеспечения";
 				default: return string.Empty;
 			}
 		}

@@ -4,7 +4,6 @@ using DevExpress.Customization;
 using DXService;
 using Med.Net.Com.Api.MonitorEDIntIfs;
 using DevExpress.XtraEditors;
-using CommonService.Component.IfsCom;
 using Priledor.Lorlenor.Cmn.Extensions;
 
 

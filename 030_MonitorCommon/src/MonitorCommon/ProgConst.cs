@@ -36,13 +36,13 @@ namespace MonitorCommon
 			var HeaderCaption = string.Empty;
 			switch (context)
 			{
-				case ELogItems.TransLogDecl: HeaderCaption = GTDCaption; break;
-				case ELogItems.TransLogTransit: HeaderCaption = TDCaption; break;
-				case ELogItems.TransLogPCD: HeaderCaption = PCDCaption; break;
-				case ELogItems.TransLogPaymentIndentification: HeaderCaption = PICaption; break;
-				case ELogItems.TranslogGuaranteeContrAdd: HeaderCaption = GuaranteeContrAddCaption; break;
-				case ELogItems.TranslogNotifDepartureVehicle: HeaderCaption = NotifDepartureVehicle; break;
-				case ELogItems.TranslogGuaranteeCertificate: HeaderCaption = GuaranteeCertificate; break;
+				case ELogItems.liDecl: HeaderCaption = GTDCaption; break;
+				case ELogItems.liTransit: HeaderCaption = TDCaption; break;
+				case ELogItems.liPcd: HeaderCaption = PCDCaption; break;
+				case ELogItems.liPI: HeaderCaption = PICaption; break;
+				case ELogItems.liGuaranteeContrAdd: HeaderCaption = GuaranteeContrAddCaption; break;
+				case ELogItems.liNotifDepartureVehicle: HeaderCaption = NotifDepartureVehicle; break;
+				case ELogItems.liGuaranteeCertificate: HeaderCaption = GuaranteeCertificate; break;
 				default: break;
 			}
 			return HeaderCaption;

@@ -230,6 +230,7 @@ namespace MonitorExchange
         private ConfigServer SetConfigServer(string fullHostName, SignOnlineMode signOnlineMode = SignOnlineMode.None)
         {
             ConfigServer configServer = new ConfigServer();
+            configServer.FullHostName = fullHostName;
             string queryDir = string.Empty;
             switch (signOnlineMode)
             {
@@ -386,7 +387,9 @@ namespace MonitorExchange
                         SendStatusMessage(string.Format("[!]Попытка {0}...", httpRetrySend));
                     }
                     var errors = new StringBuilder();
-                    foreach (var server in _servers)
+                    ConfigServer[] servers; // the files are sent in parallel: each walks a copy, the reordering below is locked
+                    lock (_servers) servers = _servers.ToArray();
+                    foreach (var server in servers)
                     {
                         if (BreakParallelCycle(bHTTPSOperationContext))
                         {
@@ -400,7 +403,7 @@ namespace MonitorExchange
                         result = (RESULTCODES)SendXmlMessage(server, fileName, ref currentError);
                         if (result == ResultMessageAlreadySent)
                         {
-                            if (httpRetrySend > 1 || server != _servers[0])
+                            if (httpRetrySend > 1 || server != servers[0])
                             {
                                 result = ResultOk;
                             }
@@ -417,8 +420,8 @@ namespace MonitorExchange
                         }
                         if (result == ResultOk)
                         {
-                            _servers.Remove(server);
-                            _servers.Insert(0, server);
+                            lock (_servers) { _servers.Remove(server);
+                            _servers.Insert(0, server); }
                             break;
                         }
                     }
@@ -1369,7 +1372,7 @@ namespace MonitorExchange
         internal void UpdateProfileServerOrder(IMonitorProfile profile)
         {
             var hosts = new List<string>();
-            foreach (var host in _servers.Select(r => r.Host))
+            foreach (var host in _servers.Select(r => r.FullHostName))
             {
                 hosts.Add(host);
             }

@@ -2,6 +2,7 @@ namespace MonitorExchange
 {
     internal class ConfigServer
     {
+        public string FullHostName = string.Empty; // the entry of the profile's list, as written there
         public string Host = string.Empty;//хост сервера ФТ1
         public int Port = 0;              //порт сервера ФТ1 для приема файлов: для обычных запросов ETS
         public bool Secure = true;        //шифрование запросов - когда =false -> в чистом HTTP

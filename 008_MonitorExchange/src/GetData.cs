@@ -105,7 +105,7 @@ namespace MonitorExchange
                 {
                     sProfileError = "профиль не настроен";
                 }
-                else if (dictProfileKeys.ContainsKey(profile.MailKey))
+                else if (!dictProfileKeys.TryAdd(profile.MailKey, true)) // checked and taken at once: profiles are polled in parallel
                 {
                     sProfileError = "почтовый ящик уже опрошен";
                 }

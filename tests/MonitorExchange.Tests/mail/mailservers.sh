@@ -43,8 +43,8 @@ service anvil {
   chroot =
 }
 CONF
-  /usr/sbin/dovecot -c "$D/dovecot.conf"
-  (umask 000; setsid /usr/bin/python3 -m aiosmtpd -n -l "127.0.0.1:$SMTP" -c aiosmtpd.handlers.Mailbox "$D/home/$LOGIN/Maildir" > "$D/smtp.log" 2>&1 & echo $! > "$D/smtp.pid")
+  /usr/sbin/dovecot -c "$D/dovecot.conf" </dev/null >>"$D/dovecot.log" 2>&1 || { cat "$D/dovecot.log" >&2; exit 1; }
+  (umask 000; setsid /usr/bin/python3 -m aiosmtpd -n -l "127.0.0.1:$SMTP" -c aiosmtpd.handlers.Mailbox "$D/home/$LOGIN/Maildir" </dev/null > "$D/smtp.log" 2>&1 & echo $! > "$D/smtp.pid")
   # wait until both answer
   for i in $(seq 1 50); do
     if (exec 3<>/dev/tcp/127.0.0.1/$SMTP) 2>/dev/null && (exec 3<>/dev/tcp/127.0.0.1/$POP) 2>/dev/null; then exit 0; fi

@@ -1,5 +1,5 @@
 using Priledor.Lorlenor.Cmn.Common;
-using Priledor.Lorlenor.Cmn.Online.HttpPriledorClient;
+using static Priledor.Lorlenor.Cmn.Online.HttpPriledorClient;
 using System.Runtime.InteropServices;
 
 namespace Priledor.Lorlenor.Lib.Cmn.Com.Online
@@ -18,8 +18,8 @@ namespace Priledor.Lorlenor.Lib.Cmn.Com.Online
 		public SendContext SendContextCom
 		{
 			// This only passes through to the inherited SendContext, for COM clients.
-			get => SendContext;
-			set => SendContext = value;
+			get => (SendContext)SendContext;
+			set => SendContext = (Priledor.Lorlenor.Cmn.Online.HttpPriledorClient.SendContext)value;
 		}
 
 		/// <summary>

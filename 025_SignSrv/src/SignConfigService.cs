@@ -42,6 +42,9 @@ namespace SignSrv
     [SimpleSerializerElement("signOnlineInterval")]
     public int SignOnlineInterval = 60;  // интервал для повторных проверок доступа online
 
+    [SimpleSerializerElement("signOnlineServer", "Online-signing exchange server: [http://|https://]host[:port], list separated by commas")]
+    public string SignOnlineServer = "sign.service.example"; // сервер обмена для online-подписания
+
     [SimpleSerializerElement("proxyServerMode")]
     public int ProxyServerMode = 0; // Режим работы через прокси
 

@@ -11,6 +11,7 @@ namespace SignSrv
     static int extUnitTimeout = 10; // sec
     static bool useNewDocSign = false;
     static int signOnlineInterval = 60; // sec
+    static string signOnlineServer = "sign.service.example"; // the online-signing exchange server
 
     public static void SetWorkDir(string workDir)
     {
@@ -59,6 +60,16 @@ namespace SignSrv
     public static int GetSignOnlineInterval()
     {
       return signOnlineInterval;
+    }
+
+    public static void SetSignOnlineServer(string server)
+    {
+      signOnlineServer = server;
+    }
+
+    public static string GetSignOnlineServer()
+    {
+      return signOnlineServer;
     }
 
     public static void SetTest()

@@ -726,7 +726,12 @@ namespace CydeDex.CryptoApi
                     doc.RemoveChild(doc.FirstChild);
                 doc.PrependChild(doc.CreateXmlDeclaration("1.0", string.IsNullOrEmpty(encodingName) ? CryptoDefine.ENCODING_UTF8 : encodingName, null));
                 if (isFile)
+                {
+                    // no output file named: a new one, its name handed back (025's SignOnline signs files so)
+                    if (string.IsNullOrEmpty(result))
+                        result = Path.GetTempFileName();
                     File.WriteAllText(result, doc.OuterXml, encoding);
+                }
                 else
                     result = doc.OuterXml;
             }

@@ -164,14 +164,14 @@ namespace SignSrv.SignOnline
                         continue;
                     var connectionParams = new ConnectionParams
                     {
-                        Host = "sign.service.example",
+                        Host = SignSrvEnv.GetSignOnlineServer(),
                         Login = userProfile.UserName,
                         Password = CryptoUtils.HashToString(userProfile.PassHash2)
                     };
 
                     // The shared client is re-prepared with each user's credentials before that
                     // user's files are received and sent.
-                    _priledorHttps.Prepare(connectionParams, ConfigProxy, "signOnline", SignOnlineMode.sign);
+                    _priledorHttps.Prepare(connectionParams, ConfigProxy, "signOnline", SignOnlineMode.Server);
 
                     // Получение документов
                     if (GetFiles(userProfile))
@@ -302,7 +302,7 @@ namespace SignSrv.SignOnline
             if (ret)
             {
                 ret = false;
-                if (AddSignOnlineInfo(outFileName, SignOnlineSate.SignOk))
+                if (AddSignOnlineInfo(outFileName, SignOnlineSate.Signed))
                 {
                     File.Replace(outFileName, file, null);
                     ret = true;
@@ -353,13 +353,13 @@ namespace SignSrv.SignOnline
 
                 var connectionParams = new ConnectionParams
                 {
-                    Host = "sign.service.example",
+                    Host = SignSrvEnv.GetSignOnlineServer(),
                     Login = userProfile.UserName,
                     Password = CryptoUtils.HashToString(userProfile.PassHash2)
                 };
 
                 var priledorHttps = new CTMHTTPS(new PriledorHttpsEvents());
-                ret = priledorHttps.CheckServiceAccess(connectionParams, configProxy, "signOnlineCheck", SignOnlineMode.sign);
+                ret = priledorHttps.CheckServiceAccess(connectionParams, configProxy, "signOnlineCheck", SignOnlineMode.Server);
                 if (!ret)
                 {
                     error = priledorHttps.GetLastError();

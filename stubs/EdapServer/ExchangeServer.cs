@@ -269,7 +269,13 @@ namespace EdapServer
 
             string dir = queue == "SIGN" ? InDir(login, "SIGNED") : queue == "SIGNED" ? InDir(login, "SIGN") : OutDir(login);
             Directory.CreateDirectory(dir);
-            File.WriteAllBytes(Path.Combine(dir, name), data);
+            // written aside, then moved in: a waiting file is always whole
+            var part = Path.Combine(Root, "." + Guid.NewGuid().ToString("N"));
+            File.WriteAllBytes(part, data);
+            var target = Path.Combine(dir, name);
+            if (File.Exists(target))
+                File.Delete(target);
+            File.Move(part, target);
             return 200;
         }
     }

@@ -24,6 +24,12 @@ namespace Examples
     //                                                                  e-mail (SMTP send, POP3 receive)
     //   disabled <Yes|No> <exchange out> <file>                        a disabled profile: the host's message box answers
     //   galtenix <exchange in> <exchange out> <inbox> [files...]       GaltenixHTTP (starts <program dir>/GaltenixHTTP/GaltenixHTTP.exe)
+    //   signonline <servers> <login> <password> <exchange dir> <inbox> [files...]
+    //                                                                  online signing by a remote service: the files go to
+    //                                                                  the online-signing exchange server (/SIGN/), GetData's
+    //                                                                  second pass fetches what came back signed; <servers> is
+    //                                                                  the monitor's setting SignOnlineServer (registry), the
+    //                                                                  profile's own channel is folder exchange on <exchange dir>
     static class MonitorExchangeExample
     {
         public static int Run(string job, string[] args)
@@ -58,10 +64,16 @@ namespace Examples
                 case "galtenix" when args.Length >= 3:
                     return Exchange(new MonitorHost(args[2]), host => host.AddProfile(5, "GaltenixHTTP", ENetExchangeModes.nemGaltenixHTTP,
                         ("MatchGaltenixHttpConfig", true), ("GaltenixHttpInboxDir", args[0]), ("GaltenixHttpOutboxDir", args[1])), args.Skip(3).ToArray());
+                case "signonline" when args.Length >= 5:
+                    // the monitor's setting of the online-signing exchange server
+                    Reg.SetString(Priledor.Lorlenor.Cmn.Common.Constants.RegistryAppMed + "PriledorEdm2", "SignOnlineServer", args[0]);
+                    return Exchange(new MonitorHost(args[4]), host => host.AddProfile(6, "Подпись онлайн", ENetExchangeModes.nemDirExchange,
+                        ("DirExchangeInboxDir", args[3]), ("DirExchangeOutboxDir", args[3]), ("CertIsRemote", true), ("SignOnline", true),
+                        ("CertRemoteServerLogin", args[1]), ("CertRemoteServerPassword", args[2])), args.Skip(5).ToArray(), signOnline: true);
                 default:
                     Console.WriteLine("jobs: dir <exchange in> <exchange out> <inbox> [files...] | https <server folder> <port> <servers> <login> <password> <inbox> [files...]");
                     Console.WriteLine("      mail <smtp host:port> <pop3 host:port> <login> <password> <from> <to> <inbox> [files...] | disabled <Yes|No> <exchange out> <file>");
-                    Console.WriteLine("      galtenix <exchange in> <exchange out> <inbox> [files...]");
+                    Console.WriteLine("      galtenix <exchange in> <exchange out> <inbox> [files...] | signonline <servers> <login> <password> <exchange dir> <inbox> [files...]");
                     return 2;
             }
         }
@@ -72,7 +84,7 @@ namespace Examples
         /// The host's part: output object for 008 (and for 015's message boxes), Init, SendData of the files, GetData,
         /// Terminate; prints what came back.
         /// </summary>
-        static int Exchange(MonitorHost host, Func<MonitorHost, HostObject<IMonitorProfile>> addProfile, string[] files, bool receive = true)
+        static int Exchange(MonitorHost host, Func<MonitorHost, HostObject<IMonitorProfile>> addProfile, string[] files, bool receive = true, bool signOnline = false)
         {
             var profile = addProfile(host).Object;
             using (var output = new ProgSpecialOutput(host.Program.Object))
@@ -89,7 +101,7 @@ namespace Examples
                     object list = files;
                     int sent = 0;
                     string error = string.Empty;
-                    bool result = exchange.SendData(ref profile, ref list, ref sent, ref error);
+                    bool result = exchange.SendData(ref profile, ref list, ref sent, ref error, signOnline);
                     Console.WriteLine("SendData: " + result + ", sent " + sent + (string.IsNullOrEmpty(error) ? "" : ", error: " + error));
                     ok &= result;
                 }

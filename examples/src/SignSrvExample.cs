@@ -193,8 +193,8 @@ namespace Examples
                     });
                     Console.WriteLine("added " + args[0]);
                     return 0;
-                case "update": // update <login> <remark> [disabled] [id...]: new remark, state and signatures (none: all)
-                    if (!Need(args, 2, "update <host:port> <login> <remark> [disabled] [id...]")) return 2;
+                case "update": // update <login> <remark> [disabled] [signonline] [id...]: new remark, state, online signing and signatures (none: all)
+                    if (!Need(args, 2, "update <host:port> <login> <remark> [disabled] [signonline] [id...]")) return 2;
                     profile = channel.GetUserProfile(args[0]);
                     if (profile == null)
                     {
@@ -204,6 +204,7 @@ namespace Examples
                     var ids = args.Skip(2).ToList();
                     profile.Remark = args[1];
                     profile.IsDisabled = ids.Remove("disabled");
+                    profile.IsSignOnline = ids.Remove("signonline");
                     profile.IsAllSignAccess = ids.Count == 0;
                     profile.AllowedSign = ids;
                     channel.UpdateUser(profile);
@@ -213,9 +214,9 @@ namespace Examples
                     if (!Need(args, 1, "profile <host:port> <login>")) return 2;
                     profile = channel.GetUserProfile(args[0]);
                     Console.WriteLine(profile == null ? "no user " + args[0]
-                        : string.Format("{0}: remark '{1}', disabled {2}, all signatures {3}, allowed [{4}], password hash {5} bytes",
+                        : string.Format("{0}: remark '{1}', disabled {2}, all signatures {3}, allowed [{4}], password hash {5} bytes, online signing {6}",
                             profile.UserName, profile.Remark, profile.IsDisabled, profile.IsAllSignAccess,
-                            string.Join(" ", profile.AllowedSign ?? new List<string>()), profile.PassHash?.Length ?? 0));
+                            string.Join(" ", profile.AllowedSign ?? new List<string>()), profile.PassHash?.Length ?? 0, profile.IsSignOnline));
                     return 0;
                 case "passwd": // passwd <login> <password>
                     if (!Need(args, 2, "passwd <host:port> <login> <password>")) return 2;

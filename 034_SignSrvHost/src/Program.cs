@@ -23,9 +23,6 @@ namespace SignSrvHost
     {
         private static readonly Logger logger = LogManager.GetCurrentClassLogger();
 
-        /// <summary>The online-signing poller (025's SignOnline), running while the services are open.</summary>
-        private static SignSrv.SignOnline.SignOnline signOnline;
-
         static void Main(string[] args)
         {
             RunAsConsole();
@@ -64,7 +61,6 @@ namespace SignSrvHost
         /// <summary>
         /// Opens the three services: Sign on ip:port, SignConfig on adminIp:adminPort (both net.tcp, login by the
         /// AuthMessage header), the signer's internal service on a free net.tcp port of 127.0.0.1.
-        /// Then starts the online-signing poller (SignOnline) on the exchange server signOnlineServer.
         /// </summary>
         public static ServiceHost[] Start(SignSrvHostProperties props, string workDir)
         {
@@ -76,21 +72,16 @@ namespace SignSrvHost
             SignSrvEnv.SetSignOnlineServer(props.SignOnlineServer);
             SignSrvEnv.SetInternalServicePath(string.Format("net.tcp://127.0.0.1:{0}/PriledorRmtSign/SignInternal", FreePort()));
 
-            var hosts = new[]
+            return new[]
             {
                 Open(typeof(SignService), typeof(ISignContract), string.Format("net.tcp://{0}:{1}/PriledorRmtSign/Sign", props.IP, props.Port), props.MaxPacketSize, true),
                 Open(typeof(SignConfigService), typeof(ISignConfigContract), string.Format("net.tcp://{0}:{1}/PriledorRmtSign/SignConfig", props.AdminIP, props.AdminPort), props.MaxPacketSize, true),
                 Open(typeof(SignInternalService), typeof(ISignInternalContract), SignSrvEnv.GetInternalServicePath(), Int32.MaxValue, false)
             };
-            signOnline = new SignSrv.SignOnline.SignOnline(SignSrvEnv.GetSignOnlineInterval());
-            signOnline.Start();
-            logger.Info("SignOnline every {0} s against {1}", SignSrvEnv.GetSignOnlineInterval(), SignSrvEnv.GetSignOnlineServer());
-            return hosts;
         }
 
         public static void Stop(ServiceHost[] hosts)
         {
-            signOnline?.Stop();
             foreach (var host in hosts)
                 host.Close();
         }

@@ -40,8 +40,6 @@ namespace SignSrv.Tests
         public readonly string WorkDir = Path.Combine(Path.GetTempPath(), "signsrv-tests-" + Guid.NewGuid().ToString("N"));
         public readonly string Here = FindDir();
         public readonly MemoryTarget Log = new MemoryTarget("memory") { Layout = "${message}" };
-        /// <summary>The exchange-server stand-in the host's online-signing poller (every second) works against.</summary>
-        public readonly EdapServer.ExchangeServer Exchange = new EdapServer.ExchangeServer(Path.Combine(Path.GetTempPath(), "signsrv-tests-exchange-" + Guid.NewGuid().ToString("N")), FreePort());
         private readonly ServiceHost[] hosts;
         private readonly byte[] testMark;
 
@@ -54,11 +52,9 @@ namespace SignSrv.Tests
 
             testMark = File.Exists(Constants.TestFile) ? File.ReadAllBytes(Constants.TestFile) : null;
             SignSrvHost.Program.SetTest();
-            Exchange.Start();
             hosts = SignSrvHost.Program.Start(new SignSrvHostProperties
             {
-                IP = "127.0.0.1", Port = SignPort, AdminIP = "127.0.0.1", AdminPort = AdminPort, ExtUnitTimeout = 30, UseNewDocSign = true,
-                SignOnlineServer = "http://127.0.0.1:" + Exchange.Port, SignOnlineInterval = 1
+                IP = "127.0.0.1", Port = SignPort, AdminIP = "127.0.0.1", AdminPort = AdminPort, ExtUnitTimeout = 30, UseNewDocSign = true
             }, WorkDir);
             Config(c => c.AddUser(new UserProfile { UserName = Login, PassHash = AuthHelper.MakePasswordHash(Password), IsAllSignAccess = true }));
         }
@@ -66,8 +62,6 @@ namespace SignSrv.Tests
         public void Dispose()
         {
             SignSrvHost.Program.Stop(hosts);
-            Exchange.Stop();
-            Directory.Delete(Exchange.Root, true);
             if (testMark == null)
                 File.Delete(Constants.TestFile);
             else
@@ -164,41 +158,6 @@ namespace SignSrv.Tests
             SignCore.ValidateDocumentSignature(file, ref code, ref info);
             File.Delete(file);
             return code;
-        }
-
-        /// <summary>
-        /// Online signing on the host's timer (025's SignOnline): a document a client left for signing on the exchange
-        /// server (its /SIGN/ send waits in the signer's /SIGNED/ queue) is fetched, signed with the user's first allowed
-        /// signature, marked SignOnlineState=3 and sent back into the client's /SIGN/ queue; 012 verifies it.
-        /// </summary>
-        [Fact]
-        public void SignOnline_FetchesSignsAndReturnsADocument()
-        {
-            host.Config(c => c.AddUser(new UserProfile
-            {
-                UserName = "online", PassHash = AuthHelper.MakePasswordHash("pw-online"), PassHash2 = Lorlenor.Cmn.Crypto.CryptoUtils.StringToHash("pw-online"),
-                IsSignOnline = true, AllowedSign = new List<string> { "cnt://gost256" }
-            }));
-            try
-            {
-                string doc = Doc, template = null;
-                Assert.True(SignCore.CreateSignTemplate("utf-8", ref doc, ref template));
-                var queue = host.Exchange.InDir("online", "SIGNED");
-                Directory.CreateDirectory(queue);
-                File.WriteAllText(Path.Combine(queue, "doc.xml"), template);
-                var back = Path.Combine(host.Exchange.InDir("online", "SIGN"), "doc.xml");
-                for (int i = 0; i < 60 && !File.Exists(back); i++)
-                    System.Threading.Thread.Sleep(500);
-
-                var signed = File.ReadAllText(back);
-                Assert.Contains("<!--SignOnlineState=3-->", signed);
-                Assert.Equal(0, Verify(signed));
-                Assert.Empty(Directory.GetFiles(queue));
-            }
-            finally
-            {
-                host.Config(c => c.DeleteUser("online"));
-            }
         }
 
         [Fact]

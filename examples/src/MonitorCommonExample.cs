@@ -65,6 +65,8 @@ namespace Examples
                 case "password" when args.Length >= 3:
                 {
                     var host = new MonitorHost(System.IO.Path.GetTempPath(), major: int.Parse(args[0]), minor: int.Parse(args[1]));
+                    // the host's output (SilentMode): "Пароль введен неверно!" goes to its status line, not to a message box
+                    CommonService.PriledorMsgBox.Logger = new ProgSpecialOutput(host.Program.Object);
                     PlayUser(args.Length > 3 ? args[3] : null, form =>
                     {
                         Find<TextBox>(form).Text = args[2];
@@ -102,7 +104,8 @@ namespace Examples
                 if (screenshot != null)
                     using (var bitmap = new Bitmap(form.Width, form.Height))
                     {
-                        form.DrawToBitmap(bitmap, new Rectangle(Point.Empty, form.Size));
+                        using (var g = Graphics.FromImage(bitmap))
+                            g.CopyFromScreen(form.Location, Point.Empty, form.Size);
                         bitmap.Save(screenshot, ImageFormat.Png);
                         Console.WriteLine("screenshot: " + screenshot);
                     }

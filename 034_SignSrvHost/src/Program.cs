@@ -69,6 +69,7 @@ namespace SignSrvHost
             SignSrvEnv.SetExtUnitTimeout(props.ExtUnitTimeout);
             SignSrvEnv.SetUseNewDocSign(props.UseNewDocSign);
             SignSrvEnv.SetSignOnlineInterval(props.SignOnlineInterval);
+            SignSrvEnv.SetSignOnlineServer(props.SignOnlineServer);
             SignSrvEnv.SetInternalServicePath(string.Format("net.tcp://127.0.0.1:{0}/PriledorRmtSign/SignInternal", FreePort()));
 
             return new[]

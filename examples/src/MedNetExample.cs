@@ -226,33 +226,20 @@ namespace Examples
         {
             // the vendor's server as 007's settings file names it (run "PriledorLorlenorLib settings <cfg>" first), on its fixed port 443
             var srv = Priledor.Lorlenor.Lib.DclAppSettingsManager.Cfg?.PriledorSrvSettings ?? throw new InvalidOperationException("no PriledorSrvSettings: run PriledorLorlenorLib settings <cfg> first");
-            var server = new HttpListener();
-            server.Prefixes.Add(new UriBuilder(srv.Protocol, srv.Host, 443, srv.UrlSendInfo.TrimEnd('/') + "/").ToString());
-            server.Start();
             int calls = 0;
-            new Thread(() =>
+            var prefix = new UriBuilder(srv.Protocol, srv.Host, 443, srv.UrlSendInfo.TrimEnd('/') + "/").ToString();
+            var server = PriledorLorlenorLibExample.LocalServer.Start(prefix, (request, body) =>
             {
-                try
-                {
-                    while (true)
-                    {
-                        var ctx = server.GetContext();
-                        string body = new StreamReader(ctx.Request.InputStream).ReadToEnd();
-                        calls++;
-                        Console.WriteLine($"server: {ctx.Request.HttpMethod} {ctx.Request.Url.AbsolutePath} ({body.Length} characters)");
-                        var answer = Encoding.UTF8.GetBytes("{}");
-                        ctx.Response.OutputStream.Write(answer, 0, answer.Length);
-                        ctx.Response.Close();
-                    }
-                }
-                catch (Exception) { }
-            }) { IsBackground = true }.Start();
+                calls++;
+                Console.WriteLine($"server: {request.HttpMethod} {request.Url.AbsolutePath} ({body.Length} characters)");
+                return (200, "{}", null);
+            });
             var sender = new Med.Net.Com.Api.Online.B2bSender();
             var info = new Priledor.Lorlenor.Lib.Cmn.Com.Online.B2bInfo { DclVersion = "3.07", PriledorRegComputerCode = "MED-01" };
             const string subKey = @"Software\Priledor\MonitorED\SendSystemInfoExample";
             for (int i = 1; i <= 2; i++)
                 Console.WriteLine($"send {i}: {sender.Send(info, subKey, "Date", days)}");
-            server.Stop();
+            server.Dispose();
             Console.WriteLine($"server calls: {calls}; date kept: {Med.Net.RegistryHelper.GetStringValue(subKey, "Date")}");
             return 0;
         }

@@ -26,7 +26,7 @@ namespace MonitorExchange
 			
 		internal override ENetExchangeModes Mode
 		{
-			get { return ENetExchangeModes.NENTEM_CTMHTTPS; }
+			get { return ENetExchangeModes.nemPriledorHttps; }
 		}
 		
 		internal override void Init()

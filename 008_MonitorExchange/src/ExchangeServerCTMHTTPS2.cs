@@ -23,7 +23,7 @@ namespace MonitorExchange
 
         internal override ENetExchangeModes Mode
         {
-            get { return ENetExchangeModes.nemHTTPS; }
+            get { return ENetExchangeModes.nemPriledorHttps; }
         }
 
         internal override void Init()

@@ -15,7 +15,7 @@ namespace MonitorExchange
 			
 		internal override ENetExchangeModes Mode
 		{
-			get { return ENetExchangeModes.NENTEM_DIREXCHANGE; }
+			get { return ENetExchangeModes.nemDirExchange; }
 		}
 		
 		internal override void Init()

@@ -39,7 +39,7 @@ namespace MonitorExchange
         #region Overrides of ExchangeServerPrototype	
         internal override ENetExchangeModes Mode
 		{
-			get { return ENetExchangeModes.NENTEM_EMAIL; }
+			get { return ENetExchangeModes.nemEMail; }
 		}
 		
 		internal override void Init()

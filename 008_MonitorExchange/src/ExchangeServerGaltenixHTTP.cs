@@ -15,7 +15,7 @@ namespace MonitorExchange
 			
 		internal override ENetExchangeModes Mode
 		{
-			get { return ENetExchangeModes.NENTEM_ALTAHTTP; }
+			get { return ENetExchangeModes.nemGaltenixHTTP; }
 		}
 		
 		internal override void Init()

@@ -196,7 +196,7 @@ namespace MonitorExchange
                             }
                             break;
 
-                        case ENetExchangeModes.nemHTTPS:
+                        case ENetExchangeModes.nemPriledorHttps:
                             if (UseNewPriledorED())
                             {
                                 espSrv = new ExchangeServerCTMHTTPS2();
@@ -207,7 +207,7 @@ namespace MonitorExchange
                             }
                             break;
 
-                        case ENetExchangeModes.nemSYNCDIR:
+                        case ENetExchangeModes.nemDirExchange:
                             espSrv = new ExchangeServerDir();
                             break;
 

@@ -202,7 +202,7 @@ namespace MonitorExchange
                           $"{profile.Name}: Получение данных успешно завершено. Получено писем: {filesCount}";
                     }
 
-                    if (exchMgr.Mode == ENetExchangeModes.nemHTTPS)
+                    if (exchMgr.Mode == ENetExchangeModes.nemPriledorHttps)
                     {
                         profile.UpdateZensatorSetsCounter(countAfter);
                     }

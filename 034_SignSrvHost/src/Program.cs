@@ -23,6 +23,9 @@ namespace SignSrvHost
     {
         private static readonly Logger logger = LogManager.GetCurrentClassLogger();
 
+        /// <summary>The online-signing poller (025's SignOnline), running while the services are open.</summary>
+        private static SignSrv.SignOnline.SignOnline signOnline;
+
         static void Main(string[] args)
         {
             RunAsConsole();
@@ -61,6 +64,7 @@ namespace SignSrvHost
         /// <summary>
         /// Opens the three services: Sign on ip:port, SignConfig on adminIp:adminPort (both net.tcp, login by the
         /// AuthMessage header), the signer's internal service on a free net.tcp port of 127.0.0.1.
+        /// Then starts the online-signing poller (SignOnline) on the exchange server signOnlineServer, when one is set.
         /// </summary>
         public static ServiceHost[] Start(SignSrvHostProperties props, string workDir)
         {
@@ -72,16 +76,25 @@ namespace SignSrvHost
             SignSrvEnv.SetSignOnlineServer(props.SignOnlineServer);
             SignSrvEnv.SetInternalServicePath(string.Format("net.tcp://127.0.0.1:{0}/PriledorRmtSign/SignInternal", FreePort()));
 
-            return new[]
+            var hosts = new[]
             {
                 Open(typeof(SignService), typeof(ISignContract), string.Format("net.tcp://{0}:{1}/PriledorRmtSign/Sign", props.IP, props.Port), props.MaxPacketSize, true),
                 Open(typeof(SignConfigService), typeof(ISignConfigContract), string.Format("net.tcp://{0}:{1}/PriledorRmtSign/SignConfig", props.AdminIP, props.AdminPort), props.MaxPacketSize, true),
                 Open(typeof(SignInternalService), typeof(ISignInternalContract), SignSrvEnv.GetInternalServicePath(), Int32.MaxValue, false)
             };
+            if (!string.IsNullOrEmpty(props.SignOnlineServer))
+            {
+                signOnline = new SignSrv.SignOnline.SignOnline(SignSrvEnv.GetSignOnlineInterval());
+                signOnline.Start();
+                logger.Info("SignOnline every {0} s against {1}", SignSrvEnv.GetSignOnlineInterval(), SignSrvEnv.GetSignOnlineServer());
+            }
+            return hosts;
         }
 
         public static void Stop(ServiceHost[] hosts)
         {
+            signOnline?.Stop();
+            signOnline = null;
             foreach (var host in hosts)
                 host.Close();
         }

@@ -31,7 +31,7 @@ namespace SignSrv.Tests
     /// certificates from tests/CydeDex.Tests/csp; the signer (010) runs in process (fresh test mark) unless a test
     /// removes the mark. The tests talk to it as 024 and 005 do: ChannelBase channels over the client contracts.
     /// </summary>
-    public sealed class HostFixture : IDisposable
+    public class HostFixture : IDisposable
     {
         public const string Login = "tester";
         public const string Password = "pass-1";
@@ -40,11 +40,18 @@ namespace SignSrv.Tests
         public readonly string WorkDir = Path.Combine(Path.GetTempPath(), "signsrv-tests-" + Guid.NewGuid().ToString("N"));
         public readonly string Here = FindDir();
         public readonly MemoryTarget Log = new MemoryTarget("memory") { Layout = "${message}" };
+        /// <summary>The exchange-server stand-in the host's online-signing poller (every second) works against, if any.</summary>
+        public readonly EdapServer.ExchangeServer Exchange;
         private readonly ServiceHost[] hosts;
         private readonly byte[] testMark;
 
-        public HostFixture()
+        public HostFixture() : this(null)
         {
+        }
+
+        protected HostFixture(EdapServer.ExchangeServer exchange)
+        {
+            Exchange = exchange;
             Environment.SetEnvironmentVariable("CRYPTOAPI_STANDIN_DIR", Path.Combine(Here, "CydeDex.Tests", "csp"));
             var config = LogManager.Configuration ?? new NLog.Config.LoggingConfiguration();
             config.AddRuleForAllLevels(Log, "SignSrv.*");
@@ -52,9 +59,11 @@ namespace SignSrv.Tests
 
             testMark = File.Exists(Constants.TestFile) ? File.ReadAllBytes(Constants.TestFile) : null;
             SignSrvHost.Program.SetTest();
+            Exchange?.Start();
             hosts = SignSrvHost.Program.Start(new SignSrvHostProperties
             {
-                IP = "127.0.0.1", Port = SignPort, AdminIP = "127.0.0.1", AdminPort = AdminPort, ExtUnitTimeout = 30, UseNewDocSign = true
+                IP = "127.0.0.1", Port = SignPort, AdminIP = "127.0.0.1", AdminPort = AdminPort, ExtUnitTimeout = 30, UseNewDocSign = true,
+                SignOnlineServer = Exchange == null ? null : "http://127.0.0.1:" + Exchange.Port, SignOnlineInterval = 1
             }, WorkDir);
             Config(c => c.AddUser(new UserProfile { UserName = Login, PassHash = AuthHelper.MakePasswordHash(Password), IsAllSignAccess = true }));
         }
@@ -62,6 +71,11 @@ namespace SignSrv.Tests
         public void Dispose()
         {
             SignSrvHost.Program.Stop(hosts);
+            if (Exchange != null)
+            {
+                Exchange.Stop();
+                Directory.Delete(Exchange.Root, true);
+            }
             if (testMark == null)
                 File.Delete(Constants.TestFile);
             else
@@ -69,7 +83,7 @@ namespace SignSrv.Tests
             Directory.Delete(WorkDir, true);
         }
 
-        static int FreePort()
+        protected static int FreePort()
         {
             var listener = new TcpListener(IPAddress.Loopback, 0);
             listener.Start();
@@ -113,13 +127,24 @@ namespace SignSrv.Tests
             Config(c => { call(c); return 0; });
         }
 
+        /// <summary>
+        /// Mono's net.tcp listener now and then leaves a new connection unanswered (the client waits for the preamble
+        /// answer for good): an open that takes 20 s is given up and made once more on a new factory.
+        /// </summary>
         static T Call<TChannel, T>(ChannelBase<TChannel> channels, int port, string login, byte[] passHash, Func<TChannel, T> call) where TChannel : class, IClientChannel
         {
             channels.Open("127.0.0.1", port, login, passHash);
+            var opening = System.Threading.Tasks.Task.Run(() => channels.OpenChannel());
+            if (!((IAsyncResult)opening).AsyncWaitHandle.WaitOne(TimeSpan.FromSeconds(20)))
+            {
+                channels.Close();
+                channels.Open("127.0.0.1", port, login, passHash);
+                opening = System.Threading.Tasks.Task.Run(() => channels.OpenChannel());
+            }
             TChannel channel = null;
             try
             {
-                channel = channels.OpenChannel();
+                channel = opening.GetAwaiter().GetResult();
                 channel.OperationTimeout = TimeSpan.FromSeconds(40);
                 return call(channel);
             }
@@ -132,6 +157,61 @@ namespace SignSrv.Tests
         }
     }
 
+    /// <summary>A host whose online-signing poller works against an exchange-server stand-in.</summary>
+    public sealed class OnlineHostFixture : HostFixture
+    {
+        public OnlineHostFixture() : base(new EdapServer.ExchangeServer(Path.Combine(Path.GetTempPath(), "signsrv-tests-exchange-" + Guid.NewGuid().ToString("N")), FreePort()))
+        {
+        }
+    }
+
+    [Collection("SignSrvHost")]
+    public class SignOnlineTests : IClassFixture<OnlineHostFixture>
+    {
+        readonly OnlineHostFixture host;
+
+        public SignOnlineTests(OnlineHostFixture host)
+        {
+            this.host = host;
+        }
+
+        /// <summary>
+        /// Online signing on the host's timer (025's SignOnline): a document a client left for signing on the exchange
+        /// server (its /SIGN/ send waits in the signer's /SIGNED/ queue) is fetched, signed with the user's first allowed
+        /// signature, marked SignOnlineState=3 and sent back into the client's /SIGN/ queue; 012 verifies it.
+        /// </summary>
+        [Fact]
+        public void SignOnline_FetchesSignsAndReturnsADocument()
+        {
+            host.Config(c => c.AddUser(new UserProfile
+            {
+                UserName = "online", PassHash = AuthHelper.MakePasswordHash("pw-online"), PassHash2 = Lorlenor.Cmn.Crypto.CryptoUtils.StringToHash("pw-online"),
+                IsSignOnline = true, AllowedSign = new List<string> { "cnt://gost256" }
+            }));
+            try
+            {
+                string doc = File.ReadAllText(Path.Combine(host.Here, "CydeDex.Tests", "data", "doc.xml")), template = null;
+                Assert.True(SignCore.CreateSignTemplate("utf-8", ref doc, ref template));
+                var queue = host.Exchange.InDir("online", "SIGNED");
+                Directory.CreateDirectory(queue);
+                File.WriteAllText(Path.Combine(queue, "doc.xml"), template);
+                var back = Path.Combine(host.Exchange.InDir("online", "SIGN"), "doc.xml");
+                for (int i = 0; i < 60 && !File.Exists(back); i++)
+                    System.Threading.Thread.Sleep(500);
+
+                var signed = File.ReadAllText(back);
+                Assert.Contains("<!--SignOnlineState=3-->", signed);
+                Assert.Equal(0, SignSrvTests.Verify(signed));
+                Assert.Empty(Directory.GetFiles(queue));
+            }
+            finally
+            {
+                host.Config(c => c.DeleteUser("online"));
+            }
+        }
+    }
+
+    [Collection("SignSrvHost")]
     public class SignSrvTests : IClassFixture<HostFixture>
     {
         const string CertId = "cert://097dc6f41142ccaf7bd36fae503b57eddc571f40";
@@ -149,7 +229,7 @@ namespace SignSrv.Tests
             return Assert.Throws<FaultException<SignFaultData>>(call).Detail;
         }
 
-        static int Verify(string signedXml)
+        internal static int Verify(string signedXml)
         {
             var file = Path.GetTempFileName();
             File.WriteAllText(file, signedXml, new UTF8Encoding(false));

@@ -17,7 +17,7 @@ namespace MonitorCommon
 		/// </summary>
 		internal static ENetExchangeModes[] NetExchangeModesArray()
 		{
-			return new[] { ENetExchangeModes.NetHttps, ENetExchangeModes.NetHttpsStand, ENetExchangeModes.NetDirs, ENetExchangeModes.NetGaltenix};
+			return new[] { ENetExchangeModes.nemPriledorHttps, ENetExchangeModes.nemEMail, ENetExchangeModes.nemDirExchange, ENetExchangeModes.nemGaltenixHTTP};
 		}
 
 
@@ -28,10 +28,10 @@ namespace MonitorCommon
 		{
 			switch ( NetExchangeMode )
 			{
-				case ENetExchangeModes.NetHttps:      
-				case ENetExchangeModes.NetHttpsStand: 
-				case ENetExchangeModes.NetDirs:       
-				case ENetExchangeModes.NetGaltenix:       return NetExchangeMode.GetDescription();
+				case ENetExchangeModes.nemPriledorHttps:      
+				case ENetExchangeModes.nemEMail: 
+				case ENetExchangeModes.nemDirExchange:       
+				case ENetExchangeModes.nemGaltenixHTTP:       return NetExchangeMode.GetDescription();
 				default:                              return string.Empty;
 			}
 		}

@@ -1,0 +1,125 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using CommonService;
+using DevExpress.XtraEditors;
+using Examples;
+using Med.Net.Com.Api.MonitorEDIntIfs;
+using MonitorCommon;
+using Xunit;
+
+namespace MonitorCommon.Tests
+{
+    /// <summary>
+    /// 030's jobs with the MonitorED host played by MonitorHost; the dialogs under Xvfb (the test command runs under
+    /// xvfb-run), the user played by a timer that acts on the dialog once it is shown.
+    /// </summary>
+    [Collection("Windows")]
+    public class MonitorCommonTests
+    {
+        [Fact]
+        public void Output_goes_to_the_host_status_in_SilentMode_and_questions_to_the_host_message_box()
+        {
+            var host = new MonitorHost(System.IO.Path.GetTempPath(), silent: true, msgBoxAnswer: DialogResult.Yes) { Echo = _ => { } };
+            using (var output = new ProgSpecialOutput(host.Program.Object))
+            {
+                output.Output("Документ отправлен");
+                Assert.True(output.Enabled);
+                host.Program.Values["SilentMode"] = false;
+                var answer = output.SpecialMsgBox("Отправить?", "MonitorED", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+
+                Assert.False(((IPriledorOutput)output).Enabled);
+                Assert.True(((IPriledorMsgBox)output).Enabled);
+                Assert.Equal(DialogResult.Yes, answer);
+                Assert.Equal(new[] { "Документ отправлен" }, host.StatusLines);
+                Assert.Equal(new[] { "MonitorED: Отправить?" }, host.MessageBoxes);
+            }
+        }
+
+        /// <summary>The dialog lists the four channels; the pick comes back as the mode, a cancel leaves it.</summary>
+        [Theory]
+        [InlineData(2, true, ENetExchangeModes.nemDirExchange)]
+        [InlineData(1, true, ENetExchangeModes.nemEMail)]
+        [InlineData(-1, false, ENetExchangeModes.nemPriledorHttps)]
+        public void Mode_dialog_returns_the_chosen_mode(int pick, bool expectOk, ENetExchangeModes expected)
+        {
+            var mode = ENetExchangeModes.nemPriledorHttps;
+            string[] items = null;
+            bool ok = false;
+            using (var parent = new XtraForm())
+            {
+                PlayUser(form =>
+                {
+                    var combo = Find<ComboBox>(form);
+                    items = combo.Items.Cast<object>().Select(i => i.ToString()).ToArray();
+                    if (pick < 0) { form.Close(); return; }
+                    combo.SelectedIndex = pick;
+                    form.AcceptButton.PerformClick();
+                });
+                parent.Shown += (s, e) => { ok = NetExchangeModes.NetExchangeModeDialog(parent, ref mode); parent.Close(); };
+                Application.Run(parent);
+            }
+            Assert.Equal(new[] { "СТМ-ЭД", "Электронная почта", "Обмен через каталоги", "GaltenixHTTP" }, items);
+            Assert.Equal((expectOk, expected), (ok, mode));
+        }
+
+        /// <summary>The admin password is the host's version twice: 5.3 gives 503503.</summary>
+        [Theory]
+        [InlineData("503503", true)]
+        [InlineData("5353", false)]
+        public void Admin_password_is_the_host_version_written_twice(string typed, bool expected)
+        {
+            var host = new MonitorHost(System.IO.Path.GetTempPath(), major: 5, minor: 3) { Echo = _ => { } };
+            PriledorMsgBox.Logger = new ProgSpecialOutput(host.Program.Object);
+            try
+            {
+                PlayUser(form =>
+                {
+                    Find<TextBox>(form).Text = typed;
+                    form.AcceptButton.PerformClick();
+                    if (form.Visible) form.Close();
+                });
+                Assert.Equal(expected, AdminMode.CheckDefaultPassword(null, host.Program.Object));
+                Assert.Equal(!expected, host.StatusLines.Contains("Пароль введен неверно!"));
+            }
+            finally
+            {
+                PriledorMsgBox.Logger = null;
+            }
+        }
+
+        [Theory]
+        [InlineData(ELogItems.liDecl, "LOG_DECL", false, "Декларирование", "ДТ")]
+        [InlineData(ELogItems.liSolnoliaFinReport, "LOG_AEOFR", false, "Отчет УЭО", "")]
+        [InlineData(ELogItems.liGuaranteeCertificate, "LOG_ED_PROCESS", true, "Сертификат обеспечения", "Сертификат обеспечения")]
+        public void Log_tables_and_captions(ELogItems li, string table, bool common, string description, string caption)
+        {
+            Assert.Equal((table, common, description, caption),
+                (Logging.GetLogTableName(li), Logging.IsCommonLogTable(li), Logging.GetLogDescription(li), ProgConst.GetCaption(li)));
+        }
+
+        static void PlayUser(Action<Form> act)
+        {
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                var form = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
+                if (form == null) return;
+                timer.Stop();
+                act(form);
+            };
+            timer.Start();
+        }
+
+        static T Find<T>(Control parent) where T : Control
+        {
+            foreach (Control c in parent.Controls)
+            {
+                if (c is T t) return t;
+                var inner = Find<T>(c);
+                if (inner != null) return inner;
+            }
+            return null;
+        }
+    }
+}

@@ -265,7 +265,7 @@ namespace Examples
             return id == null ? 1 : 0;
         }
 
-        static T Find<T>(Control parent, Func<T, bool> match = null) where T : Control
+        internal static T Find<T>(Control parent, Func<T, bool> match = null) where T : Control
         {
             foreach (Control c in parent.Controls)
             {

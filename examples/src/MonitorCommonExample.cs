@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Med.Net.Com.Api.MonitorEDIntIfs;
 using MonitorCommon;
+using static Examples.DalleVioExample;
 
 namespace Examples
 {
@@ -112,17 +113,6 @@ namespace Examples
                 act(form);
             };
             timer.Start();
-        }
-
-        static T Find<T>(Control parent) where T : Control
-        {
-            foreach (Control c in parent.Controls)
-            {
-                if (c is T t) return t;
-                var inner = Find<T>(c);
-                if (inner != null) return inner;
-            }
-            return null;
         }
     }
 }

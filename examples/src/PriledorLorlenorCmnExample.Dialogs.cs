@@ -32,6 +32,7 @@ using Priledor.Lorlenor.Cmn.UI.Forms.Ed;
 using Priledor.Lorlenor.Cmn.UI.Forms.Ed.HistoryRequest;
 using Priledor.Lorlenor.Cmn.UI.Forms.FtsPersonalCabinet;
 using Timer = System.Windows.Forms.Timer;
+using static Examples.DXServiceExample;
 
 namespace Examples
 {
@@ -82,31 +83,6 @@ namespace Examples
         }
 
         // ---- the scripted user ----
-
-        /// <summary>
-        /// Plays the steps one after another from a UI timer; a step returns false while what it waits for is not there
-        /// yet (a window still opening). A failing step is printed and ends the script, cancelling the open dialogs.
-        /// </summary>
-        static void Play(params Func<bool>[] steps)
-        {
-            var i = 0;
-            var timer = new Timer { Interval = 250 };
-            timer.Tick += (s, e) =>
-            {
-                try
-                {
-                    if (steps[i]()) i++;
-                }
-                catch (Exception ex)
-                {
-                    Console.WriteLine("script: " + ex.Message);
-                    i = steps.Length;
-                    foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).Reverse().ToList()) f.DialogResult = DialogResult.Cancel;
-                }
-                if (i >= steps.Length) { timer.Stop(); timer.Dispose(); }
-            };
-            timer.Start();
-        }
 
         /// <summary>The topmost shown modal window of that type, or null.</summary>
         static T Shown<T>() where T : Form => Application.OpenForms.OfType<T>().LastOrDefault(f => f.Visible && f.Modal);

@@ -40,6 +40,8 @@ namespace SignSrv.Tests
         public readonly string WorkDir = Path.Combine(Path.GetTempPath(), "signsrv-tests-" + Guid.NewGuid().ToString("N"));
         public readonly string Here = FindDir();
         public readonly MemoryTarget Log = new MemoryTarget("memory") { Layout = "${message}" };
+        /// <summary>The document the tests sign (tests/CydeDex.Tests/data/doc.xml).</summary>
+        public string Doc => File.ReadAllText(Path.Combine(Here, "CydeDex.Tests", "data", "doc.xml"));
         /// <summary>The exchange-server stand-in the host's online-signing poller (every second) works against, if any.</summary>
         public readonly EdapServer.ExchangeServer Exchange;
         private readonly ServiceHost[] hosts;
@@ -190,7 +192,7 @@ namespace SignSrv.Tests
             }));
             try
             {
-                string doc = File.ReadAllText(Path.Combine(host.Here, "CydeDex.Tests", "data", "doc.xml")), template = null;
+                string doc = host.Doc, template = null;
                 Assert.True(SignCore.CreateSignTemplate("utf-8", ref doc, ref template));
                 var queue = host.Exchange.InDir("online", "SIGNED");
                 Directory.CreateDirectory(queue);
@@ -222,7 +224,6 @@ namespace SignSrv.Tests
             this.host = host;
         }
 
-        string Doc => File.ReadAllText(Path.Combine(host.Here, "CydeDex.Tests", "data", "doc.xml"));
 
         static SignFaultData Fault(Action call)
         {
@@ -257,7 +258,7 @@ namespace SignSrv.Tests
         [InlineData("xmldoc", CertId)]
         public void Sign_SignedDocumentVerifies(string job, string id)
         {
-            string doc = Doc, signed = null;
+            string doc = host.Doc, signed = null;
             byte[] result = null;
             switch (job)
             {
@@ -290,7 +291,7 @@ namespace SignSrv.Tests
         [Fact]
         public void SignHash_HashAndSignatureOfTheKey()
         {
-            var data = Encoding.UTF8.GetBytes(Doc);
+            var data = Encoding.UTF8.GetBytes(host.Doc);
             byte[] hash = null, signature = null, local = null;
             Assert.Equal(0, host.Sign(c => c.ProcData(0, data, "cnt://gost512", ref hash)));
             Assert.Equal(0, SignCore.ProcData(0, data, "cnt://gost512", ref local));

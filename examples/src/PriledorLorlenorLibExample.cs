@@ -4,8 +4,6 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Reflection;
-using System.Runtime.Remoting.Messaging;
-using System.Runtime.Remoting.Proxies;
 using System.Text;
 using System.Threading;
 using Priledor.Lorlenor.Cmn.Common;
@@ -29,9 +27,8 @@ namespace Examples
     // 007_PriledorLorlenorLib (Priledor.Lorlenor.Lib): the declaration program's .NET helpers on hand-made input.
     // Dcl.net.Settings.cfg and Nlog.config are read from beside Priledor.Lorlenor.Lib.dll (the output folder):
     // "settings <cfg>" puts a settings file there as the installer would.
-    // The MonitorED objects, which the monitor hands in over COM, are played by late-bound objects (HostObject)
-    // that answer by method name: 007 carries the monitor's interfaces as its own embedded copies, which no other
-    // assembly can name.
+    // The MonitorED objects, which the monitor hands in over COM, are played by host objects (MonitorHost.cs's
+    // HostObject) of 007's own copies of the monitor's interfaces.
     static class PriledorLorlenorLibExample
     {
         const string Usage =
@@ -93,7 +90,7 @@ namespace Examples
 
         static string LibDir => Path.GetDirectoryName(typeof(DclAppSettingsManager).Assembly.Location);
 
-        #region J1 ED container XML
+        #region ED container XML
 
         static int Extract(string container, string target, IEnumerable<string> names)
         {
@@ -149,7 +146,7 @@ namespace Examples
 
         #endregion
 
-        #region J2 XSD check, J3 document parameters
+        #region XSD check, document parameters
 
         static int Validate(string schemesRoot, string file, string errFile, string version)
         {
@@ -173,7 +170,7 @@ namespace Examples
 
         #endregion
 
-        #region J4 settings, J5 logging
+        #region settings, logging
 
         static int Settings(string cfg)
         {
@@ -211,7 +208,7 @@ namespace Examples
 
         #endregion
 
-        #region J6 usage statistics, J7 FTS cabinet (local HTTP servers from the settings file)
+        #region usage statistics, FTS cabinet (local HTTP servers from the settings file)
 
         static int B2b(string what)
         {
@@ -262,63 +259,56 @@ namespace Examples
 
         #endregion
 
-        #region J8 MonitorED wrappers
+        #region MonitorED wrappers
 
         static int Monitor(string outDir, string nd, string file)
         {
             Directory.CreateDirectory(outDir);
-            var lib = typeof(MonitorEd).Assembly;
             var sent = new List<string>();
 
-            // the monitor's objects, answering by method name as the monitor does over COM
-            var ctrl = HostObject.Create(lib.GetType("MonitorEDIfs.IMonitorEDCtrl"), (name, a) =>
-            {
-                switch (name)
-                {
-                    case "Ready": case "ReadyForSend": case "get_ConfigProcessed": return true;
-                    case "GetDocParamsFilePath": return Path.Combine(outDir, "docparams.ini");
-                    default: return null;
-                }
-            });
-            var state = HostObject.Create(lib.GetType("MonitorEDIfs.IMedSpcStateService"), (name, a) =>
+            // the monitor's objects, answering as the monitor does over COM
+            var ctrl = new HostObject<MonitorEDIfs.IMonitorEDCtrl>()
+                .On("Ready", a => true).On("ReadyForSend", a => true).With("ConfigProcessed", true)
+                .On("GetDocParamsFilePath", a => Path.Combine(outDir, "docparams.ini"));
+            var state = new HostObject<MonitorEDIfs.IMedSpcStateService>().On("IsSendEnabled", a =>
             {
                 // refuses to send a main document from status 5 (registered)
-                var refused = name == "IsSendEnabled" && a[0].ToString() == "esddmMainDocs" && (int)a[2] == 5;
+                var refused = a[0].ToString() == "esddmMainDocs" && (int)a[2] == 5;
                 if (refused) a[4] = "Документ уже зарегистрирован";
                 return !refused;
             });
-            var decl = HostObject.Create(lib.GetType("MonitorEDIfs.IMonitorEDDecl"), (name, a) =>
-            {
-                switch (name)
+            var decl = new HostObject<MonitorEDIfs.IMonitorEDDecl>()
+                .On("GetXMLFormatVerId", a => { a[1] = "1.0"; return "5.14.3"; })
+                .On("SendDocs", a =>
                 {
-                    case "GetXMLFormatVerId": a[1] = "1.0"; return "5.14.3";
-                    case "SendDocs":
-                        var args = (CTMVBCommonIfs.ICollection)a[3];
-                        sent.Add($"SendDocs {a[0]} {a[2]}: " + string.Join(", ", Enumerable.Range(1, args.Count()).Select(i => args[i] is IEdSendContext c ? $"context {c.ContextId}" : args[i]?.ToString())));
-                        return true;
-                    case "StoreDoc":
-                        var target = Path.Combine(outDir, $"{((string)a[0]).Replace('/', '_')}-{a[1]}.xml");
-                        File.Copy((string)a[2], target, true);
-                        a[2] = target;
-                        return true;
-                    case "DeleteStoredDoc":
-                        var stored = Path.Combine(outDir, $"{((string)a[0]).Replace('/', '_')}-{a[1]}.xml");
-                        var existed = File.Exists(stored);
-                        File.Delete(stored);
-                        return existed;
-                    case "OutBoxDir": return Path.Combine(outDir, (string)a[0]);
-                    case "ConfiguredExchangeVersionIsActual": return true;
-                    default: return false;
-                }
-            });
-            var transit = HostObject.Create(lib.GetType("MonitorEDIfs.IMonitorEDTransit"), (name, a) => name == "OutBoxDir" ? Path.Combine(outDir, "transit") : (object)false);
-            var pi = HostObject.Create(lib.GetType("MonitorEDIfs.IMonitorEDPI"), (name, a) => name == "GetXMLFormatVerIdByND" ? "5.13.1" : (object)false);
+                    var args = (CTMVBCommonIfs.ICollection)a[3];
+                    sent.Add($"SendDocs {a[0]} {a[2]}: " + string.Join(", ", Enumerable.Range(1, args.Count()).Select(i => args[i] is IEdSendContext c ? $"context {c.ContextId}" : args[i]?.ToString())));
+                    return true;
+                })
+                .On("StoreDoc", a =>
+                {
+                    var target = Path.Combine(outDir, $"{((string)a[0]).Replace('/', '_')}-{a[1]}.xml");
+                    File.Copy((string)a[2], target, true);
+                    a[2] = target;
+                    return true;
+                })
+                .On("DeleteStoredDoc", a =>
+                {
+                    var stored = Path.Combine(outDir, $"{((string)a[0]).Replace('/', '_')}-{a[1]}.xml");
+                    var existed = File.Exists(stored);
+                    File.Delete(stored);
+                    return existed;
+                })
+                .On("OutBoxDir", a => Path.Combine(outDir, (string)a[0]))
+                .On("ConfiguredExchangeVersionIsActual", a => true);
+            var transit = new HostObject<MonitorEDIfs.IMonitorEDTransit>().On("OutBoxDir", a => Path.Combine(outDir, "transit"));
+            var pi = new HostObject<MonitorEDIfs.IMonitorEDPI>().On("GetXMLFormatVerIdByND", a => "5.13.1");
 
             using (var monitor = new MonitorEd())
             {
-                var stateClient = (StateServiceClient)Activator.CreateInstance(typeof(StateServiceClient), state);
-                Invoke(monitor, "BeginInit", stateClient, ctrl);
-                Invoke(monitor, "WithDcl", decl, transit, pi);
+                var stateClient = (StateServiceClient)Activator.CreateInstance(typeof(StateServiceClient), state.Object);
+                Invoke(monitor, "BeginInit", stateClient, ctrl.Object);
+                Invoke(monitor, "WithDcl", decl.Object, transit.Object, pi.Object);
                 monitor.EndInit();
 
                 var versions = monitor.GetExchangeVersion(nd, DeclPackType.Dt);
@@ -345,33 +335,9 @@ namespace Examples
         static object Invoke(object target, string method, params object[] args) =>
             target.GetType().GetMethod(method).Invoke(target, args);
 
-        /// <summary>
-        /// A late-bound object of the given interface that hands every call (name and arguments, ref
-        /// arguments written back) to a handler, as a COM server answers by name.
-        /// </summary>
-        internal class HostObject : RealProxy
-        {
-            readonly Func<string, object[], object> _handler;
-
-            HostObject(Type type, Func<string, object[], object> handler) : base(type) { _handler = handler; }
-
-            public static object Create(Type type, Func<string, object[], object> handler) => new HostObject(type, handler).GetTransparentProxy();
-
-            public override IMessage Invoke(IMessage msg)
-            {
-                var call = (IMethodCallMessage)msg;
-                var args = call.Args;
-                var result = _handler(call.MethodName, args);
-                var returnType = ((MethodInfo)call.MethodBase).ReturnType;
-                if (result == null && returnType.IsValueType && returnType != typeof(void))
-                    result = Activator.CreateInstance(returnType);
-                return new ReturnMessage(result, args, args.Length, call.LogicalCallContext, call);
-            }
-        }
-
         #endregion
 
-        #region J9 internet payment, J10/J11 conversions and COM data types
+        #region internet payment, conversions and COM data types
 
         static int InetPay(string[] items)
         {

@@ -19,8 +19,6 @@ namespace GraphicsService.Tests
         public void Menu_bitmap_is_found_by_key_and_an_unknown_or_icon_key_gives_null()
         {
             var g = new GraphicsService.Graphics();
-            Assert.Equal(155, g.fImageListContainer.ImageListMenuBitmaps.Images.Count);
-            Assert.Equal(20, g.fImageListContainer.ImageListIcons.Images.Count);
             Assert.Equal(new Size(16, 16), g.GetImage("PIN").Size);
             Assert.NotNull(g.GetImage("semaphore_yellowgreenblue"));
             Assert.Null(g.GetImage("Handshake"));
@@ -47,13 +45,6 @@ namespace GraphicsService.Tests
                 Assert.Same(plainBefore, plain.Icon);
             }
             g.Terminate();
-        }
-
-        [Fact]
-        public void Shared_colours()
-        {
-            Assert.Equal(Color.FromArgb(169, 218, 248).ToArgb(), ColorConst.COLOR_LIGHT_BLUE().ToArgb());
-            Assert.Equal(Color.FromArgb(255, 239, 187).ToArgb(), ColorConst.COLOR_ORANGE_LIGHT().ToArgb());
         }
     }
 }

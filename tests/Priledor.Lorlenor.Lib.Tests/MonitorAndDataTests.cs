@@ -4,8 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Linq.Expressions;
 using System.Reflection;
-using System.Runtime.Remoting.Messaging;
-using System.Runtime.Remoting.Proxies;
+using Examples;
 using Priledor.Lorlenor.Cmn.Common;
 using Priledor.Lorlenor.Cmn.Common.Db;
 using Priledor.Lorlenor.Lib.Cmn;
@@ -18,55 +17,29 @@ using LibDialogResult = Priledor.Lorlenor.Lib.Cmn.DialogResult;
 
 namespace Priledor.Lorlenor.Lib.Tests
 {
-    /// <summary>007-J8 (MonitorED wrappers), 007-J9 (internet payment), 007-J10 (conversions), 007-J11 (COM nullables).</summary>
+    /// <summary>MonitorED wrappers, internet payment, conversions, COM nullables.</summary>
     public class MonitorAndDataTests
     {
-        /// <summary>
-        /// The monitor's object: 007 carries the monitor's interfaces as embedded copies no other
-        /// assembly can name, so the host answers late-bound, by method name (as over COM).
-        /// </summary>
-        class Host : RealProxy
-        {
-            readonly Func<string, object[], object> _answer;
-            Host(Type t, Func<string, object[], object> answer) : base(t) { _answer = answer; }
-
-            public static object Of(string typeName, Func<string, object[], object> answer) =>
-                new Host(typeof(MonitorEd).Assembly.GetType(typeName, true), answer).GetTransparentProxy();
-
-            public override IMessage Invoke(IMessage msg)
-            {
-                var call = (IMethodCallMessage)msg;
-                var args = call.Args;
-                var result = _answer(call.MethodName, args);
-                var type = ((MethodInfo)call.MethodBase).ReturnType;
-                if (result == null && type.IsValueType && type != typeof(void)) result = Activator.CreateInstance(type);
-                return new ReturnMessage(result, args, args.Length, call.LogicalCallContext, call);
-            }
-        }
-
         static MonitorEd Monitor(List<string> calls, bool ready = true)
         {
-            var ctrl = Host.Of("MonitorEDIfs.IMonitorEDCtrl", (n, a) => n == "ReadyForSend" || n == "Ready" ? ready : n == "get_ConfigProcessed" ? (object)true : null);
-            var decl = Host.Of("MonitorEDIfs.IMonitorEDDecl", (n, a) =>
-            {
-                switch (n)
+            // the monitor's objects, played by the examples' host objects (MonitorHost.cs)
+            var ctrl = new HostObject<MonitorEDIfs.IMonitorEDCtrl>().On("ReadyForSend", a => ready).On("Ready", a => ready).With("ConfigProcessed", true);
+            var decl = new HostObject<MonitorEDIfs.IMonitorEDDecl>()
+                .On("GetXMLFormatVerId", a => { a[1] = "2.0"; return "5.14.3"; })
+                .On("SendDocs", a =>
                 {
-                    case "GetXMLFormatVerId": a[1] = "2.0"; return "5.14.3";
-                    case "SendDocs":
-                        var args = (CTMVBCommonIfs.ICollection)a[3];
-                        calls.Add($"{n} {a[0]} {a[1]} {a[2]} " + string.Join(",", Enumerable.Range(1, args.Count()).Select(i => args[i] is IEdSendContext c ? "ctx:" + c.ContextId : args[i])));
-                        return true;
-                    case "StoreDoc": calls.Add($"{n} {a[0]} {a[1]} {a[2]}"); a[2] = "stored.xml"; return true;
-                    default: calls.Add(n); return false;
-                }
-            });
-            var transit = Host.Of("MonitorEDIfs.IMonitorEDTransit", (n, a) => { calls.Add("transit " + n + " " + a.ElementAtOrDefault(1)); return true; });
-            var pi = Host.Of("MonitorEDIfs.IMonitorEDPI", (n, a) => n == "GetXMLFormatVerIdByND" ? "5.13.1" : null);
-            var state = (StateServiceClient)Activator.CreateInstance(typeof(StateServiceClient), Host.Of("MonitorEDIfs.IMedSpcStateService", (n, a) => true));
+                    var args = (CTMVBCommonIfs.ICollection)a[3];
+                    calls.Add($"SendDocs {a[0]} {a[1]} {a[2]} " + string.Join(",", Enumerable.Range(1, args.Count()).Select(i => args[i] is IEdSendContext c ? "ctx:" + c.ContextId : args[i])));
+                    return true;
+                })
+                .On("StoreDoc", a => { calls.Add($"StoreDoc {a[0]} {a[1]} {a[2]}"); a[2] = "stored.xml"; return true; });
+            var transit = new HostObject<MonitorEDIfs.IMonitorEDTransit>().On("DeleteStoredDoc", a => { calls.Add("transit DeleteStoredDoc " + a[1]); return true; });
+            var pi = new HostObject<MonitorEDIfs.IMonitorEDPI>().On("GetXMLFormatVerIdByND", a => "5.13.1");
+            var state = (StateServiceClient)Activator.CreateInstance(typeof(StateServiceClient), new HostObject<MonitorEDIfs.IMedSpcStateService>().Object);
 
             var monitor = new MonitorEd();
-            typeof(MonitorEd).GetMethod("BeginInit").Invoke(monitor, new[] { state, ctrl });
-            typeof(MonitorEd).GetMethod("WithDcl").Invoke(monitor, new[] { decl, transit, pi });
+            typeof(MonitorEd).GetMethod("BeginInit").Invoke(monitor, new object[] { state, ctrl.Object });
+            typeof(MonitorEd).GetMethod("WithDcl").Invoke(monitor, new object[] { decl.Object, transit.Object, pi.Object });
             monitor.EndInit();
             return monitor;
         }

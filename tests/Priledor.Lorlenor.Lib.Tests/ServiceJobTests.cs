@@ -16,7 +16,7 @@ using Xunit;
 
 namespace Priledor.Lorlenor.Lib.Tests
 {
-    /// <summary>007-J4 (settings), 007-J5 (logging), 007-J6 (usage statistics), 007-J7 (FTS cabinet).</summary>
+    /// <summary>Settings, logging, usage statistics, the FTS cabinet.</summary>
     public class ServiceJobTests
     {
         /// <summary>Loads the settings in a fresh AppDomain whose base folder holds copies of the assemblies.</summary>
@@ -52,7 +52,7 @@ namespace Priledor.Lorlenor.Lib.Tests
         [Fact]
         public void Settings_are_read_once_from_the_file_beside_the_dll_and_a_missing_file_is_logged()
         {
-            var root = Path.Combine(Path.GetTempPath(), "l07-cfg-" + Guid.NewGuid().ToString("N"));
+            var root = Path.Combine(Path.GetTempPath(), "lib-settings-" + Guid.NewGuid().ToString("N"));
             try
             {
                 // table and field names are looked up without case

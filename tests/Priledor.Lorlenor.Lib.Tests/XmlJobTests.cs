@@ -11,7 +11,7 @@ using static Priledor.Lorlenor.Cmn.Common.Enums;
 
 namespace Priledor.Lorlenor.Lib.Tests
 {
-    /// <summary>007-J1 (ED container XML), 007-J2 (XSD check for COM callers), 007-J3 (document parameters).</summary>
+    /// <summary>ED container XML, the XSD check for COM callers, document parameters.</summary>
     public class XmlJobTests : IDisposable
     {
         const string C = "urn:x:ED_Container:5.14.3";
@@ -23,7 +23,7 @@ namespace Priledor.Lorlenor.Lib.Tests
             $"<?xml version=\"1.0\" encoding=\"utf-8\"?><ED_Container xmlns=\"{C}\"><DocumentID>C1</DocumentID>" +
             string.Concat(docs.Select(d => $"<ContainerDoc><DocBody>{d}</DocBody></ContainerDoc>")) + "</ED_Container>";
 
-        readonly string _dir = Path.Combine(Path.GetTempPath(), "l07-xml-" + Guid.NewGuid().ToString("N"));
+        readonly string _dir = Path.Combine(Path.GetTempPath(), "lib-xml-" + Guid.NewGuid().ToString("N"));
 
         public XmlJobTests() => Directory.CreateDirectory(_dir);
 

@@ -1,7 +1,5 @@
 using System;
 using System.IO;
-using System.Net;
-using System.Net.Sockets;
 using System.Reflection;
 using System.ServiceModel;
 using System.Threading;
@@ -19,7 +17,7 @@ namespace SignSrvHost
     /// The remote signing service: 025's SignService, SignConfigService and SignInternalService on the addresses of the
     /// settings file (Constants.PropFileNameHost), with its data in Constants.ProgDataSignSrv.
     /// </summary>
-    public static class Program
+    public static partial class Program
     {
         private static readonly Logger logger = LogManager.GetCurrentClassLogger();
 
@@ -113,15 +111,6 @@ namespace SignSrvHost
             host.Open();
             logger.Info("{0} on {1}", serviceType.Name, uri);
             return host;
-        }
-
-        static int FreePort()
-        {
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            return port;
         }
     }
 }

@@ -52,14 +52,14 @@ namespace MonitorExchange.Tests
         public void Https_fails_over_to_the_next_server_and_moves_files_both_ways()
         {
             using (var m = new Monitor())
-            using (var server = new ExchangeServer(Path.Combine(m.Dir, "server"), Monitor.FreePort()))
+            using (var server = new ExchangeServer(Path.Combine(m.Dir, "server"), SignSrvHost.Program.FreePort()))
             {
                 Registry.CurrentUser.CreateSubKey(@"Software\Priledor\MonitorED\PriledorEdm2\Compression").DeleteValue("127.0.0.1", false);
                 server.Start();
                 m.File("server/ivanov/EDAP/in/reply1.xml", "<Reply>принято</Reply>");
                 m.File("server/ivanov/EDAP/in/note.txt", "Квитанция");
                 m.File("server/ivanov/sets", "7");
-                string live = "http://127.0.0.1:" + server.Port, dead = "http://127.0.0.1:" + Monitor.FreePort();
+                string live = "http://127.0.0.1:" + server.Port, dead = "http://127.0.0.1:" + SignSrvHost.Program.FreePort();
                 var profile = m.Host.AddProfile(2, "СТМ-ЭД", ENetExchangeModes.nemPriledorHttps,
                     ("PriledorHttpsServer", dead + "," + live), ("PriledorHttpsLogin", "ivanov"), ("PriledorHttpsPassword", "secret"));
 
@@ -91,8 +91,8 @@ namespace MonitorExchange.Tests
         public void Https_server_error_codes_reach_the_host(string password, string content, bool nextServerTried, string expected)
         {
             using (var m = new Monitor())
-            using (var first = new ExchangeServer(Path.Combine(m.Dir, "server1"), Monitor.FreePort()))
-            using (var second = new ExchangeServer(Path.Combine(m.Dir, "server2"), Monitor.FreePort()))
+            using (var first = new ExchangeServer(Path.Combine(m.Dir, "server1"), SignSrvHost.Program.FreePort()))
+            using (var second = new ExchangeServer(Path.Combine(m.Dir, "server2"), SignSrvHost.Program.FreePort()))
             {
                 m.File("server1/accounts", "ivanov secret");
                 m.File("server2/accounts", "ivanov secret");
@@ -119,7 +119,7 @@ namespace MonitorExchange.Tests
             using (var m = new Monitor())
             {
                 var profile = m.Host.AddProfile(3, "Почта", ENetExchangeModes.nemEMail,
-                    ("SMTPServer", "127.0.0.1:" + Monitor.FreePort() + ", 127.0.0.1:" + mail.SmtpPort), ("SMTPAuthorization", false),
+                    ("SMTPServer", "127.0.0.1:" + SignSrvHost.Program.FreePort() + ", 127.0.0.1:" + mail.SmtpPort), ("SMTPAuthorization", false),
                     ("POP3Server", "127.0.0.1"), ("POP3ServerPort", mail.Pop3Port), ("POP3ServerLogin", MailServers.Login), ("POP3ServerPassword", MailServers.Password),
                     ("SenderAddress", "ivanov@local.test"), ("RecipientAddress", "operator@local.test")).Object;
                 using (var smtp = new System.Net.Mail.SmtpClient("127.0.0.1", mail.SmtpPort))

@@ -2,8 +2,6 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using CommonService;
 using Examples;
 using Med.Net.Com.Api.MonitorEDIntIfs;
@@ -75,15 +73,6 @@ namespace MonitorExchange.Tests
             PriledorMsgBox.Logger = null;
             PriledorMsgBox.EnvironmentMsgBox = null;
             try { Directory.Delete(Dir, true); } catch (IOException) { }
-        }
-
-        public static int FreePort()
-        {
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            return port;
         }
     }
 }

@@ -12,7 +12,7 @@ namespace MonitorExchange.Tests
     {
         public const string Login = "ivanov", Password = "secret";
         readonly string dir = Path.Combine(Path.GetTempPath(), "monitorexchange-mail-" + Guid.NewGuid().ToString("N"));
-        public readonly int SmtpPort = Monitor.FreePort(), Pop3Port = Monitor.FreePort();
+        public readonly int SmtpPort = SignSrvHost.Program.FreePort(), Pop3Port = SignSrvHost.Program.FreePort();
 
         public MailServers()
         {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Net;
-using System.Net.Sockets;
 using System.Text;
 using System.Threading;
 using Priledor.Flc.Core.Logic.Fsa;
@@ -27,11 +26,7 @@ namespace Priledor.Lorlenor.Cmn.Tests
 
         public OnlineTests()
         {
-            var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            var port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
-            _url = $"http://127.0.0.1:{port}";
+            _url = $"http://127.0.0.1:{SignSrvHost.Program.FreePort()}";
             _listener.Prefixes.Add(_url + "/");
             _listener.Start();
             _thread = new Thread(Serve) { IsBackground = true };

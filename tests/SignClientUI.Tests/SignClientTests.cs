@@ -1,24 +1,17 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
-using System.ServiceModel;
 using System.Text;
 using System.Windows.Forms;
 using CydeDex.CryptoApi;
 using DalleVio;
 using DalleVio.ClientUi.SelectSign;
-using NLog;
 using Org.BouncyCastle.Crypto.Signers;
 using Org.BouncyCastle.Math;
 using Org.BouncyCastle.X509;
-using SignCommon.Auth;
-using SignCommon.ClientChannel;
 using SignData;
 using SignFault;
 using SignSrv;
-using SignSrvConfig;
 using Xunit;
 
 namespace SignClientUI.Tests
@@ -26,49 +19,23 @@ namespace SignClientUI.Tests
     /// <summary>
     /// The three back ends of DalleVio.SignClient: local (012 in this process), gRPC (the client is created with the folder
     /// of the Wine ntdll stand-in, so it runs as under Wine; the CSP server stand-in listens on 127.0.0.1:60000, the port
-    /// the client names) and server mode (SignSrvHost's services in this process on free ports, a user added through the
-    /// SignConfig endpoint). Keys and certificates: tests/CydeDex.Tests/csp.
+    /// the client names) and server mode (the shared SignSrvHost of tests/SignSrvHostFixture.cs, its user Login).
+    /// Keys and certificates: tests/CydeDex.Tests/csp.
     /// </summary>
-    public sealed class SignClientFixture : IDisposable
+    public sealed class SignClientFixture : SignSrvHost.Tests.SignSrvHostFixture
     {
-        public const string Login = "d24-user";
-        public const string Password = "d24-secret";
-        public readonly int SignPort = FreePort();
-        public readonly int AdminPort = FreePort();
         public readonly string Here = AppDomain.CurrentDomain.BaseDirectory;
-        public readonly string WorkDir = Path.Combine(Path.GetTempPath(), "signclient-tests-" + Guid.NewGuid().ToString("N"));
-        private readonly ServiceHost[] hosts;
         private readonly Grpc.Core.Server csp;
 
-        public SignClientFixture()
+        public SignClientFixture() : base(null)
         {
-            var dir = Here;
-            while (!Directory.Exists(Path.Combine(dir, "CydeDex.Tests", "csp")))
-                dir = Path.GetDirectoryName(dir.TrimEnd(Path.DirectorySeparatorChar));
-            Environment.SetEnvironmentVariable("CRYPTOAPI_STANDIN_DIR", Path.Combine(dir, "CydeDex.Tests", "csp"));
-
-            hosts = SignSrvHost.Program.Start(new SignSrvHostProperties
-            {
-                IP = "127.0.0.1", Port = SignPort, AdminIP = "127.0.0.1", AdminPort = AdminPort, ExtUnitTimeout = 30, UseNewDocSign = true
-            }, WorkDir);
-            var config = new ConfigChannel();
-            config.Open("127.0.0.1", AdminPort, "admin", null);
-            try
-            {
-                config.OpenChannel().AddUser(new UserProfile { UserName = Login, PassHash = AuthHelper.MakePasswordHash(Password), IsAllSignAccess = true });
-            }
-            finally
-            {
-                config.Close();
-            }
             csp = CspServer.CspServerHost.Start();
         }
 
-        public void Dispose()
+        public override void Dispose()
         {
             csp.ShutdownAsync().Wait();
-            SignSrvHost.Program.Stop(hosts);
-            Directory.Delete(WorkDir, true);
+            base.Dispose();
         }
 
         /// <summary>A client in the given mode: local, grpc, server (or hash: server mode with UseHashSign).</summary>
@@ -85,21 +52,6 @@ namespace SignClientUI.Tests
                 client.UseHashSign = mode == "hash";
             }
             return client;
-        }
-
-        public static int FreePort()
-        {
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            return port;
-        }
-
-        sealed class ConfigChannel : ChannelBase<ISignConfigClient>
-        {
-            protected override Logger GetLogger() => LogManager.GetLogger("SignClientUI.Tests");
-            protected override string GetUriTemplate() => "net.tcp://{0}:{1}/PriledorRmtSign/SignConfig";
         }
     }
 
@@ -322,7 +274,7 @@ namespace SignClientUI.Tests
         {
             var doc = File.ReadAllText(DocPath);
             string signed = null;
-            var e = Assert.Throws<SignException>(() => fixture.Client("server", port: SignClientFixture.FreePort()).SignDocument("utf-8", ref doc, CertId, ref signed));
+            var e = Assert.Throws<SignException>(() => fixture.Client("server", port: SignSrvHost.Program.FreePort()).SignDocument("utf-8", ref doc, CertId, ref signed));
             Assert.Equal(SignFaultCode.E_ID_SERVICE_UNAVAILABLE, e.FaultData.FaultCode);
         }
 

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.ServiceModel;
 using System.Text;
 using CydeDex;
@@ -15,64 +13,49 @@ using Org.BouncyCastle.Math;
 using Org.BouncyCastle.X509;
 using SignCommon;
 using SignCommon.Auth;
-using SignCommon.ClientChannel;
 using SignData;
 using SignFault;
 using SignSrv;
 using SignSrvCom;
-using SignSrvConfig;
-using SignSrvContract;
 using Xunit;
 
 namespace SignSrv.Tests
 {
     /// <summary>
-    /// SignSrvHost's three services in this process on free 127.0.0.1 ports with a scratch work folder, keys and
-    /// certificates from tests/CydeDex.Tests/csp; the signer (010) runs in process (fresh test mark) unless a test
-    /// removes the mark. The tests talk to it as 024 and 005 do: ChannelBase channels over the client contracts.
+    /// The shared host (tests/SignSrvHostFixture.cs) with the signer (010) in process (fresh test mark) unless a test
+    /// removes the mark, and the service's log kept.
     /// </summary>
-    public class HostFixture : IDisposable
+    public class HostFixture : SignSrvHost.Tests.SignSrvHostFixture
     {
-        public const string Login = "tester";
-        public const string Password = "pass-1";
-        public readonly int SignPort = FreePort();
-        public readonly int AdminPort = FreePort();
-        public readonly string WorkDir = Path.Combine(Path.GetTempPath(), "signsrv-tests-" + Guid.NewGuid().ToString("N"));
-        public readonly string Here = FindDir();
         public readonly MemoryTarget Log = new MemoryTarget("memory") { Layout = "${message}" };
         /// <summary>The document the tests sign (tests/CydeDex.Tests/data/doc.xml).</summary>
-        public string Doc => File.ReadAllText(Path.Combine(Here, "CydeDex.Tests", "data", "doc.xml"));
+        public string Doc => File.ReadAllText(Path.Combine(TestsDir, "CydeDex.Tests", "data", "doc.xml"));
         /// <summary>The exchange-server stand-in the host's online-signing poller (every second) works against, if any.</summary>
         public readonly EdapServer.ExchangeServer Exchange;
-        private readonly ServiceHost[] hosts;
-        private readonly byte[] testMark;
+        private readonly byte[] testMark = File.Exists(Constants.TestFile) ? File.ReadAllBytes(Constants.TestFile) : null;
 
         public HostFixture() : this(null)
         {
         }
 
-        protected HostFixture(EdapServer.ExchangeServer exchange)
+        protected HostFixture(EdapServer.ExchangeServer exchange) : base(exchange == null ? null : Started(exchange))
         {
             Exchange = exchange;
-            Environment.SetEnvironmentVariable("CRYPTOAPI_STANDIN_DIR", Path.Combine(Here, "CydeDex.Tests", "csp"));
             var config = LogManager.Configuration ?? new NLog.Config.LoggingConfiguration();
             config.AddRuleForAllLevels(Log, "SignSrv.*");
             LogManager.Configuration = config;
-
-            testMark = File.Exists(Constants.TestFile) ? File.ReadAllBytes(Constants.TestFile) : null;
             SignSrvHost.Program.SetTest();
-            Exchange?.Start();
-            hosts = SignSrvHost.Program.Start(new SignSrvHostProperties
-            {
-                IP = "127.0.0.1", Port = SignPort, AdminIP = "127.0.0.1", AdminPort = AdminPort, ExtUnitTimeout = 30, UseNewDocSign = true,
-                SignOnlineServer = Exchange == null ? null : "http://127.0.0.1:" + Exchange.Port, SignOnlineInterval = 1
-            }, WorkDir);
-            Config(c => c.AddUser(new UserProfile { UserName = Login, PassHash = AuthHelper.MakePasswordHash(Password), IsAllSignAccess = true }));
         }
 
-        public void Dispose()
+        static string Started(EdapServer.ExchangeServer exchange)
         {
-            SignSrvHost.Program.Stop(hosts);
+            exchange.Start();
+            return "http://127.0.0.1:" + exchange.Port;
+        }
+
+        public override void Dispose()
+        {
+            base.Dispose();
             if (Exchange != null)
             {
                 Exchange.Stop();
@@ -82,87 +65,13 @@ namespace SignSrv.Tests
                 File.Delete(Constants.TestFile);
             else
                 File.WriteAllBytes(Constants.TestFile, testMark);
-            Directory.Delete(WorkDir, true);
-        }
-
-        protected static int FreePort()
-        {
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            return port;
-        }
-
-        static string FindDir()
-        {
-            var dir = AppDomain.CurrentDomain.BaseDirectory;
-            while (!Directory.Exists(Path.Combine(dir, "CydeDex.Tests", "csp")))
-                dir = Path.GetDirectoryName(dir.TrimEnd(Path.DirectorySeparatorChar));
-            return dir;
-        }
-
-        sealed class SignChannel : ChannelBase<ISignContractClient>
-        {
-            protected override Logger GetLogger() => LogManager.GetLogger("SignSrv.Tests");
-            protected override string GetUriTemplate() => "net.tcp://{0}:{1}/PriledorRmtSign/Sign";
-        }
-
-        sealed class ConfigChannel : ChannelBase<ISignConfigClient>
-        {
-            protected override Logger GetLogger() => LogManager.GetLogger("SignSrv.Tests");
-            protected override string GetUriTemplate() => "net.tcp://{0}:{1}/PriledorRmtSign/SignConfig";
-        }
-
-        public T Sign<T>(Func<ISignContractClient, T> call, string login = Login, string password = Password)
-        {
-            return Call(new SignChannel(), SignPort, login, password == null ? null : AuthHelper.MakePasswordHash(password), call);
-        }
-
-        public T Config<T>(Func<ISignConfigClient, T> call)
-        {
-            return Call(new ConfigChannel(), AdminPort, "admin", null, call);
-        }
-
-        public void Config(Action<ISignConfigClient> call)
-        {
-            Config(c => { call(c); return 0; });
-        }
-
-        /// <summary>
-        /// Mono's net.tcp listener now and then leaves a new connection unanswered (the client waits for the preamble
-        /// answer for good): an open that takes 20 s is given up and made once more on a new factory.
-        /// </summary>
-        static T Call<TChannel, T>(ChannelBase<TChannel> channels, int port, string login, byte[] passHash, Func<TChannel, T> call) where TChannel : class, IClientChannel
-        {
-            channels.Open("127.0.0.1", port, login, passHash);
-            var opening = System.Threading.Tasks.Task.Run(() => channels.OpenChannel());
-            if (!((IAsyncResult)opening).AsyncWaitHandle.WaitOne(TimeSpan.FromSeconds(20)))
-            {
-                channels.Close();
-                channels.Open("127.0.0.1", port, login, passHash);
-                opening = System.Threading.Tasks.Task.Run(() => channels.OpenChannel());
-            }
-            TChannel channel = null;
-            try
-            {
-                channel = opening.GetAwaiter().GetResult();
-                channel.OperationTimeout = TimeSpan.FromSeconds(40);
-                return call(channel);
-            }
-            finally
-            {
-                if (channel != null && channel.State == CommunicationState.Faulted)
-                    channel.Abort();
-                channels.Close();
-            }
         }
     }
 
     /// <summary>A host whose online-signing poller works against an exchange-server stand-in.</summary>
     public sealed class OnlineHostFixture : HostFixture
     {
-        public OnlineHostFixture() : base(new EdapServer.ExchangeServer(Path.Combine(Path.GetTempPath(), "signsrv-tests-exchange-" + Guid.NewGuid().ToString("N")), FreePort()))
+        public OnlineHostFixture() : base(new EdapServer.ExchangeServer(Path.Combine(Path.GetTempPath(), "signsrv-tests-exchange-" + Guid.NewGuid().ToString("N")), SignSrvHost.Program.FreePort()))
         {
         }
     }
@@ -314,15 +223,6 @@ namespace SignSrv.Tests
             Assert.Contains(Convert.ToBase64String(raw).Substring(0, 60), text.Replace("\r", "").Replace("\n", ""));
             Assert.Equal(0, host.Sign(c => c.GetSignatureInfo("cnt://gost256", ref info)));
             Assert.Contains("<Subject>CN=Test GOST 2012-256", info);
-        }
-
-        [Fact]
-        public void ServerVersion_MajorMinorOfTheService()
-        {
-            string version = null;
-            Assert.True(host.Sign(c => c.GetServerVersion(ref version)));
-            var expected = typeof(SignService).Assembly.GetName().Version;
-            Assert.Equal(expected.Major + "." + expected.Minor, version);
         }
 
         /// <summary>

@@ -587,6 +587,7 @@ namespace Med.Net.Exchange
             switch (context.DeclType)
             {
                 case DeclPackType.Dt:
+                case DeclPackType.DeclDepozit:
                     if (context.SubProcessType == SubProcessKind.AppNeedInspectGoods)
                     {
                         // The inspection sub-process of a declaration goes to its own handler.

@@ -73,7 +73,9 @@ namespace Priledor.Lorlenor.Cmn.Common
         [Display(Name = "ДДП")]
         Ddp = 8,
         [Display(Name = "Др")]
-        Others = 9
+        Others = 9,
+        // the monitor's send service (014, Med.Net): a deposit declaration, on the next free value
+        DeclDepozit = 10
     }
     #endregion
     #region enum CountryType

@@ -1,6 +1,5 @@
 namespace Med.Net
 {
-    using System;
     using System.Runtime.InteropServices;
     using Com.Api.MonitorEDIntIfs;
     using Com.Api.PopupNotifIfs;
@@ -53,7 +52,7 @@ namespace Med.Net
             ref IPopupNotifEventsHandler popupEventsHandler, string key)
         {
             CryptedManager.SubscribeAssemblyResolve(key);
-            _monitor = monitor ?? throw new ArgumentNullException(nameof(monitor));
+            _monitor = monitor;
             _usersEventsHandler = usersEventsHandler;
             _dbSrvEventsHandler = dbSrvEventsHandler;
             _popupEventsHandler = popupEventsHandler;

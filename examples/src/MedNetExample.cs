@@ -3,10 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Net;
-using System.Reflection;
-using System.Runtime.Remoting;
-using System.Runtime.Remoting.Messaging;
-using System.Runtime.Remoting.Proxies;
 using System.Text;
 using System.Threading;
 using Med.Net;
@@ -39,11 +35,11 @@ namespace Examples
     //   monitordb: creates the archive tables from monitordb.sql
     //   receive <work> <envelope.xml...>: warehouse broadcasts received into the profile's inbox (SpecReceiveUnpackDocsOnly)
     //   sign main <work> <container.xml> <status> [<processId>] | sign wh <work> <report.xml> DO1|DO2: SendMainDocs/SendDocsWh
-    //   send <work> <doc.xml> <msgCode> <reqEnvelopeId> <reqDocumentId> <reqPositionId>: SendEdContexts with one reply
-    //       to a requested document (ED.11004)
+    //   send <work> <doc.xml> <msgCode> <reqEnvelopeId> <reqDocumentId> <reqPositionId> [<declType>]: SendEdContexts with
+    //       one reply to a requested document (ED.11004) of a declaration (020's DeclPackType, default Dt)
     //   b2b [<days>]: vendor statistics through B2bSender, at most once per <days> (the date is kept in HKCU); the server named
     //       by 007's settings file (PriledorLorlenorLib settings <cfg>) is played on 127.0.0.1:443
-    static class MedNetExample
+    static partial class MedNetExample
     {
         const string Cert = "cert://097dc6f41142ccaf7bd36fae503b57eddc571f40";
 
@@ -56,7 +52,7 @@ namespace Examples
                 Console.WriteLine("usage: MedNet state <exchType> <specVersion> <msgId> [<primaryMsgId>|status=<id>|tech] | header <envelope> | body <envelope> <dir>");
                 Console.WriteLine("       | envelope <doc> <out> <msgCode> <exchType> [<incoming envelope>] | compress <work> <file> | decompress <work> | monitordb");
                 Console.WriteLine("       | receive <work> <envelope...> | sign main <work> <container> <status> [<processId>] | sign wh <work> <report> DO1|DO2");
-                Console.WriteLine("       | send <work> <doc> <msgCode> <reqEnvelopeId> <reqDocumentId> <reqPositionId> | b2b [<days>]");
+                Console.WriteLine("       | send <work> <doc> <msgCode> <reqEnvelopeId> <reqDocumentId> <reqPositionId> [<declType>] | b2b [<days>]");
                 return 2;
             }
             string work = new[] { "compress", "decompress", "receive", "send" }.Contains(job) ? args[0] : job == "sign" ? args[1] : Path.Combine(Path.GetTempPath(), "mednet-example");
@@ -69,7 +65,9 @@ namespace Examples
                     case "state": return State(medNet, args);
                     case "header": return Header(medNet, args[0]);
                     case "body":
-                        Console.WriteLine("extracted: " + medNet.GetOrCreateEnvelopeService().ExtractBody(args[0], args[1]));
+                        bool extracted = medNet.GetOrCreateEnvelopeService().ExtractBody(args[0], args[1]);
+                        Console.WriteLine("extracted: " + extracted);
+                        if (!extracted) return 1;
                         foreach (var f in Directory.GetFiles(args[1])) Console.WriteLine("  " + f);
                         return 0;
                     case "envelope": return NewEnvelope(monitor, args);
@@ -196,19 +194,21 @@ namespace Examples
 
         static int Send(IMedNet medNet, Monitor monitor, string[] a)
         {
+            var reply = new EdSendEpsDocResponse
+            {
+                ExchType = "19200", Nd = "10702070/010224/0000001", CustomsCode = "10702070", ProcessId = "8f14e45f-ceea-467a-9af0-3b5e1c0a2b11",
+                FmtVersion = "5.24.0", SpecVersion = "3.4.0", DocumentId = Guid.NewGuid().ToString(), StatusId = 40, StatusText = "Запрошен документ",
+                DeclType = (Priledor.Lorlenor.Cmn.Common.DeclPackType)Enum.Parse(typeof(Priledor.Lorlenor.Cmn.Common.DeclPackType), a.Length > 6 ? a[6] : "Dt"),
+                DeclDirection = Priledor.Lorlenor.Cmn.Common.DeclDirection.Import, FilePath = a[1], ContextId = a[2], XmlDocName = Path.GetFileNameWithoutExtension(a[1]),
+                InvDoc = new InvDocBl { ReqEnvelopeId = a[3], ReqDocumentId = a[4], ReqPositionId = a[5] }
+            };
             var data = new CommonService.ICollectionIfs();
             data.Add("IEdSendContext-2.0");
-            data.Add(new EpsDocResponseContext
-            {
-                FilePath = a[1], ContextId = a[2], XmlDocName = Path.GetFileNameWithoutExtension(a[1]),
-                InvDoc = new InvDocBl { ReqEnvelopeId = a[3], ReqDocumentId = a[4], ReqPositionId = a[5] }
-            });
+            data.Add(reply);
             // the host's archive log holds the customs' request (ED.11003) that this document answers
-            if (Monitor.Rows("SELECT id FROM ed_procmessages WHERE envelopeid = '" + a[3].Replace("'", "") + "'").Length == 0)
-            {
-                var request = new Dictionary<string, object> { ["Incoming"] = true, ["MsgId"] = "ED.11003", ["EnvelopeId"] = a[3], ["DocId"] = a[4], ["ProcessId"] = new EpsDocResponseContext().ProcessId, ["StatusId"] = (short)40, ["ProcessedAt"] = DateTime.Now };
-                monitor.SaveMessage(HostObject.Create<IMessage>(request.ToDictionary(kv => "get_" + kv.Key, kv => (Func<object[], object>)(_ => kv.Value))));
-            }
+            if (Monitor.Rows("SELECT id FROM ed_procmessages WHERE envelopeid = $1", a[3]).Length == 0)
+                SaveMessage(Monitor.ArchiveConnection, new HostObject<IMessage>().With("Incoming", true).With("MsgId", "ED.11003").With("EnvelopeId", a[3]).With("DocId", a[4])
+                    .With("ProcessId", reply.ProcessId).With("StatusId", (short)40).With("ProcessedAt", DateTime.Now).Object);
             using (var send = medNet.CreateSendService())
             {
                 send.ConfigureExchangeManager(medNet.ExchangeService);
@@ -267,39 +267,30 @@ namespace Examples
                 if (Environment.GetEnvironmentVariable("MED_SPC_PG") == null)
                     Environment.SetEnvironmentVariable("MED_SPC_PG", Environment.GetEnvironmentVariable("SPC_PG") ?? "Host=127.0.0.1;Port=55432;Username=postgres;Database=spc");
                 var archive = new NpgsqlConnectionStringBuilder(ArchiveConnection);
-                Profile = HostObject.Create<IMonitorProfile>(new Dictionary<string, Func<object[], object>>
-                {
-                    ["get_Id"] = _ => 1, ["get_Name"] = _ => "Основной", ["get_Uid"] = _ => "5d0c8a57-2f7e-4a6b-9c31-0e8e2a4b7d10",
-                    ["get_UseCustomInboxDir"] = _ => true, ["get_CustomInboxDir"] = _ => UserInbox, ["get_CertFile"] = _ => Cert,
-                    ["get_SenderAddress"] = _ => "wmq://PRILEDOR/MONITORED.IN", ["get_RecipientAddress"] = _ => "wmq://CUSTOMS/GW.IN", ["get_ParticipantId"] = _ => "7707083893",
-                    ["DecodeCertSubject"] = a => { a[0] = "Иванов Иван Иванович"; a[1] = "Иванов"; a[2] = "Иван Иванович"; a[3] = "ООО Ромашка"; a[4] = "Директор"; a[5] = "7707083893"; return true; }
-                });
-                var profiles = HostObject.Create<IMonitorProfiles>(new Dictionary<string, Func<object[], object>>
-                {
-                    ["GetById"] = a => (int)a[0] == 1 ? Profile : null,
-                    ["GetByUid"] = a => (string)a[0] == Profile.Uid ? Profile : null
-                });
-                User = HostObject.Create<IMonitorUser>(new Dictionary<string, Func<object[], object>> { ["get_Id"] = _ => 1, ["get_Name"] = _ => "ivanov", ["Profiles"] = _ => profiles });
-                SendEvents = HostObject.Create<ISendServiceEventsHandler>(new Dictionary<string, Func<object[], object>> { ["ExportMessage"] = a => { Console.WriteLine("host: export " + ((IMessage)a[0]).MsgId); return false; } });
-                DeclEvents = HostObject.Create<IMonitorEDDeclEventsHandler>(new Dictionary<string, Func<object[], object>>
-                {
-                    ["StatusChanged"] = a => { Console.WriteLine($"host: declaration {a[0]} status {a[4]} {a[5]}"); return null; },
-                    ["InvDocStatusChanged"] = a => { Console.WriteLine($"host: requested document {a[3]}/{a[4]} status {a[5]} {a[7]}"); return null; },
-                    ["GetGTDFieldValue"] = a => null
-                });
-                var answers = new Dictionary<string, Func<object[], object>>
-                {
+                Profile = new HostObject<IMonitorProfile>().With("Id", 1).With("Name", "Основной").With("Uid", "5d0c8a57-2f7e-4a6b-9c31-0e8e2a4b7d10")
+                    .With("UseCustomInboxDir", true).With("CustomInboxDir", UserInbox).With("CertFile", Cert)
+                    .With("SenderAddress", "wmq://PRILEDOR/MONITORED.IN").With("RecipientAddress", "wmq://CUSTOMS/GW.IN").With("ParticipantId", "7707083893")
+                    .On("DecodeCertSubject", a => { a[0] = "Иванов Иван Иванович"; a[1] = "Иванов"; a[2] = "Иван Иванович"; a[3] = "ООО Ромашка"; a[4] = "Директор"; a[5] = "7707083893"; return true; }).Object;
+                var profiles = new HostObject<IMonitorProfiles>()
+                    .On("GetById", a => (int)a[0] == 1 ? Profile : null)
+                    .On("GetByUid", a => (string)a[0] == Profile.Uid ? Profile : null).Object;
+                User = new HostObject<IMonitorUser>().With("Id", 1).With("Name", "ivanov").On("Profiles", _ => profiles).Object;
+                SendEvents = new HostObject<ISendServiceEventsHandler>().On("ExportMessage", a => { Console.WriteLine("host: export " + ((IMessage)a[0]).MsgId); return false; }).Object;
+                DeclEvents = new HostObject<IMonitorEDDeclEventsHandler>()
+                    .On("StatusChanged", a => { Console.WriteLine($"host: declaration {a[0]} status {a[4]} {a[5]}"); return null; })
+                    .On("InvDocStatusChanged", a => { Console.WriteLine($"host: requested document {a[3]}/{a[4]} status {a[5]} {a[7]}"); return null; }).Object;
+                Program = new HostObject<IMonitorProgram>(typeof(IMonitorConfig), typeof(IMonitorExchange), typeof(IMonitorDbService))
                     // IMonitorProgram
-                    ["get_OutboxDir"] = _ => Outbox, ["GetMajorVer"] = _ => 3, ["GetMinorVer"] = _ => 7,
-                    ["SetStatus"] = a => { Console.WriteLine("status: " + a[0]); return null; },
-                    ["MsgBox"] = a => { Console.WriteLine("message box: " + a[0]); return 2; },
+                    .With("OutboxDir", Outbox).On("GetMajorVer", _ => 3).On("GetMinorVer", _ => 7)
+                    .On("SetStatus", a => { Console.WriteLine("status: " + a[0]); return null; })
+                    .On("MsgBox", a => { Console.WriteLine("message box: " + a[0]); return 2; })
                     // IMonitorConfig
-                    ["get_InboxDir"] = _ => Inbox, ["get_InboxDirBackup"] = _ => Path.Combine(work, "BACKUP", "IN"), ["get_OutboxDirBackup"] = _ => Path.Combine(work, "BACKUP", "OUT"),
-                    ["get_ArcType"] = _ => DCLDBIfs.EDatabaseTypes.dtPostgreSql, ["CheckArcConnectionConfig"] = _ => true,
+                    .With("InboxDir", Inbox).With("InboxDirBackup", Path.Combine(work, "BACKUP", "IN")).With("OutboxDirBackup", Path.Combine(work, "BACKUP", "OUT"))
+                    .With("ArcType", DCLDBIfs.EDatabaseTypes.dtPostgreSql).On("CheckArcConnectionConfig", _ => true)
                     // address, database, -, integrated security, user, password at 1, 2, 4, 5, 6
-                    ["ArcConnectionParams"] = _ => new object[] { null, archive.Host + ":" + archive.Port, archive.Database, null, false, archive.Username, archive.Password ?? "" },
+                    .On("ArcConnectionParams", _ => new object[] { null, archive.Host + ":" + archive.Port, archive.Database, null, false, archive.Username, archive.Password ?? "" })
                     // IMonitorExchange: the folder exchange
-                    ["SendData"] = a =>
+                    .On("SendData", a =>
                     {
                         Directory.CreateDirectory(Exchange);
                         var files = (string[])a[1];
@@ -307,12 +298,10 @@ namespace Examples
                         a[2] = files.Length;
                         Console.WriteLine("exchange: sent " + string.Join(", ", files.Select(Path.GetFileName)));
                         return true;
-                    },
+                    })
                     // IMonitorDbService: the host's archive log writes the sent message's row
-                    ["SaveMessage"] = a => { SaveMessage((IMessage)a[0]); return true; },
-                    ["UpdateMessage"] = _ => true
-                };
-                Program = HostObject.Create<IMonitorProgram>(answers, typeof(IMonitorConfig), typeof(IMonitorExchange), typeof(IMonitorDbService));
+                    .On("SaveMessage", a => { SaveMessage(ArchiveConnection, (IMessage)a[0]); return true; })
+                    .On("UpdateMessage", _ => true).Object;
             }
 
             public IMedNet Start()
@@ -325,43 +314,22 @@ namespace Examples
                 return medNet;
             }
 
-            public void SaveMessage(IMessage m)
-            {
-                using (var c = new NpgsqlConnection(ArchiveConnection))
-                {
-                    c.Open();
-                    var cmd = new NpgsqlCommand("INSERT INTO ed_procmessages (incoming, msgid, envelopeid, initenvelopeid, docid, refdocid, processid, statusid, statustext, specversion, fmtversion, uid, processedat, claimsattention, waitinglocked, iscurrentprocposition, isprocpositionfixer, isfixedprocposition, processinglocked) " +
-                                                "VALUES (@incoming, @msgid, @envelopeid, @initenvelopeid, @docid, @refdocid, @processid, @statusid, @statustext, @specversion, @fmtversion, @uid, @processedat, false, false, false, false, false, false) RETURNING id", c);
-                    cmd.Parameters.AddWithValue("incoming", m.Incoming);
-                    cmd.Parameters.AddWithValue("msgid", m.MsgId ?? "");
-                    cmd.Parameters.AddWithValue("envelopeid", m.EnvelopeId ?? "");
-                    cmd.Parameters.AddWithValue("initenvelopeid", (object)m.InitEnvelopeId ?? DBNull.Value);
-                    cmd.Parameters.AddWithValue("docid", (object)m.DocId ?? DBNull.Value);
-                    cmd.Parameters.AddWithValue("refdocid", (object)m.RefDocId ?? DBNull.Value);
-                    cmd.Parameters.AddWithValue("processid", (object)m.ProcessId ?? DBNull.Value);
-                    cmd.Parameters.AddWithValue("statusid", m.StatusId);
-                    cmd.Parameters.AddWithValue("statustext", (object)m.StatusText ?? DBNull.Value);
-                    cmd.Parameters.AddWithValue("specversion", (object)m.SpecVersion ?? DBNull.Value);
-                    cmd.Parameters.AddWithValue("fmtversion", (object)m.FmtVersion ?? DBNull.Value);
-                    cmd.Parameters.AddWithValue("uid", (object)m.Uid ?? DBNull.Value);
-                    cmd.Parameters.AddWithValue("processedat", m.ProcessedAt);
-                    m.Id = (int)cmd.ExecuteScalar();
-                }
-            }
-
             public void PrintFolders()
             {
                 foreach (var f in Directory.GetFiles(Work, "*", SearchOption.AllDirectories).OrderBy(x => x))
                     Console.WriteLine("  " + f.Substring(Work.Length + 1));
             }
 
-            public static string Rows(string sql)
+            /// <param name="values">the values of $1, $2, ... in the query</param>
+            public static string Rows(string sql, params object[] values)
             {
                 var sb = new StringBuilder();
                 using (var c = new NpgsqlConnection(ArchiveConnection))
                 {
                     c.Open();
-                    using (var r = new NpgsqlCommand(sql, c).ExecuteReader())
+                    var cmd = new NpgsqlCommand(sql, c);
+                    cmd.Parameters.AddRange(values.Select(v => new NpgsqlParameter { Value = v }).ToArray());
+                    using (var r = cmd.ExecuteReader())
                         while (r.Read()) sb.AppendLine("  " + r.GetValue(0));
                 }
                 return sb.ToString();
@@ -383,62 +351,6 @@ namespace Examples
             public ExchangeFile(string path, int profileId) { FilePath = path; ProfileId = profileId; }
             public string FilePath { get; }
             public int ProfileId { get; }
-        }
-
-        sealed class EpsDocResponseContext : IEdSendEpsDocResponse
-        {
-            public string ExchType => "19200";
-            public string Nd => "10702070/010224/0000001";
-            public string DocId { get; set; }
-            public string FilePath { get; set; }
-            public string CustomsCode => "10702070";
-            public string CustomsCodeRemote => "";
-            public string ProcessId => "8f14e45f-ceea-467a-9af0-3b5e1c0a2b11";
-            public string SubProcessId => null;
-            public Priledor.Lorlenor.Lib.Cmn.SubProcessKind SubProcessType => default;
-            public string FmtVersion => "5.24.0";
-            public string SpecVersion => "3.4.0";
-            public string DocumentId => Guid.NewGuid().ToString();
-            public string ContextId { get; set; }
-            public string XmlDocName { get; set; }
-            public int StatusId => 40;
-            public string StatusText => "Запрошен документ";
-            public Priledor.Lorlenor.Cmn.Common.DeclPackType DeclType => Priledor.Lorlenor.Cmn.Common.DeclPackType.Dt;
-            public Priledor.Lorlenor.Cmn.Common.DeclDirection DeclDirection => Priledor.Lorlenor.Cmn.Common.DeclDirection.Import;
-            public IInvDoc InvDoc { get; set; }
-        }
-
-        /// <summary>
-        /// One host object: a transparent proxy answering the named members (others give their default), castable to
-        /// every interface it offers, as a COM object answers QueryInterface.
-        /// </summary>
-        internal sealed class HostObject : RealProxy, IRemotingTypeInfo
-        {
-            readonly Dictionary<string, Func<object[], object>> _answers;
-            readonly Type[] _offers;
-
-            HostObject(Type type, Dictionary<string, Func<object[], object>> answers, Type[] offers) : base(type)
-            {
-                _answers = answers;
-                _offers = offers.Concat(new[] { type }).ToArray();
-            }
-
-            public static T Create<T>(Dictionary<string, Func<object[], object>> answers, params Type[] offers) => (T)new HostObject(typeof(T), answers, offers).GetTransparentProxy();
-
-            public string TypeName { get; set; }
-
-            public bool CanCastTo(Type fromType, object o) => _offers.Any(t => fromType.IsAssignableFrom(t));
-
-            public override System.Runtime.Remoting.Messaging.IMessage Invoke(System.Runtime.Remoting.Messaging.IMessage msg)
-            {
-                var call = (IMethodCallMessage)msg;
-                var args = call.Args;
-                var returnType = ((MethodInfo)call.MethodBase).ReturnType;
-                object result = _answers.TryGetValue(call.MethodName, out var answer) ? answer(args) : null;
-                if (result == null && returnType.IsValueType && returnType != typeof(void))
-                    result = Activator.CreateInstance(returnType);
-                return new ReturnMessage(result, args, args.Length, call.LogicalCallContext, call);
-            }
         }
     }
 }

@@ -3,12 +3,9 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Net;
-using System.Reflection;
-using System.Runtime.Remoting;
-using System.Runtime.Remoting.Messaging;
-using System.Runtime.Remoting.Proxies;
 using System.Text.RegularExpressions;
 using System.Threading;
+using Examples;
 using Med.Net;
 using Med.Net.Com.Api.MonitorEDIntIfs;
 using Med.Net.Com.Api.PopupNotifIfs;
@@ -66,58 +63,35 @@ namespace Med.Net.Tests
                 Exec(c, File.ReadAllText(Path.Combine(Data, "spc-data.sql")));
             }
             var archive = new NpgsqlConnectionStringBuilder(Db);
-            Profile = Host.Create<IMonitorProfile>(new Dictionary<string, Func<object[], object>>
-            {
-                ["get_Id"] = _ => 1, ["get_Uid"] = _ => "5d0c8a57-2f7e-4a6b-9c31-0e8e2a4b7d10", ["get_UseCustomInboxDir"] = _ => true,
-                ["get_CustomInboxDir"] = _ => Dir("USER"), ["get_CertFile"] = _ => Cert, ["get_SenderAddress"] = _ => "wmq://PRILEDOR/MONITORED.IN",
-                ["get_RecipientAddress"] = _ => "wmq://CUSTOMS/GW.IN",
-                ["DecodeCertSubject"] = a => { a[1] = "Иванов"; a[2] = "Иван Иванович"; a[3] = "ООО Ромашка"; a[4] = "Директор"; return true; }
-            });
-            var profiles = Host.Create<IMonitorProfiles>(new Dictionary<string, Func<object[], object>> { ["GetById"] = a => (int)a[0] == 1 ? Profile : null });
-            User = Host.Create<IMonitorUser>(new Dictionary<string, Func<object[], object>> { ["get_Id"] = _ => 1, ["get_Name"] = _ => "ivanov", ["Profiles"] = _ => profiles });
-            SendEvents = Host.Create<ISendServiceEventsHandler>(new Dictionary<string, Func<object[], object>> { ["ExportMessage"] = a => false });
-            DeclEvents = Host.Create<IMonitorEDDeclEventsHandler>(new Dictionary<string, Func<object[], object>>
-            {
-                ["InvDocStatusChanged"] = a => { Events.Add($"requested {a[3]}/{a[4]}: {a[5]} {a[7]}"); return null; }
-            });
-            Program = Host.Create<IMonitorProgram>(new Dictionary<string, Func<object[], object>>
-            {
-                ["get_OutboxDir"] = _ => Dir("OUTBOX"), ["GetMajorVer"] = _ => 3, ["GetMinorVer"] = _ => 7,
-                ["SetStatus"] = a => { Events.Add((string)a[0]); return null; },
-                ["MsgBox"] = a => { Events.Add("box: " + a[0]); return 2; },
-                ["get_InboxDir"] = _ => Dir("INBOX"), ["get_InboxDirBackup"] = _ => Dir("BACKUP-IN"), ["get_OutboxDirBackup"] = _ => Dir("BACKUP-OUT"),
-                ["get_ArcType"] = _ => DCLDBIfs.EDatabaseTypes.dtPostgreSql, ["CheckArcConnectionConfig"] = _ => true,
-                ["ArcConnectionParams"] = _ => new object[] { null, archive.Host + ":" + archive.Port, archive.Database, null, false, archive.Username, archive.Password ?? "" },
-                ["SendData"] = a =>
+            Profile = new HostObject<IMonitorProfile>().With("Id", 1).With("Uid", "5d0c8a57-2f7e-4a6b-9c31-0e8e2a4b7d10").With("UseCustomInboxDir", true)
+                .With("CustomInboxDir", Dir("USER")).With("CertFile", Cert).With("SenderAddress", "wmq://PRILEDOR/MONITORED.IN")
+                .With("RecipientAddress", "wmq://CUSTOMS/GW.IN")
+                .On("DecodeCertSubject", a => { a[1] = "Иванов"; a[2] = "Иван Иванович"; a[3] = "ООО Ромашка"; a[4] = "Директор"; return true; }).Object;
+            var profiles = new HostObject<IMonitorProfiles>().On("GetById", a => (int)a[0] == 1 ? Profile : null).Object;
+            User = new HostObject<IMonitorUser>().With("Id", 1).With("Name", "ivanov").On("Profiles", _ => profiles).Object;
+            SendEvents = new HostObject<ISendServiceEventsHandler>().On("ExportMessage", a => false).Object;
+            DeclEvents = new HostObject<IMonitorEDDeclEventsHandler>()
+                .On("InvDocStatusChanged", a => { Events.Add($"requested {a[3]}/{a[4]}: {a[5]} {a[7]}"); return null; }).Object;
+            Program = new HostObject<IMonitorProgram>(typeof(IMonitorConfig), typeof(IMonitorExchange), typeof(IMonitorDbService))
+                .With("OutboxDir", Dir("OUTBOX")).On("GetMajorVer", _ => 3).On("GetMinorVer", _ => 7)
+                .On("SetStatus", a => { Events.Add((string)a[0]); return null; })
+                .On("MsgBox", a => { Events.Add("box: " + a[0]); return 2; })
+                .With("InboxDir", Dir("INBOX")).With("InboxDirBackup", Dir("BACKUP-IN")).With("OutboxDirBackup", Dir("BACKUP-OUT"))
+                .With("ArcType", DCLDBIfs.EDatabaseTypes.dtPostgreSql).On("CheckArcConnectionConfig", _ => true)
+                .On("ArcConnectionParams", _ => new object[] { null, archive.Host + ":" + archive.Port, archive.Database, null, false, archive.Username, archive.Password ?? "" })
+                .On("SendData", a =>
                 {
                     Directory.CreateDirectory(Dir("EXCHANGE"));
                     foreach (var f in (string[])a[1]) File.Copy(f, Path.Combine(Dir("EXCHANGE"), Path.GetFileName(f)));
                     a[2] = ((string[])a[1]).Length;
                     return true;
-                },
-                ["SaveMessage"] = a => { SaveMessage((IMessage)a[0]); return true; },
-                ["UpdateMessage"] = _ => true
-            }, typeof(IMonitorConfig), typeof(IMonitorExchange), typeof(IMonitorDbService));
+                })
+                .On("SaveMessage", a => { MedNetExample.SaveMessage(Db, (IMessage)a[0]); return true; })
+                .On("UpdateMessage", _ => true).Object;
             IMonitorUsersEventsHandler users = null;
             IMonitorDbServiceEventsHandler db = null;
             IPopupNotifEventsHandler popup = null;
             MedNet.Init(ref Program, ref users, ref db, ref popup, "test-key");
-        }
-
-        public void SaveMessage(IMessage m)
-        {
-            using (var c = new NpgsqlConnection(Db))
-            {
-                c.Open();
-                var cmd = new NpgsqlCommand("INSERT INTO ed_procmessages (incoming, msgid, envelopeid, docid, statusid, processedat, claimsattention, waitinglocked, iscurrentprocposition, isprocpositionfixer, isfixedprocposition, processinglocked) " +
-                                            "VALUES (@incoming, @msgid, @envelopeid, @docid, @statusid, now(), false, false, false, false, false, false) RETURNING id", c);
-                cmd.Parameters.AddWithValue("incoming", m.Incoming);
-                cmd.Parameters.AddWithValue("msgid", m.MsgId);
-                cmd.Parameters.AddWithValue("envelopeid", m.EnvelopeId);
-                cmd.Parameters.AddWithValue("docid", (object)m.DocId ?? DBNull.Value);
-                cmd.Parameters.AddWithValue("statusid", m.StatusId);
-                m.Id = (int)cmd.ExecuteScalar();
-            }
         }
 
         public static List<string> Rows(string sql)
@@ -146,36 +120,6 @@ namespace Med.Net.Tests
         {
             MedNet.Dispose();
             Directory.Delete(Work, true);
-        }
-
-        /// <summary>A COM-like host object: answers the named members, castable to every interface it offers.</summary>
-        public sealed class Host : RealProxy, IRemotingTypeInfo
-        {
-            readonly Dictionary<string, Func<object[], object>> _answers;
-            readonly Type[] _offers;
-
-            Host(Type type, Dictionary<string, Func<object[], object>> answers, Type[] offers) : base(type)
-            {
-                _answers = answers;
-                _offers = offers.Concat(new[] { type }).ToArray();
-            }
-
-            public static T Create<T>(Dictionary<string, Func<object[], object>> answers, params Type[] offers) => (T)new Host(typeof(T), answers, offers).GetTransparentProxy();
-
-            public string TypeName { get; set; }
-
-            public bool CanCastTo(Type fromType, object o) => _offers.Any(fromType.IsAssignableFrom);
-
-            public override System.Runtime.Remoting.Messaging.IMessage Invoke(System.Runtime.Remoting.Messaging.IMessage msg)
-            {
-                var call = (IMethodCallMessage)msg;
-                var args = call.Args;
-                var returnType = ((MethodInfo)call.MethodBase).ReturnType;
-                object result = _answers.TryGetValue(call.MethodName, out var answer) ? answer(args) : null;
-                if (result == null && returnType.IsValueType && returnType != typeof(void))
-                    result = Activator.CreateInstance(returnType);
-                return new ReturnMessage(result, args, args.Length, call.LogicalCallContext, call);
-            }
         }
     }
 
@@ -298,12 +242,17 @@ namespace Med.Net.Tests
             using (var m = new Monitor())
             {
                 const string reqEnvelope = "6e1f0b2a-0d4c-4f7e-9a31-5c2b8d7e1103", reqDoc = "3a9c5e71-2b4d-4c8f-9e10-7d6a5b4c3d21";
-                m.SaveMessage(Monitor.Host.Create<IMessage>(new Dictionary<string, Func<object[], object>>
-                    { ["get_Incoming"] = _ => true, ["get_MsgId"] = _ => "ED.11003", ["get_EnvelopeId"] = _ => reqEnvelope, ["get_DocId"] = _ => reqDoc, ["get_StatusId"] = _ => (short)40 }));
+                MedNetExample.SaveMessage(Monitor.Db, new HostObject<IMessage>().With("Incoming", true).With("MsgId", "ED.11003").With("EnvelopeId", reqEnvelope).With("DocId", reqDoc).With("StatusId", (short)40).Object);
                 var data = new CommonService.ICollectionIfs();
                 data.Add("ignored: before the marker");
                 data.Add("IEdSendContext-2.0");
-                data.Add(new Reply { FilePath = m.Copy("eps-response.xml", "OUT"), InvDoc = new InvDocBl { ReqEnvelopeId = reqEnvelope, ReqDocumentId = reqDoc, ReqPositionId = "1" } });
+                data.Add(new EdSendEpsDocResponse
+                {
+                    ExchType = "19200", Nd = "10702070/010224/0000001", CustomsCode = "10702070", ProcessId = "8f14e45f-ceea-467a-9af0-3b5e1c0a2b11", FmtVersion = "5.24.0", SpecVersion = "3.4.0",
+                    DocumentId = "5e6f7a8b-9c0d-4e1f-8a2b-3c4d5e6f7a81", ContextId = "ED.11004", XmlDocName = "EPS_DocResponse", StatusId = 40, StatusText = "Запрошен документ",
+                    DeclType = Priledor.Lorlenor.Cmn.Common.DeclPackType.Dt, DeclDirection = Priledor.Lorlenor.Cmn.Common.DeclDirection.Import,
+                    FilePath = m.Copy("eps-response.xml", "OUT"), InvDoc = new InvDocBl { ReqEnvelopeId = reqEnvelope, ReqDocumentId = reqDoc, ReqPositionId = "1" }
+                });
                 using (var send = m.MedNet.CreateSendService())
                 {
                     send.ConfigureExchangeManager(m.MedNet.ExchangeService);
@@ -373,29 +322,6 @@ namespace Med.Net.Tests
             public string DocId { get; set; }
             public int DocId2 { get; set; }
             public string ProcessId { get; set; }
-        }
-
-        sealed class Reply : IEdSendEpsDocResponse
-        {
-            public string ExchType => "19200";
-            public string Nd => "10702070/010224/0000001";
-            public string DocId { get; set; }
-            public string FilePath { get; set; }
-            public string CustomsCode => "10702070";
-            public string CustomsCodeRemote => "";
-            public string ProcessId => "8f14e45f-ceea-467a-9af0-3b5e1c0a2b11";
-            public string SubProcessId => null;
-            public Priledor.Lorlenor.Lib.Cmn.SubProcessKind SubProcessType => default;
-            public string FmtVersion => "5.24.0";
-            public string SpecVersion => "3.4.0";
-            public string DocumentId => "5e6f7a8b-9c0d-4e1f-8a2b-3c4d5e6f7a81";
-            public string ContextId => "ED.11004";
-            public string XmlDocName => "EPS_DocResponse";
-            public int StatusId => 40;
-            public string StatusText => "Запрошен документ";
-            public Priledor.Lorlenor.Cmn.Common.DeclPackType DeclType => Priledor.Lorlenor.Cmn.Common.DeclPackType.Dt;
-            public Priledor.Lorlenor.Cmn.Common.DeclDirection DeclDirection => Priledor.Lorlenor.Cmn.Common.DeclDirection.Import;
-            public IInvDoc InvDoc { get; set; }
         }
     }
 }

@@ -53,7 +53,7 @@ namespace Priledor.Lorlenor.Cmn.Ed.HistoryRequest
             var result = new List<string>();
             var authParams = new FtsAuthResult
             {
-                AuthType = profile.SignSrvEnabled ? FtsAuthType.FtsLogin : FtsAuthType.FtsLoginWithoutCert
+                AuthType = profile.SignSrvEnabled ? FtsAuthType.SignMonitorProfile : FtsAuthType.SignLocal
             };
 
             var connectionParams = new ConnectionParams

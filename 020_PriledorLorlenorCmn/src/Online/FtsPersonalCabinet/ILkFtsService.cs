@@ -23,9 +23,7 @@ namespace Priledor.Lorlenor.Cmn.Online.FtsPersonalCabinet
         None = 0,
         LoginPassword = 1,
         SignMonitorProfile = 2,
-        SignLocal = 3,
-        FtsLogin = SignMonitorProfile,
-        FtsLoginWithoutCert = SignLocal
+        SignLocal = 3
     }
 
     /// <summary>

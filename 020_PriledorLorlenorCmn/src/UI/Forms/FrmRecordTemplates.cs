@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
@@ -21,7 +20,7 @@ namespace Priledor.Lorlenor.Cmn.UI.Forms
 
         public FrmRecordTemplates(PriledorMemoEdit memoEdit, Dictionary<TemplateKey, string> fillInDataList, StorageTemplateCreator.TemplateContext context)
         {
-            _memoEdit = memoEdit ?? throw new ArgumentNullException(nameof(memoEdit));
+            _memoEdit = memoEdit;
             _fillInDataList = fillInDataList;
 
             Text = "Шаблоны записей";

@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
@@ -20,7 +19,7 @@ namespace Priledor.Lorlenor.Cmn.UI.Forms.FtsPersonalCabinet
 
         public FrmLkFtsSelectOrganization(ILkFtsService lkFtsService, string sessionId)
         {
-            _lkFtsService = lkFtsService ?? throw new ArgumentNullException(nameof(lkFtsService));
+            _lkFtsService = lkFtsService;
             _sessionId = sessionId;
 
             Text = "Выбор организации";
@@ -48,10 +47,7 @@ namespace Priledor.Lorlenor.Cmn.UI.Forms.FtsPersonalCabinet
             if (DialogResult == DialogResult.OK)
             {
                 var error = string.Empty;
-                if (!(lstOrganizations.SelectedItem is LkFtsOrganization organization))
-                    error = "Организация не выбрана.";
-                else
-                    _lkFtsService.SetActiveOrganization(_sessionId, organization.Id, ref error);
+                _lkFtsService.SetActiveOrganization(_sessionId, (lstOrganizations.SelectedItem as LkFtsOrganization)?.Id, ref error);
                 if (!string.IsNullOrEmpty(error))
                 {
                     MessageBox.Show(this, error, Text, MessageBoxButtons.OK, MessageBoxIcon.Information);

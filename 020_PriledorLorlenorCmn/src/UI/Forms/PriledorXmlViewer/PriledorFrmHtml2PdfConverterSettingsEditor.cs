@@ -17,7 +17,7 @@ namespace Priledor.Lorlenor.Cmn.UI.Forms.PriledorXmlViewer
 
         public PriledorFrmHtml2PdfConverterSettingsEditor(Html2PdfConverterSettings settings)
         {
-            _settings = settings ?? throw new ArgumentNullException(nameof(settings));
+            _settings = settings;
 
             Text = "Настройки конвертации в PDF";
             StartPosition = FormStartPosition.CenterParent;

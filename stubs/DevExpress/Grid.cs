@@ -79,7 +79,7 @@ namespace DevExpress.XtraGrid
                 if (defaultView != null && value != defaultView && mainView == defaultView) { ViewCollection.Remove(defaultView); defaultView.Dispose(); defaultView = null; }
                 mainView = value;
                 if (value != null) { value.GridControl = this; if (!ViewCollection.Contains(value)) ViewCollection.Add(value); }
-                RebuildColumns();
+                RebuildColumns(); RefreshRows();
             }
         }
         public BaseView FocusedView { get => mainView; set { } }
@@ -94,7 +94,8 @@ namespace DevExpress.XtraGrid
         object userSource; GridRowList rowList; List<object> snapshot;
         /// <summary>
         /// What the caller set. A plain list or enumeration (not an IBindingList/IListSource, which the DataGridView
-        /// binds and sorts itself) is shown through a row list that the view filters (FindFilterText) and sorts (SortInfo).
+        /// binds and sorts itself, unless a view of the grid has a filter) is shown through a row list that the view
+        /// filters (ActiveFilterString, FindFilterText) and sorts (SortInfo).
         /// </summary>
         public new object DataSource
         {
@@ -102,10 +103,13 @@ namespace DevExpress.XtraGrid
             set
             {
                 if (userSource is System.Collections.Specialized.INotifyCollectionChanged old) old.CollectionChanged -= OnSourceCollectionChanged;
+                if (userSource is IBindingList oldList) oldList.ListChanged -= OnSourceListChanged;
                 userSource = value;
                 if (value is System.Collections.Specialized.INotifyCollectionChanged source) source.CollectionChanged += OnSourceCollectionChanged;
+                if (value is IBindingList list) list.ListChanged += OnSourceListChanged;
                 snapshot = value is IEnumerable && !(value is ICollection) ? new List<object>(((IEnumerable)value).Cast<object>()) : null;
-                rowList = value is IEnumerable && !(value is IBindingList) && !(value is IListSource) && !(value is string) ? new GridRowList(value, snapshot) : null;
+                var filtered = ViewCollection.OfType<ColumnView>().Any(v => v.ActiveFilterString.Length > 0);
+                rowList = value is IEnumerable && (!(value is IBindingList) || filtered) && !(value is IListSource) && !(value is string) ? new GridRowList(value, snapshot) : null;
                 if (rowList != null) rowList.Reset(SourceItems());
                 base.DataSource = (object)rowList ?? value;
                 RebuildColumns(); RefreshRows(); mainView?.OnDataSourceChanged();
@@ -113,6 +117,7 @@ namespace DevExpress.XtraGrid
         }
         // a source that tells of its changes (ObservableCollection) is shown anew after each
         void OnSourceCollectionChanged(object sender, System.Collections.Specialized.NotifyCollectionChangedEventArgs e) { if (rowList != null) RefreshRows(); }
+        void OnSourceListChanged(object sender, ListChangedEventArgs e) { if (rowList != null && e.ListChangedType != ListChangedType.ItemChanged) RefreshRows(); }
         List<object> SourceItems() => snapshot != null ? new List<object>(snapshot) : new List<object>(((IEnumerable)userSource).Cast<object>());
         internal bool HasRowList => rowList != null;
         internal PropertyDescriptorCollection RowItemProperties => rowList?.GetItemProperties(null);

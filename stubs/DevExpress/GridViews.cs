@@ -254,7 +254,9 @@ namespace DevExpress.XtraGrid.Views.Base
         public OptionsLayoutGrid OptionsLayout { get; } = new OptionsLayoutGrid();
         public ColumnViewOptionsClipboard OptionsClipboard { get; } = new ColumnViewOptionsClipboard();
         public virtual ColumnViewOptionsSelection OptionsSelection { get; } = new ColumnViewOptionsSelection();
-        public string ActiveFilterString { get; set; } = "";
+        string activeFilterString = "";
+        /// <summary>The view's filter; the one form callers write, "[Field] = 'value'", keeps the rows whose field has that value.</summary>
+        public string ActiveFilterString { get => activeFilterString; set { activeFilterString = value ?? ""; GridControl?.RefreshRows(); } }
         public ViewFilter ActiveFilter { get; } = new ViewFilter();
         string findFilterText = "";
         /// <summary>Find-panel text: a plain-list grid shows only rows whose visible columns' text holds it (any case).</summary>
@@ -263,9 +265,12 @@ namespace DevExpress.XtraGrid.Views.Base
             get => findFilterText;
             set { value = value ?? ""; if (value == findFilterText) return; findFilterText = value; GridControl?.RefreshRows(); ColumnFilterChanged?.Invoke(this, EventArgs.Empty); }
         }
-        /// <summary>The items that pass FindFilterText, ordered by SortInfo (stable; nulls first).</summary>
+        /// <summary>The items that pass ActiveFilterString and FindFilterText, ordered by SortInfo (stable; nulls first).</summary>
         internal List<object> FilterAndSort(List<object> items)
         {
+            var filter = System.Text.RegularExpressions.Regex.Match(activeFilterString, @"^\s*\[(\w+)\]\s*=\s*'(.*)'\s*$");
+            if (filter.Success)
+                items = items.FindAll(o => Convert.ToString(GetFieldValue(o, filter.Groups[1].Value)) == filter.Groups[2].Value.Replace("''", "'"));
             var cols = VisibleColumns;
             if (findFilterText.Length > 0)
                 items = items.FindAll(o => cols.Exists(c => (c.DisplayFormat.GetDisplayText(GetFieldValue(o, c.FieldName)) ?? "").IndexOf(findFilterText, StringComparison.CurrentCultureIgnoreCase) >= 0));

@@ -8,7 +8,7 @@ using CommonService;
 using DevExpress.LookAndFeel;
 using DevExpress.XtraEditors;
 using DXService;
-using Timer = System.Windows.Forms.Timer;
+using static Examples.ScriptedUser;
 
 namespace Examples
 {
@@ -57,7 +57,7 @@ namespace Examples
             return 2;
         }
 
-        // ---- the host and the scripted user ----
+        // ---- the host, the arguments, the screenshot ----
 
         /// <summary>
         /// The caller's main window (an XtraForm with a skin of its own); the job runs once it is shown, and closes it.
@@ -76,62 +76,6 @@ namespace Examples
             Application.Run(host);
             return rc;
         }
-
-        /// <summary>
-        /// Plays the steps one after another from a UI timer; a step returns false while what it waits for is not there
-        /// yet. A failing step is printed and ends the script, cancelling the open dialogs.
-        /// </summary>
-        internal static void Play(params Func<bool>[] steps)
-        {
-            var i = 0;
-            var timer = new Timer { Interval = 250 };
-            timer.Tick += (s, e) =>
-            {
-                try
-                {
-                    if (steps[i]()) i++;
-                }
-                catch (Exception ex)
-                {
-                    Console.WriteLine("script: " + ex.Message);
-                    i = steps.Length;
-                    foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).Reverse().ToList()) f.DialogResult = DialogResult.Cancel;
-                }
-                if (i >= steps.Length) { timer.Stop(); timer.Dispose(); }
-            };
-            timer.Start();
-        }
-
-        /// <summary>The topmost shown modal window of that type, or null.</summary>
-        internal static T Shown<T>() where T : Form => Application.OpenForms.OfType<T>().LastOrDefault(f => f.Visible && f.Modal);
-
-        /// <summary>A shown modal window other than the given ones (a message box opened by a dialog), or null.</summary>
-        internal static Form ShownOther(params Form[] known) => Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && f.Modal && !known.Contains(f));
-
-        internal static T Child<T>(Control root, string name) where T : Control =>
-            root.Controls.Find(name, true).OfType<T>().FirstOrDefault() ?? throw new InvalidOperationException($"no {typeof(T).Name} {name} in \"{root.Text}\"");
-
-        static IEnumerable<Control> Descendants(Control root) => root.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Descendants(c)));
-
-        /// <summary>Presses the button of that name, as a click would; the click is posted, so a window it opens runs its own loop.</summary>
-        internal static void Press(Control root, string name)
-        {
-            var button = Child<Control>(root, name);
-            Console.WriteLine($"press \"{button.Text}\" in \"{root.Text}\"");
-            root.BeginInvoke(new Action(() => { button.Focus(); ((IButtonControl)button).PerformClick(); }));
-        }
-
-        /// <summary>Types the text into the editor, as the user does: the editor has the focus while its text changes.</summary>
-        internal static void Type(Control editor, string text)
-        {
-            editor.Focus();
-            editor.Text = text;
-        }
-
-        /// <summary>The text a message box shows (Mono's MessageBoxForm keeps it in a field and draws it itself).</summary>
-        internal static string Texts(Form box) =>
-            box.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)?.GetValue(box) as string
-            ?? string.Join(" ", Descendants(box).Where(c => c.Visible && !(c is Button) && c.Controls.Count == 0 && !string.IsNullOrWhiteSpace(c.Text)).Select(c => c.Text.Trim()));
 
         internal static string Option(string[] args, string name, string defaultValue = null) =>
             args.Where(a => a.StartsWith(name + "=")).Select(a => a.Substring(name.Length + 1)).LastOrDefault() ?? defaultValue;

@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using PasswordService;
 using static Examples.DXServiceExample;
+using static Examples.ScriptedUser;
 
 namespace Examples
 {

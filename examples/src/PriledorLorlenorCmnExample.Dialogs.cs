@@ -1,15 +1,9 @@
 using System;
 using System.Collections.Generic;
-using System.Collections.ObjectModel;
 using System.Drawing;
 using System.Globalization;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Runtime.Serialization;
-using System.Runtime.Serialization.Json;
-using System.Text;
-using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
@@ -24,15 +18,16 @@ using Priledor.Lorlenor.Cmn.Log;
 using Priledor.Lorlenor.Cmn.Online;
 using Priledor.Lorlenor.Cmn.Online.FtsPersonalCabinet;
 using Priledor.Lorlenor.Cmn.Online.FtsPersonalCabinet.Models;
-using Priledor.Lorlenor.Cmn.Registry;
 using Priledor.Lorlenor.Cmn.UI;
 using Priledor.Lorlenor.Cmn.UI.Forms;
 using Priledor.Lorlenor.Cmn.UI.Forms.Db;
 using Priledor.Lorlenor.Cmn.UI.Forms.Ed;
 using Priledor.Lorlenor.Cmn.UI.Forms.Ed.HistoryRequest;
 using Priledor.Lorlenor.Cmn.UI.Forms.FtsPersonalCabinet;
-using Timer = System.Windows.Forms.Timer;
+using DclAppSettingsManager = Priledor.Lorlenor.Lib.DclAppSettingsManager;
+using LkFtsService = Priledor.Lorlenor.Lib.Cmn.LkFtsService;
 using static Examples.DXServiceExample;
+using static Examples.ScriptedUser;
 
 namespace Examples
 {
@@ -54,17 +49,19 @@ namespace Examples
     //       message is printed), then the reason is typed, if given, and "Передать" pressed again
     //   batch-dialog <customsCode> <declId> <processId> [lkfts] [login=<l>] [password=<p>]
     //       the batch history request (new BatchCustomsProcParamsPresenter(initData).ShowDialog()): with lkfts the
-    //       registration numbers come from the FTS cabinet ("Из ЛК ФТС": FrmLkFtsInfo, all declarations checked);
+    //       registration numbers come from the FTS cabinet ("Из ЛК ФТС": FrmLkFtsInfo over 007's LkFtsService, signed
+    //       in as login/password, default ivanov/secret; the organization picked, org=<n>, all declarations checked);
     //       the rows so made repeat the first row's ids, which the window refuses (FrmMsgDialog), so each added row
     //       gets its own process id and internal number, and "Передать" is pressed again
     //   rtf-show <caption> <file.rtf>... [pick=<n>]
     //       documents shown for printing (FrmRtfShow): picks document n in the list and prints the text shown
-    //   fts-auth <login> <password> [query=<DeclHeaders|BalanceInfo|McdInfo>] [org=<n>]
+    //   fts-auth <login> <password> [org=<n>]
     //       the FTS cabinet login (FrmAuth, FtsAuthContext.FtsCabinet): types the login and password, OK; then, as the
-    //       declaration program does with the result, lists the cabinet's data (FrmLkFtsInfo) and chooses the first row
-    // The host reads the FTS cabinet's address from HKCU Software\Priledor\DCL\MAIN, value LkFtsUrl, which the example
-    // sets: to cabinet=<url> if given, else to a local cabinet it starts on 127.0.0.1 (data/PriledorLorlenorCmn/dialogs/
-    // lkfts-*.json; user "declarant", password "secret"). Every job also takes shot=<file.png>.
+    //       declaration program does with the result, signs in through 007's LkFtsService, lists the declarations
+    //       (FrmLkFtsInfo), picks organization n when the cabinet asks, and chooses the first row
+    // The FTS cabinet is the one 007's example plays (LkFtsServer: user ivanov, password secret, two organizations) at
+    // LkFtsSettings.Host of Dcl.net.Settings.cfg beside Priledor.Lorlenor.Lib.dll: run "PriledorLorlenorLib settings
+    // <cfg>" first. Every job also takes shot=<file.png>.
     static partial class PriledorLorlenorCmnExample
     {
         // returns null when the job is not one of this file's
@@ -82,42 +79,7 @@ namespace Examples
             return null;
         }
 
-        // ---- the scripted user ----
-
-        /// <summary>The topmost shown modal window of that type, or null.</summary>
-        static T Shown<T>() where T : Form => Application.OpenForms.OfType<T>().LastOrDefault(f => f.Visible && f.Modal);
-
-        /// <summary>A shown modal window other than the given ones (a message box opened by a dialog), or null.</summary>
-        static Form ShownOther(params Form[] known) => Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && f.Modal && !known.Contains(f));
-
-        static T Child<T>(Control root, string name) where T : Control =>
-            root.Controls.Find(name, true).OfType<T>().FirstOrDefault() ?? throw new InvalidOperationException($"no {typeof(T).Name} {name} in \"{root.Text}\"");
-
-        static IEnumerable<Control> Descendants(Control root) => root.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Descendants(c)));
-
-        /// <summary>
-        /// Presses the visible button with that text, as a click would; the click is posted, so that a window it opens
-        /// runs its own loop while the script goes on.
-        /// </summary>
-        static void Press(Control root, string text)
-        {
-            var button = Descendants(root).OfType<Button>().FirstOrDefault(b => b.Visible && b.Text == text)
-                ?? throw new InvalidOperationException($"no button \"{text}\" in \"{root.Text}\"");
-            Console.WriteLine($"press \"{text}\" in \"{root.Text}\"");
-            root.BeginInvoke(new Action(() => { button.Focus(); button.PerformClick(); }));
-        }
-
-        /// <summary>Types the text into the editor, as the user does: the editor has the focus while its text changes.</summary>
-        static void Type(Control editor, string text)
-        {
-            editor.Focus();
-            editor.Text = text;
-        }
-
-        /// <summary>The text a message box shows (Mono's MessageBoxForm keeps it in a field and draws it itself).</summary>
-        static string Texts(Form box) =>
-            box.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)?.GetValue(box) as string
-            ?? string.Join(" ", Descendants(box).Where(c => c.Visible && !(c is Button) && c.Controls.Count == 0 && !string.IsNullOrWhiteSpace(c.Text)).Select(c => c.Text.Trim()));
+        // ---- the scripted user (ScriptedUser), its arguments and screenshots ----
 
         /// <summary>The messages a FrmMsgDialog lists (its grid's rows).</summary>
         static IEnumerable<MsgInfo> Messages(FrmMsgDialog dialog) =>
@@ -125,8 +87,6 @@ namespace Examples
 
         static string Option(string[] args, string name, string defaultValue = null) =>
             args.Where(a => a.StartsWith(name + "=")).Select(a => a.Substring(name.Length + 1)).LastOrDefault() ?? defaultValue;
-
-        static string[] Positional(string[] args) => args.Where(a => !a.Contains("=")).ToArray();
 
         /// <summary>
         /// Saves the window as the screen shows it (ImageMagick's import of the X display), if shot= is given; a second
@@ -204,6 +164,7 @@ namespace Examples
                  {
                      Child<RadioGroup>(dialog, "rgType").EditValue = wanted.Type;
                      var view = (GridView)Child<GridControl>(dialog, "grdDbConnections").MainView;
+                     Console.WriteLine($"{wanted.Type} view lists: " + string.Join(", ", Enumerable.Range(0, view.RowCount).Select(i => ((DatabaseConnectionOptions)view.GetRow(i)).Name)));
                      view.FocusedRowHandle = view.FindRow(wanted);
                      return true;
                  },
@@ -328,255 +289,15 @@ namespace Examples
 
         // ---- the FTS cabinet ----
 
-        const string LkFtsUrlValue = "LkFtsUrl";
-
-        static string DialogsDataDir => Path.Combine(Path.GetDirectoryName(typeof(PriledorLorlenorCmnExample).Assembly.Location), "..", "..", "..", "data", "PriledorLorlenorCmn", "dialogs");
-
         /// <summary>
-        /// The cabinet's address as the host reads it, from the registry value; unless cabinet=&lt;url&gt; names one, a local
-        /// cabinet is started first and the value set to it.
+        /// The FTS cabinet's settings as 007's LkFtsService reads them (Dcl.net.Settings.cfg beside Priledor.Lorlenor.Lib.dll,
+        /// put there by "PriledorLorlenorLib settings"); the cabinet at their Host is played by 007's example's LkFtsServer.
         /// </summary>
-        static string CabinetUrl(string[] args, out LocalCabinet started)
-        {
-            started = null;
-            var url = Option(args, "cabinet");
-            if (url == null)
-            {
-                started = new LocalCabinet(DialogsDataDir, "declarant", "secret");
-                url = started.Url;
-                Console.WriteLine($"local cabinet: {url}");
-            }
-            RegistryHelper.SetStringValue(Constants.MainConfigSubkey, LkFtsUrlValue, url);
-            return RegistryHelper.GetStringValue(Constants.MainConfigSubkey, LkFtsUrlValue);
-        }
+        static DclAppSettingsManager.LkFtsSettings CabinetSettings() =>
+            DclAppSettingsManager.Cfg?.LkFtsSettings ?? throw new InvalidOperationException("no LkFtsSettings: run PriledorLorlenorLib settings <cfg> first");
 
-        [DataContract]
-        public class LkFtsAuthRequest
-        {
-            [DataMember(Name = "login")] public string Login { get; set; }
-            [DataMember(Name = "password")] public string Password { get; set; }
-            [DataMember(Name = "certificate")] public string Certificate { get; set; }
-        }
-
-        [DataContract]
-        public class LkFtsAuthAnswer
-        {
-            [DataMember(Name = "sessionId")] public string SessionId { get; set; }
-            [DataMember(Name = "error")] public string Error { get; set; }
-            [DataMember(Name = "organization")] public string Organization { get; set; }
-        }
-
-        static string ToJson<T>(T value)
-        {
-            using (var ms = new MemoryStream())
-            {
-                new DataContractJsonSerializer(typeof(T)).WriteObject(ms, value);
-                return Encoding.UTF8.GetString(ms.ToArray());
-            }
-        }
-
-        static T FromJson<T>(string json)
-        {
-            using (var ms = new MemoryStream(Encoding.UTF8.GetBytes(json)))
-                return (T)new DataContractJsonSerializer(typeof(T)).ReadObject(ms);
-        }
-
-        /// <summary>
-        /// The host's cabinet service (the declaration program's part, its LkFtsService): signs in with the login and
-        /// password (or the certificate) at the cabinet's address, then reads pages of the cabinet's data.
-        /// </summary>
-        class ExampleLkFtsService : ILkFtsService
-        {
-            readonly string _url, _login, _password, _certificate;
-            string _sessionId;
-
-            public ExampleLkFtsService(string url, FtsQueryType queryType, string login, string password, string certificate = null)
-            {
-                _url = url.TrimEnd('/'); QueryType = queryType; _login = login; _password = password; _certificate = certificate;
-            }
-
-            public FtsQueryType QueryType { get; }
-            public int PageSize { get; private set; } = 10;
-            public bool IsMultiSelect { get; set; }
-            public string OrganizationInfo { get; private set; } = "";
-            public IList<LkFtsItem> SelectedItems { get; set; } = new LkFtsItem[0];
-            public ObservableCollection<LkFtsItem> Items { get; } = new ObservableCollection<LkFtsItem>();
-            public bool AutoSetActiveOrganization { get; set; } = true;
-            public event Action<string, bool> OnLkFtsAuth;
-
-            string Call(string method, string path, string body, out HttpStatusCode status)
-            {
-                var request = (HttpWebRequest)WebRequest.Create(_url + path);
-                request.Method = method;
-                request.Proxy = null;
-                if (body != null)
-                {
-                    var bytes = Encoding.UTF8.GetBytes(body);
-                    request.ContentType = "application/json";
-                    using (var s = request.GetRequestStream()) s.Write(bytes, 0, bytes.Length);
-                }
-                try
-                {
-                    using (var response = (HttpWebResponse)request.GetResponse())
-                    using (var reader = new StreamReader(response.GetResponseStream(), Encoding.UTF8))
-                    {
-                        status = response.StatusCode;
-                        return reader.ReadToEnd();
-                    }
-                }
-                catch (WebException e) when (e.Response is HttpWebResponse response)
-                {
-                    status = response.StatusCode;
-                    using (var reader = new StreamReader(response.GetResponseStream(), Encoding.UTF8)) return reader.ReadToEnd();
-                }
-            }
-
-            bool SignIn(ref string error)
-            {
-                if (_sessionId != null) return true;
-                var answer = FromJson<LkFtsAuthAnswer>(Call("POST", "/auth", ToJson(new LkFtsAuthRequest { Login = _login, Password = _password, Certificate = _certificate }), out var status));
-                if (status != HttpStatusCode.OK) { error = answer.Error ?? status.ToString(); return false; }
-                _sessionId = answer.SessionId;
-                OrganizationInfo = answer.Organization ?? "";
-                OnLkFtsAuth?.Invoke(_sessionId, true);
-                return true;
-            }
-
-            public LkFtsItemsList GetLkFtsInfo(int startPosition, string searchText, ref string error)
-            {
-                try
-                {
-                    if (!SignIn(ref error)) return null;
-                    var json = Call("GET", $"/{QueryType}?session={_sessionId}&start={startPosition}&limit={PageSize}&search={Uri.EscapeDataString(searchText ?? "")}", null, out var status);
-                    if (status != HttpStatusCode.OK) { error = FromJson<LkFtsAuthAnswer>(json).Error ?? status.ToString(); return null; }
-                    return FromJson<LkFtsItemsList>(json);
-                }
-                catch (Exception e)
-                {
-                    error = e.Message;
-                    return null;
-                }
-            }
-
-            public void FillData(LkFtsItemsList lkFtsItemsList, bool refreshData)
-            {
-                if (lkFtsItemsList == null) return;
-                if (refreshData) Items.Clear();
-                foreach (var item in lkFtsItemsList.Items) { item.IsLoaded = true; Items.Add(item); }
-            }
-
-            public List<LkFtsOrganization> GetOrganizations(string sessionId) =>
-                FromJson<List<LkFtsOrganization>>(Call("GET", "/organizations?session=" + sessionId, null, out _));
-
-            public bool SetActiveOrganization(string sessionId, string organizationId, ref string error)
-            {
-                var answer = FromJson<LkFtsAuthAnswer>(Call("POST", $"/organization?session={sessionId}&id={Uri.EscapeDataString(organizationId ?? "")}", "{}", out var status));
-                if (status != HttpStatusCode.OK) { error = answer.Error ?? status.ToString(); return false; }
-                OrganizationInfo = answer.Organization ?? "";
-                return true;
-            }
-        }
-
-        /// <summary>
-        /// A stand-in FTS cabinet on 127.0.0.1 for the examples: one user; its organizations and data are JSON files
-        /// (lkfts-organizations.json, lkfts-&lt;QueryType&gt;.json as LkFtsItemsList); pages by start/limit, search by
-        /// the registration number.
-        /// </summary>
-        public class LocalCabinet : IDisposable
-        {
-            readonly HttpListener _listener = new HttpListener();
-            readonly string _dataDir, _login, _password;
-            readonly Dictionary<string, string> _sessions = new Dictionary<string, string>();
-
-            public LocalCabinet(string dataDir, string login, string password)
-            {
-                _dataDir = dataDir; _login = login; _password = password;
-                var port = FreePort();
-                Url = $"http://127.0.0.1:{port}/";
-                _listener.Prefixes.Add(Url);
-                _listener.Start();
-                new Thread(Serve) { IsBackground = true }.Start();
-            }
-
-            public string Url { get; }
-
-            static int FreePort()
-            {
-                var l = new System.Net.Sockets.TcpListener(IPAddress.Loopback, 0);
-                l.Start();
-                var port = ((IPEndPoint)l.LocalEndpoint).Port;
-                l.Stop();
-                return port;
-            }
-
-            void Serve()
-            {
-                while (_listener.IsListening)
-                {
-                    HttpListenerContext context;
-                    try { context = _listener.GetContext(); } catch { return; }
-                    var status = 200;
-                    string body;
-                    try { body = Answer(context.Request, ref status); }
-                    catch (Exception e) { status = 500; body = ToJson(new LkFtsAuthAnswer { Error = e.Message }); }
-                    var bytes = Encoding.UTF8.GetBytes(body);
-                    context.Response.StatusCode = status;
-                    context.Response.ContentType = "application/json; charset=utf-8";
-                    context.Response.OutputStream.Write(bytes, 0, bytes.Length);
-                    context.Response.Close();
-                }
-            }
-
-            List<LkFtsOrganization> Organizations() => FromJson<List<LkFtsOrganization>>(File.ReadAllText(Path.Combine(_dataDir, "lkfts-organizations.json")));
-
-            static string OrganizationText(LkFtsOrganization o) => o == null ? "" : $"{o.ShortName} (ИНН {o.INN})";
-
-            string Answer(HttpListenerRequest request, ref int status)
-            {
-                var path = request.Url.AbsolutePath.Trim('/');
-                if (path == "auth")
-                {
-                    string json;
-                    using (var reader = new StreamReader(request.InputStream, Encoding.UTF8)) json = reader.ReadToEnd();
-                    var auth = FromJson<LkFtsAuthRequest>(json);
-                    if (auth.Login != _login || auth.Password != _password)
-                    {
-                        status = 401;
-                        return ToJson(new LkFtsAuthAnswer { Error = "Неверное имя пользователя или пароль" });
-                    }
-                    var session = Guid.NewGuid().ToString("N");
-                    var first = Organizations().FirstOrDefault();
-                    lock (_sessions) _sessions[session] = first?.Id;
-                    return ToJson(new LkFtsAuthAnswer { SessionId = session, Organization = OrganizationText(first) });
-                }
-                var sessionId = request.QueryString["session"] ?? "";
-                bool known;
-                lock (_sessions) known = _sessions.ContainsKey(sessionId);
-                if (!known) { status = 403; return ToJson(new LkFtsAuthAnswer { Error = "Сессия не найдена" }); }
-                if (path == "organizations") return ToJson(Organizations());
-                if (path == "organization")
-                {
-                    var org = Organizations().FirstOrDefault(o => o.Id == request.QueryString["id"]);
-                    if (org == null) { status = 404; return ToJson(new LkFtsAuthAnswer { Error = "Организация не найдена" }); }
-                    lock (_sessions) _sessions[sessionId] = org.Id;
-                    return ToJson(new LkFtsAuthAnswer { SessionId = sessionId, Organization = OrganizationText(org) });
-                }
-                var file = Path.Combine(_dataDir, $"lkfts-{path}.json");
-                if (!File.Exists(file)) { status = 404; return ToJson(new LkFtsAuthAnswer { Error = "Нет данных " + path }); }
-                var all = FromJson<LkFtsItemsList>(File.ReadAllText(file)).Items;
-                var search = request.QueryString["search"] ?? "";
-                var found = all.Where(i => search.Length == 0 || (i.RegNum ?? "").IndexOf(search, StringComparison.OrdinalIgnoreCase) >= 0).ToList();
-                int.TryParse(request.QueryString["start"], out var start);
-                if (!int.TryParse(request.QueryString["limit"], out var limit) || limit <= 0) limit = 10;
-                return ToJson(new LkFtsItemsList { Items = found.Skip(start).Take(limit).ToList(), Total = found.Count, Start = start, Limit = limit });
-            }
-
-            public void Dispose()
-            {
-                _listener.Stop();
-                _listener.Close();
-            }
-        }
+        /// <summary>The host's lookup of a KBK in its dictionary (none here: the declarations list has no KBK).</summary>
+        static IEnumerable<LkFtsPaymentTypeInfo> NoPaymentTypes(string kbk) => new LkFtsPaymentTypeInfo[0];
 
         /// <summary>
         /// Waits for the cabinet window's load, chooses the organization (when the cabinet asks), checks the rows given
@@ -626,8 +347,7 @@ namespace Examples
         static int FtsAuth(string[] args)
         {
             var p = Positional(args);
-            var query = (FtsQueryType)Enum.Parse(typeof(FtsQueryType), Option(args, "query", "DeclHeaders"), true);
-            var url = CabinetUrl(args, out var cabinet);
+            var cabinet = PriledorLorlenorLibExample.LkFtsServer.Start(CabinetSettings());
             try
             {
                 FrmAuth auth = null;
@@ -653,19 +373,19 @@ namespace Examples
                 }
                 Console.WriteLine($"login: {result.AuthType} {result.Login}");
 
-                // the declaration program signs in with what the user chose and shows the cabinet's data
-                var service = new ExampleLkFtsService(url, query, result.Login, result.Password);
+                // the declaration program signs in with what the user chose and shows the cabinet's declarations
+                var service = new LkFtsService(FtsQueryType.DeclHeaders, result.Login, result.Password, NoPaymentTypes);
                 using (var info = new FrmLkFtsInfo(service))
                 {
                     var shown = info.ShowDialog();
                     var chosen = service.SelectedItems.Where(i => i != null).ToList();
-                    Console.WriteLine(shown == DialogResult.OK && chosen.Any() ? "chosen: " + string.Join(", ", chosen.Select(i => i.RegNum ?? i.McdRegNum ?? i.Kbk)) : "nothing chosen");
+                    Console.WriteLine(shown == DialogResult.OK && chosen.Any() ? "chosen: " + string.Join(", ", chosen.Select(i => i.RegNum)) : "nothing chosen");
                     return chosen.Any() ? 0 : 1;
                 }
             }
             finally
             {
-                cabinet?.Dispose();
+                cabinet.Dispose();
             }
         }
 
@@ -675,11 +395,10 @@ namespace Examples
         {
             var p = Positional(args);
             var useCabinet = p.Contains("lkfts");
-            LocalCabinet cabinet = null;
-            var url = useCabinet ? CabinetUrl(args, out cabinet) : null;
+            var cabinet = useCabinet ? PriledorLorlenorLibExample.LkFtsServer.Start(CabinetSettings()) : null;
             try
             {
-                // the exchange program's profile (its certificate signs the cabinet sign-in) and the exchange versions
+                // the exchange program's profile (the product signs in to the cabinet with its certificate) and the exchange versions
                 var profile = new MedProfileInfo(1, "Основной профиль", "1", "", "") { CertificateId = "0A1B2C3D", SignSrvEnabled = false };
                 var versions = new List<ExchangeVersionItem> { new ExchangeVersionItem("5.24.0", "5.24.0", "2024-07-01"), new ExchangeVersionItem("5.23.0", "5.23.0", "2023-01-01") };
                 var initData = new BatchCustomsProcParamsInitData
@@ -687,9 +406,10 @@ namespace Examples
                     InitProcedure = new CustomsProcParams { CustomsCode = p[0], DeclId = p[1], ProcessId = p[2], Version = versions[0], Profile = profile, RegNumIsVisible = true },
                     ExchangeVersions = versions,
                     Profiles = new List<MedProfileInfo> { profile },
-                    // the cabinet service as the exchange program makes it: here signed in as the cabinet's user
+                    // the cabinet service as the exchange program makes it (007's LkFtsService), signed in as the cabinet's
+                    // user: 007's sign-in by the profile's certificate needs the signing service, which is not here
                     CreateLkFtsService = (authResult, certificateId, connection, window) =>
-                        new ExampleLkFtsService(url, FtsQueryType.DeclHeaders, Option(args, "login", "declarant"), Option(args, "password", "secret"), certificateId),
+                        new LkFtsService(FtsQueryType.DeclHeaders, Option(args, "login", "ivanov"), Option(args, "password", "secret"), NoPaymentTypes),
                     GetIdentifierServer = operatorEd => null
                 };
 

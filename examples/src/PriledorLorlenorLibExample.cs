@@ -466,7 +466,7 @@ namespace Examples
 
         /// <summary>
         /// Plays the FTS cabinet at LkFtsSettings.Host: login (one user, ivanov/secret, with two
-        /// organizations), active organization, and 25 balance rows paged 10 at a time.
+        /// organizations), active organization, and 25 balance rows or 3 declarations paged 10 at a time.
         /// </summary>
         internal static class LkFtsServer
         {
@@ -493,11 +493,15 @@ namespace Examples
                         activeOrg = body.Contains("\"2\"") ? "2" : "1";
                         return (200, "{}", null);
                     }
-                    if (path == s.UrlBalance.TrimStart('/'))
+                    var balance = path == s.UrlBalance.TrimStart('/');
+                    if (balance || path == s.UrlDeclarHeaders.TrimStart('/'))
                     {
                         var start = int.Parse(request.QueryString["start"] ?? "0");
                         var search = request.QueryString["search"] ?? "";
-                        var all = Enumerable.Range(1, 25).Select(i => $"{{\"Id\":\"{activeOrg}-{i}\",\"SINCSTRUCT\":\"1531010000001100011{i % 10}\",\"NSUMFULL\":\"{i * 100}.50\"}}")
+                        // 25 balance rows, or the active organization's 3 declarations (registered on the 11th-13th of March 2024)
+                        var all = (balance
+                                ? Enumerable.Range(1, 25).Select(i => $"{{\"Id\":\"{activeOrg}-{i}\",\"SINCSTRUCT\":\"1531010000001100011{i % 10}\",\"NSUMFULL\":\"{i * 100}.50\"}}")
+                                : Enumerable.Range(11, 3).Select(d => $"{{\"ND\":\"10702070/{d}0324/{activeOrg}0000{d}\",\"GD0\":\"10\",\"GD1\":\"2024-03-{d}T10:00:00\",\"PROC\":\"4000\",\"COST\":\"{d * 1000}.50 RUB\"}}"))
                             .Where(x => x.Contains(search)).ToList();
                         return (200, $"{{\"Items\":[{string.Join(",", all.Skip(start).Take(10))}],\"Total\":{all.Count},\"Start\":{start},\"Limit\":10}}", null);
                     }

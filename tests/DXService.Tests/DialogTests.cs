@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using DevExpress.LookAndFeel;
 using DevExpress.XtraEditors;
 using Xunit;
+using static Examples.ScriptedUser;
 
 namespace DXService.Tests
 {
@@ -32,8 +33,6 @@ namespace DXService.Tests
             finally { timer.Dispose(); }
         }
 
-        public static T Child<T>(Control root, string name) where T : Control => root.Controls.Find(name, true).OfType<T>().First();
-
         public static void Click(Control root, string name) => ((IButtonControl)Child<Control>(root, name)).PerformClick();
     }
 
@@ -61,8 +60,8 @@ namespace DXService.Tests
                 d =>
                 {
                     skin = d.LookAndFeel.ActiveSkinName;
-                    User.Child<ComboBoxEdit>(d, "cmbOptions").SelectedIndex = 2;
-                    User.Child<CheckEdit>(d, "chkSkipInFuture").Checked = true;
+                    Child<ComboBoxEdit>(d, "cmbOptions").SelectedIndex = 2;
+                    Child<CheckEdit>(d, "chkSkipInFuture").Checked = true;
                     User.Click(d, "cmdOK");
                 });
 
@@ -99,7 +98,7 @@ namespace DXService.Tests
                     "", "", "", false, "", ref skip, disabled),
                 d =>
                 {
-                    enabled = User.Child<RadioGroup>(d, "rgOptions").Properties.Items.Cast<DevExpress.XtraEditors.Controls.RadioGroupItem>().Select(i => i.Enabled).ToArray();
+                    enabled = Child<RadioGroup>(d, "rgOptions").Properties.Items.Cast<DevExpress.XtraEditors.Controls.RadioGroupItem>().Select(i => i.Enabled).ToArray();
                     User.Click(d, "cmdOK");
                 });
 
@@ -113,7 +112,7 @@ namespace DXService.Tests
         {
             using (var d = new CheckBoxDialogForm())
             {
-                var list = User.Child<CheckedListBoxControl>(d, "clbOptions");
+                var list = Child<CheckedListBoxControl>(d, "clbOptions");
                 list.Items.Add(0, "Декларация", CheckState.Unchecked, true);
                 list.Items.Add(1, "Инвойс", CheckState.Checked, false);
                 list.Items.Add(2, "Сертификат", CheckState.Unchecked, false);
@@ -142,12 +141,12 @@ namespace DXService.Tests
                 var result = User.With<InputBoxDialog, DialogResult>(() => d.ShowDialog(_parent), f =>
                 {
                     skin = f.LookAndFeel.ActiveSkinName;
-                    User.Child<TextEdit>(f, "tbParam").Text = "10702020/011224/0001234";
+                    Child<TextEdit>(f, "tbParam").Text = "10702020/011224/0001234";
                     User.Click(f, "cmdOK");
                 });
 
                 Assert.Equal(DialogResult.OK, result);
-                Assert.Equal("10702020/011224/0001234", User.Child<TextEdit>(d, "tbParam").Text);
+                Assert.Equal("10702020/011224/0001234", Child<TextEdit>(d, "tbParam").Text);
                 Assert.Equal("Office 2019 Black", skin);
             }
         }

@@ -8,6 +8,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using Microsoft.Win32;
 using Xunit;
+using static Examples.ScriptedUser;
 
 namespace DXService.Tests
 {
@@ -61,11 +62,11 @@ namespace DXService.Tests
 
             bool result = User.With<StyleConfigForm, bool>(style.ShowConfigWithoutApply, d =>
             {
-                var skins = User.Child<ComboBoxEdit>(d, "comboSkins");
+                var skins = Child<ComboBoxEdit>(d, "comboSkins");
                 skins.SelectedIndex = skins.Properties.Items.IndexOf("The Bezier");
-                var scale = User.Child<ComboBoxEdit>(d, "comboScale");
+                var scale = Child<ComboBoxEdit>(d, "comboScale");
                 scale.SelectedIndex = scale.Properties.Items.IndexOf("150%");
-                var textFont = User.Child<ButtonEdit>(d, "beTextFont");
+                var textFont = Child<ButtonEdit>(d, "beTextFont");
                 textFont.PerformClick(textFont.Properties.Buttons.First(b => b.Kind == ButtonPredefines.Plus));
                 User.Click(d, button);
             });

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using CommonService;
 using DevExpress.XtraEditors;
 using Xunit;
+using static Examples.ScriptedUser;
 
 namespace PasswordService.Tests
 {
@@ -59,8 +60,6 @@ namespace PasswordService.Tests
             try { return form.ShowDialog(_owner); }
             finally { timer.Dispose(); }
         }
-
-        private static T Child<T>(Control root, string name) where T : Control => root.Controls.Find(name, true).OfType<T>().First();
 
         private static void Click(Control root, string name) => ((IButtonControl)Child<Control>(root, name)).PerformClick();
 

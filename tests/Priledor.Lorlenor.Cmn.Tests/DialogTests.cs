@@ -24,7 +24,7 @@ using Priledor.Lorlenor.Cmn.UI.Forms.Ed;
 using Priledor.Lorlenor.Cmn.UI.Forms.Ed.HistoryRequest;
 using Priledor.Lorlenor.Cmn.UI.Forms.FtsPersonalCabinet;
 using Xunit;
-using Timer = System.Windows.Forms.Timer;
+using static Examples.ScriptedUser;
 
 namespace Priledor.Lorlenor.Cmn.Tests
 {
@@ -32,7 +32,7 @@ namespace Priledor.Lorlenor.Cmn.Tests
     [Collection("Windows")]
     public class DialogTests : IDisposable
     {
-        private readonly string _dir = Path.Combine(Path.GetTempPath(), "c20-dialogs-" + Guid.NewGuid().ToString("N"));
+        private readonly string _dir = Path.Combine(Path.GetTempPath(), "cmn-dialogs-" + Guid.NewGuid().ToString("N"));
 
         public DialogTests() => Directory.CreateDirectory(_dir);
 
@@ -42,62 +42,12 @@ namespace Priledor.Lorlenor.Cmn.Tests
             Directory.Delete(_dir, true);
         }
 
-        // ---- the scripted user ----
-
-        /// <summary>Plays the steps from a UI timer, one after another; a step returns false while it waits.</summary>
-        private static void Play(params Func<bool>[] steps)
-        {
-            var i = 0;
-            var timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
-            {
-                try
-                {
-                    if (i < steps.Length && steps[i]()) i++;
-                }
-                catch (Exception ex)
-                {
-                    // the test then fails on what the dialog returned
-                    Console.WriteLine("script: " + ex);
-                    i = steps.Length;
-                    foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).Reverse().ToList()) f.DialogResult = DialogResult.Cancel;
-                }
-                if (i >= steps.Length) { timer.Stop(); timer.Dispose(); }
-            };
-            timer.Start();
-        }
-
-        private static T Shown<T>() where T : Form => Application.OpenForms.OfType<T>().LastOrDefault(f => f.Visible && f.Modal);
-
-        private static Form ShownOther(params Form[] known) => Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && f.Modal && !known.Contains(f));
-
-        private static T Child<T>(Control root, string name) where T : Control => root.Controls.Find(name, true).OfType<T>().First();
-
-        private static IEnumerable<Control> Descendants(Control root) => root.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Descendants(c)));
+        // ---- the scripted user (examples/src/ScriptedUser.cs) ----
 
         private static string[] Buttons(Control root) => Descendants(root).OfType<Button>().Where(b => b.Visible && b.Parent.Visible && b.Text.Length > 1).Select(b => b.Text).ToArray();
 
-        /// <summary>Clicks the visible button with that text; posted, so a window it opens runs its own loop.</summary>
-        private static void Press(Control root, string text)
-        {
-            var button = Descendants(root).OfType<Button>().First(b => b.Visible && b.Text == text);
-            root.BeginInvoke(new Action(() => { button.Focus(); button.PerformClick(); }));
-        }
-
-        /// <summary>Types into the editor as the user does: it has the focus while its text changes.</summary>
-        private static void Type(Control editor, string text)
-        {
-            editor.Focus();
-            editor.Text = text;
-        }
-
         private static IEnumerable<string> Messages(FrmMsgDialog dialog) =>
             ((IEnumerable<MsgInfo>)Child<GridControl>(dialog, "grdMsg").DataSource).Select(m => m.Msg);
-
-        /// <summary>The text a message box shows (Mono's MessageBoxForm keeps it in a field; it draws it itself).</summary>
-        private static string Texts(Form box) =>
-            box.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)?.GetValue(box) as string
-            ?? string.Join(" ", Descendants(box).Where(c => !(c is Button) && c.Controls.Count == 0).Select(c => c.Text));
 
         private class Card : PriledorFrmBase { }
 
@@ -140,8 +90,11 @@ namespace Priledor.Lorlenor.Cmn.Tests
             };
         }
 
-        /// <summary>Switches the dialog to the connection's kind, focuses it and presses OK; a refusal is answered and the dialog cancelled.</summary>
-        private static void ChooseConnection(DatabaseConnectionOptions wanted, List<string> refused)
+        /// <summary>
+        /// Switches the dialog to the connection's kind (the rows its view lists go to <paramref name="listed"/>), focuses
+        /// it and presses OK; a refusal is answered and the dialog cancelled.
+        /// </summary>
+        private static void ChooseConnection(DatabaseConnectionOptions wanted, List<string> refused, List<object> listed = null)
         {
             FrmSelectDatabaseDialog dialog = null;
             FrmMsgDialog errors = null;
@@ -150,6 +103,7 @@ namespace Priledor.Lorlenor.Cmn.Tests
                  {
                      Child<RadioGroup>(dialog, "rgType").EditValue = wanted.Type;
                      var view = (GridView)Child<GridControl>(dialog, "grdDbConnections").MainView;
+                     listed?.AddRange(Enumerable.Range(0, view.RowCount).Select(view.GetRow));
                      view.FocusedRowHandle = view.FindRow(wanted);
                      Press(dialog, "ОК");
                      return true;
@@ -172,15 +126,18 @@ namespace Priledor.Lorlenor.Cmn.Tests
         }
 
         [Fact]
-        public void Database_dialog_returns_the_chosen_connection()
+        public void Database_dialog_lists_the_kinds_connections_and_returns_the_chosen_one()
         {
             var connections = Connections();
             var presenter = new SelectDatabaseDialogPresenter(connections[0], connections);
             var refused = new List<string>();
-            ChooseConnection(connections[2], refused);
+            var listed = new List<object>();
+            ChooseConnection(connections[2], refused, listed);
 
             Assert.True(presenter.SelectDatabaseDlg(null, SelectDatabaseDialogPresenter.SelectDatabaseContext.Default));
             Assert.Empty(refused);
+            // the SQL Server view lists the SQL Server connection only (its filter [Type] = 'Sql')
+            Assert.Equal(new object[] { connections[2] }, listed);
             Assert.Same(connections[2], presenter.SelectedDbConnection);
             Assert.Equal(DbTypeParam.Sql, presenter.SelectedTypeDb);
         }

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Collections.ObjectModel;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -25,6 +24,7 @@ using Priledor.Lorlenor.Cmn.UI.Forms.Ed.HistoryRequest;
 using Priledor.Lorlenor.Cmn.UI.Forms.FtsPersonalCabinet;
 using Xunit;
 using static Examples.ScriptedUser;
+using static Priledor.Lorlenor.Tests.LocalServers;
 
 namespace Priledor.Lorlenor.Cmn.Tests
 {
@@ -274,43 +274,6 @@ namespace Priledor.Lorlenor.Cmn.Tests
             }
         }
 
-        /// <summary>The cabinet as the host's service sees it, in memory: one session, two organizations, a page of declarations.</summary>
-        private class CabinetService : ILkFtsService
-        {
-            private readonly List<LkFtsItem> _declarations;
-            public CabinetService(params string[] regNums) => _declarations = regNums.Select(r => new LkFtsItem { RegNum = r }).ToList();
-            public FtsQueryType QueryType => FtsQueryType.DeclHeaders;
-            public int PageSize => 10;
-            public bool IsMultiSelect { get; set; }
-            public string OrganizationInfo { get; private set; } = "";
-            public IList<LkFtsItem> SelectedItems { get; set; } = new LkFtsItem[0];
-            public ObservableCollection<LkFtsItem> Items { get; } = new ObservableCollection<LkFtsItem>();
-            public bool AutoSetActiveOrganization { get; set; }
-            public event Action<string, bool> OnLkFtsAuth;
-            public string ActiveOrganization;
-            public LkFtsItemsList GetLkFtsInfo(int startPosition, string searchText, ref string error)
-            {
-                OnLkFtsAuth?.Invoke("session-1", true);
-                return new LkFtsItemsList { Items = _declarations.ToList(), Total = _declarations.Count, Limit = PageSize };
-            }
-            public void FillData(LkFtsItemsList list, bool refreshData)
-            {
-                if (refreshData) Items.Clear();
-                foreach (var item in list.Items) Items.Add(item);
-            }
-            public List<LkFtsOrganization> GetOrganizations(string sessionId) => new List<LkFtsOrganization>
-            {
-                new LkFtsOrganization { Id = "1", ShortName = "ООО \"Вектор\"", INN = "7701234567" },
-                new LkFtsOrganization { Id = "2", ShortName = "АО \"Север-Импорт\"", INN = "7812345678" },
-            };
-            public bool SetActiveOrganization(string sessionId, string organizationId, ref string error)
-            {
-                ActiveOrganization = organizationId;
-                OrganizationInfo = GetOrganizations(sessionId).Single(o => o.Id == organizationId).OrganizationInfo;
-                return true;
-            }
-        }
-
         /// <summary>The cabinet window: picks the second organization when asked, checks every row, OK.</summary>
         private static Func<bool>[] CabinetSteps()
         {
@@ -328,7 +291,8 @@ namespace Priledor.Lorlenor.Cmn.Tests
                         return false;
                     }
                     var view = (GridView)Child<GridControl>(info, "grdLkFtsInfo").MainView;
-                    if (view.RowCount == 0) return false;
+                    // the load ends with rows, or with the cabinet's refusal in the status line
+                    if (view.RowCount == 0 && string.IsNullOrEmpty(Child<MarqueeProgressBarControl>(info, "pbFillData").Text)) return false;
                     for (var i = 0; i < view.RowCount; i++) view.SelectRow(i);
                     Press(info, "ОК");
                     return true;
@@ -343,14 +307,18 @@ namespace Priledor.Lorlenor.Cmn.Tests
         {
             var profile = new MedProfileInfo(1, "Основной профиль") { CertificateId = "0A1B2C3D" };
             var versions = new List<ExchangeVersionItem> { new ExchangeVersionItem("5.24.0", "5.24.0", "2024-07-01") };
-            var cabinet = new CabinetService("10702070/150324/3012345", "10702070/020424/3015678");
             string certificate = null;
             var presenter = new BatchCustomsProcParamsPresenter(new BatchCustomsProcParamsInitData
             {
                 InitProcedure = new CustomsProcParams { CustomsCode = "10702070", DeclId = "10702070/150324/0000001", ProcessId = "3f2504e0-4f89-11d3-9a0c-0305e82c3301", Version = versions[0], Profile = profile, RegNumIsVisible = true },
                 ExchangeVersions = versions,
                 Profiles = new List<MedProfileInfo> { profile },
-                CreateLkFtsService = (auth, certificateId, connection, window) => { certificate = certificateId; return cabinet; },
+                // 007's LkFtsService, signed in as the cabinet's user (the sign-in by certificate needs the signing service)
+                CreateLkFtsService = (auth, certificateId, connection, window) =>
+                {
+                    certificate = certificateId;
+                    return new Priledor.Lorlenor.Lib.Cmn.LkFtsService(FtsQueryType.DeclHeaders, "ivanov", "secret", kbk => new LkFtsPaymentTypeInfo[0]);
+                },
             });
             FrmBatchCustomsProcParamsEdit dialog = null;
             FrmMsgDialog errors = null;
@@ -386,11 +354,12 @@ namespace Priledor.Lorlenor.Cmn.Tests
                 },
             }).ToArray());
 
-            Assert.True(presenter.ShowDialog());
+            using (Cabinet())
+                Assert.True(presenter.ShowDialog());
             Assert.Equal("0A1B2C3D", certificate);
-            Assert.Equal("2", cabinet.ActiveOrganization);
             Assert.Equal(new[] { "Дублирование идентификатора процедуры не допускается", "Дублирование внутреннего номера не допускается" }, refused);
-            Assert.Equal(new[] { "10702070/150324/3012345", "10702070/020424/3015678" }, presenter.Procedures.Select(p => p.RegNum));
+            // the second organization's declarations (the cabinet numbers them by the active organization)
+            Assert.Equal(new[] { "10702070/150324/2000001", "10702070/150324/2000002" }, presenter.Procedures.Select(p => p.RegNum));
             Assert.Equal(new[] { "10702070/150324/0000001", "10702070/020424/3015678" }, presenter.Procedures.Select(p => p.DeclId));
             Assert.All(presenter.Procedures, p => Assert.Same(profile, p.Profile));
         }

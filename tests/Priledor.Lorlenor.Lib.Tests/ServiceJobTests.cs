@@ -3,14 +3,13 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Net;
-using System.Text;
-using System.Threading;
 using Priledor.Lorlenor.Cmn.Online;
 using Priledor.Lorlenor.Cmn.Online.FtsPersonalCabinet;
 using Priledor.Lorlenor.Cmn.Online.FtsPersonalCabinet.Models;
 using Priledor.Lorlenor.Lib.Cmn;
 using Priledor.Lorlenor.Lib.Cmn.Log;
 using Xunit;
+using static Priledor.Lorlenor.Tests.LocalServers;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
@@ -87,38 +86,6 @@ namespace Priledor.Lorlenor.Lib.Tests
             Assert.DoesNotContain("debug " + mark, pays);
         }
 
-        /// <summary>A local HTTP server; the handler answers (status, body, cookies).</summary>
-        internal sealed class Server : IDisposable
-        {
-            readonly HttpListener _listener = new HttpListener();
-            public readonly List<string> Requests = new List<string>();
-
-            public Server(string prefix, Func<HttpListenerRequest, string, (int, string, Cookie[])> handler)
-            {
-                _listener.Prefixes.Add(prefix);
-                _listener.Start();
-                new Thread(() =>
-                {
-                    while (true)
-                    {
-                        HttpListenerContext ctx;
-                        try { ctx = _listener.GetContext(); } catch { return; }
-                        string body;
-                        using (var sr = new StreamReader(ctx.Request.InputStream, Encoding.UTF8)) body = sr.ReadToEnd();
-                        lock (Requests) Requests.Add(ctx.Request.HttpMethod + " " + ctx.Request.Url.PathAndQuery + " " + body);
-                        var (status, answer, cookies) = handler(ctx.Request, body);
-                        ctx.Response.StatusCode = status;
-                        foreach (var c in cookies ?? new Cookie[0]) ctx.Response.AppendCookie(c);
-                        var bytes = Encoding.UTF8.GetBytes(answer ?? "");
-                        ctx.Response.OutputStream.Write(bytes, 0, bytes.Length);
-                        ctx.Response.Close();
-                    }
-                }) { IsBackground = true }.Start();
-            }
-
-            public void Dispose() => _listener.Close();
-        }
-
         [Fact]
         public void Usage_statistics_are_posted_to_the_server_from_the_settings()
         {
@@ -134,25 +101,6 @@ namespace Priledor.Lorlenor.Lib.Tests
             // nobody listening: this form hands the failure on (only the IB2bInfo form swallows errors)
             Assert.Throws<WebException>(() => PriledorB2bService.Send(new HttpPriledorClient.TpoInfo()));
         }
-
-        static Server Cabinet() => new Server("http://127.0.0.1:18766/", (r, body) =>
-        {
-            var path = r.Url.AbsolutePath.Trim('/');
-            if (path == "auth")
-                return body == "{\"login\":\"ivanov\",\"password\":\"secret\"}"
-                    ? (200, "{\"User\":{\"LastName\":\"Петров\",\"FirstName\":\"Иван\",\"Organization\":{\"Id\":\"1\",\"ShortName\":\"Ромашка\",\"INN\":\"7707083894\"}," +
-                            "\"Organizations\":[{\"Id\":\"1\",\"ShortName\":\"Ромашка\",\"INN\":\"7707083894\"},{\"Id\":\"2\",\"ShortName\":\"Лютик\",\"INN\":\"7701234567\"}]}}",
-                        new[] { new Cookie("SID", "S1") })
-                    : (401, "bad password", (Cookie[])null);
-            if (r.Cookies["SID"]?.Value != "S1")
-                return (401, "no session", null);
-            if (path == "org")
-                return (200, "{}", null);
-            var start = int.Parse(r.QueryString["start"]);
-            var org = r.Cookies["ORG"]?.Value ?? "1";
-            var items = Enumerable.Range(start + 1, Math.Max(0, Math.Min(10, 25 - start))).Select(i => $"{{\"Id\":\"{org}-{i}\",\"NSUMFULL\":\"{i}.5\"}}");
-            return (200, $"{{\"Items\":[{string.Join(",", items)}],\"Total\":25,\"Start\":{start},\"Limit\":10}}", null);
-        });
 
         [Fact]
         public void Fts_cabinet_logs_in_switches_organization_and_pages_into_items()

@@ -1,53 +1,18 @@
 using System;
-using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using System.Net;
-using System.Text;
-using System.Threading;
+using static Examples.PriledorLorlenorLibExample;
 
 namespace Priledor.Lorlenor.Tests
 {
-    /// <summary>Local servers of the tests; linked into tests/Priledor.Lorlenor.Lib.Tests and tests/Priledor.Lorlenor.Cmn.Tests.</summary>
+    /// <summary>Local servers of the tests (on the examples' LocalServer); linked into tests/Priledor.Lorlenor.Lib.Tests and tests/Priledor.Lorlenor.Cmn.Tests.</summary>
     internal static class LocalServers
     {
-        /// <summary>A local HTTP server; the handler answers (status, body, cookies).</summary>
-        internal sealed class Server : IDisposable
-        {
-            readonly HttpListener _listener = new HttpListener();
-            public readonly List<string> Requests = new List<string>();
-
-            public Server(string prefix, Func<HttpListenerRequest, string, (int, string, Cookie[])> handler)
-            {
-                _listener.Prefixes.Add(prefix);
-                _listener.Start();
-                new Thread(() =>
-                {
-                    while (true)
-                    {
-                        HttpListenerContext ctx;
-                        try { ctx = _listener.GetContext(); } catch { return; }
-                        string body;
-                        using (var sr = new StreamReader(ctx.Request.InputStream, Encoding.UTF8)) body = sr.ReadToEnd();
-                        lock (Requests) Requests.Add(ctx.Request.HttpMethod + " " + ctx.Request.Url.PathAndQuery + " " + body);
-                        var (status, answer, cookies) = handler(ctx.Request, body);
-                        ctx.Response.StatusCode = status;
-                        foreach (var c in cookies ?? new Cookie[0]) ctx.Response.AppendCookie(c);
-                        var bytes = Encoding.UTF8.GetBytes(answer ?? "");
-                        ctx.Response.OutputStream.Write(bytes, 0, bytes.Length);
-                        ctx.Response.Close();
-                    }
-                }) { IsBackground = true }.Start();
-            }
-
-            public void Dispose() => _listener.Close();
-        }
-
         /// <summary>
         /// The FTS cabinet at LkFtsSettings.Host of tests/Priledor.Lorlenor.Lib.Tests/data/Dcl.net.Settings.cfg: user ivanov,
         /// password secret, two organizations; 25 balance rows or 2 declarations of the active organization, 10 a page.
         /// </summary>
-        internal static Server Cabinet() => new Server("http://127.0.0.1:18766/", (r, body) =>
+        internal static LocalServer Cabinet() => LocalServer.Start("http://127.0.0.1:18766/", (r, body) =>
         {
             var path = r.Url.AbsolutePath.Trim('/');
             if (path == "auth")

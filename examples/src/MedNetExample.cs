@@ -226,11 +226,9 @@ namespace Examples
         {
             // the vendor's server as 007's settings file names it (run "PriledorLorlenorLib settings <cfg>" first), on its fixed port 443
             var srv = Priledor.Lorlenor.Lib.DclAppSettingsManager.Cfg?.PriledorSrvSettings ?? throw new InvalidOperationException("no PriledorSrvSettings: run PriledorLorlenorLib settings <cfg> first");
-            int calls = 0;
             var prefix = new UriBuilder(srv.Protocol, srv.Host, 443, srv.UrlSendInfo.TrimEnd('/') + "/").ToString();
             var server = PriledorLorlenorLibExample.LocalServer.Start(prefix, (request, body) =>
             {
-                calls++;
                 Console.WriteLine($"server: {request.HttpMethod} {request.Url.AbsolutePath} ({body.Length} characters)");
                 return (200, "{}", null);
             });
@@ -240,7 +238,7 @@ namespace Examples
             for (int i = 1; i <= 2; i++)
                 Console.WriteLine($"send {i}: {sender.Send(info, subKey, "Date", days)}");
             server.Dispose();
-            Console.WriteLine($"server calls: {calls}; date kept: {Med.Net.RegistryHelper.GetStringValue(subKey, "Date")}");
+            Console.WriteLine($"server calls: {server.Requests.Count}; date kept: {Med.Net.RegistryHelper.GetStringValue(subKey, "Date")}");
             return 0;
         }
 

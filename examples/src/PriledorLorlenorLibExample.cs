@@ -5,7 +5,6 @@ using System.Linq;
 using System.Net;
 using System.Reflection;
 using System.Text;
-using System.Threading;
 using Priledor.Lorlenor.Cmn.Common;
 using Priledor.Lorlenor.Cmn.Common.Db;
 using Priledor.Lorlenor.Cmn.Online;
@@ -29,7 +28,7 @@ namespace Examples
     // "settings <cfg>" puts a settings file there as the installer would.
     // The MonitorED objects, which the monitor hands in over COM, are played by host objects (MonitorHost.cs's
     // HostObject) of 007's own copies of the monitor's interfaces.
-    static class PriledorLorlenorLibExample
+    static partial class PriledorLorlenorLibExample
     {
         const string Usage =
             "usage: PriledorLorlenorLib <job> <args...>\n" +
@@ -392,43 +391,6 @@ namespace Examples
         #endregion
 
         #region local servers
-
-        /// <summary>
-        /// HttpListener on one prefix; the handler answers (status, body, cookies) per request.
-        /// </summary>
-        internal sealed class LocalServer : IDisposable
-        {
-            readonly HttpListener _listener = new HttpListener();
-            readonly Thread _thread;
-
-            LocalServer(string prefix, Func<HttpListenerRequest, string, (int, string, Cookie[])> handler)
-            {
-                _listener.Prefixes.Add(prefix);
-                _listener.Start();
-                _thread = new Thread(() =>
-                {
-                    while (_listener.IsListening)
-                    {
-                        HttpListenerContext ctx;
-                        try { ctx = _listener.GetContext(); } catch { return; }
-                        string body;
-                        using (var sr = new StreamReader(ctx.Request.InputStream, Encoding.UTF8)) body = sr.ReadToEnd();
-                        var (status, answer, cookies) = handler(ctx.Request, body);
-                        ctx.Response.StatusCode = status;
-                        foreach (var c in cookies ?? new Cookie[0]) ctx.Response.AppendCookie(c);
-                        var bytes = Encoding.UTF8.GetBytes(answer ?? "");
-                        ctx.Response.ContentType = "application/json; charset=utf-8";
-                        ctx.Response.OutputStream.Write(bytes, 0, bytes.Length);
-                        ctx.Response.Close();
-                    }
-                }) { IsBackground = true };
-                _thread.Start();
-            }
-
-            public static LocalServer Start(string prefix, Func<HttpListenerRequest, string, (int, string, Cookie[])> handler) => new LocalServer(prefix, handler);
-
-            public void Dispose() { _listener.Stop(); _listener.Close(); }
-        }
 
         /// <summary>
         /// Plays the FTS cabinet at LkFtsSettings.Host: login (one user, ivanov/secret, with two

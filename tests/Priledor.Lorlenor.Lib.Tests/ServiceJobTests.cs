@@ -9,6 +9,7 @@ using Priledor.Lorlenor.Cmn.Online.FtsPersonalCabinet.Models;
 using Priledor.Lorlenor.Lib.Cmn;
 using Priledor.Lorlenor.Lib.Cmn.Log;
 using Xunit;
+using static Examples.PriledorLorlenorLibExample;
 using static Priledor.Lorlenor.Tests.LocalServers;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -90,7 +91,7 @@ namespace Priledor.Lorlenor.Lib.Tests
         public void Usage_statistics_are_posted_to_the_server_from_the_settings()
         {
             // PriledorSrvSettings: http://127.0.0.1 + /test/sendinfo; the port is the code's own 443
-            using (var server = new Server("http://127.0.0.1:443/test/sendinfo/", (r, b) => (200, "{}", null)))
+            using (var server = LocalServer.Start("http://127.0.0.1:443/test/sendinfo/", (r, b) => (200, "{}", null)))
             {
                 Assert.True(PriledorB2bService.Send(new HttpPriledorClient.TpoInfo { TpoAddingCount = 3 }));
                 // system info: MAC, OS, registry values and the session id (stubs/wtsapi32)

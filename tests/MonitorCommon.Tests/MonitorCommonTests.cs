@@ -7,12 +7,13 @@ using Examples;
 using Med.Net.Com.Api.MonitorEDIntIfs;
 using MonitorCommon;
 using Xunit;
+using static Examples.ScriptedUser;
 
 namespace MonitorCommon.Tests
 {
     /// <summary>
     /// 030's jobs with the MonitorED host played by MonitorHost; the dialogs under Xvfb (the test command runs under
-    /// xvfb-run), the user played by a timer that acts on the dialog once it is shown.
+    /// xvfb-run), the user played by the examples' scripted user (examples/src/ScriptedUser.cs).
     /// </summary>
     [Collection("Windows")]
     public class MonitorCommonTests
@@ -48,13 +49,16 @@ namespace MonitorCommon.Tests
             bool ok = false;
             using (var parent = new XtraForm())
             {
-                PlayUser(form =>
+                Play(() =>
                 {
-                    var combo = Find<ComboBox>(form);
+                    var form = ShownOther();
+                    if (form == null) return false;
+                    var combo = Descendants(form).OfType<ComboBox>().First();
                     items = combo.Items.Cast<object>().Select(i => i.ToString()).ToArray();
-                    if (pick < 0) { form.Close(); return; }
+                    if (pick < 0) { form.Close(); return true; }
                     combo.SelectedIndex = pick;
                     form.AcceptButton.PerformClick();
+                    return true;
                 });
                 parent.Shown += (s, e) => { ok = NetExchangeModes.NetExchangeModeDialog(parent, ref mode); parent.Close(); };
                 Application.Run(parent);
@@ -73,11 +77,14 @@ namespace MonitorCommon.Tests
             PriledorMsgBox.Logger = new ProgSpecialOutput(host.Program.Object);
             try
             {
-                PlayUser(form =>
+                Play(() =>
                 {
-                    Find<TextBox>(form).Text = typed;
+                    var form = ShownOther();
+                    if (form == null) return false;
+                    Descendants(form).OfType<TextBox>().First().Text = typed;
                     form.AcceptButton.PerformClick();
                     if (form.Visible) form.Close();
+                    return true;
                 });
                 Assert.Equal(expected, AdminMode.CheckDefaultPassword(null, host.Program.Object));
                 Assert.Equal(!expected, host.StatusLines.Contains("Пароль введен неверно!"));
@@ -96,30 +103,6 @@ namespace MonitorCommon.Tests
         {
             Assert.Equal((table, common, description, caption),
                 (Logging.GetLogTableName(li), Logging.IsCommonLogTable(li), Logging.GetLogDescription(li), ProgConst.GetCaption(li)));
-        }
-
-        static void PlayUser(Action<Form> act)
-        {
-            var timer = new Timer { Interval = 200 };
-            timer.Tick += (s, e) =>
-            {
-                var form = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
-                if (form == null) return;
-                timer.Stop();
-                act(form);
-            };
-            timer.Start();
-        }
-
-        static T Find<T>(Control parent) where T : Control
-        {
-            foreach (Control c in parent.Controls)
-            {
-                if (c is T t) return t;
-                var inner = Find<T>(c);
-                if (inner != null) return inner;
-            }
-            return null;
         }
     }
 }

@@ -121,7 +121,7 @@ namespace AlbModel
     /// type. An enum field marked with the System.ComponentModel one is therefore written under its
     /// field name.
     /// </summary>
-    [AttributeUsage(AttributeTargets.Class | AttributeTargets.Property | AttributeTargets.Enum)]
+    [AttributeUsage(AttributeTargets.Class | AttributeTargets.Property | AttributeTargets.Enum | AttributeTargets.Field)]
     public class DescriptionAttribute : System.Attribute
     {
         public string Text;
@@ -267,6 +267,9 @@ namespace AlbModel
             List<TypeValuePair> list;
             if (types.TryGetValue(xmlName, out list))
                 return list[0].Type;
+            foreach (var pair in types)
+                if (pair.Key.StartsWith(xmlName + "#", StringComparison.Ordinal))
+                    return pair.Value[0].Type;
             return null;
         }
 
@@ -299,6 +302,9 @@ namespace AlbModel
             List<TypeValuePair> list;
             if (types.TryGetValue(xmlName, out list))
                 return list[0].Deserializer;
+            foreach (var pair in types)
+                if (pair.Key.StartsWith(xmlName + "#", StringComparison.Ordinal))
+                    return pair.Value[0].Deserializer;
             return null;
         }
 
@@ -496,7 +502,7 @@ namespace AlbModel
             {
                 if (name.EndsWith(fname))
                 {
-                    var xml = XmlReader.Create(Assembly.GetExecutingAssembly().GetManifestResourceStream(name));
+                    var xml = XmlReader.Create(type.Assembly.GetManifestResourceStream(name));
                     var schema = XmlSchema.Read(xml, null);
                     set.Add(schema);
                     var processed = new HashSet<string>();

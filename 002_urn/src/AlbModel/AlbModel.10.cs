@@ -193,7 +193,7 @@ namespace AlbModel
             // First() throws InvalidOperationException when the runtime type carries no AlbClass
             // attribute. Every concrete model type therefore needs at least one.
             var wtVal = this.GetType().GetCustomAttributes(typeof(AlbClassAttribute), false).First();
-            return !(wtVal is WriteableTransformationExtension);
+            return !(this is WriteableTransformationExtension);
         }
     }
 

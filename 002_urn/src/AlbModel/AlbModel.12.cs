@@ -248,27 +248,45 @@ namespace AlbModel
             var AlbAttributes = (from IProperty in GetType().GetProperties(BindingFlags.Instance | BindingFlags.DeclaredOnly | BindingFlags.Public | BindingFlags.NonPublic)
                                  let LAttributes = IProperty.GetCustomAttributes(typeof(AlbProperty), false)
                                  where (LAttributes != null) && (LAttributes.Count() > 0)
-                                 select new Tuple<AlbProperty, PropertyInfo>(LAttributes[LAttributes.Count() - 1] as AlbProperty, IProperty)).ToArray();
+                                 from LAttribute in (version == "*" ? LAttributes.Skip(LAttributes.Count() - 1) : LAttributes)
+                                 select new Tuple<AlbProperty, PropertyInfo>(LAttribute as AlbProperty, IProperty)).ToArray();
 
             // Если требуется формировать данные для конкретной версии, то выполняем дополнительную фильтрацию
             if (version != "*")
             {
-                // This step keeps a property only if the single entry chosen for it above has
-                // AlbVersionStart not after the requested version. Each property already has just
-                // one entry at this point, so IMax is that entry's own version. String.CompareTo
-                // is a culture-aware text comparison, not a numeric one. For example,
-                // "5.9.0".CompareTo("5.14.3") is positive because '9' sorts after '1'. Release
-                // strings must therefore compare correctly as text. Passing "*" skips this filter
-                // and keeps every property.
+                // This step keeps, for each property, the entry with the latest AlbVersionStart
+                // not after the requested version. Versions are compared part by part, numerically
+                // where both parts are numbers. Passing "*" skips this filter and keeps the last
+                // listed entry of every property.
                 AlbAttributes = (from IAlbAttribute in AlbAttributes
-                                 where IAlbAttribute.Item1.AlbVersionStart.CompareTo(version) <= 0
-                                 let IMax = ((from IResult in AlbAttributes where IResult.Item1.AlbCsharpName == IAlbAttribute.Item1.AlbCsharpName && IResult.Item1.AlbVersionStart.CompareTo(version) <= 0 select IResult.Item1.AlbVersionStart)).Max()
+                                 where CompareAlbVersions(IAlbAttribute.Item1.AlbVersionStart, version) <= 0
+                                 let IMax = ((from IResult in AlbAttributes where IResult.Item1.AlbCsharpName == IAlbAttribute.Item1.AlbCsharpName && CompareAlbVersions(IResult.Item1.AlbVersionStart, version) <= 0 select IResult.Item1.AlbVersionStart)).Aggregate((IA, IB) => CompareAlbVersions(IA, IB) >= 0 ? IA : IB)
                                  where IAlbAttribute.Item1.AlbVersionStart == IMax || IAlbAttribute.Item1.AlbVersionStart == version
                                  select IAlbAttribute).ToArray();
             }
            
             // Итоговый результат
             return (from IAttribute in AlbAttributes let IProperty = IAttribute.Item2.GetValue(this, null) where !(IProperty is ICollection) || ((((ICollection)IProperty).Count > 0)) select new Tuple<object, string, UInt64, UInt32>(IProperty, IAttribute.Item2.PropertyType.GetGenericArguments().Count() > 0 ? IAttribute.Item2.PropertyType.GetGenericArguments()[0].Name : IAttribute.Item2.PropertyType.Name, IAttribute.Item1.AlbOrder, IAttribute.Item1.AlbOrder == 0 ? (UInt32)1 : IAttribute.Item1.AlbOrder)).OrderBy(ISortItem => ISortItem.Item3).ToArray();
+        }
+
+        private static int CompareAlbVersions(string left, string right)
+        {
+            var LParts = left.Split('.');
+            var RParts = right.Split('.');
+            for (int i = 0; i < Math.Max(LParts.Length, RParts.Length); i++)
+            {
+                string LPart = i < LParts.Length ? LParts[i] : "0";
+                string RPart = i < RParts.Length ? RParts[i] : "0";
+                long LNum, RNum;
+                int LResult;
+                if (long.TryParse(LPart, out LNum) && long.TryParse(RPart, out RNum))
+                    LResult = LNum.CompareTo(RNum);
+                else
+                    LResult = String.Compare(LPart, RPart, StringComparison.Ordinal);
+                if (LResult != 0)
+                    return LResult;
+            }
+            return 0;
         }
 
         #endregion

@@ -516,9 +516,7 @@ namespace AlbModel
 
                 var cma = Math.Min(vv1.Length, vv2.Length);
 
-                // Only a strictly greater part returns early. A smaller part does not stop the
-                // loop, so later parts can still win. For example 5.23.0 against 6.1.0 returns
-                // true because 23 > 1.
+                // Only a strictly greater part returns early.
                 for (int i = 0; i < cma; ++i)
                     if (vv1[i] > vv2[i])
                         return true;
@@ -545,6 +543,8 @@ namespace AlbModel
                     for (int i = 0; i < cma; ++i)
                         if (vv1[i] > vv2[i])
                             return true;
+                        else if (vv1[i] < vv2[i])
+                            return false;
 
                     if (vv1.Length > vv2.Length)
                         return true;

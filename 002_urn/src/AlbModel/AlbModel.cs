@@ -267,8 +267,8 @@ namespace AlbModel
 	public static class AlbModelViaXmlSerializationHelper
 	{
 		/// <summary>
-		/// Encodes the text as UTF-8 before deserializing, so a different encoding declared inside
-		/// the XML text can disagree with the actual bytes.
+		/// Reads the text through a text reader, so an encoding declared inside the XML text does
+		/// not change how its characters are read.
 		/// </summary>
 		public static T ParseFromString<T>(string xml)
 		{
@@ -276,7 +276,7 @@ namespace AlbModel
 			XmlSerializer objXmlSerializer = new XmlSerializer(typeof(T));
 			// Malformed XML or a root element that does not match T throws
 			// InvalidOperationException from XmlSerializer.
-			T result = (T)((Object) objXmlSerializer.Deserialize(new MemoryStream(bytes)));
+			T result = (T)((Object) objXmlSerializer.Deserialize(new StringReader(xml)));
 			return result;
 		}
 	}

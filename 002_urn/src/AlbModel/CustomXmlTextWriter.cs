@@ -217,7 +217,8 @@ namespace AlbModel
                     if (alwaysInXMLNodes?.Count > 0)
                     {
                         xmlDoc.Descendants()
-                            .Where(x => (x.IsEmpty || string.IsNullOrWhiteSpace(x.Value)) && !alwaysInXMLNodes.Contains(x.Name.LocalName))
+                            .Where(x => (x.IsEmpty || string.IsNullOrWhiteSpace(x.Value)) && !alwaysInXMLNodes.Contains(x.Name.LocalName)
+                                && !x.Descendants().Any(d => alwaysInXMLNodes.Contains(d.Name.LocalName)))
                             .Remove();
                     }
                     else

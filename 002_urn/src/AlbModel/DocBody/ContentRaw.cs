@@ -13,8 +13,10 @@ namespace AlbModel.DocBody
 
         public ContentRaw(XmlReader reader)
         {
-            // Reads the current node's text content, not its markup.
-            _raw = reader.ReadContentAsString();
+            // Keeps an element's markup; text content is stored escaped so it stays well-formed XML.
+            _raw = reader.NodeType == XmlNodeType.Element
+                ? reader.ReadOuterXml()
+                : System.Security.SecurityElement.Escape(reader.ReadContentAsString());
         }
 
         public override string GetSource()

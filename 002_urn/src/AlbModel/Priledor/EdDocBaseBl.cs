@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Linq.Expressions;
@@ -96,11 +97,11 @@ namespace AlbModel.Priledor
 
                     if (attribute.Kind == AlbPropertyAttributeKind.XmlAttribute)
                     {
-                        writer.WriteAttributeString(attribute.XmlElementName, value.ToString());
+                        writer.WriteAttributeString(attribute.XmlElementName, ToXmlText(value));
                     }
                     else
                     {
-                        writer.WriteElementString(attribute.XmlElementName, value.ToString());
+                        writer.WriteElementString(attribute.XmlElementName, ToXmlText(value));
                     }
                 }
                 else if (propInfo.PropertyType.IsArray)
@@ -129,6 +130,7 @@ namespace AlbModel.Priledor
         {
             // Steps past the wrapper start element. An empty stream or empty reader leaves every
             // property unset.
+            SetWrapperAttributeProperties(ReadAttributes(reader));
             if (reader.EOF || !reader.Read())
             {
                 return;
@@ -211,6 +213,36 @@ namespace AlbModel.Priledor
                         }
                     }
                 }
+            }
+        }
+
+        private static string ToXmlText(object value)
+        {
+            switch (value)
+            {
+                case bool b: return XmlConvert.ToString(b);
+                case double d: return XmlConvert.ToString(d);
+                case float f: return XmlConvert.ToString(f);
+                default: return Convert.ToString(value, CultureInfo.InvariantCulture);
+            }
+        }
+
+        private static object FromXmlText(string text, Type type)
+        {
+            if (type == typeof(bool)) return XmlConvert.ToBoolean(text);
+            if (type == typeof(double)) return XmlConvert.ToDouble(text);
+            if (type == typeof(float)) return XmlConvert.ToSingle(text);
+            return Convert.ChangeType(text, type, CultureInfo.InvariantCulture);
+        }
+
+        private void SetWrapperAttributeProperties(Dictionary<string, string> attributes)
+        {
+            PropertyDescriptor[] properties = TypeDescriptor.GetProperties(this).OfType<PropertyDescriptor>().ToArray();
+            foreach (var attr in attributes)
+            {
+                PropertyDescriptor p = GetPropertyByXmlElementName(properties, attr.Key);
+                if (p != null && (p.PropertyType.IsPrimitive || p.PropertyType == typeof(string)))
+                    p.SetValue(this, FromXmlText(attr.Value, p.PropertyType));
             }
         }
 

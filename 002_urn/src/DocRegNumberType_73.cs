@@ -53,7 +53,7 @@ namespace urn
 					    /// <summary>
 					    /// Код таможенного органа, сформировавшего документ
 					    /// </summary>
-					    [System.ComponentModel.DataAnnotations.RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+					    [System.ComponentModel.DataAnnotations.RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 					    [AlbProperty("5.13.2", "prs", "CustomsCode", @"urn:alnonex:Information:CommercialFinanceDocuments:PaymentRequirements:5.13.2", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
 					    [AlbProperty("5.13.3", "prs", "CustomsCode", @"urn:alnonex:Information:CommercialFinanceDocuments:PaymentRequirements:5.13.3", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
 					    [AlbProperty("5.13.4", "prs", "CustomsCode", @"urn:alnonex:Information:CommercialFinanceDocuments:PaymentRequirements:5.13.4", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]

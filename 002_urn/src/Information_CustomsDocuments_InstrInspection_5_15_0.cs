@@ -261,7 +261,7 @@ namespace urn
                       /// so presence has to be checked separately. Position 1.
                       /// </summary>
                       [DescriptionAttribute("Код таможенного органа, зарегистрировавшего документ")]
-                      [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+                      [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
                       [WelvavioProperty("5.14.3", "cat_ru", "CustomsCode", "urn:alnonex:CommonAggregateTypes:5.10.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
                       [WelvavioProperty("5.14.5", "cat_ru", "CustomsCode", "urn:alnonex:CommonAggregateTypes:5.10.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
                       [WelvavioProperty("5.15.0", "cat_ru", "CustomsCode", "urn:alnonex:CommonAggregateTypes:5.10.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]

@@ -123,7 +123,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_10_0
    /// кодовое обозначение таможенного органа, указанного на оттиске ЛНП
    /// </summary>
 [Description(@"кодовое обозначение таможенного органа, указанного на оттиске ЛНП")]
-[RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+[RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 [LorvaVel.WelvavioProperty(
    "5.26.0",
    "csdo",

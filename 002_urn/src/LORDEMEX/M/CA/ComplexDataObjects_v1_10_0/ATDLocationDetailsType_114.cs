@@ -48,7 +48,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_10_0 {
         /// <summary>
         /// Кодовое обозначение таможенного органа
         /// </summary>
-        [global::System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [global::System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [global::System.ComponentModel.Description("Кодовое обозначение таможенного органа")]
         [global::AlbModel.AlbProperty("5.26.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.16", false, 1, global::AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         public string CustomsOfficeCode {
@@ -111,7 +111,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_10_0 {
         /// <summary>
         /// кодовое обозначение железнодорожной станции
         /// </summary>
-        [global::System.ComponentModel.DataAnnotations.RegularExpressionAttribute("(\\d{5})|(\\d{6})")]
+        [global::System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:(\\d{5})|(\\d{6}))$")]
         [global::System.ComponentModel.Description("кодовое обозначение железнодорожной станции")]
         [global::AlbModel.AlbProperty("5.26.0", "casdo", "RailwayStationCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.10.0", false, 5, global::AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         public string RailwayStationCode {

@@ -411,7 +411,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_10_0 {
         /// regex is checked through DataAnnotations, the whole string has to match, not just part
         /// of it.
         /// </summary>
-        [RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpression("[0-9]{8}|[0-9]{5}|[0-9]{2}")]
         [AlbProperty("5.26.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.16", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
         [System.ComponentModel.DescriptionAttribute("Кодовое обозначение таможенного органа")]
         public string CustomsOfficeCode {

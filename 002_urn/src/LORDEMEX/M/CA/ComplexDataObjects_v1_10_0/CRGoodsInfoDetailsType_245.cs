@@ -75,7 +75,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_10_0 {
         /// Код товара
         /// </summary>
         [Description("Код товара")]
-        [RegularExpression(@"\d{2}|\d{4}|\d{6}|\d{8,10}")]
+        [RegularExpression(@"\d{8,10}|\d{6}|\d{4}|\d{2}")]
         [AlbProperty("5.26.0", "csdo", "CommodityCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.16", false, 3, AlbPropertyAttributeKind.XmlElement, "String")]
         public string CommodityCode {
             get {

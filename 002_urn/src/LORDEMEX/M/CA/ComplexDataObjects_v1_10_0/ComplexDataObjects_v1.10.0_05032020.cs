@@ -75,7 +75,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_10_0
         }
         
         /// <summary>Кодовое обозначение таможенного органа</summary>
-        [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{8}|[0-9]{5}|[0-9]{2}")]
         [LorvaVel.WelvavioProperty("5.26.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.16", false, 4, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [Description("Кодовое обозначение таможенного органа")]
         public string CustomsOfficeCode
@@ -692,7 +692,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_10_0
         }
         
         /// <summary>Кодовое обозначение таможенного органа</summary>
-        [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{8}|[0-9]{5}|[0-9]{2}")]
         [LorvaVel.WelvavioProperty("5.26.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.16", false, 3, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [Description("Кодовое обозначение таможенного органа")]
         public string CustomsOfficeCode

@@ -481,7 +481,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_10_0 {
         /// <summary>сведения о таможенном органе назначения, указываемые при принятии решения в отношении подкарантинной продукции</summary>
         [System.ComponentModel.DescriptionAttribute("сведения о таможенном органе назначения, указываемые при принятии решения в отношении" +
             " подкарантинной продукции")]
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [AlbModel.AlbProperty("5.26.0", "casdo", "DestinationCustomsOfficeCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.10.0", false, 22, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         public string DestinationCustomsOfficeCode {
             // Only 2, 5 or 8 digits pass; letters or spaces fail the pattern.

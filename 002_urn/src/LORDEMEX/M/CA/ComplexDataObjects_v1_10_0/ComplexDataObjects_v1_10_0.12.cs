@@ -375,7 +375,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_10_0
 			///<summary>Кодовое обозначение признака перерегистрации документа</summary>
 			[AlbModel.AlbProperty("5.26.0", "casdo", "ReregistrationCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.10.0", false, 4, AlbModel.AlbPropertyAttributeKind.XmlElement, "String"), 
 			 Description("Кодовое обозначение признака перерегистрации документа"),
-			 RegularExpression("\\d{1}|\\d{2}|\\d{3}|[А-ЯЁ]{1}")]
+			 RegularExpression("\\d{3}|\\d{2}|\\d{1}|[А-ЯЁ]{1}")]
 			public string ReregistrationCode
 			{
 				get { return m_ReregistrationCode; }
@@ -460,7 +460,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_10_0
 			///<summary>Кодовое обозначение таможенного органа</summary>
 			[AlbModel.AlbProperty("5.26.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.16", false, 5, AlbModel.AlbPropertyAttributeKind.XmlElement, "String"), 
 			 Description("Кодовое обозначение таможенного органа"),
-			 RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+			 RegularExpression("[0-9]{8}|[0-9]{5}|[0-9]{2}")]
 			public string CustomsOfficeCode
 			{
 				get { return m_CustomsOfficeCode; }
@@ -569,7 +569,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_10_0
 			///<summary>Кодовое обозначение таможенного органа</summary>
 			[AlbModel.AlbProperty("5.26.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.16", false, 4, AlbModel.AlbPropertyAttributeKind.XmlElement, "String"), 
 			 Description("Кодовое обозначение таможенного органа"),
-			 RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+			 RegularExpression("[0-9]{8}|[0-9]{5}|[0-9]{2}")]
 			public string CustomsOfficeCode
 			{
 				get { return m_CustomsOfficeCode; }

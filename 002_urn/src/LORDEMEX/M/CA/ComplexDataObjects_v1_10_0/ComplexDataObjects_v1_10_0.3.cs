@@ -98,7 +98,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_10_0
 		/// </summary>
 		[AlbModel.AlbProperty("5.26.0","csdo","CustomsOfficeCode","urn:LORDEMEX:M:SimpleDataObjects:v0.4.16",false,4,AlbModel.AlbPropertyAttributeKind.XmlElement,"String")]
 		[System.ComponentModel.Description("кодовое обозначение таможенного органа, указанного на оттиске ЛНП")]
-		[System.ComponentModel.DataAnnotations.RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[System.ComponentModel.DataAnnotations.RegularExpression(@"[0-9]{8}|[0-9]{5}|[0-9]{2}")]
 		public System.String CustomsOfficeCode
 		{
 			// The getter returns the stored code unchanged. Any padding or trimming has to be done
@@ -486,7 +486,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_10_0
 		/// </summary>
 		[AlbModel.AlbProperty("5.26.0","csdo","CustomsOfficeCode","urn:LORDEMEX:M:SimpleDataObjects:v0.4.16",false,4,AlbModel.AlbPropertyAttributeKind.XmlElement,"String")]
 		[System.ComponentModel.Description("Кодовое обозначение таможенного органа назначения")]
-		[System.ComponentModel.DataAnnotations.RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[System.ComponentModel.DataAnnotations.RegularExpression(@"[0-9]{8}|[0-9]{5}|[0-9]{2}")]
 		public System.String CustomsOfficeCode
 		{
 			get

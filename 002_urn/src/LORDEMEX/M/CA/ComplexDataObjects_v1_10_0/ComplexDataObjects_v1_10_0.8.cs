@@ -358,7 +358,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_10_0 {
 		/// fail. A null or empty value is not checked by this attribute.
 		/// </summary>
 		[System.ComponentModel.Description("Код таможенного органа, зарегистрировавшего документ или в регионе деятельности которого будут храниться товары")]
-		[System.ComponentModel.DataAnnotations.RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[System.ComponentModel.DataAnnotations.RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[LorvaVel.WelvavioProperty("5.26.0", @"csdo", @"CustomsOfficeCode", @"urn:LORDEMEX:M:SimpleDataObjects:v0.4.16", false, 16, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, @"String")]
 		public string CustomsOfficeCode {
 			get { return m_CustomsOfficeCode; }

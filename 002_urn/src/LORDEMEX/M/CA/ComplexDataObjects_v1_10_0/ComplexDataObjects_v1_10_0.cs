@@ -16,7 +16,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_10_0
 		/// fails. A null or empty value passes this attribute.
 		/// </summary>
 		[System.ComponentModel.Description("Кодовое обозначение таможенного органа")]
-		[System.ComponentModel.DataAnnotations.RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[System.ComponentModel.DataAnnotations.RegularExpression(@"[0-9]{8}|[0-9]{5}|[0-9]{2}")]
 		[LorvaVel.WelvavioProperty("5.26.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.16", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
 		public string CustomsOfficeCode
 		{
@@ -311,7 +311,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_10_0
 		/// 7-digit or 3-digit code fails.
 		/// </summary>
 		[System.ComponentModel.Description("номер группы в соответствии с ТН\u00A0ВЭД\u00A0ЕАЭС")]
-		[System.ComponentModel.DataAnnotations.RegularExpression(@"\d{2}|\d{4}|\d{6}|\d{8,10}")]
+		[System.ComponentModel.DataAnnotations.RegularExpression(@"\d{8,10}|\d{6}|\d{4}|\d{2}")]
 		[LorvaVel.WelvavioProperty("5.26.0", "csdo", "CommodityCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.16", false, 9, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
 		public string CommodityCode
 		{

@@ -25,7 +25,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_10_0 {
         /// 3-digit value such as "100" is rejected.
         /// </summary>
         [System.ComponentModel.Description("Кодовое обозначение таможенного органа")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [AlbProperty("5.26.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.16", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
         public string CustomsOfficeCode {
             get {

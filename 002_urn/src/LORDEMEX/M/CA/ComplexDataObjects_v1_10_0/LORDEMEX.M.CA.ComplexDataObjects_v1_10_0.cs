@@ -376,7 +376,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_10_0 {
         ///</summary>
         [global::LorvaVel.WelvavioPropertyAttribute("5.26.0", "csdo", "CommodityCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.16", false, 2, global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [global::System.ComponentModel.DescriptionAttribute("Кодовое обозначение товара в соответствии с ТН\u00A0ВЭД\u00A0ЕАЭС")]
-        [global::System.ComponentModel.DataAnnotations.RegularExpressionAttribute("\\d{2}|\\d{4}|\\d{6}|\\d{8,10}")]
+        [global::System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:\\d{2}|\\d{4}|\\d{6}|\\d{8,10})$")]
         public System.String CommodityCode {
             get {
                 return this._CommodityCode;
@@ -824,8 +824,8 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_10_0 {
         ///</summary>
         [global::LorvaVel.WelvavioPropertyAttribute("5.26.0", "casdo", "IPObjectId", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.10.0", false, 3, global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [global::System.ComponentModel.DescriptionAttribute("Регистрационный номер по реестру объектов интеллектуальной собственности")]
-        [global::System.ComponentModel.DataAnnotations.RegularExpressionAttribute("(\\d{1,4})|(\\d{5}/[А-Я]{2}-\\d{6})|(\\d{5}/\\d{6}/\\d{2}-[А-Я]{2}-\\d{6})|(\\" +
-            "d{5}/\\d{5}-\\d{3}/[А-Я]{2}-\\d{6})|(\\d{5}/[А-Я]{2}-\\d{4}-\\d{6})")]
+        [global::System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:(\\d{1,4})|(\\d{5}/[А-Я]{2}-\\d{6})|(\\d{5}/\\d{6}/\\d{2}-[А-Я]{2}-\\d{6})|(\\" +
+            "d{5}/\\d{5}-\\d{3}/[А-Я]{2}-\\d{6})|(\\d{5}/[А-Я]{2}-\\d{4}-\\d{6}))$")]
         public System.String IPObjectId {
             get {
                 return this._IPObjectId;

@@ -57,7 +57,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_10_0 {
         /// empty value is not rejected by this attribute.
         /// </summary>
         [AlbProperty("5.26.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.16", false, 2, AlbPropertyAttributeKind.XmlElement, "String")]
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{8}|[0-9]{5}|[0-9]{2}")]
         [System.ComponentModel.DescriptionAttribute("Кодовое обозначение таможенного органа")]
         public string CustomsOfficeCode {
             get {
@@ -108,11 +108,11 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_10_0 {
         
         /// <summary>
         /// The alternatives allow lengths 2, 4, 6, 8, 9 and 10 digits only. For example, "0101" and
-        /// "0101210000" pass, while "010" (3 digits) and "0101210" (7 digits) fail. The order of
-        /// the alternatives does not matter, because the match must cover the whole value.
+        /// "0101210000" pass, while "010" (3 digits) and "0101210" (7 digits) fail. The longer
+        /// alternatives come first, because the first match found must cover the whole value.
         /// </summary>
         [AlbProperty("5.26.0", "csdo", "CommodityCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.16", false, 6, AlbPropertyAttributeKind.XmlElement, "String")]
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("\\d{2}|\\d{4}|\\d{6}|\\d{8,10}")]
+        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("\\d{8,10}|\\d{6}|\\d{4}|\\d{2}")]
         [System.ComponentModel.DescriptionAttribute("кодовое обозначение группы (класса) товаров в соответствии с ТН\u00A0ВЭД\u00A0ЕАЭС")]
         public string CommodityCode {
             get {
@@ -229,7 +229,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_10_0 {
         /// digits pass. Null or empty is not rejected by the regular expression.
         /// </summary>
         [AlbProperty("5.26.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.16", false, 2, AlbPropertyAttributeKind.XmlElement, "String")]
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{8}|[0-9]{5}|[0-9]{2}")]
         [System.ComponentModel.DescriptionAttribute("кодовое обозначение таможенного органа, принявшего предварительное решение")]
         public string CustomsOfficeCode {
             get {
@@ -541,7 +541,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_10_0 {
         /// office codes. Letters or separators such as "12-345" fail.
         /// </summary>
         [AlbProperty("5.26.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.16", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{8}|[0-9]{5}|[0-9]{2}")]
         [System.ComponentModel.DescriptionAttribute("Код таможенного органа")]
         public string CustomsOfficeCode {
             get {
@@ -715,7 +715,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_10_0 {
         /// and "1234567" fail. Null or empty is not rejected by the regular expression.
         /// </summary>
         [AlbProperty("5.26.0", "casdo", "RailwayStationCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.10.0", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("(\\d{5})|(\\d{6})")]
+        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("(\\d{6})|(\\d{5})")]
         [System.ComponentModel.DescriptionAttribute("кодовое обозначение железнодорожной станции")]
         public string RailwayStationCode {
             get {

@@ -416,7 +416,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_10_0 {
     /// </summary>
     [global::System.ComponentModel.Description("Кодовое обозначение таможенного органа")]
     [global::AlbModel.AlbProperty("5.26.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.16", false, 6, global::AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
-    [global::System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+    [global::System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
     public string CustomsOfficeCode {
       // The value must match whole: exactly 2, 5 or 8 digits. For example, "12" and "12345678"
       // pass, while "123" and "123456" fail.
@@ -428,7 +428,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_10_0 {
     /// </summary>
     [global::System.ComponentModel.Description("кодовое обозначение железнодорожной станции")]
     [global::AlbModel.AlbProperty("5.26.0", "casdo", "RailwayStationCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.10.0", false, 7, global::AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
-    [global::System.ComponentModel.DataAnnotations.RegularExpression("(\\d{5})|(\\d{6})")]
+    [global::System.ComponentModel.DataAnnotations.RegularExpression("^(?:(\\d{5})|(\\d{6}))$")]
     public string RailwayStationCode {
       // The value must be exactly 5 or 6 digits as a whole match. For example, "12345" and
       // "123456" pass, while "1234567" fails.

@@ -32,7 +32,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_10_0
 		/// </summary>
 		[AlbProperty("5.26.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.16", false, 2, AlbPropertyAttributeKind.XmlElement, "String")]
 		[Description("Кодовое обозначение таможенного органа")]
-		[RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[RegularExpression("[0-9]{8}|[0-9]{5}|[0-9]{2}")]
 		public string CustomsOfficeCode { get { return m_CustomsOfficeCode; } set { m_CustomsOfficeCode = value; } }
 
 		private string m_RailwayStationCode;
@@ -41,7 +41,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_10_0
 		/// </summary>
 		[AlbProperty("5.26.0", "casdo", "RailwayStationCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.10.0", false, 3, AlbPropertyAttributeKind.XmlElement, "String")]
 		[Description("кодовое обозначение железнодорожной станции")]
-		[RegularExpression("(\\d{5})|(\\d{6})")]
+		[RegularExpression("(\\d{6})|(\\d{5})")]
 		public string RailwayStationCode { get { return m_RailwayStationCode; } set { m_RailwayStationCode = value; } }
 
 		private RegisterDocumentDetailsType_125 m_RegisterDocumentDetails;

@@ -81,7 +81,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_10_0
 		/// </summary>
 		[Description("Кодовое обозначение таможенного органа, принявшего решение")]
 		[WelvavioProperty("5.26.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.16", false, 4, WelvavioPropertyAttributeKind.XmlElement, "String")]
-		[RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		public string CustomsOfficeCode
 		{
 			set { m_CustomsOfficeCode = value; }

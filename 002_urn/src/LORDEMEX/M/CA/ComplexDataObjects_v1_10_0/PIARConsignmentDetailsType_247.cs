@@ -73,7 +73,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_10_0{
 		/// element. The two-character limit is meant for each code, not for the array's length.
 		/// </summary>
 		[DescriptionAttribute(@"Кодовое обозначение цели представления предварительной информации")]
-		[StringLength(2)]
+		[EachStringLength(2)]
 		[AlbProperty("5.26.0", "casdo", "PreliminaryInformationUsageCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.10.0", false, 2, AlbPropertyAttributeKind.XmlElement, "String[]")]
 		public string[] PreliminaryInformationUsageCode{
 			get{ return m_PreliminaryInformationUsageCode; }

@@ -100,7 +100,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_10_0
 		/// digits, and any non-digit character, fail validation.
 		/// </summary>
 		[Description("Кодовое обозначение товара в соответствии с ТН\u00A0ВЭД\u00A0ЕАЭС")]
-		[RegularExpressionAttribute("\\d{2}|\\d{4}|\\d{6}|\\d{8,10}")]
+		[RegularExpressionAttribute("^(?:\\d{2}|\\d{4}|\\d{6}|\\d{8,10})$")]
 		[AlbProperty("5.26.0", "csdo", "CommodityCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.16", false, 2, AlbPropertyAttributeKind.XmlElement, "String")]
 		public string CommodityCode {
 			get {

@@ -30,7 +30,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_10_0
 		/// containing non-digits, is rejected.
 		/// </summary>
 		[Description("Кодовое обозначение таможенного органа")]
-		[RegularExpressionAttribute("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[RegularExpressionAttribute("[0-9]{8}|[0-9]{5}|[0-9]{2}")]
 		[AlbProperty("5.26.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.16", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
 		public string CustomsOfficeCode {
 			get {

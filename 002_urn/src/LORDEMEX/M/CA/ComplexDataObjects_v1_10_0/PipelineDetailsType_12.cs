@@ -65,7 +65,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_10_0
         /// not rejected by this attribute.
         /// </summary>
         [LorvaVel.AlbProperty("5.26.0", "csdo", "CommodityCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.16", false, 3, LorvaVel.AlbPropertyAttributeKind.XmlElement, "String")]
-        [RegularExpression(@"\d{2}|\d{4}|\d{6}|\d{8,10}")]
+        [RegularExpression(@"^(?:\d{2}|\d{4}|\d{6}|\d{8,10})$")]
         [Description("Кодовое обозначение товара в соответствии с ТН\u00A0ВЭД\u00A0ЕАЭС, действующее на дату заключения контракта с недропользователем")]
         public string CommodityCode
         {

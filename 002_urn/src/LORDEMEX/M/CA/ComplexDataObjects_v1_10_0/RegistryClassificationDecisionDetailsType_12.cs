@@ -33,7 +33,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_10_0
 		/// </summary>
 		[AlbProperty("5.26.0", "csdo", "CommodityCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.16", false, 2, AlbPropertyAttributeKind.XmlElement, "String")]
 		[Description("Кодовое обозначение группы (класса) товаров в соответствии с единой Товарной номенклатурой внешнеэкономической деятельности Евразийского экономического союза")]
-		[RegularExpression("\\d{2}|\\d{4}|\\d{6}|\\d{8,10}")]
+		[RegularExpression("^(?:\\d{2}|\\d{4}|\\d{6}|\\d{8,10})$")]
 		public string CommodityCode { get { return m_CommodityCode; } set { m_CommodityCode = value; } }
 
 		/// <summary>

@@ -112,7 +112,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_10_0 {
     /// Must match exactly 2, 5 or 8 digits, e.g. "10005" passes and "1000" fails.
     /// </summary>
     [System.ComponentModel.Description(@"Таможенный орган назначения, определенный таможенным органом отправления")]
-    [System.ComponentModel.DataAnnotations.RegularExpressionAttribute(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+    [System.ComponentModel.DataAnnotations.RegularExpressionAttribute(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
     [LorvaVel.WelvavioProperty("5.26.0","casdo","DestinationCustomsOfficeCode","urn:LORDEMEX:M:CA:SimpleDataObjects:v1.10.0",false,7,LorvaVel.WelvavioPropertyAttributeKind.XmlElement,"String")]
     public string DestinationCustomsOfficeCode {
       get {

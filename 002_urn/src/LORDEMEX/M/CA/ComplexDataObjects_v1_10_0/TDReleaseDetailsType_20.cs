@@ -22,7 +22,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_10_0 {
     /// Must match exactly 2, 5 or 8 digits; any other length fails validation.
     /// </summary>
     [System.ComponentModel.Description(@"Кодовое обозначение таможенного органа отправления")]
-    [System.ComponentModel.DataAnnotations.RegularExpressionAttribute(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+    [System.ComponentModel.DataAnnotations.RegularExpressionAttribute(@"[0-9]{8}|[0-9]{5}|[0-9]{2}")]
     [LorvaVel.WelvavioProperty("5.26.0","casdo","DepartureCustomsOfficeCode","urn:LORDEMEX:M:CA:SimpleDataObjects:v1.10.0",false,1,LorvaVel.WelvavioPropertyAttributeKind.XmlElement,"String")]
     public string DepartureCustomsOfficeCode {
       get {

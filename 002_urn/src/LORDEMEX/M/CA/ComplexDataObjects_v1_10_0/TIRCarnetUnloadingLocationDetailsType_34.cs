@@ -45,7 +45,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_10_0 {
         /// <para>Кодовое обозначение таможенного органа назначения</para>
         /// </summary>
         [global::System.ComponentModel.Description(@"Кодовое обозначение таможенного органа назначения")]
-        [global::System.ComponentModel.DataAnnotations.RegularExpressionAttribute(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [global::System.ComponentModel.DataAnnotations.RegularExpressionAttribute(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [global::LorvaVel.WelvavioProperty(Ontology="5.26.0", Prefix="csdo", Definition="CustomsOfficeCode", ReferencedClass="String", Namespace="urn:LORDEMEX:M:SimpleDataObjects:v0.4.16", Optional=false, Order=3, AttributeKind=global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement)]
         public string CustomsOfficeCode {
 			get {

@@ -46,7 +46,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_10_0 {
         /// <para>Кодовое обозначение товара в соответствии с ТН ВЭД ЕАЭС</para>
         /// </summary>
         [global::System.ComponentModel.Description("Кодовое обозначение товара в соответствии с ТН\u00A0ВЭД\u00A0ЕАЭС")]
-        [global::System.ComponentModel.DataAnnotations.RegularExpressionAttribute(@"\d{2}|\d{4}|\d{6}|\d{8,10}")]
+        [global::System.ComponentModel.DataAnnotations.RegularExpressionAttribute(@"^(?:\d{2}|\d{4}|\d{6}|\d{8,10})$")]
         [global::LorvaVel.WelvavioProperty(Ontology="5.26.0", Prefix="csdo", Definition="CommodityCode", ReferencedClass="String", Namespace="urn:LORDEMEX:M:SimpleDataObjects:v0.4.16", Optional=false, Order=2, AttributeKind=global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement)]
         public string CommodityCode {
 			get {

@@ -601,7 +601,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_10_0
 		/// <summary>
 				/// Код таможенного органа, совершающего таможенные операции
 		/// </summary>
-		[RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[RegularExpression("[0-9]{8}|[0-9]{5}|[0-9]{2}")]
 		[AlbProperty("5.26.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.16", false, 3, AlbPropertyAttributeKind.XmlElement, "String")]
 		[System.ComponentModel.Description("Код таможенного органа, совершающего таможенные операции")]
 		public string CustomsOfficeCode

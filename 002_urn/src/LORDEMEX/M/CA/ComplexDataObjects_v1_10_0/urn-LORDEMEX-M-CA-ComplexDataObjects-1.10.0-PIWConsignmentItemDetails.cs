@@ -97,7 +97,7 @@ public class PIWConsignmentItemDetailsType_254 : LorvaVel.LorvaVelBase {
     /// </summary>
     [System.ComponentModel.Description("Кодовое обозначение товара в соответствии с ТН\u00A0ВЭД\u00A0ЕАЭС")]
     [LorvaVel.WelvavioProperty("5.26.0", "csdo", "CommodityCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.16", false, 2, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
-    [System.ComponentModel.DataAnnotations.RegularExpression("\\d{2}|\\d{4}|\\d{6}|\\d{8,10}")]
+    [System.ComponentModel.DataAnnotations.RegularExpression("^(?:\\d{2}|\\d{4}|\\d{6}|\\d{8,10})$")]
     public string CommodityCode {
         // The setter accepts any string; the commodity code pattern applies only when
         // DataAnnotations validation runs over the object.

@@ -68,7 +68,7 @@ public class PIWCargoLocationDetailsType_166 : LorvaVel.LorvaVelBase {
     /// </summary>
     [System.ComponentModel.Description("кодовое обозначение железнодорожной станции")]
     [LorvaVel.WelvavioProperty("5.26.0", "casdo", "RailwayStationCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.10.0", false, 3, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
-    [System.ComponentModel.DataAnnotations.RegularExpression("(\\d{5})|(\\d{6})")]
+    [System.ComponentModel.DataAnnotations.RegularExpression("(\\d{6})|(\\d{5})")]
     public string RailwayStationCode {
         get {
             return this.railwayStationCodeField;
@@ -83,7 +83,7 @@ public class PIWCargoLocationDetailsType_166 : LorvaVel.LorvaVelBase {
     /// </summary>
     [System.ComponentModel.Description("Кодовое обозначение таможенного органа")]
     [LorvaVel.WelvavioProperty("5.26.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.16", false, 4, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
-    [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+    [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{8}|[0-9]{5}|[0-9]{2}")]
     public string CustomsOfficeCode {
         get {
             return this.customsOfficeCodeField;

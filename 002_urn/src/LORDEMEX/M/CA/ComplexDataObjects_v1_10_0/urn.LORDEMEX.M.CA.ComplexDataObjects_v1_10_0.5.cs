@@ -646,7 +646,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_10_0 {
         [LorvaVel.WelvavioPropertyAttribute("5.26.0", "casdo", "DestinationCustomsOfficeCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.10.0", false, 20, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [System.ComponentModel.DescriptionAttribute("Сведения о таможенном органе назначения, указываемые при принятии решения в отношени" +
             "и подкарантинной продукции")]
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         public string DestinationCustomsOfficeCode {
             // Only the whole value must match: exactly 2, 5 or 8 digits, so "12", "12345" and
             // "12345678" pass while "123" or "123456" fail. A null or empty string passes the

@@ -65,7 +65,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_11
         /// </summary>
         [AlbModel.AlbProperty("5.14.3", "csdo", "CommodityCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.8", false, 3, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbModel.AlbProperty("5.14.5", "csdo", "CommodityCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.8", false, 3, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("\\d{2}|\\d{4}|\\d{6}|\\d{8,10}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:\\d{2}|\\d{4}|\\d{6}|\\d{8,10})$")]
         [System.ComponentModel.Description("кодовое обозначение товара")]
         public string CommodityCode
         {

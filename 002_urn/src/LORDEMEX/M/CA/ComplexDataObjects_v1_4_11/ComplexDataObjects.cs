@@ -84,7 +84,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_11
         /// example "12345" is accepted and "1234" or "123456" is rejected. A null or empty value
         /// counts as valid here, so presence is not enforced by this attribute.
         /// </summary>
-        [RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpression(@"[0-9]{8}|[0-9]{5}|[0-9]{2}")]
         [AlbProperty("5.14.3", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.8", false, 4, AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbProperty("5.14.5", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.8", false, 4, AlbPropertyAttributeKind.XmlElement, "String")]
         [Description(@"Кодовое обозначение таможенного органа")]
@@ -406,7 +406,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_11
         /// <summary>
         /// Same rule as the free warehouse record: exactly 2, 5 or 8 digits.
         /// </summary>
-        [RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpression(@"[0-9]{8}|[0-9]{5}|[0-9]{2}")]
         [AlbProperty("5.14.3", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.8", false, 3, AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbProperty("5.14.5", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.8", false, 3, AlbPropertyAttributeKind.XmlElement, "String")]
         [Description(@"Кодовое обозначение таможенного органа")]

@@ -514,7 +514,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_11
         /// </summary>
         [AlbModel.AlbProperty("5.14.3", "casdo", "BorderCustomsOfficeCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.4.11", false, 5, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbModel.AlbProperty("5.14.5", "casdo", "BorderCustomsOfficeCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.4.11", false, 5, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [System.ComponentModel.Description("код таможенного органа места убытия")]
         public string BorderCustomsOfficeCode {
             get {

@@ -360,7 +360,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_11
         [System.ComponentModel.DescriptionAttribute("Кодовое обозначение таможенного органа")]
         [AlbModel.AlbPropertyAttribute("5.14.3", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.8", false, 1, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbModel.AlbPropertyAttribute("5.14.5", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.8", false, 1, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         public string CustomsOfficeCode {
             get {
                 return this.m_CustomsOfficeCode;

@@ -211,7 +211,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_11 {
         /// <summary>
         /// номер группы в соответствии с ТН ВЭД ЕАЭС
         /// </summary>
-        [System.ComponentModel.DataAnnotations.RegularExpression("\\d{2}|\\d{4}|\\d{6}|\\d{8,10}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:\\d{2}|\\d{4}|\\d{6}|\\d{8,10})$")]
         [LorvaVel.WelvavioPropertyAttribute("5.14.3", "csdo", "CommodityCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.8", false, 9, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [LorvaVel.WelvavioPropertyAttribute("5.14.5", "csdo", "CommodityCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.8", false, 9, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [System.ComponentModel.DescriptionAttribute("номер группы в соответствии с ТН\u00A0ВЭД\u00A0ЕАЭС")]

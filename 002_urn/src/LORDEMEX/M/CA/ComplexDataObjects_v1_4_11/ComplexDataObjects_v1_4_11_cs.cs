@@ -110,7 +110,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_11 {
     public class CustomsReceiptIdDetailsType_254 : global::LorvaVel.LorvaVelBase {
         
         /// <summary>
-        /// This field is validated against "[0-9]{2}|[0-9]{5}|[0-9]{8}". RegularExpressionAttribute
+        /// This field is validated against "[0-9]{8}|[0-9]{5}|[0-9]{2}". RegularExpressionAttribute
         /// requires the whole value to match, so "10" and "10005" pass, but "100" and "1000" fail.
         /// Null skips the check.
         /// </summary>
@@ -132,7 +132,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_11 {
         /// Код таможенного органа
         /// </summary>
         [global::System.ComponentModel.DescriptionAttribute("Код таможенного органа")]
-        [global::System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [global::System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{8}|[0-9]{5}|[0-9]{2}")]
         [global::LorvaVel.WelvavioProperty("5.14.3", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.8", false, 1, global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [global::LorvaVel.WelvavioProperty("5.14.5", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.8", false, 1, global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         public string CustomsOfficeCode {

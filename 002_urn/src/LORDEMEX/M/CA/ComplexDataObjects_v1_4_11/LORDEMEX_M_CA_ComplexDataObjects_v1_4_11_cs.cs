@@ -279,7 +279,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_11
 		/// <summary>
 		/// Кодовое обозначение таможенного органа
 		/// </summary>
-		[RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[RegularExpression("[0-9]{8}|[0-9]{5}|[0-9]{2}")]
 		[Description("Кодовое обозначение таможенного органа")]
 		[WelvavioProperty("5.14.3", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.8", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioProperty("5.14.5", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.8", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]

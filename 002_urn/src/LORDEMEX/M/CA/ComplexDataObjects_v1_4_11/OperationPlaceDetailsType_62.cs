@@ -28,7 +28,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_11
 		/// passes and "1000" fails.
 		/// </summary>
 		[Description("Кодовое обозначение таможенного органа")]
-		[RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[RegularExpression(@"[0-9]{8}|[0-9]{5}|[0-9]{2}")]
 		[WelvavioProperty("5.14.3", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.8", false, 2, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioProperty("5.14.5", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.8", false, 2, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		public string CustomsOfficeCode { get; set; }
@@ -37,7 +37,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_11
 		/// Exactly five or six digits; the alternation allows nothing in between or beyond.
 		/// </summary>
 		[Description("кодовое обозначение железнодорожной станции")]
-		[RegularExpression(@"(\d{5})|(\d{6})")]
+		[RegularExpression(@"(\d{6})|(\d{5})")]
 		[WelvavioProperty("5.14.3", "casdo", "RailwayStationCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.4.11", false, 3, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioProperty("5.14.5", "casdo", "RailwayStationCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.4.11", false, 3, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		public string RailwayStationCode { get; set; }

@@ -40,7 +40,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_11
 		/// Кодовое обозначение товара в соответствии с ТН ВЭД ЕАЭС
 		/// </summary>
 		[AlbProperty(IntroducedIn="5.14.3", Ns="csdo", XmlElementName="CommodityCode", XmlProductPrefix="urn:LORDEMEX:M:SimpleDataObjects:v0.4.8", IsArray=false, Order=2, PropertyAttribute=AlbPropertyAttributeKind.XmlElement, XmlDataType="String")] [AlbProperty(IntroducedIn="5.14.5", Ns="csdo", XmlElementName="CommodityCode", XmlProductPrefix="urn:LORDEMEX:M:SimpleDataObjects:v0.4.8", IsArray=false, Order=2, PropertyAttribute=AlbPropertyAttributeKind.XmlElement, XmlDataType="String")] 
-		[System.ComponentModel.DataAnnotations.RegularExpression(@"\d{2}|\d{4}|\d{6}|\d{8,10}")] [System.ComponentModel.Description("Кодовое обозначение товара в соответствии с ТН\u00A0ВЭД\u00A0ЕАЭС")]
+		[System.ComponentModel.DataAnnotations.RegularExpression(@"\d{8,10}|\d{6}|\d{4}|\d{2}")] [System.ComponentModel.Description("Кодовое обозначение товара в соответствии с ТН\u00A0ВЭД\u00A0ЕАЭС")]
 		public string CommodityCode
 		{
 			// Order=2 puts this element right after the item number. The Order values on this

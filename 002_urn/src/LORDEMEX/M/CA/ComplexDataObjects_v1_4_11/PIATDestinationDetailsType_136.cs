@@ -111,7 +111,7 @@ private string m_CustomsOfficeCode;
 ///<para>Тип: String</para>
 ///<para>C# модель используется в ALB версиях: 5.14.5; 5.14.3</para>
 /// </summary>
-[RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+[RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 [AlbProperty("5.14.5","csdo","CustomsOfficeCode","urn:LORDEMEX:M:SimpleDataObjects:v0.4.8",false,4,AlbPropertyAttributeKind.XmlElement,"String")]
 [AlbProperty("5.14.3","csdo","CustomsOfficeCode","urn:LORDEMEX:M:SimpleDataObjects:v0.4.8",false,4,AlbPropertyAttributeKind.XmlElement,"String")]
 [Description("Кодовое обозначение таможенного органа назначения")]

@@ -18,7 +18,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_11
         /// "1234" fails.
         /// </summary>
         [System.ComponentModel.DescriptionAttribute("кодовое обозначение железнодорожной станции")]
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("(\\d{5})|(\\d{6})")]
+        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("(\\d{6})|(\\d{5})")]
         [LorvaVel.WelvavioPropertyAttribute("5.14.3", "casdo", "RailwayStationCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.4.11", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [LorvaVel.WelvavioPropertyAttribute("5.14.5", "casdo", "RailwayStationCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.4.11", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         public string RailwayStationCode

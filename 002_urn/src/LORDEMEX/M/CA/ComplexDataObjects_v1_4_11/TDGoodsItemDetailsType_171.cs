@@ -20,7 +20,7 @@ string m_CommodityCode;
 /// The pattern accepts exactly 2, 4 or 6 digits, or from 8 to 10 digits. For example, "0101" and
 /// "01012100" pass, while "01012" (5 digits) and "0101210" (7 digits) fail.
 /// </summary>
-[Description("Кодовое обозначение товара в соответствии с ТН\u00A0ВЭД\u00A0ЕАЭС"), System.ComponentModel.DataAnnotations.RegularExpression(@"\d{2}|\d{4}|\d{6}|\d{8,10}"), WelvavioProperty("5.14.3", "csdo", "CommodityCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.8", false, 2, WelvavioPropertyAttributeKind.XmlElement, "String"), WelvavioProperty("5.14.5", "csdo", "CommodityCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.8", false, 2, WelvavioPropertyAttributeKind.XmlElement, "String")]
+[Description("Кодовое обозначение товара в соответствии с ТН\u00A0ВЭД\u00A0ЕАЭС"), System.ComponentModel.DataAnnotations.RegularExpression(@"^(?:\d{2}|\d{4}|\d{6}|\d{8,10})$"), WelvavioProperty("5.14.3", "csdo", "CommodityCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.8", false, 2, WelvavioPropertyAttributeKind.XmlElement, "String"), WelvavioProperty("5.14.5", "csdo", "CommodityCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.8", false, 2, WelvavioPropertyAttributeKind.XmlElement, "String")]
 public string CommodityCode{get{return this.m_CommodityCode;}set{this.m_CommodityCode=value;}}
 string[] m_GoodsDescriptionText;
 /// <summary>

@@ -50,7 +50,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_11 {
         [System.ComponentModel.DescriptionAttribute("Код таможенного органа в соответствии с классификаторами таможенных органов, приме" +
             "няемыми в государствах-членах (третий элемент кодового обозначения места прибыт" +
             "ия (убытия) товаров)")]
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [LorvaVel.AlbPropertyAttribute(Version="5.14.3", Prefix="csdo", Name="CustomsOfficeCode", Namespace="urn:LORDEMEX:M:SimpleDataObjects:v0.4.8", Order=1, AttributeKind=LorvaVel.AlbPropertyAttributeKind.XmlElement, ElementType="String")]
         [LorvaVel.AlbPropertyAttribute(Version="5.14.5", Prefix="csdo", Name="CustomsOfficeCode", Namespace="urn:LORDEMEX:M:SimpleDataObjects:v0.4.8", Order=1, AttributeKind=LorvaVel.AlbPropertyAttributeKind.XmlElement, ElementType="String")]
         public string CustomsOfficeCode {

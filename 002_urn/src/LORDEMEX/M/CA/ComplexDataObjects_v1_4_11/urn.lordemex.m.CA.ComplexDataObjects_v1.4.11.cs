@@ -663,7 +663,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_11
 		/// Кодовое обозначение товара в соответствии с ТН ВЭД ЕАЭС, действующее на дату заключения контракта с недропользователем
 		/// </summary>
 		[Description("Кодовое обозначение товара в соответствии с ТН\u00A0ВЭД\u00A0ЕАЭС, действующее на дату заключения контракта с недропользователем")]
-		[RegularExpression(@"\d{2}|\d{4}|\d{6}|\d{8,10}")]
+		[RegularExpression(@"\d{8,10}|\d{6}|\d{4}|\d{2}")]
 		[AlbProperty("5.14.3", "csdo", "CommodityCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.8", false, 3, AlbPropertyAttributeKind.XmlElement, "String")]
 		[AlbProperty("5.14.5", "csdo", "CommodityCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.8", false, 3, AlbPropertyAttributeKind.XmlElement, "String")]
 		public string CommodityCode

@@ -108,7 +108,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_13 {
 		/// null value is not checked by this attribute.
 		/// </summary>
 		[Description("Код таможенного органа в соответствии с классификаторами таможенных органов, применяемыми в государствах-членах (третий элемент кодового обозначения места прибытия (убытия) товаров)")]
-		[RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[RegularExpression("[0-9]{8}|[0-9]{5}|[0-9]{2}")]
 		[AlbProperty("5.15.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.9", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
 		public string  CustomsOfficeCode
 		{ set { m_CustomsOfficeCode = value; } get { return m_CustomsOfficeCode; } }

@@ -60,7 +60,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_13
         /// </summary>
         [WelvavioProperty(@"5.15.0", @"csdo", @"CommodityCode", @"urn:LORDEMEX:M:SimpleDataObjects:v0.4.9", false, 3, WelvavioPropertyAttributeKind.XmlElement, @"String")]
         [Description(@"кодовое обозначение товара")]
-        [RegularExpression(@"\d{2}|\d{4}|\d{6}|\d{8,10}")]
+        [RegularExpression(@"\d{8,10}|\d{6}|\d{4}|\d{2}")]
         public string CommodityCode
         {
             get { return m_CommodityCode; }

@@ -60,7 +60,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_13 {
         /// </summary>
         private string m_CommodityCode;
         [Description("Кодовое обозначение товара в соответствии с ТН\u00A0ВЭД\u00A0ЕАЭС")]
-        [RegularExpression(@"\d{2}|\d{4}|\d{6}|\d{8,10}")]
+        [RegularExpression(@"^(?:\d{2}|\d{4}|\d{6}|\d{8,10})$")]
         [WelvavioProperty("5.15.0", "csdo", "CommodityCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.9", false, 5, WelvavioPropertyAttributeKind.XmlElement, "String")]
         public string CommodityCode {
             get { return this.m_CommodityCode; }

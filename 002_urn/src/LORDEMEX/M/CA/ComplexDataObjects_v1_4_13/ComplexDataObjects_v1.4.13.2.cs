@@ -760,7 +760,7 @@ public partial class PIAREntryCheckPointDetailsType_255:LorvaVelBase
 	/// Кодовое обозначение таможенного органа
 	/// </summary>
 	[System.ComponentModel.Description("Кодовое обозначение таможенного органа")]
-	[RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+	[RegularExpression(@"[0-9]{8}|[0-9]{5}|[0-9]{2}")]
 	[AlbProperty("5.15.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.9", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
 	public string CustomsOfficeCode
 	{

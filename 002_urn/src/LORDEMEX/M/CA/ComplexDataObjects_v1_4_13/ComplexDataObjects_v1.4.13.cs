@@ -593,7 +593,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_13 {
         /// </summary>
         [Description(@"кодовое обозначение таможенного органа, указанного на оттиске ЛНП")]
         [AlbProperty("5.15.0", @"csdo", @"CustomsOfficeCode", @"urn:LORDEMEX:M:SimpleDataObjects:v0.4.9", false, 4, AlbPropertyAttributeKind.XmlElement, "String")]
-        [RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         public System.String CustomsOfficeCode
         {
             get {return m_CustomsOfficeCode;}

@@ -14,7 +14,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_13 {
 		/// Кодовое обозначение таможенного органа
 		/// </summary>
 		[System.ComponentModel.Description("Кодовое обозначение таможенного органа")]
-		[System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[LorvaVel.WelvavioProperty("5.15.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.9", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]		public string CustomsOfficeCode
 		{
 			// The pattern accepts exactly 2, 5 or 8 digits. For example, "10005" matches, but

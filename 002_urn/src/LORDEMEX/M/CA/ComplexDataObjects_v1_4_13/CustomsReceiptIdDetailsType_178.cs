@@ -13,7 +13,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_13 {
         
         /// <summary>
         /// CustomsOfficeCode must be exactly 2, 5 or 8 digits. For example, "10" and "10005" pass,
-        /// while a 3-digit code or "1000A" fails. DataAnnotations anchors the whole alternation, so
+        /// while a 3-digit code or "1000A" fails. The pattern anchors the whole alternation, so
         /// "123" cannot match by its first two digits.
         /// </summary>
         private string m_CustomsOfficeCode;
@@ -34,7 +34,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_13 {
         /// Код таможенного органа
         /// </summary>
         [System.ComponentModel.Description("Код таможенного органа")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^([0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [AlbModel.AlbProperty("5.15.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.9", false, 1, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         public string CustomsOfficeCode {
             get {

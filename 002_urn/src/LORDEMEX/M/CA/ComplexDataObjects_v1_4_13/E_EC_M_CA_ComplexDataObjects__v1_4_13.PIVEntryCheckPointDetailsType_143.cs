@@ -27,7 +27,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_13 {
         ///Кодовое обозначение таможенного органа
         ///</summary>
         [System.ComponentModel.DescriptionAttribute("Кодовое обозначение таможенного органа")]
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{8}|[0-9]{5}|[0-9]{2}")]
         [LorvaVel.AlbPropertyAttribute("5.15.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.9", false, 1, LorvaVel.AlbPropertyAttributeKind.XmlElement, "String")]
         public string CustomsOfficeCode {
             get {

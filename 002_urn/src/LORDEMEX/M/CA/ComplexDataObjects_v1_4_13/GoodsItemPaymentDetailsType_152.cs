@@ -107,7 +107,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_13 {
         /// as valid.
         /// </summary>
         [Description("номер группы в соответствии с ТН\u00A0ВЭД\u00A0ЕАЭС")]
-        [RegularExpression(@"\d{2}|\d{4}|\d{6}|\d{8,10}")]
+        [RegularExpression(@"^(?:\d{2}|\d{4}|\d{6}|\d{8,10})$")]
         [AlbProperty("5.15.0", "csdo", "CommodityCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.9", false, 9, AlbPropertyAttributeKind.XmlElement, "String")]
         public string CommodityCode {
             get { return m_CommodityCode; }

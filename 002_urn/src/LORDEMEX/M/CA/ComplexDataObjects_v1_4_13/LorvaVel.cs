@@ -643,12 +643,12 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_13
 			}
 		}
 		/// <summary>
-		/// The pattern is anchored as a whole by RegularExpressionAttribute, so a code must be
+		/// The pattern is anchored as a whole with a grouped alternation, so a code must be
 		/// exactly 2, 4 or 6 digits, or 8 to 10 digits; "8471" and "8471300000" match, while 3, 5,
 		/// 7 or 11 digits, or any non-digit, do not.
 		/// </summary>
 		[Description("Кодовое обозначение товара в соответствии с ТН\u00A0ВЭД\u00A0ЕАЭС")]
-		[RegularExpression("\\d{2}|\\d{4}|\\d{6}|\\d{8,10}")]
+		[RegularExpression("^(?:\\d{2}|\\d{4}|\\d{6}|\\d{8,10})$")]
 		[WelvavioProperty("5.15.0", @"csdo", @"CommodityCode", @"urn:LORDEMEX:M:SimpleDataObjects:v0.4.9", false, 2, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, @"String")]
 		public string CommodityCode
 		{

@@ -28,7 +28,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_13
 		/// one sits in the v0.4.9 simple objects namespace.
 		/// </summary>
 		[AlbProperty("5.15.0", "csdo", "CommodityCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.9", false, 2, AlbPropertyAttributeKind.XmlElement, "String")]
-		[RegularExpression(@"\d{2}|\d{4}|\d{6}|\d{8,10}")]
+		[RegularExpression(@"\d{8,10}|\d{6}|\d{4}|\d{2}")]
 		[Description("Кодовое обозначение товара в соответствии с ТН\u00A0ВЭД\u00A0ЕАЭС")]
 		public string CommodityCode { get; set; }
 	

@@ -43,7 +43,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_13 {
 		/// Кодовое обозначение таможенного органа
 		/// </summary>
 		[System.ComponentModel.Description(@"Кодовое обозначение таможенного органа")]
-		[System.ComponentModel.DataAnnotations.RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[System.ComponentModel.DataAnnotations.RegularExpression(@"[0-9]{8}|[0-9]{5}|[0-9]{2}")]
 		[AlbModel.AlbProperty("5.15.0", "csdo", @"CustomsOfficeCode", @"urn:LORDEMEX:M:SimpleDataObjects:v0.4.9", false, 2, AlbModel.AlbPropertyAttributeKind.XmlElement, @"String")]
 		public string CustomsOfficeCode {
 			// Accepts 2, 5 or 8 digits when validated.
@@ -65,7 +65,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_13 {
 		/// кодовое обозначение железнодорожной станции
 		/// </summary>
 		[System.ComponentModel.Description(@"кодовое обозначение железнодорожной станции")]
-		[System.ComponentModel.DataAnnotations.RegularExpression(@"(\d{5})|(\d{6})")]
+		[System.ComponentModel.DataAnnotations.RegularExpression(@"(\d{6})|(\d{5})")]
 		[AlbModel.AlbProperty("5.15.0", "casdo", @"RailwayStationCode", @"urn:LORDEMEX:M:CA:SimpleDataObjects:v1.4.13", false, 3, AlbModel.AlbPropertyAttributeKind.XmlElement, @"String")]
 		public string RailwayStationCode {
 			// Five or six digits, for example "12345" or "123456"; four or seven digits fail the

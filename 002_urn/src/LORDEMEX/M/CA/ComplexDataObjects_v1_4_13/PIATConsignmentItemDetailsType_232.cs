@@ -125,7 +125,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_13
 
         /// <summary>Кодовое обозначение товара в соответствии с ТН&#xA0;ВЭД&#xA0;ЕАЭС</summary>
         [Description("Кодовое обозначение товара в соответствии с ТН\u00A0ВЭД\u00A0ЕАЭС")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("\\d{2}|\\d{4}|\\d{6}|\\d{8,10}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:\\d{2}|\\d{4}|\\d{6}|\\d{8,10})$")]
         [LorvaVel.WelvavioProperty("5.15.0", "csdo", "CommodityCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.9", false, 2, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         public string CommodityCode
         {

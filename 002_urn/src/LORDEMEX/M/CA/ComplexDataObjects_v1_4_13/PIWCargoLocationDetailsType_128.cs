@@ -72,7 +72,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_13
 		/// <summary>
 		/// кодовое обозначение железнодорожной станции
 		/// </summary>
-		[System.ComponentModel.DataAnnotations.RegularExpressionAttribute("(\\d{5})|(\\d{6})")]
+		[System.ComponentModel.DataAnnotations.RegularExpressionAttribute("(\\d{6})|(\\d{5})")]
 		[AlbProperty("5.15.0", "casdo", "RailwayStationCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.4.13", false, 3, AlbPropertyAttributeKind.XmlElement, "String")]
 		[DescriptionAttribute(@"кодовое обозначение железнодорожной станции")]
 		public string RailwayStationCode
@@ -92,7 +92,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_13
 		/// <summary>
 		/// Кодовое обозначение таможенного органа
 		/// </summary>
-		[System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{8}|[0-9]{5}|[0-9]{2}")]
 		[AlbProperty("5.15.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.9", false, 4, AlbPropertyAttributeKind.XmlElement, "String")]
 		[DescriptionAttribute(@"Кодовое обозначение таможенного органа")]
 		public string CustomsOfficeCode

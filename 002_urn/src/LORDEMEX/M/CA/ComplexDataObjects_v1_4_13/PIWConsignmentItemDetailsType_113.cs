@@ -92,7 +92,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_13
         /// <summary>
         /// Кодовое обозначение товара в соответствии с ТН ВЭД ЕАЭС
         /// </summary>
-        [Description("Кодовое обозначение товара в соответствии с ТН\u00A0ВЭД\u00A0ЕАЭС"), global::System.ComponentModel.DataAnnotations.RegularExpressionAttribute("\\d{2}|\\d{4}|\\d{6}|\\d{8,10}"), WelvavioProperty(@"5.15.0", @"csdo", @"CommodityCode", @"urn:LORDEMEX:M:SimpleDataObjects:v0.4.9", false, (UInt32)(2), WelvavioPropertyAttributeKind.XmlElement, @"String")]
+        [Description("Кодовое обозначение товара в соответствии с ТН\u00A0ВЭД\u00A0ЕАЭС"), global::System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:\\d{2}|\\d{4}|\\d{6}|\\d{8,10})$"), WelvavioProperty(@"5.15.0", @"csdo", @"CommodityCode", @"urn:LORDEMEX:M:SimpleDataObjects:v0.4.9", false, (UInt32)(2), WelvavioPropertyAttributeKind.XmlElement, @"String")]
         public string CommodityCode
         {
             // The pattern allows exactly 2, 4, 6 or 8 to 10 digits. RegularExpressionAttribute

@@ -40,7 +40,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_13
         /// <summary>
         /// Кодовое обозначение таможенного органа
         /// </summary>
-        [Description(@"Кодовое обозначение таможенного органа"), global::System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{2}|[0-9]{5}|[0-9]{8}"), WelvavioProperty(@"5.15.0", @"csdo", @"CustomsOfficeCode", @"urn:LORDEMEX:M:SimpleDataObjects:v0.4.9", false, (UInt32)(1), WelvavioPropertyAttributeKind.XmlElement, @"String")]
+        [Description(@"Кодовое обозначение таможенного органа"), global::System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^([0-9]{2}|[0-9]{5}|[0-9]{8})$"), WelvavioProperty(@"5.15.0", @"csdo", @"CustomsOfficeCode", @"urn:LORDEMEX:M:SimpleDataObjects:v0.4.9", false, (UInt32)(1), WelvavioPropertyAttributeKind.XmlElement, @"String")]
         public string CustomsOfficeCode
         {
             get { return this.m_CustomsOfficeCode; }
@@ -50,7 +50,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_13
         /// <summary>
         /// кодовое обозначение железнодорожной станции
         /// </summary>
-        [Description(@"кодовое обозначение железнодорожной станции"), global::System.ComponentModel.DataAnnotations.RegularExpressionAttribute("(\\d{5})|(\\d{6})"), WelvavioProperty(@"5.15.0", @"casdo", @"RailwayStationCode", @"urn:LORDEMEX:M:CA:SimpleDataObjects:v1.4.13", false, (UInt32)(2), WelvavioPropertyAttributeKind.XmlElement, @"String")]
+        [Description(@"кодовое обозначение железнодорожной станции"), global::System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^((\\d{5})|(\\d{6}))$"), WelvavioProperty(@"5.15.0", @"casdo", @"RailwayStationCode", @"urn:LORDEMEX:M:CA:SimpleDataObjects:v1.4.13", false, (UInt32)(2), WelvavioPropertyAttributeKind.XmlElement, @"String")]
         public string RailwayStationCode
         {
             get { return this.m_RailwayStationCode; }

@@ -46,7 +46,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_13
         /// <summary>
         /// Кодовое обозначение таможенного органа
         /// </summary>
-        [Description(@"Кодовое обозначение таможенного органа"), global::System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{2}|[0-9]{5}|[0-9]{8}"), WelvavioProperty(@"5.15.0", @"csdo", @"CustomsOfficeCode", @"urn:LORDEMEX:M:SimpleDataObjects:v0.4.9", false, (UInt32)(1), WelvavioPropertyAttributeKind.XmlElement, @"String")]
+        [Description(@"Кодовое обозначение таможенного органа"), global::System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$"), WelvavioProperty(@"5.15.0", @"csdo", @"CustomsOfficeCode", @"urn:LORDEMEX:M:SimpleDataObjects:v0.4.9", false, (UInt32)(1), WelvavioPropertyAttributeKind.XmlElement, @"String")]
         public string CustomsOfficeCode
         {
             get { return this.m_CustomsOfficeCode; }

@@ -34,7 +34,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_13
 		} 
 	        [WelvavioProperty("5.15.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.9", false, 2, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[Description("Кодовое обозначение таможенного органа")]
-		[RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[RegularExpression(@"[0-9]{8}|[0-9]{5}|[0-9]{2}")]
 
 		public string CustomsOfficeCode
 		{
@@ -77,7 +77,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_13
 	        /// </summary>
 	        [WelvavioProperty("5.15.0", "csdo", "CommodityCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.9", false, 6, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[Description("кодовое обозначение группы (класса) товаров в соответствии с ТН\u00A0ВЭД\u00A0ЕАЭС")]
-		[RegularExpression(@"\d{2}|\d{4}|\d{6}|\d{8,10}")]
+		[RegularExpression(@"\d{8,10}|\d{6}|\d{4}|\d{2}")]
 
 		public string CommodityCode
 		{

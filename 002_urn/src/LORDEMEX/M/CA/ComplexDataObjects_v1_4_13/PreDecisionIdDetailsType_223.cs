@@ -28,7 +28,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_13
 		} 
 	        [WelvavioProperty("5.15.0", "casdo", "PreDecisionTNVEDCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.4.13", false, 2, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[Description("строка символов идентифицирующая предварительное решение по классификации товаров по ТН\u00A0ВЭД\u00A0ЕАЭС")]
-		[RegularExpression(@"[A-Z]{2}//[0-9]{5}//[0-9]{2}//[0-9]{4}")]
+		[RegularExpression(@"[A-Z]{2}/[0-9]{5}/[0-9]{2}/[0-9]{4}")]
 
 		public string PreDecisionTNVEDCode
 		{

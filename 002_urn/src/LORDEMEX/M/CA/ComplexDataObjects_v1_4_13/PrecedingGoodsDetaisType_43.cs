@@ -19,7 +19,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_13
 		private string m_CommodityCode;
 		[LorvaVel.WelvavioProperty("5.15.0", "csdo", "CommodityCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.9", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[Description("Кодовое обозначение товара в соответствии с ТН\u00A0ВЭД\u00A0ЕАЭС, указанное в предшествующем документе")]
-		[System.ComponentModel.DataAnnotations.RegularExpression("\\d{2}|\\d{4}|\\d{6}|\\d{8,10}")]
+		[System.ComponentModel.DataAnnotations.RegularExpression("^(?:\\d{2}|\\d{4}|\\d{6}|\\d{8,10})$")]
 		public string CommodityCode { get {return m_CommodityCode;} set {m_CommodityCode = value;} }
 	
 		/// <summary>

@@ -89,7 +89,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_13
 		/// Кодовое обозначение таможенного органа
 		/// </summary>
 		[Description("Кодовое обозначение таможенного органа")]
-		[RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[AlbProperty("5.15.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.9", false, 4, AlbPropertyAttributeKind.XmlElement, "String")]
 		public System.String CustomsOfficeCode
 		{

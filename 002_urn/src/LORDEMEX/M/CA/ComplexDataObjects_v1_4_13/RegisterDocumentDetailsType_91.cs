@@ -93,7 +93,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_13
 		/// Кодовое обозначение признака перерегистрации документа
 		/// </summary>
 		[Description("Кодовое обозначение признака перерегистрации документа")]
-		[RegularExpression(@"\d{1}|\d{2}|\d{3}|[А-Я]{1}")]
+		[RegularExpression(@"\d{3}|\d{2}|\d{1}|[А-Я]{1}")]
 		[AlbProperty("5.15.0", "casdo", "ReregistrationCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.4.13", false, 4, AlbPropertyAttributeKind.XmlElement, "String")]
 		public System.String ReregistrationCode
 		{

@@ -41,7 +41,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_13
         /// "12345678"; a 3-digit or 6-digit code fails.
         /// </summary>
         [global::System.ComponentModel.DescriptionAttribute(@"Кодовое обозначение таможенного органа назначения")]
-        [global::System.ComponentModel.DataAnnotations.RegularExpressionAttribute(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [global::System.ComponentModel.DataAnnotations.RegularExpressionAttribute(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [global::AlbModel.AlbPropertyAttribute("5.15.0", "csdo", @"CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.9", false, 3, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         public string CustomsOfficeCode
         {

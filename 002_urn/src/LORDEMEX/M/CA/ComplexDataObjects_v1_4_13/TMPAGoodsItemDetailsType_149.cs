@@ -53,7 +53,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_13
         /// match, while 3, 5 or 7 digits and 11 or more do not.
         /// </summary>
         [global::System.ComponentModel.DescriptionAttribute("Кодовое обозначение товара в соответствии с ТН\u00A0ВЭД\u00A0ЕАЭС")]
-        [global::System.ComponentModel.DataAnnotations.RegularExpressionAttribute(@"\d{2}|\d{4}|\d{6}|\d{8,10}")]
+        [global::System.ComponentModel.DataAnnotations.RegularExpressionAttribute(@"^(?:\d{2}|\d{4}|\d{6}|\d{8,10})$")]
         [global::AlbModel.AlbPropertyAttribute("5.15.0", "csdo", @"CommodityCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.9", false, 2, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         public string CommodityCode
         {

@@ -346,10 +346,10 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_13 {
         10, 
         WelvavioPropertyAttributeKind.XmlElement,
         "String")]
-    [RegularExpressionAttribute("[0-9]{9}|[A-Z]{6}[A-Z0-9]{2}|[A-Z]{6}[A-Z0-9]{5}")]
+    [RegularExpressionAttribute("^(?:[0-9]{9}|[A-Z]{6}[A-Z0-9]{2}|[A-Z]{6}[A-Z0-9]{5})$")]
     public string BankId {
-      // Element order 10. The pattern is identical to PaymentGuaranteeDetailsType_81.BankId:
-      // exactly 9, 8 or 11 characters as described there.
+      // Element order 10. The pattern accepts exactly 9, 8 or 11 characters, as described for
+      // PaymentGuaranteeDetailsType_81.BankId.
       get {
         return this.m_BankId;
       }

@@ -27,7 +27,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_13
         /// DataAnnotations requires the pattern to match the whole value, so only 2, 5 or 8 digits
         /// pass. For example, "12345" passes, while "123" and "12a45" fail.
         /// </summary>
-        [Description(@"Кодовое обозначение таможенного органа"), System.ComponentModel.DataAnnotations.RegularExpressionAttribute(@"[0-9]{2}|[0-9]{5}|[0-9]{8}"), WelvavioProperty(@"5.15.0",@"csdo",@"CustomsOfficeCode",@"urn:LORDEMEX:M:SimpleDataObjects:v0.4.9", false, 1, WelvavioPropertyAttributeKind.XmlElement, @"String")]
+        [Description(@"Кодовое обозначение таможенного органа"), System.ComponentModel.DataAnnotations.RegularExpressionAttribute(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$"), WelvavioProperty(@"5.15.0",@"csdo",@"CustomsOfficeCode",@"urn:LORDEMEX:M:SimpleDataObjects:v0.4.9", false, 1, WelvavioPropertyAttributeKind.XmlElement, @"String")]
         public string CustomsOfficeCode
         {
             get { return this.m_CustomsOfficeCode; }

@@ -35,7 +35,7 @@
  
  /// <summary>Кодовое обозначение таможенного органа</summary>
  [Description(@"Кодовое обозначение таможенного органа")]
- [RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+ [RegularExpression(@"[0-9]{8}|[0-9]{5}|[0-9]{2}")]
  [WelvavioProperty(singleFileVersion="5.15.0", prefix="csdo", localName="CustomsOfficeCode", namespaceName="urn:LORDEMEX:M:SimpleDataObjects:v0.4.9", propertyIndex=1, attributeKind=WelvavioPropertyAttributeKind.XmlElement, nullableType="String")]
  public  string CustomsOfficeCode
  {

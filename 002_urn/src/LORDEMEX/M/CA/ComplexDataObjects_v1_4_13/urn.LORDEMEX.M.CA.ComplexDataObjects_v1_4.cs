@@ -540,7 +540,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_13
 		///кодовое обозначение железнодорожной станции
 		///</summary>
 		[System.ComponentModel.DescriptionAttribute("кодовое обозначение железнодорожной станции")]
-		[System.ComponentModel.DataAnnotations.RegularExpressionAttribute("(\\d{5})|(\\d{6})")]
+		[System.ComponentModel.DataAnnotations.RegularExpressionAttribute("(\\d{6})|(\\d{5})")]
 		[AlbModel.AlbPropertyAttribute("5.15.0", "casdo", "RailwayStationCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.4.13", false, 1, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
 		public string RailwayStationCode
 		{

@@ -147,7 +147,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_13 {
         /// fails. DataAnnotations treats null and empty strings as valid here.
         /// </summary>
         [System.ComponentModel.Description("Кодовое обозначение товара в соответствии с ТН\u00A0ВЭД\u00A0ЕАЭС")]
-        [RegularExpression("\\d{2}|\\d{4}|\\d{6}|\\d{8,10}")]
+        [RegularExpression("\\d{8,10}|\\d{6}|\\d{4}|\\d{2}")]
         [WelvavioProperty("5.15.0", "csdo", "CommodityCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.9", false, 2, WelvavioPropertyAttributeKind.XmlElement, "String")]
         public string CommodityCode {
 

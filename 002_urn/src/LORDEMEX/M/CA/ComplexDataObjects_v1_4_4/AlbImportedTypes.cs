@@ -443,7 +443,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_4 {
         /// Кодовое обозначение товара в соответствии с ТН ВЭД ЕАЭС
         /// </summary>
         [Description("Кодовое обозначение товара в соответствии с ТН\u00A0ВЭД\u00A0ЕАЭС")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("\\d{2}|\\d{4}|\\d{6}|\\d{8,10}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:\\d{2}|\\d{4}|\\d{6}|\\d{8,10})$")]
         [AlbProperty(Version = "5.14.0", LocalName = "CommodityCode", ComponentPrefix = "csdo", NamespaceName = "urn:LORDEMEX:M:SimpleDataObjects:v0.4.6", IsRequired = false, SortOrder = 2, AttributeKind = AlbPropertyAttributeKind.XmlElement, XmlDataType = "String")]
         [AlbProperty(Version = "5.14.2", LocalName = "CommodityCode", ComponentPrefix = "csdo", NamespaceName = "urn:LORDEMEX:M:SimpleDataObjects:v0.4.6", IsRequired = false, SortOrder = 2, AttributeKind = AlbPropertyAttributeKind.XmlElement, XmlDataType = "String")]
         public string CommodityCode {

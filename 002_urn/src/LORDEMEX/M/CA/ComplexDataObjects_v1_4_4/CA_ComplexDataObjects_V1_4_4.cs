@@ -434,7 +434,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_4 {
 		[Description(@"Кодовое обозначение признака перерегистрации документа")]
 		[AlbProperty(@"5.14.0", @"casdo", @"ReregistrationCode", @"urn:LORDEMEX:M:CA:SimpleDataObjects:v1.4.4", false, 3, AlbPropertyAttributeKind.XmlElement,@"String")]	
 		[AlbProperty(@"5.14.2", @"casdo", @"ReregistrationCode", @"urn:LORDEMEX:M:CA:SimpleDataObjects:v1.4.4", false, 3, AlbPropertyAttributeKind.XmlElement,@"String")]	
-		[RegularExpression(@"\d{1}|\d{2}|\d{3}|[А-Я]{1}")]
+		[RegularExpression(@"\d{3}|\d{2}|\d{1}|[А-Я]{1}")]
 		public string ReregistrationCode{ 
 			get{
 				return m_ReregistrationCode;

@@ -218,7 +218,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_4
 		/// Кодовое обозначение товара в соответствии с ТН ВЭД ЕАЭС
 		/// </summary>
 		[global::System.ComponentModel.DescriptionAttribute("Кодовое обозначение товара в соответствии с ТН\u00A0ВЭД\u00A0ЕАЭС")]
-		[global::System.ComponentModel.DataAnnotations.RegularExpressionAttribute("\\d{2}|\\d{4}|\\d{6}|\\d{8,10}")]
+		[global::System.ComponentModel.DataAnnotations.RegularExpressionAttribute("\\d{8,10}|\\d{6}|\\d{4}|\\d{2}")]
 		[global::LorvaVel.AlbProperty("5.14.0", "csdo", "CommodityCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.6", false, 6, global::LorvaVel.AlbPropertyAttributeKind.XmlElement, "String")]
 		[global::LorvaVel.AlbProperty("5.14.2", "csdo", "CommodityCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.6", false, 6, global::LorvaVel.AlbPropertyAttributeKind.XmlElement, "String")]
 		public string CommodityCode

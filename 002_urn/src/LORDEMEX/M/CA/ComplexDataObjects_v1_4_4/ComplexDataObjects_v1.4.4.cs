@@ -43,7 +43,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_4
 		/// <para xml:lang="en">Customs authority code</para>
 		/// </summary>
 		[global::System.ComponentModel.Description("Кодовое обозначение таможенного органа")]
-		[global::System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[global::System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[global::AlbModel.AlbProperty("5.14.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.6", false, 1, global::AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
 		[global::AlbModel.AlbProperty("5.14.2", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.6", false, 1, global::AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
 		public string CustomsOfficeCode

@@ -122,7 +122,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_4
         /// </summary>
         [AlbProperty("5.14.0", "csdo", "CommodityCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.6", false, 3, AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbProperty("5.14.2", "csdo", "CommodityCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.6", false, 3, AlbPropertyAttributeKind.XmlElement, "String")]
-        [RegularExpressionAttribute("\\d{2}|\\d{4}|\\d{6}|\\d{8,10}")]
+        [RegularExpressionAttribute("^(?:\\d{2}|\\d{4}|\\d{6}|\\d{8,10})$")]
         [DescriptionAttribute("Кодовое обозначение товара в соответствии с ТН\u00A0ВЭД\u00A0ЕАЭС, действующее на дату зак" +
             "лючения контракта с недропользователем")]
         public string CommodityCode {
@@ -427,7 +427,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_4
         /// </summary>
         [AlbProperty("5.14.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.6", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbProperty("5.14.2", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.6", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
-        [RegularExpressionAttribute("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpressionAttribute("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [DescriptionAttribute("Кодовое обозначение таможенного органа")]
         public string CustomsOfficeCode {
             get {
@@ -517,7 +517,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_4
         /// </summary>
         [AlbProperty("5.14.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.6", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbProperty("5.14.2", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.6", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
-        [RegularExpressionAttribute("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpressionAttribute("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [DescriptionAttribute("Кодовое обозначение таможенного органа")]
         public string CustomsOfficeCode {
             get {

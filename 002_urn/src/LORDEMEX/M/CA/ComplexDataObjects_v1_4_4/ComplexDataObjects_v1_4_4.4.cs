@@ -33,7 +33,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_4
           /// passes this check.
           /// </summary>
           [Description("Кодовое обозначение товара в соответствии с ТН\u00A0ВЭД\u00A0ЕАЭС, указанное в предшествующем документе")]
-          [RegularExpression("\\d{2}|\\d{4}|\\d{6}|\\d{8,10}")]
+          [RegularExpression("^(?:\\d{2}|\\d{4}|\\d{6}|\\d{8,10})$")]
           [WelvavioProperty("5.14.0", "csdo", "CommodityCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.6", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
           [WelvavioProperty("5.14.2", "csdo", "CommodityCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.6", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
           public string CommodityCode {

@@ -553,7 +553,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_4
     /// <summary>
     /// код товара по ТН ВЭД ЕАЭС
     /// </summary>
-    [RegularExpressionAttribute("\\d{2}|\\d{4}|\\d{6}|\\d{8,10}")]
+    [RegularExpressionAttribute("\\d{8,10}|\\d{6}|\\d{4}|\\d{2}")]
     [AlbProperty("5.14.0", "csdo", "CommodityCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.6", false, 2, AlbPropertyAttributeKind.XmlElement, "String")]
     [AlbProperty("5.14.2", "csdo", "CommodityCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.6", false, 2, AlbPropertyAttributeKind.XmlElement, "String")]
     [Description("код товара по ТН\u00A0ВЭД\u00A0ЕАЭС")]

@@ -83,7 +83,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_4 {
         
         /// <summary>
         /// This field holds several prohibition codes, and it maps to a repeated "String[]"
-        /// element. The one-character limit is declared on the property as a whole.
+        /// element. The one-character limit is declared on the property and applies to each entry.
         /// </summary>
         private string[] m_ProhibitionCode;
         
@@ -452,7 +452,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_4 {
         
         /// <summary>кодовое обозначение применяемых запретов и ограничений</summary>
         [global::System.ComponentModel.Description("кодовое обозначение применяемых запретов и ограничений")]
-        [global::System.ComponentModel.DataAnnotations.StringLength(1)]
+        [global::AlbModel.EachStringLength(1)]
         [global::AlbModel.AlbProperty("5.14.0", "casdo", "ProhibitionCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.4.4", false, 12, AlbPropertyAttributeKind.XmlElement, "String[]")]
         [global::AlbModel.AlbProperty("5.14.2", "casdo", "ProhibitionCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.4.4", false, 12, AlbPropertyAttributeKind.XmlElement, "String[]")]
         public string[] ProhibitionCode {

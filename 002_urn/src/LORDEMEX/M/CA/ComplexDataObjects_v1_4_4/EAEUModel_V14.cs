@@ -214,7 +214,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_4 {
 		/// </summary>
 		[WelvavioProperty("5.14.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.6", false, 4, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioProperty("5.14.2", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.6", false, 4, WelvavioPropertyAttributeKind.XmlElement, "String")]
-		[RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[Description("кодовое обозначение таможенного органа, указанного на оттиске ЛНП")]
 		public string CustomsOfficeCode {
 			get { return _CustomsOfficeCode; }

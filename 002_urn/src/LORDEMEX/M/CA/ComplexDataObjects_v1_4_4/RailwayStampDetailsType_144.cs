@@ -27,7 +27,7 @@ public class RailwayStampDetailsType_144 : AlbModelBase
 	[AlbProperty("5.14.0", "casdo", "RailwayStationCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.4.4", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
 	[AlbProperty("5.14.2", "casdo", "RailwayStationCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.4.4", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
 
-	[System.ComponentModel.DataAnnotations.RegularExpressionAttribute(@"(\d{5})|(\d{6})")]
+	[System.ComponentModel.DataAnnotations.RegularExpressionAttribute(@"(\d{6})|(\d{5})")]
 
 	
 		public String RailwayStationCode {

@@ -405,7 +405,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_4 {
         /// Кодовое обозначение вида специального упрощения
         /// </summary>
         [Description("Кодовое обозначение вида специального упрощения")]
-        [System.ComponentModel.DataAnnotations.StringLength(1)]
+        [AlbModel.EachStringLength(1)]
         [AlbModel.AlbProperty("5.14.0", "casdo", "SimplificationCode", @"urn:LORDEMEX:M:CA:SimpleDataObjects:v1.4.4", false, 15, AlbModel.AlbPropertyAttributeKind.XmlElement, "String[]")]
         [AlbModel.AlbProperty("5.14.2", "casdo", "SimplificationCode", @"urn:LORDEMEX:M:CA:SimpleDataObjects:v1.4.4", false, 15, AlbModel.AlbPropertyAttributeKind.XmlElement, "String[]")]
         public string[] SimplificationCode
@@ -442,7 +442,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_4 {
         /// Код таможенного органа, зарегистрировавшего документ
         /// </summary>
         [Description("Код таможенного органа, зарегистрировавшего документ")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{8}|[0-9]{5}|[0-9]{2}")]
         [AlbModel.AlbProperty("5.14.0", "csdo", "CustomsOfficeCode", @"urn:LORDEMEX:M:SimpleDataObjects:v0.4.6", false, 17, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbModel.AlbProperty("5.14.2", "csdo", "CustomsOfficeCode", @"urn:LORDEMEX:M:SimpleDataObjects:v0.4.6", false, 17, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         public string CustomsOfficeCode

@@ -103,7 +103,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_4 {
         [System.ComponentModel.DescriptionAttribute("Код таможенного органа")]
         [AlbModel.AlbPropertyAttribute("5.14.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.6", false, 1, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbModel.AlbPropertyAttribute("5.14.2", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.6", false, 1, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         public string CustomsOfficeCode {
             // The RegularExpression attribute must match the whole string, so only exactly 2, 5 or
             // 8 digits pass: "12", "12345" and "12345678" validate, while "123" or "1234567" fail.

@@ -367,11 +367,11 @@ namespace urn.alnonex.RUDeclCommonAggregateTypesCust
 		/// <summary>
 		/// This member has AlbProperty lines only for 5.14.0 to 5.14.5, so it takes part only in
 		/// those versions. From 5.15.0 the members after it carry a sixth argument one lower. The
-		/// StringLength(1) cap applies to the value as declared on the array property.
+		/// EachStringLength(1) cap applies to each code of the array property.
 		/// </summary>
 		[Description("Код вида специальных упрощений в соответствии с классификатором видов специальных упрощений")]
 		[AlbProperty("5.14.0", "catESAD_cu", "SpecialSimplifiedCode", "urn:alnonex:CUESADCommonAggregateTypesCust:5.14.0", false, 13, AlbPropertyAttributeKind.XmlElement, "String[]")]
-		[StringLength(1)]
+		[EachStringLength(1)]
 		[AlbProperty("5.14.2", "catESAD_cu", "SpecialSimplifiedCode", "urn:alnonex:CUESADCommonAggregateTypesCust:5.14.0", false, 13, AlbPropertyAttributeKind.XmlElement, "String[]")]
 		[AlbProperty("5.14.3", "catESAD_cu", "SpecialSimplifiedCode", "urn:alnonex:CUESADCommonAggregateTypesCust:5.14.3", false, 13, AlbPropertyAttributeKind.XmlElement, "String[]")]
 		[AlbProperty("5.14.5", "catESAD_cu", "SpecialSimplifiedCode", "urn:alnonex:CUESADCommonAggregateTypesCust:5.14.3", false, 13, AlbPropertyAttributeKind.XmlElement, "String[]")]

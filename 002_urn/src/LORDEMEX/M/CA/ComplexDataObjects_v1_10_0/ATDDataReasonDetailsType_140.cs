@@ -15,7 +15,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_10_0 {
         /// </summary>
         [System.ComponentModel.DescriptionAttribute("Кодовое обозначение основания для внесения данных о задержанных товарах и до" +
             "кументах")]
-        [System.ComponentModel.DataAnnotations.StringLengthAttribute(1)]
+        [AlbModel.EachStringLengthAttribute(1)]
         [AlbModel.AlbProperty("5.26.0", "casdo", "DataReasonCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.10.0", false, 1, global::AlbModel.AlbPropertyAttributeKind.XmlElement, "String[]")]
         public string[] DataReasonCode { get; set; }
         

@@ -236,7 +236,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_10_0 {
         }
         /// <summary>Кодовое обозначение цели представления предварительной информации</summary>
         [System.ComponentModel.DescriptionAttribute("Кодовое обозначение цели представления предварительной информации")]
-        [System.ComponentModel.DataAnnotations.StringLength(2)]
+        [AlbModel.EachStringLength(2)]
         [AlbModel.AlbProperty("5.26.0", "casdo", "PreliminaryInformationUsageCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.10.0", false, 2, AlbModel.AlbPropertyAttributeKind.XmlElement, "String[]")]
         public string[] PreliminaryInformationUsageCode {
             // Each array entry is checked against the 2-character limit in turn; a null entry

@@ -253,7 +253,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_10_0 {
         /// Кодовое обозначение категории товара
         /// </summary>
         [System.ComponentModel.DescriptionAttribute("Кодовое обозначение категории товара")]
-        [System.ComponentModel.DataAnnotations.StringLengthAttribute(2)]
+        [AlbModel.EachStringLengthAttribute(2)]
         [LorvaVel.WelvavioPropertyAttribute("5.26.0", "casdo", "PDGoodsCategoryCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.10.0", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String[]")]
         public string[] PDGoodsCategoryCode {
             get {

@@ -262,7 +262,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_10_0 {
 		/// </summary>
 		[WelvavioProperty("5.26.0", "casdo", "MoneySourceCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.10.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String[]")]
 		[Description("Кодовое обозначение источника происхождения наличных денежных средств и (или) денежных инструментов")]
-		[StringLength(2)]
+		[AlbModel.EachStringLength(2)]
 		public string[] MoneySourceCode { get; set; }
 		[WelvavioProperty("5.26.0", "csdo", "DescriptionText", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.16", false, 2, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[Description("Описание прочих источников происхождения денежных средств и (или) денежных инструментов")]
@@ -284,7 +284,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_10_0 {
 		/// </summary>
 		[WelvavioProperty("5.26.0", "casdo", "MoneyUsageCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.10.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String[]")]
 		[Description("Кодовое обозначение цели предполагаемого использования денежных средств и (или) денежных инструментов")]
-		[StringLength(2)]
+		[AlbModel.EachStringLength(2)]
 		public string[] MoneyUsageCode { get; set; }
 		[WelvavioProperty("5.26.0", "csdo", "DescriptionText", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.16", false, 2, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[Description("Описание прочих целей предполагаемого использования наличных денежных средств и (или) денежных инструментов")]

@@ -113,7 +113,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_11 {
         /// Кодовое обозначение цели представления предварительной информации
         /// </summary>
         [System.ComponentModel.Description("Кодовое обозначение цели представления предварительной информации")]
-        [System.ComponentModel.DataAnnotations.StringLength(2)]
+        [AlbModel.EachStringLength(2)]
         [AlbModel.AlbProperty("5.14.3", "casdo", "PreliminaryInformationUsageCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.4.11", false, 1, AlbModel.AlbPropertyAttributeKind.XmlElement, "String[]")]
         [AlbModel.AlbProperty("5.14.5", "casdo", "PreliminaryInformationUsageCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.4.11", false, 1, AlbModel.AlbPropertyAttributeKind.XmlElement, "String[]")]
         public string[] PreliminaryInformationUsageCode {

@@ -177,7 +177,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_11
         /// Кодовое обозначение цели представления предварительной информации
         /// </summary>
         [DescriptionAttribute("Кодовое обозначение цели представления предварительной информации")]
-        [StringLengthAttribute(2)]
+        [AlbModel.EachStringLengthAttribute(2)]
         [LorvaVel.WelvavioPropertyAttribute("5.14.3", "casdo", "PreliminaryInformationUsageCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.4.11", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String[]")]
         [LorvaVel.WelvavioPropertyAttribute("5.14.5", "casdo", "PreliminaryInformationUsageCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.4.11", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String[]")]
         public string[] PreliminaryInformationUsageCode {

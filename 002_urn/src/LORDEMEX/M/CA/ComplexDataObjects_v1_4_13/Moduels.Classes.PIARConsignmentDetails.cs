@@ -19,7 +19,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_13
 
         [LorvaVel.WelvavioProperty("5.15.0", "casdo", "PreliminaryInformationUsageCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.4.13", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String[]")]
         [System.ComponentModel.Description("Кодовое обозначение цели представления предварительной информации")]
-        [System.ComponentModel.DataAnnotations.StringLength(2)]
+        [AlbModel.EachStringLength(2)]
         public string[] PreliminaryInformationUsageCode
         {
             get { return m_PreliminaryInformationUsageCode; }

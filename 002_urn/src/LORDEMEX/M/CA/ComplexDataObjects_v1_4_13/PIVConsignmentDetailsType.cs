@@ -123,7 +123,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_13 {
         /// sequence, not with declaration order.
         /// </summary>
         [System.ComponentModel.DescriptionAttribute("Кодовое обозначение цели представления предварительной информации")]
-        [System.ComponentModel.DataAnnotations.StringLength(2)]
+        [AlbModel.EachStringLength(2)]
         [LorvaVel.WelvavioProperty("5.15.0", "casdo", "PreliminaryInformationUsageCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.4.13", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String[]")]
         public string[] PreliminaryInformationUsageCode {
             get {

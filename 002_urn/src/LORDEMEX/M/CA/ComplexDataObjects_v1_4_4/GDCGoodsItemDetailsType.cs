@@ -316,11 +316,11 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_4 {
     }
     
     /// <summary>
-    /// The property is an array ("String[]" in AlbProperty), yet its length rule is declared with
-    /// StringLength(1), which is written for a single string.
+    /// The property is an array ("String[]" in AlbProperty); its length rule EachStringLength(1)
+    /// holds each entry to one character.
     /// </summary>
     [System.ComponentModel.DescriptionAttribute("кодовое обозначение применяемых запретов и ограничений")]
-    [System.ComponentModel.DataAnnotations.StringLength(1)]
+    [AlbModel.EachStringLength(1)]
     [AlbModel.AlbProperty("5.14.0", "casdo", "ProhibitionCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.4.4", false, 13, AlbModel.AlbPropertyAttributeKind.XmlElement, "String[]")]
     [AlbModel.AlbProperty("5.14.2", "casdo", "ProhibitionCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.4.4", false, 13, AlbModel.AlbPropertyAttributeKind.XmlElement, "String[]")]
     public string[] ProhibitionCode {

@@ -19,11 +19,10 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_1 {
         /// Кодовое обозначение категории товара
         /// </summary>
         [System.ComponentModel.DescriptionAttribute("Кодовое обозначение категории товара")]
-        [System.ComponentModel.DataAnnotations.StringLengthAttribute(2)]
+        [AlbModel.EachStringLengthAttribute(2)]
         [AlbModel.AlbPropertyAttribute("5.16.0", "casdo", "PDGoodsCategoryCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.1", IsOptional=false, Order=1, PropertyKind=AlbModel.AlbPropertyAttributeKind.XmlElement, UnderlyingType="String[]")]
         public string[] PDGoodsCategoryCode {
-            // StringLength applies to strings, so the 2 character limit on each code inside this
-            // array takes effect only if a validator applies it per element.
+            // EachStringLength applies the 2 character limit to each code inside this array.
             get {
                 return this.m_PDGoodsCategoryCode;
             }

@@ -15,8 +15,8 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_1 {
 	public class PDMoneySourceDetailsType_206: AlbModelBase {
 		
 		/// <summary>
-		/// Several codes may be given; StringLength(2) sits on the array property, and how the
-		/// attribute applies to each element is up to its validator.
+		/// Several codes may be given; EachStringLength(2) on the array property holds each one to
+		/// two characters.
 		/// </summary>
 		private string[] m_MoneySourceCode;
 		
@@ -29,7 +29,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_1 {
 		/// Кодовое обозначение источника происхождения наличных денежных средств и (или) денежных инструментов
 		/// </summary>
 		[System.ComponentModel.Description(@"Кодовое обозначение источника происхождения наличных денежных средств и (или) денежных инструментов")]
-		[System.ComponentModel.DataAnnotations.StringLength(2)]
+		[AlbModel.EachStringLength(2)]
 		[AlbProperty(@"5.16.0", @"casdo", @"MoneySourceCode", @"urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.1", false, 1, AlbPropertyAttributeKind.XmlElement, @"String[]")]
 		public string[] MoneySourceCode {
 			get {

@@ -30,7 +30,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_1 {
 		/// Кодовое обозначение цели предполагаемого использования денежных средств и (или) денежных инструментов
 		/// </summary>
 		[System.ComponentModel.Description(@"Кодовое обозначение цели предполагаемого использования денежных средств и (или) денежных инструментов")]
-		[System.ComponentModel.DataAnnotations.StringLength(2)]
+		[AlbModel.EachStringLength(2)]
 		[AlbProperty(@"5.16.0", @"casdo", @"MoneyUsageCode", @"urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.1", false, 1, AlbPropertyAttributeKind.XmlElement, @"String[]")]
 		public string[] MoneyUsageCode {
 			get {

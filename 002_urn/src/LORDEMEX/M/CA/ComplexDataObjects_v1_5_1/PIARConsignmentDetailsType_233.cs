@@ -56,10 +56,10 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_1 {
         private PICarrierDetailsType_241 m_PIUnionCarrierDetails;
 
         /// <summary>
-        /// StringLength(2) is applied to a string array, so whatever validator reads it must check
-        /// each element, not the array itself.
+        /// EachStringLength(2) is applied to a string array and checks each element, not the array
+        /// itself.
         /// </summary>
-        [WelvavioProperty("5.16.0", "casdo", "PreliminaryInformationUsageCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.1", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String[]")][Description("Кодовое обозначение цели представления предварительной информации")][StringLength(2)]   public string[] PreliminaryInformationUsageCode {
+        [WelvavioProperty("5.16.0", "casdo", "PreliminaryInformationUsageCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.1", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String[]")][Description("Кодовое обозначение цели представления предварительной информации")][AlbModel.EachStringLength(2)]   public string[] PreliminaryInformationUsageCode {
             get { return m_PreliminaryInformationUsageCode; }
             set { m_PreliminaryInformationUsageCode = value; }
         }

@@ -71,16 +71,14 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_1
 		/// Кодовое обозначение цели представления предварительной информации
 		/// </summary>
 		[System.ComponentModel.Description(@"Кодовое обозначение цели представления предварительной информации")]
-		[StringLength(2)]
+		[AlbModel.EachStringLength(2)]
 		[WelvavioProperty("5.16.0", "casdo", @"PreliminaryInformationUsageCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.1", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String[]")]
 		public string[] PreliminaryInformationUsageCode
 		{
 			// A null array and an empty array are both stored as they are. The getter hands back
 			// the same array instance it was given.
 			get { return m_PreliminaryInformationUsageCode; }
-			// The length limit of 2 on this property is declared on a string array, not on a
-			// single string. Any per-code limit depends on how the validator treats that
-			// attribute.
+			// The length limit of 2 on this property (EachStringLength) applies to each code.
 			set { m_PreliminaryInformationUsageCode = value; }
 		}
 		

@@ -28,7 +28,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_2 {
 			[LorvaVel.WelvavioProperty("5.17.0","casdo","MoneySourceCode","urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.2",false,1,LorvaVel.WelvavioPropertyAttributeKind.XmlElement,"String[]")]
 			[LorvaVel.WelvavioProperty("5.18.0","casdo","MoneySourceCode","urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.2",false,1,LorvaVel.WelvavioPropertyAttributeKind.XmlElement,"String[]")]
 			[LorvaVel.WelvavioProperty("5.19.0","casdo","MoneySourceCode","urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.2",false,1,LorvaVel.WelvavioPropertyAttributeKind.XmlElement,"String[]")]
-			[System.ComponentModel.DataAnnotations.StringLength(2)]
+			[AlbModel.EachStringLength(2)]
 			[System.ComponentModel.Description("Кодовое обозначение источника происхождения наличных денежных средств и (или) денежных инструментов")]
 			public System.String[] MoneySourceCode
 			{

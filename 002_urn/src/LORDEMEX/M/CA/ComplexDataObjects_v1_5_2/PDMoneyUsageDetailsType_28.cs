@@ -27,7 +27,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_2 {
 			[LorvaVel.WelvavioProperty("5.17.0","casdo","MoneyUsageCode","urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.2",false,1,LorvaVel.WelvavioPropertyAttributeKind.XmlElement,"String[]")]
 			[LorvaVel.WelvavioProperty("5.18.0","casdo","MoneyUsageCode","urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.2",false,1,LorvaVel.WelvavioPropertyAttributeKind.XmlElement,"String[]")]
 			[LorvaVel.WelvavioProperty("5.19.0","casdo","MoneyUsageCode","urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.2",false,1,LorvaVel.WelvavioPropertyAttributeKind.XmlElement,"String[]")]
-			[System.ComponentModel.DataAnnotations.StringLength(2)]
+			[AlbModel.EachStringLength(2)]
 			[System.ComponentModel.Description("Кодовое обозначение цели предполагаемого использования денежных средств и (или) денежных инструментов")]
 			public System.String[] MoneyUsageCode
 			{

@@ -113,7 +113,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_2
     [AlbProperty("5.18.0", "casdo", "PreliminaryInformationUsageCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.2", false, 1, AlbPropertyAttributeKind.XmlElement, "String[]")]
     [AlbProperty("5.19.0", "casdo", "PreliminaryInformationUsageCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.2", false, 1, AlbPropertyAttributeKind.XmlElement, "String[]")]
     [Description("Кодовое обозначение цели представления предварительной информации")]
-    [StringLength(2)]
+    [EachStringLength(2)]
     public string[] PreliminaryInformationUsageCode
     {
       get

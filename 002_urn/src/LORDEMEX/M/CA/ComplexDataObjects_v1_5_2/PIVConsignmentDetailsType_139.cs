@@ -105,7 +105,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_2 {
         /// <summary>
         /// Кодовое обозначение цели представления предварительной информации
         /// </summary>
-        [StringLength(2)]
+        [EachStringLength(2)]
         [System.ComponentModel.Description("Кодовое обозначение цели представления предварительной информации")]
         [AlbProperty("5.17.0", "casdo", "PreliminaryInformationUsageCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.2", false, 1, AlbPropertyAttributeKind.XmlElement, "String[]")]
         [AlbProperty("5.18.0", "casdo", "PreliminaryInformationUsageCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.2", false, 1, AlbPropertyAttributeKind.XmlElement, "String[]")]

@@ -285,7 +285,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_2
         /// "String[]", so each code is written as its own repeated element.
         /// </summary>
         [System.ComponentModel.DescriptionAttribute("Кодовое обозначение категории товара")]
-        [System.ComponentModel.DataAnnotations.StringLengthAttribute(2)]
+        [AlbModel.EachStringLengthAttribute(2)]
         [LorvaVel.AlbPropertyAttribute("5.17.0", "casdo", "PDGoodsCategoryCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.2", false, 1, LorvaVel.AlbPropertyAttributeKind.XmlElement, "String[]")]
         [LorvaVel.AlbPropertyAttribute("5.18.0", "casdo", "PDGoodsCategoryCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.2", false, 1, LorvaVel.AlbPropertyAttributeKind.XmlElement, "String[]")]
         [LorvaVel.AlbPropertyAttribute("5.19.0", "casdo", "PDGoodsCategoryCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.2", false, 1, LorvaVel.AlbPropertyAttributeKind.XmlElement, "String[]")]

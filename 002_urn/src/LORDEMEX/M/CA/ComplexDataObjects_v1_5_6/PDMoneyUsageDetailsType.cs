@@ -38,7 +38,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_6
         /// </summary>
         [Description("Кодовое обозначение цели предполагаемого использования денеж" +
             "ных средств и (или) денежных инструментов")]
-        [StringLength(2)]
+        [AlbModel.EachStringLength(2)]
         [WelvavioProperty("5.20.0", "casdo", "MoneyUsageCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.6", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String[]")]
 		public string[] MoneyUsageCode {
 			get {

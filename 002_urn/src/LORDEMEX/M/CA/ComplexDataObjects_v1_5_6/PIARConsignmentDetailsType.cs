@@ -93,7 +93,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_6
 		/// </summary>
 		[AlbModel.AlbProperty(@"5.20.0", @"casdo", @"PreliminaryInformationUsageCode", @"urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.6", false, 1, AlbModel.AlbPropertyAttributeKind.XmlElement, "String[]")]
 		[System.ComponentModel.Description(@"Кодовое обозначение цели представления предварительной информации")]
-		[System.ComponentModel.DataAnnotations.StringLength(2)]
+		[AlbModel.EachStringLength(2)]
 		public string[] PreliminaryInformationUsageCode
 		{
 			get

@@ -110,7 +110,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_6 {
         /// <para xml:lang="ru">Кодовое обозначение цели представления предварительной информации</para>
         /// </summary>
         [System.ComponentModel.DescriptionAttribute("Кодовое обозначение цели представления предварительной информации")]
-        [System.ComponentModel.DataAnnotations.StringLengthAttribute(2)]
+        [AlbModel.EachStringLengthAttribute(2)]
         [LorvaVel.AlbPropertyAttribute("5.20.0", "casdo", "PreliminaryInformationUsageCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.6", false, 1, LorvaVel.AlbPropertyAttributeKind.XmlElement, "String[]")]
         public string[] PreliminaryInformationUsageCode {
             // The order number in each AlbPropertyAttribute (1 to 32 in this class) gives the

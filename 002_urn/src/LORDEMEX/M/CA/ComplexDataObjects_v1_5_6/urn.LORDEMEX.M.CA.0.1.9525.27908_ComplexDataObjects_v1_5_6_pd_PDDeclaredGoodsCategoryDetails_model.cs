@@ -29,7 +29,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_6
 		[global::System.ComponentModel.Description("Кодовое обозначение категории товара")]
 		
 		
-		[global::System.ComponentModel.DataAnnotations.StringLength(2)]
+		[global::AlbModel.EachStringLength(2)]
 		
 		[global::LorvaVel.WelvavioProperty("5.20.0", "casdo", "PDGoodsCategoryCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.6", false, 1, global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String[]")]  public string[] PDGoodsCategoryCode 
             	{ 

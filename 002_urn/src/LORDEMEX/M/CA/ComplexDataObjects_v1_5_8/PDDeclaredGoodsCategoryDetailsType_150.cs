@@ -18,7 +18,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_8 {
 		/// </summary>
 		[AlbProperty("5.21.0", "casdo", "PDGoodsCategoryCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.8", false, 1, AlbPropertyAttributeKind.XmlElement, "String[]")]
 		[System.ComponentModel.Description("Кодовое обозначение категории товара")]
-		[System.ComponentModel.DataAnnotations.StringLength(2)]
+		[AlbModel.EachStringLength(2)]
 		public string[] PDGoodsCategoryCode {
 			get {
 				return m_PDGoodsCategoryCode;

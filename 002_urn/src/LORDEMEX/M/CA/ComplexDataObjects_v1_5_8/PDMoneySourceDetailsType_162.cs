@@ -28,7 +28,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_8
         /// Кодовое обозначение источника происхождения наличных денежных средств и (или) денежных инструментов
         /// </summary>
         [System.ComponentModel.Description("Кодовое обозначение источника происхождения наличных денежных средств и (или) денежных инструментов")]
-        [System.ComponentModel.DataAnnotations.StringLength(2)]
+        [AlbModel.EachStringLength(2)]
         [LorvaVel.WelvavioProperty("5.21.0", "casdo", "MoneySourceCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.8", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String[]")]
         public string[] MoneySourceCode
         {

@@ -61,7 +61,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_8
 		/// code also satisfies the attribute.
 		/// </summary>
 		[System.ComponentModel.DescriptionAttribute("Кодовое обозначение цели представления предварительной информации")]
-		[System.ComponentModel.DataAnnotations.StringLengthAttribute(2)]
+		[AlbModel.EachStringLengthAttribute(2)]
 		[LorvaVel.AlbPropertyAttribute("5.21.0", "casdo", "PreliminaryInformationUsageCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.8", false, 1, LorvaVel.AlbPropertyAttributeKind.XmlElement, "String[]")]
 		public string[] PreliminaryInformationUsageCode
 		{

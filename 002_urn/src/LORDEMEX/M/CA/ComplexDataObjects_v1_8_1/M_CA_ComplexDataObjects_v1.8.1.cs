@@ -29,7 +29,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_1
 
 		/// <summary>Кодовое обозначение источника происхождения наличных денежных средств и (или) денежных инструментов</summary>
 		[System.ComponentModel.Description("Кодовое обозначение источника происхождения наличных денежных средств и (или) денежных инструментов")]
-		[System.ComponentModel.DataAnnotations.StringLength(2)]
+		[AlbModel.EachStringLength(2)]
 		[LorvaVel.WelvavioProperty("5.22.0", "casdo", "MoneySourceCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.8.1", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String[]")]
 		[LorvaVel.WelvavioProperty("5.23.0", "casdo", "MoneySourceCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.8.1", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String[]")]
 		[LorvaVel.WelvavioProperty("5.24.0", "casdo", "MoneySourceCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.8.1", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String[]")]
@@ -98,7 +98,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_1
 
 		/// <summary>Кодовое обозначение цели предполагаемого использования денежных средств и (или) денежных инструментов</summary>
 		[System.ComponentModel.Description("Кодовое обозначение цели предполагаемого использования денежных средств и (или) денежных инструментов")]
-		[System.ComponentModel.DataAnnotations.StringLength(2)]
+		[AlbModel.EachStringLength(2)]
 		[LorvaVel.WelvavioProperty("5.22.0", "casdo", "MoneyUsageCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.8.1", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String[]")]
 		[LorvaVel.WelvavioProperty("5.23.0", "casdo", "MoneyUsageCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.8.1", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String[]")]
 		[LorvaVel.WelvavioProperty("5.24.0", "casdo", "MoneyUsageCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.8.1", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String[]")]

@@ -187,7 +187,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_1
 		[AlbProperty("5.24.0", "casdo", "PreliminaryInformationUsageCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.8.1", false, 1, AlbPropertyAttributeKind.XmlElement, "String[]")]
 		[AlbProperty("5.25.0", "casdo", "PreliminaryInformationUsageCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.8.1", false, 1, AlbPropertyAttributeKind.XmlElement, "String[]")]
 		[AlbProperty("5.26.0", "casdo", "PreliminaryInformationUsageCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.8.1", false, 1, AlbPropertyAttributeKind.XmlElement, "String[]")]
-		[StringLength(2)]
+		[EachStringLength(2)]
 		public string[] PreliminaryInformationUsageCode
 		{
 			// The same array instance is returned, so a caller who changes an element changes this

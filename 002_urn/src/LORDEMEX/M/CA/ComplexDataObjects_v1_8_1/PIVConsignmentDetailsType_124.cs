@@ -17,7 +17,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_1
         /// <summary>
         /// Кодовое обозначение цели представления предварительной информации
         /// </summary>
-        [System.ComponentModel.DataAnnotations.StringLengthAttribute(2)]
+        [AlbModel.EachStringLengthAttribute(2)]
             [LorvaVel.WelvavioProperty("5.22.0", "casdo", "PreliminaryInformationUsageCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.8.1", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String[]")]
             [LorvaVel.WelvavioProperty("5.23.0", "casdo", "PreliminaryInformationUsageCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.8.1", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String[]")]
             [LorvaVel.WelvavioProperty("5.24.0", "casdo", "PreliminaryInformationUsageCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.8.1", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String[]")]

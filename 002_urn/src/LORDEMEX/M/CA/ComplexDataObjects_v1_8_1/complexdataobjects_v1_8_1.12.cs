@@ -166,7 +166,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_1 {
         [AlbProperty(Version = "5.24.0", Prefix = "casdo", Name = "PDGoodsCategoryCode", Namespace = "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.8.1", Nillable = false, Order = 1, AttributeKind = AlbPropertyAttributeKind.XmlElement, DefinedTypeName = "String[]")]
         [AlbProperty(Version = "5.25.0", Prefix = "casdo", Name = "PDGoodsCategoryCode", Namespace = "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.8.1", Nillable = false, Order = 1, AttributeKind = AlbPropertyAttributeKind.XmlElement, DefinedTypeName = "String[]")]
         [AlbProperty(Version = "5.26.0", Prefix = "casdo", Name = "PDGoodsCategoryCode", Namespace = "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.8.1", Nillable = false, Order = 1, AttributeKind = AlbPropertyAttributeKind.XmlElement, DefinedTypeName = "String[]")]
-        [System.ComponentModel.DataAnnotations.StringLength(2)]
+        [AlbModel.EachStringLength(2)]
         public string[] PDGoodsCategoryCode { get; set; }
     }
     

@@ -40,7 +40,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_4 {
         [WelvavioProperty("5.25.0", "casdo", @"DataReasonCode", @"urn:LORDEMEX:M:CA:SimpleDataObjects:v1.8.4", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String[]")]
         [WelvavioProperty("5.26.0", "casdo", @"DataReasonCode", @"urn:LORDEMEX:M:CA:SimpleDataObjects:v1.8.4", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String[]")]
         [Description(@"Кодовое обозначение основания для внесения данных о задержанных товарах и документах")]
-        [System.ComponentModel.DataAnnotations.StringLengthAttribute(1)]
+        [AlbModel.EachStringLengthAttribute(1)]
         public string[] DataReasonCode {
             // The getter returns the stored array itself, so a caller that changes an element also
             // changes this object's state.

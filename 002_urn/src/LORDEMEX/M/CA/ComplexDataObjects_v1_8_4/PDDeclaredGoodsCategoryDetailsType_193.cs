@@ -25,15 +25,14 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_4 {
         /// Кодовое обозначение категории товара
         /// </summary>
         [System.ComponentModel.Description("Кодовое обозначение категории товара")]
-        [StringLength(2)]
+        [AlbModel.EachStringLength(2)]
         [LorvaVel.WelvavioProperty("5.23.0", "casdo", "PDGoodsCategoryCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.8.4", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String[]")]
         [LorvaVel.WelvavioProperty("5.24.0", "casdo", "PDGoodsCategoryCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.8.4", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String[]")]
         [LorvaVel.WelvavioProperty("5.25.0", "casdo", "PDGoodsCategoryCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.8.4", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String[]")]
         [LorvaVel.WelvavioProperty("5.26.0", "casdo", "PDGoodsCategoryCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.8.4", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String[]")]
         public string[] PDGoodsCategoryCode {
-            // The StringLength(2) attribute on this property applies to an array type, so whether
-            // it limits each code or the array depends on whoever reads the attribute, not on this
-            // getter.
+            // The EachStringLength(2) attribute on this property limits each code, not the array;
+            // this getter checks nothing.
             get {
                 return this.fPDGoodsCategoryCode;
             }

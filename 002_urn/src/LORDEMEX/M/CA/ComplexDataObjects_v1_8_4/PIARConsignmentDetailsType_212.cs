@@ -141,7 +141,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_4{
 		[WelvavioProperty("5.25.0", "casdo", "PreliminaryInformationUsageCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.8.4", false, 2, WelvavioPropertyAttributeKind.XmlElement, "String[]")]
 		[WelvavioProperty("5.26.0", "casdo", "PreliminaryInformationUsageCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.8.4", false, 2, WelvavioPropertyAttributeKind.XmlElement, "String[]")]
 		[DescriptionAttribute("Кодовое обозначение цели представления предварительной информации")]
-		[StringLengthAttribute(2)]
+		[AlbModel.EachStringLengthAttribute(2)]
 		public string[] PreliminaryInformationUsageCode {
 			// The getter returns the stored array itself, not a copy.
 			get {

@@ -119,7 +119,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_4
 		/// <summary>
         /// Кодовое обозначение цели представления предварительной информации
         /// </summary>
-        [StringLength(2)]
+        [EachStringLength(2)]
         [AlbProperty("5.23.0", "casdo", "PreliminaryInformationUsageCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.8.4", false, 2, AlbPropertyAttributeKind.XmlElement, "String[]")]
         [AlbProperty("5.24.0", "casdo", "PreliminaryInformationUsageCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.8.4", false, 2, AlbPropertyAttributeKind.XmlElement, "String[]")]
         [AlbProperty("5.25.0", "casdo", "PreliminaryInformationUsageCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.8.4", false, 2, AlbPropertyAttributeKind.XmlElement, "String[]")]
@@ -128,8 +128,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_4
         public string[] PreliminaryInformationUsageCode
         {
             // A null array and an empty array are both possible here, and callers must handle
-            // both. StringLength(2) is tagged on the property, but it holds each code to two
-            // characters only if the validator applies it to the elements.
+            // both. EachStringLength(2) on the property holds each code to two characters.
             get
             {
                 return this.m_PreliminaryInformationUsageCode;

@@ -430,7 +430,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_4 {
     /// Кодовое обозначение источника происхождения наличных денежных средств и (или) денежных инструментов
     /// </summary>
     [global::System.ComponentModel.Description("Кодовое обозначение источника происхождения наличных денежных средств и (или) денежных инструментов")]
-    [global::System.ComponentModel.DataAnnotations.StringLength(2)]
+    [global::AlbModel.EachStringLength(2)]
     [global::LorvaVel.AlbProperty("5.23.0", "casdo", "MoneySourceCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.8.4", false, 1, global::LorvaVel.AlbPropertyAttributeKind.XmlElement, "String[]")]
     [global::LorvaVel.AlbProperty("5.24.0", "casdo", "MoneySourceCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.8.4", false, 1, global::LorvaVel.AlbPropertyAttributeKind.XmlElement, "String[]")]
     [global::LorvaVel.AlbProperty("5.25.0", "casdo", "MoneySourceCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.8.4", false, 1, global::LorvaVel.AlbPropertyAttributeKind.XmlElement, "String[]")]
@@ -496,7 +496,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_4 {
     /// Кодовое обозначение цели предполагаемого использования денежных средств и (или) денежных инструментов
     /// </summary>
     [global::System.ComponentModel.Description("Кодовое обозначение цели предполагаемого использования денежных средств и (или) денежных инструментов")]
-    [global::System.ComponentModel.DataAnnotations.StringLength(2)]
+    [global::AlbModel.EachStringLength(2)]
     [global::LorvaVel.AlbProperty("5.23.0", "casdo", "MoneyUsageCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.8.4", false, 1, global::LorvaVel.AlbPropertyAttributeKind.XmlElement, "String[]")]
     [global::LorvaVel.AlbProperty("5.24.0", "casdo", "MoneyUsageCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.8.4", false, 1, global::LorvaVel.AlbPropertyAttributeKind.XmlElement, "String[]")]
     [global::LorvaVel.AlbProperty("5.25.0", "casdo", "MoneyUsageCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.8.4", false, 1, global::LorvaVel.AlbPropertyAttributeKind.XmlElement, "String[]")]

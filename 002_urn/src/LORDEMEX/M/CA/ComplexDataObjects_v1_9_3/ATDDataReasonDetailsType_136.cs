@@ -29,7 +29,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_9_3
 
         /// <remarks/>
         [global::System.ComponentModel.DescriptionAttribute("Кодовое обозначение основания для внесения данных о задержанных товарах и документах")]
-        [global::System.ComponentModel.DataAnnotations.StringLengthAttribute(1)]
+        [global::AlbModel.EachStringLengthAttribute(1)]
         [global::LorvaVel.WelvavioPropertyAttribute("5.24.0", "casdo", "DataReasonCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.9.3", false, 1, global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String[]")]
         [global::LorvaVel.WelvavioPropertyAttribute("5.25.0", "casdo", "DataReasonCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.9.3", false, 1, global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String[]")]
         [global::LorvaVel.WelvavioPropertyAttribute("5.26.0", "casdo", "DataReasonCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.9.3", false, 1, global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String[]")]

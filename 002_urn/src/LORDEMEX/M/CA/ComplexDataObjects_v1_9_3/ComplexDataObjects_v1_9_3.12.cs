@@ -256,7 +256,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_9_3 {
         /// the value as a repeated element, one per code.
         /// </summary>
         [System.ComponentModel.DescriptionAttribute(@"Кодовое обозначение категории товара")]
-        [System.ComponentModel.DataAnnotations.StringLength(2)]
+        [AlbModel.EachStringLength(2)]
         [LorvaVel.WelvavioProperty("5.24.0","casdo","PDGoodsCategoryCode","urn:LORDEMEX:M:CA:SimpleDataObjects:v1.9.3",false,1,LorvaVel.WelvavioPropertyAttributeKind.XmlElement,"String[]")]
         [LorvaVel.WelvavioProperty("5.25.0","casdo","PDGoodsCategoryCode","urn:LORDEMEX:M:CA:SimpleDataObjects:v1.9.3",false,1,LorvaVel.WelvavioPropertyAttributeKind.XmlElement,"String[]")]
         [LorvaVel.WelvavioProperty("5.26.0","casdo","PDGoodsCategoryCode","urn:LORDEMEX:M:CA:SimpleDataObjects:v1.9.3",false,1,LorvaVel.WelvavioPropertyAttributeKind.XmlElement,"String[]")]

@@ -45,7 +45,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_9_3
         [AlbProperty("5.25.0","casdo","MoneySourceCode","urn:LORDEMEX:M:CA:SimpleDataObjects:v1.9.3",false,1,AlbPropertyAttributeKind.XmlElement,"String[]")]
         [AlbProperty("5.26.0","casdo","MoneySourceCode","urn:LORDEMEX:M:CA:SimpleDataObjects:v1.9.3",false,1,AlbPropertyAttributeKind.XmlElement,"String[]")]
         [Description("Кодовое обозначение источника происхождения наличных денежных средств и (или) денежных инструментов")]
-        [StringLength(2)]
+        [EachStringLength(2)]
         public string[] MoneySourceCode {
             // StringLength(2) applies to each code's length, not to how many codes the array
             // holds.

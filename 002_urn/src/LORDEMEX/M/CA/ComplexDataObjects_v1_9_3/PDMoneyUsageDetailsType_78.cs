@@ -45,7 +45,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_9_3
         [AlbProperty("5.25.0","casdo","MoneyUsageCode","urn:LORDEMEX:M:CA:SimpleDataObjects:v1.9.3",false,1,AlbPropertyAttributeKind.XmlElement,"String[]")]
         [AlbProperty("5.26.0","casdo","MoneyUsageCode","urn:LORDEMEX:M:CA:SimpleDataObjects:v1.9.3",false,1,AlbPropertyAttributeKind.XmlElement,"String[]")]
         [Description("Кодовое обозначение цели предполагаемого использования денежных средств и (или) денежных инструментов")]
-        [StringLength(2)]
+        [EachStringLength(2)]
         public string[] MoneyUsageCode {
             // The getter returns the stored array itself, so a caller that changes its elements
             // changes this object.

@@ -100,7 +100,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_9_3 {
         /// Кодовое обозначение цели представления предварительной информации
         /// </summary>
         [System.ComponentModel.DescriptionAttribute("Кодовое обозначение цели представления предварительной информации")]
-        [System.ComponentModel.DataAnnotations.StringLength(2)]
+        [AlbModel.EachStringLength(2)]
         [LorvaVel.WelvavioPropertyAttribute("5.24.0", (@"casdo"), "PreliminaryInformationUsageCode", @"urn:LORDEMEX:M:CA:SimpleDataObjects:v1.9.3", false, 2, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String[]")]
         [LorvaVel.WelvavioPropertyAttribute("5.25.0", (@"casdo"), "PreliminaryInformationUsageCode", @"urn:LORDEMEX:M:CA:SimpleDataObjects:v1.9.3", false, 2, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String[]")]
         [LorvaVel.WelvavioPropertyAttribute("5.26.0", (@"casdo"), "PreliminaryInformationUsageCode", @"urn:LORDEMEX:M:CA:SimpleDataObjects:v1.9.3", false, 2, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String[]")]

@@ -92,12 +92,11 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_9_3
         }
         
         /// <summary>
-        /// StringLength(2) sits on a string array, so whether it limits each code or the whole
-        /// property depends on the validator that reads it. Each code is meant to be at most two
-        /// characters long.
+        /// EachStringLength(2) sits on a string array and limits each code to at most two
+        /// characters.
         /// </summary>
         [Description("Кодовое обозначение цели представления предварительной информации")]
-        [StringLength(2)]
+        [AlbModel.EachStringLength(2)]
         [WelvavioProperty("5.24.0", "casdo", "PreliminaryInformationUsageCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.9.3", false, 2, WelvavioPropertyAttributeKind.XmlElement, "String[]")]
         [WelvavioProperty("5.25.0", "casdo", "PreliminaryInformationUsageCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.9.3", false, 2, WelvavioPropertyAttributeKind.XmlElement, "String[]")]
         [WelvavioProperty("5.26.0", "casdo", "PreliminaryInformationUsageCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.9.3", false, 2, WelvavioPropertyAttributeKind.XmlElement, "String[]")]

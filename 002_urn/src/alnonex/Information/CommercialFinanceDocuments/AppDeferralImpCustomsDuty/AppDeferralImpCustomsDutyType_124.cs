@@ -385,7 +385,7 @@ namespace urn.alnonex.Information.CommercialFinanceDocuments.AppDeferralImpCusto
             ".24.0", false, 10, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String[]")]
         [LorvaVel.WelvavioPropertyAttribute("5.26.0", "adicd", "BasisGrantingDeferralKind", "urn:alnonex:Information:CommercialFinanceDocuments:AppDeferralImpCustomsDuty:5" +
             ".24.0", false, 10, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String[]")]
-        [System.ComponentModel.DataAnnotations.StringLengthAttribute(1)]
+        [AlbModel.EachStringLengthAttribute(1)]
         public string[] BasisGrantingDeferralKind {
             get {
                 return this.m_BasisGrantingDeferralKind;

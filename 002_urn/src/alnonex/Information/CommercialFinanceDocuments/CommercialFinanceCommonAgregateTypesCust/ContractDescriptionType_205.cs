@@ -431,7 +431,7 @@ namespace urn.alnonex.Information.CommercialFinanceDocuments.CommercialFinanceCo
 		[WelvavioProperty("5.9.1", "catComFin_ru", "PaymentCurrencyCode", "urn:alnonex:Information:CommercialFinanceDocuments:CommercialFinanceCommonAgregateTypesCust:5.8.0", false, 7, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String[]")]
 		[Description("Код валюты платежа")]
 		// <аннотации свойства c="PaymentCurrencyCode">
-		[System.ComponentModel.DataAnnotations.StringLength(3)]
+		[AlbModel.EachStringLength(3)]
 		// </аннотации свойства>
 		public string[] PaymentCurrencyCode
 		{

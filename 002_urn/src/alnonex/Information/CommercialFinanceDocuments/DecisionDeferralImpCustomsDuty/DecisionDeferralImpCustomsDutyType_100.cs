@@ -735,7 +735,7 @@ namespace urn.alnonex.Information.CommercialFinanceDocuments.DecisionDeferralImp
         
         // Each entry is one of the refusal codes 1 to 8 from the description, one character each.
         // Because the property is an array, a refusal can cite several grounds at once. The
-        // StringLength(1) rule sits on the array property, not on the element type.
+        // EachStringLength(1) rule on the array property applies to each entry.
         [Description(@"Сведения о положениях НПА, исключающих возможность предоставления или устанавливающих причину отказа в предоставлении отсрочки (рассрочки): 
 1 - отсутствие основания для предоставления отсрочки или рассрочки, указанного в заявлении;
 2 - непредставление на момент подачи заявления, документов, подтверждающих наличие оснований для предоставления отсрочки или рассрочки;
@@ -746,7 +746,7 @@ namespace urn.alnonex.Information.CommercialFinanceDocuments.DecisionDeferralImp
 7 -  возбуждение процедуры банкротства в отношении плательщика; 
 8 - подача заявления о выпуске товаров до подачи декларации на товары, в отношении которой подано заявление о выпуске товаров до подачи декларации на товары.
 							")]
-        [System.ComponentModel.DataAnnotations.StringLength(1)]
+        [AlbModel.EachStringLength(1)]
         [WelvavioProperty("5.14.3", "ddicd", "FactExclPermitKind", "urn:alnonex:Information:CommercialFinanceDocuments:DecisionDeferralImpCustomsDuty:5.14.3", false, 24, WelvavioPropertyAttributeKind.XmlElement, "String[]")]
         [WelvavioProperty("5.14.5", "ddicd", "FactExclPermitKind", "urn:alnonex:Information:CommercialFinanceDocuments:DecisionDeferralImpCustomsDuty:5.14.5", false, 24, WelvavioPropertyAttributeKind.XmlElement, "String[]")]
         [WelvavioProperty("5.15.0", "ddicd", "FactExclPermitKind", "urn:alnonex:Information:CommercialFinanceDocuments:DecisionDeferralImpCustomsDuty:5.15.0", false, 24, WelvavioPropertyAttributeKind.XmlElement, "String[]")]

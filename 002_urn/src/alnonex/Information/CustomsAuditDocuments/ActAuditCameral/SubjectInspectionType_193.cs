@@ -79,7 +79,7 @@ namespace urn.alnonex.Information.CustomsAuditDocuments.ActAuditCameral {
             "женного дела, обязанностей; 5 - соблюдение условий включения в реестр УЭО; 6 - " +
             "соблюдение условий использования товаров в соответствии с таможенными процедур" +
             "ами; 7 - соблюдение иных требований.)")]
-        [System.ComponentModel.DataAnnotations.StringLength(1)]
+        [AlbModel.EachStringLength(1)]
         public string[] SubjectInspectionCode{
             // Versions 5.14.2, 5.14.5, 5.18.0, 5.19.0, 5.25.0 and 5.26.0 reuse the namespace of an
             // earlier version in their attributes. For example, 5.19.0 maps to the 5.17.0

@@ -72,7 +72,7 @@ namespace urn.alnonex.Information.CustomsAuditDocuments.ActAuditCameral {
         [System.ComponentModel.Description("Основание, указанное в ТК ЕАЭС, статья 333 пункт 16 (1 - подпункт 1; 2 - подпункт 2; 3" +
             " - подпункт 3; 4 - подпункт 4; 5 - подпункт 5; 6 - подпункт 6; 7 - подпункт 7; 8 - " +
             "подпункт 8; 9 - подпункт9.)")]
-        [System.ComponentModel.DataAnnotations.StringLength(1)]
+        [AlbModel.EachStringLength(1)]
         [AlbModel.AlbProperty("5.14.3", "aac", "TKst333p16", "urn:alnonex:Information:CustomsAuditDocuments:ActAuditCameral:5.14.3", false, 2, AlbModel.AlbPropertyAttributeKind.XmlElement, "String[]")]
         [AlbModel.AlbProperty("5.14.5", "aac", "TKst333p16", "urn:alnonex:Information:CustomsAuditDocuments:ActAuditCameral:5.14.3", false, 2, AlbModel.AlbPropertyAttributeKind.XmlElement, "String[]")]
         [AlbModel.AlbProperty("5.15.0", "aac", "TKst333p16", "urn:alnonex:Information:CustomsAuditDocuments:ActAuditCameral:5.15.0", false, 2, AlbModel.AlbPropertyAttributeKind.XmlElement, "String[]")]
@@ -103,7 +103,7 @@ namespace urn.alnonex.Information.CustomsAuditDocuments.ActAuditCameral {
         // only 1 and 2.
         [System.ComponentModel.Description("Основание, указанное в Федеральном законе от 03.08.2018 № 289-ФЗ, статья 229 часть" +
             " 7 (1 - пункт 1; 2 - пункт 2.)")]
-        [System.ComponentModel.DataAnnotations.StringLength(1)]
+        [AlbModel.EachStringLength(1)]
         [AlbModel.AlbProperty("5.14.3", "aac", "FZst229p7", "urn:alnonex:Information:CustomsAuditDocuments:ActAuditCameral:5.14.3", false, 3, AlbModel.AlbPropertyAttributeKind.XmlElement, "String[]")]
         [AlbModel.AlbProperty("5.14.5", "aac", "FZst229p7", "urn:alnonex:Information:CustomsAuditDocuments:ActAuditCameral:5.14.3", false, 3, AlbModel.AlbPropertyAttributeKind.XmlElement, "String[]")]
         [AlbModel.AlbProperty("5.15.0", "aac", "FZst229p7", "urn:alnonex:Information:CustomsAuditDocuments:ActAuditCameral:5.15.0", false, 3, AlbModel.AlbPropertyAttributeKind.XmlElement, "String[]")]

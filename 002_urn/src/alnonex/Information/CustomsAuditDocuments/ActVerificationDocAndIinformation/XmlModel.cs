@@ -149,7 +149,7 @@ namespace urn.alnonex.Information.CustomsAuditDocuments.ActVerificationDocAndIin
         /// code is a single character. Order 2 keeps this element between the text and ActionsSign.
         /// </summary>
         [System.ComponentModel.DescriptionAttribute("Признак необходимости направить акт и материалы проверки: 1 - в соответствующее структурное подразделение ТО для отмены ранее принятого решения и принятия нового решения по направлению Проверки, а также выставления требования об уплате таможенных платежей; 2 - в правоохранительное подразделение ТО для возбуждения дела об АП и (или) УД; 3 - в правоохранительные и иные контролирующие органы для проведения проверок по выявленным фактам несоблюдения законодательства РФ; 4 - руководителю ТО для принятия решения о проведении служебной проверки по фактам несоблюдения должностными лицами таможенного органа таможенного законодательства РФ")]
-        [System.ComponentModel.DataAnnotations.StringLength(1)]
+        [AlbModel.EachStringLength(1)]
         [LorvaVel.WelvavioProperty("5.20.0", "avdi", "NeedSendActSign", "urn:alnonex:Information:CustomsAuditDocuments:ActVerificationDocAndIinformation:5.20.0", false, 2, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String[]")]
         [LorvaVel.WelvavioProperty("5.21.0", "avdi", "NeedSendActSign", "urn:alnonex:Information:CustomsAuditDocuments:ActVerificationDocAndIinformation:5.21.0", false, 2, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String[]")]
         [LorvaVel.WelvavioProperty("5.22.0", "avdi", "NeedSendActSign", "urn:alnonex:Information:CustomsAuditDocuments:ActVerificationDocAndIinformation:5.22.0", false, 2, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String[]")]
@@ -173,7 +173,7 @@ namespace urn.alnonex.Information.CustomsAuditDocuments.ActVerificationDocAndIin
         /// ordering a customs audit. Order 3 makes this the last element of the type.
         /// </summary>
         [System.ComponentModel.DescriptionAttribute("Признак необходимости проведения мероприятий: 1 - внесение изменений в нормативные правовые акты; 2 - разработка проекта профиля риска и ориентировки; 3 - назначение проведения таможенной ревизии")]
-        [System.ComponentModel.DataAnnotations.StringLength(1)]
+        [AlbModel.EachStringLength(1)]
         [LorvaVel.WelvavioProperty("5.20.0", "avdi", "ActionsSign", "urn:alnonex:Information:CustomsAuditDocuments:ActVerificationDocAndIinformation:5.20.0", false, 3, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String[]")]
         [LorvaVel.WelvavioProperty("5.21.0", "avdi", "ActionsSign", "urn:alnonex:Information:CustomsAuditDocuments:ActVerificationDocAndIinformation:5.21.0", false, 3, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String[]")]
         [LorvaVel.WelvavioProperty("5.22.0", "avdi", "ActionsSign", "urn:alnonex:Information:CustomsAuditDocuments:ActVerificationDocAndIinformation:5.22.0", false, 3, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String[]")]

@@ -36,7 +36,7 @@ namespace urn.alnonex.Information.CustomsAuditDocuments.NotifPerformAudit
 		// attribute rather than the Welvavio length pair on the other fields, and it sets no
 		// minimum length. It is mapped first in element order.
 		[System.ComponentModel.Description("Подпункт пункта 6 статьи 331 ТК ЕАЭС (1 - факт помещения товаров под таможенную процедуру; 2 - достоверность сведений; 3 - соблюдение ограничений по пользованию; 4 - исполнение лицами, осуществляющими деятельность в сфере таможенного дела, обязанностей; 5 - соблюдение условий включения в реестр УЭО; 6 - соблюдение условий использования товаров в соответствии с таможенными процедурами; 7 - соблюдение иных требований.)")]
-		[StringLength(1)]
+		[AlbModel.EachStringLength(1)]
 		[WelvavioProperty("5.14.3", "npaf", "SubjectInspectionCode", "urn:alnonex:Information:CustomsAuditDocuments:NotifPerformAudit:5.14.3", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String[]")]
 		[WelvavioProperty("5.14.5", "npaf", "SubjectInspectionCode", "urn:alnonex:Information:CustomsAuditDocuments:NotifPerformAudit:5.14.3", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String[]")]
 		[WelvavioProperty("5.15.0", "npaf", "SubjectInspectionCode", "urn:alnonex:Information:CustomsAuditDocuments:NotifPerformAudit:5.15.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String[]")]

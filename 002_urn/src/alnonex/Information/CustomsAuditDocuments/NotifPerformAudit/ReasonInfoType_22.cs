@@ -59,7 +59,7 @@ namespace urn.alnonex.Information.CustomsAuditDocuments.NotifPerformAudit
 		[AlbProperty("5.24.0", "npaf", "ReasonCode", "urn:alnonex:Information:CustomsAuditDocuments:NotifPerformAudit:5.24.0", false, 1, AlbPropertyAttributeKind.XmlElement, "String[]")]
 		[AlbProperty("5.25.0", "npaf", "ReasonCode", "urn:alnonex:Information:CustomsAuditDocuments:NotifPerformAudit:5.24.0", false, 1, AlbPropertyAttributeKind.XmlElement, "String[]")]
 		[AlbProperty("5.26.0", "npaf", "ReasonCode", "urn:alnonex:Information:CustomsAuditDocuments:NotifPerformAudit:5.24.0", false, 1, AlbPropertyAttributeKind.XmlElement, "String[]")]
-        [StringLength(1)]
+        [EachStringLength(1)]
         [System.ComponentModel.Description("Пункт части 6 статьи 228 Федерального закона от 03.08.2018 № 289-ФЗ (1 - проведения таможенной экспертизы; 2 - направление требования в соответствии с подпунктом 3 пункта 1 статьи 335 Кодекса Союза; 3 - направления (инициирования направления) запроса (требования) в соответствии со статьей 240, 241 или 242 настоящего Федерального закона; 4 - направления (инициирования направления) запроса в компетентный орган другого государства - члена Союза или государства, не являющегося членом Союза; 5 - направления (инициирования направления) поручения о проведении таможенного контроля в таможенные органы других государств - членов Союза в соответствии со статьей 373 Кодекса Союза.)")]
 		public String[] ReasonCode {
 			// The getter returns the stored array itself, not a copy. A caller that changes an

@@ -324,7 +324,7 @@ namespace urn.alnonex.Information.CustomsDocuments.ActInspection {
         [global::AlbModel.AlbPropertyAttribute("5.15.0", "ain", "FWMethod", "urn:alnonex:Information:CustomsDocuments:ActInspection:5.15.0", false, 3, global::AlbModel.AlbPropertyAttributeKind.XmlElement, "String[]")]
         [global::AlbModel.AlbPropertyAttribute("5.16.0", "ain", "FWMethod", "urn:alnonex:Information:CustomsDocuments:ActInspection:5.16.0", false, 3, global::AlbModel.AlbPropertyAttributeKind.XmlElement, "String[]")]
         [global::AlbModel.AlbPropertyAttribute("5.17.0", "ain", "FWMethod", "urn:alnonex:Information:CustomsDocuments:ActInspection:5.17.0", false, 3, global::AlbModel.AlbPropertyAttributeKind.XmlElement, "String[]")]
-        [global::System.ComponentModel.DataAnnotations.StringLengthAttribute(1)]
+        [global::AlbModel.EachStringLengthAttribute(1)]
         [global::System.ComponentModel.DescriptionAttribute("Способы определения фактического веса товаров: \"0\" - фактическое взвешивание,  \"1\"" +
             " - определение среднего веса одного места взвешиванием нескольких мест, \"2\" - ра" +
             "счетный метод, \"3\" - прочее.")]

@@ -1153,7 +1153,7 @@ namespace urn.alnonex.Information.CustomsDocuments.ActInspection
         [WelvavioProperty("5.24.0", "ain", "GoodsViolationFlag", "urn:alnonex:Information:CustomsDocuments:ActInspection:5.24.0", false, 11, WelvavioPropertyAttributeKind.XmlElement, "String[]")]
         [WelvavioProperty("5.25.0", "ain", "GoodsViolationFlag", "urn:alnonex:Information:CustomsDocuments:ActInspection:5.24.0", false, 11, WelvavioPropertyAttributeKind.XmlElement, "String[]")]
         [WelvavioProperty("5.26.0", "ain", "GoodsViolationFlag", "urn:alnonex:Information:CustomsDocuments:ActInspection:5.24.0", false, 11, WelvavioPropertyAttributeKind.XmlElement, "String[]")]
-        [StringLength(1)]
+        [AlbModel.EachStringLength(1)]
         public string[] GoodsViolationFlag__5_10_0
         {
             get

@@ -154,7 +154,7 @@ namespace urn.alnonex.Information.CustomsDocuments.ActInspection
         /// </summary>
         [AlbModel.AlbProperty("5.9.0", "ain", "RearSuspension", "urn:alnonex:Information:CustomsDocuments:ActInspection:5.9.0", false, 2, AlbModel.AlbPropertyAttributeKind.XmlElement, "String[]")]
         [AlbModel.AlbProperty("5.8.0", "ain", "RearSuspension", "urn:alnonex:Information:CustomsDocuments:ActInspection:5.8.0", false, 2, AlbModel.AlbPropertyAttributeKind.XmlElement, "String[]")]
-        [System.ComponentModel.DataAnnotations.StringLengthAttribute(1)]
+        [AlbModel.EachStringLengthAttribute(1)]
         [System.ComponentModel.DescriptionAttribute("Тип задней подвески оси: \"1\" - рессорная, \"2\" - пневматическая, \"3\" - торсионная")]
         public string[] RearSuspension__5_8_0
         {

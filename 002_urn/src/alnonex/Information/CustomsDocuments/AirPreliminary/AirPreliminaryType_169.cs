@@ -399,7 +399,7 @@ namespace urn.alnonex.Information.CustomsDocuments.AirPreliminary
         /// Код цели представления предварительной информации
         /// </summary>
         [Description("Код цели представления предварительной информации")]
-        [System.ComponentModel.DataAnnotations.StringLength(2)]
+        [AlbModel.EachStringLength(2)]
         [AlbProperty("5.14.3", "ap", "UsageCode", "urn:alnonex:Information:CustomsDocuments:AirPreliminary:5.14.3", false, 7, AlbPropertyAttributeKind.XmlElement, "String[]")]
         [AlbProperty("5.14.5", "ap", "UsageCode", "urn:alnonex:Information:CustomsDocuments:AirPreliminary:5.14.3", false, 7, AlbPropertyAttributeKind.XmlElement, "String[]")]
         [AlbProperty("5.15.0", "ap", "UsageCode", "urn:alnonex:Information:CustomsDocuments:AirPreliminary:5.15.0", false, 7, AlbPropertyAttributeKind.XmlElement, "String[]")]

@@ -187,7 +187,7 @@ namespace urn.alnonex.Information.CustomsDocuments.AirPreliminary {
         [WelvavioProperty("5.24.0", "ap", "UsageCode", "urn:alnonex:Information:CustomsDocuments:AirPreliminary:5.24.0", false, 2, WelvavioPropertyAttributeKind.XmlElement, "String[]")]
         [WelvavioProperty("5.25.0", "ap", "UsageCode", "urn:alnonex:Information:CustomsDocuments:AirPreliminary:5.24.0", false, 2, WelvavioPropertyAttributeKind.XmlElement, "String[]")]
         [WelvavioProperty("5.26.0", "ap", "UsageCode", "urn:alnonex:Information:CustomsDocuments:AirPreliminary:5.24.0", false, 2, WelvavioPropertyAttributeKind.XmlElement, "String[]")]
-        [StringLength(2)]
+        [AlbModel.EachStringLength(2)]
         public string[] UsageCode {
             get {
                 // Returns the stored array itself, not a copy. Order 1 up to 5.22.0 and 2 from

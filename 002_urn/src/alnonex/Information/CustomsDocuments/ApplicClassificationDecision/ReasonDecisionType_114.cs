@@ -58,7 +58,7 @@ namespace urn.alnonex.Information.CustomsDocuments.ApplicClassificationDecision
 		[WelvavioProperty("5.24.0", "acd", "ReasonDecisionKind", "urn:alnonex:Information:CustomsDocuments:ApplicClassificationDecision:5.24.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String[]")]
 		[WelvavioProperty("5.25.0", "acd", "ReasonDecisionKind", "urn:alnonex:Information:CustomsDocuments:ApplicClassificationDecision:5.24.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String[]")]
 		[WelvavioProperty("5.26.0", "acd", "ReasonDecisionKind", "urn:alnonex:Information:CustomsDocuments:ApplicClassificationDecision:5.24.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String[]")]
-		[System.ComponentModel.DataAnnotations.StringLength(1)]
+		[AlbModel.EachStringLength(1)]
 		public string[] ReasonDecisionKind
 		{
 			// Returns the stored array itself, which may be null or empty; the getter does no

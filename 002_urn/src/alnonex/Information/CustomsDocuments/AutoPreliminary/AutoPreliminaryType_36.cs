@@ -245,8 +245,8 @@ namespace urn.alnonex.Information.CustomsDocuments.AutoPreliminary
             get{ return m_RefRegNumber;}
             set{ this.m_RefRegNumber = value;}
         }
-        // UsageCode is an array, so the element repeats once per entry. StringLength(2) is applied
-        // to the property as a whole, and the attribute type string "String[]" marks the
+        // UsageCode is an array, so the element repeats once per entry. EachStringLength(2) is applied
+        // to each entry, and the attribute type string "String[]" marks the
         // repetition for the mapping code. A null array and an empty array both leave nothing to
         // write as items.
         private String[] m_UsageCode;
@@ -254,7 +254,7 @@ namespace urn.alnonex.Information.CustomsDocuments.AutoPreliminary
         /// Код цели представления предварительной информации
         /// </summary>
         [Description("Код цели представления предварительной информации")]
-        [StringLength(2)]
+        [EachStringLength(2)]
         [AlbProperty("5.14.3", "autop", "UsageCode", "urn:alnonex:Information:CustomsDocuments:AutoPreliminary:5.14.3", false, (int)7, AlbPropertyAttributeKind.XmlElement, "String[]")]
         [AlbProperty("5.14.5", "autop", "UsageCode", "urn:alnonex:Information:CustomsDocuments:AutoPreliminary:5.14.3", false, (int)7, AlbPropertyAttributeKind.XmlElement, "String[]")]
         [AlbProperty("5.15.0", "autop", "UsageCode", "urn:alnonex:Information:CustomsDocuments:AutoPreliminary:5.15.0", false, (int)7, AlbPropertyAttributeKind.XmlElement, "String[]")]

@@ -84,8 +84,8 @@ namespace urn.alnonex.Information.CustomsDocuments.CustomsRegistryCertificate
         private string m_CertificateRegNumber;
         
         // Simplification is the only member typed as an array of strings, and its mappings name
-        // the String[] type. The DataAnnotations StringLength attribute with a length of 1 sits on
-        // the array property as a whole. Order is 6, then 7 in 5.21.0, then 8 from 5.22.0.
+        // the String[] type. The EachStringLength attribute with a length of 1 holds each entry
+        // to one character. Order is 6, then 7 in 5.21.0, then 8 from 5.22.0.
         private string[] m_Simplification;
         
         // WarehouseType is a string, although every mapping declares Boolean. The description says
@@ -436,7 +436,7 @@ namespace urn.alnonex.Information.CustomsDocuments.CustomsRegistryCertificate
         /// Специальное упрощение (УЭО)
         /// </summary>
         [DescriptionAttribute("Специальное упрощение (УЭО)")]
-        [System.ComponentModel.DataAnnotations.StringLength(1)]
+        [AlbModel.EachStringLength(1)]
         [WelvavioProperty("5.11.0", "regcer", "Simplification", "urn:alnonex:Information:CustomsDocuments:CustomsRegistryCertificate:5.10.0", false, 6, WelvavioPropertyAttributeKind.XmlElement, "String[]")]
         [WelvavioProperty("5.12.0", "regcer", "Simplification", "urn:alnonex:Information:CustomsDocuments:CustomsRegistryCertificate:5.10.0", false, 6, WelvavioPropertyAttributeKind.XmlElement, "String[]")]
         [WelvavioProperty("5.13.0", "regcer", "Simplification", "urn:alnonex:Information:CustomsDocuments:CustomsRegistryCertificate:5.10.0", false, 6, WelvavioPropertyAttributeKind.XmlElement, "String[]")]

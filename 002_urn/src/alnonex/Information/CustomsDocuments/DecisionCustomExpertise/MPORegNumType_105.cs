@@ -105,7 +105,7 @@ namespace urn.alnonex.Information.CustomsDocuments.DecisionCustomExpertise
         [LorvaVel.WelvavioProperty("5.24.0", "dce", "MPONumber", "urn:alnonex:Information:CustomsDocuments:DecisionCustomExpertise:5.24.0", false, 4, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String[]")]
         [LorvaVel.WelvavioProperty("5.25.0", "dce", "MPONumber", "urn:alnonex:Information:CustomsDocuments:DecisionCustomExpertise:5.24.0", false, 4, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String[]")]
         [LorvaVel.WelvavioProperty("5.26.0", "dce", "MPONumber", "urn:alnonex:Information:CustomsDocuments:DecisionCustomExpertise:5.24.0", false, 4, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String[]")]
-        [global::System.ComponentModel.DataAnnotations.StringLength(13)]
+        [global::AlbModel.EachStringLength(13)]
         [System.ComponentModel.Description("Уникальный номер МПО из реестра МПО")]
         public string[] MPONumber {get; set;}
     }

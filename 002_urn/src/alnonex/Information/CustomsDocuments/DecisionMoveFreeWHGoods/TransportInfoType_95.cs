@@ -54,7 +54,7 @@ namespace urn.alnonex.Information.CustomsDocuments.DecisionMoveFreeWHGoods {
         ///Код вида транспортного средства
         ///</summary>
         [System.ComponentModel.DescriptionAttribute("Код вида транспортного средства")]
-        [System.ComponentModel.DataAnnotations.StringLength(2)]
+        [AlbModel.EachStringLength(2)]
         [LorvaVel.WelvavioPropertyAttribute("5.18.0", "dmfwhg", "TransporKind", "urn:alnonex:Information:CustomsDocuments:DecisionMoveFreeWHGoods:5.18.0", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String[]")]
         [LorvaVel.WelvavioPropertyAttribute("5.19.0", "dmfwhg", "TransporKind", "urn:alnonex:Information:CustomsDocuments:DecisionMoveFreeWHGoods:5.18.0", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String[]")]
         [LorvaVel.WelvavioPropertyAttribute("5.20.0", "dmfwhg", "TransporKind", "urn:alnonex:Information:CustomsDocuments:DecisionMoveFreeWHGoods:5.20.0", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String[]")]

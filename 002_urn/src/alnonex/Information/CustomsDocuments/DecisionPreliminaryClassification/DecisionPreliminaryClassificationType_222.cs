@@ -290,7 +290,7 @@ namespace urn.alnonex.Information.CustomsDocuments.DecisionPreliminaryClassifica
         /// <summary>
         /// Основание принятия решения  (для "ОЗ" - пункт(ы) ч.9 ст.18 ФЗ-289; для "ОП" - пункт(ы) ч.15 ст.18 ФЗ-289; для "РО" - подпункт(ы) п. 6 ст. 26 ТК ЕАЭС; для "РП" - подпункт(ы) п. 3 ст. 26 ТК ЕАЭС
         /// </summary>
-        [System.ComponentModel.DataAnnotations.StringLength(1)]
+        [AlbModel.EachStringLength(1)]
         [System.ComponentModel.Description("Основание принятия решения  (для \"ОЗ\" - пункт(ы) ч.9 ст.18 ФЗ-289; для \"ОП\" - пункт(ы) ч.15 ст.18 ФЗ-289; для \"РО\" - подпункт(ы) п. 6 ст. 26 ТК ЕАЭС; для \"РП\" - подпункт(ы) п. 3 ст. 26 ТК ЕАЭС")]
         [AlbProperty("5.14.5", "dpc", "ReasonsForDecision", "urn:alnonex:Information:CustomsDocuments:DecisionPreliminaryClassification:5.14.5", false, 9, AlbPropertyAttributeKind.XmlElement, "String[]")]
         [AlbProperty("5.15.0", "dpc", "ReasonsForDecision", "urn:alnonex:Information:CustomsDocuments:DecisionPreliminaryClassification:5.15.0", false, 9, AlbPropertyAttributeKind.XmlElement, "String[]")]

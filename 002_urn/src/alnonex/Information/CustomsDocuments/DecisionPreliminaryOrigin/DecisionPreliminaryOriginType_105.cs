@@ -347,7 +347,7 @@ namespace urn.alnonex.Information.CustomsDocuments.DecisionPreliminaryOrigin
         [global::System.ComponentModel.Description("Основание принятия решения  (для \"ОЗ\" - пункт(ы) ч.9 ст.22 ФЗ-289; для \"ОП\" - пункт" +
             "(ы) ч.15 ст.22 ФЗ-289; для \"РО\" - пункт 6 ст.36 ТК ЕАЭС ; для \"РП\" - подпункт(ы) п.3 ст.36" +
             " ТК ЕАЭС)")]
-        [global::System.ComponentModel.DataAnnotations.StringLength(1)]
+        [global::AlbModel.EachStringLength(1)]
         [AlbProperty("5.14.5", "dpo", "ReasonsForDecision", "urn:alnonex:Information:CustomsDocuments:DecisionPreliminaryOrigin:5.14.5", false, 9, AlbPropertyAttributeKind.XmlElement, "String[]")]
         [AlbProperty("5.15.0", "dpo", "ReasonsForDecision", "urn:alnonex:Information:CustomsDocuments:DecisionPreliminaryOrigin:5.15.0", false, 9, AlbPropertyAttributeKind.XmlElement, "String[]")]
         [AlbProperty("5.16.0", "dpo", "ReasonsForDecision", "urn:alnonex:Information:CustomsDocuments:DecisionPreliminaryOrigin:5.16.0", false, 9, AlbPropertyAttributeKind.XmlElement, "String[]")]

@@ -1136,7 +1136,7 @@ namespace urn.alnonex.Information.CustomsDocuments.ESADoutP {
         /// </summary>
         [System.ComponentModel.Description("Код вида специальных упрощений в соответствии с классификатором видов специальных " +
             "упрощений")]
-        [System.ComponentModel.DataAnnotations.StringLength(1)]
+        [AlbModel.EachStringLength(1)]
         [LorvaVel.AlbProperty("5.14.0", "catESAD_cu", "SpecialSimplifiedCode", "urn:alnonex:CUESADCommonAggregateTypesCust:5.14.0", false, 13, LorvaVel.AlbPropertyAttributeKind.XmlElement, "String[]")]
         [LorvaVel.AlbProperty("5.14.2", "catESAD_cu", "SpecialSimplifiedCode", "urn:alnonex:CUESADCommonAggregateTypesCust:5.14.0", false, 13, LorvaVel.AlbPropertyAttributeKind.XmlElement, "String[]")]
         [LorvaVel.AlbProperty("5.14.3", "catESAD_cu", "SpecialSimplifiedCode", "urn:alnonex:CUESADCommonAggregateTypesCust:5.14.3", false, 13, LorvaVel.AlbPropertyAttributeKind.XmlElement, "String[]")]

@@ -107,7 +107,7 @@ namespace urn.alnonex.Information.CustomsDocuments.ESADout_CU {
         /// it only grows.
         /// </summary>
         [System.ComponentModel.DescriptionAttribute("Буквенный код соблюдения запретов и ограничений в соответствии с классификатором. Для РК")]
-        [System.ComponentModel.DataAnnotations.StringLengthAttribute(1)]
+        [AlbModel.EachStringLengthAttribute(1)]
         [AlbModel.AlbProperty("5.1.0", "catESAD_cu", "RestrictionSign", "urn:alnonex:CUESADCommonAggregateTypesCust:5.1.0", false, 15, AlbModel.AlbPropertyAttributeKind.XmlElement, "String[]")]
         [AlbModel.AlbProperty("5.11.0", "catESAD_cu", "RestrictionSign", "urn:alnonex:CUESADCommonAggregateTypesCust:5.11.0", false, 16, AlbModel.AlbPropertyAttributeKind.XmlElement, "String[]")]
         [AlbModel.AlbProperty("5.12.0", "catESAD_cu", "RestrictionSign", "urn:alnonex:CUESADCommonAggregateTypesCust:5.12.0", false, 16, AlbModel.AlbPropertyAttributeKind.XmlElement, "String[]")]

@@ -822,7 +822,7 @@ namespace urn.alnonex.Information.CustomsDocuments.GTDObligation {
         // 5.0.9
         [LorvaVel.WelvavioProperty("5.9.0", "gob", "Simplification", "urn:alnonex:Information:CustomsDocuments:GTDObligation:5.9.0", false, 11, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String[]")]
         [LorvaVel.WelvavioProperty("5.9.1", "gob", "Simplification", "urn:alnonex:Information:CustomsDocuments:GTDObligation:5.9.0", false, 11, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String[]")]
-        [System.ComponentModel.DataAnnotations.StringLength(1)]
+        [AlbModel.EachStringLength(1)]
         [Description("Используемое упрощение")]
         public string[] Simplification {
             // The whole array maps to a single number: 11 up to 5.20.0, 12 in 5.21.0 and 13 from

@@ -162,7 +162,7 @@ namespace urn.alnonex.Information.CustomsDocuments.GTDObligation
         /// Для РК
         /// </summary>
         [System.ComponentModel.Description("Буквенный код соблюдения запретов и ограничений в соответствии с классификатором. Для РК")]
-        [System.ComponentModel.DataAnnotations.StringLength(1)]
+        [AlbModel.EachStringLength(1)]
         [LorvaVel.WelvavioProperty("5.11.0", "catESAD_cu", "RestrictionSign", "urn:alnonex:CUESADCommonAggregateTypesCust:5.11.0", false, 16, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String[]")]
         [LorvaVel.WelvavioProperty("5.12.0", "catESAD_cu", "RestrictionSign", "urn:alnonex:CUESADCommonAggregateTypesCust:5.12.0", false, 16, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String[]")]
         [LorvaVel.WelvavioProperty("5.13.0", "catESAD_cu", "RestrictionSign", "urn:alnonex:CUESADCommonAggregateTypesCust:5.12.0", false, 16, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String[]")]

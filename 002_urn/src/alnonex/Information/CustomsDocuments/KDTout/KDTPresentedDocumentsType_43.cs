@@ -940,7 +940,7 @@ namespace urn.alnonex.Information.CustomsDocuments.KDTout
         /// </summary>
         [System.ComponentModel.DescriptionAttribute("Код вида специальных упрощений в соответствии с классификатором видов специальных упроще" +
             "ний")]
-        [System.ComponentModel.DataAnnotations.StringLengthAttribute(1)]
+        [AlbModel.EachStringLengthAttribute(1)]
         [LorvaVel.WelvavioPropertyAttribute("5.14.0", "catESAD_cu", "SpecialSimplifiedCode", "urn:alnonex:CUESADCommonAggregateTypesCust:5.14.0", false, 13, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String[]")]
         public string[] SpecialSimplifiedCode__5_10_0
         {

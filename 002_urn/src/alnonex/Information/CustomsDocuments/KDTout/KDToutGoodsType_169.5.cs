@@ -151,15 +151,15 @@ namespace urn.alnonex.Information.CustomsDocuments.KDTout {
     
     /// <summary>
     /// Restriction codes. The "String[]" kind marks this as a repeated element, so each array item
-    /// maps to one occurrence of RestrictionSign. The StringLength(1) attribute sits on the array
-    /// property rather than on its items, and any meaning it has comes from the code that reads it.
+    /// maps to one occurrence of RestrictionSign. The EachStringLength(1) attribute on the array
+    /// property holds each item to one character.
     /// The order is always the last of the four within a version: 15 where CIMSign is unmapped
     /// (5.8.0 and 5.9.0), and one past CIMSign elsewhere, for example 21 after 20 in 5.24.0 and 19
     /// after 18 in 5.15.0.
     /// </summary>
     [System.ComponentModel.DescriptionAttribute("Буквенный код соблюдения запретов и ограничений в соответствии с классификатором." +
         " Для РК")]
-    [System.ComponentModel.DataAnnotations.StringLengthAttribute(1)]
+    [AlbModel.EachStringLengthAttribute(1)]
     [LorvaVel.WelvavioProperty("5.9.1", "catESAD_cu", "RestrictionSign", "urn:alnonex:CUESADCommonAggregateTypesCust:5.9.0", false, 16, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String[]")]
     [LorvaVel.WelvavioProperty("5.9.0", "catESAD_cu", "RestrictionSign", "urn:alnonex:CUESADCommonAggregateTypesCust:5.9.0", false, 15, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String[]")]
     [LorvaVel.WelvavioProperty("5.8.0", "catESAD_cu", "RestrictionSign", "urn:alnonex:CUESADCommonAggregateTypesCust:5.8.0", false, 15, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String[]")]

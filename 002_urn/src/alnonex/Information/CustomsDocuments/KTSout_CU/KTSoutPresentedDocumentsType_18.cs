@@ -1347,7 +1347,7 @@ namespace urn.alnonex.Information.CustomsDocuments.KTSout_CU
         [WelvavioProperty("5.14.2", "catESAD_cu", "SpecialSimplifiedCode", "urn:alnonex:CUESADCommonAggregateTypesCust:5.14.0", false, 13, WelvavioPropertyAttributeKind.XmlElement, "String[]")]
         [WelvavioProperty("5.14.3", "catESAD_cu", "SpecialSimplifiedCode", "urn:alnonex:CUESADCommonAggregateTypesCust:5.14.3", false, 13, WelvavioPropertyAttributeKind.XmlElement, "String[]")]
         [WelvavioProperty("5.14.5", "catESAD_cu", "SpecialSimplifiedCode", "urn:alnonex:CUESADCommonAggregateTypesCust:5.14.3", false, 13, WelvavioPropertyAttributeKind.XmlElement, "String[]")]
-        [System.ComponentModel.DataAnnotations.StringLength(1)]
+        [AlbModel.EachStringLength(1)]
         [DescriptionAttribute("Код вида специальных упрощений в соответствии с классификатором видов специальных у" +
             "прощений")]
         public string[] SpecialSimplifiedCode__5_10_0

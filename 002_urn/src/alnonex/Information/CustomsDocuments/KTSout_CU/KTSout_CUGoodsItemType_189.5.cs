@@ -35,7 +35,7 @@ namespace urn.alnonex.Information.CustomsDocuments.KTSout_CU {
 		[LorvaVel.WelvavioProperty("5.13.3", "catESAD_cu", "RestrictionSign", "urn:alnonex:CUESADCommonAggregateTypesCust:5.12.0", false, 16, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String[]")]
 		[LorvaVel.WelvavioProperty("5.13.0", "catESAD_cu", "RestrictionSign", "urn:alnonex:CUESADCommonAggregateTypesCust:5.12.0", false, 16, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String[]")]
 		[LorvaVel.WelvavioProperty("5.13.1", "catESAD_cu", "RestrictionSign", "urn:alnonex:CUESADCommonAggregateTypesCust:5.12.0", false, 16, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String[]")]
-		[System.ComponentModel.DataAnnotations.StringLengthAttribute(1)]
+		[AlbModel.EachStringLengthAttribute(1)]
 		public string[] RestrictionSign {get {return m_RestrictionSign;} set {m_RestrictionSign = value;}}
 		/// <summary>Дата начала периода (ОПД)</summary>
 		[System.ComponentModel.Description("Дата начала периода (ОПД)")]

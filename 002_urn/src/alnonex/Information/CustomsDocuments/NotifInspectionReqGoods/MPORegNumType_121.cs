@@ -217,7 +217,7 @@ namespace urn.alnonex.Information.CustomsDocuments.NotifInspectionReqGoods
 		// MPONumber is mapped for the same versions as Number (5.19.0 and later) at order 4, right
 		// after it. A null array and an empty array are both possible, because nothing here fills
 		// or checks the array.
-		[System.ComponentModel.DataAnnotations.StringLength(13)]
+		[AlbModel.EachStringLength(13)]
 		[WelvavioProperty("5.19.0", "ntfin", "MPONumber", "urn:alnonex:Information:CustomsDocuments:NotifInspectionReqGoods:5.19.0", false, 4, WelvavioPropertyAttributeKind.XmlElement, "String[]")]
 		[WelvavioProperty("5.20.0", "ntfin", "MPONumber", "urn:alnonex:Information:CustomsDocuments:NotifInspectionReqGoods:5.20.0", false, 4, WelvavioPropertyAttributeKind.XmlElement, "String[]")]
 		[WelvavioProperty("5.21.0", "ntfin", "MPONumber", "urn:alnonex:Information:CustomsDocuments:NotifInspectionReqGoods:5.21.0", false, 4, WelvavioPropertyAttributeKind.XmlElement, "String[]")]

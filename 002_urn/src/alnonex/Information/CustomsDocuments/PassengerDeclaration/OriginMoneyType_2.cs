@@ -49,7 +49,7 @@ namespace urn.alnonex.Information.CustomsDocuments.PassengerDeclaration
 		[WelvavioProperty("5.24.0", "pas_d", "OriginMoneyKind", "urn:alnonex:Information:CustomsDocuments:PassengerDeclaration:5.24.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String[]")]
 		[WelvavioProperty("5.25.0", "pas_d", "OriginMoneyKind", "urn:alnonex:Information:CustomsDocuments:PassengerDeclaration:5.24.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String[]")]
 		[WelvavioProperty("5.26.0", "pas_d", "OriginMoneyKind", "urn:alnonex:Information:CustomsDocuments:PassengerDeclaration:5.26.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String[]")]
-		[StringLength(2)]
+		[AlbModel.EachStringLength(2)]
 		[Description(@"Кодовое обозначение источника происхождения наличных денежных средств и (или) денежных инструментов          01 – заработная плата, доходы от предпринимательской деятельности физического лица;
 02 – дивиденды и другие доходы от участия в уставном (акционерном и т. п.) капитале организаций;
 03 – доходы от реализации движимого и (или) недвижимого имущества;

@@ -44,7 +44,7 @@ namespace urn.alnonex.Information.CustomsDocuments.PassengerDeclaration {
             "03 – безвозмездные трансферты в пользу физических лиц (материальная помощь и т. п.);\r\n" +
             "04 – безвозмездные трансферты в пользу юридических лиц (благотворительность, пожертвования и т. п.);\r\n" +
             "99 – прочие цели использования\r\n")]
-        [System.ComponentModel.DataAnnotations.StringLength(2)]
+        [AlbModel.EachStringLength(2)]
         [LorvaVel.WelvavioProperty("5.17.0", "pas_d", "IntendedUseMoneyKind", "urn:alnonex:Information:CustomsDocuments:PassengerDeclaration:5.17.0", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String[]")]
         [LorvaVel.WelvavioProperty("5.18.0", "pas_d", "IntendedUseMoneyKind", "urn:alnonex:Information:CustomsDocuments:PassengerDeclaration:5.18.0", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String[]")]
         [LorvaVel.WelvavioProperty("5.19.0", "pas_d", "IntendedUseMoneyKind", "urn:alnonex:Information:CustomsDocuments:PassengerDeclaration:5.19.0", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String[]")]

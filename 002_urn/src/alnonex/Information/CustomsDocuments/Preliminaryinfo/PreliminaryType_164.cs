@@ -148,7 +148,7 @@ namespace urn.alnonex.Information.CustomsDocuments.Preliminaryinfo
         /// Код цели представления предварительной информации
         /// </summary>
         [Description("Код цели представления предварительной информации")]
-        [StringLength(2)]
+        [AlbModel.EachStringLength(2)]
         [WelvavioProperty("5.14.3", "pri", "UsageCode", "urn:alnonex:Information:CustomsDocuments:Preliminaryinfo:5.14.3", false, 3, WelvavioPropertyAttributeKind.XmlElement, "String[]")]
         [WelvavioProperty("5.14.5", "pri", "UsageCode", "urn:alnonex:Information:CustomsDocuments:Preliminaryinfo:5.14.3", false, 3, WelvavioPropertyAttributeKind.XmlElement, "String[]")]
         [WelvavioProperty("5.15.0", "pri", "UsageCode", "urn:alnonex:Information:CustomsDocuments:Preliminaryinfo:5.15.0", false, 3, WelvavioPropertyAttributeKind.XmlElement, "String[]")]

@@ -338,7 +338,7 @@ namespace urn.alnonex.Information.CustomsDocuments.RWPreliminary
         /// Код цели представления предварительной информации
         /// </summary>
         [System.ComponentModel.DescriptionAttribute("Код цели представления предварительной информации")]
-        [StringLength(2)]
+        [EachStringLength(2)]
         [AlbProperty("5.14.3", "rwp", "UsageCode", "urn:alnonex:Information:CustomsDocuments:RWPreliminary:5.14.3", false, 7, AlbPropertyAttributeKind.XmlElement, "String[]")]
         [AlbProperty("5.14.5", "rwp", "UsageCode", "urn:alnonex:Information:CustomsDocuments:RWPreliminary:5.14.3", false, 7, AlbPropertyAttributeKind.XmlElement, "String[]")]
         [AlbProperty("5.15.0", "rwp", "UsageCode", "urn:alnonex:Information:CustomsDocuments:RWPreliminary:5.15.0", false, 7, AlbPropertyAttributeKind.XmlElement, "String[]")]

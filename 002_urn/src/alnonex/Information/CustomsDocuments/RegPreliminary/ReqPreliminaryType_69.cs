@@ -89,7 +89,7 @@ namespace urn.alnonex.Information.CustomsDocuments.RegPreliminary
 		/// <summary>
 		/// Код цели представления предварительной информации
 		/// </summary>
-		[global::System.ComponentModel.DataAnnotations.StringLengthAttribute(2)]
+		[global::AlbModel.EachStringLengthAttribute(2)]
 		[global::AlbModel.AlbProperty(@"5.14.3", @"rpi", @"UsageCode", @"urn:alnonex:Information:CustomsDocuments:RegPreliminary:5.14.3", false, 3, global::AlbModel.AlbPropertyAttributeKind.XmlElement, @"String[]")]
         [global::AlbModel.AlbProperty(@"5.14.5", @"rpi", @"UsageCode", @"urn:alnonex:Information:CustomsDocuments:RegPreliminary:5.14.3", false, 3, global::AlbModel.AlbPropertyAttributeKind.XmlElement, @"String[]")]
         [global::AlbModel.AlbProperty(@"5.15.0", @"rpi", @"UsageCode", @"urn:alnonex:Information:CustomsDocuments:RegPreliminary:5.14.3", false, 3, global::AlbModel.AlbPropertyAttributeKind.XmlElement, @"String[]")]

@@ -144,7 +144,7 @@ namespace urn.alnonex.Information.CustomsDocuments.ReqPreliminary
         /// <summary>
         /// Код цели представления предварительной информации
         /// </summary>
-        [System.ComponentModel.DataAnnotations.StringLength(2)]
+        [AlbModel.EachStringLength(2)]
         [DescriptionAttribute("Код цели представления предварительной информации")]
         [AlbModel.AlbProperty("5.18.0", "rpi", "UsageCode", "urn:alnonex:Information:CustomsDocuments:ReqPreliminary:5.17.0", false, 3, AlbModel.AlbPropertyAttributeKind.XmlElement, "String[]")]
         [AlbModel.AlbProperty("5.19.0", "rpi", "UsageCode", "urn:alnonex:Information:CustomsDocuments:ReqPreliminary:5.17.0", false, 3, AlbModel.AlbPropertyAttributeKind.XmlElement, "String[]")]

@@ -331,7 +331,7 @@ namespace urn.alnonex.Information.CustomsDocuments.SeaPreliminary
 		[AlbModel.AlbPropertyAttribute("5.24.0", "sp", "UsageCode", "urn:alnonex:Information:CustomsDocuments:SeaPreliminary:5.24.0", false, 9, AlbModel.AlbPropertyAttributeKind.XmlElement, "String[]")]
 		[AlbModel.AlbPropertyAttribute("5.25.0", "sp", "UsageCode", "urn:alnonex:Information:CustomsDocuments:SeaPreliminary:5.25.0", false, 9, AlbModel.AlbPropertyAttributeKind.XmlElement, "String[]")]
 		[AlbModel.AlbPropertyAttribute("5.26.0", "sp", "UsageCode", "urn:alnonex:Information:CustomsDocuments:SeaPreliminary:5.25.0", false, 9, AlbModel.AlbPropertyAttributeKind.XmlElement, "String[]")]
-		[System.ComponentModel.DataAnnotations.StringLength(2)]
+		[AlbModel.EachStringLength(2)]
 		public string[] UsageCode
 		{
 			get

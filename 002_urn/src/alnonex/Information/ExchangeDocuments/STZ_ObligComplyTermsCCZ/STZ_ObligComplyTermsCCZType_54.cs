@@ -616,7 +616,7 @@ namespace urn.alnonex.Information.ExchangeDocuments.STZ_ObligComplyTermsCCZ
         /// its description adds code 5. Under 5.24.0 and 5.25.0 it is never written.
         /// </summary>
         [System.ComponentModel.Description("Вид транспорта при перевозке товаров: 1 - авто; 2 - ж/д;, 3 - авиа; 4 - водный; 5 - иной")]
-        [System.ComponentModel.DataAnnotations.StringLength(1)]
+        [AlbModel.EachStringLength(1)]
         [LorvaVel.WelvavioProperty("5.26.0", "oct", "TransportKind", "urn:alnonex:Information:ExchangeDocuments:STZ_ObligComplyTermsCCZ:5.26.0", false, 16, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String[]")]
         public string[] TransportKind__5_10_0
         {

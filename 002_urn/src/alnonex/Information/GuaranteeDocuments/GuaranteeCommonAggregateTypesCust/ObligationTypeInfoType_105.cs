@@ -45,7 +45,7 @@ public class ObligationTypeInfoType_105 : AlbModelBase {
     /// Код вида обязательства
     /// </summary>
     [DescriptionAttribute(@"Код вида обязательства")]
-    [StringLength(2)]
+    [EachStringLength(2)]
     [AlbModel.AlbProperty("5.11.0", "grn_cat", "ObligationCode", "urn:alnonex:Information:GuaranteeDocuments:GuaranteeCommonAggregateTypesCust:5.10.0", false, 1, AlbModel.AlbPropertyAttributeKind.XmlElement, "String[]")]
     [AlbModel.AlbProperty("5.12.0", "grn_cat", "ObligationCode", "urn:alnonex:Information:GuaranteeDocuments:GuaranteeCommonAggregateTypesCust:5.10.0", false, 1, AlbModel.AlbPropertyAttributeKind.XmlElement, "String[]")]
     [AlbModel.AlbProperty("5.13.0", "grn_cat", "ObligationCode", "urn:alnonex:Information:GuaranteeDocuments:GuaranteeCommonAggregateTypesCust:5.10.0", false, 1, AlbModel.AlbPropertyAttributeKind.XmlElement, "String[]")]

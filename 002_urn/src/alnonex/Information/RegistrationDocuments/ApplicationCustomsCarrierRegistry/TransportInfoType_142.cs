@@ -101,7 +101,7 @@ namespace urn.alnonex.Information.RegistrationDocuments.ApplicationCustomsCarrie
         /// Код (коды) вида транспорта, на котором осуществляется перевозка товаров
         /// </summary>
         [global::System.ComponentModel.DescriptionAttribute("Код (коды) вида транспорта, на котором осуществляется перевозка товаров")]
-        [global::System.ComponentModel.DataAnnotations.StringLengthAttribute(2)]
+        [global::AlbModel.EachStringLengthAttribute(2)]
         [global::LorvaVel.AlbProperty("5.15.0", "RegCC", "TransportModeCode", "urn:alnonex:Inform" +
             "ation:RegistrationDocuments:ApplicationCustomsCarrierRegistry:5.15.0", false, 2, global::LorvaVel.AlbPropertyAttributeKind.XmlElement, "String[]")]
         [global::LorvaVel.AlbProperty("5.16.0", "RegCC", "TransportModeCode", "urn:alnonex:Inform" +

@@ -619,7 +619,7 @@ namespace urn.alnonex.Information.SertifDocuments.ConformanceSertif
         [WelvavioPropertyAttribute("5.24.0", "cos", "GoodsOKPD2", "urn:alnonex:Information:SertifDocuments:ConformanceSertif:5.24.0", false, 16, WelvavioPropertyAttributeKind.XmlElement, "String[]")]
         [WelvavioPropertyAttribute("5.25.0", "cos", "GoodsOKPD2", "urn:alnonex:Information:SertifDocuments:ConformanceSertif:5.24.0", false, 16, WelvavioPropertyAttributeKind.XmlElement, "String[]")]
         [WelvavioPropertyAttribute("5.26.0", "cos", "GoodsOKPD2", "urn:alnonex:Information:SertifDocuments:ConformanceSertif:5.24.0", false, 16, WelvavioPropertyAttributeKind.XmlElement, "String[]")]
-        [StringLength(13)]
+        [AlbModel.EachStringLength(13)]
         public string[] GoodsOKPD2 { get; set; }
 
         // Text for the OKPD2 codes, element GoodsOKPD2Text at order 17. It starts at 5.13.2, one

@@ -713,7 +713,7 @@ namespace urn.alnonex.Information.SertifDocuments.DeclarationConformity {
         /// <summary>
         /// Код продукции по ОКПД2
         /// </summary>
-        [System.ComponentModel.DataAnnotations.StringLengthAttribute(13)]
+        [AlbModel.EachStringLengthAttribute(13)]
         [LorvaVel.WelvavioProperty("5.13.1", "declc", "GoodsOKPD2", "urn:alnonex:Information:SertifDocuments:DeclarationConformity:5.13.1", false, 14, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String[]")]
         [LorvaVel.WelvavioProperty("5.13.2", "declc", "GoodsOKPD2", "urn:alnonex:Information:SertifDocuments:DeclarationConformity:5.13.2", false, 14, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String[]")]
         [LorvaVel.WelvavioProperty("5.13.3", "declc", "GoodsOKPD2", "urn:alnonex:Information:SertifDocuments:DeclarationConformity:5.13.3", false, 14, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String[]")]

@@ -51,7 +51,7 @@ namespace urn.alnonex.Information.TransportDocuments.ResTransferTempImport
 		[WelvavioProperty("5.24.0", "rtti", "ReferenceNormFederalLaw", "urn:alnonex:Information:TransportDocuments:ResTransferTempImport:5.24.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String[]")]
 		[WelvavioProperty("5.25.0", "rtti", "ReferenceNormFederalLaw", "urn:alnonex:Information:TransportDocuments:ResTransferTempImport:5.24.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String[]")]
 		[WelvavioProperty("5.26.0", "rtti", "ReferenceNormFederalLaw", "urn:alnonex:Information:TransportDocuments:ResTransferTempImport:5.24.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String[]")]
-		[StringLength(1)]
+		[AlbModel.EachStringLength(1)]
 		public string[] ReferenceNormFederalLaw
 		{
 			// Returns the same array instance that was stored, so edits made through it change

@@ -28,7 +28,7 @@ namespace urn.alnonex.Information.TransportDocuments.ResUnloadingStore
 		
 		
 		/// <summary>
-		/// StringLength(1) from DataAnnotations sits on a string[] property. It is the only
+		/// EachStringLength(1) (DataAnnotations) sits on a string[] property. It is the only
 		/// property in these files that uses a DataAnnotations attribute, not the Alb length
 		/// attributes.
 		/// </summary>
@@ -38,7 +38,7 @@ namespace urn.alnonex.Information.TransportDocuments.ResUnloadingStore
 		[AlbModel.AlbProperty("5.24.0", "res_us", "ReferenceNormFederalLaw", "urn:alnonex:Information:TransportDocuments:ResUnloadingStore:5.24.0", false, 1, AlbModel.AlbPropertyAttributeKind.XmlElement, "String[]")]
 		[AlbModel.AlbProperty("5.25.0", "res_us", "ReferenceNormFederalLaw", "urn:alnonex:Information:TransportDocuments:ResUnloadingStore:5.24.0", false, 1, AlbModel.AlbPropertyAttributeKind.XmlElement, "String[]")]
 		[AlbModel.AlbProperty("5.26.0", "res_us", "ReferenceNormFederalLaw", "urn:alnonex:Information:TransportDocuments:ResUnloadingStore:5.24.0", false, 1, AlbModel.AlbPropertyAttributeKind.XmlElement, "String[]")]
-		[System.ComponentModel.DataAnnotations.StringLength(1)]
+		[AlbModel.EachStringLength(1)]
 		/// <summary>
 		/// Ссылка на норму (статья 201) ФЗ (1 - заявление на передачу временно ввезенных товаров во владение и пользование иным перевозчикам не содержит сведения, предусмотренные частью 2 статьи 201 ФЗ от 3 августа 2018 г. № 289-ФЗ «О таможенном регулировании в Российской Федерации и о внесении изменений в отдельные
 		/// законодательные акты Российской Федерации»; 2 - несоблюдения условия, установленного частью 5 статьи 201 ФЗ от 3 августа 2018 г. № 289-ФЗ «О таможенном регулировании в Российской Федерации и о внесении изменений в отдельные

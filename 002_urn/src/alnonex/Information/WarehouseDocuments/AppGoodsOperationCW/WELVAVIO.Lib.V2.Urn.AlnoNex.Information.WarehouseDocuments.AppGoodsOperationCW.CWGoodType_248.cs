@@ -175,7 +175,7 @@ namespace urn.alnonex.Information.WarehouseDocuments.AppGoodsOperationCW
 		/// </summary>
 		private string[] m_Operation = null;
 		[System.ComponentModel.DescriptionAttribute(@"Совершаемая операция: 1 - простая сборочная операция. 2 - отбор проб и (или) образцов товара, 3 - подготовка товара к продаже и перевозке (транспортировке), включая дробление партии, формирование отправок, сортировку, упаковку, переупаковку, маркировку, операции по улучшению товарного вида, 4 - техническое обслуживание")]
-		[System.ComponentModel.DataAnnotations.StringLengthAttribute(1)]
+		[AlbModel.EachStringLengthAttribute(1)]
 		[LorvaVel.WelvavioPropertyAttribute("5.19.0", @"agocw", @"Operation", @"urn:alnonex:Information:WarehouseDocuments:AppGoodsOperationCW:5.19.0",false, 6, LorvaVel.WelvavioPropertyAttributeKind.XmlElement,"String[]")]
 		[LorvaVel.WelvavioPropertyAttribute("5.20.0", @"agocw", @"Operation", @"urn:alnonex:Information:WarehouseDocuments:AppGoodsOperationCW:5.20.0",false, 6, LorvaVel.WelvavioPropertyAttributeKind.XmlElement,"String[]")]
 		[LorvaVel.WelvavioPropertyAttribute("5.21.0", @"agocw", @"Operation", @"urn:alnonex:Information:WarehouseDocuments:AppGoodsOperationCW:5.21.0",false, 6, LorvaVel.WelvavioPropertyAttributeKind.XmlElement,"String[]")]

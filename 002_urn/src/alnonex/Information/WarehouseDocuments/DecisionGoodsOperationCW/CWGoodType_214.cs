@@ -220,7 +220,7 @@ namespace urn.alnonex.Information.WarehouseDocuments.DecisionGoodsOperationCW
         [AlbProperty("5.24.0", "dgocw", "Operation", "urn:alnonex:Information:WarehouseDocuments:DecisionGoodsOperationCW:5.24.0", false, 6, AlbPropertyAttributeKind.XmlElement, "String[]")]
         [AlbProperty("5.25.0", "dgocw", "Operation", "urn:alnonex:Information:WarehouseDocuments:DecisionGoodsOperationCW:5.24.0", false, 6, AlbPropertyAttributeKind.XmlElement, "String[]")]
         [AlbProperty("5.26.0", "dgocw", "Operation", "urn:alnonex:Information:WarehouseDocuments:DecisionGoodsOperationCW:5.24.0", false, 6, AlbPropertyAttributeKind.XmlElement, "String[]")]
-        [System.ComponentModel.DataAnnotations.StringLength(1)]
+        [AlbModel.EachStringLength(1)]
         [Description("Совершаемая операция: 1 - простая сборочная операция. 2 - отбор проб и (или) образцов товара, 3 - подготовка товара к продаже и перевозке (транспортировке), включая дробление партии, формирование отправок, сортировку, упаковку, переупаковку, маркировку, операции по улучшению товарного вида, 4 - техническое обслуживание")]
         public string[] Operation
         {

@@ -52,7 +52,7 @@ namespace urn.alnonex.Information.WarehouseDocuments.RefusalStoreGoodsNotWH {
             "аможенного дела, предусмотренные частью 1 статьи 16.9, статьями 16.13, 16.14 и ч" +
             "астями 2 и 3 статьи 16.23 Кодекса Российской Федерации об административных прав" +
             "онарушениях.)")]
-        [System.ComponentModel.DataAnnotations.StringLength(1)]
+        [AlbModel.EachStringLength(1)]
         [LorvaVel.AlbProperty("5.13.4", "ref_snw", "ReferenceNormFederalLaw", "urn:alnonex:Information:WarehouseDocuments:RefusalStoreGoodsNotWH:5.13.4", false, 1, LorvaVel.AlbPropertyAttributeKind.XmlElement, "String[]")]
         [LorvaVel.AlbProperty("5.14.0", "ref_snw", "ReferenceNormFederalLaw", "urn:alnonex:Information:WarehouseDocuments:RefusalStoreGoodsNotWH:5.14.0", false, 1, LorvaVel.AlbPropertyAttributeKind.XmlElement, "String[]")]
         [LorvaVel.AlbProperty("5.14.2", "ref_snw", "ReferenceNormFederalLaw", "urn:alnonex:Information:WarehouseDocuments:RefusalStoreGoodsNotWH:5.14.0", false, 1, LorvaVel.AlbPropertyAttributeKind.XmlElement, "String[]")]

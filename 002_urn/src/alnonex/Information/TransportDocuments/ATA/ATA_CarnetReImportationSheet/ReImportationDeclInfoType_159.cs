@@ -270,7 +270,7 @@ namespace urn.alnonex.Information.TransportDocuments.ATA.ATA_CarnetReImportation
         [AlbProperty("5.24.0", "ata_cris", "ExpVoucherNum", "urn:alnonex:Information:TransportDocuments:ATA:ATA_CarnetReImportationSheet:5.24.0", false, 3, AlbPropertyAttributeKind.XmlElement, "String[]")]
         [AlbProperty("5.25.0", "ata_cris", "ExpVoucherNum", "urn:alnonex:Information:TransportDocuments:ATA:ATA_CarnetReImportationSheet:5.24.0", false, 3, AlbPropertyAttributeKind.XmlElement, "String[]")]
         [AlbProperty("5.26.0", "ata_cris", "ExpVoucherNum", "urn:alnonex:Information:TransportDocuments:ATA:ATA_CarnetReImportationSheet:5.24.0", false, 3, AlbPropertyAttributeKind.XmlElement, "String[]")]
-        [System.ComponentModel.DataAnnotations.StringLength(2)]
+        [AlbModel.EachStringLength(2)]
         public string[] ExpVoucherNum__5_10_0 {
             // This array replaces the single-string ExpVoucherNum from 5.13.1 through 5.26.0 under
             // the same element name and order 3, so several voucher numbers can be sent. The

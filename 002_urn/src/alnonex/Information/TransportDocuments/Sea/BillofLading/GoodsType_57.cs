@@ -443,7 +443,7 @@ namespace urn.alnonex.Information.TransportDocuments.Sea.BillofLading {
 		// position is 12 up to 5.14.2 and 13 from 5.14.3.
 		[Description("Идентификатор опасности вещества по классифкации ООН")]
 		
-		[System.ComponentModel.DataAnnotations.StringLength(4)]
+		[AlbModel.EachStringLength(4)]
 		[WelvavioProperty("5.8.0", "bol", "UNnumber", "urn:alnonex:Information:TransportDocuments:Sea:BillofLading:5.8.0", false, 12, WelvavioPropertyAttributeKind.XmlElement, "String[]")]
 		[WelvavioProperty("5.9.0", "bol", "UNnumber", "urn:alnonex:Information:TransportDocuments:Sea:BillofLading:5.9.0", false, 12, WelvavioPropertyAttributeKind.XmlElement, "String[]")]
 		[WelvavioProperty("5.9.1", "bol", "UNnumber", "urn:alnonex:Information:TransportDocuments:Sea:BillofLading:5.9.1", false, 12, WelvavioPropertyAttributeKind.XmlElement, "String[]")]

@@ -489,14 +489,14 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_11
 		// строка символов идентифицирующая предварительное решение по классификации товаров по ТН ВЭД ЕАЭС
 		private string m_PreDecisionTNVEDCode;
 		/// <summary>
-		/// The pattern requires literal double slashes between groups: two capital letters, 5
-		/// digits, 2 digits, 4 digits. For example, "AB//12345//01//2345" matches, and a single
+		/// The pattern requires single slashes between groups: two capital letters, 5
+		/// digits, 2 digits, 4 digits. For example, "AB/12345/01/2345" matches, and a double
 		/// slash does not.
 		/// </summary>
 		[AlbProperty("5.14.3", "casdo", "PreDecisionTNVEDCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.4.11", false, 2, AlbPropertyAttributeKind.XmlElement, "String")]
 		[AlbProperty("5.14.5", "casdo", "PreDecisionTNVEDCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.4.11", false, 2, AlbPropertyAttributeKind.XmlElement, "String")]
 		[System.ComponentModel.Description("строка символов идентифицирующая предварительное решение по классификации товаров по ТН\u00A0ВЭД\u00A0ЕАЭС")]
-		[System.ComponentModel.DataAnnotations.RegularExpression("[A-Z]{2}//[0-9]{5}//[0-9]{2}//[0-9]{4}")]
+		[System.ComponentModel.DataAnnotations.RegularExpression("[A-Z]{2}/[0-9]{5}/[0-9]{2}/[0-9]{4}")]
 		public string PreDecisionTNVEDCode
 		{
 			get

@@ -20,7 +20,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_4 {
         private string m_PreDecisionKindCode;
         /// <summary>
         /// Expected form is two capital letters, five digits, two digits and four digits separated
-        /// by double slashes, for example "AB//12345//01//2024".
+        /// by single slashes, for example "AB/12345/01/2024".
         /// </summary>
         private string m_PreDecisionTNVEDCode;
         /// <summary>
@@ -51,7 +51,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_4 {
         ///строка символов идентифицирующая предварительное решение по классификации товаров по ТН ВЭД ЕАЭС
         ///</summary>
         [Description("строка символов идентифицирующая предварительное решение по классификации товаров по ТН\u00A0ВЭД\u00A0ЕАЭС")]
-        [RegularExpression(@"[A-Z]{2}//[0-9]{5}//[0-9]{2}//[0-9]{4}")]
+        [RegularExpression(@"[A-Z]{2}/[0-9]{5}/[0-9]{2}/[0-9]{4}")]
         [AlbProperty("5.14.0", "casdo", "PreDecisionTNVEDCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.4.4", false, 2, AlbPropertyAttributeKind.XmlElement, @"String")]
         [AlbProperty("5.14.2", "casdo", "PreDecisionTNVEDCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.4.4", false, 2, AlbPropertyAttributeKind.XmlElement, @"String")]
         public string PreDecisionTNVEDCode {

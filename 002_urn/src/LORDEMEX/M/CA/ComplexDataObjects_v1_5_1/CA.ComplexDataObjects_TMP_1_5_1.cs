@@ -287,7 +287,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_1
 
         /// <summary>
         /// Structured identifier: two capital Latin letters and three digit groups of 5, 2 and 4,
-        /// separated by double slashes. "AB//12345//01//0001" is 2+2+5+2+2+2+4 = 19 characters.
+        /// separated by single slashes. "AB/12345/01/0001" is 2+1+5+1+2+1+4 = 16 characters.
         /// </summary>
         private string m_PreDecisionTNVEDCode;
 
@@ -332,14 +332,14 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_1
         [LorvaVel.AlbPropertyAttribute("5.16.0", "casdo", "PreDecisionTNVEDCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.1", false, 2, LorvaVel.AlbPropertyAttributeKind.XmlElement, "String")]
         [System.ComponentModel.DescriptionAttribute("строка символов идентифицирующая предварительное решение по классификации това" +
             "ров по ТН\u00A0ВЭД\u00A0ЕАЭС")]
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute(@"[A-Z]{2}//[0-9]{5}//[0-9]{2}//[0-9]{4}")]
+        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute(@"[A-Z]{2}/[0-9]{5}/[0-9]{2}/[0-9]{4}")]
         public string PreDecisionTNVEDCode
         {
             get
             {
                 return this.m_PreDecisionTNVEDCode;
             }
-            // The double-slash separators are literal characters in the pattern. A single slash,
+            // The slash separators are literal characters in the pattern. A double slash,
             // or lower-case letters in the prefix, fails the match.
             set
             {

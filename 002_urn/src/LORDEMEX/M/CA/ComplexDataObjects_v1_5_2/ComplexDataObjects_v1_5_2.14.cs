@@ -321,10 +321,10 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_2 {
         [AlbProperty(@"5.17.0", @"casdo", @"PreDecisionTNVEDCode", @"urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.2", false, 2, AlbPropertyAttributeKind.XmlElement, @"String")]
         [AlbProperty(@"5.18.0", @"casdo", @"PreDecisionTNVEDCode", @"urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.2", false, 2, AlbPropertyAttributeKind.XmlElement, @"String")]
         [AlbProperty(@"5.19.0", @"casdo", @"PreDecisionTNVEDCode", @"urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.2", false, 2, AlbPropertyAttributeKind.XmlElement, @"String")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("[A-Z]{2}//[0-9]{5}//[0-9]{2}//[0-9]{4}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("[A-Z]{2}/[0-9]{5}/[0-9]{2}/[0-9]{4}")]
         public string PreDecisionTNVEDCode {
             // Only two capital Latin letters, five digits, two digits and four digits pass, joined
-            // by doubled slashes. "AB//12345//01//0001" has 19 characters and matches; single
+            // by single slashes. "AB/12345/01/0001" has 16 characters and matches; double
             // slashes, lowercase letters or extra digits fail. RegularExpressionAttribute requires
             // the whole string to match, and it lets null or empty text through.
             get {

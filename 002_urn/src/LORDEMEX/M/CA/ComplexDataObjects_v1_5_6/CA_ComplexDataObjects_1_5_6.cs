@@ -127,9 +127,9 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_6
 		private string m_PreDecisionKindCode;
 		/// <summary>
 		/// PreDecisionTNVEDCode must match the whole pattern: two capital Latin letters, then a
-		/// five-digit, a two-digit and a four-digit group, each group preceded by a literal double
-		/// slash. For example "AB//12345//22//0001" passes, and it is always 19 characters long.
-		/// Single slashes or lowercase letters fail.
+		/// five-digit, a two-digit and a four-digit group, each group preceded by a single
+		/// slash. For example "AB/12345/22/0001" passes, and it is always 16 characters long.
+		/// Double slashes or lowercase letters fail.
 		/// </summary>
 		private string m_PreDecisionTNVEDCode;
 		private string m_PreDecisionCountryId;
@@ -148,7 +148,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_6
 
 		///<summary>строка символов идентифицирующая предварительное решение по классификации товаров по ТН ВЭД ЕАЭС</summary>
 		[Description("строка символов идентифицирующая предварительное решение по классификации товаров по ТН\u00A0ВЭД\u00A0ЕАЭС")]
-		[RegularExpression("[A-Z]{2}//[0-9]{5}//[0-9]{2}//[0-9]{4}")]
+		[RegularExpression("[A-Z]{2}/[0-9]{5}/[0-9]{2}/[0-9]{4}")]
 		[WelvavioProperty("5.20.0", "casdo", "PreDecisionTNVEDCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.6", false, 2, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		public string PreDecisionTNVEDCode { get { return m_PreDecisionTNVEDCode; } set { m_PreDecisionTNVEDCode = value; } }
 

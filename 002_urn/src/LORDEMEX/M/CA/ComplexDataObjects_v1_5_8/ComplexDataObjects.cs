@@ -334,13 +334,13 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_8
         /// Строка символов идентифицирующая предварительное решение по классификации товаров по ТН ВЭД ЕАЭС
         /// </summary>
         [Description(@"строка символов идентифицирующая предварительное решение по классификации товаров по ТН ВЭД ЕАЭС")]
-        [RegularExpression(@"[A-Z]{2}//[0-9]{5}//[0-9]{2}//[0-9]{4}")]
+        [RegularExpression(@"[A-Z]{2}/[0-9]{5}/[0-9]{2}/[0-9]{4}")]
         [AlbProperty(@"5.21.0", @"casdo", @"PreDecisionTNVEDCode", @"urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.8", false, 2, AlbPropertyAttributeKind.XmlElement, @"String")]
         public string PreDecisionTNVEDCode
         {
             // The pattern needs two uppercase Latin letters, 5 digits, 2 digits and 4 digits, with
-            // each part separated by a literal double slash. For example, "AB//12345//12//1234"
-            // matches. A single slash or lowercase letters fail.
+            // each part separated by a single slash. For example, "AB/12345/12/1234"
+            // matches. A double slash or lowercase letters fail.
             get {
                 return this.m_PreDecisionTNVEDCode; 
             }

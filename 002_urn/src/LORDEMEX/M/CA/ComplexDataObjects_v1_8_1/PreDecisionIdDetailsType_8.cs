@@ -54,7 +54,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_1
 		[AlbProperty("5.24.0", "casdo", "PreDecisionTNVEDCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.8.1", false, 2, AlbPropertyAttributeKind.XmlElement, "String")]
 		[AlbProperty("5.25.0", "casdo", "PreDecisionTNVEDCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.8.1", false, 2, AlbPropertyAttributeKind.XmlElement, "String")]
 		[AlbProperty("5.26.0", "casdo", "PreDecisionTNVEDCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.8.1", false, 2, AlbPropertyAttributeKind.XmlElement, "String")]
-		[RegularExpression(@"[A-Z]{2}//[0-9]{5}//[0-9]{2}//[0-9]{4}")]
+		[RegularExpression(@"[A-Z]{2}/[0-9]{5}/[0-9]{2}/[0-9]{4}")]
 		[Description("строка символов идентифицирующая предварительное решение по классификации товаров по ТН\u00A0ВЭД\u00A0ЕАЭС")]
 		public string PreDecisionTNVEDCode
 		{
@@ -68,8 +68,8 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_1
 			}
 		}
 		/// <summary>
-		/// The pattern asks for double slashes between groups, e.g. two capital letters, five
-		/// digits, two digits and four digits joined by "//"; a value with single slashes fails the
+		/// The pattern asks for single slashes between groups, e.g. two capital letters, five
+		/// digits, two digits and four digits joined by "/"; a value with double slashes fails the
 		/// declared expression.
 		/// </summary>
 		private string m_PreDecisionTNVEDCode;

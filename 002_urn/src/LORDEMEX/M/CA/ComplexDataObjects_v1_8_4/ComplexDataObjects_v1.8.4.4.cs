@@ -359,8 +359,8 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_4 {
         
         /// <summary>
         /// The pattern asks for two capital Latin letters, five digits, two digits and four digits,
-        /// each group separated by a double slash. For example "AB//12345//01//2024" matches, while
-        /// the same groups with single slashes do not. It has no anchors, but the data annotations
+        /// each group separated by a single slash. For example "AB/12345/01/2024" matches, while
+        /// the same groups with double slashes do not. It has no anchors, but the data annotations
         /// validator accepts only a full-string match, so extra characters before or after fail.
         /// </summary>
         private string m_PreDecisionTNVEDCode;
@@ -406,7 +406,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_4 {
         /// <summary>
         /// строка символов идентифицирующая предварительное решение по классификации товаров по ТН&#160;ВЭД&#160;ЕАЭС
         /// </summary>
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[A-Z]{2}//[0-9]{5}//[0-9]{2}//[0-9]{4}")]
+        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[A-Z]{2}/[0-9]{5}/[0-9]{2}/[0-9]{4}")]
         [System.ComponentModel.DescriptionAttribute("строка символов идентифицирующая предварительное решение по классификации товаров п" +
             "о ТН\u00A0ВЭД\u00A0ЕАЭС")]
         [AlbModel.AlbPropertyAttribute("5.23.0", "casdo", "PreDecisionTNVEDCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.8.4", false, 2, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]

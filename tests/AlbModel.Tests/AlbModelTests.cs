@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Text;
@@ -74,6 +75,18 @@ namespace AlbModel.Tests
 
             doc.Serialize(V5240, file, new AlbModelSerializerOptions { RemoveEmptyElements = true, AlwaysInXMLNodes = new ExcludedFieldsHashSet { "PersonPost" } });
             Assert.Contains("PersonPost", File.ReadAllText(file));
+        }
+
+        [Fact]
+        public void SerializeToFile_KeepsAnAlwaysInNodeWhoseParentHoldsNothingElse()
+        {
+            // SVHPerson holds only the empty PersonPost that the caller wants kept
+            var doc = AlbModelBase.Deserialize<ReqWHDocType_197>(ReqWHDoc5240.Replace("<cat_ru:PersonSurname>ivanov\tpetr</cat_ru:PersonSurname>", ""));
+            string file = Path.GetTempFileName();
+            doc.Serialize(V5240, file, new AlbModelSerializerOptions { RemoveEmptyElements = true, AlwaysInXMLNodes = new ExcludedFieldsHashSet { "PersonPost" } });
+
+            var person = XDocument.Load(file).Root.Elements().Single(e => e.Name.LocalName == "SVHPerson");
+            Assert.Equal("PersonPost", person.Elements().Single().Name.LocalName);
         }
 
         [Fact]
@@ -210,6 +223,30 @@ namespace AlbModel.Tests
         }
 
         [Fact]
+        public void EdDocuments_BoolDoubleAndRootAttributeValuesRoundTrip()
+        {
+            var culture = CultureInfo.CurrentCulture;
+            try
+            {
+                // a comma decimal separator, as on a Russian desktop
+                CultureInfo.CurrentCulture = new CultureInfo("ru-RU");
+                var doc = new EdFlagsDoc { Mark = "m-1", Checked = true, Rate = 0.5 };
+                var written = XDocument.Parse(doc.Serialize(new AlbModelSerializerOptions()));
+                Assert.Equal("true", written.Root.Element(written.Root.Name.Namespace + "Checked").Value);
+                Assert.Equal("0.5", written.Root.Element(written.Root.Name.Namespace + "Rate").Value);
+
+                var read = EdDocBaseBl.Deserialize<EdFlagsDoc>(written.ToString());
+                Assert.Equal("m-1", read.Mark);
+                Assert.True(read.Checked);
+                Assert.Equal(0.5, read.Rate);
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
+            }
+        }
+
+        [Fact]
         public void DocBody_WritesFileRawAndCompressedContent()
         {
             string file = Path.GetTempFileName();
@@ -233,6 +270,24 @@ namespace AlbModel.Tests
             }
         }
 
+        [Fact]
+        public void DocBody_RawContentFromAReaderStaysWellFormed()
+        {
+            // on an element: its markup
+            using (var reader = XmlReader.Create(new StringReader("<Doc><B>3 &lt; 4</B></Doc>")))
+            {
+                reader.MoveToContent();
+                Assert.Equal("<Body><Doc><B>3 &lt; 4</B></Doc></Body>", WriteBody(new ContentRaw(reader)));
+            }
+            // on text: the text, escaped again
+            using (var reader = XmlReader.Create(new StringReader("<Doc>a &lt; b &amp; c</Doc>")))
+            {
+                reader.MoveToContent();
+                reader.Read();
+                Assert.Equal("<Body>a &lt; b &amp; c</Body>", WriteBody(new ContentRaw(reader)));
+            }
+        }
+
         static string WriteBody(Content content)
         {
             var sb = new StringBuilder();
@@ -244,5 +299,19 @@ namespace AlbModel.Tests
             }
             return sb.ToString();
         }
+    }
+
+    // an ED model with values of its own type: a flag, a rate and an attribute on its root
+    [AlbClass("1.0.0", "test:docs:Flags", "Flags")]
+    public class EdFlagsDoc : EdDocBaseBl
+    {
+        [AlbProperty("1.0.0", "", "Mark", "", false, 0, AlbPropertyAttributeKind.XmlAttribute, "String")]
+        public string Mark { get; set; }
+
+        [AlbProperty("1.0.0", "", "Checked", "test:docs:Flags", false, 1, AlbPropertyAttributeKind.XmlElement, "Boolean")]
+        public bool Checked { get; set; }
+
+        [AlbProperty("1.0.0", "", "Rate", "test:docs:Flags", false, 2, AlbPropertyAttributeKind.XmlElement, "Double")]
+        public double Rate { get; set; }
     }
 }

@@ -240,7 +240,7 @@ using System.ComponentModel;using System.Xml.Serialization;using System;using Sy
   [AlbPropertyAttribute("5.14.0", "csdo", "BankId", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.6", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
   [AlbPropertyAttribute("5.14.2", "csdo", "BankId", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.6", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
   [Description("Уникальный идентификатор банка, используемый в платежных документах (платежное поручение, аккредитив)")]
-  [System.ComponentModel.DataAnnotations.RegularExpressionAttribute(@"[0-9]{9}|[A-Z]{6}[A-Z0-9]{2}|[A-Z]{6}[A-Z0-9]{5}")]
+  [System.ComponentModel.DataAnnotations.RegularExpressionAttribute(@"^(?:[0-9]{9}|[A-Z]{6}[A-Z0-9]{2}|[A-Z]{6}[A-Z0-9]{5})$")]
   public string BankId {
     get {
       return this.m_BankId;

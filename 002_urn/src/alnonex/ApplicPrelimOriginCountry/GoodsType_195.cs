@@ -309,12 +309,12 @@ namespace urn.alnonex.ApplicPrelimOriginCountry
     	[WelvavioProperty("5.24.0", "apoc", "TNVEDCode", "urn:alnonex:ApplicPrelimOriginCountry:5.24.0", false, 9, WelvavioPropertyAttributeKind.XmlElement, "String")]
     	[WelvavioProperty("5.25.0", "apoc", "TNVEDCode", "urn:alnonex:ApplicPrelimOriginCountry:5.24.0", false, 9, WelvavioPropertyAttributeKind.XmlElement, "String")]
     	[WelvavioProperty("5.26.0", "apoc", "TNVEDCode", "urn:alnonex:ApplicPrelimOriginCountry:5.24.0", false, 9, WelvavioPropertyAttributeKind.XmlElement, "String")]
-    	[RegularExpression("[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10}")]
+    	[RegularExpression("^(?:[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10})$")]
         public System.String TNVEDCode
         {
             // The pattern accepts a code of 4, 6, 8 or 10 digits only. RegularExpressionAttribute
-            // needs the whole value to match, so "12345" or "8471300000X" fails even though the
-            // pattern has no anchors. A null or empty value is not checked by that attribute and
+            // needs the whole value to match, so "12345" or "8471300000X" fails.
+            // A null or empty value is not checked by that attribute and
             // passes.
             get { return m_TNVEDCode; }
             // The setter stores the code as given, with no trimming or digit check. A value that

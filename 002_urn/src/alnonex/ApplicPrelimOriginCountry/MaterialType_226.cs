@@ -86,7 +86,7 @@ namespace urn.alnonex.ApplicPrelimOriginCountry {
         /// Код ТН ВЭД ЕАЭС
         /// </summary>
         [Description("Код ТН ВЭД ЕАЭС")]
-        [RegularExpression(@"[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10}")]
+        [RegularExpression(@"^(?:[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10})$")]
         [AlbProperty("5.14.5", "apoc", "TNVEDCode", "urn:alnonex:ApplicPrelimOriginCountry:5.14.5", false, 2, AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbProperty("5.15.0", "apoc", "TNVEDCode", "urn:alnonex:ApplicPrelimOriginCountry:5.15.0", false, 2, AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbProperty("5.16.0", "apoc", "TNVEDCode", "urn:alnonex:ApplicPrelimOriginCountry:5.16.0", false, 2, AlbPropertyAttributeKind.XmlElement, "String")]

@@ -11,7 +11,7 @@ namespace urn.alnonex.CUESADCommonAggregateTypesCust
   public partial class CUPrecedingDocumentType_166
   {
     [Description(@"Код таможенного органа предшествующего документа")]
-    [RegularExpression(@"[0-9]{5}|[0-9]{8}")]
+    [RegularExpression(@"^(?:[0-9]{5}|[0-9]{8})$")]
     [AlbProperty("5.0.10", "catESAD_cu", "PrecedingDocumentCustomsCode", @"urn:alnonex:CUESADCommonAggregateTypesCust:5.0.7", false, 2, AlbPropertyAttributeKind.XmlElement, "String")]
     [AlbProperty("5.0.11", "catESAD_cu", "PrecedingDocumentCustomsCode", @"urn:alnonex:CUESADCommonAggregateTypesCust:5.0.7", false, 2, AlbPropertyAttributeKind.XmlElement, "String")]
     [AlbProperty("5.0.12", "catESAD_cu", "PrecedingDocumentCustomsCode", @"urn:alnonex:CUESADCommonAggregateTypesCust:5.0.7", false, 2, AlbPropertyAttributeKind.XmlElement, "String")]

@@ -88,7 +88,7 @@ namespace urn.alnonex.CUESADCommonAggregateTypesCust {
         [WelvavioProperty("5.24.0", "catESAD_cu", "PrcDocGoodsTNVEDCode", "urn:alnonex:CUESADCommonAggregateTypesCust:5.24.0", false, 16, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.25.0", "catESAD_cu", "PrcDocGoodsTNVEDCode", "urn:alnonex:CUESADCommonAggregateTypesCust:5.24.0", false, 16, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.26.0", "catESAD_cu", "PrcDocGoodsTNVEDCode", "urn:alnonex:CUESADCommonAggregateTypesCust:5.24.0", false, 16, WelvavioPropertyAttributeKind.XmlElement, "String")]
-        [RegularExpression(@"[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10}")]
+        [RegularExpression(@"^(?:[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10})$")]
         public string PrcDocGoodsTNVEDCode {
             // The code is mapped only from schema 5.12.0 onward, and there is no mapping for
             // 5.14.1 or 5.14.4. Its element position moves from 9 (5.12.0 to 5.13.4) to 16 (5.14.0
@@ -100,8 +100,8 @@ namespace urn.alnonex.CUESADCommonAggregateTypesCust {
                 return this.m_PrcDocGoodsTNVEDCode;
             }
             // The setter stores any string without checking it. The RegularExpression attribute is
-            // only applied when DataAnnotations validation is run on this object. That check
-            // anchors the pattern to the whole value, so only exactly 4, 6, 8 or 10 digits pass.
+            // only applied when DataAnnotations validation is run on this object. The pattern is
+            // anchored to the whole value, so only exactly 4, 6, 8 or 10 digits pass.
             // For example, "8703" and "8703231981" are accepted, while "87032" (5 digits) and
             // "8703 23" fail. A null or empty string counts as valid under
             // RegularExpressionAttribute, so absence is not caught here.

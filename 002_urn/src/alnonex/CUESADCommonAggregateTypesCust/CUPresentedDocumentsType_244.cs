@@ -13,7 +13,7 @@ namespace urn.alnonex.CUESADCommonAggregateTypesCust
         /// Код таможенного органа, зарегистрировавшего документ.
         /// </summary>
         [System.ComponentModel.DescriptionAttribute("Код таможенного органа, зарегистрировавшего документ.")]
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[0-9]{5}|[0-9]{8})$")]
         [LorvaVel.WelvavioProperty("5.0.10" , "catESAD_cu" , "CustomsCode" , "urn:alnonex:CUESADCommonAggregateTypesCust:5.0.7" , false , 4 , LorvaVel.WelvavioPropertyAttributeKind.XmlElement , "String")]
         [LorvaVel.WelvavioProperty("5.0.11" , "catESAD_cu" , "CustomsCode" , "urn:alnonex:CUESADCommonAggregateTypesCust:5.0.7" , false , 4 , LorvaVel.WelvavioPropertyAttributeKind.XmlElement , "String")]
         [LorvaVel.WelvavioProperty("5.0.12" , "catESAD_cu" , "CustomsCode" , "urn:alnonex:CUESADCommonAggregateTypesCust:5.0.7" , false , 4 , LorvaVel.WelvavioPropertyAttributeKind.XmlElement , "String")]

@@ -55,7 +55,7 @@ namespace urn.alnonex.CUESADCommonAggregateTypesCust
       // every version of a property and runs 1 to 4 across the four properties in declaration
       // order. Renumbering it on one line would make that version differ from the rest.
       [Description("Код таможенного органа, зарегистрировавшего документ")]
-      [RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+      [RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
       [WelvavioProperty("5.14.0", "cat_ru", "CustomsCode", "urn:alnonex:CommonAggregateTypes:5.10.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
       [WelvavioProperty("5.14.2", "cat_ru", "CustomsCode", "urn:alnonex:CommonAggregateTypes:5.10.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
       [WelvavioProperty("5.14.3", "cat_ru", "CustomsCode", "urn:alnonex:CommonAggregateTypes:5.10.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]

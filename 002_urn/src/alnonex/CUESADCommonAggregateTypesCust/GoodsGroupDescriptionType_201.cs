@@ -205,7 +205,7 @@ namespace urn.alnonex.CUESADCommonAggregateTypesCust
         [AlbProperty("5.0.6", "catESAD_cu", "RKTNVED", "urn:alnonex:CUESADCommonAggregateTypesCust:5.0.6", false, 2, AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbProperty("5.0.5", "catESAD_cu", "RKTNVED", "urn:alnonex:CUESADCommonAggregateTypesCust:5.0.3", false, 2, AlbPropertyAttributeKind.XmlElement, "String")]
         
-        [RegularExpression("[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10}")]
+        [RegularExpression("^(?:[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10})$")]
         [Description("Код ТН ВЭД ТС компонента машины для РК")]
         public string RKTNVED
         {

@@ -139,8 +139,8 @@ namespace urn.alnonex.CUESADCommonAggregateTypesCust {
         /// </summary>
         [System.ComponentModel.DescriptionAttribute("Номер объекта интеллектуальной собственности по реестру объектов интеллектуальной" +
             " собственности")]
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("(\\d{1,4})|(\\d{5}/[А-Я]{2}-\\d{6})|(\\d{5}/\\d{6}/\\d{2}-[А-Я]{2}-\\d{6})|(\\d{5}" +
-            "/\\d{5}-\\d{3}/[А-Я]{2}-\\d{6})")]
+        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:(\\d{1,4})|(\\d{5}/[А-Я]{2}-\\d{6})|(\\d{5}/\\d{6}/\\d{2}-[А-Я]{2}-\\d{6})|(\\d{5}" +
+            "/\\d{5}-\\d{3}/[А-Я]{2}-\\d{6}))$")]
         [LorvaVel.WelvavioPropertyAttribute("5.12.0", "catESAD_cu", "IPORegistryNumber", "urn:alnonex:CUESADCommonAggregateTypesCust:5.12.0", false, 3, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [LorvaVel.WelvavioPropertyAttribute("5.13.0", "catESAD_cu", "IPORegistryNumber", "urn:alnonex:CUESADCommonAggregateTypesCust:5.12.0", false, 3, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [LorvaVel.WelvavioPropertyAttribute("5.13.1", "catESAD_cu", "IPORegistryNumber", "urn:alnonex:CUESADCommonAggregateTypesCust:5.12.0", false, 3, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]

@@ -192,7 +192,7 @@ namespace urn.alnonex.CUESADCommonAggregateTypesCust
         /// Идентификатор документа, присвоенный информационной системой таможенных органов при представлении документа в электронном виде. Код таможенного органа
         /// </summary>
         [Description("Идентификатор документа, присвоенный информационной системой таможенных органов при представлении документа в электронном виде. Код таможенного органа")]
-        [RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [AlbProperty("5.9.0", "catESAD_cu", "EDocCustomsCode", "urn:alnonex:CUESADCommonAggregateTypesCust:5.9.0", false, 2, AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbProperty("5.9.1", "catESAD_cu", "EDocCustomsCode", "urn:alnonex:CUESADCommonAggregateTypesCust:5.9.0", false, 2, AlbPropertyAttributeKind.XmlElement, "String")]
         public string EDocCustomsCode
@@ -211,7 +211,7 @@ namespace urn.alnonex.CUESADCommonAggregateTypesCust
         /// Идентификатор хранилища электронных документов при представлении документа в электронном виде. Код таможенного органа
         /// </summary>
         [Description("Идентификатор хранилища электронных документов при представлении документа в электронном виде. Код таможенного органа")]
-        [RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [AlbProperty("5.9.0", "catESAD_cu", "EArchCustomsCode", "urn:alnonex:CUESADCommonAggregateTypesCust:5.9.0", false, 4, AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbProperty("5.9.1", "catESAD_cu", "EArchCustomsCode", "urn:alnonex:CUESADCommonAggregateTypesCust:5.9.0", false, 4, AlbPropertyAttributeKind.XmlElement, "String")]
         public string EArchCustomsCode

@@ -172,7 +172,7 @@ namespace urn.alnonex.CUESADCommonAggregateTypesCust {
         /// Идентификатор документа, присвоенный информационной системой таможенных органов при представлении документа в электронном виде. Код таможенного органа
         [AlbModel.AlbProperty("5.9.0", "catESAD_cu", "EDocCustomsCode", "urn:alnonex:CUESADCommonAggregateTypesCust:5.9.0", false, 2,  AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbModel.AlbProperty("5.9.1", "catESAD_cu", "EDocCustomsCode", "urn:alnonex:CUESADCommonAggregateTypesCust:5.9.0", false, 2,  AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [Description("Идентификатор документа, присвоенный информационной системой таможенных органов при представлении документа в электронном виде. Код таможенного органа")]
         public  string EDocCustomsCode
         {
@@ -193,7 +193,7 @@ namespace urn.alnonex.CUESADCommonAggregateTypesCust {
         /// Идентификатор хранилища электронных документов при представлении документа в электронном виде. Код таможенного органа
         [AlbModel.AlbProperty("5.9.0", "catESAD_cu", "EArchCustomsCode", "urn:alnonex:CUESADCommonAggregateTypesCust:5.9.0", false, 4,  AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbModel.AlbProperty("5.9.1", "catESAD_cu", "EArchCustomsCode", "urn:alnonex:CUESADCommonAggregateTypesCust:5.9.0", false, 4,  AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [Description("Идентификатор хранилища электронных документов при представлении документа в электронном виде. Код таможенного органа")]
         public  string EArchCustomsCode
         {

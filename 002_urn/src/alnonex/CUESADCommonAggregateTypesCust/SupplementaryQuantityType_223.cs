@@ -118,7 +118,7 @@ namespace urn.alnonex.CUESADCommonAggregateTypesCust {
         [WelvavioPropertyAttribute("5.26.0", "catESAD_cu", "MeasureUnitQualifierCode", "urn:alnonex:CUESADCommonAggregateTypesCust:5.24.0", false, 3, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [DescriptionAttribute("Код по классификатору единиц измерения и счета Евразийского экономического с" +
             "оюза")]
-        [RegularExpression("[0-9A-Z]{2,3}|\\d{3,4}")]
+        [RegularExpression("^(?:[0-9A-Z]{2,3}|\\d{3,4})$")]
         public string MeasureUnitQualifierCode {
             // RegularExpressionAttribute requires the whole value to match one of the two
             // alternatives. The first is two or three uppercase Latin letters or digits, such as

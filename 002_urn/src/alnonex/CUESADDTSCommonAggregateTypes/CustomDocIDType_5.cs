@@ -34,7 +34,7 @@ namespace urn.alnonex.CUESADDTSCommonAggregateTypes {
 		private string m_Code;
 		
 		// The regular expression allows exactly 2, 5 or 8 digits, so "10", "10005" and "10005020"
-		// fit and a 3-digit code does not. The pattern has no anchors. With the DataAnnotations
+		// fit and a 3-digit code does not. The pattern is anchored. With the DataAnnotations
 		// attribute the whole value must still match, so "123" fails. An empty or null value
 		// passes, because that attribute does not treat it as a mismatch. CustomsCode,
 		// RegistrationDate and GTDNumber take their namespace from the common aggregate types, not
@@ -42,7 +42,7 @@ namespace urn.alnonex.CUESADDTSCommonAggregateTypes {
 		// changes at 5.21.0, 5.22.0 and 5.24.0. A change to any one of these elements must be
 		// repeated across all fourteen version attributes.
 		[System.ComponentModel.DescriptionAttribute("Код таможенного органа, зарегистрировавшего документ")]
-		[System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[LorvaVel.WelvavioPropertyAttribute("5.14.3", "cat_ru", "CustomsCode", "urn:alnonex:CommonAggregateTypes:5.10.0", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[LorvaVel.WelvavioPropertyAttribute("5.14.5", "cat_ru", "CustomsCode", "urn:alnonex:CommonAggregateTypes:5.10.0", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[LorvaVel.WelvavioPropertyAttribute("5.15.0", "cat_ru", "CustomsCode", "urn:alnonex:CommonAggregateTypes:5.10.0", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]

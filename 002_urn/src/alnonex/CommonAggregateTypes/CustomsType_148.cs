@@ -67,7 +67,7 @@ namespace urn.alnonex.CommonAggregateTypes {
         ///Код таможенного органа
         ///</summary>
         [global::System.ComponentModel.DescriptionAttribute("Код таможенного органа")]
-        [global::System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{5}|[0-9]{8}")]
+        [global::System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[0-9]{5}|[0-9]{8})$")]
         [global::LorvaVel.WelvavioProperty("5.0.10", "cat_ru", "Code", "urn:alnonex:CommonAggregateTypes:5.0.7", false, 1, global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [global::LorvaVel.WelvavioProperty("5.0.11", "cat_ru", "Code", "urn:alnonex:CommonAggregateTypes:5.0.7", false, 1, global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [global::LorvaVel.WelvavioProperty("5.0.12", "cat_ru", "Code", "urn:alnonex:CommonAggregateTypes:5.0.7", false, 1, global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
@@ -120,7 +120,7 @@ namespace urn.alnonex.CommonAggregateTypes {
                 // Returns null when no code was ever set, since the field has no initializer.
                 return this.m_Code;
             }
-            // The setter accepts any string. The pattern "[0-9]{5}|[0-9]{8}" on this property is
+            // The setter accepts any string. The pattern "^(?:[0-9]{5}|[0-9]{8})$" on this property is
             // applied only when a DataAnnotations validator runs. RegularExpressionAttribute
             // requires the whole value to match, so "12345" and "12345678" pass, while "123456",
             // "1234 5" and "123456789" fail. Only ASCII digits 0 to 9 count. The same attribute

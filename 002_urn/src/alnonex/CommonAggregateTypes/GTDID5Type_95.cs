@@ -72,7 +72,7 @@ namespace urn.alnonex.CommonAggregateTypes {
         // must be exactly 2, 5 or 8 digits: "10" and "10130" pass, while "1013" and "101300" fail.
         // A null or empty value is not rejected by this attribute.
         [DescriptionAttribute("Код таможенного органа, зарегистрировавшего документ")]
-        [RegularExpressionAttribute("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpressionAttribute("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [AlbPropertyAttribute("5.11.0", "cat_ru", "CustomsCode", "urn:alnonex:CommonAggregateTypes:5.10.0", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbPropertyAttribute("5.12.0", "cat_ru", "CustomsCode", "urn:alnonex:CommonAggregateTypes:5.10.0", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbPropertyAttribute("5.13.0", "cat_ru", "CustomsCode", "urn:alnonex:CommonAggregateTypes:5.10.0", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]

@@ -68,7 +68,7 @@ namespace urn.alnonex.CommonAggregateTypes {
 		// version the number after the kind is 1, and the date and serial use 2 and 3, which keeps
 		// the three elements in the same relative order.
 		[Description("Код таможенного органа, зарегистрировавшего документ.")]
-		[RegularExpression("[0-9]{5}|[0-9]{8}")]
+		[RegularExpression("^(?:[0-9]{5}|[0-9]{8})$")]
 		[WelvavioProperty("5.0.10", "cat_ru", "CustomsCode", "urn:alnonex:CommonAggregateTypes:5.0.7", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioProperty("5.0.11", "cat_ru", "CustomsCode", "urn:alnonex:CommonAggregateTypes:5.0.7", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioProperty("5.0.12", "cat_ru", "CustomsCode", "urn:alnonex:CommonAggregateTypes:5.0.7", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]

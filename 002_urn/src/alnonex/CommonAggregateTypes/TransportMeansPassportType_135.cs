@@ -123,7 +123,7 @@ namespace urn.alnonex.CommonAggregateTypes {
         [WelvavioProperty("5.8.0", @"cat_ru", @"PTSNumber", @"urn:alnonex:CommonAggregateTypes:5.8.0", false, 2, WelvavioPropertyAttributeKind.XmlElement, @"String")]
         [WelvavioProperty("5.9.0", @"cat_ru", @"PTSNumber", @"urn:alnonex:CommonAggregateTypes:5.8.0", false, 2, WelvavioPropertyAttributeKind.XmlElement, @"String")]
         [WelvavioProperty("5.9.1", @"cat_ru", @"PTSNumber", @"urn:alnonex:CommonAggregateTypes:5.8.0", false, 2, WelvavioPropertyAttributeKind.XmlElement, @"String")]
-        [System.ComponentModel.DataAnnotations.RegularExpression(@"[0-9]{6}|[0-9]{7}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression(@"^(?:[0-9]{6}|[0-9]{7})$")]
         [System.ComponentModel.Description(@"Номер Паспорта транспортного средства")]
         public string PTSNumber {
             // Returns the stored number as it was set. Nothing here trims it or pads it.

@@ -66,7 +66,7 @@ namespace urn.alnonex.CommonAggregateTypes {
         /// Код таможенного органа
         /// </summary>
         [System.ComponentModel.DescriptionAttribute("Код таможенного органа")]
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[0-9]{5}|[0-9]{8})$")]
         [LorvaVel.WelvavioPropertyAttribute("5.0.10", "cat_ru", "Code", "urn:alnonex:CommonAggregateTypes:5.0.7", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [LorvaVel.WelvavioPropertyAttribute("5.0.11", "cat_ru", "Code", "urn:alnonex:CommonAggregateTypes:5.0.7", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [LorvaVel.WelvavioPropertyAttribute("5.0.12", "cat_ru", "Code", "urn:alnonex:CommonAggregateTypes:5.0.7", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
@@ -124,7 +124,7 @@ namespace urn.alnonex.CommonAggregateTypes {
             // as "00012" are preserved when the document is written.
             set {
                 // The setter stores any string without checking it. The pattern
-                // "[0-9]{5}|[0-9]{8}" is applied only when the object is validated through
+                // "^(?:[0-9]{5}|[0-9]{8})$" is applied only when the object is validated through
                 // DataAnnotations. That attribute requires the whole value to match, so "12345"
                 // and "12345678" pass, while "123456" and "1234a" fail. A null or empty value
                 // passes the pattern check, because RegularExpressionAttribute treats it as valid.

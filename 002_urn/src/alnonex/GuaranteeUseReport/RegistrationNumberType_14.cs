@@ -43,7 +43,7 @@ namespace urn.alnonex.GuaranteeUseReport
         /// Код таможенного органа
         /// </summary>
         [Description("Код таможенного органа")]
-        [RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [AlbProperty(Version = "5.13.4", Prefix = "gure", LocalName = "CustomsCode", TargetNamespace = "urn:alnonex:GuaranteeUseReport:5.13.4", IsNillable = false, Order = 1, Kind=AlbPropertyAttributeKind.XmlElement, TypeName="String")]
         [AlbProperty(Version = "5.14.0", Prefix = "gure", LocalName = "CustomsCode", TargetNamespace = "urn:alnonex:GuaranteeUseReport:5.13.4", IsNillable = false, Order = 1, Kind=AlbPropertyAttributeKind.XmlElement, TypeName="String")]
         [AlbProperty(Version = "5.14.2", Prefix = "gure", LocalName = "CustomsCode", TargetNamespace = "urn:alnonex:GuaranteeUseReport:5.13.4", IsNillable = false, Order = 1, Kind=AlbPropertyAttributeKind.XmlElement, TypeName="String")]

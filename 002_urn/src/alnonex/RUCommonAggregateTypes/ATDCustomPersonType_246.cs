@@ -488,7 +488,7 @@ namespace urn.alnonex.RUCommonAggregateTypes
         // The pattern allows exactly 2, 5 or 8 digits. RegularExpressionAttribute requires the
         // whole value to match, so "123" and "1234567" both fail. A null or empty value is not
         // checked by this attribute.
-        [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [LorvaVel.AlbProperty("5.21.0", "catESAD_ru", @"CustomsCode", @"urn:alnonex:RUCommonAggregateTypes:5.21.0", false, 7, LorvaVel.AlbPropertyAttributeKind.XmlElement, "String")]
         [LorvaVel.AlbProperty("5.22.0", "catESAD_ru", @"CustomsCode", @"urn:alnonex:RUCommonAggregateTypes:5.22.0", false, 7, LorvaVel.AlbPropertyAttributeKind.XmlElement, "String")]
         [LorvaVel.AlbProperty("5.23.0", "catESAD_ru", @"CustomsCode", @"urn:alnonex:RUCommonAggregateTypes:5.23.0", false, 7, LorvaVel.AlbPropertyAttributeKind.XmlElement, "String")]

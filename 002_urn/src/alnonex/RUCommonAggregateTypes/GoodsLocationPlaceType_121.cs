@@ -130,7 +130,7 @@ namespace urn.alnonex.RUCommonAggregateTypes
         [WelvavioProperty("5.24.0", "catESAD_ru", "CustomsOfficeID", "urn:alnonex:RUCommonAggregateTypes:5.24.0", false, 2, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.25.0", "catESAD_ru", "CustomsOfficeID", "urn:alnonex:RUCommonAggregateTypes:5.24.0", false, 2, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.26.0", "catESAD_ru", "CustomsOfficeID", "urn:alnonex:RUCommonAggregateTypes:5.24.0", false, 2, WelvavioPropertyAttributeKind.XmlElement, "String")]
-        [RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [Description("Код таможенного органа  в регионе деятельности которого находится место нахождения,  хранения товаров.")]
         public string CustomsOfficeID
         {
@@ -174,7 +174,7 @@ namespace urn.alnonex.RUCommonAggregateTypes
         [WelvavioProperty("5.24.0", "catESAD_ru", "RailwayStationCode", "urn:alnonex:RUCommonAggregateTypes:5.24.0", false, 3, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.25.0", "catESAD_ru", "RailwayStationCode", "urn:alnonex:RUCommonAggregateTypes:5.24.0", false, 3, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.26.0", "catESAD_ru", "RailwayStationCode", "urn:alnonex:RUCommonAggregateTypes:5.24.0", false, 3, WelvavioPropertyAttributeKind.XmlElement, "String")]
-        [RegularExpression("(\\d{5})|(\\d{6})")]
+        [RegularExpression("^(?:(\\d{5})|(\\d{6}))$")]
         [Description("Код ж/д станции местонахождения товара.")]
         public string RailwayStationCode
         {

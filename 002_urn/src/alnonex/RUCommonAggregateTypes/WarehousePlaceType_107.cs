@@ -98,7 +98,7 @@ public class WarehousePlaceType_107
 	///<para xml:lang="ru"> Код таможенного органа в зоне деятельности которого находится СВХ.</para>
 	///</summary>
 	[Description( @"Код таможенного органа в зоне деятельности которого находится СВХ." )]
-	[System.ComponentModel.DataAnnotations.RegularExpression( "[0-9]{2}|[0-9]{5}|[0-9]{8}" )]
+	[System.ComponentModel.DataAnnotations.RegularExpression( "^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$" )]
 	[LorvaVel.WelvavioProperty( "5.11.0", "catESAD_ru", "CustomsOfficeID", "urn:alnonex:RUCommonAggregateTypes:5.11.0", false, 2, WelvavioPropertyAttributeKind.XmlElement, "String" )]
 	[LorvaVel.WelvavioProperty( "5.12.0", "catESAD_ru", "CustomsOfficeID", "urn:alnonex:RUCommonAggregateTypes:5.12.0", false, 2, WelvavioPropertyAttributeKind.XmlElement, "String" )]
 	[LorvaVel.WelvavioProperty( "5.13.0", "catESAD_ru", "CustomsOfficeID", "urn:alnonex:RUCommonAggregateTypes:5.12.0", false, 2, WelvavioPropertyAttributeKind.XmlElement, "String" )]

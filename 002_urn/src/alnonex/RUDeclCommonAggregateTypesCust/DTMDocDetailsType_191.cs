@@ -67,7 +67,7 @@ namespace urn.alnonex.RUDeclCommonAggregateTypesCust {
 		[global::LorvaVel.AlbProperty("5.24.0", "cat_ru", "CustomsCode", "urn:alnonex:CommonAggregateTypes:5.24.0", false, 1, global::LorvaVel.AlbPropertyAttributeKind.XmlElement, "String")]
 		[global::LorvaVel.AlbProperty("5.25.0", "cat_ru", "CustomsCode", "urn:alnonex:CommonAggregateTypes:5.24.0", false, 1, global::LorvaVel.AlbPropertyAttributeKind.XmlElement, "String")]
 		[global::LorvaVel.AlbProperty("5.26.0", "cat_ru", "CustomsCode", "urn:alnonex:CommonAggregateTypes:5.24.0", false, 1, global::LorvaVel.AlbPropertyAttributeKind.XmlElement, "String")]
-		[global::System.ComponentModel.DataAnnotations.RegularExpression (@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[global::System.ComponentModel.DataAnnotations.RegularExpression (@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[global::System.ComponentModel.Description (@"Код таможенного органа, зарегистрировавшего документ")]
 		public string CustomsCode {
 			// Returns the stored code unchanged, including null when it was never set.

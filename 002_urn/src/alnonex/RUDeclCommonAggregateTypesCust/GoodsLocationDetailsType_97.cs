@@ -101,7 +101,7 @@ namespace urn.alnonex.RUDeclCommonAggregateTypesCust {
 		/// Код таможенного органа
 		/// </summary>
 		[DescriptionAttribute("Код таможенного органа")]
-		[RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[WelvavioProperty(Version="5.13.1", Nsi="RUDECLcat", LogicalPath="CustomsOfficeCode", LogicalParentPath="urn:alnonex:RUDeclCommonAggregateTypesCust:5.13.0", XmlKind=WelvavioPropertyAttributeKind.XmlElement, DatatypeName="String", IsCollection=false, Order=2)]
 		[WelvavioProperty(Version="5.13.2", Nsi="RUDECLcat", LogicalPath="CustomsOfficeCode", LogicalParentPath="urn:alnonex:RUDeclCommonAggregateTypesCust:5.13.2", XmlKind=WelvavioPropertyAttributeKind.XmlElement, DatatypeName="String", IsCollection=false, Order=2)]
 		[WelvavioProperty(Version="5.13.3", Nsi="RUDECLcat", LogicalPath="CustomsOfficeCode", LogicalParentPath="urn:alnonex:RUDeclCommonAggregateTypesCust:5.13.3", XmlKind=WelvavioPropertyAttributeKind.XmlElement, DatatypeName="String", IsCollection=false, Order=2)]

@@ -42,7 +42,7 @@ namespace urn.alnonex.RUDeclCommonAggregateTypesCust
 			1,
 			WelvavioPropertyAttributeKind.XmlElement,
 			"String")]
-		[RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[Description("Код таможенного органа предшествующего документа")]
 		public string PrecedingDocumentCustomsCode
 		{

@@ -54,7 +54,7 @@ namespace urn.alnonex.RUDeclCommonAggregateTypesCust {
         // match the whole value. So "8471" and "8471300000" pass, while "84713" or "8471 30" fail.
         // A null or empty value is not rejected by this attribute.
         [System.ComponentModel.DescriptionAttribute("Код ТН ВЭД ЕАЭС, указанный в предшествующем документе")]
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10}")]
+        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10})$")]
         [LorvaVel.WelvavioPropertyAttribute("5.13.2", "RUDECLcat", "PrcDocGoodsTNVEDCode", "urn:alnonex:RUDeclCommonAggregateTypesCust:5.13.2", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [LorvaVel.WelvavioPropertyAttribute("5.13.3", "RUDECLcat", "PrcDocGoodsTNVEDCode", "urn:alnonex:RUDeclCommonAggregateTypesCust:5.13.3", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [LorvaVel.WelvavioPropertyAttribute("5.13.4", "RUDECLcat", "PrcDocGoodsTNVEDCode", "urn:alnonex:RUDeclCommonAggregateTypesCust:5.13.3", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]

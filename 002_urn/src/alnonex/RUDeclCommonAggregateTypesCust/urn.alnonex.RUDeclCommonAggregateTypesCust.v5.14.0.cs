@@ -71,7 +71,7 @@ namespace urn.alnonex.RUDeclCommonAggregateTypesCust
 		/// Код компонента машины в соответствии с ТН ВЭД ЕАЭС
 		/// </summary>
 		[Description("Код компонента машины в соответствии с ТН\u00A0ВЭД\u00A0ЕАЭС")]
-		[RegularExpression("[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10}")]
+		[RegularExpression("^(?:[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10})$")]
 		[WelvavioProperty("5.13.3", "RUDECLcat", "RKTNVED", "urn:alnonex:RUDeclCommonAggregateTypesCust:5.13.3", false, 2, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioProperty("5.13.4", "RUDECLcat", "RKTNVED", "urn:alnonex:RUDeclCommonAggregateTypesCust:5.13.3", false, 2, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioProperty("5.14.0", "RUDECLcat", "RKTNVED", "urn:alnonex:RUDeclCommonAggregateTypesCust:5.14.0", false, 2, WelvavioPropertyAttributeKind.XmlElement, "String")]

@@ -48,7 +48,7 @@ namespace urn.alnonex.TROISIntellectualProperty {
         /// <summary>
         /// Код таможенного органа
         /// </summary>
-        [RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [LorvaVel.WelvavioProperty("5.25.0", "ipap", "Code", "urn:alnonex:TROISIntellectualProperty:5.25.0", false, 2, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [LorvaVel.WelvavioProperty("5.26.0", "ipap", "Code", "urn:alnonex:TROISIntellectualProperty:5.25.0", false, 2, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [Description("Код таможенного органа")]

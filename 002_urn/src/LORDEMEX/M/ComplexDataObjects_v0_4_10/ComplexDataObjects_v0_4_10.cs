@@ -306,7 +306,7 @@ namespace urn.LORDEMEX.M.ComplexDataObjects_v0_4_10
         /// <summary>
         /// Кодовое обозначение таможенного органа
         /// </summary>
-        [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [LorvaVel.WelvavioProperty("5.16.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.10", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [Description("Кодовое обозначение таможенного органа")]
         public System.String CustomsOfficeCode

@@ -5,7 +5,7 @@ namespace urn.LORDEMEX.M.ComplexDataObjects_v0_4_10 {
     public partial class BankingDetailsType_18 : AlbModel.AlbModelBase {
         
         /// <summary>
-        /// BankId is checked against "[0-9]{9}|[A-Z]{6}[A-Z0-9]{2}|[A-Z]{6}[A-Z0-9]{5}": nine
+        /// BankId is checked against "^(?:[0-9]{9}|[A-Z]{6}[A-Z0-9]{2}|[A-Z]{6}[A-Z0-9]{5})$": nine
         /// digits, or six capital letters followed by two or five capitals or digits. Lower-case
         /// letters, spaces and other lengths do not match, so the value is kept exactly as it will
         /// be written to the XML element.
@@ -33,7 +33,7 @@ namespace urn.LORDEMEX.M.ComplexDataObjects_v0_4_10 {
         private string m_PayeeAccountId;
         
         [System.ComponentModel.Description("Уникальный идентификатор банка, используемый в платежных документах (платежное поручение, аккредитив)")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{9}|[A-Z]{6}[A-Z0-9]{2}|[A-Z]{6}[A-Z0-9]{5}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{9}|[A-Z]{6}[A-Z0-9]{2}|[A-Z]{6}[A-Z0-9]{5})$")]
         [AlbModel.AlbProperty("5.16.0", "csdo", "BankId", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.10", false, 1, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         public string BankId {
             // Each order number in AlbProperty (1 to 4 here) fixes the position of the element

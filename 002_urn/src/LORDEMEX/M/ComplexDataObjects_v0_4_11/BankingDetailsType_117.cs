@@ -35,7 +35,7 @@ namespace urn.LORDEMEX.M.ComplexDataObjects_v0_4_11
 		[AlbProperty("5.20.0", "csdo", "BankId", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
 		[AlbProperty("5.21.0", "csdo", "BankId", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
 		[Description("Уникальный идентификатор банка, используемый в платежных документах (платежное поручение, аккредитив)")]
-	    [RegularExpression(@"[0-9]{9}|[A-Z]{6}[A-Z0-9]{2}|[A-Z]{6}[A-Z0-9]{5}")]
+	    [RegularExpression(@"^(?:[0-9]{9}|[A-Z]{6}[A-Z0-9]{2}|[A-Z]{6}[A-Z0-9]{5})$")]
 		public String BankId
 		{
 			// The RegularExpression check on this property matches the whole value, so partial

@@ -256,7 +256,7 @@ namespace urn.LORDEMEX.M.ComplexDataObjects_v0_4_11
 		// Класс: csdo:CustomsOfficeCode
 		// Тип: csdo:CustomsOfficeCodeType (DataType\cdolib_types_v0.4.0.xsd - > DataType\cdt_simple_v4.8.xsd -> cdt_base_v4.8.xsd:Code)
 		[Description("Кодовое обозначение таможенного органа")]
-		[RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 	    [AlbProperty("5.17.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
 	    [AlbProperty("5.18.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
 	    [AlbProperty("5.19.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]

@@ -108,7 +108,7 @@ public class BankingDetailsType_91 : AlbModelBase {
         /// fits no branch.
         /// </summary>
         [Description(@"Уникальный идентификатор банка, используемый в платежных документах (платежное поручение, аккредитив)")]
-        [RegularExpression(@"[0-9]{9}|[A-Z]{6}[A-Z0-9]{2}|[A-Z]{6}[A-Z0-9]{5}")]
+        [RegularExpression(@"^(?:[0-9]{9}|[A-Z]{6}[A-Z0-9]{2}|[A-Z]{6}[A-Z0-9]{5})$")]
         [AlbProperty("5.22.0", "csdo", "BankId", @"urn:LORDEMEX:M:SimpleDataObjects:v0.4.14", false, 1, AlbPropertyAttributeKind.XmlElement, @"String")]
         [AlbProperty("5.23.0", "csdo", "BankId", @"urn:LORDEMEX:M:SimpleDataObjects:v0.4.14", false, 1, AlbPropertyAttributeKind.XmlElement, @"String")]
         [AlbProperty("5.24.0", "csdo", "BankId", @"urn:LORDEMEX:M:SimpleDataObjects:v0.4.14", false, 1, AlbPropertyAttributeKind.XmlElement, @"String")]

@@ -34,7 +34,7 @@ namespace urn.LORDEMEX.M.ComplexDataObjects_v0_4_14
 		[AlbProperty("5.24.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.14", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
 		[AlbProperty("5.25.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.14", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
 		[AlbProperty("5.26.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.14", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
-		[RegularExpressionAttribute("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[RegularExpressionAttribute("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[DescriptionAttribute(@"Кодовое обозначение таможенного органа")]
 		public string CustomsOfficeCode
 		{

@@ -18,7 +18,7 @@ namespace urn.LORDEMEX.M.ComplexDataObjects_v0_4_15 {
 		private string m_CustomsOfficeCode;
 		// Кодовое обозначение таможенного органа
 		[AlbProperty("5.24.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.15", false, 1, AlbPropertyAttributeKind.XmlElement, "String"), AlbProperty("5.25.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.15", false, 1, AlbPropertyAttributeKind.XmlElement, "String"), AlbProperty("5.26.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.15", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
-		[Description("Кодовое обозначение таможенного органа"), RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[Description("Кодовое обозначение таможенного органа"), RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		public string CustomsOfficeCode {
 			get {
 				return this.m_CustomsOfficeCode;

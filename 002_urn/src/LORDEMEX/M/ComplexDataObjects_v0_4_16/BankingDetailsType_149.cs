@@ -20,7 +20,7 @@ namespace urn.LORDEMEX.M.ComplexDataObjects_v0_4_16 {
 		/// </summary>
 		private string /* RegexString(15#[0-9]{9}|[A-Z]{6}[A-Z0-9]{2}|[A-Z]{6}[A-Z0-9]{5}) */ m_BankId;
 		[Description("Уникальный идентификатор банка, используемый в платежных документах (платежное поручение, аккредитив)")]
-		[System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{9}|[A-Z]{6}[A-Z0-9]{2}|[A-Z]{6}[A-Z0-9]{5}")]
+		[System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{9}|[A-Z]{6}[A-Z0-9]{2}|[A-Z]{6}[A-Z0-9]{5})$")]
 		[AlbProperty("5.26.0", "csdo", "BankId", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.16", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
 		public string BankId { get { return m_BankId; } set { m_BankId = value; } }
 

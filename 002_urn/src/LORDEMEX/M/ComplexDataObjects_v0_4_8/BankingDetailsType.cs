@@ -31,7 +31,7 @@ namespace urn.LORDEMEX.M.ComplexDataObjects_v0_4_8
 		[Description(@"Уникальный идентификатор банка, используемый в платежных документах (платежное поручение, аккредитив)")]
 		[AlbProperty("5.14.3", "csdo", "BankId", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.8", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
 		[AlbProperty("5.14.5", "csdo", "BankId", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.8", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
-		[RegularExpression(@"[0-9]{9}|[A-Z]{6}[A-Z0-9]{2}|[A-Z]{6}[A-Z0-9]{5}")]
+		[RegularExpression(@"^(?:[0-9]{9}|[A-Z]{6}[A-Z0-9]{2}|[A-Z]{6}[A-Z0-9]{5})$")]
 		public string BankId
 		{
 			// BankId accepts one of three whole-value forms: nine digits, such as "123456789"; six

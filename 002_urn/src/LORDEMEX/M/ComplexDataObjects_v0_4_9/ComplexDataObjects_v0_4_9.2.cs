@@ -620,7 +620,7 @@ namespace urn.LORDEMEX.M.ComplexDataObjects_v0_4_9 {
         /// fails all three. Lowercase letters fail. Null or empty passes this attribute.
         /// </summary>
         [System.ComponentModel.Description("Уникальный идентификатор банка, используемый в платежных документах (платежное поручение, аккредитив)")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{9}|[A-Z]{6}[A-Z0-9]{2}|[A-Z]{6}[A-Z0-9]{5}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{9}|[A-Z]{6}[A-Z0-9]{2}|[A-Z]{6}[A-Z0-9]{5})$")]
         [AlbModel.AlbProperty("5.15.0", "csdo", "BankId", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.9", false, 1, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         public string BankId {
             get {

@@ -42,7 +42,7 @@ namespace urn.alnonex.CustomsCardDoc.MPOPostalTransfer
         
         /// <summary>Код таможенного органа, зарегистрировавшего документ</summary>
         [System.ComponentModel.Description(@"Код таможенного органа, зарегистрировавшего документ")]
-        [System.ComponentModel.DataAnnotations.RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [WelvavioProperty("5.16.0", @"mpost", @"CustomsCode", @"urn:alnonex:CustomsCardDoc:MPOPostalTransfer:5.16.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, @"String")]
         [WelvavioProperty("5.17.0", @"mpost", @"CustomsCode", @"urn:alnonex:CustomsCardDoc:MPOPostalTransfer:5.16.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, @"String")]
         [WelvavioProperty("5.18.0", @"mpost", @"CustomsCode", @"urn:alnonex:CustomsCardDoc:MPOPostalTransfer:5.16.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, @"String")]

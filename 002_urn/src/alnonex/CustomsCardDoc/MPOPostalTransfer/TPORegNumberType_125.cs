@@ -48,7 +48,7 @@ namespace urn.alnonex.CustomsCardDoc.MPOPostalTransfer {
         [System.ComponentModel.Description(@"Код таможенного органа, зарегистрировавшего документ")]
         [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1720:AvoidTypeNamesInParameters", MessageId="string", Justification="Это тип данных согласно шаблону структурной единицы АЛБ (см. ALB_CustomsDocsCode_r" +
             "2_p21.doc)")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [AlbProperty("5.16.0", "mpost", "CustomsCode", "urn:alnonex:CustomsCardDoc:MPOPostalTransfer:5.16.0", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbProperty("5.17.0", "mpost", "CustomsCode", "urn:alnonex:CustomsCardDoc:MPOPostalTransfer:5.16.0", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbProperty("5.18.0", "mpost", "CustomsCode", "urn:alnonex:CustomsCardDoc:MPOPostalTransfer:5.16.0", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]

@@ -378,7 +378,7 @@ namespace urn.alnonex.CustomsCardDoc.PaymentTransactionReport {
         [WelvavioProperty("5.8.0", "ptr", "CustomsCode", "urn:alnonex:CustomsCardDoc:PaymentTransactionReport:5.8.0", false, 6, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.9.0", "ptr", "CustomsCode", "urn:alnonex:CustomsCardDoc:PaymentTransactionReport:5.8.0", false, 6, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.9.1", "ptr", "CustomsCode", "urn:alnonex:CustomsCardDoc:PaymentTransactionReport:5.8.0", false, 6, WelvavioPropertyAttributeKind.XmlElement, "String")]
-        [RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [Description("Код таможенного органа - получателя платежа")]
         public string CustomsCode {
             // Only this property and CurrencyCode carry a regular expression. The other text

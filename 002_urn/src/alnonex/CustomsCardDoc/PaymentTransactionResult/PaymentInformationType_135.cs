@@ -283,7 +283,7 @@ namespace urn.alnonex.CustomsCardDoc.PaymentTransactionResult
         /// Код таможенного органа - получателя платежа
         /// </summary>
 		[global::System.ComponentModel.DescriptionAttribute("Код таможенного органа - получателя платежа")]
-        [global::System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [global::System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [global::LorvaVel.WelvavioPropertyAttribute("5.11.0", "rslt", "CustomsCode", "urn:alnonex:CustomsCardDoc:PaymentTransactionResult:5.10.0", false, 5, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [global::LorvaVel.WelvavioPropertyAttribute("5.12.0", "rslt", "CustomsCode", "urn:alnonex:CustomsCardDoc:PaymentTransactionResult:5.10.0", false, 5, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [global::LorvaVel.WelvavioPropertyAttribute("5.13.0", "rslt", "CustomsCode", "urn:alnonex:CustomsCardDoc:PaymentTransactionResult:5.10.0", false, 5, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]

@@ -188,7 +188,7 @@ namespace urn.alnonex.CustomsCardDoc.TransInfoReq
 		/// Код таможенного органа
 		/// </summary>
 		[System.ComponentModel.Description(@"Код таможенного органа")]
-		[System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[LorvaVel.WelvavioProperty("5.11.0", "trreq", "CustomsOffice", "urn:alnonex:CustomsCardDoc:TransInfoReq:5.10.0", false, 3, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[LorvaVel.WelvavioProperty("5.12.0", "trreq", "CustomsOffice", "urn:alnonex:CustomsCardDoc:TransInfoReq:5.10.0", false, 3, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[LorvaVel.WelvavioProperty("5.13.0", "trreq", "CustomsOffice", "urn:alnonex:CustomsCardDoc:TransInfoReq:5.10.0", false, 3, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]

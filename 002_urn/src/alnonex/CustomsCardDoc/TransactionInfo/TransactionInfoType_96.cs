@@ -362,7 +362,7 @@ namespace urn.alnonex.CustomsCardDoc.TransactionInfo {
         // attribute, because it treats them as valid. The sequence number is 4 in every key, and
         // the namespace follows the TransactionInfo groups.
         [global::System.ComponentModel.DescriptionAttribute("Код таможенного органа")]
-        [global::System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [global::System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [AlbModel.AlbProperty("5.11.0", "trinf", "CustomsOffice", "urn:alnonex:CustomsCardDoc:TransactionInfo:5.10.0"
             , false, 4, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbModel.AlbProperty("5.12.0", "trinf", "CustomsOffice", "urn:alnonex:CustomsCardDoc:TransactionInfo:5.10.0"

@@ -204,7 +204,7 @@ namespace urn.alnonex.Information.AnswerOwnerIntellectRights {
         [WelvavioProperty("5.25.0", "aoir", "GoodsTNVEDCode", "urn:alnonex:Information:AnswerOwnerIntellectRights:5.24.0", false, 4, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.26.0", "aoir", "GoodsTNVEDCode", "urn:alnonex:Information:AnswerOwnerIntellectRights:5.24.0", false, 4, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.9.1", "aoir", "GoodsTNVEDCode", "urn:alnonex:Information:AnswerOwnerIntellectRights:5.9.1", false, 3, WelvavioPropertyAttributeKind.XmlElement, "String")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10})$")]
         [System.ComponentModel.DescriptionAttribute("Код товара по ТН ВЭД ЕАЭС. Гр.33 первый раздел")]
         public string GoodsTNVEDCode {
             get {

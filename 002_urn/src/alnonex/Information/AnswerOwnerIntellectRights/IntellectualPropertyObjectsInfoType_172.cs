@@ -141,7 +141,7 @@ namespace urn.alnonex.Information.AnswerOwnerIntellectRights {
         // "12345/АБ-123456" or "12345/АБ-2020-123456". The letter classes [А-Я] are uppercase
         // Cyrillic only, so Latin look-alike letters, lowercase letters and Ё are rejected.
         [System.ComponentModel.DescriptionAttribute(@"Регистрационный номер ОИС по ТРОИС")]
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute(@"(\d{1,4})|(\d{5}/[А-Я]{2}-\d{6})|(\d{5}/\d{6}/\d{2}-[А-Я]{2}-\d{6})|(\d{5}/\d{5}-\d{3}/[А-Я]{2}-\d{6})|(\d{5}/[А-Я]{2}-\d{4}-\d{6})")]
+        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute(@"^(?:(\d{1,4})|(\d{5}/[А-Я]{2}-\d{6})|(\d{5}/\d{6}/\d{2}-[А-Я]{2}-\d{6})|(\d{5}/\d{5}-\d{3}/[А-Я]{2}-\d{6})|(\d{5}/[А-Я]{2}-\d{4}-\d{6}))$")]
         [LorvaVel.WelvavioPropertyAttribute(@"5.16.0", @"aoir", @"IPObjectRegistryIdDetails", @"urn:alnonex:Information:AnswerOwnerIntellectRights:5.16.0", false, 2, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, @"String")]
         [LorvaVel.WelvavioPropertyAttribute(@"5.17.0", @"aoir", @"IPObjectRegistryIdDetails", @"urn:alnonex:Information:AnswerOwnerIntellectRights:5.17.0", false, 2, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, @"String")]
         [LorvaVel.WelvavioPropertyAttribute(@"5.18.0", @"aoir", @"IPObjectRegistryIdDetails", @"urn:alnonex:Information:AnswerOwnerIntellectRights:5.17.0", false, 2, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, @"String")]

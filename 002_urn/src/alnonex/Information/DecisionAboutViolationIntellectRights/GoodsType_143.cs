@@ -187,7 +187,7 @@ namespace urn.alnonex.Information.DecisionAboutViolationIntellectRights {
         }
         
         [System.ComponentModel.DescriptionAttribute("Код товара по ТН ВЭД ЕАЭС. Гр.33 первый раздел")]
-        [RegularExpression("[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10}")]
+        [RegularExpression("^(?:[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10})$")]
         [AlbProperty("5.11.0", "davir", "GoodsTNVEDCode", "urn:alnonex:Information:DecisionAboutViolationIntellectRights:5.11.0", false, 3, AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbProperty("5.12.0", "davir", "GoodsTNVEDCode", "urn:alnonex:Information:DecisionAboutViolationIntellectRights:5.11.0", false, 3, AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbProperty("5.13.0", "davir", "GoodsTNVEDCode", "urn:alnonex:Information:DecisionAboutViolationIntellectRights:5.11.0", false, 3, AlbPropertyAttributeKind.XmlElement, "String")]

@@ -112,7 +112,7 @@ namespace urn.alnonex.ReportingCollection.CustomsBrokerReport
         /// РТУ, выдавшее КАСТО
         /// </summary>
         [System.ComponentModel.Description("РТУ, выдавшее КАСТО")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [WelvavioProperty("5.11.0", "cbr", "NumberManagement", "urn:alnonex:ReportingCollection:CustomsBrokerReport:5.11.0", false, 2, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.12.0", "cbr", "NumberManagement", "urn:alnonex:ReportingCollection:CustomsBrokerReport:5.12.0", false, 2, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.13.0", "cbr", "NumberManagement", "urn:alnonex:ReportingCollection:CustomsBrokerReport:5.12.0", false, 2, WelvavioPropertyAttributeKind.XmlElement, "String")]

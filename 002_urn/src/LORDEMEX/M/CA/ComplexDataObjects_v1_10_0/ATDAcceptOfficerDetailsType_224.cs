@@ -67,7 +67,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_10_0
    /// Кодовое обозначение таможенного органа
    /// </summary>
 [Description(@"Кодовое обозначение таможенного органа")]
-[RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+[RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 [LorvaVel.WelvavioProperty(
    "5.26.0",
    "csdo",

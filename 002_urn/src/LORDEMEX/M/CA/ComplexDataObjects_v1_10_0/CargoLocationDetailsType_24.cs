@@ -63,7 +63,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_10_0 {
         [AlbProperty("5.26.0", "casdo", "RailwayStationCode",
             "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.10.0", false, 
             4, AlbPropertyAttributeKind.XmlElement, "String")]
-        [RegularExpression("(\\d{5})|(\\d{6})")]
+        [RegularExpression("^(?:(\\d{5})|(\\d{6}))$")]
         [Description("кодовое обозначение железнодорожной станции")]
         public string RailwayStationCode {
             get {return m_RailwayStationCode;}
@@ -74,7 +74,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_10_0 {
         [AlbProperty("5.26.0", "csdo", "CustomsOfficeCode",
             "urn:LORDEMEX:M:SimpleDataObjects:v0.4.16", false, 
             5, AlbPropertyAttributeKind.XmlElement, "String")]
-        [RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [Description("Кодовое обозначение таможенного органа")]
         public string CustomsOfficeCode {
             get {return m_CustomsOfficeCode;}

@@ -46,7 +46,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_10_0 {
             "яемыми в государствах-членах (третий элемент кодового обозначения места прибыти" +
             "я (убытия) товаров)")]
         [LorvaVel.WelvavioProperty("5.26.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.16", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
-        [RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         public string CustomsOfficeCode {
             get {
                 return this.m_CustomsOfficeCode;

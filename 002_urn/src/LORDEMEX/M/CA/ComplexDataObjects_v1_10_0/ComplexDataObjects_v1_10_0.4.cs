@@ -306,7 +306,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_10_0
 
         /// <summary>кодовое обозначение товара</summary>
         [System.ComponentModel.Description("кодовое обозначение товара")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("\\d{2}|\\d{4}|\\d{6}|\\d{8,10}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:\\d{2}|\\d{4}|\\d{6}|\\d{8,10})$")]
         [AlbModel.AlbProperty("5.26.0", "csdo", "CommodityCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.16", false, 3, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         public string CommodityCode
         {

@@ -47,7 +47,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_10_0
         /// 3-digit or 6-digit value fails.
         /// </summary>
         [WelvavioProperty("5.26.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.16", false, 2, WelvavioPropertyAttributeKind.XmlElement, "String")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [Description("8-значный код таможенного органа государства\u00A0–\u00A0члена Евразийского экономического союза")]
         public string CustomsOfficeCode
         {
@@ -126,7 +126,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_10_0
         /// The same 2, 5 or 8 digit pattern applies to each code after reorganisation.
         /// </summary>
         [WelvavioProperty("5.26.0", "casdo", "CustomsOfficeRevisedCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.10.0", false, 7, WelvavioPropertyAttributeKind.XmlElement, "String[]")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [Description("Кодовое обозначение таможенного органа, присвоенное при реорганизации")]
         public string[] CustomsOfficeRevisedCode
         {
@@ -144,7 +144,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_10_0
         /// revised codes.
         /// </summary>
         [WelvavioProperty("5.26.0", "casdo", "CustomsOfficePreviousCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.10.0", false, 8, WelvavioPropertyAttributeKind.XmlElement, "String[]")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [Description("Кодовое обозначение таможенного органа, действующее до реорганизации")]
         public string[] CustomsOfficePreviousCode
         {

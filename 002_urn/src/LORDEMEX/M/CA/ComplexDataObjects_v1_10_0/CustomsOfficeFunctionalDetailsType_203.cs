@@ -41,7 +41,7 @@ public class CustomsOfficeFunctionalDetailsType_203 : LorvaVelBase
 	///Кодовое обозначение таможенного органа
 	/// </summary>
 	[System.ComponentModel.Description("Кодовое обозначение таможенного органа")]
-	[System.ComponentModel.DataAnnotations.RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+	[System.ComponentModel.DataAnnotations.RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 	[WelvavioProperty(SchemaVersion="5.26.0", Namespace="csdo", LocalName="CustomsOfficeCode", ContentNamespace="urn:LORDEMEX:M:SimpleDataObjects:v0.4.16", IsVirtual=false, Order=1, AttributeKind=WelvavioPropertyAttributeKind.XmlElement, ValueType="String")]
 	public string CustomsOfficeCode
 	{

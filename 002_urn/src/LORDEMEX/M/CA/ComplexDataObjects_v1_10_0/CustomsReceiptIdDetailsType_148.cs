@@ -43,7 +43,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_10_0
         /// Код таможенного органа
         /// </summary>
         [LorvaVel.WelvavioPropertyAttribute("5.26.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.16", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, TypeName="String")]
-        [RegularExpressionAttribute("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpressionAttribute("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [DescriptionAttribute("Код таможенного органа")]
         public string CustomsOfficeCode
         {

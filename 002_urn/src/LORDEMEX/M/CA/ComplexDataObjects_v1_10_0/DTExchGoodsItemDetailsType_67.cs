@@ -115,7 +115,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_10_0
 		/// </summary>
 		[global::AlbModel.AlbPropertyAttribute("5.26.0", "csdo", "CommodityCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.16", false, 2, global::AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
 		[global::System.ComponentModel.Description("Кодовое обозначение товара в соответствии с ТН\u00A0ВЭД\u00A0ЕАЭС")]
-		[global::System.ComponentModel.DataAnnotations.RegularExpressionAttribute(@"\d{2}|\d{4}|\d{6}|\d{8,10}")]
+		[global::System.ComponentModel.DataAnnotations.RegularExpressionAttribute(@"^(?:\d{2}|\d{4}|\d{6}|\d{8,10})$")]
 		public string CommodityCode {
 			// The code may be null or any string set earlier. Validation does not happen on read.
 			get {

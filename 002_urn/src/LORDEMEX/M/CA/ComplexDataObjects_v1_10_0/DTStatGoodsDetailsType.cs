@@ -94,7 +94,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_10_0
         /// Кодовое обозначение товара в соответствии с ТН ВЭД ЕАЭС
         ///</summary>
         [System.ComponentModel.Description("Кодовое обозначение товара в соответствии с ТН\u00A0ВЭД\u00A0ЕАЭС")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("\\d{2}|\\d{4}|\\d{6}|\\d{8,10}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:\\d{2}|\\d{4}|\\d{6}|\\d{8,10})$")]
         [WelvavioProperty("5.26.0", "csdo", "CommodityCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.16", false, 2, WelvavioPropertyAttributeKind.XmlElement, "String")]
         public string CommodityCode
         {

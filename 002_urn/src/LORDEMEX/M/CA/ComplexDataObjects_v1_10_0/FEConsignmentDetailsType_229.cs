@@ -95,7 +95,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_10_0
     /// код таможенного органа места убытия
     /// </summary>
     [Description("код таможенного органа места убытия")]
-    [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+    [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
     [LorvaVel.AlbProperty("5.26.0", "casdo", "BorderCustomsOfficeCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.10.0", false, 5, LorvaVel.AlbPropertyAttributeKind.XmlElement, "String")]
     public string BorderCustomsOfficeCode
     {

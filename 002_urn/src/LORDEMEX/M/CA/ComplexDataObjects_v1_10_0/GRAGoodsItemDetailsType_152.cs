@@ -97,7 +97,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_10_0 {
         /// Кодовое обозначение товара в соответствии с ТН ВЭД ЕАЭС
         /// </summary>
         [System.ComponentModel.DescriptionAttribute("Кодовое обозначение товара в соответствии с ТН\u00A0ВЭД\u00A0ЕАЭС")]
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("\\d{2}|\\d{4}|\\d{6}|\\d{8,10}")]
+        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:\\d{2}|\\d{4}|\\d{6}|\\d{8,10})$")]
         [LorvaVel.WelvavioPropertyAttribute("5.26.0", "csdo", "CommodityCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.16", false, 2, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         public string CommodityCode {
             // Returns the raw code. The pattern check happens only during validation, not on read.

@@ -781,7 +781,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_10_0 {
 
         /// <summary>
         /// IPObjectId must match one of five digit/letter layouts as a whole string, since
-        /// RegularExpressionAttribute anchors its pattern. The letter classes [А-Я] are Cyrillic
+        /// the pattern is anchored. The letter classes [А-Я] are Cyrillic
         /// capitals, so Latin letters of the same shape fail to match.
         /// </summary>
         private System.String _IPObjectId;

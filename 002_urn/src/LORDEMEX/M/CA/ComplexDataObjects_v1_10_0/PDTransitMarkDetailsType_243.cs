@@ -148,7 +148,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_10_0
         /// <summary>
         /// Кодовое обозначение таможенного органа, совершившего таможенную операцию
         /// </summary>
-        [RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [Description("Кодовое обозначение таможенного органа, совершившего таможенную операцию")]
         [WelvavioProperty("5.26.0", "csdo", @"CustomsOfficeCode", @"urn:LORDEMEX:M:SimpleDataObjects:v0.4.16", false, 4, WelvavioPropertyAttributeKind.XmlElement, @"String")]
         public string CustomsOfficeCode

@@ -58,7 +58,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_10_0 {
             }
         }
         [AlbModel.AlbProperty("5.26.0","csdo","CommodityCode","urn:LORDEMEX:M:SimpleDataObjects:v0.4.16",false,2,AlbModel.AlbPropertyAttributeKind.XmlElement,"String")]
-        [System.ComponentModel.DataAnnotations.RegularExpression(@"\d{2}|\d{4}|\d{6}|\d{8,10}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression(@"^(?:\d{2}|\d{4}|\d{6}|\d{8,10})$")]
         [Description("Кодовое обозначение товара в соответствии с ТН\u00A0ВЭД\u00A0ЕАЭС")]
         public System.String CommodityCode {
             get {

@@ -245,7 +245,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_10_0{
 		/// empty string is not checked by this attribute.
 		/// </summary>
 		[DescriptionAttribute(@"Сведения о таможенном органе назначения, указываемые при принятии решения в отношении подкарантинной продукции")]
-		[RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[AlbProperty("5.26.0", "casdo", "DestinationCustomsOfficeCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.10.0", false, 22, AlbPropertyAttributeKind.XmlElement, "String")]
 		public string DestinationCustomsOfficeCode{
 			get{ return m_DestinationCustomsOfficeCode; }

@@ -38,7 +38,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_10_0
         
         /// <summary>
         /// The pattern allows exactly 2, 4, 6, or 8 to 10 digits. For example, "8471" and
-        /// "8471300000" match, while "847" and "8471300" do not. DataAnnotations anchors the whole
+        /// "8471300000" match, while "847" and "8471300" do not. The pattern anchors the whole
         /// string, so extra characters fail the check.
         /// </summary>
         private System.String m_CommodityCode;

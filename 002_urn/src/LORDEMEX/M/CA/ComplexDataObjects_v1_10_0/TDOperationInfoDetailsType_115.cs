@@ -57,7 +57,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_10_0 {
     /// "10005020"; "100" or "1000502" fail.
     /// </summary>
     [System.ComponentModel.Description(@"Кодовое обозначение таможенного органа")]
-    [System.ComponentModel.DataAnnotations.RegularExpressionAttribute(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+    [System.ComponentModel.DataAnnotations.RegularExpressionAttribute(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
     [LorvaVel.WelvavioProperty("5.26.0","csdo","CustomsOfficeCode","urn:LORDEMEX:M:SimpleDataObjects:v0.4.16",false,2,LorvaVel.WelvavioPropertyAttributeKind.XmlElement,"String")]
     public string CustomsOfficeCode {
       get {

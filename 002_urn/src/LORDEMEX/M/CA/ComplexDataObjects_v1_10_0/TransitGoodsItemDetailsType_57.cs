@@ -58,7 +58,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_10_0 {
         /// "8471300000"; a 3, 5 or 7 digit code fails it.
         /// </summary>
         [global::LorvaVel.WelvavioPropertyAttribute("5.26.0", "csdo", "CommodityCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.16", false, 2, global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
-        [global::System.ComponentModel.DataAnnotations.RegularExpressionAttribute("\\d{2}|\\d{4}|\\d{6}|\\d{8,10}")]
+        [global::System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:\\d{2}|\\d{4}|\\d{6}|\\d{8,10})$")]
         [global::System.ComponentModel.DescriptionAttribute("Кодовое обозначение товара в соответствии с ТН\u00A0ВЭД\u00A0ЕАЭС")]
         public string CommodityCode {
             get {

@@ -103,14 +103,14 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_10_0 {
         /// <summary>
         ///Кодовое обозначение таможенного органа        /// </summary>
         [Description("Кодовое обозначение таможенного органа")]
-        [RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [AlbProperty("5.26.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.16", false, 6, AlbPropertyAttributeKind.XmlElement, "String")]
         public string CustomsOfficeCode { get; set; }
 
         /// <summary>
         ///Кодовое обозначение железнодорожной странции        /// </summary>
         [Description("Кодовое обозначение железнодорожной странции")]
-        [RegularExpression("(\\d{5})|(\\d{6})")]
+        [RegularExpression("^(?:(\\d{5})|(\\d{6}))$")]
         [AlbProperty("5.26.0", "casdo", "RailwayStationCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.10.0", false, 7, AlbPropertyAttributeKind.XmlElement, "String")]
         public string RailwayStationCode { get; set; }
 
@@ -248,7 +248,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_10_0 {
         /// <summary>
         ///кодовое обозначение железнодорожной станции        /// </summary>
         [Description("кодовое обозначение железнодорожной станции")]
-        [RegularExpression("(\\d{5})|(\\d{6})")]
+        [RegularExpression("^(?:(\\d{5})|(\\d{6}))$")]
         [AlbProperty("5.26.0", "casdo", "RailwayStationCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.10.0", false, 4, AlbPropertyAttributeKind.XmlElement, "String")]
         public string RailwayStationCode { get; set; }
 

@@ -40,7 +40,7 @@ public class PIWEntryCheckPointDetailsType_100 : LorvaVel.LorvaVelBase {
     /// </summary>
     [System.ComponentModel.Description("Кодовое обозначение таможенного органа")]
     [LorvaVel.WelvavioProperty("5.26.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.16", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
-    [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+    [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
     public string CustomsOfficeCode {
         // No check runs on set; the pattern is enforced only by a validator that reads the
         // attributes.
@@ -57,7 +57,7 @@ public class PIWEntryCheckPointDetailsType_100 : LorvaVel.LorvaVelBase {
     /// </summary>
     [System.ComponentModel.Description("кодовое обозначение железнодорожной станции")]
     [LorvaVel.WelvavioProperty("5.26.0", "casdo", "RailwayStationCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.10.0", false, 2, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
-    [System.ComponentModel.DataAnnotations.RegularExpression("(\\d{5})|(\\d{6})")]
+    [System.ComponentModel.DataAnnotations.RegularExpression("^(?:(\\d{5})|(\\d{6}))$")]
     public string RailwayStationCode {
         get {
             return this.railwayStationCodeField;

@@ -909,7 +909,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_10_0
         /// as valid.
         /// </summary>
         [global::System.ComponentModel.DescriptionAttribute("Кодовое обозначение признака перерегистрации документа")]
-        [global::System.ComponentModel.DataAnnotations.RegularExpression("\\d{1}|\\d{2}|\\d{3}|[А-ЯЁ]{1}")]
+        [global::System.ComponentModel.DataAnnotations.RegularExpression("^(?:\\d{1}|\\d{2}|\\d{3}|[А-ЯЁ]{1})$")]
         [global::LorvaVel.WelvavioProperty(
             "5.26.0",
             "casdo",
@@ -1009,7 +1009,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_10_0
         /// differ: only [0-9] is limited to ASCII digits.
         /// </summary>
         [global::System.ComponentModel.DescriptionAttribute("Кодовое обозначение таможенного органа")]
-        [global::System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [global::System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [global::LorvaVel.WelvavioProperty(
             "5.26.0",
             "csdo",

@@ -13,7 +13,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_10_0 {
 		/// </summary>
 		[global::AlbModel.AlbProperty("5.26.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.16", false, 1, global::AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
 		[global::System.ComponentModel.DescriptionAttribute(@"Кодовое обозначение таможенного органа")]
-		[global::System.ComponentModel.DataAnnotations.RegularExpressionAttribute(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[global::System.ComponentModel.DataAnnotations.RegularExpressionAttribute(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		public string CustomsOfficeCode {
 			get {
 				return this.m_CustomsOfficeCode;
@@ -109,7 +109,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_10_0 {
 		/// </summary>
 		[global::AlbModel.AlbProperty("5.26.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.16", false, 1, global::AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
 		[global::System.ComponentModel.DescriptionAttribute(@"Кодовое обозначение таможенного органа")]
-		[global::System.ComponentModel.DataAnnotations.RegularExpressionAttribute(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[global::System.ComponentModel.DataAnnotations.RegularExpressionAttribute(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		public string CustomsOfficeCode {
 			get {
 				return this.m_CustomsOfficeCode;
@@ -239,7 +239,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_10_0 {
 		/// </summary>
 		[global::AlbModel.AlbProperty("5.26.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.16", false, 1, global::AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
 		[global::System.ComponentModel.DescriptionAttribute(@"Кодовое обозначение таможенного органа")]
-		[global::System.ComponentModel.DataAnnotations.RegularExpressionAttribute(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[global::System.ComponentModel.DataAnnotations.RegularExpressionAttribute(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		public string CustomsOfficeCode {
 			get {
 				return this.m_CustomsOfficeCode;

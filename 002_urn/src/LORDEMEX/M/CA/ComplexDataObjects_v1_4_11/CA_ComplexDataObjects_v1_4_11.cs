@@ -73,7 +73,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_11
         /// Регистрационный номер по реестру объектов интеллектуальной собственности
         /// </summary>
         [DescriptionAttribute("Регистрационный номер по реестру объектов интеллектуальной собственности")]
-        [RegularExpression(@"(\d{1,4})|(\d{5}/[А-Я]{2}-\d{6})|(\d{5}/\d{6}/\d{2}-[А-Я]{2}-\d{6})|(\d{5}/\d{5}-\d{3}/[А-Я]{2}-\d{6})|(\d{5}/[А-Я]{2}-\d{5}-\d{6})")]
+        [RegularExpression(@"^(?:(\d{1,4})|(\d{5}/[А-Я]{2}-\d{6})|(\d{5}/\d{6}/\d{2}-[А-Я]{2}-\d{6})|(\d{5}/\d{5}-\d{3}/[А-Я]{2}-\d{6})|(\d{5}/[А-Я]{2}-\d{5}-\d{6}))$")]
         [AlbProperty("5.14.3", "casdo", "IPObjectId", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.4.11", false, 3, AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbProperty("5.14.5", "casdo", "IPObjectId", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.4.11", false, 3, AlbPropertyAttributeKind.XmlElement, "String")]
         public string IPObjectId

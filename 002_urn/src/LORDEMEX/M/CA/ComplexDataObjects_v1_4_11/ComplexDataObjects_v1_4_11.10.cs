@@ -129,7 +129,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_11
 		}
 
 		[System.ComponentModel.Description("Кодовое обозначение товара в соответствии с ТН\u00A0ВЭД\u00A0ЕАЭС")]
-		[System.ComponentModel.DataAnnotations.RegularExpression("\\d{2}|\\d{4}|\\d{6}|\\d{8,10}")]
+		[System.ComponentModel.DataAnnotations.RegularExpression("^(?:\\d{2}|\\d{4}|\\d{6}|\\d{8,10})$")]
 		[AlbModel.AlbProperty("5.14.3", "csdo", "CommodityCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.8", false, 2, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
 		[AlbModel.AlbProperty("5.14.5", "csdo", "CommodityCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.8", false, 2, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
 		public System.String CommodityCode
@@ -463,7 +463,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_11
 		private System.String m_BorderCheckpointName;
 
 		[System.ComponentModel.Description("Кодовое обозначение таможенного органа")]
-		[System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[AlbModel.AlbProperty("5.14.3", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.8", false, 1, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
 		[AlbModel.AlbProperty("5.14.5", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.8", false, 1, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
 		public System.String CustomsOfficeCode
@@ -479,7 +479,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_11
 		}
 
 		[System.ComponentModel.Description("кодовое обозначение железнодорожной станции")]
-		[System.ComponentModel.DataAnnotations.RegularExpression("(\\d{5})|(\\d{6})")]
+		[System.ComponentModel.DataAnnotations.RegularExpression("^(?:(\\d{5})|(\\d{6}))$")]
 		[AlbModel.AlbProperty("5.14.3", "casdo", "RailwayStationCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.4.11", false, 2, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
 		[AlbModel.AlbProperty("5.14.5", "casdo", "RailwayStationCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.4.11", false, 2, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
 		public System.String RailwayStationCode
@@ -597,7 +597,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_11
 		private System.String m_BYSignCode;
 
 		[System.ComponentModel.Description("Кодовое обозначение таможенного органа")]
-		[System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[AlbModel.AlbProperty("5.14.3", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.8", false, 1, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
 		[AlbModel.AlbProperty("5.14.5", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.8", false, 1, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
 		public System.String CustomsOfficeCode

@@ -119,7 +119,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_11 {
         /// Кодовое обозначение таможенного органа
         /// </summary>
         [global::System.ComponentModel.DescriptionAttribute("Кодовое обозначение таможенного органа")]
-        [global::System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [global::System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [global::LorvaVel.WelvavioPropertyAttribute("5.14.3", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.8", false, 1, global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [global::LorvaVel.WelvavioPropertyAttribute("5.14.5", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.8", false, 1, global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         public string CustomsOfficeCode {

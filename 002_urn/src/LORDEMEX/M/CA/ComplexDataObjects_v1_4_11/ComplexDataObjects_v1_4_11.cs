@@ -220,7 +220,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_11
         [AlbProperty("5.14.3", "csdo", "CommodityCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.8", false, 2, AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbProperty("5.14.5", "csdo", "CommodityCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.8", false, 2, AlbPropertyAttributeKind.XmlElement, "String")]
         [Description("код товара по ТН\u00A0ВЭД\u00A0ЕАЭС")]
-        [RegularExpression(@"\d{2}|\d{4}|\d{6}|\d{8,10}")]
+        [RegularExpression(@"^(?:\d{2}|\d{4}|\d{6}|\d{8,10})$")]
         public string CommodityCode { get { return m_CommodityCode; } set { m_CommodityCode = value; } }
 
         /// <summary>

@@ -213,7 +213,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_11 {
         /// Кодовое обозначение товара в соответствии с ТН ВЭД ЕАЭС
         /// </summary>
         [DescriptionAttribute("Кодовое обозначение товара в соответствии с ТН\u00A0ВЭД\u00A0ЕАЭС")]
-        [RegularExpression(@"\d{2}|\d{4}|\d{6}|\d{8,10}")]
+        [RegularExpression(@"^(?:\d{2}|\d{4}|\d{6}|\d{8,10})$")]
         [WelvavioPropertyAttribute("5.14.3", "csdo", "CommodityCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.8", false, 2, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioPropertyAttribute("5.14.5", "csdo", "CommodityCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.8", false, 2, WelvavioPropertyAttributeKind.XmlElement, "String")]
         public string CommodityCode {
@@ -221,7 +221,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_11 {
             get {
                 return this.m_CommodityCode;
             }
-            // The setter accepts any string. The pattern \d{2}|\d{4}|\d{6}|\d{8,10} is checked
+            // The setter accepts any string. The pattern ^(?:\d{2}|\d{4}|\d{6}|\d{8,10})$ is checked
             // only by attribute validation. RegularExpressionAttribute requires the whole value to
             // match, so lengths 2, 4, 6 and 8 to 10 pass. For example, "12345" (five digits) and
             // "12345678901" (eleven digits) fail.

@@ -41,7 +41,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_11 {
 		/// </remarks>
 		/// <ver>5.14.3 - 5.14.5</ver>
 		[Description(@"Кодовое обозначение таможенного органа")]
-		[RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[AlbProperty(@"5.14.3", @"csdo", @"CustomsOfficeCode", @"urn:LORDEMEX:M:SimpleDataObjects:v0.4.8", false, 1, AlbPropertyAttributeKind.XmlElement, @"String")]
 		[AlbProperty(@"5.14.5", @"csdo", @"CustomsOfficeCode", @"urn:LORDEMEX:M:SimpleDataObjects:v0.4.8", false, 1, AlbPropertyAttributeKind.XmlElement, @"String")]
 		public string CustomsOfficeCode { 

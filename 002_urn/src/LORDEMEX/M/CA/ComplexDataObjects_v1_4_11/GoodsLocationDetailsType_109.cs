@@ -85,7 +85,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_11
 		/// <summary>
 		/// <p xmlns="">Кодовое обозначение таможенного органа</p>
 		/// </summary>
-		[System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[System.ComponentModel.DescriptionAttribute("Кодовое обозначение таможенного органа")]
 		[LorvaVel.WelvavioPropertyAttribute("5.14.3", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.8", false, 2, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[LorvaVel.WelvavioPropertyAttribute("5.14.5", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.8", false, 2, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]

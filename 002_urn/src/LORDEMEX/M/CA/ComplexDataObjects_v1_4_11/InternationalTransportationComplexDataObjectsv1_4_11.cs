@@ -274,7 +274,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_11
 		/// Accepts a code of exactly 2, 5 or 8 digits; for example "12345" matches, while "1234" or
 		/// "123456" do not.
 		/// </summary>
-		[Description("Код таможенного органа, совершающего таможенные операции"), System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}"), AlbProperty("5.14.3", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.8", false, 3, AlbPropertyAttributeKind.XmlElement, "String"), AlbProperty("5.14.5", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.8", false, 3, AlbPropertyAttributeKind.XmlElement, "String")]
+		[Description("Код таможенного органа, совершающего таможенные операции"), System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$"), AlbProperty("5.14.3", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.8", false, 3, AlbPropertyAttributeKind.XmlElement, "String"), AlbProperty("5.14.5", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.8", false, 3, AlbPropertyAttributeKind.XmlElement, "String")]
 		public string CustomsOfficeCode {
 			get {
 				return m_CustomsOfficeCode;

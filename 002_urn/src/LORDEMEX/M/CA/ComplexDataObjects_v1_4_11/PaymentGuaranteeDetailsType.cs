@@ -110,15 +110,14 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_11 {
         /// </summary>
         [System.ComponentModel.Description("Уникальный идентификатор банка, используемый в платежных документах (платежное поруче" +
             "ние, аккредитив)")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{9}|[A-Z]{6}[A-Z0-9]{2}|[A-Z]{6}[A-Z0-9]{5}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{9}|[A-Z]{6}[A-Z0-9]{2}|[A-Z]{6}[A-Z0-9]{5})$")]
         [AlbModel.AlbProperty("5.14.3", "csdo", "BankId", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.8", false, 5, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbModel.AlbProperty("5.14.5", "csdo", "BankId", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.8", false, 5, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         public string BankId {
             // BankId must match one of three forms: nine digits such as "123456789", six capital
             // letters followed by two letters or digits (8 in all), or six capital letters
             // followed by five letters or digits (11 in all). Lowercase letters fail, and so do
-            // lengths of 9 when letters are used. Whether the pattern is tied to the start and end
-            // depends on the validator in use.
+            // lengths of 9 when letters are used. The pattern is tied to the start and end.
             get {
                 return this.m_BankId;
             }

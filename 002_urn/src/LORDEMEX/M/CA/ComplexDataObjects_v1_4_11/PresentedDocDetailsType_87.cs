@@ -402,7 +402,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_11
 		/// <summary>
 		/// Код таможенного органа, зарегистрировавшего документ
 		/// </summary>
-		[global::System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[global::System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[global::AlbModel.AlbProperty("5.14.3", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.8", false, 17, global::AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
 		[global::AlbModel.AlbProperty("5.14.5", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.8", false, 17, global::AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
 		[global::System.ComponentModel.Description("Код таможенного органа, зарегистрировавшего документ")]

@@ -92,7 +92,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_11
         
         /// <summary>Кодовое обозначение признака перерегистрации документа</summary>
         [Description("Кодовое обозначение признака перерегистрации документа")]
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("\\d{1}|\\d{2}|\\d{3}|[А-Я]{1}")]
+        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:\\d{1}|\\d{2}|\\d{3}|[А-Я]{1})$")]
         [AlbProperty("5.14.3", "casdo", "ReregistrationCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.4.11", false, 4, AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbProperty("5.14.5", "casdo", "ReregistrationCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.4.11", false, 4, AlbPropertyAttributeKind.XmlElement, "String")]
         public string ReregistrationCode

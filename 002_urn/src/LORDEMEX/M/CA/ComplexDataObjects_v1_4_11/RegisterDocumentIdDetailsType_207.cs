@@ -47,7 +47,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_11
 		/// Тип: urn:LORDEMEX:M:CA:SimpleDataObjects:v1.4.11#String
 		/// </summary>
 		[System.ComponentModel.Description("Кодовое обозначение признака перерегистрации документа")]
-		[System.ComponentModel.DataAnnotations.RegularExpression(@"\d{1}|\d{2}|\d{3}|[А-Я]{1}")]
+		[System.ComponentModel.DataAnnotations.RegularExpression(@"^(?:\d{1}|\d{2}|\d{3}|[А-Я]{1})$")]
 		[AlbProperty("5.14.3", "casdo", "ReregistrationCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.4.11", false, 3, AlbPropertyAttributeKind.XmlElement, "String")]
 		[AlbProperty("5.14.5", "casdo", "ReregistrationCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.4.11", false, 3, AlbPropertyAttributeKind.XmlElement, "String")]
 		public string ReregistrationCode { get { return m_ReregistrationCode; } set { m_ReregistrationCode = value; } }

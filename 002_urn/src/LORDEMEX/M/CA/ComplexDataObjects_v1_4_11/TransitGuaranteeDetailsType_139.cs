@@ -230,7 +230,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_11 {
         /// Уникальный идентификатор банка, используемый в платежных документах (платежное поручение,
         /// аккредитив)
         /// </summary>
-		[System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{9}|[A-Z]{6}[A-Z0-9]{2}|[A-Z]{6}[A-Z0-9]{5}")]
+		[System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[0-9]{9}|[A-Z]{6}[A-Z0-9]{2}|[A-Z]{6}[A-Z0-9]{5})$")]
         [System.ComponentModel.Description("Уникальный идентификатор банка, используемый в платежных документах (платежное" +
             " поручение, аккредитив)")]
 		[LorvaVel.WelvavioProperty("5.14.3", "csdo", "BankId", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.8", false, 10, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]

@@ -50,7 +50,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_13 {
 		/// </summary>
 		[AlbProperty("5.15.0", "csdo", "CommodityCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.9", false, 2, AlbPropertyAttributeKind.XmlElement, "String")]
 		[Description(@"код товара по ТН ВЭД ЕАЭС")]
-		[System.ComponentModel.DataAnnotations.RegularExpression("\\d{2}|\\d{4}|\\d{6}|\\d{8,10}")]
+		[System.ComponentModel.DataAnnotations.RegularExpression("^(?:\\d{2}|\\d{4}|\\d{6}|\\d{8,10})$")]
 		public string CommodityCode {
 			// Returns whatever was last assigned. The digit pattern is not applied when reading or
 			// writing the property.

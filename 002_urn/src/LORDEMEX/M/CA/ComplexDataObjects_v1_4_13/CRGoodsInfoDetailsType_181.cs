@@ -72,7 +72,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_13
         /// Код товара
         /// </summary>
         [System.ComponentModel.Description("Код товара")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("\\d{2}|\\d{4}|\\d{6}|\\d{8,10}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:\\d{2}|\\d{4}|\\d{6}|\\d{8,10})$")]
         [LorvaVel.WelvavioProperty("5.15.0", "csdo", "CommodityCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.9", false, 3, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         public string CommodityCode {
             // CommodityCode accepts only 2, 4, 6 or 8 to 10 digits; for example "84" and

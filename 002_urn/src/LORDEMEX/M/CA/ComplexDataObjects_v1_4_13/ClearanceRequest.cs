@@ -411,7 +411,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_13 {
 
 		/// <summary>
 		/// The alternation allows exactly 2, 5 or 8 digits, so "12" and "12345678" match but a
-		/// 3-digit or 6-digit code does not. DataAnnotations anchors the pattern to the whole
+		/// 3-digit or 6-digit code does not. DataAnnotations requires the first match to cover the whole
 		/// value.
 		/// </summary>
 		[System.ComponentModel.Description("Кодовое обозначение таможенного органа")]

@@ -382,7 +382,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_13 {
         /// pass, while "1000" and "AB" do not.
         /// </summary>
         [System.ComponentModel.Description("Кодовое обозначение признака перерегистрации документа")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("\\d{1}|\\d{2}|\\d{3}|[А-Я]{1}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:\\d{1}|\\d{2}|\\d{3}|[А-Я]{1})$")]
         [AlbModel.AlbProperty("5.15.0", "casdo", "ReregistrationCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.4.13", false, 3, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         public string ReregistrationCode {
             get {

@@ -65,11 +65,11 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_13 {
         }
         /// <summary>
         /// The pattern accepts 2, 4, 6, or 8 to 10 digits, so "84", "8471" and "8471300000" pass,
-        /// while a 3-digit or 7-digit value fails. The pattern has no anchors of its own, and
-        /// whether it must match the whole string depends on the validator that reads it.
+        /// while a 3-digit or 7-digit value fails. The pattern is anchored, so
+        /// it must match the whole string.
         /// </summary>
         [global::System.ComponentModel.DescriptionAttribute("Кодовое обозначение товара в соответствии с ТН\u00A0ВЭД\u00A0ЕАЭС")]
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("\\d{2}|\\d{4}|\\d{6}|\\d{8,10}")]
+        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:\\d{2}|\\d{4}|\\d{6}|\\d{8,10})$")]
         [AlbModel.AlbPropertyAttribute("5.15.0", "csdo", "CommodityCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.9", false, 2, AlbPropertyAttributeKind.XmlElement, "String")]
         public string CommodityCode {
             get { return m_CommodityCode; }

@@ -43,7 +43,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_13 {
 	/// Кодовое обозначение товара в соответствии с ТН ВЭД ЕАЭС 
 	/// Fieldname : CommodityCode
 	/// </summary>
-	[System.ComponentModel.DataAnnotations.RegularExpression(@"\d{2}|\d{4}|\d{6}|\d{8,10}")]
+	[System.ComponentModel.DataAnnotations.RegularExpression(@"^(?:\d{2}|\d{4}|\d{6}|\d{8,10})$")]
 	[LorvaVel.WelvavioProperty("5.15.0","csdo","CommodityCode","urn:LORDEMEX:M:SimpleDataObjects:v0.4.9",false,2, LorvaVel.WelvavioPropertyAttributeKind.XmlElement,"String")]
 	[System.ComponentModel.Description("Кодовое обозначение товара в соответствии с ТН\u00A0ВЭД\u00A0ЕАЭС")]
 	public  string CommodityCode
@@ -606,7 +606,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_13 {
 	/// Код таможенного органа, зарегистрировавшего документ 
 	/// Fieldname : CustomsOfficeCode
 	/// </summary>
-	[System.ComponentModel.DataAnnotations.RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+	[System.ComponentModel.DataAnnotations.RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 	[LorvaVel.WelvavioProperty("5.15.0","csdo","CustomsOfficeCode","urn:LORDEMEX:M:SimpleDataObjects:v0.4.9",false,16, LorvaVel.WelvavioPropertyAttributeKind.XmlElement,"String")]
 	[System.ComponentModel.Description("Код таможенного органа, зарегистрировавшего документ")]
 	public  string CustomsOfficeCode

@@ -32,7 +32,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_13 {
 		///Кодовое обозначение таможенного органа
 		///</summary>
 		[global::System.ComponentModel.DescriptionAttribute("Кодовое обозначение таможенного органа")]
-		[global::System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[global::System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[global::AlbModel.AlbPropertyAttribute("5.15.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.9", false, 1, global::AlbModel.AlbPropertyAttributeKind.XmlElement,"String")]
 		public  string CustomsOfficeCode {
 			// The XML element name is ActInspectionDocIdDetails although the class is named

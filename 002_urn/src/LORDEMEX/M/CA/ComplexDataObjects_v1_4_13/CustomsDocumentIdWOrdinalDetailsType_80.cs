@@ -14,13 +14,13 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_13
 	public class CustomsDocumentIdWOrdinalDetailsType_80 : LorvaVel.LorvaVelBase
 	{
 		/// <summary>
-		/// The pattern is unanchored alternation, so accepted lengths are 2, 5 or 8 digits; for
-		/// example "12345" fits, "1234" does not, if the check matches the whole value.
+		/// The pattern is anchored alternation, so accepted lengths are 2, 5 or 8 digits; for
+		/// example "12345" fits, "1234" does not.
 		/// </summary>
 		private string m_CustomsOfficeCode;
 		[LorvaVel.WelvavioProperty("5.15.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.9", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[Description("Кодовое обозначение таможенного органа")]
-		[System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		public string CustomsOfficeCode { get {return m_CustomsOfficeCode;} set {m_CustomsOfficeCode = value;} }
 	
 		/// <summary>

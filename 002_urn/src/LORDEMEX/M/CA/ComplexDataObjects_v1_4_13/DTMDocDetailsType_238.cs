@@ -19,7 +19,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_13
 		private string m_CustomsOfficeCode;
 		[LorvaVel.WelvavioProperty("5.15.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.9", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[Description("Кодовое обозначение таможенного органа")]
-		[System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		public string CustomsOfficeCode { get {return m_CustomsOfficeCode;} set {m_CustomsOfficeCode = value;} }
 	
 		/// <summary>

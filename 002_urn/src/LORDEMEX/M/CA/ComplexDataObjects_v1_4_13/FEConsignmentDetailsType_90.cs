@@ -97,7 +97,7 @@ public class FEConsignmentDetailsType_90: LorvaVelBase {
 	/// <summary>
 	/// код таможенного органа места убытия
 	/// </summary>
-	[RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+	[RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 	[WelvavioProperty("5.15.0", "casdo", "BorderCustomsOfficeCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.4.13", false, 5, WelvavioPropertyAttributeKind.XmlElement, "String")]
 	[Description("код таможенного органа места убытия")]
 	public String BorderCustomsOfficeCode {

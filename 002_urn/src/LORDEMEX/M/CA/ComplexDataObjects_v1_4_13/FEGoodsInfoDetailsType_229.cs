@@ -75,7 +75,7 @@ public class FEGoodsInfoDetailsType_229: LorvaVelBase {
 	/// <summary>
 	/// Кодовое обозначение товара в соответствии с ТН&#160;ВЭД&#160;ЕАЭС
 	/// </summary>
-	[RegularExpression("\\d{2}|\\d{4}|\\d{6}|\\d{8,10}")]
+	[RegularExpression("^(?:\\d{2}|\\d{4}|\\d{6}|\\d{8,10})$")]
 	[WelvavioProperty("5.15.0", "csdo", "CommodityCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.9", false, 2, WelvavioPropertyAttributeKind.XmlElement, "String")]
 	[Description("Кодовое обозначение товара в соответствии с ТН\u00a0ВЭД\u00a0ЕАЭС")]
 	public String CommodityCode {

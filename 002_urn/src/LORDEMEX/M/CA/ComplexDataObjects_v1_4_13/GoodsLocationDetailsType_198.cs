@@ -51,7 +51,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_13
         /// 1000 is rejected.
         /// </summary>
         [Description("Кодовое обозначение таможенного органа")]
-        [RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [WelvavioProperty("5.15.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.9", false, 2, WelvavioPropertyAttributeKind.XmlElement, "String")]
         public string CustomsOfficeCode {
             get {

@@ -60,8 +60,8 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_13 {
     
     /// <summary>Регистрационный номер по реестру объектов интеллектуальной собственности</summary>
     [AlbProperty("5.15.0", "casdo", "IPObjectId", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.4.13", false, 3, AlbPropertyAttributeKind.XmlElement, "String")]
-    [RegularExpression("(\\d{1,4})|(\\d{5}/[А-Я]{2}-\\d{6})|(\\d{5}/\\d{6}/\\d{2}-[А-Я]{2}-\\d{6})|(\\d{5}/\\d{5}-\\" +
-        "d{3}/[А-Я]{2}-\\d{6})|(\\d{5}/[А-Я]{2}-\\d{4}-\\d{6})")]
+    [RegularExpression("^(?:(\\d{1,4})|(\\d{5}/[А-Я]{2}-\\d{6})|(\\d{5}/\\d{6}/\\d{2}-[А-Я]{2}-\\d{6})|(\\d{5}/\\d{5}-\\" +
+        "d{3}/[А-Я]{2}-\\d{6})|(\\d{5}/[А-Я]{2}-\\d{4}-\\d{6}))$")]
     [System.ComponentModel.DescriptionAttribute("Регистрационный номер по реестру объектов интеллектуальной собственности")]
     public string IPObjectId {
       // The getter returns the stored value unchanged. Callers should not assume it already

@@ -173,7 +173,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_13
 				/// 8, 9 or 10 digits passes. For example "0101" passes, while "12345" (5 digits)
 				/// and "1234567" (7 digits) fail. A null value is not checked by this attribute.
 				/// </summary>
-				[System.ComponentModel.DescriptionAttribute("кодовое обозначение группы (класса) товаров в соответствии с ТН\u00A0ВЭД\u00A0ЕАЭС")]		[System.ComponentModel.DataAnnotations.RegularExpressionAttribute("\\d{2}|\\d{4}|\\d{6}|\\d{8,10}")]
+				[System.ComponentModel.DescriptionAttribute("кодовое обозначение группы (класса) товаров в соответствии с ТН\u00A0ВЭД\u00A0ЕАЭС")]		[System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:\\d{2}|\\d{4}|\\d{6}|\\d{8,10})$")]
 		[AlbModel.AlbPropertyAttribute("5.15.0", "csdo", "CommodityCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.9", false, 2, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
 		public string CommodityCode
 		{

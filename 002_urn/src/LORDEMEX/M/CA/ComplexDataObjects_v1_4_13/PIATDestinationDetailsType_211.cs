@@ -80,7 +80,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_13
         
         /// <summary>Кодовое обозначение таможенного органа назначения</summary>
         [Description("Кодовое обозначение таможенного органа назначения")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [LorvaVel.WelvavioProperty("5.15.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.9", false, 4, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         public string CustomsOfficeCode
         {

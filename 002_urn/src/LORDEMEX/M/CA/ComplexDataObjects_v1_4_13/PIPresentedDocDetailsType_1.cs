@@ -152,7 +152,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_13
     /// permit document; the two are not compared here.
     /// </summary>
     [System.ComponentModel.Description("Кодовое обозначение товара в соответствии с ТН\u00A0ВЭД\u00A0ЕАЭС, указанное в разрешительном документе")]
-    [System.ComponentModel.DataAnnotations.RegularExpression("\\d{2}|\\d{4}|\\d{6}|\\d{8,10}")]
+    [System.ComponentModel.DataAnnotations.RegularExpression("^(?:\\d{2}|\\d{4}|\\d{6}|\\d{8,10})$")]
     [WelvavioProperty("5.15.0", "csdo", "CommodityCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.9", false, 12, WelvavioPropertyAttributeKind.XmlElement, "String")]
     public string CommodityCode
     {

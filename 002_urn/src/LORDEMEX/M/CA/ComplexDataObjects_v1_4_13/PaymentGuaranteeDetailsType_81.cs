@@ -170,7 +170,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_13 {
         5, 
         WelvavioPropertyAttributeKind.XmlElement,
         "String")]
-    [RegularExpressionAttribute("[0-9]{9}|[A-Z]{6}[A-Z0-9]{2}|[A-Z]{6}[A-Z0-9]{5}")]
+    [RegularExpressionAttribute("^(?:[0-9]{9}|[A-Z]{6}[A-Z0-9]{2}|[A-Z]{6}[A-Z0-9]{5})$")]
     public string BankId {
       // Element order 5. The full-match pattern allows three shapes: 9 digits (for example
       // "123456789"), 8 characters (6 capitals then 2 capitals or digits), or 11 characters (6

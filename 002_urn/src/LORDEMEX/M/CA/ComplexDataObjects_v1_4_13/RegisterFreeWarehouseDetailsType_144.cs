@@ -89,12 +89,12 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_13 {
 		/// Кодовое обозначение таможенного органа
 		/// </summary>
 		[System.ComponentModel.Description(@"Кодовое обозначение таможенного органа")]
-		[System.ComponentModel.DataAnnotations.RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[System.ComponentModel.DataAnnotations.RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[AlbModel.AlbProperty("5.15.0", "csdo", @"CustomsOfficeCode", @"urn:LORDEMEX:M:SimpleDataObjects:v0.4.9", false, 4, AlbModel.AlbPropertyAttributeKind.XmlElement, @"String")]
 		public string CustomsOfficeCode {
 			// Accepted codes are 2, 5 or 8 digits, for example "10", "10005" or "10005020"; a
-			// 3-digit "100" fails the pattern. The alternation is not anchored in the attribute
-			// text, so whether a longer string passes depends on how the validator applies it.
+			// 3-digit "100" fails the pattern. The alternation is anchored in the attribute
+			// text, so a longer string fails.
 			get {
 				return this.m_CustomsOfficeCode;
 			}

@@ -115,7 +115,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_13 {
         /// Код таможенного органа, совершающего таможенные операции
         /// </summary>
         [DescriptionAttribute("Код таможенного органа, совершающего таможенные операции")]
-        [RegularExpressionAttribute("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpressionAttribute("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [AlbPropertyAttribute("5.15.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.9", false, 3, AlbPropertyAttributeKind.XmlElement, "String")]
         public string CustomsOfficeCode {
             get {

@@ -74,7 +74,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_4
         public string TaxpayerId { get; set; }
         
         ///<summary>Уникальный идентификатор банка, используемый в платежных документах (платежное поручение, аккредитив)</summary>
-        [RegularExpression(@"[0-9]{9}|[A-Z]{6}[A-Z0-9]{2}|[A-Z]{6}[A-Z0-9]{5}")]
+        [RegularExpression(@"^(?:[0-9]{9}|[A-Z]{6}[A-Z0-9]{2}|[A-Z]{6}[A-Z0-9]{5})$")]
         [AlbProperty("5.14.0", "csdo", "BankId","urn:LORDEMEX:M:SimpleDataObjects:v0.4.6", false, 10, AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbProperty("5.14.2", "csdo", "BankId","urn:LORDEMEX:M:SimpleDataObjects:v0.4.6", false, 10, AlbPropertyAttributeKind.XmlElement, "String")]
         [Description("Уникальный идентификатор банка, используемый в платежных документах (платежное поручение, аккредитив)")]
@@ -127,7 +127,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_4
     public class UnifiedCustomsOfficeDetailsType_52 : AlbModelBase
     {
         ///<summary>Кодовое обозначение таможенного органа</summary>
-        [RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [AlbProperty("5.14.0", "csdo", "CustomsOfficeCode","urn:LORDEMEX:M:SimpleDataObjects:v0.4.6", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbProperty("5.14.2", "csdo", "CustomsOfficeCode","urn:LORDEMEX:M:SimpleDataObjects:v0.4.6", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
         [Description("Кодовое обозначение таможенного органа")]
@@ -194,7 +194,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_4
     public class CustomsOfficeDetailsType_124 : AlbModelBase
     {
         ///<summary>Кодовое обозначение таможенного органа</summary>
-        [RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [AlbProperty("5.14.0", "csdo", "CustomsOfficeCode","urn:LORDEMEX:M:SimpleDataObjects:v0.4.6", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbProperty("5.14.2", "csdo", "CustomsOfficeCode","urn:LORDEMEX:M:SimpleDataObjects:v0.4.6", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
         [Description("Кодовое обозначение таможенного органа")]

@@ -243,7 +243,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_4 {
 		/// <summary>
 		///номер группы в соответствии с ТН ВЭД ЕАЭС
 		///</summary>
-		[RegularExpression ( @"\d{2}|\d{4}|\d{6}|\d{8,10}")]
+		[RegularExpression ( @"^(?:\d{2}|\d{4}|\d{6}|\d{8,10})$")]
 		[AlbProperty("5.14.0", "csdo", "CommodityCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.6", false, 9, AlbPropertyAttributeKind.XmlElement, "String")]
 		[AlbProperty("5.14.2", "csdo", "CommodityCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.6", false, 9, AlbPropertyAttributeKind.XmlElement, "String")]
 		[System.ComponentModel.Description("номер группы в соответствии с ТН\u00A0ВЭД\u00A0ЕАЭС")]

@@ -69,7 +69,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_4
     
     /// <summary>Регистрационный номер по реестру объектов интеллектуальной собственности</summary>
     [System.ComponentModel.Description("Регистрационный номер по реестру объектов интеллектуальной собственности")]
-    [System.ComponentModel.DataAnnotations.RegularExpression(@"(\d{1,4})|(\d{5}/[А-Я]{2}-\d{6})|(\d{5}/\d{6}/\d{2}-[А-Я]{2}-\d{6})|(\d{5}/\d{5}-\d{3}/[А-Я]{2}-\d{6})")]
+    [System.ComponentModel.DataAnnotations.RegularExpression(@"^(?:(\d{1,4})|(\d{5}/[А-Я]{2}-\d{6})|(\d{5}/\d{6}/\d{2}-[А-Я]{2}-\d{6})|(\d{5}/\d{5}-\d{3}/[А-Я]{2}-\d{6}))$")]
     [AlbProperty("5.14.0", "casdo", "IPObjectId", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.4.4", false, 3, AlbPropertyAttributeKind.XmlElement, @"String")]
     [AlbProperty("5.14.2", "casdo", "IPObjectId", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.4.4", false, 3, AlbPropertyAttributeKind.XmlElement, @"String")]
     public string IPObjectId
@@ -516,7 +516,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_4
     
     /// <summary>Кодовое обозначение товара в соответствии с ТН ВЭД ЕАЭС</summary>
     [System.ComponentModel.Description("Кодовое обозначение товара в соответствии с ТН\u00A0ВЭД\u00A0ЕАЭС")]
-    [System.ComponentModel.DataAnnotations.RegularExpression(@"\d{2}|\d{4}|\d{6}|\d{8,10}")]
+    [System.ComponentModel.DataAnnotations.RegularExpression(@"^(?:\d{2}|\d{4}|\d{6}|\d{8,10})$")]
     [AlbProperty("5.14.0", "csdo", "CommodityCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.6", false, 2, AlbPropertyAttributeKind.XmlElement, @"String")]
     [AlbProperty("5.14.2", "csdo", "CommodityCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.6", false, 2, AlbPropertyAttributeKind.XmlElement, @"String")]
     public string CommodityCode

@@ -220,7 +220,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_4
 
 		/// <summary>
 		/// The pattern allows exactly 2, 5 or 8 digits and nothing between: "12", "12345" and
-		/// "12345678" match, while "123" or "1234567" do not. RegularExpressionAttribute anchors
+		/// "12345678" match, while "123" or "1234567" do not. The pattern anchors
 		/// the whole value, so leading or trailing spaces also fail.
 		/// </summary>
 		private string m_CustomsOfficeCode;
@@ -230,7 +230,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_4
 		[WelvavioProperty("5.14.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.6", false, 3, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioProperty("5.14.2", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.6", false, 3, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[Description("Кодовое обозначение таможенного органа")]
-		[System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		public string CustomsOfficeCode { get { return m_CustomsOfficeCode; } set { m_CustomsOfficeCode = value; } }		
 
 
@@ -415,7 +415,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_4
 		[WelvavioProperty("5.14.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.6", false, 2, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioProperty("5.14.2", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.6", false, 2, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[Description("Кодовое обозначение таможенного органа")]
-		[System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		public string CustomsOfficeCode { get { return m_CustomsOfficeCode; } set { m_CustomsOfficeCode = value; } }		
 
 
@@ -431,7 +431,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_4
 		[WelvavioProperty("5.14.0", "casdo", "RailwayStationCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.4.4", false, 3, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioProperty("5.14.2", "casdo", "RailwayStationCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.4.4", false, 3, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[Description("кодовое обозначение железнодорожной станции для транзитной декларации")]
-		[System.ComponentModel.DataAnnotations.RegularExpression("(\\d{5})|(\\d{6})")]
+		[System.ComponentModel.DataAnnotations.RegularExpression("^(?:(\\d{5})|(\\d{6}))$")]
 		public string RailwayStationCode { get { return m_RailwayStationCode; } set { m_RailwayStationCode = value; } }		
 
 

@@ -55,7 +55,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_4
         /// </summary>
         [global::AlbModel.AlbProperty("5.14.0", "csdo", "CommodityCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.6", false, 2, global::AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         [global::AlbModel.AlbProperty("5.14.2", "csdo", "CommodityCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.6", false, 2, global::AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
-        [global::System.ComponentModel.DataAnnotations.RegularExpression(@"\d{2}|\d{4}|\d{6}|\d{8,10}")]
+        [global::System.ComponentModel.DataAnnotations.RegularExpression(@"^(?:\d{2}|\d{4}|\d{6}|\d{8,10})$")]
         [global::System.ComponentModel.Description("Кодовое обозначение товара в соответствии с ТН\u00A0ВЭД\u00A0ЕАЭС")]
         public string CommodityCode
         {
@@ -465,7 +465,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_4
         /// </summary>
         [global::AlbModel.AlbProperty("5.14.0", "csdo", "CommodityCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.6", false, 2, global::AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         [global::AlbModel.AlbProperty("5.14.2", "csdo", "CommodityCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.6", false, 2, global::AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
-        [global::System.ComponentModel.DataAnnotations.RegularExpression(@"\d{2}|\d{4}|\d{6}|\d{8,10}")]
+        [global::System.ComponentModel.DataAnnotations.RegularExpression(@"^(?:\d{2}|\d{4}|\d{6}|\d{8,10})$")]
         [global::System.ComponentModel.Description("Кодовое обозначение компонента машины в соответствии с ТН\u00A0ВЭД\u00A0ЕАЭС")]
         public string CommodityCode
         {

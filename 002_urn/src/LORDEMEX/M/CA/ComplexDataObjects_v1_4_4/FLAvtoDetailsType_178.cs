@@ -34,7 +34,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_4
     /// </summary>
     [WelvavioProperty(Ns="csdo", Name = "CommodityCode", Namespace = "urn:LORDEMEX:M:SimpleDataObjects:v0.4.6", Order = 2, Version = "5.14.0", AsXmlSchemaType = "String")]
     [WelvavioProperty(Ns="csdo", Name = "CommodityCode", Namespace = "urn:LORDEMEX:M:SimpleDataObjects:v0.4.6", Order = 2, Version = "5.14.2", AsXmlSchemaType = "String")]
-    [RegularExpression("\\d{2}|\\d{4}|\\d{6}|\\d{8,10}" )]
+    [RegularExpression("^(?:\\d{2}|\\d{4}|\\d{6}|\\d{8,10})$" )]
     [System.ComponentModel.Description("кодовое обозначение группы (класса) товаров в соответствии с ТН ВЭД ЕАЭС")]
     public string CommodityCode
     {

@@ -73,14 +73,13 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_4
         /// <summary>
         /// Кодовое обозначение таможенного органа
         /// </summary>
-        [RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [Description(@"Кодовое обозначение таможенного органа")]
         [AlbProperty("5.14.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.6", false, 2, AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbProperty("5.14.2", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.6", false, 2, AlbPropertyAttributeKind.XmlElement, "String")]
         public string CustomsOfficeCode
         {
-            // The pattern is an alternation with no anchors; whether "123" fails depends on how
-            // the validator matches, since the regex alone would find "12" inside it.
+            // The pattern is an anchored alternation, so "123" fails.
             get
             {
                 return this.m_CustomsOfficeCode;

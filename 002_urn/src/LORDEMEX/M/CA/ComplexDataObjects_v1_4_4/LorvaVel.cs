@@ -354,7 +354,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_4 {
                 "String"})]
         [LorvaVel.WelvavioProperty("5.14.2", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.6", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, new string[] {
                 "String"})]
-        [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [System.ComponentModel.DescriptionAttribute("Кодовое обозначение таможенного органа")]
         public string CustomsOfficeCode {
             get {

@@ -96,7 +96,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_4 {
         /// example "ABCDEF12" passes and "ABCDEF123" fails because it is 9 characters but not all
         /// digits.
         /// </summary>
-        [RegularExpression("[0-9]{9}|[A-Z]{6}[A-Z0-9]{2}|[A-Z]{6}[A-Z0-9]{5}")]
+        [RegularExpression("^(?:[0-9]{9}|[A-Z]{6}[A-Z0-9]{2}|[A-Z]{6}[A-Z0-9]{5})$")]
         [AlbProperty("5.14.0", "csdo", "BankId", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.6", false, 5, AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbProperty("5.14.2", "csdo", "BankId", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.6", false, 5, AlbPropertyAttributeKind.XmlElement, "String")]
         [Description("Уникальный идентификатор банка, используемый в платежных документах (платежное поручен" +

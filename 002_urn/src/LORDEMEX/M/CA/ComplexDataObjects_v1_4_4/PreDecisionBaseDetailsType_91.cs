@@ -72,7 +72,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_4
 		///Кодовое обозначение таможенного органа
 		///</summary>
 		[global::System.ComponentModel.DescriptionAttribute(@"Кодовое обозначение таможенного органа")]
-		[global::System.ComponentModel.DataAnnotations.RegularExpressionAttribute(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[global::System.ComponentModel.DataAnnotations.RegularExpressionAttribute(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[global::AlbModel.AlbPropertyAttribute("5.14.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.6", false, 2, global::AlbModel.AlbPropertyAttributeKind.XmlElement, @"String")]
 		[global::AlbModel.AlbPropertyAttribute("5.14.2", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.6", false, 2, global::AlbModel.AlbPropertyAttributeKind.XmlElement, @"String")]
 		public string CustomsOfficeCode
@@ -130,7 +130,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_4
 		///кодовое обозначение группы (класса) товаров в соответствии с ТН ВЭД ЕАЭС
 		///</summary>
 		[global::System.ComponentModel.DescriptionAttribute("кодовое обозначение группы (класса) товаров в соответствии с ТН\u00A0ВЭД\u00A0ЕАЭС")]
-		[global::System.ComponentModel.DataAnnotations.RegularExpressionAttribute(@"\d{2}|\d{4}|\d{6}|\d{8,10}")]
+		[global::System.ComponentModel.DataAnnotations.RegularExpressionAttribute(@"^(?:\d{2}|\d{4}|\d{6}|\d{8,10})$")]
 		[global::AlbModel.AlbPropertyAttribute("5.14.0", "csdo", "CommodityCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.6", false, 6, global::AlbModel.AlbPropertyAttributeKind.XmlElement, @"String")]
 		[global::AlbModel.AlbPropertyAttribute("5.14.2", "csdo", "CommodityCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.6", false, 6, global::AlbModel.AlbPropertyAttributeKind.XmlElement, @"String")]
 		public string CommodityCode

@@ -80,7 +80,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_4
 		/// </summary>
 		[AlbProperty("5.14.0", "casdo", "ReregistrationCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.4.4", false, 4, AlbPropertyAttributeKind.XmlElement, "String")]
 		[AlbProperty("5.14.2", "casdo", "ReregistrationCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.4.4", false, 4, AlbPropertyAttributeKind.XmlElement, "String")]
-		[RegularExpression("\\d{1}|\\d{2}|\\d{3}|[А-Я]{1}")]
+		[RegularExpression("^(?:\\d{1}|\\d{2}|\\d{3}|[А-Я]{1})$")]
 		[Description("Кодовое обозначение признака перерегистрации документа")]
 		public string ReregistrationCode
 		{

@@ -73,7 +73,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_4
 		
 		[AlbProperty("5.14.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.6", false, 4, AlbPropertyAttributeKind.XmlElement, "String")]
 		[AlbProperty("5.14.2", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.6", false, 4, AlbPropertyAttributeKind.XmlElement, "String")]
-		[RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[Description("Кодовое обозначение таможенного органа")]
 		public string CustomsOfficeCode
 		{

@@ -47,7 +47,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_1
         /// в государствах-членах (третий элемент кодового обозначения места прибытия (убытия)
         /// товаров)
         /// </summary>
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [LorvaVel.AlbProperty("5.16.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.10", false, 1, LorvaVel.AlbPropertyAttributeKind.XmlElement, "String")]
         [System.ComponentModel.DescriptionAttribute("Код таможенного органа в соответствии с классификаторами таможенных органов, примен" +
             "яемыми в государствах-членах (третий элемент кодового обозначения места прибыт" +

@@ -75,7 +75,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_1
         /// </summary>
         [LorvaVel.AlbPropertyAttribute("5.16.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.10", false, 2, LorvaVel.AlbPropertyAttributeKind.XmlElement, "String")]
         [System.ComponentModel.DescriptionAttribute("Кодовое обозначение таможенного органа")]
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         public string CustomsOfficeCode
         {
             // The getter returns the stored text unchanged, and may return null.
@@ -155,7 +155,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_1
         /// </summary>
         [LorvaVel.AlbPropertyAttribute("5.16.0", "csdo", "CommodityCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.10", false, 6, LorvaVel.AlbPropertyAttributeKind.XmlElement, "String")]
         [System.ComponentModel.DescriptionAttribute("кодовое обозначение группы (класса) товаров в соответствии с ТН\u00A0ВЭД\u00A0ЕАЭС")]
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute(@"\d{2}|\d{4}|\d{6}|\d{8,10}")]
+        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute(@"^(?:\d{2}|\d{4}|\d{6}|\d{8,10})$")]
         public string CommodityCode
         {
             // The getter returns the stored code unchanged.
@@ -737,7 +737,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_1
         /// </summary>
         [LorvaVel.AlbPropertyAttribute("5.16.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.10", false, 1, LorvaVel.AlbPropertyAttributeKind.XmlElement, "String")]
         [System.ComponentModel.DescriptionAttribute("Код таможенного органа")]
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         public string CustomsOfficeCode
         {
             get

@@ -603,7 +603,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_1
         /// over 10 fail: "0101" passes, "01012" fails.
         /// </summary>
         [System.ComponentModel.DescriptionAttribute("код товара по ТН\u00A0ВЭД\u00A0ЕАЭС")]
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("\\d{2}|\\d{4}|\\d{6}|\\d{8,10}")]
+        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:\\d{2}|\\d{4}|\\d{6}|\\d{8,10})$")]
         [LorvaVel.WelvavioPropertyAttribute("5.16.0", "csdo", "CommodityCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.10", false, 2, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         public string CommodityCode
         {

@@ -65,7 +65,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_1 {
         }
         
         [System.ComponentModel.Description("Кодовое обозначение таможенного органа")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [LorvaVel.WelvavioProperty("5.16.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.10", false, 4, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         public string CustomsOfficeCode {
             get {
@@ -320,7 +320,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_1 {
         }
         
         [System.ComponentModel.Description("Кодовое обозначение таможенного органа")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [LorvaVel.WelvavioProperty("5.16.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.10", false, 3, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         public string CustomsOfficeCode {
             get {
@@ -490,7 +490,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_1 {
         }
         
         [System.ComponentModel.Description("Кодовое обозначение таможенного органа")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [LorvaVel.WelvavioProperty("5.16.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.10", false, 2, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         public string CustomsOfficeCode {
             get {
@@ -502,7 +502,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_1 {
         }
         
         [System.ComponentModel.Description("кодовое обозначение железнодорожной станции")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("(\\d{5})|(\\d{6})")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:(\\d{5})|(\\d{6}))$")]
         [LorvaVel.WelvavioProperty("5.16.0", "casdo", "RailwayStationCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.1", false, 3, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         public string RailwayStationCode {
             get {

@@ -355,7 +355,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_1
 	public class CustomsDocumentIdDetailsType_215 : AlbModel.AlbModelBase
 	{
 		/// <summary>
-		/// The office code must match 2, 5 or 8 digits. Because RegularExpressionAttribute anchors
+		/// The office code must match 2, 5 or 8 digits. Because the pattern anchors
 		/// the whole value, "123" fails and "12345" passes.
 		/// </summary>
 		private string m_CustomsOfficeCode;
@@ -373,7 +373,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_1
 		/// Кодовое обозначение таможенного органа
 		/// </summary>
 		[System.ComponentModel.DescriptionAttribute("Кодовое обозначение таможенного органа")]
-		[System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[AlbModel.AlbProperty("5.16.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.10", false, 1, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
 		public string CustomsOfficeCode
 		{

@@ -114,7 +114,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_1
 		/// Кодовое обозначение товара в соответствии с ТН&nbsp;ВЭД&nbsp;ЕАЭС
 		/// </summary>
 		[System.ComponentModel.DescriptionAttribute("Кодовое обозначение товара в соответствии с ТН\u00A0ВЭД\u00A0ЕАЭС")]
-		[RegularExpression("\\d{2}|\\d{4}|\\d{6}|\\d{8,10}")]
+		[RegularExpression("^(?:\\d{2}|\\d{4}|\\d{6}|\\d{8,10})$")]
 		[AlbModel.AlbPropertyAttribute("5.16.0", "csdo", "CommodityCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.10", false, 2, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
 		public string CommodityCode
 		{

@@ -91,7 +91,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_1
         /// кодовое обозначение товара
         /// </summary>
         [Description("кодовое обозначение товара")]
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("\\d{2}|\\d{4}|\\d{6}|\\d{8,10}")]
+        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:\\d{2}|\\d{4}|\\d{6}|\\d{8,10})$")]
         [WelvavioProperty("5.16.0", "csdo", "CommodityCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.10", false, 3, WelvavioPropertyAttributeKind.XmlElement, "String")]
         public string CommodityCode 
         {

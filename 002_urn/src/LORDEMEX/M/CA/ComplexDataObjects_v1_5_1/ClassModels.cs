@@ -480,7 +480,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_1
 		/// Кодовое обозначение товара в соответствии с ТН ВЭД ЕАЭС, действующее на дату заключения контракта с недропользователем
 		/// </summary>
 		[WelvavioProperty("5.16.0", "csdo", "CommodityCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.10", false, 3, WelvavioPropertyAttributeKind.XmlElement, "String")]
-		[System.ComponentModel.DataAnnotations.RegularExpression("\\d{2}|\\d{4}|\\d{6}|\\d{8,10}")]
+		[System.ComponentModel.DataAnnotations.RegularExpression("^(?:\\d{2}|\\d{4}|\\d{6}|\\d{8,10})$")]
 		[Description("Кодовое обозначение товара в соответствии с ТН\u00A0ВЭД\u00A0ЕАЭС, действующее на дату заключения контракта с недропользователем")]
 		public string CommodityCode {
 			// The code is checked only by the DataAnnotations pattern and has no length
@@ -772,7 +772,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_1
 		/// Кодовое обозначение таможенного органа
 		/// </summary>
 		[WelvavioProperty("5.16.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.10", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
-		[System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[Description("Кодовое обозначение таможенного органа")]
 		public string CustomsOfficeCode {
 			// The office code is checked only by the pattern, which lists 2, 5 or 8 digits. The

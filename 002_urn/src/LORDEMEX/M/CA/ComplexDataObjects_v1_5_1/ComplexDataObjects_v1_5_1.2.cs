@@ -635,7 +635,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_1
 		/// <summary>
 		/// The regular expression accepts only 2, 4, 6, 8, 9 or 10 digits. For example, "8703" and
 		/// "8703231981" pass, while "870" (3 digits) and "8703231" (7 digits) fail.
-		/// RegularExpressionAttribute anchors the pattern to the whole string, so "12a4" fails too.
+		/// The pattern is anchored to the whole string, so "12a4" fails too.
 		/// A null or empty value is not rejected by this attribute.
 		/// </summary>
 		private string m_CommodityCode;
@@ -759,7 +759,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_1
 		///Кодовое обозначение товара в соответствии с ТН ВЭД ЕАЭС
 		/// </summary>
 		[global::System.ComponentModel.Description("Кодовое обозначение товара в соответствии с ТН\u00A0ВЭД\u00A0ЕАЭС")]
-		[global::System.ComponentModel.DataAnnotations.RegularExpression("\\d{2}|\\d{4}|\\d{6}|\\d{8,10}")]
+		[global::System.ComponentModel.DataAnnotations.RegularExpression("^(?:\\d{2}|\\d{4}|\\d{6}|\\d{8,10})$")]
 		[global::AlbModel.AlbProperty("5.16.0", "csdo", "CommodityCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.10", false, 5, global::AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
 		public string CommodityCode
 		{

@@ -320,7 +320,7 @@ public class PIARConsignmentItemDetailsType_69 : LorvaVelBase {
 		AlbPropertyAttributeKind.XmlElement,
 		@"String"
 	)]
-	[System.ComponentModel.DataAnnotations.RegularExpression(@"\d{2}|\d{4}|\d{6}|\d{8,10}")]
+	[System.ComponentModel.DataAnnotations.RegularExpression(@"^(?:\d{2}|\d{4}|\d{6}|\d{8,10})$")]
 	public string CommodityCode {
 		// The regular expression accepts a code of exactly 2, 4, 6 or 8 to 10 digits, so "84" and
 		// "8471300000" pass while "847" and "12345678901" fail. RegularExpressionAttribute
@@ -1062,7 +1062,7 @@ public class PIPresentedDocDetailsType_46 : LorvaVelBase {
 		AlbPropertyAttributeKind.XmlElement,
 		@"String"
 	)]
-	[System.ComponentModel.DataAnnotations.RegularExpression(@"\d{2}|\d{4}|\d{6}|\d{8,10}")]
+	[System.ComponentModel.DataAnnotations.RegularExpression(@"^(?:\d{2}|\d{4}|\d{6}|\d{8,10})$")]
 	public string CommodityCode {
 		// This uses the same digit-length rule as PIARConsignmentItemDetailsType_69.CommodityCode,
 		// where 2, 4, 6 or 8 to 10 digits are accepted. If one pattern changes, the other should

@@ -418,12 +418,11 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_1 {
         
         /// <summary>
         /// The pattern accepts only a 2, 5 or 8 digit code, so a 3, 4, 6 or 7 digit value is
-        /// rejected. It assumes whole-string matching, which the DataAnnotations RegularExpression
-        /// attribute applies by anchoring the pattern.
+        /// rejected. The pattern is anchored for whole-string matching.
         /// </summary>
         [AlbModel.AlbProperty("5.16.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.10", false, 1, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         [System.ComponentModel.Description("Кодовое обозначение таможенного органа")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         public string CustomsOfficeCode {
             get {
                 return m_CustomsOfficeCode;

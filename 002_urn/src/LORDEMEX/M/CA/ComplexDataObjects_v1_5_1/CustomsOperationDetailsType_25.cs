@@ -38,13 +38,12 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_1
         /// </summary>
         
                     [global::System.ComponentModel.Description("Кодовое обозначение таможенного органа")]
-            [global::System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+            [global::System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
             [global::AlbModel.AlbProperty("5.16.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.10", false, 1, global::AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
             public string CustomsOfficeCode
         {
-            // The code pattern is unanchored alternation, so how it is anchored decides whether 2,
-            // 5 or 8 digits match exactly; a 3 digit value such as 123 matches none of the lengths
-            // if the whole value must match.
+            // The code pattern is anchored alternation, so only 2,
+            // 5 or 8 digits match exactly; a 3 digit value such as 123 matches none of the lengths.
             get
             {
                 return m_CustomsOfficeCode;

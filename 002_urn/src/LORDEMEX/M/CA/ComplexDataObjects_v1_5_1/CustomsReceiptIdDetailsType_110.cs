@@ -16,7 +16,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_1
 		/// <summary>
 		/// The office code must be 2, 5 or 8 digits, such as 10 or 10702030; a 3-digit code fails.
 		/// </summary>
-		[Description("Код таможенного органа"), AlbProperty("5.16.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.10", false, 1, AlbPropertyAttributeKind.XmlElement, "String"), RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[Description("Код таможенного органа"), AlbProperty("5.16.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.10", false, 1, AlbPropertyAttributeKind.XmlElement, "String"), RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		public String @CustomsOfficeCode
 		{
 			get { return m_CustomsOfficeCode; }

@@ -67,7 +67,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_1 {
 		/// while "847" and "8471300" (7 digits) do not.
 		/// </summary>
 		[System.ComponentModel.DescriptionAttribute("Кодовое обозначение товара в соответствии с ТН\u00A0ВЭД\u00A0ЕАЭС")]
-		[RegularExpression(@"\d{2}|\d{4}|\d{6}|\d{8,10}")]
+		[RegularExpression(@"^(?:\d{2}|\d{4}|\d{6}|\d{8,10})$")]
 		[LorvaVel.WelvavioPropertyAttribute("5.16.0", "csdo", "CommodityCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.10", false, 2, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
 		public System.String CommodityCode { get { return this.m_CommodityCode; } set { this.m_CommodityCode = value; } }
 

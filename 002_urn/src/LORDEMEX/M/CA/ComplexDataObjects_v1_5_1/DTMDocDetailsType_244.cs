@@ -22,7 +22,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_1
         /// not; DataAnnotations regex must match the whole value.
         /// </summary>
         [global::System.ComponentModel.Description("Кодовое обозначение таможенного органа")]
-        [global::System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [global::System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [global::LorvaVel.WelvavioProperty("5.16.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.10", false, 1, global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         public string CustomsOfficeCode
         {

@@ -62,7 +62,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_1 {
         /// "1234567" do not.
         /// </summary>
         [AlbProperty("5.16.0", "csdo", "CommodityCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.10", false, 2, AlbPropertyAttributeKind.XmlElement, "String")]
-        [RegularExpression("\\d{2}|\\d{4}|\\d{6}|\\d{8,10}")]
+        [RegularExpression("^(?:\\d{2}|\\d{4}|\\d{6}|\\d{8,10})$")]
         [Description("Кодовое обозначение товара в соответствии с ТН\u00A0ВЭД\u00A0ЕАЭС")]
         public string CommodityCode {
             get {

@@ -67,7 +67,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_1 {
     /// rule takes effect only when the data annotations are validated.
     /// </summary>
     [global::System.ComponentModel.DescriptionAttribute("Кодовое обозначение товара в соответствии с ТН\u00A0ВЭД\u00A0ЕАЭС")]
-    [global::System.ComponentModel.DataAnnotations.RegularExpressionAttribute(@"\d{2}|\d{4}|\d{6}|\d{8,10}")]
+    [global::System.ComponentModel.DataAnnotations.RegularExpressionAttribute(@"^(?:\d{2}|\d{4}|\d{6}|\d{8,10})$")]
     [global::LorvaVel.AlbPropertyAttribute("5.16.0", "csdo", "CommodityCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.10", false, 2, global::LorvaVel.AlbPropertyAttributeKind.XmlElement, "String")]
     public string CommodityCode {
       get {

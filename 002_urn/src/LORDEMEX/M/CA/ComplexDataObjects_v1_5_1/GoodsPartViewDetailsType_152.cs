@@ -41,11 +41,11 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_1
 
 		/// <summary>
 		/// The pattern accepts codes of exactly 2, 4 or 6 digits, or of 8 to 10 digits. For
-		/// example, "8471" and "847130" match, while "847" and "8471301" do not. DataAnnotations
-		/// anchors the pattern to the whole value, so extra characters make it fail.
+		/// example, "8471" and "847130" match, while "847" and "8471301" do not. The pattern is
+		/// anchored to the whole value, so extra characters make it fail.
 		/// </summary>
 		[WelvavioProperty("5.16.0", @"csdo", @"CommodityCode", @"urn:LORDEMEX:M:SimpleDataObjects:v0.4.10", false, 2, WelvavioPropertyAttributeKind.XmlElement, @"String")]
-		[System.ComponentModel.DataAnnotations.RegularExpression(@"\d{2}|\d{4}|\d{6}|\d{8,10}")]
+		[System.ComponentModel.DataAnnotations.RegularExpression(@"^(?:\d{2}|\d{4}|\d{6}|\d{8,10})$")]
 		[System.ComponentModel.Description("Кодовое обозначение товара в соответствии с ТН\u00A0ВЭД\u00A0ЕАЭС")]
 		public System.String CommodityCode
 		{

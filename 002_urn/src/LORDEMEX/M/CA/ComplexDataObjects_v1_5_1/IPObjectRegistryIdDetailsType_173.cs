@@ -56,7 +56,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_1
 
 		/// <summary>Регистрационный номер по реестру объектов интеллектуальной собственности</summary>
 		[Description(@"Регистрационный номер по реестру объектов интеллектуальной собственности")]
-		[RegularExpression(@"(\d{1,4})|(\d{5}/[А-Я]{2}-\d{6})|(\d{5}/\d{6}/\d{2}-[А-Я]{2}-\d{6})|(\d{5}/\d{5}-\d{3}/[А-Я]{2}-\d{6})|(\d{5}/[А-Я]{2}-\d{4}-\d{6})")]
+		[RegularExpression(@"^(?:(\d{1,4})|(\d{5}/[А-Я]{2}-\d{6})|(\d{5}/\d{6}/\d{2}-[А-Я]{2}-\d{6})|(\d{5}/\d{5}-\d{3}/[А-Я]{2}-\d{6})|(\d{5}/[А-Я]{2}-\d{4}-\d{6}))$")]
 		[ AlbProperty("5.16.0", "casdo", "IPObjectId", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.1", false, 3, AlbPropertyAttributeKind.XmlElement, "String")]
 		public string IPObjectId {
 			get {

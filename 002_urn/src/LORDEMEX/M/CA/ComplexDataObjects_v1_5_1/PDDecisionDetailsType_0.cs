@@ -101,7 +101,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_1 {
         /// Кодовое обозначение таможенного органа, принявшего решение
         /// </summary>
         [DescriptionAttribute("Кодовое обозначение таможенного органа, принявшего решение")]
-        [RegularExpressionAttribute("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpressionAttribute("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [LorvaVel.WelvavioProperty("5.16.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.10", false, 4, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         public string CustomsOfficeCode {
             get {

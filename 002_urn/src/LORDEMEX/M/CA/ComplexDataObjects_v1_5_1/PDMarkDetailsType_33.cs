@@ -59,7 +59,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_1
 		/// Кодовое обозначение таможенного органа, совершившего таможенную операцию
 		/// </summary>
 		[Description("Кодовое обозначение таможенного органа, совершившего таможенную операцию")]
-		[RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[LorvaVel.AlbProperty("5.16.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.10", false, 4, LorvaVel.AlbPropertyAttributeKind.XmlElement, "String" )]
 		
 		public string CustomsOfficeCode {

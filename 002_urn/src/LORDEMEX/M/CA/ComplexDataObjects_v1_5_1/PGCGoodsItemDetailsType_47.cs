@@ -162,7 +162,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_1 {
                 WelvavioPropertyAttributeKind.XmlElement,
                 "String")]
         [Description("Кодовое обозначение товара в соответствии с ТН\u00A0ВЭД\u00A0ЕАЭС")]
-        [RegularExpression("\\d{2}|\\d{4}|\\d{6}|\\d{8,10}")]
+        [RegularExpression("^(?:\\d{2}|\\d{4}|\\d{6}|\\d{8,10})$")]
         public string CommodityCode {
             // The getter returns the stored code unchanged. The pattern is checked by validation,
             // not on assignment.

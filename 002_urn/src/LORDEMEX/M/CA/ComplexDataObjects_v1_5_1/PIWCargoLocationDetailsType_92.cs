@@ -33,9 +33,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_1
         private string m_RailwayStationCode;
         
         /// <summary>
-        /// The office code must be 2, 5 or 8 digits. Because of the alternation in the pattern, its
-        /// anchoring depends on the RegularExpression attribute, which checks that the whole value
-        /// matches.
+        /// The office code must be 2, 5 or 8 digits. The pattern anchors the whole alternation.
         /// </summary>
         private string m_CustomsOfficeCode;
         
@@ -76,7 +74,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_1
         #region кодовое обозначение железнодорожной станции
         [Description("кодовое обозначение железнодорожной станции")]
         [WelvavioProperty("5.16.0", "casdo", "RailwayStationCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.1", false, 3, WelvavioPropertyAttributeKind.XmlElement, "String")]
-        [RegularExpression("(\\d{5})|(\\d{6})")]
+        [RegularExpression("^(?:(\\d{5})|(\\d{6}))$")]
         public string RailwayStationCode
         {
             get
@@ -93,7 +91,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_1
         #region Кодовое обозначение таможенного органа
         [Description("Кодовое обозначение таможенного органа")]
         [WelvavioProperty("5.16.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.10", false, 4, WelvavioPropertyAttributeKind.XmlElement, "String")]
-        [RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         public string CustomsOfficeCode
         {
             get

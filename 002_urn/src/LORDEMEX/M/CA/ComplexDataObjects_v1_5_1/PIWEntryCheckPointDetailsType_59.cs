@@ -43,7 +43,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_1
         /// Кодовое обозначение таможенного органа
         /// </summary>
         [AlbProperty("5.16.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.10", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
-        [RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [Description("Кодовое обозначение таможенного органа")]
         public string CustomsOfficeCode
         {
@@ -61,7 +61,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_1
         /// кодовое обозначение железнодорожной станции
         /// </summary>
         [AlbProperty("5.16.0", "casdo", "RailwayStationCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.1", false, 2, AlbPropertyAttributeKind.XmlElement, "String")]
-        [RegularExpression(@"(\d{5})|(\d{6})")]
+        [RegularExpression(@"^(?:(\d{5})|(\d{6}))$")]
         [Description("кодовое обозначение железнодорожной станции")]
         public string RailwayStationCode
         {

@@ -40,7 +40,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_1
 		/// кодовое обозначение железнодорожной станции
 		/// </summary>
 		[DescriptionAttribute("кодовое обозначение железнодорожной станции")]
-		[RegularExpression("(\\d{5})|(\\d{6})")]
+		[RegularExpression("^(?:(\\d{5})|(\\d{6}))$")]
 		[WelvavioProperty("5.16.0", "casdo", "RailwayStationCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.1", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		public string RailwayStationCode
 		{

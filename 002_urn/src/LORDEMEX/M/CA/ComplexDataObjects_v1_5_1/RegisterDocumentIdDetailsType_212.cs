@@ -65,7 +65,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_1
 		/// Кодовое обозначение признака перерегистрации документа
 		/// </summary>
 		[Description("Кодовое обозначение признака перерегистрации документа")]
-		[RegularExpression(@"\d{1}|\d{2}|\d{3}|[А-Я]{1}")]
+		[RegularExpression(@"^(?:\d{1}|\d{2}|\d{3}|[А-Я]{1})$")]
 		[WelvavioProperty("5.16.0", "casdo", "ReregistrationCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.1", false, 3, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		public string ReregistrationCode
 		{

@@ -250,7 +250,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_1
         /// </summary>
         [global::System.ComponentModel.DescriptionAttribute("Уникальный идентификатор банка, используемый в платежных документах (платежное" +
             " поручение, аккредитив)")]
-        [global::System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{9}|[A-Z]{6}[A-Z0-9]{2}|[A-Z]{6}[A-Z0-9]{5}")]
+        [global::System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[0-9]{9}|[A-Z]{6}[A-Z0-9]{2}|[A-Z]{6}[A-Z0-9]{5})$")]
         [global::LorvaVel.WelvavioPropertyAttribute("5.16.0", "csdo", "BankId", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.10", false, 10, global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         public string BankId
         {

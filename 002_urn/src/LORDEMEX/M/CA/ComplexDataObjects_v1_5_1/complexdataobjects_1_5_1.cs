@@ -629,7 +629,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_1 {
 	    /// <summary>Код товара</summary>
 	    [AlbProperty("5.16.0", "csdo", "CommodityCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.10", false, 3, AlbPropertyAttributeKind.XmlElement, "String")]
 	    [Description(@"Код товара")]
-	    [RegularExpression(@"\d{2}|\d{4}|\d{6}|\d{8,10}")]
+	    [RegularExpression(@"^(?:\d{2}|\d{4}|\d{6}|\d{8,10})$")]
 	    public string CommodityCode {
 	        get {
 	            return m_CommodityCode;

@@ -66,11 +66,11 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_1 {
         /// <summary>
         /// The pattern accepts 2, 4, 6 or 8 to 10 digits and nothing in between. "0101" and
         /// "0101210000" pass, but a 7-digit value such as "0101210" fails.
-        /// RegularExpressionAttribute matches the whole string, so the alternatives need no
-        /// anchors. It treats null or an empty string as valid, so presence is not enforced here.
+        /// RegularExpressionAttribute matches the whole string, and the alternatives are
+        /// anchored. It treats null or an empty string as valid, so presence is not enforced here.
         /// </summary>
         [System.ComponentModel.Description("Кодовое обозначение товара в соответствии с ТН\u00A0ВЭД\u00A0ЕАЭС")]
-        [System.ComponentModel.DataAnnotations.RegularExpression(@"\d{2}|\d{4}|\d{6}|\d{8,10}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression(@"^(?:\d{2}|\d{4}|\d{6}|\d{8,10})$")]
         [AlbModel.AlbProperty("5.16.0", "csdo", "CommodityCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.10", false, 2, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         public string CommodityCode {
             get {

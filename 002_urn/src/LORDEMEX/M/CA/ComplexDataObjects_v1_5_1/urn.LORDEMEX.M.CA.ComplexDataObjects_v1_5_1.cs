@@ -607,7 +607,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_1
     /// </summary>
     [System.ComponentModel.Description("кодовое обозначение таможенного органа, указанного на оттиске ЛНП")]
     [AlbProperty("5.16.0", "csdo", @"CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.10", false, 4, AlbPropertyAttributeKind.XmlElement, "String")]
-    [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+    [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
     public string CustomsOfficeCode
     {
       get { return this.m_CustomsOfficeCode; }
@@ -715,7 +715,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_1
     /// </summary>
     [System.ComponentModel.Description("Кодовое обозначение таможенного органа, присвоенное при реорганизации")]
     [AlbProperty("5.16.0", "casdo", @"CustomsOfficeRevisedCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.1", false, 7, AlbPropertyAttributeKind.XmlElement, "String[]")]
-    [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+    [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
     public string[] CustomsOfficeRevisedCode
     {
       get { return this.m_CustomsOfficeRevisedCode; }
@@ -733,7 +733,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_1
     /// </summary>
     [System.ComponentModel.Description("Кодовое обозначение таможенного органа, действующее до реорганизации")]
     [AlbProperty("5.16.0", "casdo", @"CustomsOfficePreviousCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.1", false, 8, AlbPropertyAttributeKind.XmlElement, "String[]")]
-    [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+    [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
     public string[] CustomsOfficePreviousCode
     {
       get { return this.m_CustomsOfficePreviousCode; }

@@ -544,7 +544,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_1 {
         /// Кодовое обозначение признака перерегистрации документа
         /// </summary>
         [System.ComponentModel.DescriptionAttribute("Кодовое обозначение признака перерегистрации документа")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("\\d{1}|\\d{2}|\\d{3}|[А-Я]{1}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:\\d{1}|\\d{2}|\\d{3}|[А-Я]{1})$")]
         [AlbModel.AlbPropertyAttribute("5.16.0", "casdo", "ReregistrationCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.1", false, 4, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         public string ReregistrationCode {
             // The code is one to three digits or a single capital Cyrillic letter, so "7", "12",
@@ -681,7 +681,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_1 {
         /// Кодовое обозначение таможенного органа
         /// </summary>
         [System.ComponentModel.DescriptionAttribute("Кодовое обозначение таможенного органа")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [AlbModel.AlbPropertyAttribute("5.16.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.10", false, 5, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         public string CustomsOfficeCode {
             // The office code is exactly 2, 5 or 8 ASCII digits, so "10", "10005" and "10005020"
@@ -860,7 +860,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_1 {
         /// Кодовое обозначение таможенного органа
         /// </summary>
         [System.ComponentModel.DescriptionAttribute("Кодовое обозначение таможенного органа")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [AlbModel.AlbPropertyAttribute("5.16.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.10", false, 4, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         public string CustomsOfficeCode {
             // This uses the same 2, 5 or 8 digit pattern as the carrier record. A change to the

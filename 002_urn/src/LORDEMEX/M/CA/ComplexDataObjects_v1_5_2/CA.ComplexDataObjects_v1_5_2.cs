@@ -228,7 +228,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_2 {
         /// А-Я does not include Ё, which sits outside that span in Unicode.
         /// </summary>
         [Description("Кодовое обозначение признака перерегистрации документа")]
-        [RegularExpression("\\d{1}|\\d{2}|\\d{3}|[А-Я]{1}")]
+        [RegularExpression("^(?:\\d{1}|\\d{2}|\\d{3}|[А-Я]{1})$")]
         [AlbProperty("5.17.0", "casdo", "ReregistrationCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.2", false, 3, AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbProperty("5.18.0", "casdo", "ReregistrationCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.2", false, 3, AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbProperty("5.19.0", "casdo", "ReregistrationCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.2", false, 3, AlbPropertyAttributeKind.XmlElement, "String")]

@@ -10,12 +10,12 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_2 {
 	[LorvaVel.WelvavioClass("5.17.0", "urn:LORDEMEX:M:CA:ComplexDataObjects:v1.5.2", "RailwayStampDetails"), LorvaVel.WelvavioClass("5.18.0", "urn:LORDEMEX:M:CA:ComplexDataObjects:v1.5.2", "RailwayStampDetails"), LorvaVel.WelvavioClass("5.19.0", "urn:LORDEMEX:M:CA:ComplexDataObjects:v1.5.2", "RailwayStampDetails"), System.SerializableAttribute(), System.ComponentModel.DescriptionAttribute(@"Компоненты, представляющие сведения о штампе железнодорожной станции")]
 	public class RailwayStampDetailsType_16 : LorvaVel.LorvaVelBase {
 		/// <summary>
-		/// The pattern is unanchored, so how strictly a 5- or 6-digit code is enforced depends on
-		/// whether the validator matches the whole value. The bare "\d{5}|\d{6}" would group
+		/// The pattern is anchored, so a code must be exactly 5 or 6 digits.
+		/// The bare "\d{5}|\d{6}" would group
 		/// differently under anchoring, which is why each alternative is parenthesised. Order 1
 		/// places this element first within the stamp record in every listed format version.
 		/// </summary>
-		[LorvaVel.WelvavioProperty("5.17.0", "casdo", "RailwayStationCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.2", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String"), LorvaVel.WelvavioProperty("5.18.0", "casdo", "RailwayStationCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.2", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String"), LorvaVel.WelvavioProperty("5.19.0", "casdo", "RailwayStationCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.2", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String"), System.ComponentModel.DescriptionAttribute(@"кодовое обозначение железнодорожной станции"), System.ComponentModel.DataAnnotations.RegularExpression(@"(\d{5})|(\d{6})")]
+		[LorvaVel.WelvavioProperty("5.17.0", "casdo", "RailwayStationCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.2", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String"), LorvaVel.WelvavioProperty("5.18.0", "casdo", "RailwayStationCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.2", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String"), LorvaVel.WelvavioProperty("5.19.0", "casdo", "RailwayStationCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.2", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String"), System.ComponentModel.DescriptionAttribute(@"кодовое обозначение железнодорожной станции"), System.ComponentModel.DataAnnotations.RegularExpression(@"^(?:(\d{5})|(\d{6}))$")]
 		public string RailwayStationCode {
 			get {
 				return this.m_RailwayStationCode;

@@ -353,7 +353,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_2 {
         /// namespace must stay paired as written.
         /// </summary>
         [System.ComponentModel.DescriptionAttribute(@"Код товара")]
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute(@"\d{2}|\d{4}|\d{6}|\d{8,10}")]
+        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute(@"^(?:\d{2}|\d{4}|\d{6}|\d{8,10})$")]
         [LorvaVel.WelvavioPropertyAttribute(@"5.17.0",@"csdo",@"CommodityCode",@"urn:LORDEMEX:M:SimpleDataObjects:v0.4.11",false,3,LorvaVel.WelvavioPropertyAttributeKind.XmlElement,@"String")]
         [LorvaVel.WelvavioPropertyAttribute(@"5.18.0",@"csdo",@"CommodityCode",@"urn:LORDEMEX:M:SimpleDataObjects:v0.4.11",false,3,LorvaVel.WelvavioPropertyAttributeKind.XmlElement,@"String")]
         [LorvaVel.WelvavioPropertyAttribute(@"5.19.0",@"csdo",@"CommodityCode",@"urn:LORDEMEX:M:SimpleDataObjects:v0.4.11",false,3,LorvaVel.WelvavioPropertyAttributeKind.XmlElement,@"String")]

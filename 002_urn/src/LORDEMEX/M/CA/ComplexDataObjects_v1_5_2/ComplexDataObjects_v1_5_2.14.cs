@@ -81,7 +81,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_2 {
         [AlbProperty(@"5.17.0", @"csdo", @"CustomsOfficeCode", @"urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", false, 2, AlbPropertyAttributeKind.XmlElement, @"String")]
         [AlbProperty(@"5.18.0", @"csdo", @"CustomsOfficeCode", @"urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", false, 2, AlbPropertyAttributeKind.XmlElement, @"String")]
         [AlbProperty(@"5.19.0", @"csdo", @"CustomsOfficeCode", @"urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", false, 2, AlbPropertyAttributeKind.XmlElement, @"String")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         public string CustomsOfficeCode {
             // RegularExpressionAttribute matches against the whole value, so only exactly 2, 5 or
             // 8 ASCII digits pass. "12345" is valid; "1234" and "123456" are not. Null and empty
@@ -159,7 +159,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_2 {
         [AlbProperty(@"5.17.0", @"csdo", @"CommodityCode", @"urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", false, 6, AlbPropertyAttributeKind.XmlElement, @"String")]
         [AlbProperty(@"5.18.0", @"csdo", @"CommodityCode", @"urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", false, 6, AlbPropertyAttributeKind.XmlElement, @"String")]
         [AlbProperty(@"5.19.0", @"csdo", @"CommodityCode", @"urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", false, 6, AlbPropertyAttributeKind.XmlElement, @"String")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("\\d{2}|\\d{4}|\\d{6}|\\d{8,10}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:\\d{2}|\\d{4}|\\d{6}|\\d{8,10})$")]
         public string CommodityCode {
             // The accepted lengths are 2, 4, 6, 8, 9 or 10 digits, so "1234" passes while "123" or
             // "12345" fail. Unlike the [0-9] pattern on CustomsOfficeCode, \d in .NET also matches

@@ -118,7 +118,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_2
         }
         
         /// <summary>Уникальный идентификатор банка, используемый в платежных документах (платежное поручение, аккредитив)</summary>
-        [RegularExpression("[0-9]{9}|[A-Z]{6}[A-Z0-9]{2}|[A-Z]{6}[A-Z0-9]{5}")]
+        [RegularExpression("^(?:[0-9]{9}|[A-Z]{6}[A-Z0-9]{2}|[A-Z]{6}[A-Z0-9]{5})$")]
         [Description("Уникальный идентификатор банка, используемый в платежных документах (платежное поручение, аккредитив)")]
         [LorvaVel.WelvavioProperty("5.17.0", "csdo", "BankId", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", false, 5, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [LorvaVel.WelvavioProperty("5.18.0", "csdo", "BankId", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", false, 5, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
@@ -365,7 +365,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_2
         }
         
         /// <summary>Уникальный идентификатор банка, используемый в платежных документах (платежное поручение, аккредитив)</summary>
-        [RegularExpression("[0-9]{9}|[A-Z]{6}[A-Z0-9]{2}|[A-Z]{6}[A-Z0-9]{5}")]
+        [RegularExpression("^(?:[0-9]{9}|[A-Z]{6}[A-Z0-9]{2}|[A-Z]{6}[A-Z0-9]{5})$")]
         [Description("Уникальный идентификатор банка, используемый в платежных документах (платежное поручение, аккредитив)")]
         [LorvaVel.WelvavioProperty("5.17.0", "csdo", "BankId", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", false, 10, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [LorvaVel.WelvavioProperty("5.18.0", "csdo", "BankId", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", false, 10, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
@@ -517,7 +517,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_2
         private urn.LORDEMEX.M.SimpleDataObjects_v0_4_11.UnifiedCountryCodeType_69 m_UnifiedCountryCode;
         
         /// <summary>Кодовое обозначение таможенного органа</summary>
-        [RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [Description("Кодовое обозначение таможенного органа")]
         [LorvaVel.WelvavioProperty("5.17.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [LorvaVel.WelvavioProperty("5.18.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]

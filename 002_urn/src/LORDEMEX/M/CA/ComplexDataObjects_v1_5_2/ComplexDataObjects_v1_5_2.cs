@@ -18,8 +18,8 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_2
 		
 		/// <summary>
 		/// Must be exactly 2, 5 or 8 digits: "12", "12345" and "12345678" pass, but "123" fails.
-		/// The DataAnnotations regex check must match the whole value, so the alternation needs no
-		/// anchors. A null or empty value passes that check, because the attribute leaves emptiness
+		/// The DataAnnotations regex check must match the whole value, and the alternation is
+		/// anchored. A null or empty value passes that check, because the attribute leaves emptiness
 		/// to other rules.
 		/// </summary>
 		private string m_CustomsOfficeCode;
@@ -50,7 +50,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_2
 		/// Кодовое обозначение таможенного органа
 		/// </summary>
 		[System.ComponentModel.DescriptionAttribute(@"Кодовое обозначение таможенного органа")]
-		[System.ComponentModel.DataAnnotations.RegularExpressionAttribute(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[System.ComponentModel.DataAnnotations.RegularExpressionAttribute(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[AlbModel.AlbPropertyAttribute("5.17.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", false, 1, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
 		[AlbModel.AlbPropertyAttribute("5.18.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", false, 1, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
 		[AlbModel.AlbPropertyAttribute("5.19.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", false, 1, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]

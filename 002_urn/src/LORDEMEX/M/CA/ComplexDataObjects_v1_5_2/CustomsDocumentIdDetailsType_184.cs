@@ -32,7 +32,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_2 {
 		[WelvavioProperty("5.18.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioProperty("5.19.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[System.ComponentModel.Description("Кодовое обозначение таможенного органа")]
-		[RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		public string CustomsOfficeCode {
 			// RegularExpression must match the whole value, so only 2, 5 or 8 digits pass. "12"
 			// and "12345678" are accepted, while "123" is rejected. Null and an empty string pass

@@ -32,7 +32,7 @@ public class DTStatGoodsDetailsType_189: LorvaVelBase {
   /// while "12345678" and "1234567890" pass.
   /// </summary>
   [System.ComponentModel.Description("Кодовое обозначение товара в соответствии с ТН\u00A0ВЭД\u00A0ЕАЭС")]
-  [System.ComponentModel.DataAnnotations.RegularExpression("\\d{2}|\\d{4}|\\d{6}|\\d{8,10}")]
+  [System.ComponentModel.DataAnnotations.RegularExpression("^(?:\\d{2}|\\d{4}|\\d{6}|\\d{8,10})$")]
   [WelvavioProperty("5.17.0","csdo","CommodityCode","urn:LORDEMEX:M:SimpleDataObjects:v0.4.11",false,2,WelvavioPropertyAttributeKind.XmlElement,"String")]
   [WelvavioProperty("5.18.0","csdo","CommodityCode","urn:LORDEMEX:M:SimpleDataObjects:v0.4.11",false,2,WelvavioPropertyAttributeKind.XmlElement,"String")]
   [WelvavioProperty("5.19.0","csdo","CommodityCode","urn:LORDEMEX:M:SimpleDataObjects:v0.4.11",false,2,WelvavioPropertyAttributeKind.XmlElement,"String")]

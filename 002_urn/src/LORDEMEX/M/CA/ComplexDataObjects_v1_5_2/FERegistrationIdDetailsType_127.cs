@@ -39,7 +39,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_2
 
 		[WelvavioProperty(@"5.19.0", @"csdo", @"CustomsOfficeCode", @"urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", false, 1, WelvavioPropertyAttributeKind.XmlElement, @"String")]
 
-		[RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[Description(@"Кодовое обозначение таможенного органа")]
 		public  string CustomsOfficeCode
 		{

@@ -69,7 +69,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_2
         /// <para>Версия Комплекса реинжиниринга 5.17.0 - 5.19.0</para>
         /// </summary>
         [System.ComponentModel.DescriptionAttribute("Кодовое обозначение таможенного органа")]
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [AlbModel.AlbProperty("5.17.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", false, 2, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbModel.AlbProperty("5.18.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", false, 2, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbModel.AlbProperty("5.19.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", false, 2, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
@@ -77,7 +77,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_2
         {
             get
             {
-                // The pattern text has no ^ or $, but the DataAnnotations
+                // The pattern text has ^ and $, and the DataAnnotations
                 // RegularExpressionAttribute requires a whole-string match, so "123456" is
                 // rejected even though it starts with five digits.
                 return this.m_CustomsOfficeCode;

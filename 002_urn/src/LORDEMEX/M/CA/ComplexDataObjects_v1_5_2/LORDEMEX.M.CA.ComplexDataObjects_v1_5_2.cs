@@ -100,7 +100,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_2 {
         
         /// <summary>
         /// The pattern accepts exactly 2, 5 or 8 digits, for example "12" or "12345678", but
-        /// rejects "1234"; it is not anchored in the text, and the RegularExpressionAttribute
+        /// rejects "1234"; it is anchored in the text, and the RegularExpressionAttribute
         /// matches against the whole value, so extra characters fail.
         /// </summary>
         [AlbPropertyAttribute("5.17.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", false, 4, AlbPropertyAttributeKind.XmlElement, "St" +
@@ -109,7 +109,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_2 {
             "ring")]
         [AlbPropertyAttribute("5.19.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", false, 4, AlbPropertyAttributeKind.XmlElement, "St" +
             "ring")]
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [System.ComponentModel.Description("Кодовое обозначение таможенного органа, принявшего решение")]
         public string CustomsOfficeCode {
             get {

@@ -35,7 +35,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_2 {
         [WelvavioProperty("5.17.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.18.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.19.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
-        [RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [Description("Кодовое обозначение таможенного органа")]
         public string CustomsOfficeCode
         {
@@ -48,7 +48,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_2 {
             set
             {
                 // Any value, including one that fails the pattern, is accepted here. The pattern
-                // has no anchors, but DataAnnotations requires the whole string to match, so only
+                // is anchored, and DataAnnotations requires the whole string to match, so only
                 // 2, 5 or 8 digits pass, e.g. "10702" passes and "107020" fails.
                 this.m_CustomsOfficeCode = value;
             }
@@ -60,7 +60,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_2 {
         [WelvavioProperty("5.17.0", "casdo", "RailwayStationCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.2", false, 2, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.18.0", "casdo", "RailwayStationCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.2", false, 2, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.19.0", "casdo", "RailwayStationCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.2", false, 2, WelvavioPropertyAttributeKind.XmlElement, "String")]
-        [RegularExpression("(\\d{5})|(\\d{6})")]
+        [RegularExpression("^(?:(\\d{5})|(\\d{6}))$")]
         [Description("кодовое обозначение железнодорожной станции")]
         public string RailwayStationCode
         {

@@ -18,8 +18,8 @@ public class PIAREntryCheckPointDetailsType_188 : LorvaVelBase {
 
 		/// <summary>
 		/// Accepts a customs office code of exactly 2, 5 or 8 digits, for example "12", "12345" or
-		/// "12345678". Because the alternatives are unanchored here, whether a longer string such
-		/// as "123456" fails depends on how the validator matches the whole value. The element is
+		/// "12345678". Because the alternatives are anchored here, a longer string such
+		/// as "123456" fails. The element is
 		/// written first (order 1), under the csdo prefix of the v0.4.11 simple-data namespace, and
 		/// the mapping is the same for all three schema versions.
 		/// </summary>
@@ -27,7 +27,7 @@ public class PIAREntryCheckPointDetailsType_188 : LorvaVelBase {
 
 	///<summary>Кодовое обозначение таможенного органа</summary>
 	[Description("Кодовое обозначение таможенного органа")]
-	[RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+	[RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 	[WelvavioProperty(@"5.17.0", @"csdo", @"CustomsOfficeCode", @"urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
 	[WelvavioProperty(@"5.18.0", @"csdo", @"CustomsOfficeCode", @"urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
 	[WelvavioProperty(@"5.19.0", @"csdo", @"CustomsOfficeCode", @"urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]

@@ -266,7 +266,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_2
     /// "01012100000" (11 digits) fail. A null or empty value is not rejected by this attribute.
     /// </summary>
     [Description("Кодовое обозначение товара в соответствии с ТН\u00A0ВЭД\u00A0ЕАЭС, указанное в разрешительном документе")]
-    [RegularExpression(pattern: @"\d{2}|\d{4}|\d{6}|\d{8,10}")]
+    [RegularExpression(pattern: @"^(?:\d{2}|\d{4}|\d{6}|\d{8,10})$")]
     [AlbProperty("5.17.0", "csdo", "CommodityCode", @"urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", false, 12, AlbPropertyAttributeKind.XmlElement, "String")]
     [AlbProperty("5.18.0", "csdo", "CommodityCode", @"urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", false, 12, AlbPropertyAttributeKind.XmlElement, "String")]
     [AlbProperty("5.19.0", "csdo", "CommodityCode", @"urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", false, 12, AlbPropertyAttributeKind.XmlElement, "String")]

@@ -102,13 +102,13 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_2
         }
         
         /// <summary>
-        /// DataAnnotations anchors the pattern to the whole string, so only 2, 4, 6, 8, 9 or 10
+        /// The pattern is anchored to the whole string, so only 2, 4, 6, 8, 9 or 10
         /// digits pass. For example, "01" and "0101210000" pass, while "010" (3 digits) and
         /// "0101210" (7 digits) fail. A null or empty value counts as valid for this attribute, so
         /// presence has to be enforced elsewhere.
         /// </summary>
         [System.ComponentModel.DescriptionAttribute("Кодовое обозначение товара в соответствии с ТН\u00A0ВЭД\u00A0ЕАЭС")]
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("\\d{2}|\\d{4}|\\d{6}|\\d{8,10}")]
+        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:\\d{2}|\\d{4}|\\d{6}|\\d{8,10})$")]
         [WelvavioProperty("5.17.0", "csdo", "CommodityCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", false, 2, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.18.0", "csdo", "CommodityCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", false, 2, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.19.0", "csdo", "CommodityCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", false, 2, WelvavioPropertyAttributeKind.XmlElement, "String")]

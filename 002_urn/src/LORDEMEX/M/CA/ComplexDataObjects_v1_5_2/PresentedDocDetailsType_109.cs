@@ -368,11 +368,11 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_2 {
 		[AlbProperty("5.17.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", false, 16, AlbPropertyAttributeKind.XmlElement, "String")]
 		[AlbProperty("5.18.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", false, 16, AlbPropertyAttributeKind.XmlElement, "String")]
 		[AlbProperty("5.19.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", false, 16, AlbPropertyAttributeKind.XmlElement, "String")]
-		[System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[Description("Код таможенного органа, зарегистрировавшего документ")]
 		public string CustomsOfficeCode {
-			// The pattern has no anchors in the text, so it depends on a full-match check; with
-			// that check, a 5-digit value does not pass through its first 2 digits alone.
+			// The pattern is anchored in the text, so
+			// a 5-digit value does not pass through its first 2 digits alone.
 			get {
 				return this.m_CustomsOfficeCode;
 			}

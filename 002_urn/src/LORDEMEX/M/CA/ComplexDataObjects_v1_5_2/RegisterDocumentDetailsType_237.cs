@@ -53,7 +53,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_2
 		/// Кодовое обозначение признака перерегистрации документа
 		/// </summary>
 		[Description("Кодовое обозначение признака перерегистрации документа")]
-        [RegularExpression("\\d{1}|\\d{2}|\\d{3}|[А-Я]{1}")]
+        [RegularExpression("^(?:\\d{1}|\\d{2}|\\d{3}|[А-Я]{1})$")]
         [AlbProperty("5.17.0", "casdo", "ReregistrationCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.2", false, 4, AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbProperty("5.18.0", "casdo", "ReregistrationCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.2", false, 4, AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbProperty("5.19.0", "casdo", "ReregistrationCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.2", false, 4, AlbPropertyAttributeKind.XmlElement, "String")]

@@ -14,7 +14,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_6 {
 		/// The pattern accepts exactly 2, 5 or 8 digits, for example "12", "12345" or "12345678". A
 		/// value of 3, 4, 6 or 7 digits fails validation.
 		/// </summary>
-		[RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[AlbProperty("5.20.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", false, 1, AlbPropertyAttributeKind.XmlElement,"String")]
 		[Description("Кодовое обозначение места нахождения таможенного органа для обращений по вопросам возврата задержанных товаров и документов на них")]
 		public string CustomsOfficeCode {

@@ -388,7 +388,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_6 {
         /// digits pass: "12", "12345" and "12345678" are valid, while "1234" or "123456" are not.
         /// </summary>
         [LorvaVel.WelvavioProperty("5.20.0", "csdo", "CustomsOfficeCode", @"urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", false, 4, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [System.ComponentModel.DescriptionAttribute("кодовое обозначение таможенного органа, указанного на оттиске ЛНП")]
         public string CustomsOfficeCode {
             get {

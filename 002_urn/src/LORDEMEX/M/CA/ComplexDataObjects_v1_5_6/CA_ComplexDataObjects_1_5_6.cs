@@ -58,7 +58,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_6
 
 		///<summary>Кодовое обозначение таможенного органа</summary>
 		[Description("Кодовое обозначение таможенного органа")]
-		[RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[WelvavioProperty("5.20.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", false, 2, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		public string CustomsOfficeCode { get { return m_CustomsOfficeCode; } set { m_CustomsOfficeCode = value; } }
 
@@ -80,7 +80,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_6
 
 		///<summary>кодовое обозначение группы (класса) товаров в соответствии с ТН ВЭД ЕАЭС</summary>
 		[Description("кодовое обозначение группы (класса) товаров в соответствии с ТН\u00A0ВЭД\u00A0ЕАЭС")]
-		[RegularExpression("\\d{2}|\\d{4}|\\d{6}|\\d{8,10}")]
+		[RegularExpression("^(?:\\d{2}|\\d{4}|\\d{6}|\\d{8,10})$")]
 		[WelvavioProperty("5.20.0", "csdo", "CommodityCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", false, 6, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		public string CommodityCode { get { return m_CommodityCode; } set { m_CommodityCode = value; } }
 
@@ -320,7 +320,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_6
 		private urn.LORDEMEX.M.SimpleDataObjects_v0_4_11.UnifiedCode20Type_165 m_UnifiedTransportModeCode;
 		///<summary>Код таможенного органа</summary>
 		[Description("Код таможенного органа")]
-		[RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[WelvavioProperty("5.20.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		public string CustomsOfficeCode { get { return m_CustomsOfficeCode; } set { m_CustomsOfficeCode = value; } }
 

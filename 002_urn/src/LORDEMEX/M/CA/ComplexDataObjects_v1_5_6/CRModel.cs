@@ -79,7 +79,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_6
 		/// Код товара
 		///</summary>
 		[Description(@"Код товара")]
-		[RegularExpression(@"\d{2}|\d{4}|\d{6}|\d{8,10}")]
+		[RegularExpression(@"^(?:\d{2}|\d{4}|\d{6}|\d{8,10})$")]
 		[AlbProperty("5.20.0", "csdo", "CommodityCode", @"urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", false, 3, AlbPropertyAttributeKind.XmlElement, "String")]
 		public string CommodityCode
 		{

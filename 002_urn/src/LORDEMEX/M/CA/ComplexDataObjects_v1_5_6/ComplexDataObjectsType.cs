@@ -71,7 +71,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_6 {
 		/// </summary>
 		[Description("Кодовое обозначение таможенного органа, принявшего решение")]
 		[LorvaVel.WelvavioProperty("5.20.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", false, 4, WelvavioPropertyAttributeKind.XmlElement, "String")]
-		[System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		public string CustomsOfficeCode {
 			get { return this.m_CustomsOfficeCode; }
 			set { this.m_CustomsOfficeCode = value; }
@@ -191,7 +191,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_6 {
 		/// </summary>
 		[Description("Кодовое обозначение таможенного органа, совершившего таможенную операцию")]
 		[LorvaVel.WelvavioProperty("5.20.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", false, 4, WelvavioPropertyAttributeKind.XmlElement, "String")]
-		[System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		public string CustomsOfficeCode {
 			get { return this.m_CustomsOfficeCode; }
 			set { this.m_CustomsOfficeCode = value; }

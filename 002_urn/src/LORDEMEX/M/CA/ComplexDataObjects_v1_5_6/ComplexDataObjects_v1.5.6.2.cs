@@ -498,7 +498,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_6
         /// Кодовое обозначение признака перерегистрации документа
         /// </summary>
         [System.ComponentModel.Description("Кодовое обозначение признака перерегистрации документа")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("\\d{1}|\\d{2}|\\d{3}|[А-ЯЁ]{1}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:\\d{1}|\\d{2}|\\d{3}|[А-ЯЁ]{1})$")]
         [AlbModel.AlbProperty("5.20.0", "casdo", "ReregistrationCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.6", false, 4, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         public string ReregistrationCode
         {
@@ -614,7 +614,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_6
         /// Кодовое обозначение таможенного органа
         /// </summary>
         [System.ComponentModel.Description("Кодовое обозначение таможенного органа")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [AlbModel.AlbProperty("5.20.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", false, 5, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         public string CustomsOfficeCode
         {
@@ -782,7 +782,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_6
         /// Кодовое обозначение таможенного органа
         /// </summary>
         [System.ComponentModel.Description("Кодовое обозначение таможенного органа")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [AlbModel.AlbProperty("5.20.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", false, 4, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         public string CustomsOfficeCode
         {

@@ -796,7 +796,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_6
 		/// <summary>
 		/// Кодовое обозначение товара в соответствии с ТН ВЭД ЕАЭС
 		/// </summary>
-		[global::System.ComponentModel.DataAnnotations.RegularExpressionAttribute("\\d{2}|\\d{4}|\\d{6}|\\d{8,10}")]
+		[global::System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:\\d{2}|\\d{4}|\\d{6}|\\d{8,10})$")]
 		[global::System.ComponentModel.DescriptionAttribute("Кодовое обозначение товара в соответствии с ТН\u00A0ВЭД\u00A0ЕАЭС")]
 		[global::AlbModel.AlbPropertyAttribute("5.20.0", "csdo", "CommodityCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", false, 2, global::AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
 		public string CommodityCode

@@ -851,7 +851,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_6
         /// <summary>
         /// Кодовое обозначение таможенного органа
         /// </summary>
-        [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [System.ComponentModel.Description("Кодовое обозначение таможенного органа")]
         [AlbModel.AlbProperty("5.20.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", false, 1, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         public string CustomsOfficeCode
@@ -946,7 +946,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_6
         /// <summary>
         /// кодовое обозначение железнодорожной станции
         /// </summary>
-        [System.ComponentModel.DataAnnotations.RegularExpression("(\\d{5})|(\\d{6})")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:(\\d{5})|(\\d{6}))$")]
         [System.ComponentModel.Description("кодовое обозначение железнодорожной станции")]
         [AlbModel.AlbProperty("5.20.0", "casdo", "RailwayStationCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.6", false, 5, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         public string RailwayStationCode

@@ -254,11 +254,11 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_6 {
         
         /// <summary>
         /// CommodityCode must match 2, 4, 6 or 8 to 10 digits; a 3, 5 or 7 digit code fails the
-        /// pattern, so a code cannot be cut to an arbitrary length. The RegularExpression attribute
+        /// pattern, so a code cannot be cut to an arbitrary length. The RegularExpression pattern
         /// anchors the whole value, so "84" or "8471300000" pass while "8471 30" does not.
         /// </summary>
         [Description("Кодовое обозначение товара в соответствии с ТН\u00A0ВЭД\u00A0ЕАЭС, действующее на дату заключения контракта с недропользователем")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("\\d{2}|\\d{4}|\\d{6}|\\d{8,10}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:\\d{2}|\\d{4}|\\d{6}|\\d{8,10})$")]
         [WelvavioProperty("5.20.0", "csdo", "CommodityCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", false, 3, WelvavioPropertyAttributeKind.XmlElement, "String")]
         public string CommodityCode {
             get {
@@ -524,7 +524,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_6 {
         /// should be mirrored in the other.
         /// </summary>
         [Description("Кодовое обозначение таможенного органа")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [WelvavioProperty("5.20.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
         public string CustomsOfficeCode {
             get {
@@ -604,7 +604,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_6 {
         /// keep the two patterns identical.
         /// </summary>
         [Description("Кодовое обозначение таможенного органа")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [WelvavioProperty("5.20.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
         public string CustomsOfficeCode {
             get {

@@ -41,7 +41,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_6 {
         /// Кодовое обозначение таможенного органа (required)
         /// </summary>
         [WelvavioProperty("5.20.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
-        [RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [System.ComponentModel.DescriptionAttribute("Кодовое обозначение таможенного органа")]
         public string CustomsOfficeCode {
             // The required code is not forced here. A new instance returns null until something

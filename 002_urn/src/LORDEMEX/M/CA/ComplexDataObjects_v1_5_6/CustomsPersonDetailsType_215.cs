@@ -93,12 +93,12 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_6 {
         
         /// <summary>
         /// The pattern allows only 2, 5 or 8 digits. For example, "10" and "10702" match, but
-        /// "1070" does not. The alternation has no anchors, but RegularExpressionAttribute requires
+        /// "1070" does not. The alternation is anchored, and RegularExpressionAttribute requires
         /// the whole value to match.
         /// </summary>
         [DescriptionAttribute(@"кодовое обозначение таможенного органа, указанного на оттиске ЛНП")]
         [AlbPropertyAttribute("5.20.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", false, 4, AlbPropertyAttributeKind.XmlElement, "String")]
-        [RegularExpressionAttribute(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpressionAttribute(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         public AString CustomsOfficeCode {
             get {
                 return this.m_CustomsOfficeCode;

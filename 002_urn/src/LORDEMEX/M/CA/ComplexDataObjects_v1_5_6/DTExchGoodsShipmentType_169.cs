@@ -282,7 +282,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_6
 
         [Description("Кодовое обозначение таможенного органа")]
         [AlbProperty(DataModelVersion = "5.20.0", XmlKind = AlbPropertyAttributeKind.XmlElement, Order=2, TypeName = "String", Nillable = false, XmlPref = "csdo", XmlName = "CustomsOfficeCode", XmlNs = "urn:LORDEMEX:M:SimpleDataObjects:v0.4.11")]
-        [RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         public string CustomsOfficeCode
         {
             get { return m_CustomsOfficeCode; }

@@ -132,7 +132,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_6 {
     /// код таможенного органа места убытия
     /// </summary>
     [Description("код таможенного органа места убытия")]
-    [RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+    [RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
     [AlbProperty("5.20.0", "casdo", "BorderCustomsOfficeCode", @"urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.6", false, 5, AlbPropertyAttributeKind.XmlElement, "String")]
     public String BorderCustomsOfficeCode {
       // The border office code must be all digits, exactly 2, 5 or 8 long; "12345" matches and

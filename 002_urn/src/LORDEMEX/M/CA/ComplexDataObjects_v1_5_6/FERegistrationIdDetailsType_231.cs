@@ -23,7 +23,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_6
         private string m_CustomsOfficeCode;
         [Description("Кодовое обозначение таможенного органа")]
         [AlbProperty("5.20.0","csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", false, 1, AlbPropertyAttributeKind.XmlElement, "String" )]
-        [global::System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [global::System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         public string CustomsOfficeCode
         {
             get

@@ -90,7 +90,7 @@ using urn.LORDEMEX.M.CA.SimpleDataObjects_v1_5_6;
 		/// <para>Кодовое обозначение товара в соответствии с ТН ВЭД ЕАЭС</para>
 		/// </summary>
 		[global::System.ComponentModel.Description("Кодовое обозначение товара в соответствии с ТН\u00A0ВЭД\u00A0ЕАЭС")]
-		[global::System.ComponentModel.DataAnnotations.RegularExpression(@"\d{2}|\d{4}|\d{6}|\d{8,10}")]
+		[global::System.ComponentModel.DataAnnotations.RegularExpression(@"^(?:\d{2}|\d{4}|\d{6}|\d{8,10})$")]
 		[global::LorvaVel.WelvavioProperty("5.20.0", @"csdo", @"CommodityCode", @"urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", false, 2, global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement, @"String")]
 		public string CommodityCode {
 

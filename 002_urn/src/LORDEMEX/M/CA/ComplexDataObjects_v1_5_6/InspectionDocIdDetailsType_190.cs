@@ -21,7 +21,7 @@ public class InspectionDocIdDetailsType_190 : LorvaVelBase {
 	private string m_InspectionDocId;
 	
 	[System.ComponentModel.Description(@"Кодовое обозначение таможенного органа")]
-	[System.ComponentModel.DataAnnotations.RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+	[System.ComponentModel.DataAnnotations.RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 	[WelvavioProperty(Version="5.20.0",
 		Prefix="csdo",
 		Name="CustomsOfficeCode",

@@ -124,7 +124,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_6 {
 		/// Кодовое обозначение товара в соответствии с ТН ВЭД ЕАЭС
 		/// </summary>
 		[AlbProperty("5.20.0", "csdo", "CommodityCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", false, 2, AlbPropertyAttributeKind.XmlElement, "String")]
-		[System.ComponentModel.DataAnnotations.RegularExpression(@"\d{2}|\d{4}|\d{6}|\d{8,10}")]
+		[System.ComponentModel.DataAnnotations.RegularExpression(@"^(?:\d{2}|\d{4}|\d{6}|\d{8,10})$")]
 		[Description("Кодовое обозначение товара в соответствии с ТН\u00A0ВЭД\u00A0ЕАЭС")]
 		public string CommodityCode {
 			// This is the only element in the type from the SimpleDataObjects v0.4.11 namespace

@@ -95,7 +95,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_6 {
         /// </summary>
         [DescriptionAttribute(@"Кодовое обозначение таможенного органа назначения")]
         [AlbPropertyAttribute("5.20.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", false, 4, AlbPropertyAttributeKind.XmlElement, "String")]
-        [RegularExpressionAttribute(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpressionAttribute(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         public AString CustomsOfficeCode {
             get {
                 return this.m_CustomsOfficeCode;

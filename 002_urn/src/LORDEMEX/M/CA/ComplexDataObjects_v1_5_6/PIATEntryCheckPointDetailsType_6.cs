@@ -16,8 +16,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_6 {
 
         /// <summary>
         /// The code is stored as a string, so the pattern decides its form: two, five or eight
-        /// digits, for example "10005030". The pattern has no anchors, and the code does not show
-        /// whether the validator matches the whole value or only part of it.
+        /// digits, for example "10005030". The pattern is anchored, so it must match the whole value.
         /// </summary>
         private string m_CustomsOfficeCode;
 
@@ -34,7 +33,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_6 {
         private string m_BorderCheckpointName;
 
         [System.ComponentModel.Description("Кодовое обозначение таможенного органа")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [LorvaVel.WelvavioProperty("5.20.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         public string CustomsOfficeCode {
             get {

@@ -36,7 +36,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_6
         /// <summary>
         /// <b></b><p>Кодовое обозначение товара в соответствии с ТН&nbsp;ВЭД&nbsp;ЕАЭС</p>
         /// </summary>
-        [global::System.ComponentModel.DataAnnotations.RegularExpression("\\d{2}|\\d{4}|\\d{6}|\\d{8,10}")]
+        [global::System.ComponentModel.DataAnnotations.RegularExpression("^(?:\\d{2}|\\d{4}|\\d{6}|\\d{8,10})$")]
         [global::AlbModel.AlbProperty("5.20.0" , "csdo" , "CommodityCode" , "urn:LORDEMEX:M:SimpleDataObjects:v0.4.11" , false ,  2 , global::AlbModel.AlbPropertyAttributeKind.XmlElement , "String")]
         [System.ComponentModel.Description("Кодовое обозначение товара в соответствии с ТН\u00A0ВЭД\u00A0ЕАЭС")]
         public string CommodityCode

@@ -12,7 +12,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_6
         /// <b></b><p>Кодовое обозначение таможенного органа</p>
         /// </summary>
         [global::AlbModel.AlbProperty("5.20.0" , "csdo" , "CustomsOfficeCode" , "urn:LORDEMEX:M:SimpleDataObjects:v0.4.11" , false ,  1 , global::AlbModel.AlbPropertyAttributeKind.XmlElement , "String")]
-        [global::System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [global::System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [System.ComponentModel.Description("Кодовое обозначение таможенного органа")]
         public string CustomsOfficeCode
         {
@@ -35,7 +35,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_6
         /// <b></b><p>кодовое обозначение железнодорожной станции</p>
         /// </summary>
         [global::AlbModel.AlbProperty("5.20.0" , "casdo" , "RailwayStationCode" , "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.6" , false ,  2 , global::AlbModel.AlbPropertyAttributeKind.XmlElement , "String")]
-        [global::System.ComponentModel.DataAnnotations.RegularExpression("(\\d{5})|(\\d{6})")]
+        [global::System.ComponentModel.DataAnnotations.RegularExpression("^(?:(\\d{5})|(\\d{6}))$")]
         [System.ComponentModel.Description("кодовое обозначение железнодорожной станции")]
         public string RailwayStationCode
         {

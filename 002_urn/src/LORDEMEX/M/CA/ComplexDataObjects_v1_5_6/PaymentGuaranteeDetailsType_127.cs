@@ -64,7 +64,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_6
 		/// </summary>
 		private string m_BankId;
 			///<summary>Уникальный идентификатор банка, используемый в платежных документах (платежное поручение, аккредитив)</summary>
-			[Description("Уникальный идентификатор банка, используемый в платежных документах (платежное поручение, аккредитив)"), RegularExpression(@"[0-9]{9}|[A-Z]{6}[A-Z0-9]{2}|[A-Z]{6}[A-Z0-9]{5}"), AlbProperty("5.20.0", "csdo", "BankId", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", false, 5, AlbPropertyAttributeKind.XmlElement, "String")]
+			[Description("Уникальный идентификатор банка, используемый в платежных документах (платежное поручение, аккредитив)"), RegularExpression(@"^(?:[0-9]{9}|[A-Z]{6}[A-Z0-9]{2}|[A-Z]{6}[A-Z0-9]{5})$"), AlbProperty("5.20.0", "csdo", "BankId", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", false, 5, AlbPropertyAttributeKind.XmlElement, "String")]
 			public string BankId
 		{
 			get { return m_BankId; }

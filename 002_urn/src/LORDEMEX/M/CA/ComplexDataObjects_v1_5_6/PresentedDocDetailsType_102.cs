@@ -200,7 +200,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_6
 		/// Код таможенного органа, зарегистрировавшего документ
 		/// </summary>
 		[Description(@"Код таможенного органа, зарегистрировавшего документ")]
-		[System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[WelvavioProperty("5.20.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", false, 16, WelvavioPropertyAttributeKind.XmlElement, "String")]
         public string CustomsOfficeCode { get { return m_CustomsOfficeCode; } set { m_CustomsOfficeCode = value; } } 
 

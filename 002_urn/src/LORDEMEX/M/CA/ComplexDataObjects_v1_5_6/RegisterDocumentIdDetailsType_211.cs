@@ -75,7 +75,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_6 {
         /// example "7", "42" and "Ё" match, but "1234" and a Latin "A" do not.
         /// </summary>
         [System.ComponentModel.DescriptionAttribute("Кодовое обозначение признака перерегистрации документа")]
-        [RegularExpression("\\d{1}|\\d{2}|\\d{3}|[А-ЯЁ]{1}")]
+        [RegularExpression("^(?:\\d{1}|\\d{2}|\\d{3}|[А-ЯЁ]{1})$")]
         [LorvaVel.AlbProperty("5.20.0", "casdo", "ReregistrationCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.6", false, 4, LorvaVel.AlbPropertyAttributeKind.XmlElement, "String")]
         public string ReregistrationCode {
             get {

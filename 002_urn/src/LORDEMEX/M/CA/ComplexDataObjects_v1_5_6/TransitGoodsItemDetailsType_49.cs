@@ -86,7 +86,7 @@ public class TransitGoodsItemDetailsType_49 : LorvaVelBase {
     }
     
     [System.ComponentModel.Description("Кодовое обозначение товара в соответствии с ТН\u00A0ВЭД\u00A0ЕАЭС")]
-    [RegularExpression(@"\d{2}|\d{4}|\d{6}|\d{8,10}")]
+    [RegularExpression(@"^(?:\d{2}|\d{4}|\d{6}|\d{8,10})$")]
     [WelvavioProperty("5.20.0", "csdo", "CommodityCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", false, 2, WelvavioPropertyAttributeKind.XmlElement, "String")]
     public string CommodityCode {
         get {

@@ -20,7 +20,7 @@ public class UnifiedCustomsOfficeDetailsType_103 : AlbModelBase {
     /// Кодовое обозначение таможенного органа
     ///</summary>
     [System.ComponentModel.Description(@"Кодовое обозначение таможенного органа")]
-    [RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+    [RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
     [AlbProperty(@"5.20.0", @"csdo", @"CustomsOfficeCode", @"urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", false, 1, AlbPropertyAttributeKind.XmlElement, @"String")]
     public System.String CustomsOfficeCode {
         // Setter stores the value unchecked. The pattern below applies only when DataAnnotations

@@ -16,7 +16,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_6 {
 		/// two in step.
 		/// </summary>
 		[Description ("Кодовое обозначение таможенного органа")]
-		[RegularExpression ("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[RegularExpression ("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[AlbProperty ("5.20.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
 		public String CustomsOfficeCode {
 			get {

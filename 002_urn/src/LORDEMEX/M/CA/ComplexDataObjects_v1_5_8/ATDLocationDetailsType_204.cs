@@ -33,7 +33,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_8 {
 		/// The pattern must match the whole string, so only 2, 5 or 8 digits are accepted. "12" and
 		/// "12345678" pass, while "123" or "1234567" fail. A null value skips the check.
 		/// </summary>
-		[RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[Description("Кодовое обозначение таможенного органа")]
 		[WelvavioProperty("5.21.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		public string CustomsOfficeCode {
@@ -89,7 +89,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_8 {
 		/// Whole-string match of five or six digits. For example, "12345" and "123456" pass, while
 		/// "1234" and "1234567" fail.
 		/// </summary>
-		[RegularExpression("(\\d{5})|(\\d{6})")]
+		[RegularExpression("^(?:(\\d{5})|(\\d{6}))$")]
 		[Description("кодовое обозначение железнодорожной станции")]
 		[WelvavioProperty("5.21.0", "casdo", "RailwayStationCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.8", false, 5, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		public string RailwayStationCode {

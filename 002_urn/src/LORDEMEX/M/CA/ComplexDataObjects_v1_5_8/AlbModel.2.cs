@@ -157,12 +157,12 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_8 {
         public String DocAddInfoCode { get; set; }
         /// <summary>
         /// The pattern is three whole alternatives of 2, 5 or 8 digits; lengths such as 3, 4 or 6
-        /// digits must fail. System.ComponentModel.DataAnnotations' RegularExpressionAttribute
-        /// anchors its match to the entire value, so no ^ or $ is needed. A null or empty value
+        /// digits must fail. The pattern's ^ and $ anchor
+        /// its match to the entire value. A null or empty value
         /// passes this check.
         /// </summary>
         [DescriptionAttribute(@"Код таможенного органа, зарегистрировавшего документ")]
-        [RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [AlbProperty("5.21.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", false, 16, AlbPropertyAttributeKind.XmlElement, "String")]
         public String CustomsOfficeCode { get; set; }
         /// <summary>

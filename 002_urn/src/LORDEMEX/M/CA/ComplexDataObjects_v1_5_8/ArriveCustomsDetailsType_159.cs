@@ -35,7 +35,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_8 {
 		/// Код таможенного органа в соответствии с классификаторами таможенных органов, применяемыми в государствах-членах (третий элемент кодового обозначения места прибытия (убытия) товаров)
 		/// </summary>
 		[Description("Код таможенного органа в соответствии с классификаторами таможенных органов, применяемыми в государствах-членах (третий элемент кодового обозначения места прибытия (убытия) товаров)")]
-		[RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[WelvavioProperty("5.21.0","csdo","CustomsOfficeCode","urn:LORDEMEX:M:SimpleDataObjects:v0.4.11",false,1, WelvavioPropertyAttributeKind.XmlElement,"String")]
         public string CustomsOfficeCode { 
 			get { return m_CustomsOfficeCode; }

@@ -67,7 +67,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_8 {
         /// <summary>
         /// код товара по ТН ВЭД ЕАЭС
         /// </summary>
-        [System.ComponentModel.DataAnnotations.RegularExpression(@"\d{2}|\d{4}|\d{6}|\d{8,10}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression(@"^(?:\d{2}|\d{4}|\d{6}|\d{8,10})$")]
         [System.ComponentModel.Description(@"код товара по ТН ВЭД ЕАЭС")]
         [AlbModel.AlbProperty("5.21.0", "csdo", @"CommodityCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", false, 2, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         public string CommodityCode {

@@ -36,7 +36,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_8
        ///</summary>
         [System.ComponentModel.DescriptionAttribute("Кодовое обозначение товара в соответствии с ТН\u00A0ВЭД\u00A0ЕАЭС")]
 		[AlbProperty("5.21.0", @"csdo", "CommodityCode", @"urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", false, 2, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
-        [System.ComponentModel.DataAnnotations.RegularExpression(@"\d{2}|\d{4}|\d{6}|\d{8,10}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression(@"^(?:\d{2}|\d{4}|\d{6}|\d{8,10})$")]
         public System.String CommodityCode
 		{
 		    // The pattern accepts only 2, 4, 6 or 8 to 10 digits; "1234567" (7 digits) and 11 or

@@ -90,7 +90,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_8
         /// Кодовое обозначение таможенного органа
         /// </summary>
         [Description(@"Кодовое обозначение таможенного органа")]
-        [RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [AlbProperty(@"5.21.0", @"csdo", @"CustomsOfficeCode", @"urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", false, 2, AlbPropertyAttributeKind.XmlElement, @"String")]
         public string CustomsOfficeCode
         {
@@ -166,7 +166,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_8
         /// Кодовое обозначение группы (класса) товаров в соответствии с ТН ВЭД ЕАЭС
         /// </summary>
         [Description(@"кодовое обозначение группы (класса) товаров в соответствии с ТН ВЭД ЕАЭС")]
-        [RegularExpression(@"\d{2}|\d{4}|\d{6}|\d{8,10}")]
+        [RegularExpression(@"^(?:\d{2}|\d{4}|\d{6}|\d{8,10})$")]
         [AlbProperty(@"5.21.0", @"csdo", @"CommodityCode", @"urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", false, 6, AlbPropertyAttributeKind.XmlElement, @"String")]
         public string CommodityCode
         {
@@ -743,7 +743,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_8
         /// Код таможенного органа
         /// </summary>
         [Description(@"Код таможенного органа")]
-        [RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [AlbProperty(@"5.21.0", @"csdo", @"CustomsOfficeCode", @"urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", false, 1, AlbPropertyAttributeKind.XmlElement, @"String")]
         public string CustomsOfficeCode
         {

@@ -680,7 +680,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_8 {
         /// <summary>
         /// Кодовое обозначение таможенного органа
         /// </summary>
-        [RegularExpressionAttribute("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpressionAttribute("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [DescriptionAttribute("Кодовое обозначение таможенного органа")]
         [AlbProperty("5.21.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
         public string CustomsOfficeCode {

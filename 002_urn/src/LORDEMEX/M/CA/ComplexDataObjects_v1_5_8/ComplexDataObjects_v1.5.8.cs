@@ -46,7 +46,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_8 {
         /// Кодовое обозначение таможенного органа
         /// </summary>
         [DescriptionAttribute("Кодовое обозначение таможенного органа")]
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [LorvaVel.AlbProperty("5.21.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", false, 1, LorvaVel.AlbPropertyAttributeKind.XmlElement, "String")]
         public string CustomsOfficeCode {
             // Returns whatever was last assigned. The RegularExpression attribute is only applied
@@ -802,7 +802,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_8 {
         /// Кодовое обозначение таможенного органа
         /// </summary>
         [DescriptionAttribute("Кодовое обозначение таможенного органа")]
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [LorvaVel.AlbProperty("5.21.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", false, 1, LorvaVel.AlbPropertyAttributeKind.XmlElement, "String")]
         public string CustomsOfficeCode {
             get {

@@ -188,7 +188,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_8
 		private string[] m_DescriptionText;
 		
 		[Description("Кодовое обозначение места нахождения таможенного органа для обращений по вопросам возврата задержанных товаров и документов на них")]
-		[System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[WelvavioProperty("5.21.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		public string CustomsOfficeCode
 		{
@@ -559,7 +559,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_8
 		private string m_CustomsDocumentId;
 		
 		[Description("Кодовое обозначение таможенного органа")]
-		[System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[WelvavioProperty("5.21.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		public string CustomsOfficeCode
 		{

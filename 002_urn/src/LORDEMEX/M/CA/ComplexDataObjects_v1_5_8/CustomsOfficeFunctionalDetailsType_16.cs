@@ -30,7 +30,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_8
 		/// The pattern allows exactly 2, 5 or 8 digits; a 3, 4, 6 or 7 digit code, or any letter,
 		/// fails validation.
 		/// </summary>
-		[RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[AlbProperty("5.21.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
 		[Description("Кодовое обозначение таможенного органа")]
 		public global::System.String CustomsOfficeCode

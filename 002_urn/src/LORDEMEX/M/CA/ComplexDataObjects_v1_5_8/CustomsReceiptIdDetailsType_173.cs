@@ -48,7 +48,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_8
         /// Код таможенного органа
         /// </summary>
         [AlbProperty("5.21.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
-        [RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [Description("Код таможенного органа")]
         public string CustomsOfficeCode
         {

@@ -39,7 +39,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_8
 		/// </summary>
 		[Description("код таможенного органа места убытия")]
 		[AlbProperty("5.21.0", "casdo", "BorderCustomsOfficeCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.8", false, 5, AlbPropertyAttributeKind.XmlElement, "String")]
-		[RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		public string BorderCustomsOfficeCode { get; set; }
 		
 		/// <summary>

@@ -610,7 +610,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_8 {
 		/// <summary>
 		/// Кодовое обозначение таможенного органа назначения
 		/// </summary>
-		[RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[AlbProperty("5.21.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", false, 3, AlbPropertyAttributeKind.XmlElement, "String")]
 		[Description("Кодовое обозначение таможенного органа назначения")]
 		public string CustomsOfficeCode {
@@ -686,7 +686,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_8 {
 		/// <summary>
 		/// Кодовое обозначение товара в соответствии с ТН ВЭД ЕАЭС
 		/// </summary>
-		[RegularExpression(@"\d{2}|\d{4}|\d{6}|\d{8,10}")]
+		[RegularExpression(@"^(?:\d{2}|\d{4}|\d{6}|\d{8,10})$")]
 		[AlbProperty("5.21.0", "csdo", "CommodityCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", false, 2, AlbPropertyAttributeKind.XmlElement, "String")]
 		[Description("Кодовое обозначение товара в соответствии с ТН\u00A0ВЭД\u00A0ЕАЭС")]
 		public string CommodityCode {

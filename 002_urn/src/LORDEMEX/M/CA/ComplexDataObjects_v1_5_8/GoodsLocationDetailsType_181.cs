@@ -29,14 +29,14 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_8 {
 
         /// <summary>
         /// The pattern allows exactly 2, 5 or 8 digits. For example, "12345" matches and "1234"
-        /// does not. DataAnnotations anchors the pattern to the whole string.
+        /// does not. The pattern is anchored to the whole string.
         /// </summary>
         private string m_CustomsOfficeCode;
         /// <summary>
         /// Кодовое обозначение таможенного органа
         /// </summary>
         [global::System.ComponentModel.Description(@"Кодовое обозначение таможенного органа")]
-        [global::System.ComponentModel.DataAnnotations.RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [global::System.ComponentModel.DataAnnotations.RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [global::LorvaVel.WelvavioProperty(@"5.21.0", @"csdo", @"CustomsOfficeCode", @"urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", false, 2, global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement, @"String")]
         public string CustomsOfficeCode {
             get {

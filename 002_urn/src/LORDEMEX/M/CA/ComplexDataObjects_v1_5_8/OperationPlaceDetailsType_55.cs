@@ -39,7 +39,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_8
         /// Кодовое обозначение таможенного органа
         /// </summary>
         [System.ComponentModel.Description(@"Кодовое обозначение таможенного органа")]
-        [System.ComponentModel.DataAnnotations.RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [LorvaVel.WelvavioProperty("5.21.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", false, 2, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         public string CustomsOfficeCode
         {
@@ -63,7 +63,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_8
         /// Кодовое обозначение железнодорожной станции
         /// </summary>
         [System.ComponentModel.Description(@"кодовое обозначение железнодорожной станции")]
-        [System.ComponentModel.DataAnnotations.RegularExpression(@"(\d{5})|(\d{6})")]
+        [System.ComponentModel.DataAnnotations.RegularExpression(@"^(?:(\d{5})|(\d{6}))$")]
         [LorvaVel.WelvavioProperty("5.21.0", "casdo", "RailwayStationCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.8", false, 3, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         public string RailwayStationCode
         {

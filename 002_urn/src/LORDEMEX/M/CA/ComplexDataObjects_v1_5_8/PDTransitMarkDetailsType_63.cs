@@ -116,7 +116,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_8 {
 		/// </summary>
 		[AlbProperty("5.21.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", false, 4, AlbPropertyAttributeKind.XmlElement, "String")]
 		[System.ComponentModel.Description("Кодовое обозначение таможенного органа, совершившего таможенную операцию")]
-		[System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		public string CustomsOfficeCode {
 			get {
 				return m_CustomsOfficeCode;

@@ -83,7 +83,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_8 {
 		/// fails while 12345678 passes; DataAnnotations treats a null value as valid.
 		/// </summary>
 		[System.ComponentModel.DescriptionAttribute("Кодовое обозначение товара в соответствии с ТН\u00A0ВЭД\u00A0ЕАЭС")]
-		[RegularExpression("\\d{2}|\\d{4}|\\d{6}|\\d{8,10}")]
+		[RegularExpression("^(?:\\d{2}|\\d{4}|\\d{6}|\\d{8,10})$")]
 		[LorvaVel.AlbPropertyAttribute("5.21.0", "csdo", "CommodityCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", false, 2, LorvaVel.AlbPropertyAttributeKind.XmlElement, "String")]
 		public string CommodityCode {
 			get {

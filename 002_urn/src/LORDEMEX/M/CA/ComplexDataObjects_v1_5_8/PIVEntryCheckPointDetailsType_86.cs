@@ -21,7 +21,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_8 {
 		/// not checked by this attribute.
 		/// </summary>
 		[System.ComponentModel.DescriptionAttribute("Кодовое обозначение таможенного органа")]
-		[RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[LorvaVel.AlbPropertyAttribute("5.21.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", false, 1, LorvaVel.AlbPropertyAttributeKind.XmlElement, "String")]
 		public string CustomsOfficeCode {
 			get {

@@ -91,7 +91,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_8
         /// Кодовое обозначение признака перерегистрации документа
         /// </summary>
         [Description(@"Кодовое обозначение признака перерегистрации документа")]
-        [RegularExpression(@"\d{1}|\d{2}|\d{3}|[А-ЯЁ]{1}")]
+        [RegularExpression(@"^(?:\d{1}|\d{2}|\d{3}|[А-ЯЁ]{1})$")]
         [AlbProperty(@"5.21.0", @"casdo", @"ReregistrationCode", @"urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.8", false, 4, AlbPropertyAttributeKind.XmlElement, @"String")]
         public string ReregistrationCode
         {

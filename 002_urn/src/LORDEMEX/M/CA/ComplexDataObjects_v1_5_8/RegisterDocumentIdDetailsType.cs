@@ -71,7 +71,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_8 {
         /// For example "7", "42" and "105" match, while "1005" and "AB" do not.
         /// </summary>
         [System.ComponentModel.DescriptionAttribute("Кодовое обозначение признака перерегистрации документа")]
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("\\d{1}|\\d{2}|\\d{3}|[А-ЯЁ]{1}")]
+        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:\\d{1}|\\d{2}|\\d{3}|[А-ЯЁ]{1})$")]
         [AlbModel.AlbPropertyAttribute("5.21.0", "casdo", "ReregistrationCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.8", false, 4, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         public string ReregistrationCode {
             get {

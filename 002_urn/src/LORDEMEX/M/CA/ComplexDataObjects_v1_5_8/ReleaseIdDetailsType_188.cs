@@ -30,7 +30,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_8 {
         /// <remarks><para><b>Аннотация из схемы XSD</b></para><p>Код таможенного органа</p></remarks>
         [System.ComponentModel.Description("Код таможенного органа")]
         [AlbProperty("5.21.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
-        [System.ComponentModel.DataAnnotations.RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         public string CustomsOfficeCode {
             // The pattern must match the whole value because RegularExpressionAttribute checks a
             // full match. "12", "12345" and "12345678" pass, while "123" or "123456" fail. A null

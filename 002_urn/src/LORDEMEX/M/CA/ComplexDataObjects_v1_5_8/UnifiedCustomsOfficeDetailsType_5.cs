@@ -10,7 +10,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_8
         
         /// <summary>
         /// The code must be exactly 2, 5 or 8 decimal digits, so "12345" passes and "1234" does
-        /// not; the pattern has no anchors, so whole-value matching depends on the validator.
+        /// not; the pattern is anchored to the whole value.
         /// </summary>
         private string m_CustomsOfficeCode;
 
@@ -18,7 +18,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_8
         /// Кодовое обозначение таможенного органа
         /// </summary>
         [System.ComponentModel.Description("Кодовое обозначение таможенного органа")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [LorvaVel.WelvavioProperty("5.21.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         public string CustomsOfficeCode
         {

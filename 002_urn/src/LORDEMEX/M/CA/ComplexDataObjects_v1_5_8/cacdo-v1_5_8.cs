@@ -822,7 +822,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_8
         /// used for CustomsOfficeCode below.
         /// </summary>
         [DescriptionAttribute("кодовое обозначение железнодорожной станции")]
-        [RegularExpression(@"(\d{5})|(\d{6})")]
+        [RegularExpression(@"^(?:(\d{5})|(\d{6}))$")]
         [AlbPropertyAttribute("5.21.0", "casdo", "RailwayStationCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.8", false, 3, AlbPropertyAttributeKind.XmlElement, "String")]
         public string RailwayStationCode
         {
@@ -843,7 +843,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_8
         /// check, so an empty code is not rejected by it.
         /// </summary>
         [DescriptionAttribute("Кодовое обозначение таможенного органа")]
-        [RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [AlbPropertyAttribute("5.21.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", false, 4, AlbPropertyAttributeKind.XmlElement, "String")]
         public string CustomsOfficeCode
         {

@@ -380,7 +380,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_8 {
         
         /// <summary>
         /// The RegularExpression allows only 2, 5 or 8 digits, so "10" or "10005000" is accepted
-        /// and a 3-digit code is rejected. DataAnnotations anchors the pattern to the whole value,
+        /// and a 3-digit code is rejected. The pattern is anchored to the whole value,
         /// and an empty value is not checked by this attribute.
         /// </summary>
         private string m_CustomsOfficeCode;
@@ -448,7 +448,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_8 {
         /// кодовое обозначение таможенного органа, указанного на оттиске ЛНП
         /// </summary>
         [System.ComponentModel.Description("кодовое обозначение таможенного органа, указанного на оттиске ЛНП")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [LorvaVel.AlbProperty("5.21.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", false, 4, LorvaVel.AlbPropertyAttributeKind.XmlElement, "String")]
         public string CustomsOfficeCode {
             get {

@@ -56,7 +56,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_1
 		/// Кодовое обозначение таможенного органа
 		/// </summary>
 		[System.ComponentModel.Description("Кодовое обозначение таможенного органа")]
-		[System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[LorvaVel.WelvavioProperty("5.22.0","csdo","CustomsOfficeCode","urn:LORDEMEX:M:SimpleDataObjects:v0.4.14",false,1,WelvavioPropertyAttributeKind.XmlElement,"String")]
 		[LorvaVel.WelvavioProperty("5.23.0","csdo","CustomsOfficeCode","urn:LORDEMEX:M:SimpleDataObjects:v0.4.14",false,1,WelvavioPropertyAttributeKind.XmlElement,"String")]
 		[LorvaVel.WelvavioProperty("5.24.0","csdo","CustomsOfficeCode","urn:LORDEMEX:M:SimpleDataObjects:v0.4.14",false,1,WelvavioPropertyAttributeKind.XmlElement,"String")]
@@ -67,7 +67,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_1
 			get
 			{
 				// The setter below stores any string without checking it. The only rule on this
-				// value is the pattern attribute above, which DataAnnotations anchors to the whole
+				// value is the pattern attribute above, which is anchored to the whole
 				// string. So it takes exactly 2, 5 or 8 digits: "12", "12345" and "12345678" pass,
 				// while "1234" and "123456" fail. A null or empty value is not rejected by that
 				// attribute.
@@ -166,7 +166,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_1
 		/// кодовое обозначение железнодорожной станции
 		/// </summary>
 		[System.ComponentModel.Description("кодовое обозначение железнодорожной станции")]
-		[System.ComponentModel.DataAnnotations.RegularExpression("(\\d{5})|(\\d{6})")]
+		[System.ComponentModel.DataAnnotations.RegularExpression("^(?:(\\d{5})|(\\d{6}))$")]
 		[LorvaVel.WelvavioProperty("5.22.0","casdo","RailwayStationCode","urn:LORDEMEX:M:CA:SimpleDataObjects:v1.8.1",false,5,WelvavioPropertyAttributeKind.XmlElement,"String")]
 		[LorvaVel.WelvavioProperty("5.23.0","casdo","RailwayStationCode","urn:LORDEMEX:M:CA:SimpleDataObjects:v1.8.1",false,5,WelvavioPropertyAttributeKind.XmlElement,"String")]
 		[LorvaVel.WelvavioProperty("5.24.0","casdo","RailwayStationCode","urn:LORDEMEX:M:CA:SimpleDataObjects:v1.8.1",false,5,WelvavioPropertyAttributeKind.XmlElement,"String")]

@@ -126,7 +126,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_1 {
         /// Код товара
         /// </summary>
 		[Description("Код товара")]
-[RegularExpression(@"\d{2}|\d{4}|\d{6}|\d{8,10}")]
+[RegularExpression(@"^(?:\d{2}|\d{4}|\d{6}|\d{8,10})$")]
 [WelvavioProperty("5.22.0","csdo","CommodityCode","urn:LORDEMEX:M:SimpleDataObjects:v0.4.14",false,3,LorvaVel.WelvavioPropertyAttributeKind.XmlElement,"String")]
 [WelvavioProperty("5.23.0","csdo","CommodityCode","urn:LORDEMEX:M:SimpleDataObjects:v0.4.14",false,3,LorvaVel.WelvavioPropertyAttributeKind.XmlElement,"String")]
 [WelvavioProperty("5.24.0","csdo","CommodityCode","urn:LORDEMEX:M:SimpleDataObjects:v0.4.14",false,3,LorvaVel.WelvavioPropertyAttributeKind.XmlElement,"String")]

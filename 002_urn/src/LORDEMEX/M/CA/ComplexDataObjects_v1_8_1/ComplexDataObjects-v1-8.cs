@@ -43,11 +43,10 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_1
         /// </summary>
         string m_CustomsOfficeCode;
         /// <summary>
-        /// The pattern is unanchored, so whether it must match the whole value or only a substring
-        /// depends on the validator; with whole-value matching only codes of exactly 2, 5 or 8
+        /// The pattern is anchored, so it must match the whole value; only codes of exactly 2, 5 or 8
         /// digits pass, e.g. "10" or "10005020", while "123" fails.
         /// </summary>
-        [RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [Description("Кодовое обозначение таможенного органа")]
         [WelvavioProperty("5.22.0", "csdo", nameof(CustomsOfficeCode), "urn:LORDEMEX:M:SimpleDataObjects:v0.4.14", false, 2, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.23.0", "csdo", nameof(CustomsOfficeCode), "urn:LORDEMEX:M:SimpleDataObjects:v0.4.14", false, 2, WelvavioPropertyAttributeKind.XmlElement, "String")]

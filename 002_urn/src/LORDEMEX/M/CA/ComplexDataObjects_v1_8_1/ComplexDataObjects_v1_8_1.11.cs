@@ -127,12 +127,12 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_1 {
         }
         
         /// <summary>
-        /// CommodityCode is checked against this pattern with no anchors, and
+        /// CommodityCode is checked against this anchored pattern, and
         /// RegularExpressionAttribute requires the whole string to match. The only lengths it
         /// accepts are 2, 4 or 6 digits, or 8, 9 or 10 digits. A 3-, 5- or 7-digit value fails, and
         /// so does any string with spaces or separators.
         /// </summary>
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("\\d{2}|\\d{4}|\\d{6}|\\d{8,10}")]
+        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:\\d{2}|\\d{4}|\\d{6}|\\d{8,10})$")]
         [System.ComponentModel.Description("Кодовое обозначение товара в соответствии с ТН\u00A0ВЭД\u00A0ЕАЭС")]
         [AlbModel.AlbProperty("5.22.0", @"csdo", @"CommodityCode", @"urn:LORDEMEX:M:SimpleDataObjects:v0.4.14", false, 2, AlbModel.AlbPropertyAttributeKind.XmlElement, @"String")]
         [AlbModel.AlbProperty("5.23.0", @"csdo", @"CommodityCode", @"urn:LORDEMEX:M:SimpleDataObjects:v0.4.14", false, 2, AlbModel.AlbPropertyAttributeKind.XmlElement, @"String")]

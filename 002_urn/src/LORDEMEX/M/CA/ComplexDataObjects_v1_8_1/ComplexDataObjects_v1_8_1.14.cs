@@ -345,7 +345,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_1 {
 		[WelvavioProperty("5.24.0", "casdo", "ReregistrationCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.8.1", false, 4, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioProperty("5.25.0", "casdo", "ReregistrationCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.8.1", false, 4, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioProperty("5.26.0", "casdo", "ReregistrationCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.8.1", false, 4, WelvavioPropertyAttributeKind.XmlElement, "String")]
-		[RegularExpressionAttribute("\\d{1}|\\d{2}|\\d{3}|[А-ЯЁ]{1}")]
+		[RegularExpressionAttribute("^(?:\\d{1}|\\d{2}|\\d{3}|[А-ЯЁ]{1})$")]
 		public String ReregistrationCode {
 			// Returns the stored code unchanged. Casing is not normalised, so a lowercase Cyrillic
 			// letter fails the pattern instead of being converted.

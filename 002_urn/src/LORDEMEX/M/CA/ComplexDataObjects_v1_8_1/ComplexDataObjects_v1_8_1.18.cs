@@ -164,12 +164,12 @@ public class TDReleaseCustomsMarkDetailsType_177 : AlbModelBase
 	}
 
 	/// <summary>
-	/// The code pattern is unanchored as written; System.ComponentModel.DataAnnotations
+	/// The code pattern is anchored as written; System.ComponentModel.DataAnnotations
 	/// RegularExpressionAttribute matches it against the whole value, so only codes of exactly 2, 5
 	/// or 8 digits pass, for example "10" or "10005020", while "123" or "1000502" fail.
 	/// </summary>
 	[Description("Таможенный орган назначения, определенный таможенным органом отправления") ]
-	[RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+	[RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 	[AlbProperty("5.22.0","casdo","DestinationCustomsOfficeCode","urn:LORDEMEX:M:CA:SimpleDataObjects:v1.8.1",false,7,AlbPropertyAttributeKind.XmlElement,"String")]
 	[AlbProperty("5.23.0","casdo","DestinationCustomsOfficeCode","urn:LORDEMEX:M:CA:SimpleDataObjects:v1.8.1",false,7,AlbPropertyAttributeKind.XmlElement,"String")]
 	[AlbProperty("5.24.0","casdo","DestinationCustomsOfficeCode","urn:LORDEMEX:M:CA:SimpleDataObjects:v1.8.1",false,7,AlbPropertyAttributeKind.XmlElement,"String")]
@@ -258,7 +258,7 @@ public class TDReleaseDetailsType_233 : AlbModelBase
 	/// code of any other length fails validation even if it is all digits.
 	/// </summary>
 	[Description("Кодовое обозначение таможенного органа отправления") ]
-	[RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+	[RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 	[AlbProperty("5.22.0","casdo","DepartureCustomsOfficeCode","urn:LORDEMEX:M:CA:SimpleDataObjects:v1.8.1",false,1,AlbPropertyAttributeKind.XmlElement,"String")]
 	[AlbProperty("5.23.0","casdo","DepartureCustomsOfficeCode","urn:LORDEMEX:M:CA:SimpleDataObjects:v1.8.1",false,1,AlbPropertyAttributeKind.XmlElement,"String")]
 	[AlbProperty("5.24.0","casdo","DepartureCustomsOfficeCode","urn:LORDEMEX:M:CA:SimpleDataObjects:v1.8.1",false,1,AlbPropertyAttributeKind.XmlElement,"String")]

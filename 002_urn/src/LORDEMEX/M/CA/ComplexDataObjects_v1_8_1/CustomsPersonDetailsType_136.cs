@@ -83,12 +83,12 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_1 {
         }
         
         /// <summary>
-        /// The alternatives are not anchored within the pattern, but DataAnnotations
+        /// The alternatives are anchored within the pattern, and DataAnnotations
         /// RegularExpression accepts a value only if the whole string matches, so only 2, 5 or 8
         /// digits pass; "12" and "12345678" pass, while "123" does not.
         /// </summary>
         [System.ComponentModel.Description("кодовое обозначение таможенного органа, указанного на оттиске ЛНП")]
-        [RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [LorvaVel.WelvavioProperty("5.22.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.14", false, 4, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [LorvaVel.WelvavioProperty("5.23.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.14", false, 4, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [LorvaVel.WelvavioProperty("5.24.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.14", false, 4, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]

@@ -132,8 +132,8 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_1 {
                               "String")]
         [DescriptionAttribute("Регистрационный номер по реестру объектов интеллектуальной собственности" +
             "")]
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("(\\d{1,4})|(\\d{5}/[А-Я]{2}-\\d{6})|(\\d{5}/\\d{6}/\\d{2}-[А-Я]{2}-\\d{6}" +
-            ")|(\\d{5}/\\d{5}-\\d{3}/[А-Я]{2}-\\d{6})|(\\d{5}/[А-Я]{2}-\\d{4}-\\d{6})")]
+        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:(\\d{1,4})|(\\d{5}/[А-Я]{2}-\\d{6})|(\\d{5}/\\d{6}/\\d{2}-[А-Я]{2}-\\d{6}" +
+            ")|(\\d{5}/\\d{5}-\\d{3}/[А-Я]{2}-\\d{6})|(\\d{5}/[А-Я]{2}-\\d{4}-\\d{6}))$")]
         public string IPObjectId {
             get {
                 return this.m_IPObjectId;

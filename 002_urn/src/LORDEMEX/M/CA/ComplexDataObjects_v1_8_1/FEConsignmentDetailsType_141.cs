@@ -129,7 +129,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_1
 		[WelvavioProperty("5.25.0", "casdo", "BorderCustomsOfficeCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.8.1", false, 5, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioProperty("5.26.0", "casdo", "BorderCustomsOfficeCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.8.1", false, 5, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[System.ComponentModel.Description("код таможенного органа места убытия")]
-		[System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		public string BorderCustomsOfficeCode
 		{
 			// The pattern is not checked in the setter, so a bad code is stored until validation

@@ -55,7 +55,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_1 {
         private string m_ShippingOrderId;
         /// <summary>Кодовое обозначение таможенного органа</summary>
         [global::System.ComponentModel.Description("Кодовое обозначение таможенного органа")]
-        [global::System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [global::System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [global::AlbModel.AlbProperty(
             "5.22.0",
             "csdo", 

@@ -110,7 +110,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_1
     [WelvavioProperty("5.24.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.14", false, 4, WelvavioPropertyAttributeKind.XmlElement, "String")]
     [WelvavioProperty("5.25.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.14", false, 4, WelvavioPropertyAttributeKind.XmlElement, "String")]
     [WelvavioProperty("5.26.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.14", false, 4, WelvavioPropertyAttributeKind.XmlElement, "String")]
-    [RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+    [RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
     public string CustomsOfficeCode
     {
       // The regular expression allows exactly 2, 5 or 8 digits, so values such as "12", "12345"

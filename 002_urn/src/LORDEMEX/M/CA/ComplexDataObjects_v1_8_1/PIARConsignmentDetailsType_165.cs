@@ -568,7 +568,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_1
 		[AlbProperty("5.24.0", "casdo", "DestinationCustomsOfficeCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.8.1", false, 18, AlbPropertyAttributeKind.XmlElement, "String")]
 		[AlbProperty("5.25.0", "casdo", "DestinationCustomsOfficeCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.8.1", false, 18, AlbPropertyAttributeKind.XmlElement, "String")]
 		[AlbProperty("5.26.0", "casdo", "DestinationCustomsOfficeCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.8.1", false, 18, AlbPropertyAttributeKind.XmlElement, "String")]
-		[RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		public string DestinationCustomsOfficeCode
 		{
 			get

@@ -162,7 +162,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_1 {
         // /// Кодовое обозначение товара в соответствии с ТН ВЭД ЕАЭС
         // /// </summary>
         [global::System.ComponentModel.Description("Кодовое обозначение товара в соответствии с ТН\u00A0ВЭД\u00A0ЕАЭС")]
-        [global::System.ComponentModel.DataAnnotations.RegularExpression("\\d{2}|\\d{4}|\\d{6}|\\d{8,10}")]
+        [global::System.ComponentModel.DataAnnotations.RegularExpression("^(?:\\d{2}|\\d{4}|\\d{6}|\\d{8,10})$")]
         [global::AlbModel.AlbProperty("5.22.0", "csdo", "CommodityCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.14", false, ((byte)(2)), global::AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         [global::AlbModel.AlbProperty("5.23.0", "csdo", "CommodityCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.14", false, ((byte)(2)), global::AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         [global::AlbModel.AlbProperty("5.24.0", "csdo", "CommodityCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.14", false, ((byte)(2)), global::AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]

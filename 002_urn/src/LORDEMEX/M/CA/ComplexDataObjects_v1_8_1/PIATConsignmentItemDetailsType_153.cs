@@ -58,7 +58,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_1
     private
        System.String m_CommodityCode;
     /// <summary>Кодовое обозначение товара в соответствии с ТН ВЭД ЕАЭС</summary>
-    [RegularExpressionAttribute(@"\d{2}|\d{4}|\d{6}|\d{8,10}")]
+    [RegularExpressionAttribute(@"^(?:\d{2}|\d{4}|\d{6}|\d{8,10})$")]
     [WelvavioProperty(WelvavioClassAttribute.WelvavioVersion.V_5_22_0, Prefix = "csdo", Name = "CommodityCode", Namespace = "urn:LORDEMEX:M:SimpleDataObjects:v0.4.14", AttributeKind = WelvavioPropertyAttributeKind.XmlElement, Order = 2, Type = "String")]
     [WelvavioProperty(WelvavioClassAttribute.WelvavioVersion.V_5_23_0, Prefix = "csdo", Name = "CommodityCode", Namespace = "urn:LORDEMEX:M:SimpleDataObjects:v0.4.14", AttributeKind = WelvavioPropertyAttributeKind.XmlElement, Order = 2, Type = "String")]
     [WelvavioProperty(WelvavioClassAttribute.WelvavioVersion.V_5_24_0, Prefix = "csdo", Name = "CommodityCode", Namespace = "urn:LORDEMEX:M:SimpleDataObjects:v0.4.14", AttributeKind = WelvavioPropertyAttributeKind.XmlElement, Order = 2, Type = "String")]

@@ -88,7 +88,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_1
         /// digits pass; "12345" and "123456" are valid, "1234" and "1234567" fail.
         /// </summary>
         [System.ComponentModel.Description("кодовое обозначение железнодорожной станции")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("(\\d{5})|(\\d{6})")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:(\\d{5})|(\\d{6}))$")]
         [WelvavioProperty("5.22.0","casdo","RailwayStationCode","urn:LORDEMEX:M:CA:SimpleDataObjects:v1.8.1",false,3,WelvavioPropertyAttributeKind.XmlElement,"String")]
         [WelvavioProperty("5.23.0","casdo","RailwayStationCode","urn:LORDEMEX:M:CA:SimpleDataObjects:v1.8.1",false,3,WelvavioPropertyAttributeKind.XmlElement,"String")]
         [WelvavioProperty("5.24.0","casdo","RailwayStationCode","urn:LORDEMEX:M:CA:SimpleDataObjects:v1.8.1",false,3,WelvavioPropertyAttributeKind.XmlElement,"String")]
@@ -107,12 +107,12 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_1
         }
         
         /// <summary>
-        /// Alternation is unanchored here, but RegularExpressionAttribute only accepts a value when
+        /// Alternation is anchored here, and RegularExpressionAttribute only accepts a value when
         /// the match covers the whole string, so exactly 2, 5 or 8 digits pass: "10" and "10005"
         /// are valid, "100" and "1000500" are not.
         /// </summary>
         [System.ComponentModel.Description("Кодовое обозначение таможенного органа")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [WelvavioProperty("5.22.0","csdo","CustomsOfficeCode","urn:LORDEMEX:M:SimpleDataObjects:v0.4.14",false,4,WelvavioPropertyAttributeKind.XmlElement,"String")]
         [WelvavioProperty("5.23.0","csdo","CustomsOfficeCode","urn:LORDEMEX:M:SimpleDataObjects:v0.4.14",false,4,WelvavioPropertyAttributeKind.XmlElement,"String")]
         [WelvavioProperty("5.24.0","csdo","CustomsOfficeCode","urn:LORDEMEX:M:SimpleDataObjects:v0.4.14",false,4,WelvavioPropertyAttributeKind.XmlElement,"String")]

@@ -37,12 +37,12 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_1
             false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbProperty("5.26.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.14",
             false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
-        [RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         public System.String CustomsOfficeCode
         {
             // The setter stores any string unchecked; the RegularExpression attribute allows only
             // 2, 5 or 8 digits, so a value such as "1234" is kept here and only fails when
-            // attribute validation runs. The pattern has no anchors written in it, and the
+            // attribute validation runs. The pattern has anchors written in it, and the
             // DataAnnotations validator matches the whole string, so "123" does not pass by
             // containing "12". This is element 1 in the csdo namespace for every listed format
             // version from 5.22.0 to 5.26.0, and the order number fixes its position before the
@@ -70,7 +70,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_1
             false, 2, AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbProperty("5.26.0", "casdo", "RailwayStationCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.8.1",
             false, 2, AlbPropertyAttributeKind.XmlElement, "String")]
-        [RegularExpression(@"(\d{5})|(\d{6})")]
+        [RegularExpression(@"^(?:(\d{5})|(\d{6}))$")]
         public System.String RailwayStationCode
         {
             // Only 5 or 6 digits are allowed, so a leading zero is significant and the value must

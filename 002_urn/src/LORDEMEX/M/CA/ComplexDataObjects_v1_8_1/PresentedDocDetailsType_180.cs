@@ -284,7 +284,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_1
         /// rejected. A null or empty value is not tested by this attribute and passes.
         /// </summary>
         [Description("Код таможенного органа, зарегистрировавшего документ или в регионе деятельности которого будут храниться товары")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [WelvavioProperty("5.22.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.14", false, 16, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.23.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.14", false, 16, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.24.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.14", false, 16, WelvavioPropertyAttributeKind.XmlElement, "String")]

@@ -31,7 +31,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_1
         [AlbModel.AlbProperty("5.24.0", "casdo", "RailwayStationCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.8.1", false, 1, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbModel.AlbProperty("5.25.0", "casdo", "RailwayStationCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.8.1", false, 1, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbModel.AlbProperty("5.26.0", "casdo", "RailwayStationCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.8.1", false, 1, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
-        [Description("кодовое обозначение железнодорожной станции")][System.ComponentModel.DataAnnotations.RegularExpression(@"(\d{5})|(\d{6})")]
+        [Description("кодовое обозначение железнодорожной станции")][System.ComponentModel.DataAnnotations.RegularExpression(@"^(?:(\d{5})|(\d{6}))$")]
         public string RailwayStationCode
         {
             // The station code is returned as stored. The five- or six-digit rule lives only in

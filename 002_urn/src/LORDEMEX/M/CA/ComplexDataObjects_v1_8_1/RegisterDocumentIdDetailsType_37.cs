@@ -109,7 +109,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_1 {
         /// <summary>
         /// Кодовое обозначение признака перерегистрации документа
         ///</summary>
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("\\d{1}|\\d{2}|\\d{3}|[А-ЯЁ]{1}")]
+        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:\\d{1}|\\d{2}|\\d{3}|[А-ЯЁ]{1})$")]
         [System.ComponentModel.DescriptionAttribute("Кодовое обозначение признака перерегистрации документа")]
         [AlbModel.AlbProperty("5.22.0", "casdo", "ReregistrationCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.8.1", false, 4U, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbModel.AlbProperty("5.23.0", "casdo", "ReregistrationCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.8.1", false, 4U, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]

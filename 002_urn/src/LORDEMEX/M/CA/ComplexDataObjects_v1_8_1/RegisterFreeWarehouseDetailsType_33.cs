@@ -104,7 +104,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_1
 		/// Accepts exactly 2, 5 or 8 digits, because the attribute requires a full match: "12",
 		/// "12345" and "12345678" pass, while "1234" or "123456" fail.
 		/// </summary>
-		[RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[AlbProperty("5.22.0", @"csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.14", false, 4, AlbPropertyAttributeKind.XmlElement, @"String")]
 		[AlbProperty("5.23.0", @"csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.14", false, 4, AlbPropertyAttributeKind.XmlElement, @"String")]
 		[AlbProperty("5.24.0", @"csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.14", false, 4, AlbPropertyAttributeKind.XmlElement, @"String")]

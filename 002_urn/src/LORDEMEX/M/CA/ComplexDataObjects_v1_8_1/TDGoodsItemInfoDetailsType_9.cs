@@ -79,12 +79,11 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_1
     [global::LorvaVel.WelvavioProperty("5.25.0", "csdo", "CommodityCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.14", false, 2u, global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
     [global::LorvaVel.WelvavioProperty("5.26.0", "csdo", "CommodityCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.14", false, 2u, global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
     [global::System.ComponentModel.Description("Кодовое обозначение товара в соответствии с ТН\u00A0ВЭД\u00A0ЕАЭС")]
-    [global::System.ComponentModel.DataAnnotations.RegularExpression("\\d{2}|\\d{4}|\\d{6}|\\d{8,10}")]
+    [global::System.ComponentModel.DataAnnotations.RegularExpression("^(?:\\d{2}|\\d{4}|\\d{6}|\\d{8,10})$")]
     public string CommodityCode
     {
       // The pattern allows only 2, 4, 6 or 8 to 10 digits, so "8703" and "8703231981" match while
-      // a 3, 5 or 7 digit code such as "870" does not; the pattern carries no anchors, so how
-      // whole-value matching is applied depends on the validator that reads it.
+      // a 3, 5 or 7 digit code such as "870" does not; the pattern carries anchors, so the whole value must match.
       get
       {
         return this.m_CommodityCode;

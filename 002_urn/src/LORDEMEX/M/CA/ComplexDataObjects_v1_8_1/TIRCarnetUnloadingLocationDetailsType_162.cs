@@ -78,7 +78,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_1
 		/// "1234" does not.
 		/// </summary>
 		[System.ComponentModel.Description("Кодовое обозначение таможенного органа назначения")]
-		[annotation::RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[annotation::RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[AlbProperty(version="5.22.0", Name="CustomsOfficeCode", Prefix="csdo", Namespace="urn:LORDEMEX:M:SimpleDataObjects:v0.4.14", Order=3, Kind=AlbPropertyAttributeKind.XmlElement, SystemRuntimeTypeName="String")]
 		[AlbProperty(version="5.23.0", Name="CustomsOfficeCode", Prefix="csdo", Namespace="urn:LORDEMEX:M:SimpleDataObjects:v0.4.14", Order=3, Kind=AlbPropertyAttributeKind.XmlElement, SystemRuntimeTypeName="String")]
 		[AlbProperty(version="5.24.0", Name="CustomsOfficeCode", Prefix="csdo", Namespace="urn:LORDEMEX:M:SimpleDataObjects:v0.4.14", Order=3, Kind=AlbPropertyAttributeKind.XmlElement, SystemRuntimeTypeName="String")]

@@ -74,10 +74,10 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_1
 		
 		
 		/// <summary>
-		/// The pattern is anchored by the validator, so "12345678901" (11 digits) is rejected.
+		/// The pattern is anchored, so "12345678901" (11 digits) is rejected.
 		/// </summary>
 		[System.ComponentModel.Description("Кодовое обозначение товара в соответствии с ТН\u00A0ВЭД\u00A0ЕАЭС")]
-		[annotation::RegularExpression("\\d{2}|\\d{4}|\\d{6}|\\d{8,10}")]
+		[annotation::RegularExpression("^(?:\\d{2}|\\d{4}|\\d{6}|\\d{8,10})$")]
 		[AlbProperty(version="5.22.0", Name="CommodityCode", Prefix="csdo", Namespace="urn:LORDEMEX:M:SimpleDataObjects:v0.4.14", Order=2, Kind=AlbPropertyAttributeKind.XmlElement, SystemRuntimeTypeName="String")]
 		[AlbProperty(version="5.23.0", Name="CommodityCode", Prefix="csdo", Namespace="urn:LORDEMEX:M:SimpleDataObjects:v0.4.14", Order=2, Kind=AlbPropertyAttributeKind.XmlElement, SystemRuntimeTypeName="String")]
 		[AlbProperty(version="5.24.0", Name="CommodityCode", Prefix="csdo", Namespace="urn:LORDEMEX:M:SimpleDataObjects:v0.4.14", Order=2, Kind=AlbPropertyAttributeKind.XmlElement, SystemRuntimeTypeName="String")]

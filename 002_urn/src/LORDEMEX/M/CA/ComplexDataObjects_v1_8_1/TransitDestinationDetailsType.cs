@@ -94,7 +94,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_1
 		AlbProperty("5.24.0", "casdo", "RailwayStationCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.8.1", false, 4, AlbPropertyAttributeKind.XmlElement, "String"),
 		AlbProperty("5.25.0", "casdo", "RailwayStationCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.8.1", false, 4, AlbPropertyAttributeKind.XmlElement, "String"),
 		AlbProperty("5.26.0", "casdo", "RailwayStationCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.8.1", false, 4, AlbPropertyAttributeKind.XmlElement, "String")]
-		[RegularExpression(@"(\d{5})|(\d{6})")]
+		[RegularExpression(@"^(?:(\d{5})|(\d{6}))$")]
 		public string RailwayStationCode
 		{
 			// RailwayStationCode is checked with the DataAnnotations RegularExpression attribute,

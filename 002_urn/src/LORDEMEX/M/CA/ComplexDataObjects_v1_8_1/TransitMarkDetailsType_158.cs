@@ -110,7 +110,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_1
         /// Код таможенного органа, совершающего таможенные операции
 		/// </summary>
 		[global::System.ComponentModel.DescriptionAttribute("Код таможенного органа, совершающего таможенные операции")]
-		[global::System.ComponentModel.DataAnnotations.RegularExpressionAttribute(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[global::System.ComponentModel.DataAnnotations.RegularExpressionAttribute(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[global::LorvaVel.WelvavioProperty("5.22.0","csdo","CustomsOfficeCode","urn:LORDEMEX:M:SimpleDataObjects:v0.4.14",false,3,global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement,"String")]
 		[global::LorvaVel.WelvavioProperty("5.23.0","csdo","CustomsOfficeCode","urn:LORDEMEX:M:SimpleDataObjects:v0.4.14",false,3,global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement,"String")]
 		[global::LorvaVel.WelvavioProperty("5.24.0","csdo","CustomsOfficeCode","urn:LORDEMEX:M:SimpleDataObjects:v0.4.14",false,3,global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement,"String")]

@@ -30,11 +30,11 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_1
 
 		/// <summary>
 		/// The pattern accepts exactly 2, 5 or 8 digits, for example "10", "10005" or "10005020"; a
-		/// 3-digit or 7-digit code fails, and the alternatives are unanchored in the attribute
-		/// itself, so whole-value matching depends on how DataAnnotations applies it.
+		/// 3-digit or 7-digit code fails, and the alternatives are anchored in the attribute
+		/// itself.
 		/// </summary>
 		[System.ComponentModel.DescriptionAttribute("Кодовое обозначение таможенного органа")]
-		[System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[AlbModel.AlbPropertyAttribute("5.22.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.14", false, 1, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
 		[AlbModel.AlbPropertyAttribute("5.23.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.14", false, 1, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
 		[AlbModel.AlbPropertyAttribute("5.24.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.14", false, 1, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]

@@ -351,12 +351,12 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_1 {
         private urn.LORDEMEX.M.CA.SimpleDataObjects_v1_8_1.LocationCodeType_167 m_LocationCode;
         
         /// <summary>
-        /// The pattern has no anchors, but the DataAnnotations RegularExpression check requires the
+        /// The pattern is anchored, and the DataAnnotations RegularExpression check requires the
         /// match to cover the whole string. It therefore accepts exactly 2, 5 or 8 digits: "10",
         /// "10216" and "10216100" pass, while "123" or "1021610" fail. A null or empty value passes
         /// this attribute.
         /// </summary>
-        [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [System.ComponentModel.Description("Кодовое обозначение таможенного органа")]
         [AlbModel.AlbProperty("5.22.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.14", false, 1, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbModel.AlbProperty("5.23.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.14", false, 1, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]

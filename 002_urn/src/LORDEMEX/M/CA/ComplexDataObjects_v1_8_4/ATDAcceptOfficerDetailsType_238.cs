@@ -19,8 +19,8 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_4
         private urn.LORDEMEX.M.ComplexDataObjects_v0_4_14.OfficerDetailsType_76 _OfficerDetails;
         /// <summary>
         /// The regular expression allows exactly 2, 5 or 8 digits, e.g. "12", "12345" or
-        /// "12345678"; a 3- or 6-digit code fails validation. The attribute is unanchored, so its
-        /// whole-value match relies on the DataAnnotations RegularExpressionAttribute, which
+        /// "12345678"; a 3- or 6-digit code fails validation. The attribute is anchored, and
+        /// the DataAnnotations RegularExpressionAttribute
         /// requires the pattern to cover the entire string.
         /// </summary>
         private string _CustomsOfficeCode;
@@ -65,7 +65,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_4
         /// <para>Кодовое обозначение таможенного органа</para>
         /// </summary>
         [global::System.ComponentModel.Description("Кодовое обозначение таможенного органа")]
-        [global::System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [global::System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [global::AlbModel.AlbProperty("5.23.0", "csdo", "CustomsOfficeCode", @"urn:LORDEMEX:M:SimpleDataObjects:v0.4.14", false, 2, global::AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         [global::AlbModel.AlbProperty("5.24.0", "csdo", "CustomsOfficeCode", @"urn:LORDEMEX:M:SimpleDataObjects:v0.4.14", false, 2, global::AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         [global::AlbModel.AlbProperty("5.25.0", "csdo", "CustomsOfficeCode", @"urn:LORDEMEX:M:SimpleDataObjects:v0.4.14", false, 2, global::AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]

@@ -54,12 +54,12 @@ public class IPObjectRegistryIdDetailsType_144: AlbModelBase
    /// IPObjectId must match one of five alternatives: up to four digits alone, or a five-digit
    /// prefix followed by slash-separated groups that include two Cyrillic capitals from А to Я. For
    /// example "123" and "12345/АБ-123456" both match. The class [А-Я] does not include Ё, so a
-   /// number containing Ё is rejected. The pattern has no anchors, and the standard
+   /// number containing Ё is rejected. The pattern is anchored, and the standard
    /// RegularExpressionAttribute requires the whole value to match. Whether the Alb serializer
    /// checks the value the same way is not shown here.
    /// </summary>
    [System.ComponentModel.Description(@"Регистрационный номер по реестру объектов интеллектуальной собственности")]
-   [RegularExpression(@"(\d{1,4})|(\d{5}/[А-Я]{2}-\d{6})|(\d{5}/\d{6}/\d{2}-[А-Я]{2}-\d{6})|(\d{5}/\d{5}-\d{3}/[А-Я]{2}-\d{6})|(\d{5}/[А-Я]{2}-\d{4}-\d{6})")]
+   [RegularExpression(@"^(?:(\d{1,4})|(\d{5}/[А-Я]{2}-\d{6})|(\d{5}/\d{6}/\d{2}-[А-Я]{2}-\d{6})|(\d{5}/\d{5}-\d{3}/[А-Я]{2}-\d{6})|(\d{5}/[А-Я]{2}-\d{4}-\d{6}))$")]
    [AlbProperty("5.23.0", "casdo", "IPObjectId", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.8.4", false, 3, AlbPropertyAttributeKind.XmlElement, @"String")]
    [AlbProperty("5.24.0", "casdo", "IPObjectId", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.8.4", false, 3, AlbPropertyAttributeKind.XmlElement, @"String")]
    [AlbProperty("5.25.0", "casdo", "IPObjectId", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.8.4", false, 3, AlbPropertyAttributeKind.XmlElement, @"String")]

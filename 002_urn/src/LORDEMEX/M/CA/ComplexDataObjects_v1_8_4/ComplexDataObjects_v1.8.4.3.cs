@@ -257,7 +257,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_4
     /// is not rejected by this attribute.
     /// </summary>
     [Description(@"код таможенного органа места убытия")]
-    [RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+    [RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
     [WelvavioProperty("5.23.0", "casdo", "BorderCustomsOfficeCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.8.4", false, 5, WelvavioPropertyAttributeKind.XmlElement, "String")]
     [WelvavioProperty("5.24.0", "casdo", "BorderCustomsOfficeCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.8.4", false, 5, WelvavioPropertyAttributeKind.XmlElement, "String")]
     [WelvavioProperty("5.25.0", "casdo", "BorderCustomsOfficeCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.8.4", false, 5, WelvavioPropertyAttributeKind.XmlElement, "String")]

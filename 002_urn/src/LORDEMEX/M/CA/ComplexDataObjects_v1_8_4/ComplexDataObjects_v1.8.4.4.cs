@@ -107,7 +107,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_4 {
         /// <summary>
         /// The pattern allows only 2, 4, 6 or 8 to 10 digits, so the code can stand for a group at
         /// any level of the nomenclature. A 7-digit or 11-digit string fails, and "0101" passes.
-        /// The validator needs a full-string match, so the unanchored alternatives cannot match
+        /// The validator needs a full-string match, so the alternatives cannot match
         /// part of a longer value.
         /// </summary>
         private string m_CommodityCode;
@@ -161,7 +161,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_4 {
         /// <summary>
         /// Кодовое обозначение таможенного органа
         /// </summary>
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [System.ComponentModel.DescriptionAttribute("Кодовое обозначение таможенного органа")]
         [AlbModel.AlbPropertyAttribute("5.23.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.14", false, 2, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbModel.AlbPropertyAttribute("5.24.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.14", false, 2, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
@@ -232,7 +232,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_4 {
         /// <summary>
         /// кодовое обозначение группы (класса) товаров в соответствии с ТН&#160;ВЭД&#160;ЕАЭС
         /// </summary>
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("\\d{2}|\\d{4}|\\d{6}|\\d{8,10}")]
+        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:\\d{2}|\\d{4}|\\d{6}|\\d{8,10})$")]
         [System.ComponentModel.DescriptionAttribute("кодовое обозначение группы (класса) товаров в соответствии с ТН\u00A0ВЭД\u00A0ЕАЭС")]
         [AlbModel.AlbPropertyAttribute("5.23.0", "csdo", "CommodityCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.14", false, 6, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbModel.AlbPropertyAttribute("5.24.0", "csdo", "CommodityCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.14", false, 6, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]

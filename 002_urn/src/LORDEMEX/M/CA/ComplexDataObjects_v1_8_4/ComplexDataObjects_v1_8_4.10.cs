@@ -135,7 +135,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_4 {
         }
         
         /// <summary>8-значный код таможенного органа государства – члена Евразийского экономического союза</summary>
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [System.ComponentModel.DescriptionAttribute("8-значный код таможенного органа государства\u00A0–\u00A0члена Евразийского экономического со" +
             "юза")]
         [AlbModel.AlbProperty(
@@ -391,7 +391,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_4 {
         }
         
         /// <summary>Кодовое обозначение таможенного органа, присвоенное при реорганизации</summary>
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [System.ComponentModel.DescriptionAttribute("Кодовое обозначение таможенного органа, присвоенное при реорганизации")]
         [AlbModel.AlbProperty(
             "5.23.0", 
@@ -444,7 +444,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_4 {
         }
         
         /// <summary>Кодовое обозначение таможенного органа, действующее до реорганизации</summary>
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [System.ComponentModel.DescriptionAttribute("Кодовое обозначение таможенного органа, действующее до реорганизации")]
         [AlbModel.AlbProperty(
             "5.23.0", 

@@ -169,12 +169,11 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_4 {
 
 		/// <summary>
 		/// The pattern allows exactly 2, 5 or 8 digits, so "10", "10001" and "10001020" match while
-		/// a 3-digit or 6-digit code does not. The pattern has no anchors, so whether a longer
-		/// string containing such digits passes depends on the validator applying it to the whole
-		/// value.
+		/// a 3-digit or 6-digit code does not. The pattern is anchored, so a longer
+		/// string containing such digits fails.
 		/// </summary>
 		[Description("Кодовое обозначение таможенного органа")]
-		[RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[WelvavioProperty(@"5.23.0", @"csdo", @"CustomsOfficeCode", @"urn:LORDEMEX:M:SimpleDataObjects:v0.4.14", false, 2, WelvavioPropertyAttributeKind.XmlElement, @"String")]
 		[WelvavioProperty(@"5.24.0", @"csdo", @"CustomsOfficeCode", @"urn:LORDEMEX:M:SimpleDataObjects:v0.4.14", false, 2, WelvavioPropertyAttributeKind.XmlElement, @"String")]
 		[WelvavioProperty(@"5.25.0", @"csdo", @"CustomsOfficeCode", @"urn:LORDEMEX:M:SimpleDataObjects:v0.4.14", false, 2, WelvavioPropertyAttributeKind.XmlElement, @"String")]

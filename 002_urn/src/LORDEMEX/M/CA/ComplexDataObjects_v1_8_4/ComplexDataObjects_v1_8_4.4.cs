@@ -7,7 +7,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_4
     public class CustomsDocumentIdWOrdinalDetailsType_92 : LorvaVel.LorvaVelBase
     {
         /// <summary>
-        /// Held as text and checked against the pattern "[0-9]{2}|[0-9]{5}|[0-9]{8}". The
+        /// Held as text and checked against the pattern "^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$". The
         /// DataAnnotations check must match the whole value, so "12", "12345" and "12345678" pass,
         /// while "123" or "1234567" fail. A null or empty value is not rejected by that check.
         /// </summary>
@@ -31,7 +31,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_4
         /// <summary>
         /// Кодовое обозначение таможенного органа
         /// </summary>
-        [System.ComponentModel.Description(@"Кодовое обозначение таможенного органа")][System.ComponentModel.DataAnnotations.RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")][LorvaVel.WelvavioProperty(@"5.23.0",@"csdo",@"CustomsOfficeCode",@"urn:LORDEMEX:M:SimpleDataObjects:v0.4.14",false,1,LorvaVel.WelvavioPropertyAttributeKind.XmlElement,@"String")][LorvaVel.WelvavioProperty(@"5.24.0",@"csdo",@"CustomsOfficeCode",@"urn:LORDEMEX:M:SimpleDataObjects:v0.4.14",false,1,LorvaVel.WelvavioPropertyAttributeKind.XmlElement,@"String")][LorvaVel.WelvavioProperty(@"5.25.0",@"csdo",@"CustomsOfficeCode",@"urn:LORDEMEX:M:SimpleDataObjects:v0.4.14",false,1,LorvaVel.WelvavioPropertyAttributeKind.XmlElement,@"String")][LorvaVel.WelvavioProperty(@"5.26.0",@"csdo",@"CustomsOfficeCode",@"urn:LORDEMEX:M:SimpleDataObjects:v0.4.14",false,1,LorvaVel.WelvavioPropertyAttributeKind.XmlElement,@"String")]
+        [System.ComponentModel.Description(@"Кодовое обозначение таможенного органа")][System.ComponentModel.DataAnnotations.RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")][LorvaVel.WelvavioProperty(@"5.23.0",@"csdo",@"CustomsOfficeCode",@"urn:LORDEMEX:M:SimpleDataObjects:v0.4.14",false,1,LorvaVel.WelvavioPropertyAttributeKind.XmlElement,@"String")][LorvaVel.WelvavioProperty(@"5.24.0",@"csdo",@"CustomsOfficeCode",@"urn:LORDEMEX:M:SimpleDataObjects:v0.4.14",false,1,LorvaVel.WelvavioPropertyAttributeKind.XmlElement,@"String")][LorvaVel.WelvavioProperty(@"5.25.0",@"csdo",@"CustomsOfficeCode",@"urn:LORDEMEX:M:SimpleDataObjects:v0.4.14",false,1,LorvaVel.WelvavioPropertyAttributeKind.XmlElement,@"String")][LorvaVel.WelvavioProperty(@"5.26.0",@"csdo",@"CustomsOfficeCode",@"urn:LORDEMEX:M:SimpleDataObjects:v0.4.14",false,1,LorvaVel.WelvavioPropertyAttributeKind.XmlElement,@"String")]
         public string CustomsOfficeCode { get { return this.m_CustomsOfficeCode; } set { this.m_CustomsOfficeCode = value; } }
 
         /// <summary>
@@ -85,7 +85,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_4
         /// <summary>
         /// Кодовое обозначение таможенного органа
         /// </summary>
-        [System.ComponentModel.Description(@"Кодовое обозначение таможенного органа")][System.ComponentModel.DataAnnotations.RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")][LorvaVel.WelvavioProperty(@"5.23.0",@"csdo",@"CustomsOfficeCode",@"urn:LORDEMEX:M:SimpleDataObjects:v0.4.14",false,1,LorvaVel.WelvavioPropertyAttributeKind.XmlElement,@"String")][LorvaVel.WelvavioProperty(@"5.24.0",@"csdo",@"CustomsOfficeCode",@"urn:LORDEMEX:M:SimpleDataObjects:v0.4.14",false,1,LorvaVel.WelvavioPropertyAttributeKind.XmlElement,@"String")][LorvaVel.WelvavioProperty(@"5.25.0",@"csdo",@"CustomsOfficeCode",@"urn:LORDEMEX:M:SimpleDataObjects:v0.4.14",false,1,LorvaVel.WelvavioPropertyAttributeKind.XmlElement,@"String")][LorvaVel.WelvavioProperty(@"5.26.0",@"csdo",@"CustomsOfficeCode",@"urn:LORDEMEX:M:SimpleDataObjects:v0.4.14",false,1,LorvaVel.WelvavioPropertyAttributeKind.XmlElement,@"String")]
+        [System.ComponentModel.Description(@"Кодовое обозначение таможенного органа")][System.ComponentModel.DataAnnotations.RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")][LorvaVel.WelvavioProperty(@"5.23.0",@"csdo",@"CustomsOfficeCode",@"urn:LORDEMEX:M:SimpleDataObjects:v0.4.14",false,1,LorvaVel.WelvavioPropertyAttributeKind.XmlElement,@"String")][LorvaVel.WelvavioProperty(@"5.24.0",@"csdo",@"CustomsOfficeCode",@"urn:LORDEMEX:M:SimpleDataObjects:v0.4.14",false,1,LorvaVel.WelvavioPropertyAttributeKind.XmlElement,@"String")][LorvaVel.WelvavioProperty(@"5.25.0",@"csdo",@"CustomsOfficeCode",@"urn:LORDEMEX:M:SimpleDataObjects:v0.4.14",false,1,LorvaVel.WelvavioPropertyAttributeKind.XmlElement,@"String")][LorvaVel.WelvavioProperty(@"5.26.0",@"csdo",@"CustomsOfficeCode",@"urn:LORDEMEX:M:SimpleDataObjects:v0.4.14",false,1,LorvaVel.WelvavioPropertyAttributeKind.XmlElement,@"String")]
         public string CustomsOfficeCode { get { return this.m_CustomsOfficeCode; } set { this.m_CustomsOfficeCode = value; } }
 
         /// <summary>
@@ -155,7 +155,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_4
     public class PrecedingGoodsDetaisType_192 : LorvaVel.LorvaVelBase
     {
         /// <summary>
-        /// Checked against "\d{2}|\d{4}|\d{6}|\d{8,10}", which must match the whole value. Codes of
+        /// Checked against "^(?:\d{2}|\d{4}|\d{6}|\d{8,10})$", which must match the whole value. Codes of
         /// 2, 4, 6, 8, 9 or 10 digits pass, for example "01", "0101" or "0101210000". Codes of 5 or
         /// 7 digits fail, as do 11 digits. The .NET \d also accepts non-ASCII decimal digits unless
         /// ECMAScript matching is used.
@@ -190,7 +190,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_4
         /// <summary>
         /// Кодовое обозначение товара в соответствии с ТН ВЭД ЕАЭС, указанное в предшествующем документе
         /// </summary>
-        [System.ComponentModel.Description("Кодовое обозначение товара в соответствии с ТН\u00A0ВЭД\u00A0ЕАЭС, указанное в предшествующем документе")][System.ComponentModel.DataAnnotations.RegularExpression(@"\d{2}|\d{4}|\d{6}|\d{8,10}")][LorvaVel.WelvavioProperty(@"5.23.0",@"csdo",@"CommodityCode",@"urn:LORDEMEX:M:SimpleDataObjects:v0.4.14",false,1,LorvaVel.WelvavioPropertyAttributeKind.XmlElement,@"String")][LorvaVel.WelvavioProperty(@"5.24.0",@"csdo",@"CommodityCode",@"urn:LORDEMEX:M:SimpleDataObjects:v0.4.14",false,1,LorvaVel.WelvavioPropertyAttributeKind.XmlElement,@"String")][LorvaVel.WelvavioProperty(@"5.25.0",@"csdo",@"CommodityCode",@"urn:LORDEMEX:M:SimpleDataObjects:v0.4.14",false,1,LorvaVel.WelvavioPropertyAttributeKind.XmlElement,@"String")][LorvaVel.WelvavioProperty(@"5.26.0",@"csdo",@"CommodityCode",@"urn:LORDEMEX:M:SimpleDataObjects:v0.4.14",false,1,LorvaVel.WelvavioPropertyAttributeKind.XmlElement,@"String")]
+        [System.ComponentModel.Description("Кодовое обозначение товара в соответствии с ТН\u00A0ВЭД\u00A0ЕАЭС, указанное в предшествующем документе")][System.ComponentModel.DataAnnotations.RegularExpression(@"^(?:\d{2}|\d{4}|\d{6}|\d{8,10})$")][LorvaVel.WelvavioProperty(@"5.23.0",@"csdo",@"CommodityCode",@"urn:LORDEMEX:M:SimpleDataObjects:v0.4.14",false,1,LorvaVel.WelvavioPropertyAttributeKind.XmlElement,@"String")][LorvaVel.WelvavioProperty(@"5.24.0",@"csdo",@"CommodityCode",@"urn:LORDEMEX:M:SimpleDataObjects:v0.4.14",false,1,LorvaVel.WelvavioPropertyAttributeKind.XmlElement,@"String")][LorvaVel.WelvavioProperty(@"5.25.0",@"csdo",@"CommodityCode",@"urn:LORDEMEX:M:SimpleDataObjects:v0.4.14",false,1,LorvaVel.WelvavioPropertyAttributeKind.XmlElement,@"String")][LorvaVel.WelvavioProperty(@"5.26.0",@"csdo",@"CommodityCode",@"urn:LORDEMEX:M:SimpleDataObjects:v0.4.14",false,1,LorvaVel.WelvavioPropertyAttributeKind.XmlElement,@"String")]
         public string CommodityCode { get { return this.m_CommodityCode; } set { this.m_CommodityCode = value; } }
 
         /// <summary>

@@ -99,7 +99,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_4
 		///<summary>
 		/// кодовое обозначение таможенного органа, указанного на оттиске ЛНП
 		///</summary>
-		[System.ComponentModel.DataAnnotations.RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[System.ComponentModel.DataAnnotations.RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[System.ComponentModel.Description("кодовое обозначение таможенного органа, указанного на оттиске ЛНП")]
 		[WelvavioProperty("5.23.0",  "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.14", false,4, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioProperty("5.24.0",  "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.14", false,4, WelvavioPropertyAttributeKind.XmlElement, "String")]

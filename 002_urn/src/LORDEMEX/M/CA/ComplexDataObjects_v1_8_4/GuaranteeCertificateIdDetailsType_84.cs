@@ -39,7 +39,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_4
       /// Кодовое обозначение таможенного органа
       /// </summary>
       [System.ComponentModel.Description("Кодовое обозначение таможенного органа")]
-      [System.ComponentModel.DataAnnotations.RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+      [System.ComponentModel.DataAnnotations.RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
       [AlbModel.AlbProperty(
         "5.23.0", 
         "csdo", 

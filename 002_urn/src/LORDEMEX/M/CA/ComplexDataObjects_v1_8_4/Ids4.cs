@@ -204,9 +204,9 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_4
         private urn.LORDEMEX.M.ComplexDataObjects_v0_4_14.SubjectAddressDetailsType_180 m_SubjectAddressDetails;
         
         /// <summary>
-        /// The value must match the RegularExpression "[0-9]{2}|[0-9]{5}|[0-9]{8}", so it must be
+        /// The value must match the RegularExpression "^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$", so it must be
         /// exactly 2, 5 or 8 digits. For example, "12" and "12345678" pass, while "1234" and
-        /// "123456" fail. DataAnnotations anchors the pattern to the whole value, so "123" fails
+        /// "123456" fail. The pattern is anchored to the whole value, so "123" fails
         /// even though it starts with two digits. A null value is not checked by this attribute.
         /// </summary>
         private string m_CustomsOfficeCode;
@@ -277,7 +277,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_4
         ///Кодовое обозначение таможенного органа назначения
         ///</summary>
         [System.ComponentModel.Description("Кодовое обозначение таможенного органа назначения")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [AlbModel.AlbProperty("5.23.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.14", false, 4, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbModel.AlbProperty("5.24.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.14", false, 4, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbModel.AlbProperty("5.25.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.14", false, 4, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]

@@ -254,11 +254,11 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_4 {
 
         private string m_CustomsOfficeCode;
         /// <summary>
-        /// The pattern admits exactly 2, 5 or 8 digits; System.ComponentModel.DataAnnotations wraps
-        /// a RegularExpressionAttribute pattern in ^(?: )$ when validating, so a 3-digit or 6-digit
+        /// The pattern admits exactly 2, 5 or 8 digits; the pattern is wrapped
+        /// in ^(?: )$, so a 3-digit or 6-digit
         /// code fails, e.g. "12" and "12345" pass, "123" does not.
         /// </summary>
-        [System.ComponentModel.DataAnnotations.RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [AlbProperty("5.23.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.14", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbProperty("5.24.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.14", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbProperty("5.25.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.14", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]

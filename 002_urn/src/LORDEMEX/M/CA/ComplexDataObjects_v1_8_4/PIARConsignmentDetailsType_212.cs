@@ -516,7 +516,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_4{
 		[WelvavioProperty("5.25.0", "casdo", "DestinationCustomsOfficeCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.8.4", false, 22, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioProperty("5.26.0", "casdo", "DestinationCustomsOfficeCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.8.4", false, 22, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[DescriptionAttribute("Сведения о таможенном органе назначения, указываемые при принятии решения в отношении подкарантинной продукции")]
-		[RegularExpressionAttribute("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[RegularExpressionAttribute("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		public string DestinationCustomsOfficeCode {
 			// The getter returns the code as stored. The pattern is not applied here.
 			get {

@@ -13,12 +13,12 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_4 {
     public class PIAREntryCheckPointDetailsType_43 : AlbModelBase {
         /// <summary>
         /// The pattern accepts exactly 2, 5 or 8 digits. For example, "12" and "12345678" match,
-        /// while "123" and "1234" do not. Whether the expression is anchored to the whole string
-        /// depends on how RegularExpressionAttribute is applied. In standard DataAnnotations
+        /// while "123" and "1234" do not. The expression is anchored to the whole string.
+        /// In standard DataAnnotations
         /// validation it must match the entire value, and null counts as valid.
         /// </summary>
         string m_CustomsOfficeCode;
-        [Description("Кодовое обозначение таможенного органа"), RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}"), AlbProperty("5.23.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.14", false, 1, AlbPropertyAttributeKind.XmlElement, "String"), AlbProperty("5.24.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.14", false, 1, AlbPropertyAttributeKind.XmlElement, "String"), AlbProperty("5.25.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.14", false, 1, AlbPropertyAttributeKind.XmlElement, "String"), AlbProperty("5.26.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.14", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
+        [Description("Кодовое обозначение таможенного органа"), RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$"), AlbProperty("5.23.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.14", false, 1, AlbPropertyAttributeKind.XmlElement, "String"), AlbProperty("5.24.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.14", false, 1, AlbPropertyAttributeKind.XmlElement, "String"), AlbProperty("5.25.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.14", false, 1, AlbPropertyAttributeKind.XmlElement, "String"), AlbProperty("5.26.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.14", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
         public string CustomsOfficeCode {
             get { return m_CustomsOfficeCode; }
             set { m_CustomsOfficeCode = value; }

@@ -176,7 +176,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_4
 		[WelvavioProperty( "5.25.0" , "csdo" , "CommodityCode" , "urn:LORDEMEX:M:SimpleDataObjects:v0.4.14" , false, 13 , WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioProperty( "5.26.0" , "csdo" , "CommodityCode" , "urn:LORDEMEX:M:SimpleDataObjects:v0.4.14" , false, 13 , WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[Description("Кодовое обозначение товара в соответствии с ТН\u00A0ВЭД\u00A0ЕАЭС, указанное в разрешительном документе")]
-		[System.ComponentModel.DataAnnotations.RegularExpression(@"\d{2}|\d{4}|\d{6}|\d{8,10}")]
+		[System.ComponentModel.DataAnnotations.RegularExpression(@"^(?:\d{2}|\d{4}|\d{6}|\d{8,10})$")]
 		public string CommodityCode { get; set; }
 
 		/// <summary>

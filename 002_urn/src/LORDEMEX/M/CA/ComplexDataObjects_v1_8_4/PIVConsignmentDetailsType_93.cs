@@ -551,7 +551,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_4
 		/// <summary>
         /// сведения о таможенном органе назначения, указываемые при принятии решения в отношении подкарантинной продукции
         /// </summary>
-        [RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [AlbProperty("5.23.0", "casdo", "DestinationCustomsOfficeCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.8.4", false, 22, AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbProperty("5.24.0", "casdo", "DestinationCustomsOfficeCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.8.4", false, 22, AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbProperty("5.25.0", "casdo", "DestinationCustomsOfficeCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.8.4", false, 22, AlbPropertyAttributeKind.XmlElement, "String")]

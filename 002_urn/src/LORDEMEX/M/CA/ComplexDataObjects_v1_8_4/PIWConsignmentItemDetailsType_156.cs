@@ -133,7 +133,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_4
             "CommodityCode",
             "urn:LORDEMEX:M:SimpleDataObjects:v0.4.14", false,
             2, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("\\d{2}|\\d{4}|\\d{6}|\\d{8,10}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:\\d{2}|\\d{4}|\\d{6}|\\d{8,10})$")]
         public string CommodityCode
         {
             get

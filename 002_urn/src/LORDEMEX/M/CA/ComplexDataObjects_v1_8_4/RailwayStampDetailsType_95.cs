@@ -50,7 +50,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_4
         /// кодовое обозначение железнодорожной станции
         /// </summary>
         [SN::Description("кодовое обозначение железнодорожной станции")]
-        [System.ComponentModel.DataAnnotations.RegularExpression(@"(\d{5})|(\d{6})")]
+        [System.ComponentModel.DataAnnotations.RegularExpression(@"^(?:(\d{5})|(\d{6}))$")]
         [SH::WelvavioProperty("5.23.0", "casdo", "RailwayStationCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.8.4", false, 1, SH::WelvavioPropertyAttributeKind.XmlElement, "String")]
         [SH::WelvavioProperty("5.24.0", "casdo", "RailwayStationCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.8.4", false, 1, SH::WelvavioPropertyAttributeKind.XmlElement, "String")]
         [SH::WelvavioProperty("5.25.0", "casdo", "RailwayStationCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.8.4", false, 1, SH::WelvavioPropertyAttributeKind.XmlElement, "String")]

@@ -20,7 +20,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_4
         /// <summary>
         /// The setters never check this value; the pattern of two, five or eight digits is only
         /// declared metadata, applied by whatever validation reads the attributes. Because the
-        /// regular expression has no anchors, a DataAnnotations check matching the whole value
+        /// regular expression is anchored, a DataAnnotations check matching the whole value
         /// still rejects "123", while "12" and "12345678" pass.
         /// </summary>
         private string m_CustomsOfficeCode;
@@ -41,7 +41,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_4
       /// Кодовое обозначение таможенного органа
       /// </summary>
       [System.ComponentModel.Description("Кодовое обозначение таможенного органа")]
-      [System.ComponentModel.DataAnnotations.RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+      [System.ComponentModel.DataAnnotations.RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
       [AlbModel.AlbProperty(
         "5.23.0", 
         "csdo", 

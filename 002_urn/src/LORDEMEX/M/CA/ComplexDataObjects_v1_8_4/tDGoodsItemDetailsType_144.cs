@@ -26,8 +26,8 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_4
 		
 		/// <summary>
 		/// The pattern accepts only 2, 4, 6 or 8 to 10 digits, so "0101" passes and "010" fails.
-		/// RegularExpressionAttribute requires the whole value to match, so each alternative is
-		/// anchored in effect.
+		/// RegularExpressionAttribute requires the whole value to match, and the pattern is
+		/// anchored.
 		/// </summary>
 		private string m_CommodityCode;
 		
@@ -103,7 +103,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_4
 		/// <summary>
 		/// Кодовое обозначение товара в соответствии с ТН ВЭД ЕАЭС
 		/// </summary>
-		[global::System.ComponentModel.DataAnnotations.RegularExpressionAttribute(@"\d{2}|\d{4}|\d{6}|\d{8,10}")]
+		[global::System.ComponentModel.DataAnnotations.RegularExpressionAttribute(@"^(?:\d{2}|\d{4}|\d{6}|\d{8,10})$")]
 		[global::System.ComponentModel.Description("Кодовое обозначение товара в соответствии с ТН\u00A0ВЭД\u00A0ЕАЭС")]
 		[global::LorvaVel.WelvavioProperty("5.23.0", "csdo", "CommodityCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.14", false, 2, global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[global::LorvaVel.WelvavioProperty("5.24.0", "csdo", "CommodityCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.14", false, 2, global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]

@@ -25,7 +25,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_4 {
         private string m_CRCommodityKindCode;
         
         /// <summary>
-        /// CommodityCode must fully match the pattern \d{2}|\d{4}|\d{6}|\d{8,10}, so it takes only
+        /// CommodityCode must fully match the pattern ^(?:\d{2}|\d{4}|\d{6}|\d{8,10})$, so it takes only
         /// 2, 4, 6, or 8 to 10 digits. For example, "01", "0101", and "0101210000" pass, while
         /// "010" and "01012100001" fail. A null value passes, because RegularExpressionAttribute
         /// skips null.
@@ -132,7 +132,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_4 {
         /// <summary>
         /// Код товара
         /// </summary>
-        [System.ComponentModel.DataAnnotations.RegularExpression("\\d{2}|\\d{4}|\\d{6}|\\d{8,10}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:\\d{2}|\\d{4}|\\d{6}|\\d{8,10})$")]
         [AlbModel.AlbProperty("5.23.0", "csdo", "CommodityCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.14", false, 3, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbModel.AlbProperty("5.24.0", "csdo", "CommodityCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.14", false, 3, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbModel.AlbProperty("5.25.0", "csdo", "CommodityCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.14", false, 3, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]

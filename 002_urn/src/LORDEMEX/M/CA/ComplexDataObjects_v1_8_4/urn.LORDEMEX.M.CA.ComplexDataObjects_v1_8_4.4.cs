@@ -68,12 +68,11 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_4 {
         
         /// <summary>
         /// The pattern admits only 2, 4, 6 or 8 to 10 digits: "84" and "847130" pass, while "847"
-        /// and "8471300" (3 and 7 digits) fail. The alternatives are not anchored in the attribute
-        /// itself; RegularExpressionAttribute requires a full match, but another reader of the
-        /// pattern may not.
+        /// and "8471300" (3 and 7 digits) fail. The alternatives are anchored in the attribute
+        /// itself.
         /// </summary>
         [System.ComponentModel.Description("Кодовое обозначение товара в соответствии с ТН\u00A0ВЭД\u00A0ЕАЭС")]
-        [System.ComponentModel.DataAnnotations.RegularExpression(@"\d{2}|\d{4}|\d{6}|\d{8,10}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression(@"^(?:\d{2}|\d{4}|\d{6}|\d{8,10})$")]
         [AlbModel.AlbProperty("5.23.0", "csdo", "CommodityCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.14", false, 2, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbModel.AlbProperty("5.24.0", "csdo", "CommodityCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.14", false, 2, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbModel.AlbProperty("5.25.0", "csdo", "CommodityCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.14", false, 2, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]

@@ -70,7 +70,7 @@ public class RegisterTSWDetailsType_198 : AlbModelBase
 	/// this attribute.
 	/// </summary>
 	[Description("Кодовое обозначение таможенного органа")]
-	[RegularExpression(("[0-9]{2}|[0-9]{5}|[0-9]{8}"))]
+	[RegularExpression(("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$"))]
 	[AlbProperty(("5.23.0"),("csdo"),("CustomsOfficeCode"),("urn:LORDEMEX:M:SimpleDataObjects:v0.4.14"),(false),(3),(AlbPropertyAttributeKind.XmlElement),("String"))]
 	[AlbProperty(("5.24.0"),("csdo"),("CustomsOfficeCode"),("urn:LORDEMEX:M:SimpleDataObjects:v0.4.14"),(false),(3),(AlbPropertyAttributeKind.XmlElement),("String"))]
 	[AlbProperty(("5.25.0"),("csdo"),("CustomsOfficeCode"),("urn:LORDEMEX:M:SimpleDataObjects:v0.4.14"),(false),(3),(AlbPropertyAttributeKind.XmlElement),("String"))]
@@ -246,7 +246,7 @@ public class OperationPlaceDetailsType_163 : AlbModelBase
 	/// changes, check whether the other should change too.
 	/// </summary>
 	[Description("Кодовое обозначение таможенного органа")]
-	[RegularExpression(("[0-9]{2}|[0-9]{5}|[0-9]{8}"))]
+	[RegularExpression(("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$"))]
 	[AlbProperty(("5.23.0"),("csdo"),("CustomsOfficeCode"),("urn:LORDEMEX:M:SimpleDataObjects:v0.4.14"),(false),(2),(AlbPropertyAttributeKind.XmlElement),("String"))]
 	[AlbProperty(("5.24.0"),("csdo"),("CustomsOfficeCode"),("urn:LORDEMEX:M:SimpleDataObjects:v0.4.14"),(false),(2),(AlbPropertyAttributeKind.XmlElement),("String"))]
 	[AlbProperty(("5.25.0"),("csdo"),("CustomsOfficeCode"),("urn:LORDEMEX:M:SimpleDataObjects:v0.4.14"),(false),(2),(AlbPropertyAttributeKind.XmlElement),("String"))]
@@ -260,7 +260,7 @@ public class OperationPlaceDetailsType_163 : AlbModelBase
 	/// and spaces are rejected.
 	/// </summary>
 	[Description("кодовое обозначение железнодорожной станции")]
-	[RegularExpression(("(\\d{5})|(\\d{6})"))]
+	[RegularExpression(("^(?:(\\d{5})|(\\d{6}))$"))]
 	[AlbProperty(("5.23.0"),("casdo"),("RailwayStationCode"),("urn:LORDEMEX:M:CA:SimpleDataObjects:v1.8.4"),(false),(3),(AlbPropertyAttributeKind.XmlElement),("String"))]
 	[AlbProperty(("5.24.0"),("casdo"),("RailwayStationCode"),("urn:LORDEMEX:M:CA:SimpleDataObjects:v1.8.4"),(false),(3),(AlbPropertyAttributeKind.XmlElement),("String"))]
 	[AlbProperty(("5.25.0"),("casdo"),("RailwayStationCode"),("urn:LORDEMEX:M:CA:SimpleDataObjects:v1.8.4"),(false),(3),(AlbPropertyAttributeKind.XmlElement),("String"))]

@@ -166,7 +166,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_9_3 {
     		/// <summary>
     		/// Кодовое обозначение таможенного органа
     		/// </summary>
-    		[Description("Кодовое обозначение таможенного органа"), WelvavioProperty("5.24.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.15", false, 6, WelvavioPropertyAttributeKind.XmlElement, "String"),WelvavioProperty("5.25.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.15", false, 6, WelvavioPropertyAttributeKind.XmlElement, "String"),WelvavioProperty("5.26.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.15", false, 6, WelvavioPropertyAttributeKind.XmlElement, "String"), RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")] public string CustomsOfficeCode
+    		[Description("Кодовое обозначение таможенного органа"), WelvavioProperty("5.24.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.15", false, 6, WelvavioPropertyAttributeKind.XmlElement, "String"),WelvavioProperty("5.25.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.15", false, 6, WelvavioPropertyAttributeKind.XmlElement, "String"),WelvavioProperty("5.26.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.15", false, 6, WelvavioPropertyAttributeKind.XmlElement, "String"), RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")] public string CustomsOfficeCode
     		{
     			// This element comes from the common namespace csdo (SimpleDataObjects v0.4.15),
     			// not from casdo like its neighbours. The DataAnnotations regex must match the
@@ -180,7 +180,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_9_3 {
     		/// <summary>
     		/// Кодовое обозначение железнодорожной странции
     		/// </summary>
-    		[Description("Кодовое обозначение железнодорожной странции"), WelvavioProperty("5.24.0", "casdo", "RailwayStationCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.9.3", false, 7, WelvavioPropertyAttributeKind.XmlElement, "String"),WelvavioProperty("5.25.0", "casdo", "RailwayStationCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.9.3", false, 7, WelvavioPropertyAttributeKind.XmlElement, "String"),WelvavioProperty("5.26.0", "casdo", "RailwayStationCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.9.3", false, 7, WelvavioPropertyAttributeKind.XmlElement, "String"), RegularExpression(@"(\d{5})|(\d{6})")] public string RailwayStationCode
+    		[Description("Кодовое обозначение железнодорожной странции"), WelvavioProperty("5.24.0", "casdo", "RailwayStationCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.9.3", false, 7, WelvavioPropertyAttributeKind.XmlElement, "String"),WelvavioProperty("5.25.0", "casdo", "RailwayStationCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.9.3", false, 7, WelvavioPropertyAttributeKind.XmlElement, "String"),WelvavioProperty("5.26.0", "casdo", "RailwayStationCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.9.3", false, 7, WelvavioPropertyAttributeKind.XmlElement, "String"), RegularExpression(@"^(?:(\d{5})|(\d{6}))$")] public string RailwayStationCode
     		{
     			// The pattern must match the whole value, so only 5 or 6 digits are accepted;
     			// "123456" passes and "1234567" fails.

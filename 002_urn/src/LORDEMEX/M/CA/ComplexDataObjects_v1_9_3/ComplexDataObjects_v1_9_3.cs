@@ -152,10 +152,10 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_9_3
 		
 		/// <summary>
 		/// The pattern allows exactly 2, 5 or 8 digits, for example "10", "10005" or "10005020".
-		/// Lengths 3, 4, 6 and 7 fail. DataAnnotations RegularExpression anchors the match to the
+		/// Lengths 3, 4, 6 and 7 fail. DataAnnotations RegularExpression requires the match to cover the
 		/// whole value, and it treats a null value as valid.
 		/// </summary>
-		[AlbProperty("5.24.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.15", false, 4, AlbPropertyAttributeKind.XmlElement, "String"), AlbProperty("5.25.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.15", false, 4, AlbPropertyAttributeKind.XmlElement, "String"), AlbProperty("5.26.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.15", false, 4, AlbPropertyAttributeKind.XmlElement, "String"), RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}"), Description("кодовое обозначение таможенного органа, указанного на оттиске ЛНП")]
+		[AlbProperty("5.24.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.15", false, 4, AlbPropertyAttributeKind.XmlElement, "String"), AlbProperty("5.25.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.15", false, 4, AlbPropertyAttributeKind.XmlElement, "String"), AlbProperty("5.26.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.15", false, 4, AlbPropertyAttributeKind.XmlElement, "String"), RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$"), Description("кодовое обозначение таможенного органа, указанного на оттиске ЛНП")]
 		public string CustomsOfficeCode
 		{
 			get
@@ -272,7 +272,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_9_3
 		/// <summary>
 		/// Same digit pattern as the officer's office code: 2, 5 or 8 digits only.
 		/// </summary>
-		[AlbProperty("5.24.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.15", false, 2, AlbPropertyAttributeKind.XmlElement, "String"), AlbProperty("5.25.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.15", false, 2, AlbPropertyAttributeKind.XmlElement, "String"), AlbProperty("5.26.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.15", false, 2, AlbPropertyAttributeKind.XmlElement, "String"), RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}"), Description("Кодовое обозначение таможенного органа")]
+		[AlbProperty("5.24.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.15", false, 2, AlbPropertyAttributeKind.XmlElement, "String"), AlbProperty("5.25.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.15", false, 2, AlbPropertyAttributeKind.XmlElement, "String"), AlbProperty("5.26.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.15", false, 2, AlbPropertyAttributeKind.XmlElement, "String"), RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$"), Description("Кодовое обозначение таможенного органа")]
 		public string CustomsOfficeCode
 		{
 			get

@@ -44,14 +44,13 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_9_3 {
         /// Кодовое обозначение таможенного органа
         /// </summary>
         [Description(@"Кодовое обозначение таможенного органа")]
-        [RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [WelvavioProperty(@"5.24.0", @"csdo", @"CustomsOfficeCode", @"urn:LORDEMEX:M:SimpleDataObjects:v0.4.15", false, 1, WelvavioPropertyAttributeKind.XmlElement, @"String")]
         [WelvavioProperty(@"5.25.0", @"csdo", @"CustomsOfficeCode", @"urn:LORDEMEX:M:SimpleDataObjects:v0.4.15", false, 1, WelvavioPropertyAttributeKind.XmlElement, @"String")]
         [WelvavioProperty(@"5.26.0", @"csdo", @"CustomsOfficeCode", @"urn:LORDEMEX:M:SimpleDataObjects:v0.4.15", false, 1, WelvavioPropertyAttributeKind.XmlElement, @"String")]
         public string CustomsOfficeCode {
-            // The customs office code pattern allows 2, 5 or 8 digits; the alternation has no
-            // anchors here, so how strictly whole values are matched depends on the validator that
-            // reads the attribute.
+            // The customs office code pattern allows 2, 5 or 8 digits; the alternation is
+            // anchored here, so whole values are matched.
             get {
                 return this.m_CustomsOfficeCode;
             }

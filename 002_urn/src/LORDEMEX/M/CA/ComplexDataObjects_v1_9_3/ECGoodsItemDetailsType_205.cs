@@ -84,7 +84,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_9_3 {
         [AlbModel.AlbPropertyAttribute(version="5.24.0", XmlTypeName="csdo", XmlPropertyName="CommodityCode", XmlNamespace="urn:LORDEMEX:M:SimpleDataObjects:v0.4.15", Optional=false, Order=2, AttributeKind=AlbModel.AlbPropertyAttributeKind.XmlElement, RestrictionType="String")]
         [AlbModel.AlbPropertyAttribute(version="5.25.0", XmlTypeName="csdo", XmlPropertyName="CommodityCode", XmlNamespace="urn:LORDEMEX:M:SimpleDataObjects:v0.4.15", Optional=false, Order=2, AttributeKind=AlbModel.AlbPropertyAttributeKind.XmlElement, RestrictionType="String")]
         [AlbModel.AlbPropertyAttribute(version="5.26.0", XmlTypeName="csdo", XmlPropertyName="CommodityCode", XmlNamespace="urn:LORDEMEX:M:SimpleDataObjects:v0.4.15", Optional=false, Order=2, AttributeKind=AlbModel.AlbPropertyAttributeKind.XmlElement, RestrictionType="String")]
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("\\d{2}|\\d{4}|\\d{6}|\\d{8,10}")]
+        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:\\d{2}|\\d{4}|\\d{6}|\\d{8,10})$")]
         public string CommodityCode {
             get {
                 return this.m_CommodityCode;

@@ -35,7 +35,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_9_3 {
         /// Кодовое обозначение таможенного органа
         /// </summary>
         [System.ComponentModel.DescriptionAttribute("Кодовое обозначение таможенного органа")]
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [AlbModel.AlbPropertyAttribute(AlbMinVersion="5.24.0", Prefix="csdo", LocalName="CustomsOfficeCode", NsUri="urn:LORDEMEX:M:SimpleDataObjects:v0.4.15", IsRequired=false, Ordinal=1, AttributeKind=AlbModel.AlbPropertyAttributeKind.XmlElement, DataTypeName="String")]
         [AlbModel.AlbPropertyAttribute(AlbMinVersion="5.25.0", Prefix="csdo", LocalName="CustomsOfficeCode", NsUri="urn:LORDEMEX:M:SimpleDataObjects:v0.4.15", IsRequired=false, Ordinal=1, AttributeKind=AlbModel.AlbPropertyAttributeKind.XmlElement, DataTypeName="String")]
         [AlbModel.AlbPropertyAttribute(AlbMinVersion="5.26.0", Prefix="csdo", LocalName="CustomsOfficeCode", NsUri="urn:LORDEMEX:M:SimpleDataObjects:v0.4.15", IsRequired=false, Ordinal=1, AttributeKind=AlbModel.AlbPropertyAttributeKind.XmlElement, DataTypeName="String")]

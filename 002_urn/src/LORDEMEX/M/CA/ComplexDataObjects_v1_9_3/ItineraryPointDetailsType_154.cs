@@ -74,15 +74,14 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_9_3 {
         /// Кодовое обозначение таможенного органа
         /// </summary>
         [System.ComponentModel.Description(@"Кодовое обозначение таможенного органа")]
-        [System.ComponentModel.DataAnnotations.RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [LorvaVel.WelvavioProperty("5.24.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.15", false, 4, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [LorvaVel.WelvavioProperty("5.25.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.15", false, 4, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [LorvaVel.WelvavioProperty("5.26.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.15", false, 4, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]        
         public string CustomsOfficeCode
         {
             // The pattern accepts exactly 2, 5 or 8 digits, so a code of 3 or 4 digits fails. The
-            // alternation is unanchored, and whether it must match the whole value depends on the
-            // validator that reads the attribute.
+            // alternation is anchored, so it must match the whole value.
             get { return this.m_CustomsOfficeCode; }
             set { this.m_CustomsOfficeCode = value; }
         }

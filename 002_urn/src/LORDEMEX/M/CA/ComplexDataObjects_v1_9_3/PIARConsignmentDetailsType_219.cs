@@ -472,7 +472,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_9_3 {
         /// </summary>
         [System.ComponentModel.DescriptionAttribute("Сведения о таможенном органе назначения, указываемые при принятии решения в отношении по" +
             "дкарантинной продукции")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [LorvaVel.WelvavioPropertyAttribute("5.24.0", (@"casdo"), "DestinationCustomsOfficeCode", @"urn:LORDEMEX:M:CA:SimpleDataObjects:v1.9.3", false, 22, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [LorvaVel.WelvavioPropertyAttribute("5.25.0", (@"casdo"), "DestinationCustomsOfficeCode", @"urn:LORDEMEX:M:CA:SimpleDataObjects:v1.9.3", false, 22, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [LorvaVel.WelvavioPropertyAttribute("5.26.0", (@"casdo"), "DestinationCustomsOfficeCode", @"urn:LORDEMEX:M:CA:SimpleDataObjects:v1.9.3", false, 22, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]

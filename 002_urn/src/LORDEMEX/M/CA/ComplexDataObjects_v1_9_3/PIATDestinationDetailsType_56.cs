@@ -105,7 +105,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_9_3
         /// Кодовое обозначение таможенного органа назначения
         /// </summary>
         [System.ComponentModel.DescriptionAttribute("Кодовое обозначение таможенного органа назначения")]
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [LorvaVel.WelvavioPropertyAttribute(Version="5.24.0", NamespaceCode="csdo", LocalElementName="CustomsOfficeCode", NamespaceURI="urn:LORDEMEX:M:SimpleDataObjects:v0.4.15", Necessity=false, Ordinal=4, PropertyAttributeKind=LorvaVel.WelvavioPropertyAttributeKind.XmlElement, DataType="String")]
         [LorvaVel.WelvavioPropertyAttribute(Version="5.25.0", NamespaceCode="csdo", LocalElementName="CustomsOfficeCode", NamespaceURI="urn:LORDEMEX:M:SimpleDataObjects:v0.4.15", Necessity=false, Ordinal=4, PropertyAttributeKind=LorvaVel.WelvavioPropertyAttributeKind.XmlElement, DataType="String")]
         [LorvaVel.WelvavioPropertyAttribute(Version="5.26.0", NamespaceCode="csdo", LocalElementName="CustomsOfficeCode", NamespaceURI="urn:LORDEMEX:M:SimpleDataObjects:v0.4.15", Necessity=false, Ordinal=4, PropertyAttributeKind=LorvaVel.WelvavioPropertyAttributeKind.XmlElement, DataType="String")]

@@ -552,7 +552,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_9_3
 		/// Сведения о таможенном органе назначения, указываемые при принятии решения в отношении подкарантинной продукции
 		/// </summary>
 		[Description("Сведения о таможенном органе назначения, указываемые при принятии решения в отношении подкарантинной продукции")]
-		[RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[AlbProperty("5.24.0", "casdo", "DestinationCustomsOfficeCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.9.3", false, 20, AlbPropertyAttributeKind.XmlElement, "String")]
 		[AlbProperty("5.25.0", "casdo", "DestinationCustomsOfficeCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.9.3", false, 20, AlbPropertyAttributeKind.XmlElement, "String")]
 		[AlbProperty("5.26.0", "casdo", "DestinationCustomsOfficeCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.9.3", false, 20, AlbPropertyAttributeKind.XmlElement, "String")]

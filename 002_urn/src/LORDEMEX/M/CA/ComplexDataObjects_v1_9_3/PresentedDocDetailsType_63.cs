@@ -337,7 +337,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_9_3
 		/// allowed.
 		/// </summary>
 		[System.ComponentModel.Description("Код таможенного органа, зарегистрировавшего документ или в регионе деятельности которого будут храниться товары")]
-		[RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[AlbProperty("5.24.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.15", false, 16, AlbPropertyAttributeKind.XmlElement, "String")]
 		[AlbProperty("5.25.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.15", false, 16, AlbPropertyAttributeKind.XmlElement, "String")]
 		[AlbProperty("5.26.0", "csdo", "CustomsOfficeCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.15", false, 16, AlbPropertyAttributeKind.XmlElement, "String")]

@@ -50,7 +50,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_9_3
         ///Кодовое обозначение признака перерегистрации документа
         ///</summary>
         [Description("Кодовое обозначение признака перерегистрации документа")]
-        [RegularExpression(@"\d{1}|\d{2}|\d{3}|[А-ЯЁ]{1}")]
+        [RegularExpression(@"^(?:\d{1}|\d{2}|\d{3}|[А-ЯЁ]{1})$")]
         [AlbProperty("5.24.0", "casdo", "ReregistrationCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.9.3", false, 4, AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbProperty("5.25.0", "casdo", "ReregistrationCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.9.3", false, 4, AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbProperty("5.26.0", "casdo", "ReregistrationCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.9.3", false, 4, AlbPropertyAttributeKind.XmlElement, "String")]

@@ -102,13 +102,13 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_9_3
         }
         
         /// <summary>
-        /// The pattern has no ^ or $ anchors, and a bare RegularExpressionAttribute matches the
+        /// The pattern has ^ and $ anchors, and a bare RegularExpressionAttribute matches the
         /// whole value, so only exactly 5 or 6 digits pass: "12345" and "123456" pass, while "1234"
         /// and "1234567" fail. Letters, spaces or a sign fail too. A null or empty value is not
         /// rejected by this attribute. Any length check must come from a RequiredAttribute or from
         /// the schema.
         /// </summary>
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("(\\d{5})|(\\d{6})")]
+        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:(\\d{5})|(\\d{6}))$")]
         [LorvaVel.WelvavioProperty("5.24.0", "casdo", "RailwayStationCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.9.3", false, 4, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [LorvaVel.WelvavioProperty("5.25.0", "casdo", "RailwayStationCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.9.3", false, 4, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [LorvaVel.WelvavioProperty("5.26.0", "casdo", "RailwayStationCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.9.3", false, 4, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]

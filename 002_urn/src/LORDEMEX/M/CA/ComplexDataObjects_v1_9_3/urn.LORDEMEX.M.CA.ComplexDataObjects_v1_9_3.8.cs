@@ -280,7 +280,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_9_3
         [WelvavioProperty(
             "5.26.0",
             @"csdo", @"CommodityCode", @"urn:LORDEMEX:M:SimpleDataObjects:v0.4.15", false, 2, WelvavioPropertyAttributeKind.XmlElement, "String")]
-        [RegularExpression(@"\d{2}|\d{4}|\d{6}|\d{8,10}")]
+        [RegularExpression(@"^(?:\d{2}|\d{4}|\d{6}|\d{8,10})$")]
         public string CommodityCode {
             // Returns the code as stored, keeping any leading zeros, because it is a string and
             // not a number.

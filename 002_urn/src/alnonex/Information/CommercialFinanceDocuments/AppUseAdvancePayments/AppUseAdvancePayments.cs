@@ -57,7 +57,7 @@ namespace urn.alnonex.Information.CommercialFinanceDocuments.AppUseAdvancePaymen
         /// Код таможенного органа, зарегистрировавшего документ
         /// </summary>
         [System.ComponentModel.Description("Код таможенного органа, зарегистрировавшего документ")]
-        [System.ComponentModel.DataAnnotations.RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [AlbModel.AlbProperty("5.15.0", "auap", "CustomsCode", "urn:alnonex:Information:CommercialFinanceDocuments:AppUseAdvancePayments:5.15.0", false, 1, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbModel.AlbProperty("5.16.0", "auap", "CustomsCode", "urn:alnonex:Information:CommercialFinanceDocuments:AppUseAdvancePayments:5.16.0", false, 1, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbModel.AlbProperty("5.17.0", "auap", "CustomsCode", "urn:alnonex:Information:CommercialFinanceDocuments:AppUseAdvancePayments:5.17.0", false, 1, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]

@@ -44,7 +44,7 @@ namespace urn.alnonex.Information.CommercialFinanceDocuments.AppUseAdvancePaymen
         [WelvavioProperty("5.24.0","auap", "CustomsCode", "urn:alnonex:Information:CommercialFinanceDocuments:AppUseAdvancePayments:5.24.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.25.0","auap", "CustomsCode", "urn:alnonex:Information:CommercialFinanceDocuments:AppUseAdvancePayments:5.25.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.26.0","auap", "CustomsCode", "urn:alnonex:Information:CommercialFinanceDocuments:AppUseAdvancePayments:5.26.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
-        [RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [Description(@"Код таможенного органа, зарегистрировавшего документ")]
         public String CustomsCode {
             // Returns null when nothing has been assigned, because the field has no initializer.

@@ -42,7 +42,7 @@ namespace urn.alnonex.Information.CommercialFinanceDocuments.DecisionDeferralImp
 		/// Код таможенного органа, зарегистрировавшего документ
 		/// </summary>
 		[global::System.ComponentModel.DescriptionAttribute("Код таможенного органа, зарегистрировавшего документ")]
-		[RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[global::LorvaVel.WelvavioPropertyAttribute(Version="5.14.3", NamespaceAlias="cat_ru", PropertyName="CustomsCode", Namespace="urn:alnonex:CommonAggregateTypes:5.10.0", IsRequired=false, Order=1, AttributeKind=global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement, DataType="String")]
 		[global::LorvaVel.WelvavioPropertyAttribute(Version="5.14.5", NamespaceAlias="cat_ru", PropertyName="CustomsCode", Namespace="urn:alnonex:CommonAggregateTypes:5.10.0", IsRequired=false, Order=1, AttributeKind=global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement, DataType="String")]
 		[global::LorvaVel.WelvavioPropertyAttribute(Version="5.15.0", NamespaceAlias="cat_ru", PropertyName="CustomsCode", Namespace="urn:alnonex:CommonAggregateTypes:5.10.0", IsRequired=false, Order=1, AttributeKind=global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement, DataType="String")]

@@ -50,7 +50,7 @@ namespace urn.alnonex.Information.CommercialFinanceDocuments.DecisionDeferralImp
 		// number, element kind and type name match across all entries of a property, so keep them
 		// in step when editing.
 		[Description("Код таможенного органа, зарегистрировавшего Решение")]
-		[RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[WelvavioProperty("5.14.3", "ddicd", "CustomsCode", "urn:alnonex:Information:CommercialFinanceDocuments:DecisionDeferralImpCustomsDuty:5.14.3", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioProperty("5.14.5", "ddicd", "CustomsCode", "urn:alnonex:Information:CommercialFinanceDocuments:DecisionDeferralImpCustomsDuty:5.14.5", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioProperty("5.15.0", "ddicd", "CustomsCode", "urn:alnonex:Information:CommercialFinanceDocuments:DecisionDeferralImpCustomsDuty:5.15.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]

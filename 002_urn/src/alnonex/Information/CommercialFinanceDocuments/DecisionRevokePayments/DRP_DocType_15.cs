@@ -71,7 +71,7 @@ namespace urn.alnonex.Information.CommercialFinanceDocuments.DecisionRevokePayme
         /// <summary>
         /// Код таможенного органа, сформировавшего решение
         /// </summary>
-        [RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [WelvavioProperty("5.13.3", "drp", "CustomsCode", "urn:alnonex:Information:CommercialFinanceDocuments:DecisionRevokePayments:5.13" +
             ".3", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.13.4", "drp", "CustomsCode", "urn:alnonex:Information:CommercialFinanceDocuments:DecisionRevokePayments:5.13" +

@@ -44,7 +44,7 @@ namespace urn.alnonex.Information.CommercialFinanceDocuments.DecisionRevokePayme
         /// check, because the attribute does not test it.
         /// </summary>
         [System.ComponentModel.DescriptionAttribute("Код таможенного органа, сформировавшего решение")]
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [LorvaVel.WelvavioProperty("5.13.2", "drp", "CustomsCode", "urn:alnonex:Information:CommercialFinanceDocuments:DecisionRevokePayments:5.13.2", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [LorvaVel.WelvavioProperty("5.13.3", "drp", "CustomsCode", "urn:alnonex:Information:CommercialFinanceDocuments:DecisionRevokePayments:5.13.3", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [LorvaVel.WelvavioProperty("5.13.4", "drp", "CustomsCode", "urn:alnonex:Information:CommercialFinanceDocuments:DecisionRevokePayments:5.13.3", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]

@@ -52,7 +52,7 @@ namespace urn.alnonex.Information.CommercialFinanceDocuments.DeferralStatus
         /// Код таможенного органа, зарегистрировавшего Решение
         /// </summary>
         [System.ComponentModel.DescriptionAttribute("Код таможенного органа, зарегистрировавшего Решение")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [AlbModel.AlbProperty("5.14.3", "defs", "CustomsCode", "urn:alnonex:Information:CommercialFinanceDocuments:DeferralStatus:5.14.3", false, 1, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbModel.AlbProperty("5.14.5", "defs", "CustomsCode", "urn:alnonex:Information:CommercialFinanceDocuments:DeferralStatus:5.14.3", false, 1, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbModel.AlbProperty("5.15.0", "defs", "CustomsCode", "urn:alnonex:Information:CommercialFinanceDocuments:DeferralStatus:5.14.3", false, 1, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]

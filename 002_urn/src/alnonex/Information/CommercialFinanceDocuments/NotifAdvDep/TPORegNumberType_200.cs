@@ -32,7 +32,7 @@ namespace urn.alnonex.Information.CommercialFinanceDocuments.NotifAdvDep {
         private string m_DocNumber;
 
         /// <summary>Код таможенного органа, зарегистрировавшего документ</summary>
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [System.ComponentModel.Description("Код таможенного органа, зарегистрировавшего документ")]
         [LorvaVel.WelvavioProperty("5.14.5", "nad", "CustomsCode", "urn:alnonex:Information:CommercialFinanceDocuments:NotifAdvDep:5.14.5", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [LorvaVel.WelvavioProperty("5.15.0", "nad", "CustomsCode", "urn:alnonex:Information:CommercialFinanceDocuments:NotifAdvDep:5.15.0", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]

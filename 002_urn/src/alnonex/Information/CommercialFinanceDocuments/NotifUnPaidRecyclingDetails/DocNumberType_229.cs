@@ -57,7 +57,7 @@ namespace urn.alnonex.Information.CommercialFinanceDocuments.NotifUnPaidRecyclin
         [WelvavioProperty("5.26.0", "nuprd", "CustomsCode", "urn:alnonex:Information:CommercialFinanceDocuments:NotifUnPaidRecyclingDetai" +
             "ls:5.26.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [Description("Код таможенного органа, зарегистрировавшего документ")]
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         public string CustomsCode {
             // The value is returned exactly as stored. Nothing in this class checks it against the
             // pattern below, so a code that breaks the rule stays here until a validator or the

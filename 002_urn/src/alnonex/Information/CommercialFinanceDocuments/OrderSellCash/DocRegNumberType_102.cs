@@ -25,7 +25,7 @@ namespace urn.alnonex.Information.CommercialFinanceDocuments.OrderSellCash
 		/// Код таможенного органа, сформировавшего документ
 		/// </summary>
 		[Description("Код таможенного органа, сформировавшего документ")]
-		[RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[WelvavioProperty("5.13.2", "osc", "CustomsCode", "urn:alnonex:Information:CommercialFinanceDocuments:OrderSellCash:5.13.2", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioProperty("5.13.3", "osc", "CustomsCode", "urn:alnonex:Information:CommercialFinanceDocuments:OrderSellCash:5.13.2", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioProperty("5.13.4", "osc", "CustomsCode", "urn:alnonex:Information:CommercialFinanceDocuments:OrderSellCash:5.13.2", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]

@@ -465,7 +465,7 @@ public class DepartmentalDetailsType_5 : LorvaVel.LorvaVelBase
     /// Код таможенного органа
     /// </summary>
     [Description("Код таможенного органа")]
-    [System.ComponentModel.DataAnnotations.RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+    [System.ComponentModel.DataAnnotations.RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
     [WelvavioProperty("5.11.0", "catComFin_ru", "CustomsCode", "urn:alnonex:Information:CommercialFinanceDocuments:CommercialFinanceCommonAgregateTypesCust:5.10.0", false, 9, WelvavioPropertyAttributeKind.XmlElement, "String")]
     [WelvavioProperty("5.12.0", "catComFin_ru", "CustomsCode", "urn:alnonex:Information:CommercialFinanceDocuments:CommercialFinanceCommonAgregateTypesCust:5.10.0", false, 9, WelvavioPropertyAttributeKind.XmlElement, "String")]
     [WelvavioProperty("5.13.0", "catComFin_ru", "CustomsCode", "urn:alnonex:Information:CommercialFinanceDocuments:CommercialFinanceCommonAgregateTypesCust:5.10.0", false, 9, WelvavioPropertyAttributeKind.XmlElement, "String")]

@@ -59,7 +59,7 @@ namespace urn.alnonex.Information.CommercialFinanceDocuments.PaymentRequirements
         [AlbProperty("5.25.0", "prs", "CustomsCode", "urn:alnonex:Information:CommercialFinanceDocuments:PaymentRequirements:5.24.0", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbProperty("5.26.0", "prs", "CustomsCode", "urn:alnonex:Information:CommercialFinanceDocuments:PaymentRequirements:5.24.0", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
         [Description("Код таможенного органа, зарегистрировавшего документ")]
-        [RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         public string CustomsCode
         {
             // The RegularExpression attribute from DataAnnotations matches the whole value, so the

@@ -44,7 +44,7 @@ namespace urn.alnonex.Information.CommercialFinanceDocuments.PaymentRequirements
         /// <summary>
         /// Код таможенного органа, зарегистрировавшего документ
         /// </summary>
-        [RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [WelvavioPropertyAttribute("5.14.5", "prs", "CustomsCode", "urn:alnonex:Information:CommercialFinanceDocuments:PaymentRequirements:5.14.5", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioPropertyAttribute("5.15.0", "prs", "CustomsCode", "urn:alnonex:Information:CommercialFinanceDocuments:PaymentRequirements:5.15.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioPropertyAttribute("5.16.0", "prs", "CustomsCode", "urn:alnonex:Information:CommercialFinanceDocuments:PaymentRequirements:5.16.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]

@@ -48,7 +48,7 @@ namespace urn.alnonex.Information.CommercialFinanceDocuments.RecDecisionRevokePa
         // This element exists only in versions 5.14.0 through 5.15.0, as element 1. From 5.16.0
         // onward, position 1 belongs to PrDocumentName instead.
         [System.ComponentModel.Description(@"Код таможенного органа, сформировавшего решение")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [AlbModel.AlbProperty("5.14.0", @"rdrp", @"CustomsCode", @"urn:alnonex:Information:CommercialFinanceDocuments:RecDecisionRevokePayments:5.14.0", false, 1, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbModel.AlbProperty("5.14.2", @"rdrp", @"CustomsCode", @"urn:alnonex:Information:CommercialFinanceDocuments:RecDecisionRevokePayments:5.14.2", false, 1, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbModel.AlbProperty("5.14.3", @"rdrp", @"CustomsCode", @"urn:alnonex:Information:CommercialFinanceDocuments:RecDecisionRevokePayments:5.14.2", false, 1, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]

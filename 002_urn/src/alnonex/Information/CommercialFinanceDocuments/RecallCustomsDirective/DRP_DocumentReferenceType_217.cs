@@ -180,7 +180,7 @@ namespace urn.alnonex.Information.CommercialFinanceDocuments.RecallCustomsDirect
                      AlbPropertyAttributeKind.XmlElement,
                      "String"
                     )]
-        [RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         public string CustomsCode {
             // Returns the stored string as is. No trimming or padding is applied, so a code read
             // from XML comes back exactly as received.

@@ -47,7 +47,7 @@ namespace urn.alnonex.Information.CommercialFinanceDocuments.RecyclingDetails {
         /// Код таможенного органа, зарегистрировавшего документ
         /// </summary>
         [System.ComponentModel.DescriptionAttribute("Код таможенного органа, зарегистрировавшего документ")]
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [AlbModel.AlbPropertyAttribute("5.15.0", "rd", "CustomsCode", "urn:alnonex:Information:CommercialFinanceDocuments:RecyclingDetails" +
             ":5.15.0", false, 1, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbModel.AlbPropertyAttribute("5.16.0", "rd", "CustomsCode", "urn:alnonex:Information:CommercialFinanceDocuments:RecyclingDetails" +

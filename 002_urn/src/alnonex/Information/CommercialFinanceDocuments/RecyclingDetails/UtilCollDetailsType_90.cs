@@ -256,7 +256,7 @@ namespace urn.alnonex.Information.CommercialFinanceDocuments.RecyclingDetails {
 		/// before it. From 5.21.0 it stays right after GoodsDescription (18, then 19 in 5.26.0).
 		/// </summary>
 		[Description("Код товара по ТН ВЭД ЕАЭС")]
-		[RegularExpression(@"[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10}")]
+		[RegularExpression(@"^(?:[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10})$")]
 		[AlbProperty("5.15.0", "rd", "GoodsTNVEDCode", "urn:alnonex:Information:CommercialFinanceDocuments:RecyclingDetails:5.15.0", false, 7, AlbPropertyAttributeKind.XmlElement, "String")]
 		[AlbProperty("5.16.0", "rd", "GoodsTNVEDCode", "urn:alnonex:Information:CommercialFinanceDocuments:RecyclingDetails:5.16.0", false, 10, AlbPropertyAttributeKind.XmlElement, "String")]
 		[AlbProperty("5.17.0", "rd", "GoodsTNVEDCode", "urn:alnonex:Information:CommercialFinanceDocuments:RecyclingDetails:5.17.0", false, 10, AlbPropertyAttributeKind.XmlElement, "String")]

@@ -67,7 +67,7 @@ namespace urn.alnonex.Information.CommercialFinanceDocuments.RefDeferredPaymentB
     [AlbProperty("5.24.0", "rdpb", "CustomsCode", "urn:alnonex:Information:CommercialFinanceDocuments:RefDeferredPaymentBalances:5.24.0", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
     [AlbProperty("5.25.0", "rdpb", "CustomsCode", "urn:alnonex:Information:CommercialFinanceDocuments:RefDeferredPaymentBalances:5.24.0", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
     [AlbProperty("5.26.0", "rdpb", "CustomsCode", "urn:alnonex:Information:CommercialFinanceDocuments:RefDeferredPaymentBalances:5.24.0", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
-    [RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+    [RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
     [Description("Код таможенного органа, зарегистрировавшего Решение")]
     public string CustomsCode {
       // The getters return the stored field directly, with no defaulting, so a caller can receive

@@ -55,7 +55,7 @@ namespace urn.alnonex.Information.CommercialFinanceDocuments.ReqDeferral
 		[WelvavioProperty("5.25.0", "rdef", "CustomsCode", "urn:alnonex:Information:CommercialFinanceDocuments:ReqDeferral:5.24.0", false,1, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioProperty("5.26.0", "rdef", "CustomsCode", "urn:alnonex:Information:CommercialFinanceDocuments:ReqDeferral:5.24.0", false,1, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[Description("Код таможенного органа, зарегистрировавшего Решение")]
-		[RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		public string CustomsCode
 		{
 			// The DataAnnotations regular expression must match the whole value, so only exactly

@@ -168,7 +168,7 @@ namespace urn.alnonex.Information.CommercialFinanceDocuments.WayBillExpressIndiv
 		/// Код товара по ТН ВЭД ЕАЭС
 		/// </summary>
 		[System.ComponentModel.Description("Код товара по ТН ВЭД ЕАЭС")]
-		[RegularExpression(@"[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10}")]
+		[RegularExpression(@"^(?:[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10})$")]
 		[WelvavioProperty("5.11.0", "wbei", "TNVED", "urn:alnonex:Information:CommercialFinanceDocuments:WayBillExpressIndividual:5.11.0", false, 3, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioProperty("5.12.0", "wbei", "TNVED", "urn:alnonex:Information:CommercialFinanceDocuments:WayBillExpressIndividual:5.12.0", false, 3, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioProperty("5.13.0", "wbei", "TNVED", "urn:alnonex:Information:CommercialFinanceDocuments:WayBillExpressIndividual:5.12.0", false, 3, WelvavioPropertyAttributeKind.XmlElement, "String")]

@@ -184,7 +184,7 @@ namespace urn.alnonex.Information.CustomsAuditDocuments.ActReSeizureDocs {
         // "1234", "123456" and "12a45" fail. Under DataAnnotations rules a null or empty value is
         // not rejected by this attribute.
         [Description("Код структурного подразделения")]
-        [RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [WelvavioProperty("5.14.2", "arsd", "CustomsStructureCode", "urn:alnonex:Information:CustomsAuditDocuments:ActReSeizureDocs:5.14.2", false, 5, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.14.3", "arsd", "CustomsStructureCode", "urn:alnonex:Information:CustomsAuditDocuments:ActReSeizureDocs:5.14.3", false, 5, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.14.5", "arsd", "CustomsStructureCode", "urn:alnonex:Information:CustomsAuditDocuments:ActReSeizureDocs:5.14.3", false, 5, WelvavioPropertyAttributeKind.XmlElement, "String")]

@@ -47,12 +47,12 @@ namespace urn.alnonex.Information.CustomsAuditDocuments.ActReSeizureGoods {
 		private PersonSignatureType_195 m_ApproverPerson;
 		private CustomsOrderType_106 m_CustomsAuthorizingOrder;
 		
-		// The pattern accepts exactly two, five or eight digits. RegularExpressionAttribute
-		// anchors its pattern to the whole value, so "123" fails and so does "12345678 ". The
+		// The pattern accepts exactly two, five or eight digits. The pattern is
+		// anchored to the whole value, so "123" fails and so does "12345678 ". The
 		// attribute treats null and empty values as valid, so it never makes the code mandatory.
 		// Both the code and the subdivision code below use this same pattern.
 		[Description("Код таможенного органа")]
-		[RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[WelvavioProperty(version="5.14.2", p="cat_ru", name="Code", ns="urn:alnonex:CommonAggregateTypes:5.10.0", order=1, attKind=WelvavioPropertyAttributeKind.XmlElement, dataType="String")]
 		[WelvavioProperty(version="5.14.3", p="cat_ru", name="Code", ns="urn:alnonex:CommonAggregateTypes:5.10.0", order=1, attKind=WelvavioPropertyAttributeKind.XmlElement, dataType="String")]
 		[WelvavioProperty(version="5.14.5", p="cat_ru", name="Code", ns="urn:alnonex:CommonAggregateTypes:5.10.0", order=1, attKind=WelvavioPropertyAttributeKind.XmlElement, dataType="String")]
@@ -175,7 +175,7 @@ namespace urn.alnonex.Information.CustomsAuditDocuments.ActReSeizureGoods {
 		// from Code even though the two values look alike. As with Code, a null or empty value
 		// passes the pattern check.
 		[Description("Код структурного подразделения")]
-		[RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[WelvavioProperty(version="5.14.2", p="arsg", name="CustomsSubUnitCode", ns="urn:alnonex:Information:CustomsAuditDocuments:ActReSeizureGoods:5.14.2", order=5, attKind=WelvavioPropertyAttributeKind.XmlElement, dataType="String")]
 		[WelvavioProperty(version="5.14.3", p="arsg", name="CustomsSubUnitCode", ns="urn:alnonex:Information:CustomsAuditDocuments:ActReSeizureGoods:5.14.3", order=5, attKind=WelvavioPropertyAttributeKind.XmlElement, dataType="String")]
 		[WelvavioProperty(version="5.14.5", p="arsg", name="CustomsSubUnitCode", ns="urn:alnonex:Information:CustomsAuditDocuments:ActReSeizureGoods:5.14.3", order=5, attKind=WelvavioPropertyAttributeKind.XmlElement, dataType="String")]

@@ -258,7 +258,7 @@ namespace urn.alnonex.Information.CustomsAuditDocuments.ActSeizureDocs {
         /// Код таможенного органа, указанный на оттиске ЛНП
         /// </summary>
         [System.ComponentModel.DescriptionAttribute("Код таможенного органа, указанный на оттиске ЛНП")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [LorvaVel.WelvavioProperty("5.21.0", "asd", "CustomsCode", "urn:alnonex:Information:CustomsAuditDocuments:ActSeizureDocs:5.21.0", false, 6, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [LorvaVel.WelvavioProperty("5.22.0", "asd", "CustomsCode", "urn:alnonex:Information:CustomsAuditDocuments:ActSeizureDocs:5.22.0", false, 6, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [LorvaVel.WelvavioProperty("5.23.0", "asd", "CustomsCode", "urn:alnonex:Information:CustomsAuditDocuments:ActSeizureDocs:5.23.0", false, 6, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]

@@ -59,7 +59,7 @@ namespace urn.alnonex.Information.CustomsAuditDocuments.ActSeizureDocs
 		[WelvavioProperty("5.24.0", "cat_ru", "CustomsCode", "urn:alnonex:CommonAggregateTypes:5.24.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioProperty("5.25.0", "cat_ru", "CustomsCode", "urn:alnonex:CommonAggregateTypes:5.24.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioProperty("5.26.0", "cat_ru", "CustomsCode", "urn:alnonex:CommonAggregateTypes:5.24.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
-		[System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[System.ComponentModel.Description("Код таможенного органа, зарегистрировавшего документ")]
 		public System.String CustomsCode
 		{
@@ -211,7 +211,7 @@ namespace urn.alnonex.Information.CustomsAuditDocuments.ActSeizureDocs
 		[WelvavioProperty("5.24.0", "asd", "CustomsCode", "urn:alnonex:Information:CustomsAuditDocuments:ActSeizureDocs:5.24.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioProperty("5.25.0", "asd", "CustomsCode", "urn:alnonex:Information:CustomsAuditDocuments:ActSeizureDocs:5.24.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioProperty("5.26.0", "asd", "CustomsCode", "urn:alnonex:Information:CustomsAuditDocuments:ActSeizureDocs:5.24.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
-		[System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[System.ComponentModel.Description("Код таможенного органа инициатора таможенной экспертизы")]
 		public System.String CustomsCode
 		{

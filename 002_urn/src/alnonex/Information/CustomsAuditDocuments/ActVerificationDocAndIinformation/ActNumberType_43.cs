@@ -66,7 +66,7 @@ namespace urn.alnonex.Information.CustomsAuditDocuments.ActVerificationDocAndIin
 		[WelvavioProperty(("5.24.0"),("avdi"),("CustomsCode"),("urn:alnonex:Information:CustomsAuditDocuments:ActVerificationDocAndIinformation:5.24.0"),false,1,WelvavioPropertyAttributeKind.XmlElement,("String"))]
 		[WelvavioProperty(("5.25.0"),("avdi"),("CustomsCode"),("urn:alnonex:Information:CustomsAuditDocuments:ActVerificationDocAndIinformation:5.24.0"),false,1,WelvavioPropertyAttributeKind.XmlElement,("String"))]
 		[WelvavioProperty(("5.26.0"),("avdi"),("CustomsCode"),("urn:alnonex:Information:CustomsAuditDocuments:ActVerificationDocAndIinformation:5.24.0"),false,1,WelvavioPropertyAttributeKind.XmlElement,("String"))]
-		[RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[Description(@"Код таможенного органа")]
 		public 
 		    String

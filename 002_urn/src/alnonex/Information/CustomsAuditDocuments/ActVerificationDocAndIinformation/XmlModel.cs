@@ -65,7 +65,7 @@ namespace urn.alnonex.Information.CustomsAuditDocuments.ActVerificationDocAndIin
         /// this check.
         /// </summary>
         [System.ComponentModel.DescriptionAttribute("Код товара по ТН ВЭД ЕАЭС")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10})$")]
         [LorvaVel.WelvavioProperty("5.20.0", "avdi", "GoodsTNVEDCode", "urn:alnonex:Information:CustomsAuditDocuments:ActVerificationDocAndIinformation:5.20.0", false, 2, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [LorvaVel.WelvavioProperty("5.21.0", "avdi", "GoodsTNVEDCode", "urn:alnonex:Information:CustomsAuditDocuments:ActVerificationDocAndIinformation:5.21.0", false, 2, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [LorvaVel.WelvavioProperty("5.22.0", "avdi", "GoodsTNVEDCode", "urn:alnonex:Information:CustomsAuditDocuments:ActVerificationDocAndIinformation:5.22.0", false, 2, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]

@@ -128,7 +128,7 @@ namespace urn.alnonex.Information.CustomsAuditDocuments.AdministrativeOffenseDat
         /// </summary>
 
         [Description("Код таможенного органа")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [WelvavioProperty("5.23.0", "aodr", "CustomsCode", "urn:alnonex:Information:CustomsAuditDocuments:AdministrativeOffenseDataRequest:5.23.0", false, 7, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.24.0", "aodr", "CustomsCode", "urn:alnonex:Information:CustomsAuditDocuments:AdministrativeOffenseDataRequest:5.24.0", false, 7, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.25.0", "aodr", "CustomsCode", "urn:alnonex:Information:CustomsAuditDocuments:AdministrativeOffenseDataRequest:5.24.0", false, 7, WelvavioPropertyAttributeKind.XmlElement, "String")]

@@ -96,7 +96,7 @@ namespace urn.alnonex.Information.CustomsAuditDocuments.AdministrativeOffenseDat
         /// no AlbMinLength or AlbMaxLength.
         /// </summary>
         [global::System.ComponentModel.Description("Код таможенного органа, ведущего производство по делу об АП")]
-        [global::System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [global::System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [global::AlbModel.AlbProperty("5.23.0", "aodr", "CaseCustomsCode", "urn:alnonex:Information:CustomsAuditDocuments:AdministrativeOffenseDataRequest:5.23.0", false, 4, global::AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         [global::AlbModel.AlbProperty("5.24.0", "aodr", "CaseCustomsCode", "urn:alnonex:Information:CustomsAuditDocuments:AdministrativeOffenseDataRequest:5.24.0", false, 4, global::AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         [global::AlbModel.AlbProperty("5.25.0", "aodr", "CaseCustomsCode", "urn:alnonex:Information:CustomsAuditDocuments:AdministrativeOffenseDataRequest:5.24.0", false, 4, global::AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]

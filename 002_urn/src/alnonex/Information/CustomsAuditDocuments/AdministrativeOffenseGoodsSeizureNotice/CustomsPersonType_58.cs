@@ -194,7 +194,7 @@ namespace urn.alnonex.Information.CustomsAuditDocuments.AdministrativeOffenseGoo
         /// Код таможенного органа
         /// </summary>
         [System.ComponentModel.DescriptionAttribute("Код таможенного органа")]
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [LorvaVel.WelvavioPropertyAttribute("5.23.0", "aogsn", "CustomsCode", "urn:alnonex:Information:CustomsAuditDocuments:AdministrativeOffenseGoodsSeizureNo" +
             "tice:5.23.0", false, 7, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [LorvaVel.WelvavioPropertyAttribute("5.24.0", "aogsn", "CustomsCode", "urn:alnonex:Information:CustomsAuditDocuments:AdministrativeOffenseGoodsSeizureNo" +

@@ -116,7 +116,7 @@ namespace urn.alnonex.Information.CustomsAuditDocuments.AdministrativeOffenseGoo
         /// Код таможенного органа, ведущего производство по делу об АП
         /// </summary>
         [System.ComponentModel.DescriptionAttribute("Код таможенного органа, ведущего производство по делу об АП")]
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [LorvaVel.WelvavioPropertyAttribute("5.23.0", "aogsn", "CaseCustomsCode", "urn:alnonex:Information:CustomsAuditDocuments:AdministrativeOffenseGoodsSeizureNo" +
             "tice:5.23.0", false, 4, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [LorvaVel.WelvavioPropertyAttribute("5.24.0", "aogsn", "CaseCustomsCode", "urn:alnonex:Information:CustomsAuditDocuments:AdministrativeOffenseGoodsSeizureNo" +

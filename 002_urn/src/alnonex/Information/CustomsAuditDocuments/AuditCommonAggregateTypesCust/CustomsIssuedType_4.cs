@@ -122,7 +122,7 @@ namespace urn.alnonex.Information.CustomsAuditDocuments.AuditCommonAggregateType
 
         [WelvavioProperty("5.9.1", "cat_ru", "Code", "urn:alnonex:CommonAggregateTypes:5.8.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
 
-        [RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 
         [Description("Код таможенного органа")]
 

@@ -163,7 +163,7 @@ namespace urn.alnonex.Information.CustomsAuditDocuments.ComplyConditionTempImpRe
         ///Код товара в соответствии с ТН ВЭД ЕАЭС
         ///</summary>
         [System.ComponentModel.DescriptionAttribute("Код товара в соответствии с ТН ВЭД ЕАЭС")]
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10}")]
+        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10})$")]
         [AlbModel.AlbPropertyAttribute("5.13.4", "cctir", "TNVEDCode", "urn:alnonex:Information:CustomsAuditDocuments:ComplyConditionTempImpReport:5.13.4", false, 4, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbModel.AlbPropertyAttribute("5.14.0", "cctir", "TNVEDCode", "urn:alnonex:Information:CustomsAuditDocuments:ComplyConditionTempImpReport:5.14.0", false, 4, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbModel.AlbPropertyAttribute("5.14.2", "cctir", "TNVEDCode", "urn:alnonex:Information:CustomsAuditDocuments:ComplyConditionTempImpReport:5.14.0", false, 4, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]

@@ -108,7 +108,7 @@ namespace urn.alnonex.Information.CustomsAuditDocuments.ComplyConditionTempImpRe
 		// 8 or 10 digits. "8471" and "8471300000" pass. "84713" with 5 digits fails, and so does
 		// any value with spaces or letters. The mapping type is "String", so leading zeros such as
 		// "0101" are kept.
-		[System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10}")]
+		[System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10})$")]
 		[WelvavioProperty("5.13.4", "cctir", "TNVEDCode", "urn:alnonex:Information:CustomsAuditDocuments:ComplyConditionTempImpReport:5.13.4", false, 3, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioProperty("5.14.0", "cctir", "TNVEDCode", "urn:alnonex:Information:CustomsAuditDocuments:ComplyConditionTempImpReport:5.14.0", false, 3, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioProperty("5.14.2", "cctir", "TNVEDCode", "urn:alnonex:Information:CustomsAuditDocuments:ComplyConditionTempImpReport:5.14.0", false, 3, WelvavioPropertyAttributeKind.XmlElement, "String")]

@@ -47,7 +47,7 @@ namespace urn.alnonex.Information.CustomsAuditDocuments.CustomsMonitoringDecisio
         /// Код таможенного органа, зарегистрировавшего документ
         /// </summary>
         [Description("Код таможенного органа, зарегистрировавшего документ")]
-        [RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [WelvavioProperty("5.20.0", "cmd", "CustomsCode", @"urn:alnonex:Information:CustomsAuditDocuments:CustomsMonitoringDecision:5.20.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.21.0", "cmd", "CustomsCode", @"urn:alnonex:Information:CustomsAuditDocuments:CustomsMonitoringDecision:5.21.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.22.0", "cmd", "CustomsCode", @"urn:alnonex:Information:CustomsAuditDocuments:CustomsMonitoringDecision:5.22.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]

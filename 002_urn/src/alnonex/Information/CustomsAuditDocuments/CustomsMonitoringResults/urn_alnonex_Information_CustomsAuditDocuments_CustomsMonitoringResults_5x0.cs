@@ -63,7 +63,7 @@ namespace urn.alnonex.Information.CustomsAuditDocuments.CustomsMonitoringResults
         [WelvavioProperty(specversion = "5.25.0", Prefix = "cmr", Name = "CustomsCode", Namespace = "urn:alnonex:Information:CustomsAuditDocuments:CustomsMonitoringResults:5.25.0", IsNillable = false, Order = 2, AttributeKind = WelvavioPropertyAttributeKind.XmlElement, DataType = "String")]
         [WelvavioProperty(specversion = "5.26.0", Prefix = "cmr", Name = "CustomsCode", Namespace = "urn:alnonex:Information:CustomsAuditDocuments:CustomsMonitoringResults:5.25.0", IsNillable = false, Order = 2, AttributeKind = WelvavioPropertyAttributeKind.XmlElement, DataType = "String")]
         [Description("Код таможенного органа, зарегистрировавшего документ")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         public string CustomsCode
         {
             // Returns the code as stored; there is no padding to a fixed width.
@@ -202,7 +202,7 @@ namespace urn.alnonex.Information.CustomsAuditDocuments.CustomsMonitoringResults
         [WelvavioProperty(specversion = "5.25.0", Prefix = "cmr", Name = "CustomsCode", Namespace = "urn:alnonex:Information:CustomsAuditDocuments:CustomsMonitoringResults:5.25.0", IsNillable = false, Order = 1, AttributeKind = WelvavioPropertyAttributeKind.XmlElement, DataType = "String")]
         [WelvavioProperty(specversion = "5.26.0", Prefix = "cmr", Name = "CustomsCode", Namespace = "urn:alnonex:Information:CustomsAuditDocuments:CustomsMonitoringResults:5.25.0", IsNillable = false, Order = 1, AttributeKind = WelvavioPropertyAttributeKind.XmlElement, DataType = "String")]
         [Description("Код таможенного органа, зарегистрировавшего документ")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         public string CustomsCode
         {
             // Returns the code as stored.

@@ -324,7 +324,7 @@ namespace urn.alnonex.Information.CustomsAuditDocuments.DeсisionCustomsAudit {
 
         /// <remarks/>
         [DescriptionAttribute("Код таможенного органа")]
-        [RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [WelvavioProperty("5.9.0", "cat_ru", "Code", "urn:alnonex:CommonAggregateTypes:5.8.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
         public string Code {
             // Valid codes have 2, 5 or 8 digits, e.g. "10", "10001" or "10001020"; other lengths

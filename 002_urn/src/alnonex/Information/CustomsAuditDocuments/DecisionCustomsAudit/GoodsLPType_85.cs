@@ -151,7 +151,7 @@ namespace urn.alnonex.Information.CustomsAuditDocuments.DecisionCustomsAudit {
         // while "01012" (5 digits) and "0101-21" are rejected. That check treats null and an empty
         // string as valid, so the element being absent is not caught by this pattern.
         [System.ComponentModel.DescriptionAttribute("Код товара по ТН ВЭД ЕАЭС (графа 9)")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10})$")]
         /// <summary>
         /// Property GoodsTNVEDCode
         /// </summary>

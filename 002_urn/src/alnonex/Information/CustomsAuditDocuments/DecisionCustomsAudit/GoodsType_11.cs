@@ -167,7 +167,7 @@ namespace urn.alnonex.Information.CustomsAuditDocuments.DecisionCustomsAudit {
         /// Код товара по ТН ВЭД ЕАЭС (графа 7)
         /// </summary>
         [System.ComponentModel.DescriptionAttribute("Код товара по ТН ВЭД ЕАЭС (графа 7)")]
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10}")]
+        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10})$")]
         [LorvaVel.AlbProperty("5.13.2", "dca", "GoodsTNVEDCode", "urn:alnonex:Information:CustomsAuditDocuments:DecisionCustomsAudit:5.13.2", false, 3, LorvaVel.AlbPropertyAttributeKind.XmlElement, "String")]
         [LorvaVel.AlbProperty("5.13.3", "dca", "GoodsTNVEDCode", "urn:alnonex:Information:CustomsAuditDocuments:DecisionCustomsAudit:5.13.3", false, 3, LorvaVel.AlbPropertyAttributeKind.XmlElement, "String")]
         [LorvaVel.AlbProperty("5.13.4", "dca", "GoodsTNVEDCode", "urn:alnonex:Information:CustomsAuditDocuments:DecisionCustomsAudit:5.13.4", false, 3, LorvaVel.AlbPropertyAttributeKind.XmlElement, "String")]

@@ -136,7 +136,7 @@ namespace urn.alnonex.Information.CustomsAuditDocuments.DecisionCustomsAudit
         // GoodsTNVEDCode moves from position 3 in the pre-5.18.0 sequence to position 8 from
         // 5.18.0 on.
         [System.ComponentModel.DescriptionAttribute("Код товара по ТН ВЭД ЕАЭС ")]
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10}")]
+        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10})$")]
         [LorvaVel.WelvavioPropertyAttribute("5.13.4", "dca", "GoodsTNVEDCode", "urn:alnonex:Information:CustomsAuditDocuments:DecisionCustomsAudit:5.13.4", false, 3, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [LorvaVel.WelvavioPropertyAttribute("5.14.0", "dca", "GoodsTNVEDCode", "urn:alnonex:Information:CustomsAuditDocuments:DecisionCustomsAudit:5.14.0", false, 3, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [LorvaVel.WelvavioPropertyAttribute("5.14.2", "dca", "GoodsTNVEDCode", "urn:alnonex:Information:CustomsAuditDocuments:DecisionCustomsAudit:5.14.0", false, 3, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]

@@ -25,7 +25,7 @@ namespace urn.alnonex.Information.CustomsAuditDocuments.DecisionCustomsAudit
 		/// Строковое поле, код таможенного органа, зарегистрировавшего документ
 		/// </summary>
 		[global::System.ComponentModel.Description("Код таможенного органа, зарегистрировавшего документ")]
-		[global::System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[global::System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[AlbProperty("5.18.0", "dca", "CustomsCode", "urn:alnonex:Information:CustomsAuditDocuments:DecisionCustomsAudit:5.18.0", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
 		[AlbProperty("5.19.0", "dca", "CustomsCode", "urn:alnonex:Information:CustomsAuditDocuments:DecisionCustomsAudit:5.19.0", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
 		[AlbProperty("5.20.0", "dca", "CustomsCode", "urn:alnonex:Information:CustomsAuditDocuments:DecisionCustomsAudit:5.20.0", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]

@@ -17,7 +17,7 @@ namespace urn.alnonex.Information.CustomsAuditDocuments.DecisionSeizedProperty
 		/// Код таможенного органа, зарегистрировавшего документ
 		/// </summary>
 		[System.ComponentModel.Description("Код таможенного органа, зарегистрировавшего документ")]
-		[System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[WelvavioProperty("5.14.3", "cat_ru", "CustomsCode", "urn:alnonex:CommonAggregateTypes:5.10.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		public string CustomsCode { get; set; }
 		

@@ -110,8 +110,7 @@ namespace urn.alnonex.Information.CustomsAuditDocuments.EnforceCustPaymentDoc {
         
         // The customs office code must match the pattern of exactly 2, 5 or 8 digits. For example,
         // "10", "10130" and "10130010" fit, while "1013" or a code with letters does not. The
-        // pattern has no anchors, so how strictly a whole-string match is applied depends on the
-        // validator that reads it.
+        // pattern is anchored, so a whole-string match is applied.
         private string customsCodeField;
         
         // The registration date is kept as text, although every format version maps it as
@@ -135,7 +134,7 @@ namespace urn.alnonex.Information.CustomsAuditDocuments.EnforceCustPaymentDoc {
         // 5.26.0 reuse 5.24.0. When adding a new format version, look up both namespaces on their
         // own instead of copying the document version number.
         [System.ComponentModel.Description("Код таможенного органа, зарегистрировавшего документ")]
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [AlbModel.AlbProperty("5.14.5", "cat_ru", "CustomsCode", "urn:alnonex:CommonAggregateTypes:5.10.0", false, 1, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbModel.AlbProperty("5.15.0", "cat_ru", "CustomsCode", "urn:alnonex:CommonAggregateTypes:5.10.0", false, 1, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbModel.AlbProperty("5.16.0", "cat_ru", "CustomsCode", "urn:alnonex:CommonAggregateTypes:5.10.0", false, 1, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]

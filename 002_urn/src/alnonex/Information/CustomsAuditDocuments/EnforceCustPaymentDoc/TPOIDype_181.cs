@@ -52,7 +52,7 @@ namespace urn.alnonex.Information.CustomsAuditDocuments.EnforceCustPaymentDoc {
 		[WelvavioProperty("5.25.0", "ecpd", "CustomsCode", "urn:alnonex:Information:CustomsAuditDocuments:EnforceCustPaymentDoc:5.24.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioProperty("5.26.0", "ecpd", "CustomsCode", "urn:alnonex:Information:CustomsAuditDocuments:EnforceCustPaymentDoc:5.24.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[Description("Код таможенного органа, зарегистрировавшего документ")]
-		[RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		public string CustomsCode {
 			// The getter returns exactly what was stored, without padding or trimming. Leading
 			// zeros in a code such as "00001" are kept because the value is a string.

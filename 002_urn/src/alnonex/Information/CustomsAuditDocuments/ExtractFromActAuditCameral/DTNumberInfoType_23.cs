@@ -53,7 +53,7 @@ namespace urn.alnonex.Information.CustomsAuditDocuments.ExtractFromActAuditCamer
     ///Код таможенного органа, зарегистрировавшего документ
     ///</summary>
     [Description("Код таможенного органа, зарегистрировавшего документ")]
-    [RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+    [RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
     [WelvavioProperty("5.14.0", "cat_ru", "CustomsCode", "urn:alnonex:CommonAggregateTypes:5.10.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
     [WelvavioProperty("5.14.2", "cat_ru", "CustomsCode", "urn:alnonex:CommonAggregateTypes:5.10.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
     [WelvavioProperty("5.14.3", "cat_ru", "CustomsCode", "urn:alnonex:CommonAggregateTypes:5.10.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]

@@ -67,7 +67,7 @@ namespace urn.alnonex.Information.CustomsAuditDocuments.NotifPerformAudit {
         [WelvavioPropertyAttribute(WelvavioVersion="5.24.0", WelvavioPrefix="cat_ru", WelvavioName="CustomsCode", WelvavioNamespace="urn:alnonex:CommonAggregateTypes:5.24.0", WelvavioOrder=1, WelvavioNullable=false, WelvavioAttributeKind=WelvavioPropertyAttributeKind.XmlElement, WelvavioDataType="String")]
         [WelvavioPropertyAttribute(WelvavioVersion="5.25.0", WelvavioPrefix="cat_ru", WelvavioName="CustomsCode", WelvavioNamespace="urn:alnonex:CommonAggregateTypes:5.24.0", WelvavioOrder=1, WelvavioNullable=false, WelvavioAttributeKind=WelvavioPropertyAttributeKind.XmlElement, WelvavioDataType="String")]
         [WelvavioPropertyAttribute(WelvavioVersion="5.26.0", WelvavioPrefix="cat_ru", WelvavioName="CustomsCode", WelvavioNamespace="urn:alnonex:CommonAggregateTypes:5.24.0", WelvavioOrder=1, WelvavioNullable=false, WelvavioAttributeKind=WelvavioPropertyAttributeKind.XmlElement, WelvavioDataType="String")]
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         public string CustomsCode {
             // This getter returns null until the property has been set or read from XML.
             get {

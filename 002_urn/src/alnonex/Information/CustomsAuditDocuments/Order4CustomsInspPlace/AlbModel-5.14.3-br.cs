@@ -91,7 +91,7 @@ namespace urn.alnonex.Information.CustomsAuditDocuments.Order4CustomsInspPlace {
         [AlbProperty("5.22.0", "cat_ru", "Code", "urn:alnonex:CommonAggregateTypes:5.22.0", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbProperty("5.14.5", "cat_ru", "Code", "urn:alnonex:CommonAggregateTypes:5.10.0", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
         [DescriptionAttribute("Код таможенного органа")]
-        [RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         public string Code {
             get {
                 // Returns null when nothing has been set. The pattern rule from DataAnnotations

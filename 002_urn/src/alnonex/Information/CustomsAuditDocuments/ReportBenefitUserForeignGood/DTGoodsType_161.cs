@@ -618,7 +618,7 @@ namespace urn.alnonex.Information.CustomsAuditDocuments.ReportBenefitUserForeign
         [AlbModel.AlbProperty("5.24.0", "rbufg", "GoodsTNVEDCode", "urn:alnonex:Information:CustomsAuditDocuments:ReportBenefitUserForeignGood:5.24.0", false, 3, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbModel.AlbProperty("5.25.0", "rbufg", "GoodsTNVEDCode", "urn:alnonex:Information:CustomsAuditDocuments:ReportBenefitUserForeignGood:5.24.0", false, 3, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbModel.AlbProperty("5.26.0", "rbufg", "GoodsTNVEDCode", "urn:alnonex:Information:CustomsAuditDocuments:ReportBenefitUserForeignGood:5.24.0", false, 3, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10})$")]
         [System.ComponentModel.Description("Код товара по ТН ВЭД ЕАЭС  ")]
         public string GoodsTNVEDCode {
             // The pattern accepts exactly 4, 6, 8 or 10 digits. RegularExpressionAttribute

@@ -104,7 +104,7 @@ namespace urn.alnonex.Information.CustomsAuditDocuments.ResolutionAdministrative
         
         // Код вышестоящего таможенного органа
         [Description(@"Код вышестоящего таможенного органа")]
-        [RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [LorvaVel.WelvavioProperty("5.20.0", @"resao", "HigherCustomsAppealCode", @"urn:alnonex:Information:CustomsAuditDocuments:ResolutionAdministrativeOffense:5.20.0", false, 3, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, @"String")] 
         [LorvaVel.WelvavioProperty("5.21.0", @"resao", "HigherCustomsAppealCode", @"urn:alnonex:Information:CustomsAuditDocuments:ResolutionAdministrativeOffense:5.21.0", false, 3, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, @"String")] 
         [LorvaVel.WelvavioProperty("5.22.0", @"resao", "HigherCustomsAppealCode", @"urn:alnonex:Information:CustomsAuditDocuments:ResolutionAdministrativeOffense:5.22.0", false, 3, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, @"String")] 

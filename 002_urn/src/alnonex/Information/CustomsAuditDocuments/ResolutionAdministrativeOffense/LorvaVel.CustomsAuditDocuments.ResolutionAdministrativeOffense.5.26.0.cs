@@ -125,7 +125,7 @@ namespace urn.alnonex.Information.CustomsAuditDocuments.ResolutionAdministrative
         /// Код таможенного органа
         /// </summary>
         [System.ComponentModel.DescriptionAttribute("Код таможенного органа")]
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [LorvaVel.AlbPropertyAttribute("5.20.0", "resao", "TaxPeriod", "urn:alnonex:Information:CustomsAuditDocuments:ResolutionAdministrativeOf" +
             "fense:5.20.0", false, 3, LorvaVel.AlbPropertyAttributeKind.XmlElement, "String")]
         [LorvaVel.AlbPropertyAttribute("5.21.0", "resao", "TaxPeriod", "urn:alnonex:Information:CustomsAuditDocuments:ResolutionAdministrativeOf" +

@@ -66,7 +66,7 @@ namespace urn.alnonex.Information.CustomsAuditDocuments.ResolutionAdministrative
 		[WelvavioProperty("5.24.0", "resao", "CaseRegCustomsCode", "urn:alnonex:Information:CustomsAuditDocuments:ResolutionAdministrativeOffense:5.24.0", false, 4, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioProperty("5.25.0", "resao", "CaseRegCustomsCode", "urn:alnonex:Information:CustomsAuditDocuments:ResolutionAdministrativeOffense:5.24.0", false, 4, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioProperty("5.26.0", "resao", "CaseRegCustomsCode", "urn:alnonex:Information:CustomsAuditDocuments:ResolutionAdministrativeOffense:5.26.0", false, 4, WelvavioPropertyAttributeKind.XmlElement, "String")]
-		[RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		public string CaseRegCustomsCode { get; set; }
 
 		/// <Description>Полное наименование таможенного органа, зарегистрировавшего дело об АП</Description>

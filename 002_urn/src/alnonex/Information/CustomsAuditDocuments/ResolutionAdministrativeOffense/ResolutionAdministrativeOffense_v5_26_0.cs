@@ -149,7 +149,7 @@ namespace urn.alnonex.Information.CustomsAuditDocuments.ResolutionAdministrative
         /// length attributes and the regex alone bounds its length.
         /// </summary>
         [Description("Код таможенного органа")]
-        [RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [WelvavioProperty("5.20.0", "resao", "DecisionCustomsCode", "urn:alnonex:Information:CustomsAuditDocuments:ResolutionAdministrativeOffense:5.20.0", false, 7, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.21.0", "resao", "DecisionCustomsCode", "urn:alnonex:Information:CustomsAuditDocuments:ResolutionAdministrativeOffense:5.21.0", false, 7, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.22.0", "resao", "DecisionCustomsCode", "urn:alnonex:Information:CustomsAuditDocuments:ResolutionAdministrativeOffense:5.22.0", false, 7, WelvavioPropertyAttributeKind.XmlElement, "String")]

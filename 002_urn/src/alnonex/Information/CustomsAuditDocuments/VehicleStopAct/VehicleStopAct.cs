@@ -46,7 +46,7 @@ namespace urn.alnonex.Information.CustomsAuditDocuments.VehicleStopAct {
 		[LorvaVel.AlbProperty("5.24.0", "vsa", "CustomsCode", "urn:alnonex:Information:CustomsAuditDocuments:VehicleStopAct:5.24.0", false, 1, LorvaVel.AlbPropertyAttributeKind.XmlElement, "String")]
 		[LorvaVel.AlbProperty("5.25.0", "vsa", "CustomsCode", "urn:alnonex:Information:CustomsAuditDocuments:VehicleStopAct:5.24.0", false, 1, LorvaVel.AlbPropertyAttributeKind.XmlElement, "String")]
 		[LorvaVel.AlbProperty("5.26.0", "vsa", "CustomsCode", "urn:alnonex:Information:CustomsAuditDocuments:VehicleStopAct:5.24.0", false, 1, LorvaVel.AlbPropertyAttributeKind.XmlElement, "String")]
-		[System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		public string CustomsCode {
 			get { return m_CustomsCode; }
 			set { m_CustomsCode = value; }

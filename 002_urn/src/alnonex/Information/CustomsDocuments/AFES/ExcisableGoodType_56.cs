@@ -241,7 +241,7 @@ namespace urn.alnonex.Information.CustomsDocuments.AFES
         /// Код ТН ВЭД ЕАЭС продукции (10 знаков)
         /// </summary>
         [DescriptionAttribute("Код ТН ВЭД ЕАЭС продукции (10 знаков)")]
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10}")]
+        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10})$")]
         [WelvavioProperty("5.11.0", "aes", "GoodsTNVEDCode", "urn:alnonex:Information:CustomsDocuments:AFES:5.10.0", false, 5, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.12.0", "aes", "GoodsTNVEDCode", "urn:alnonex:Information:CustomsDocuments:AFES:5.10.0", false, 5, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.13.0", "aes", "GoodsTNVEDCode", "urn:alnonex:Information:CustomsDocuments:AFES:5.10.0", false, 5, WelvavioPropertyAttributeKind.XmlElement, "String")]

@@ -49,7 +49,7 @@ namespace urn.alnonex.Information.CustomsDocuments.ActAuditAccountSystem
 			private string m_AddNumber;
 
 			/// <summary>Код таможенного органа, зарегистрировавшего документ</summary>
-			[RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+			[RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 			[Description("Код таможенного органа, зарегистрировавшего документ")]
 			[WelvavioProperty("5.13.0", "aaas", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:ActAuditAccountSystem:5.13.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
 			[WelvavioProperty("5.13.1", "aaas", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:ActAuditAccountSystem:5.13.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]

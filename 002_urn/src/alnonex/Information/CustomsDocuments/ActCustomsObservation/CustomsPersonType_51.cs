@@ -203,7 +203,7 @@ namespace urn.alnonex.Information.CustomsDocuments.ActCustomsObservation {
     [WelvavioProperty("5.24.0", "actco", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:ActCustomsObservation:5.24.0", false, 6, WelvavioPropertyAttributeKind.XmlElement, "String")]
     [WelvavioProperty("5.25.0", "actco", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:ActCustomsObservation:5.24.0", false, 6, WelvavioPropertyAttributeKind.XmlElement, "String")]
     [WelvavioProperty("5.26.0", "actco", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:ActCustomsObservation:5.24.0", false, 6, WelvavioPropertyAttributeKind.XmlElement, "String")]
-    [RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+    [RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
     public string CustomsCode
     {
       // CustomsCode is the only field with no mapping for schema versions 5.14.5 through 5.20.0.

@@ -31,7 +31,7 @@ namespace urn.alnonex.Information.CustomsDocuments.ActCustomsObservation
         private string m_RegistrationDate;
         private string m_GTDNumber;
         private string m_AddNumber;
-        // The pattern allows exactly 2, 5 or 8 digits, because DataAnnotations anchors it to the
+        // The pattern allows exactly 2, 5 or 8 digits, because the pattern is anchored to the
         // whole value: "10" and "10005" pass, while "1000" and "100050000" fail. A null or empty
         // value is not rejected by this attribute.
         [System.ComponentModel.DescriptionAttribute("Код таможенного органа, зарегистрировавшего документ")]
@@ -48,7 +48,7 @@ namespace urn.alnonex.Information.CustomsDocuments.ActCustomsObservation
         [WelvavioProperty("5.24.0", "cat_ru", "CustomsCode", "urn:alnonex:CommonAggregateTypes:5.24.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.25.0", "cat_ru", "CustomsCode", "urn:alnonex:CommonAggregateTypes:5.24.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.26.0", "cat_ru", "CustomsCode", "urn:alnonex:CommonAggregateTypes:5.24.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         public string CustomsCode { get { return m_CustomsCode; } set { m_CustomsCode = value; } } 
         // The value is held as a string although each schema entry tags it "DateTime", so any date
         // formatting and parsing happens outside this class. Changing the property type would

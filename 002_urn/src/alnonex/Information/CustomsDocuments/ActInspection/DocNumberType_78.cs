@@ -44,7 +44,7 @@ namespace urn.alnonex.Information.CustomsDocuments.ActInspection
         [AlbProperty("5.24.0","cat_ru","CustomsCode","urn:alnonex:CommonAggregateTypes:5.24.0",false,1,AlbPropertyAttributeKind.XmlElement,"String")]
         [AlbProperty("5.25.0","cat_ru","CustomsCode","urn:alnonex:CommonAggregateTypes:5.24.0",false,1,AlbPropertyAttributeKind.XmlElement,"String")]
         [AlbProperty("5.26.0","cat_ru","CustomsCode","urn:alnonex:CommonAggregateTypes:5.24.0",false,1,AlbPropertyAttributeKind.XmlElement,"String")]
-        [System.ComponentModel.DataAnnotations.RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         public String CustomsCode
         {
             // DataAnnotations matches this pattern against the whole value, so only codes of

@@ -86,7 +86,7 @@ namespace urn.alnonex.Information.CustomsDocuments.ActInspection
         /// Код таможенного органа, зарегистрировавшего ПТД
         /// </summary>
         [System.ComponentModel.Description("Код таможенного органа, зарегистрировавшего ПТД")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [WelvavioProperty("5.11.0", "ain", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:ActInspection:5.11.0", false, 2, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.12.0", "ain", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:ActInspection:5.12.0", false, 2, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.13.0", "ain", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:ActInspection:5.12.0", false, 2, WelvavioPropertyAttributeKind.XmlElement, "String")]

@@ -25,7 +25,7 @@ namespace urn.alnonex.Information.CustomsDocuments.ActInspection {
 
 		/// <summary>
 		/// Backing field for CustomsCode. The property accepts any string when set; the pattern
-		/// [0-9]{2}|[0-9]{5}|[0-9]{8} is applied only by whatever reads the RegularExpression
+		/// ^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$ is applied only by whatever reads the RegularExpression
 		/// attribute. Only 2, 5 or 8 digits fit, so "10005" and "10005000" are accepted while "100"
 		/// or "1000500" are not. Every mapped schema version from 5.16.0 to 5.26.0 writes it as
 		/// element 1.
@@ -69,7 +69,7 @@ namespace urn.alnonex.Information.CustomsDocuments.ActInspection {
 		///  
 		/// </summary>
 		[System.ComponentModel.Description(@"Код таможенного органа, зарегистрировавшего реестр")]
-		[RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[WelvavioProperty("5.16.0", "ain", "CustomsCode", @"urn:alnonex:Information:CustomsDocuments:ActInspection:5.16.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioProperty("5.17.0", "ain", "CustomsCode", @"urn:alnonex:Information:CustomsDocuments:ActInspection:5.17.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioProperty("5.18.0", "ain", "CustomsCode", @"urn:alnonex:Information:CustomsDocuments:ActInspection:5.18.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]

@@ -86,7 +86,7 @@ namespace urn.alnonex.Information.CustomsDocuments.ActRefInFavorOfStateTransfer
 		/// empty value is not checked by this attribute.
 		/// </summary>
 		[Description( "Код единой ТН ВЭД ЕАЭС" )]
-		[System.ComponentModel.DataAnnotations.RegularExpression( @"[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10}" )]
+		[System.ComponentModel.DataAnnotations.RegularExpression( @"^(?:[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10})$" )]
 		[AlbProperty( "5.21.0", "act_rifos", "GoodTNVEDCode", "urn:alnonex:Information:CustomsDocuments:ActRefInFavorOfStateTransfer:5.21.0", false, 3, AlbPropertyAttributeKind.XmlElement, "String" )]
 		[AlbProperty( "5.22.0", "act_rifos", "GoodTNVEDCode", "urn:alnonex:Information:CustomsDocuments:ActRefInFavorOfStateTransfer:5.22.0", false, 3, AlbPropertyAttributeKind.XmlElement, "String" )]
 		[AlbProperty( "5.23.0", "act_rifos", "GoodTNVEDCode", "urn:alnonex:Information:CustomsDocuments:ActRefInFavorOfStateTransfer:5.22.0", false, 3, AlbPropertyAttributeKind.XmlElement, "String" )]

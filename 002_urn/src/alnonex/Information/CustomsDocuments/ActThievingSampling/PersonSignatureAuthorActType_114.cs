@@ -361,7 +361,7 @@ namespace urn.alnonex.Information.CustomsDocuments.ActThievingSampling {
         [WelvavioProperty("5.24.0", "ats", "CustomsCode", @"urn:alnonex:Information:CustomsDocuments:ActThievingSampling:5.24.0", false, 7, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.25.0", "ats", "CustomsCode", @"urn:alnonex:Information:CustomsDocuments:ActThievingSampling:5.24.0", false, 7, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.26.0", "ats", "CustomsCode", @"urn:alnonex:Information:CustomsDocuments:ActThievingSampling:5.24.0", false, 7, WelvavioPropertyAttributeKind.XmlElement, "String")]
-        [RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         public string CustomsCode {
             // Returns the stored code. It is null unless it was set, which is expected for
             // documents built for versions before 5.21.0.

@@ -1272,7 +1272,7 @@ namespace urn.alnonex.Information.CustomsDocuments.AirPreliminary {
         [WelvavioProperty("5.24.0", "ap", "DestinationCustomsOfficeCode", "urn:alnonex:Information:CustomsDocuments:AirPreliminary:5.24.0", false, 22, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.25.0", "ap", "DestinationCustomsOfficeCode", "urn:alnonex:Information:CustomsDocuments:AirPreliminary:5.24.0", false, 22, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.26.0", "ap", "DestinationCustomsOfficeCode", "urn:alnonex:Information:CustomsDocuments:AirPreliminary:5.24.0", false, 22, WelvavioPropertyAttributeKind.XmlElement, "String")]
-        [RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         public string DestinationCustomsOfficeCode {
             // The pattern lists digit runs of 2, 5 or 8 characters and nothing else. Letters,
             // spaces, or a run of another length such as "123" fail it. RegularExpressionAttribute

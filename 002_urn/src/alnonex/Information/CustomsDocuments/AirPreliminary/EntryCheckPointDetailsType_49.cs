@@ -53,7 +53,7 @@ namespace urn.alnonex.Information.CustomsDocuments.AirPreliminary
 		/// Код таможенного органа
 		/// </summary>
 		[Description("Код таможенного органа")]
-		[RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[AlbProperty(AlbReleaseId = "5.14.3", AlbTag = "ap", AlbName="CustomsOfficeCode", AlbRef = "false", AlbOrder=1, AlbNamespaceUri="urn:alnonex:Information:CustomsDocuments:AirPreliminary:5.14.3", AlbKind= AlbPropertyAttributeKind.XmlElement, AlbType = "String")]
 		[AlbProperty(AlbReleaseId = "5.14.5", AlbTag = "ap", AlbName="CustomsOfficeCode", AlbRef = "false", AlbOrder=1, AlbNamespaceUri="urn:alnonex:Information:CustomsDocuments:AirPreliminary:5.14.3", AlbKind= AlbPropertyAttributeKind.XmlElement, AlbType = "String")]
 		[AlbProperty(AlbReleaseId = "5.15.0", AlbTag = "ap", AlbName="CustomsOfficeCode", AlbRef = "false", AlbOrder=1, AlbNamespaceUri="urn:alnonex:Information:CustomsDocuments:AirPreliminary:5.15.0", AlbKind= AlbPropertyAttributeKind.XmlElement, AlbType = "String")]

@@ -57,7 +57,7 @@ namespace urn.alnonex.Information.CustomsDocuments.AppCashDepositToPrepayt
 		/// Код таможенного органа
 		/// </summary>
 		[Description("Код таможенного органа")]
-		[System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[LorvaVel.WelvavioProperty("5.13.2", "acdp", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:AppCashDepositToPrepayt:5.13.2", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[LorvaVel.WelvavioProperty("5.13.3", "acdp", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:AppCashDepositToPrepayt:5.13.3", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[LorvaVel.WelvavioProperty("5.13.4", "acdp", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:AppCashDepositToPrepayt:5.13.3", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]

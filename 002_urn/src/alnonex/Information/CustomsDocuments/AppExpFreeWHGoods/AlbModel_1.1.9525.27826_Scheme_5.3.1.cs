@@ -116,7 +116,7 @@ namespace urn.alnonex.Information.CustomsDocuments.AppExpFreeWHGoods {
         // fails. A null or empty value is not checked by this attribute. The element order is 3 up
         // to 5.18.0 and 5 from 5.19.0.
         [System.ComponentModel.DescriptionAttribute("Код ТН ВЭД ЕАЭС")]
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10}")]
+        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10})$")]
         [AlbModel.AlbPropertyAttribute("5.14.3", "aefwg", "TNVEDCode", "urn:alnonex:Information:CustomsDocuments:AppExpFreeWHGoods:5.14.3", false, 3, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbModel.AlbPropertyAttribute("5.14.5", "aefwg", "TNVEDCode", "urn:alnonex:Information:CustomsDocuments:AppExpFreeWHGoods:5.14.3", false, 3, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbModel.AlbPropertyAttribute("5.15.0", "aefwg", "TNVEDCode", "urn:alnonex:Information:CustomsDocuments:AppExpFreeWHGoods:5.15.0", false, 3, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]

@@ -64,7 +64,7 @@ namespace urn.alnonex.Information.CustomsDocuments.AppExpFreeWHGoods {
         [AlbProperty("5.25.0", "cat_ru", "CustomsCode", "urn:alnonex:CommonAggregateTypes:5.24.0", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbProperty("5.26.0", "cat_ru", "CustomsCode", "urn:alnonex:CommonAggregateTypes:5.24.0", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
         [Description("Код таможенного органа, зарегистрировавшего документ")]
-        [RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         public string CustomsCode {
             // The getter returns whatever was last stored, or null when nothing was set. The
             // regular expression passes null and empty strings, so it does not make the element

@@ -60,7 +60,7 @@ namespace urn.alnonex.Information.CustomsDocuments.AppExpFreeWHGoods{
 		[WelvavioProperty(@"5.24.0", @"aefwg", @"CustomsCode", @"urn:alnonex:Information:CustomsDocuments:AppExpFreeWHGoods:5.24.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, @"String")]
 		[WelvavioProperty(@"5.25.0", @"aefwg", @"CustomsCode", @"urn:alnonex:Information:CustomsDocuments:AppExpFreeWHGoods:5.24.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, @"String")]
 		[WelvavioProperty(@"5.26.0", @"aefwg", @"CustomsCode", @"urn:alnonex:Information:CustomsDocuments:AppExpFreeWHGoods:5.24.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, @"String")]
-		[RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		public string CustomsCode{
 			// The getter returns the backing field directly, so an unset property reads as null
 			// and is not replaced by an empty string.

@@ -33,7 +33,7 @@ namespace urn.alnonex.Information.CustomsDocuments.AppExpRepairAndTestingGoodsST
 		/// Код таможенного органа, зарегистрировавшего Заявление
 		/// </summary>
 		[Description("Код таможенного органа, зарегистрировавшего Заявление")]
-		[RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[WelvavioProperty("5.19.0", "aertg_stz", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:AppExpRepairAndTestingGoodsSTZ:5.19.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioProperty("5.20.0", "aertg_stz", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:AppExpRepairAndTestingGoodsSTZ:5.20.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioProperty("5.21.0", "aertg_stz", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:AppExpRepairAndTestingGoodsSTZ:5.21.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]

@@ -34,11 +34,11 @@ namespace urn.alnonex.Information.CustomsDocuments.AppIdentifSTZ {
     [AlbModel.AlbProperty("5.24.0", "cat_ru", "CustomsCode", "urn:alnonex:CommonAggregateTypes:5.24.0", false, 1, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
     [AlbModel.AlbProperty("5.25.0", "cat_ru", "CustomsCode", "urn:alnonex:CommonAggregateTypes:5.24.0", false, 1, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
     [AlbModel.AlbProperty("5.26.0", "cat_ru", "CustomsCode", "urn:alnonex:CommonAggregateTypes:5.24.0", false, 1, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
-    [System.ComponentModel.DataAnnotations.RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+    [System.ComponentModel.DataAnnotations.RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
     [System.ComponentModel.Description("Код таможенного органа, зарегистрировавшего документ")]
     public string CustomsCode {
-      // The pattern has no ^ or $ anchors, so whether a longer digit string passes depends on how
-      // the validator applies it; the DataAnnotations RegularExpressionAttribute requires the
+      // The pattern has ^ and $ anchors, so a longer digit string fails;
+      // the DataAnnotations RegularExpressionAttribute requires the
       // whole value to match, which allows only 2, 5 or 8 digits. The setter never applies the
       // pattern, so an invalid code is stored as given.
       get {

@@ -87,7 +87,7 @@ namespace urn.alnonex.Information.CustomsDocuments.AppMoveFreeWHGoods {
 
 		/// <summary>Код ТН ВЭД ЕАЭС</summary>
 		[Description("Код ТН ВЭД ЕАЭС")]
-		[RegularExpression("[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10}")]
+		[RegularExpression("^(?:[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10})$")]
 		[WelvavioProperty("5.18.0", "amfwhg", "TNVEDCode", "urn:alnonex:Information:CustomsDocuments:AppMoveFreeWHGoods:5.18.0", false, 3, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioProperty("5.19.0", "amfwhg", "TNVEDCode", "urn:alnonex:Information:CustomsDocuments:AppMoveFreeWHGoods:5.18.0", false, 3, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioProperty("5.20.0", "amfwhg", "TNVEDCode", "urn:alnonex:Information:CustomsDocuments:AppMoveFreeWHGoods:5.20.0", false, 3, WelvavioPropertyAttributeKind.XmlElement, "String")]

@@ -86,7 +86,7 @@ namespace urn.alnonex.Information.CustomsDocuments.AppMoveFreeWHGoods {
     [WelvavioProperty("5.24.0", "amfwhg", "TNVEDCode", "urn:alnonex:Information:CustomsDocuments:AppMoveFreeWHGoods:5.24.0", false, 3, WelvavioPropertyAttributeKind.XmlElement, "String")]
     [WelvavioProperty("5.25.0", "amfwhg", "TNVEDCode", "urn:alnonex:Information:CustomsDocuments:AppMoveFreeWHGoods:5.24.0", false, 3, WelvavioPropertyAttributeKind.XmlElement, "String")]
     [WelvavioProperty("5.26.0", "amfwhg", "TNVEDCode", "urn:alnonex:Information:CustomsDocuments:AppMoveFreeWHGoods:5.24.0", false, 3, WelvavioPropertyAttributeKind.XmlElement, "String")]
-    [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10}")]
+    [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10})$")]
     [System.ComponentModel.Description("Код ТН ВЭД ЕАЭС")]
     public string TNVEDCode {
       // The getter returns the code exactly as stored. Digits are not padded or trimmed, so

@@ -26,14 +26,14 @@ namespace urn.alnonex.Information.CustomsDocuments.AppProcessingGoodsSTZ
 	{
 		/// <summary>
 		/// Must be exactly 2, 5 or 8 digits. RegularExpressionAttribute only accepts a match that
-		/// covers the whole string, so "123" and "1234567" fail even without ^ and $. In the
+		/// covers the whole string, so "123" and "1234567" fail. In the
 		/// element mapping, the fifth argument is false and the sixth (1) is the position among the
 		/// element's children. The common types namespace for this element does not follow the
 		/// document version: 5.10.0 for 5.18.0 to 5.20.0, 5.22.0 for both 5.22.0 and 5.23.0, and
 		/// 5.24.0 from 5.24.0 on.
 		/// </summary>
 		[Description("Код таможенного органа, зарегистрировавшего документ")]
-		[RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[WelvavioProperty("5.18.0", "cat_ru", "CustomsCode", "urn:alnonex:CommonAggregateTypes:5.10.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioProperty("5.19.0", "cat_ru", "CustomsCode", "urn:alnonex:CommonAggregateTypes:5.10.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioProperty("5.20.0", "cat_ru", "CustomsCode", "urn:alnonex:CommonAggregateTypes:5.10.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]

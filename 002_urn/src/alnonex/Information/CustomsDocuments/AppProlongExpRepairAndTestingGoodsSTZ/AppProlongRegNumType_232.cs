@@ -20,11 +20,11 @@ namespace urn.alnonex.Information.CustomsDocuments.AppProlongExpRepairAndTesting
         
         /// <summary>
         /// Code of the customs office that registered the application. The pattern allows exactly
-        /// 2, 5 or 8 digits, so "10" and "10005" fit but a 3-digit code does not. The pattern has
-        /// no anchors; it relies on the regular expression attribute matching the whole value.
+        /// 2, 5 or 8 digits, so "10" and "10005" fit but a 3-digit code does not. The pattern is
+        /// anchored to the whole value.
         /// </summary>
         [System.ComponentModel.DescriptionAttribute("Код таможенного органа, зарегистрировавшего Заявление")]
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [LorvaVel.WelvavioPropertyAttribute("5.19.0", "apertg_stz", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:AppProlongExpRepairAndTestingGoodsSTZ:5.19.0", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [LorvaVel.WelvavioPropertyAttribute("5.20.0", "apertg_stz", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:AppProlongExpRepairAndTestingGoodsSTZ:5.20.0", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [LorvaVel.WelvavioPropertyAttribute("5.21.0", "apertg_stz", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:AppProlongExpRepairAndTestingGoodsSTZ:5.21.0", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]

@@ -34,7 +34,7 @@ namespace urn.alnonex.Information.CustomsDocuments.AppProlongProcessingGoodsSTZ
         [AlbProperty("5.25.0", "appg_stz", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:AppProlongProcessingGoodsSTZ:5.24.0", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbProperty("5.26.0", "appg_stz", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:AppProlongProcessingGoodsSTZ:5.24.0", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
         [Description("Код таможенного органа, зарегистрировавшего Заявление")]
-        [RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         public string CustomsCode {
             // Returns the code as stored. The digit-count rule is checked only when attribute
             // validation is run.

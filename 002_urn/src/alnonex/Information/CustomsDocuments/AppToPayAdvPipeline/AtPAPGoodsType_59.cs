@@ -204,7 +204,7 @@ namespace urn.alnonex.Information.CustomsDocuments.AppToPayAdvPipeline
         [AlbProperty("5.24.0", "AtPAP", "GoodsTNVEDCode", "urn:alnonex:Information:CustomsDocuments:AppToPayAdvPipeline:5.24.0", false, 3, AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbProperty("5.25.0", "AtPAP", "GoodsTNVEDCode", "urn:alnonex:Information:CustomsDocuments:AppToPayAdvPipeline:5.24.0", false, 3, AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbProperty("5.26.0", "AtPAP", "GoodsTNVEDCode", "urn:alnonex:Information:CustomsDocuments:AppToPayAdvPipeline:5.24.0", false, 3, AlbPropertyAttributeKind.XmlElement, "String")]
-        [RegularExpression("[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10}")]
+        [RegularExpression("^(?:[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10})$")]
         [Description("Код товара по ТН ВЭД ЕАЭС. Гр.33 первый раздел")]
         public string GoodsTNVEDCode
         {

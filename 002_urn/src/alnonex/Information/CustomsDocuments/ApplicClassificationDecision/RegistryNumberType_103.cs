@@ -167,7 +167,7 @@ namespace urn.alnonex.Information.CustomsDocuments.ApplicClassificationDecision
         /// <summary>
         /// Код таможенного органа
         /// </summary>
-        [RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [Description(@"Код таможенного органа")]
         [WelvavioProperty("5.11.0", @"acd", @"CustomsCode", @"urn:alnonex:Information:CustomsDocuments:ApplicClassificationDecision:5.11.0", false, 3, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.12.0", @"acd", @"CustomsCode", @"urn:alnonex:Information:CustomsDocuments:ApplicClassificationDecision:5.12.0", false, 3, WelvavioPropertyAttributeKind.XmlElement, "String")]

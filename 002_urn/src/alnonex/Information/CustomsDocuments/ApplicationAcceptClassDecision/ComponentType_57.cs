@@ -194,7 +194,7 @@ namespace urn.alnonex.Information.CustomsDocuments.ApplicationAcceptClassDecisio
         /// Классификационный код по ТН ВЭД ЕАЭС
         /// </summary>
         [Description("Классификационный код по ТН ВЭД ЕАЭС")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10})$")]
         [WelvavioProperty("5.11.0", "aacd", "TNVEDCode", "urn:alnonex:Information:CustomsDocuments:ApplicationAcceptClassDecision:5.11.0", false, 3, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.12.0", "aacd", "TNVEDCode", "urn:alnonex:Information:CustomsDocuments:ApplicationAcceptClassDecision:5.12.0", false, 3, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.13.0", "aacd", "TNVEDCode", "urn:alnonex:Information:CustomsDocuments:ApplicationAcceptClassDecision:5.12.0", false, 3, WelvavioPropertyAttributeKind.XmlElement, "String")]

@@ -116,7 +116,7 @@ namespace urn.alnonex.Information.CustomsDocuments.ApplicationForExciseStamps {
         }
         ///<summary>Код ТН ВЭД ЕАЭС продукции (10 знаков)</summary>
         [Description("Код ТН ВЭД ЕАЭС продукции (10 знаков)")]
-        [RegularExpression(@"[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10}")]
+        [RegularExpression(@"^(?:[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10})$")]
         [LorvaVel.AlbProperty("5.20.0", "aes", "GoodsTNVEDCode", "urn:alnonex:Information:CustomsDocuments:ApplicationForExciseStamps:5.20.0", false, 5, LorvaVel.AlbPropertyAttributeKind.XmlElement, "String")]
         [LorvaVel.AlbProperty("5.21.0", "aes", "GoodsTNVEDCode", "urn:alnonex:Information:CustomsDocuments:ApplicationForExciseStamps:5.21.0", false, 5, LorvaVel.AlbPropertyAttributeKind.XmlElement, "String")]
         [LorvaVel.AlbProperty("5.22.0", "aes", "GoodsTNVEDCode", "urn:alnonex:Information:CustomsDocuments:ApplicationForExciseStamps:5.22.0", false, 5, LorvaVel.AlbPropertyAttributeKind.XmlElement, "String")]

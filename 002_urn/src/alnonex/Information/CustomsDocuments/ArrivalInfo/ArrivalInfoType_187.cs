@@ -95,7 +95,7 @@ namespace urn.alnonex.Information.CustomsDocuments.ArrivalInfo
 		/// Код таможенного органа в месте прибытия
 		/// </summary>
 		[Description("Код таможенного органа в месте прибытия")]
-		[RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[WelvavioProperty("5.14.3", "ai", "ArrivalCustomsCode", "urn:alnonex:Information:CustomsDocuments:ArrivalInfo:5.14.3", false, 3, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioProperty("5.14.5", "ai", "ArrivalCustomsCode", "urn:alnonex:Information:CustomsDocuments:ArrivalInfo:5.14.3", false, 3, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioProperty("5.15.0", "ai", "ArrivalCustomsCode", "urn:alnonex:Information:CustomsDocuments:ArrivalInfo:5.15.0", false, 3, WelvavioPropertyAttributeKind.XmlElement, "String")]

@@ -154,7 +154,7 @@ namespace urn.alnonex.Information.CustomsDocuments.AutoPreliminary
         // writes older versions should expect these three to stay unset, and setting them has no
         // mapped element in those versions.
         [
-        System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}"),
+        System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$"),
         System.ComponentModel.Description("Код таможенного органа"),
         LorvaVel.WelvavioProperty("5.17.0","autop","CustomsOfficeCode","urn:alnonex:Information:CustomsDocuments:AutoPreliminary:5.17.0",false,4,LorvaVel.WelvavioPropertyAttributeKind.XmlElement,"String"),
         LorvaVel.WelvavioProperty("5.18.0","autop","CustomsOfficeCode","urn:alnonex:Information:CustomsDocuments:AutoPreliminary:5.17.0",false,4,LorvaVel.WelvavioPropertyAttributeKind.XmlElement,"String"),

@@ -122,7 +122,7 @@ namespace urn.alnonex.Information.CustomsDocuments.AutoPreliminary {
         // "10005020" pass, while "100" or "1000502" fail. Order number 4 makes it the last element
         // of this type in every mapped version.
         [System.ComponentModel.DescriptionAttribute("Код таможенного органа")]
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [LorvaVel.WelvavioProperty("5.14.3", "autop", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:AutoPreliminary:5.14.3", false, 4, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [LorvaVel.WelvavioProperty("5.14.5", "autop", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:AutoPreliminary:5.14.3", false, 4, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [LorvaVel.WelvavioProperty("5.15.0", "autop", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:AutoPreliminary:5.15.0", false, 4, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]

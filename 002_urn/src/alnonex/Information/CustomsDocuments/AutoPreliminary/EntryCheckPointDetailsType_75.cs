@@ -41,7 +41,7 @@ namespace urn.alnonex.Information.CustomsDocuments.AutoPreliminary {
         // pattern is a DataAnnotations rule, which counts a null or empty value as valid. Whether
         // the element must be present is left to the other attributes.
         [global::System.ComponentModel.DescriptionAttribute("Код таможенного органа")]
-        [global::System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [global::System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [global::LorvaVel.WelvavioPropertyAttribute("5.14.3", "autop", "CustomsOfficeCode", "urn:alnonex:Information:CustomsDocuments:AutoPreliminary:5.14.3", false, 1, global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [global::LorvaVel.WelvavioPropertyAttribute("5.14.5", "autop", "CustomsOfficeCode", "urn:alnonex:Information:CustomsDocuments:AutoPreliminary:5.14.3", false, 1, global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [global::LorvaVel.WelvavioPropertyAttribute("5.15.0", "autop", "CustomsOfficeCode", "urn:alnonex:Information:CustomsDocuments:AutoPreliminary:5.15.0", false, 1, global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]

@@ -201,7 +201,7 @@ namespace urn.alnonex.Information.CustomsDocuments.ClassDecisionChange
         /// Код таможенного органа
         /// </summary>
         [global::System.ComponentModel.DescriptionAttribute("Код таможенного органа")]
-        [global::System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [global::System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [global::AlbModel.AlbPropertyAttribute("5.15.0", "cdc", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:ClassDecisionChange:5.15.0", false, 1, global::AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         [global::AlbModel.AlbPropertyAttribute("5.16.0", "cdc", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:ClassDecisionChange:5.16.0", false, 1, global::AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         [global::AlbModel.AlbPropertyAttribute("5.17.0", "cdc", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:ClassDecisionChange:5.16.0", false, 1, global::AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]

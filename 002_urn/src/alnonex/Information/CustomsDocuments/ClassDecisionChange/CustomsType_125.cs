@@ -38,7 +38,7 @@ namespace urn.alnonex.Information.CustomsDocuments.ClassDecisionChange {
         /// "10000000". Any other length, such as a 3-digit code, does not match.
         /// </summary>
         [Description("Код таможенного органа")]
-        [RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [WelvavioProperty("5.20.0", "cdc", "Code", "urn:alnonex:Information:CustomsDocuments:ClassDecisionChange:5.20.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.21.0", "cdc", "Code", "urn:alnonex:Information:CustomsDocuments:ClassDecisionChange:5.21.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.22.0", "cdc", "Code", "urn:alnonex:Information:CustomsDocuments:ClassDecisionChange:5.22.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]

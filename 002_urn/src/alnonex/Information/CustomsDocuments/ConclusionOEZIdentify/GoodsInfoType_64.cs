@@ -71,7 +71,7 @@ namespace urn.alnonex.Information.CustomsDocuments.ConclusionOEZIdentify
 
 		/// <summary>Код товара по ТН ВЭД ЕАЭС    (первые 6 знаков классификационного кода - для DocSign = 1), (на уровне 10-ти знаков - для DocSign = 2) </summary>
 		[System.ComponentModel.Description("Код товара по ТН ВЭД ЕАЭС    (первые 6 знаков классификационного кода - для DocSign = 1), (на уровне 10-ти знаков - для DocSign = 2) ")]
-		[System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10}")]
+		[System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10})$")]
 		[AlbModel.AlbProperty("5.11.0", "conid", "GoodsTNVEDCode", "urn:alnonex:Information:CustomsDocuments:ConclusionOEZIdentify:5.11.0", false, 2, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
 		[AlbModel.AlbProperty("5.12.0", "conid", "GoodsTNVEDCode", "urn:alnonex:Information:CustomsDocuments:ConclusionOEZIdentify:5.12.0", false, 2, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
 		[AlbModel.AlbProperty("5.13.0", "conid", "GoodsTNVEDCode", "urn:alnonex:Information:CustomsDocuments:ConclusionOEZIdentify:5.12.0", false, 2, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]

@@ -51,7 +51,7 @@ namespace urn.alnonex.Information.CustomsDocuments.ConclusionOEZIdentify {
         // pass: "10" or "10005020" pass, while "123" fails. A null value is not checked by this
         // attribute, so an absent code passes. Nothing here rejects empty input in that case.
         [System.ComponentModel.Description("Код таможенного органа, зарегистрировавшего документ")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [LorvaVel.WelvavioProperty("5.11.0", "conid", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:ConclusionOEZIdentify:5.11.0", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [LorvaVel.WelvavioProperty("5.12.0", "conid", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:ConclusionOEZIdentify:5.12.0", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [LorvaVel.WelvavioProperty("5.13.0", "conid", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:ConclusionOEZIdentify:5.12.0", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]

@@ -86,7 +86,7 @@ namespace urn.alnonex.Information.CustomsDocuments.ConclusionOEZIdentify
 		[AlbProperty("5.24.0", "conid", "GoodsTNVEDCode", "urn:alnonex:Information:CustomsDocuments:ConclusionOEZIdentify:5.24.0", false, 2, AlbPropertyAttributeKind.XmlElement, "String")]
 		[AlbProperty("5.25.0", "conid", "GoodsTNVEDCode", "urn:alnonex:Information:CustomsDocuments:ConclusionOEZIdentify:5.24.0", false, 2, AlbPropertyAttributeKind.XmlElement, "String")]
 		[AlbProperty("5.26.0", "conid", "GoodsTNVEDCode", "urn:alnonex:Information:CustomsDocuments:ConclusionOEZIdentify:5.24.0", false, 2, AlbPropertyAttributeKind.XmlElement, "String")]
-		[System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10}")]
+		[System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10})$")]
 		[Description("Код товара по ТН ВЭД ЕАЭС    (первые 6 знаков классификационного кода - для DocSign = 1), (на уровне 10-ти знаков - для DocSign = 2) ")]
 		public string GoodsTNVEDCode
 		{

@@ -37,7 +37,7 @@ namespace urn.alnonex.Information.CustomsDocuments.ConclusionTPPIdentify {
         /// Код товара по ТН ВЭД ЕАЭС  
         /// </summary>
         [System.ComponentModel.DescriptionAttribute("Код товара по ТН ВЭД ЕАЭС  ")]
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10}")]
+        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10})$")]
         [AlbModel.AlbProperty("5.9.1", "contpp", "GoodsTNVEDCode", "urn:alnonex:Information:CustomsDocuments:ConclusionTPPIdentify:5.9.1", false, 1, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbModel.AlbProperty("5.11.0", "contpp", "GoodsTNVEDCode", "urn:alnonex:Information:CustomsDocuments:ConclusionTPPIdentify:5.11.0", false, 1, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbModel.AlbProperty("5.12.0", "contpp", "GoodsTNVEDCode", "urn:alnonex:Information:CustomsDocuments:ConclusionTPPIdentify:5.12.0", false, 1, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]

@@ -79,7 +79,7 @@ namespace urn.alnonex.Information.CustomsDocuments.ConclusionTPPIdentify
 		// 5.9.1 comes last. The ordinal here is 1, and the members below carry 2 through 9 in
 		// declaration order, the same for every version.
 		[Description("Код товара по ТН ВЭД ЕАЭС ")]
-		[System.ComponentModel.DataAnnotations.RegularExpression( "[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10}" )]
+		[System.ComponentModel.DataAnnotations.RegularExpression( "^(?:[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10})$" )]
 		[WelvavioProperty("5.11.0", "contpp", "GoodsTNVEDCode", "urn:alnonex:Information:CustomsDocuments:ConclusionTPPIdentify:5.11.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioProperty("5.12.0", "contpp", "GoodsTNVEDCode", "urn:alnonex:Information:CustomsDocuments:ConclusionTPPIdentify:5.12.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioProperty("5.13.0", "contpp", "GoodsTNVEDCode", "urn:alnonex:Information:CustomsDocuments:ConclusionTPPIdentify:5.12.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]

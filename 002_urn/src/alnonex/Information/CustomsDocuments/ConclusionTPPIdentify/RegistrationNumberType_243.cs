@@ -72,7 +72,7 @@ namespace urn.alnonex.Information.CustomsDocuments.ConclusionTPPIdentify // urn:
         [WelvavioProperty("5.25.0", "contpp", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:ConclusionTPPIdentify:5.24.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.26.0", "contpp", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:ConclusionTPPIdentify:5.24.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.9.1", "contpp", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:ConclusionTPPIdentify:5.9.1", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [System.ComponentModel.DescriptionAttribute("Признак территориальной торгово-промышленной палаты, которая выдала Заключение")]
         public string CustomsCode
         {
@@ -84,7 +84,7 @@ namespace urn.alnonex.Information.CustomsDocuments.ConclusionTPPIdentify // urn:
             }
             // The setter does not check the pattern on the property; RegularExpressionAttribute
             // only takes effect when DataAnnotations validation runs, and that validator skips
-            // null and empty values. Because the attribute anchors the whole string, the value has
+            // null and empty values. Because the pattern anchors the whole string, the value has
             // to be exactly 2, 5 or 8 digits: "77" or "12345678" pass, but "123" and "1234567"
             // fail.
             set

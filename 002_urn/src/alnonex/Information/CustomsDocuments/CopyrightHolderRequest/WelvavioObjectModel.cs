@@ -362,8 +362,8 @@ namespace urn.alnonex.Information.CustomsDocuments.CopyrightHolderRequest
         [WelvavioProperty("5.24.0", "chr", "IntelPropertyObjectNumber", "urn:alnonex:Information:CustomsDocuments:CopyrightHolderRequest:5.24.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.25.0", "chr", "IntelPropertyObjectNumber", "urn:alnonex:Information:CustomsDocuments:CopyrightHolderRequest:5.24.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.26.0", "chr", "IntelPropertyObjectNumber", "urn:alnonex:Information:CustomsDocuments:CopyrightHolderRequest:5.24.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
-        [RegularExpression("(\\d{1,4})|(\\d{5}/[А-Я]{2}-\\d{6})|(\\d{5}/\\d{6}/\\d{2}-[А-Я]{2}-\\d{6})|(\\d{5}/\\d{" +
-            "5}-\\d{3}/[А-Я]{2}-\\d{6})|(\\d{5}/[А-Я]{2}-\\d{4}-\\d{6})")]
+        [RegularExpression("^(?:(\\d{1,4})|(\\d{5}/[А-Я]{2}-\\d{6})|(\\d{5}/\\d{6}/\\d{2}-[А-Я]{2}-\\d{6})|(\\d{5}/\\d{" +
+            "5}-\\d{3}/[А-Я]{2}-\\d{6})|(\\d{5}/[А-Я]{2}-\\d{4}-\\d{6}))$")]
         public string IntelPropertyObjectNumber
         {
             get {
@@ -491,7 +491,7 @@ namespace urn.alnonex.Information.CustomsDocuments.CopyrightHolderRequest
         [WelvavioProperty("5.24.0", "cat_ru", "Code", "urn:alnonex:CommonAggregateTypes:5.24.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.25.0", "cat_ru", "Code", "urn:alnonex:CommonAggregateTypes:5.24.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.26.0", "cat_ru", "Code", "urn:alnonex:CommonAggregateTypes:5.24.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
-        [RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         public string Code
         {
             get {

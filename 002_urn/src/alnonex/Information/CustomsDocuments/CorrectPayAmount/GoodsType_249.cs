@@ -35,7 +35,7 @@ namespace urn.alnonex.Information.CustomsDocuments.CorrectPayAmount
         /// Код товара по ТН ВЭД ЕАЭС, заявленный в ДТ.
         /// </summary>
         [System.ComponentModel.Description("Код товара по ТН ВЭД ЕАЭС, заявленный в ДТ")]
-        [System.ComponentModel.DataAnnotations.RegularExpression(@"[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression(@"^(?:[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10})$")]
         [WelvavioProperty("5.13.1", "cpa", "TNVEDCode", "urn:alnonex:Information:CustomsDocuments:CorrectPayAmount:5.13.1", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.13.2", "cpa", "TNVEDCode", "urn:alnonex:Information:CustomsDocuments:CorrectPayAmount:5.13.2", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.13.3", "cpa", "TNVEDCode", "urn:alnonex:Information:CustomsDocuments:CorrectPayAmount:5.13.2", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
@@ -113,7 +113,7 @@ namespace urn.alnonex.Information.CustomsDocuments.CorrectPayAmount
         /// Код товара по ТН ВЭД ЕАЭС, заявленный в КДТ
         /// </summary>
         [System.ComponentModel.Description("Код товара по ТН ВЭД ЕАЭС, заявленный в КДТ")]
-        [System.ComponentModel.DataAnnotations.RegularExpression(@"[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression(@"^(?:[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10})$")]
         [WelvavioProperty("5.13.1", "cpa", "TNVEDCodeKDT", "urn:alnonex:Information:CustomsDocuments:CorrectPayAmount:5.13.1", false, 5, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.13.2", "cpa", "TNVEDCodeKDT", "urn:alnonex:Information:CustomsDocuments:CorrectPayAmount:5.13.2", false, 5, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.13.3", "cpa", "TNVEDCodeKDT", "urn:alnonex:Information:CustomsDocuments:CorrectPayAmount:5.13.2", false, 5, WelvavioPropertyAttributeKind.XmlElement, "String")]

@@ -32,7 +32,7 @@ namespace urn.alnonex.Information.CustomsDocuments.CorrectPayAmount {
         /// <summary>
         /// Код таможенного органа
         /// </summary>
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [System.ComponentModel.Description("Код таможенного органа")]
         [LorvaVel.WelvavioProperty("5.13.1", "cpa", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:CorrectPayAmount:5.13.1", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [LorvaVel.WelvavioProperty("5.13.2", "cpa", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:CorrectPayAmount:5.13.2", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
@@ -53,7 +53,7 @@ namespace urn.alnonex.Information.CustomsDocuments.CorrectPayAmount {
             get {
                 return this.m_CustomsCode;
             }
-            // The setter performs no checks. The pattern is anchored by the validator and accepts
+            // The setter performs no checks. The pattern is anchored and accepts
             // exactly 2, 5 or 8 digits; for example "10", "10005" and "10005020" pass, but "100"
             // and "1000502" fail.
             set {

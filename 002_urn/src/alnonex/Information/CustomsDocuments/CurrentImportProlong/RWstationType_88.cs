@@ -53,7 +53,7 @@ namespace urn.alnonex.Information.CustomsDocuments.CurrentImportProlong {
         // "1234567" and "12a45" are rejected. A null or empty value passes this attribute, so
         // presence is not enforced here.
         [DescriptionAttribute("Код станции")]
-        [RegularExpressionAttribute("(\\d{5})|(\\d{6})")]
+        [RegularExpressionAttribute("^(?:(\\d{5})|(\\d{6}))$")]
         [WelvavioProperty(version="5.8.0", alias="cipr", name="StationCode", usingWelvavioNamespace="urn:alnonex:Information:CustomsDocuments:CurrentImportProlong:5.8.0", attrKind=WelvavioPropertyAttributeKind.XmlElement, order=1, type="String")]
         [WelvavioProperty(version="5.9.0", alias="cipr", name="StationCode", usingWelvavioNamespace="urn:alnonex:Information:CustomsDocuments:CurrentImportProlong:5.8.0", attrKind=WelvavioPropertyAttributeKind.XmlElement, order=1, type="String")]
         [WelvavioProperty(version="5.9.1", alias="cipr", name="StationCode", usingWelvavioNamespace="urn:alnonex:Information:CustomsDocuments:CurrentImportProlong:5.8.0", attrKind=WelvavioPropertyAttributeKind.XmlElement, order=1, type="String")]

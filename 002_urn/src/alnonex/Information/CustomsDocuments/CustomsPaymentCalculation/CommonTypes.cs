@@ -238,7 +238,7 @@ namespace urn.alnonex.Information.CustomsDocuments.CustomsPaymentCalculation {
         /// </summary>
         [AlbModel.AlbProperty("5.13.0", "cat_ru", "CustomsCode", "urn:alnonex:CommonAggregateTypes:5.10.0", false, 1, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbModel.AlbProperty("5.13.1", "cat_ru", "CustomsCode", "urn:alnonex:CommonAggregateTypes:5.10.0", false, 1, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [DescriptionAttribute("Код таможенного органа, зарегистрировавшего документ")]
         public string CustomsCode {
             get {
@@ -369,7 +369,7 @@ namespace urn.alnonex.Information.CustomsDocuments.CustomsPaymentCalculation {
         /// </summary>
         [AlbModel.AlbProperty("5.13.0", "cpc", "PrcDocGoodsTNVEDCode", "urn:alnonex:Information:CustomsDocuments:CustomsPaymentCalculation:5.13.0", false, 1, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbModel.AlbProperty("5.13.1", "cpc", "PrcDocGoodsTNVEDCode", "urn:alnonex:Information:CustomsDocuments:CustomsPaymentCalculation:5.13.0", false, 1, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10})$")]
         [DescriptionAttribute("Код ТН ВЭД ЕАЭС, указанный в предшествующем документе")]
         public string PrcDocGoodsTNVEDCode {
             get {

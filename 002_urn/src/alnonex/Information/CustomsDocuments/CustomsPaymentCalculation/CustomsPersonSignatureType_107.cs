@@ -234,7 +234,7 @@ namespace urn.alnonex.Information.CustomsDocuments.CustomsPaymentCalculation
 		/// Код таможенного органа, указанный на оттиске ЛНП
 		/// </summary>
 		[Description("Код таможенного органа, указанный на оттиске ЛНП")]
-		[RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[WelvavioProperty("5.13.0", "RUScat_ru", "CustomsCode", "urn:alnonex:RUSCommonAggregateTypes:5.13.0", false, 6, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioProperty("5.13.1", "RUScat_ru", "CustomsCode", "urn:alnonex:RUSCommonAggregateTypes:5.13.0", false, 6, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioProperty("5.13.2", "RUScat_ru", "CustomsCode", "urn:alnonex:RUSCommonAggregateTypes:5.13.0", false, 6, WelvavioPropertyAttributeKind.XmlElement, "String")]

@@ -95,7 +95,7 @@ namespace urn.alnonex.Information.CustomsDocuments.CustomsPaymentCalculation {
        // rejected by that check. The element order is 2 in every version, so this element sits
        // between the descriptions and the item details.
        [Description(@"Код ТН ВЭД ЕАЭС компонента машины (для РК и КР)")]
-        [RegularExpression(@"[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10}")]
+        [RegularExpression(@"^(?:[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10})$")]
         [AlbProperty("5.13.0", "cpc", "RKTNVED", "urn:alnonex:Information:CustomsDocuments:CustomsPaymentCalculation:5.13.0", false, 2, AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbProperty("5.13.1", "cpc", "RKTNVED", "urn:alnonex:Information:CustomsDocuments:CustomsPaymentCalculation:5.13.0", false, 2, AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbProperty("5.13.2", "cpc", "RKTNVED", "urn:alnonex:Information:CustomsDocuments:CustomsPaymentCalculation:5.13.2", false, 2, AlbPropertyAttributeKind.XmlElement, "String")]

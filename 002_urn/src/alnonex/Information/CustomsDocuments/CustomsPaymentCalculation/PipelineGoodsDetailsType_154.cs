@@ -133,7 +133,7 @@ namespace urn.alnonex.Information.CustomsDocuments.CustomsPaymentCalculation {
         /// TNVEDCode - Код ТН ВЭД ЕАЭС
         /// </summary>
         [Description(@"Код ТН ВЭД ЕАЭС")]
-        [RegularExpression(@"[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10}")]
+        [RegularExpression(@"^(?:[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10})$")]
         [WelvavioProperty("5.13.0", "cpc", "TNVEDCode", @"urn:alnonex:Information:CustomsDocuments:CustomsPaymentCalculation:5.13.0", false, 3, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.13.1", "cpc", "TNVEDCode", @"urn:alnonex:Information:CustomsDocuments:CustomsPaymentCalculation:5.13.0", false, 3, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.13.2", "cpc", "TNVEDCode", @"urn:alnonex:Information:CustomsDocuments:CustomsPaymentCalculation:5.13.2", false, 3, WelvavioPropertyAttributeKind.XmlElement, "String")]

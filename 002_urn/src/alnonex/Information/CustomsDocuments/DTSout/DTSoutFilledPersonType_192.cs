@@ -605,7 +605,7 @@ namespace urn.alnonex.Information.CustomsDocuments.DTSout {
         [LorvaVel.WelvavioProperty("5.23.0", "DTSout", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:DTSout:5.23.0", false, 12, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [LorvaVel.WelvavioProperty("5.22.0", "DTSout", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:DTSout:5.22.0", false, 12, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [LorvaVel.WelvavioProperty("5.21.0", "DTSout", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:DTSout:5.21.0", false, 13, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [System.ComponentModel.Description("Код таможенного органа, указанный на оттиске ЛНП")]
         public string CustomsCode {
             get {

@@ -227,7 +227,7 @@ namespace urn.alnonex.Information.CustomsDocuments.DTSoutCustomsMark
         /// Код таможенного органа, указанный на оттиске ЛНП
         /// </summary>
         [Description("Код таможенного органа, указанный на оттиске ЛНП")]
-        [RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [LorvaVel.WelvavioPropertyAttribute(Version="5.21.0", LabelName="CustomsCode", Module="docm", Namespace="urn:alnonex:Information:CustomsDocuments:DTSoutCustomsMark:5.21.0", Inherited=false, Ordinal=8, AttributeKind=LorvaVel.WelvavioPropertyAttributeKind.XmlElement, XsDataType="String")]
         [LorvaVel.WelvavioPropertyAttribute(Version="5.22.0", LabelName="CustomsCode", Module="docm", Namespace="urn:alnonex:Information:CustomsDocuments:DTSoutCustomsMark:5.22.0", Inherited=false, Ordinal=8, AttributeKind=LorvaVel.WelvavioPropertyAttributeKind.XmlElement, XsDataType="String")]
         [LorvaVel.WelvavioPropertyAttribute(Version="5.23.0", LabelName="CustomsCode", Module="docm", Namespace="urn:alnonex:Information:CustomsDocuments:DTSoutCustomsMark:5.23.0", Inherited=false, Ordinal=8, AttributeKind=LorvaVel.WelvavioPropertyAttributeKind.XmlElement, XsDataType="String")]

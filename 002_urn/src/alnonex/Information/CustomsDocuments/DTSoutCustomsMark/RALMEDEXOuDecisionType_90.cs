@@ -149,10 +149,10 @@ namespace urn.alnonex.Information.CustomsDocuments.DTSoutCustomsMark {
 		/// <summary>
 		/// CustomsCode has no mapping for 5.20.0, so it is only written or read for 5.21.0 and
 		/// later. The pattern accepts exactly 2, 5 or 8 digits, so a 3-digit or 6-digit code fails
-		/// validation. An empty string also fails if the validator anchors the whole value.
+		/// validation. An empty string is not checked by this attribute.
 		/// </summary>
 		[System.ComponentModel.Description("Код таможенного органа, указанный на оттиске ЛНП")]
-		[RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[AlbProperty("5.21.0", "docm", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:DTSoutCustomsMark:5.21.0", false, 6, AlbPropertyAttributeKind.XmlElement, "String")]
 		[AlbProperty("5.22.0", "docm", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:DTSoutCustomsMark:5.22.0", false, 6, AlbPropertyAttributeKind.XmlElement, "String")]
 		[AlbProperty("5.23.0", "docm", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:DTSoutCustomsMark:5.23.0", false, 6, AlbPropertyAttributeKind.XmlElement, "String")]

@@ -28,7 +28,7 @@ namespace urn.alnonex.Information.CustomsDocuments.DTSout_CU
         /// <para>[Тип] = {StringType:5.21.0}</para>
         /// </summary>
         [Description("Код таможенного органа, указанный на оттиске ЛНП")]
-        [RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [AlbProperty("5.21.0", "DTSout_CU", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:DTSout_CU:5.21.0", false, 21, AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbProperty("5.22.0", "DTSout_CU", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:DTSout_CU:5.22.0", false, 22, AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbProperty("5.23.0", "DTSout_CU", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:DTSout_CU:5.23.0", false, 22, AlbPropertyAttributeKind.XmlElement, "String")]

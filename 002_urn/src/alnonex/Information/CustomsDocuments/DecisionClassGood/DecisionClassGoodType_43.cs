@@ -136,7 +136,7 @@ namespace urn.alnonex.Information.CustomsDocuments.DecisionClassGood
 
         /// <remarks/>
         [Description("Код товара по ТН ВЭД ЕАЭС")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10})$")]
         [WelvavioProperty("5.11.0", "dcg", "TNVEDCode", "urn:alnonex:Information:CustomsDocuments:DecisionClassGood:5.11.0", false, 3, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.12.0", "dcg", "TNVEDCode", "urn:alnonex:Information:CustomsDocuments:DecisionClassGood:5.12.0", false, 3, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.13.0", "dcg", "TNVEDCode", "urn:alnonex:Information:CustomsDocuments:DecisionClassGood:5.12.0", false, 3, WelvavioPropertyAttributeKind.XmlElement, "String")]

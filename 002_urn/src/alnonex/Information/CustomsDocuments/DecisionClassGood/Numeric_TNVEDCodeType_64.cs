@@ -56,7 +56,7 @@ namespace urn.alnonex.Information.CustomsDocuments.DecisionClassGood
 		[WelvavioProperty("5.8.0", "dcg", "TNVEDCode", @"urn:alnonex:Information:CustomsDocuments:DecisionClassGood:5.8.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioProperty("5.9.0", "dcg", "TNVEDCode", @"urn:alnonex:Information:CustomsDocuments:DecisionClassGood:5.9.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioProperty("5.9.1", "dcg", "TNVEDCode", @"urn:alnonex:Information:CustomsDocuments:DecisionClassGood:5.9.1", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
-		[RegularExpression("[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10}")]
+		[RegularExpression("^(?:[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10})$")]
 		[Description("Код товара по ТН ВЭД ЕАЭС, заявленный в ДТ")]
 		public string TNVEDCode
 		{

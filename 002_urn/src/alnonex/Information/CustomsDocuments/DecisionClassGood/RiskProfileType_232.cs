@@ -66,7 +66,7 @@ namespace urn.alnonex.Information.CustomsDocuments.DecisionClassGood {
         // 3, 4, 6 and 7 fail. RegularExpressionAttribute requires the whole value to match, so a
         // longer digit string that starts with a valid code is also rejected. A null value passes.
         [System.ComponentModel.DescriptionAttribute("Код таможенного органа, должностное лицо которого утвердило профиль риска")]
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [AlbModel.AlbProperty("5.13.1", "dcg", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:DecisionClassGood:5.13.1", false, 2, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbModel.AlbProperty("5.13.2", "dcg", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:DecisionClassGood:5.13.1", false, 2, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbModel.AlbProperty("5.13.3", "dcg", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:DecisionClassGood:5.13.3", false, 2, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]

@@ -37,7 +37,7 @@ namespace urn.alnonex.Information.CustomsDocuments.DecisionClassGoodOut {
         /// 8 digits. Keep the two patterns in step if either one changes, since both describe the
         /// same customs office code.
         /// </summary>
-        [RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [AlbProperty(version="5.20.0", prefix="dco", elementName="Code", ns="urn:alnonex:Information:CustomsDocuments:DecisionClassGoodOut:5.20.0", attr=AlbPropertyAttributeKind.XmlElement, type=typeof(string), order=1)]
         [AlbProperty(version="5.21.0", prefix="dco", elementName="Code", ns="urn:alnonex:Information:CustomsDocuments:DecisionClassGoodOut:5.21.0", attr=AlbPropertyAttributeKind.XmlElement, type=typeof(string), order=1)]
         [AlbProperty(version="5.22.0", prefix="dco", elementName="Code", ns="urn:alnonex:Information:CustomsDocuments:DecisionClassGoodOut:5.22.0", attr=AlbPropertyAttributeKind.XmlElement, type=typeof(string), order=1)]

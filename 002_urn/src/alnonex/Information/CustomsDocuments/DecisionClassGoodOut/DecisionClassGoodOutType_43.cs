@@ -91,7 +91,7 @@ namespace urn.alnonex.Information.CustomsDocuments.DecisionClassGoodOut
         // DCGOType takes 3. It becomes 5 in 5.21.0 after INNSign is inserted, and 6 from 5.22.0
         // after MCD_ID. Any insertion before it means renumbering here.
         [System.ComponentModel.Description("Код товара по ТН ВЭД ЕАЭС")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10})$")]
         [LorvaVel.WelvavioProperty("5.14.5", "dco", "TNVEDCode", "urn:alnonex:Information:CustomsDocuments:DecisionClassGoodOut:5.14.5", false, 3, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [LorvaVel.WelvavioProperty("5.15.0", "dco", "TNVEDCode", "urn:alnonex:Information:CustomsDocuments:DecisionClassGoodOut:5.15.0", false, 3, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [LorvaVel.WelvavioProperty("5.16.0", "dco", "TNVEDCode", "urn:alnonex:Information:CustomsDocuments:DecisionClassGoodOut:5.16.0", false, 3, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]

@@ -115,7 +115,7 @@ namespace urn.alnonex.Information.CustomsDocuments.DecisionClassGoodOut
 		// trailing space) both fail. A null or empty value passes this attribute, because it only
 		// checks non-empty strings.
 		[System.ComponentModel.Description("Код товара по ТН ВЭД ЕАЭС, заявленный в ДТ")]
-		[System.ComponentModel.DataAnnotations.RegularExpression(@"[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10}")]
+		[System.ComponentModel.DataAnnotations.RegularExpression(@"^(?:[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10})$")]
 		[WelvavioProperty("5.14.5", "dco", "TNVEDCode", "urn:alnonex:Information:CustomsDocuments:DecisionClassGoodOut:5.14.5", false, 3, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioProperty("5.15.0", "dco", "TNVEDCode", "urn:alnonex:Information:CustomsDocuments:DecisionClassGoodOut:5.15.0", false, 3, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioProperty("5.16.0", "dco", "TNVEDCode", "urn:alnonex:Information:CustomsDocuments:DecisionClassGoodOut:5.16.0", false, 3, WelvavioPropertyAttributeKind.XmlElement, "String")]

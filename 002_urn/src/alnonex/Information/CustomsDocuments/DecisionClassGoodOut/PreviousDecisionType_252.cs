@@ -46,7 +46,7 @@ namespace urn.alnonex.Information.CustomsDocuments.DecisionClassGoodOut {
         /// "10A05" fail. A null or empty value is not checked by this attribute, so presence has to
         /// be enforced elsewhere.
         /// </summary>
-        [RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [AlbProperty(version="5.19.0", prefix="dco", elementName="CustomsCode", ns="urn:alnonex:Information:CustomsDocuments:DecisionClassGoodOut:5.19.0", attr=AlbPropertyAttributeKind.XmlElement, type=typeof(string), order=1)]
         [AlbProperty(version="5.20.0", prefix="dco", elementName="CustomsCode", ns="urn:alnonex:Information:CustomsDocuments:DecisionClassGoodOut:5.20.0", attr=AlbPropertyAttributeKind.XmlElement, type=typeof(string), order=1)]
         [AlbProperty(version="5.21.0", prefix="dco", elementName="CustomsCode", ns="urn:alnonex:Information:CustomsDocuments:DecisionClassGoodOut:5.21.0", attr=AlbPropertyAttributeKind.XmlElement, type=typeof(string), order=1)]
@@ -145,7 +145,7 @@ namespace urn.alnonex.Information.CustomsDocuments.DecisionClassGoodOut {
         /// 5 digits fails. The whole value must match, and an empty or null value is not checked
         /// here.
         /// </summary>
-        [RegularExpression(@"[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10}")]
+        [RegularExpression(@"^(?:[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10})$")]
         [AlbProperty(version="5.19.0", prefix="dco", elementName="TNVEDCode", ns="urn:alnonex:Information:CustomsDocuments:DecisionClassGoodOut:5.19.0", attr=AlbPropertyAttributeKind.XmlElement, type=typeof(string), order=5)]
         [AlbProperty(version="5.20.0", prefix="dco", elementName="TNVEDCode", ns="urn:alnonex:Information:CustomsDocuments:DecisionClassGoodOut:5.20.0", attr=AlbPropertyAttributeKind.XmlElement, type=typeof(string), order=5)]
         [AlbProperty(version="5.21.0", prefix="dco", elementName="TNVEDCode", ns="urn:alnonex:Information:CustomsDocuments:DecisionClassGoodOut:5.21.0", attr=AlbPropertyAttributeKind.XmlElement, type=typeof(string), order=5)]

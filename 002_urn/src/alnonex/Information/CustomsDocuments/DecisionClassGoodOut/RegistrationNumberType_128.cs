@@ -41,7 +41,7 @@ public class RegistrationNumberType_128: LorvaVelBase
 	/// validate empty input.
 	/// </summary>
 	[Description("Код таможенного органа")]
-	[System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+	[System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 	[WelvavioProperty("5.14.5", "dco", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:DecisionClassGoodOut:5.14.5", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
 	[WelvavioProperty("5.15.0", "dco", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:DecisionClassGoodOut:5.15.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
 	[WelvavioProperty("5.16.0", "dco", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:DecisionClassGoodOut:5.16.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]

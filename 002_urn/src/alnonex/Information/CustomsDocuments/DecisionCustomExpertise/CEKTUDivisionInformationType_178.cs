@@ -45,7 +45,7 @@ namespace urn.alnonex.Information.CustomsDocuments.DecisionCustomExpertise {
 		/// Код подразделения ЦЭКТУ
 		/// </summary>
 		[Description("Код подразделения ЦЭКТУ")]
-		[RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[LorvaVel.WelvavioProperty("5.14.3", "dce", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:DecisionCustomExpertise:5.14.3", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[LorvaVel.WelvavioProperty("5.14.5", "dce", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:DecisionCustomExpertise:5.14.5", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[LorvaVel.WelvavioProperty("5.15.0", "dce", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:DecisionCustomExpertise:5.15.0", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]

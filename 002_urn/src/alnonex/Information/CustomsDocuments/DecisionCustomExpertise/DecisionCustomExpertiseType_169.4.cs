@@ -118,7 +118,7 @@ public partial class DecisionCustomExpertiseType_169 : global::LorvaVel.LorvaVel
         /// sits right after MemberLORLENOR, for example 9 after 8 in 5.8.0 and 12 after 11 in 5.11.0.
         /// </summary>
         [global::System.ComponentModel.DescriptionAttribute("Номер подразделения ЦЭКТУ")]
-    [global::System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+    [global::System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
     [global::LorvaVel.WelvavioPropertyAttribute("5.11.0", "dce", "CEKTUDivision", "urn:alnonex:Information:CustomsDocuments:DecisionCustomExpertise:5.11.0", false, 12, global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
     [global::LorvaVel.WelvavioPropertyAttribute("5.12.0", "dce", "CEKTUDivision", "urn:alnonex:Information:CustomsDocuments:DecisionCustomExpertise:5.12.0", false, 12, global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
     [global::LorvaVel.WelvavioPropertyAttribute("5.13.0", "dce", "CEKTUDivision", "urn:alnonex:Information:CustomsDocuments:DecisionCustomExpertise:5.12.0", false, 12, global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]

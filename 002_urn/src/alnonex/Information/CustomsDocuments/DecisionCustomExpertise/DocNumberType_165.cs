@@ -54,7 +54,7 @@ namespace urn.alnonex.Information.CustomsDocuments.DecisionCustomExpertise
 		/// <summary>
 		/// Код таможенного органа, зарегистрировавшего документ
 		/// </summary>
-		[RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}"), Description("Код таможенного органа, зарегистрировавшего документ")]
+		[RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$"), Description("Код таможенного органа, зарегистрировавшего документ")]
 		[WelvavioProperty("5.14.5", "cat_ru", "CustomsCode", "urn:alnonex:CommonAggregateTypes:5.10.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioProperty("5.15.0", "cat_ru", "CustomsCode", "urn:alnonex:CommonAggregateTypes:5.10.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioProperty("5.16.0", "cat_ru", "CustomsCode", "urn:alnonex:CommonAggregateTypes:5.10.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]

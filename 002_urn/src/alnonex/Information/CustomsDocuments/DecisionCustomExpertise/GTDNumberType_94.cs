@@ -60,7 +60,7 @@ namespace urn.alnonex.Information.CustomsDocuments.DecisionCustomExpertise {
 		// 5.21.0, 5.22.0 and 5.24.0 at the same versions on all three cat_ru fields, so keep them
 		// in step.
 		[global::System.ComponentModel.DescriptionAttribute("Код таможенного органа, зарегистрировавшего документ")]
-		[global::System.ComponentModel.DataAnnotations.RegularExpressionAttribute(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[global::System.ComponentModel.DataAnnotations.RegularExpressionAttribute(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[LorvaVel.WelvavioPropertyAttribute(@"5.11.0","cat_ru",@"CustomsCode",@"urn:alnonex:CommonAggregateTypes:5.10.0",false,1,LorvaVel.WelvavioPropertyAttributeKind.XmlElement,@"String")]
 		[LorvaVel.WelvavioPropertyAttribute(@"5.12.0","cat_ru",@"CustomsCode",@"urn:alnonex:CommonAggregateTypes:5.10.0",false,1,LorvaVel.WelvavioPropertyAttributeKind.XmlElement,@"String")]
 		[LorvaVel.WelvavioPropertyAttribute(@"5.13.0","cat_ru",@"CustomsCode",@"urn:alnonex:CommonAggregateTypes:5.10.0",false,1,LorvaVel.WelvavioPropertyAttributeKind.XmlElement,@"String")]

@@ -84,7 +84,7 @@ namespace urn.alnonex.Information.CustomsDocuments.DecisionCustomExpertise {
         /// Код таможенного органа инициатора таможенной экспертизы
         /// </summary>
         [System.ComponentModel.Description("Код таможенного органа инициатора таможенной экспертизы")]
-        [RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [LorvaVel.WelvavioProperty("5.11.0", "dce", "CustomsCode", "urn:alnonex:Information:CustomsDocument" +
             "s:DecisionCustomExpertise:5.11.0", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [LorvaVel.WelvavioProperty("5.12.0", "dce", "CustomsCode", "urn:alnonex:Information:CustomsDocument" +

@@ -324,7 +324,7 @@ namespace urn.alnonex.Information.CustomsDocuments.DecisionCustomExpertise {
 		
 		/// <summary>Код таможенного органа, указанный на оттиске ЛНП</summary>
 		[Description("Код таможенного органа, указанный на оттиске ЛНП")]
-		[RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[WelvavioProperty("5.21.0", "dce", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:DecisionCustomExpertise:5.21.0", false, 6, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioProperty("5.22.0", "dce", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:DecisionCustomExpertise:5.22.0", false, 6, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioProperty("5.23.0", "dce", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:DecisionCustomExpertise:5.23.0", false, 6, WelvavioPropertyAttributeKind.XmlElement, "String")]

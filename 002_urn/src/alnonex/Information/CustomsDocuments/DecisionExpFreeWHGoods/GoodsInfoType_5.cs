@@ -170,7 +170,7 @@ namespace urn.alnonex.Information.CustomsDocuments.DecisionExpFreeWHGoods {
         /// <summary>
         /// Код ТН ВЭД ЕАЭС
         /// </summary>
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10}")]
+        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10})$")]
         [LorvaVel.WelvavioPropertyAttribute("5.14.3", "defwg", "TNVEDCode", "urn:alnonex:Information:CustomsDocuments:DecisionExpFreeWHGoods:5.14.3" +
             "", false, 3, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [LorvaVel.WelvavioPropertyAttribute("5.14.5", "defwg", "TNVEDCode", "urn:alnonex:Information:CustomsDocuments:DecisionExpFreeWHGoods:5.14.3" +

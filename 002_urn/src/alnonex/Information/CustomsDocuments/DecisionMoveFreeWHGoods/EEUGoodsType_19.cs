@@ -114,7 +114,7 @@ public class EEUGoodsType_19 : LorvaVelBase
   [WelvavioProperty("5.24.0",  "dmfwhg", "TNVEDCode",        IndexInContainer=3, Container="urn:alnonex:Information:CustomsDocuments:DecisionMoveFreeWHGoods:5.24.0", IsElementWrapped=false)]
   [WelvavioProperty("5.25.0",  "dmfwhg", "TNVEDCode",        IndexInContainer=3, Container="urn:alnonex:Information:CustomsDocuments:DecisionMoveFreeWHGoods:5.24.0", IsElementWrapped=false)]
   [WelvavioProperty("5.26.0",  "dmfwhg", "TNVEDCode",        IndexInContainer=3, Container="urn:alnonex:Information:CustomsDocuments:DecisionMoveFreeWHGoods:5.24.0", IsElementWrapped=false)]
-  [RegularExpression("[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10}")]
+  [RegularExpression("^(?:[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10})$")]
   public string TNVEDCode
   {
     // Returned unchanged; leading zeros, as in "0101", are preserved because the value is a

@@ -116,7 +116,7 @@ public class PlacedGoodsType_213 : LorvaVelBase
   [WelvavioProperty("5.24.0",  "dmfwhg", "TNVEDCode",        IndexInContainer=3, Container="urn:alnonex:Information:CustomsDocuments:DecisionMoveFreeWHGoods:5.24.0", IsElementWrapped=false)]
   [WelvavioProperty("5.25.0",  "dmfwhg", "TNVEDCode",        IndexInContainer=3, Container="urn:alnonex:Information:CustomsDocuments:DecisionMoveFreeWHGoods:5.24.0", IsElementWrapped=false)]
   [WelvavioProperty("5.26.0",  "dmfwhg", "TNVEDCode",        IndexInContainer=3, Container="urn:alnonex:Information:CustomsDocuments:DecisionMoveFreeWHGoods:5.24.0", IsElementWrapped=false)]
-  [RegularExpression("[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10}")]
+  [RegularExpression("^(?:[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10})$")]
   public string TNVEDCode
   {
     // The element is placed third (IndexInContainer=3) in every version, after the number and the

@@ -106,7 +106,7 @@ namespace urn.alnonex.Information.CustomsDocuments.DecisionMoveFreeWHGoods {
 		[WelvavioProperty("5.24.0", "dmfwhg", "TNVEDCode", "urn:alnonex:Information:CustomsDocuments:DecisionMoveFreeWHGoods:5.24.0", false, 3, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioProperty("5.25.0", "dmfwhg", "TNVEDCode", "urn:alnonex:Information:CustomsDocuments:DecisionMoveFreeWHGoods:5.24.0", false, 3, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioProperty("5.26.0", "dmfwhg", "TNVEDCode", "urn:alnonex:Information:CustomsDocuments:DecisionMoveFreeWHGoods:5.24.0", false, 3, WelvavioPropertyAttributeKind.XmlElement, "String")]
-		[RegularExpressionAttribute("[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10}")]
+		[RegularExpressionAttribute("^(?:[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10})$")]
 		public System.String TNVEDCode {
 			// May be null; the regular expression attribute is checked only by code that runs data
 			// annotation validation.

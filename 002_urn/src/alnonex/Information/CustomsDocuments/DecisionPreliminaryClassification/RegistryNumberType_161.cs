@@ -116,7 +116,7 @@ namespace urn.alnonex.Information.CustomsDocuments.DecisionPreliminaryClassifica
         // characters pass. For example, "10" and "10702" are accepted, but "107" and "1070201" are
         // not. Letters, spaces and signs fail. Null or empty input is not rejected here. This is
         // element 2 in every listed version.
-        [RegularExpressionAttribute("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpressionAttribute("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [WelvavioPropertyAttribute("5.14.5", "dpc", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:DecisionPreliminaryClassification:" +
             "5.14.5", false, 2, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioPropertyAttribute("5.15.0", "dpc", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:DecisionPreliminaryClassification:" +

@@ -91,7 +91,7 @@ namespace urn.alnonex.Information.CustomsDocuments.DecisionPreliminaryClassifica
         // "10005020" pass, while "100" and "1000502" fail. Null or empty passes because the
         // element is optional. Order = 2 places it after CountryCode.
         [System.ComponentModel.Description("Код таможенного органа")]
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [global::LorvaVel.WelvavioProperty(Revision = "5.14.5", SidMemberName = "dpc", IdMemberName = "CustomsCode", Namespace = "urn:alnonex:Information:CustomsDocuments:DecisionPreliminaryClassification:5.14.5",
             IsRequired = false, Order = 2, AttributeKind = global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement, MemberType = "String")]
         [global::LorvaVel.WelvavioProperty(Revision = "5.15.0", SidMemberName = "dpc", IdMemberName = "CustomsCode", Namespace = "urn:alnonex:Information:CustomsDocuments:DecisionPreliminaryClassification:5.15.0",

@@ -93,7 +93,7 @@ namespace urn.alnonex.Information.CustomsDocuments.DecisionPreliminaryOrigin
 		/// Код таможенного органа
 		///</summary>
 		[Description("Код таможенного органа")]
-		[RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[WelvavioProperty("5.14.5", "dpo", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:DecisionPreliminaryOrigin:5.14.5", false, 2, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioProperty("5.15.0", "dpo", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:DecisionPreliminaryOrigin:5.15.0", false, 2, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioProperty("5.16.0", "dpo", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:DecisionPreliminaryOrigin:5.16.0", false, 2, WelvavioPropertyAttributeKind.XmlElement, "String")]

@@ -109,7 +109,7 @@ namespace urn.alnonex.Information.CustomsDocuments.ESADInfo {
         // The pattern accepts only 4, 6, 8 or 10 digits; for example, "8471" and "8471300000"
         // pass, while a 5-digit or 7-digit code fails.
         [Description("Код товара по ТН ВЭД ЕАЭС.")]
-        [RegularExpression("[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10}")]
+        [RegularExpression("^(?:[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10})$")]
         [AlbProperty("5.11.0", "esif", "GoodsTNVEDCode", "urn:alnonex:Information:CustomsDocuments:ESADInfo:5.11.0", false, 2, AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbProperty("5.12.0", "esif", "GoodsTNVEDCode", "urn:alnonex:Information:CustomsDocuments:ESADInfo:5.12.0", false, 2, AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbProperty("5.13.0", "esif", "GoodsTNVEDCode", "urn:alnonex:Information:CustomsDocuments:ESADInfo:5.12.0", false, 2, AlbPropertyAttributeKind.XmlElement, "String")]

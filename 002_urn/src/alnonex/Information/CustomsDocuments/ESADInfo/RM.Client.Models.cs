@@ -474,7 +474,7 @@ namespace urn.alnonex.Information.CustomsDocuments.ESADInfo
         [LorvaVel.WelvavioProperty("5.13.0", "esif", "DestinationCustomsCode", "urn:alnonex:Information:CustomsDocuments:ESADInfo:5.12.0", false, 9, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [LorvaVel.WelvavioProperty("5.9.0", "esif", "DestinationCustomsCode", "urn:alnonex:Information:CustomsDocuments:ESADInfo:5.9.0", false, 9, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [LorvaVel.WelvavioProperty("5.9.1", "esif", "DestinationCustomsCode", "urn:alnonex:Information:CustomsDocuments:ESADInfo:5.9.0", false, 9, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         public string DestinationCustomsCode
         {
             get

@@ -50,7 +50,7 @@ namespace urn.alnonex.Information.CustomsDocuments.ESADoutP
     [WelvavioProperty(Version="5.25.0", NamespacePrefix = "cat_ru", Name = "CustomsCode",Namespace="urn:alnonex:CommonAggregateTypes:5.24.0", IsNillable = false, Order = 1, NodeType = WelvavioPropertyAttributeKind.XmlElement, Type="String")]
     [WelvavioProperty(Version="5.26.0", NamespacePrefix = "cat_ru", Name = "CustomsCode",Namespace="urn:alnonex:CommonAggregateTypes:5.24.0", IsNillable = false, Order = 1, NodeType = WelvavioPropertyAttributeKind.XmlElement, Type="String")]
     [Description("Код таможенного органа, зарегистрировавшего документ")]
-    [RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+    [RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
     public string CustomsCode
     {
         // The getter returns whatever was assigned. The pattern below is only checked when

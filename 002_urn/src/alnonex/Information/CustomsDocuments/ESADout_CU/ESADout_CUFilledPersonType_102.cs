@@ -353,7 +353,7 @@ namespace urn.alnonex.Information.CustomsDocuments.ESADout_CU
 		}
 		/// <summary> Код ж/д станции. Гр.50 ТД
 		/// </summary>
-		[System.ComponentModel.DataAnnotations.RegularExpression(@"(\d{5})|(\d{6})")]		
+		[System.ComponentModel.DataAnnotations.RegularExpression(@"^(?:(\d{5})|(\d{6}))$")]		
 		[System.ComponentModel.Description(@"Код ж/д станции. Гр.50 ТД")]
 		[LorvaVel.WelvavioProperty(@"5.0.10", @"ESADout_CU", @"RailwayStationCode", @"urn:alnonex:Information:CustomsDocuments:ESADout_CU:5.0.7", false, 14, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, @"String")]
 		[LorvaVel.WelvavioProperty(@"5.0.11", @"ESADout_CU", @"RailwayStationCode", @"urn:alnonex:Information:CustomsDocuments:ESADout_CU:5.0.7", false, 14, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, @"String")]

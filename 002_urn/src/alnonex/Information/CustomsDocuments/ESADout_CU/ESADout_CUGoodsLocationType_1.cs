@@ -180,7 +180,7 @@ namespace urn.alnonex.Information.CustomsDocuments.ESADout_CU {
 
         /// <remarks/>
         [Description("Код таможенного органа ")]
-        [RegularExpression("[0-9]{5}|[0-9]{8}")]
+        [RegularExpression("^(?:[0-9]{5}|[0-9]{8})$")]
         [WelvavioProperty("5.0.10", "ESADout_CU", "CustomsOffice", "urn:alnonex:Information:CustomsDocuments:ESADout_CU:5.0.7", false, 2, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.0.11", "ESADout_CU", "CustomsOffice", "urn:alnonex:Information:CustomsDocuments:ESADout_CU:5.0.7", false, 2, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.0.12", "ESADout_CU", "CustomsOffice", "urn:alnonex:Information:CustomsDocuments:ESADout_CU:5.0.7", false, 2, WelvavioPropertyAttributeKind.XmlElement, "String")]
@@ -227,7 +227,7 @@ namespace urn.alnonex.Information.CustomsDocuments.ESADout_CU {
         [WelvavioProperty("5.9.0", "ESADout_CU", "CustomsOffice", "urn:alnonex:Information:CustomsDocuments:ESADout_CU:5.9.0", false, 2, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.9.1", "ESADout_CU", "CustomsOffice", "urn:alnonex:Information:CustomsDocuments:ESADout_CU:5.9.0", false, 2, WelvavioPropertyAttributeKind.XmlElement, "String")]
         public string CustomsOffice {
-            // DataAnnotations anchors RegularExpression to the whole value. So "12345" and
+            // The RegularExpression pattern is anchored to the whole value. So "12345" and
             // "12345678" match, while "123456" fails because it is neither 5 nor 8 digits, and
             // "1234567890" fails as well. Null and the empty string are not checked by this
             // attribute and count as valid. The property sits at position 2 in every version.

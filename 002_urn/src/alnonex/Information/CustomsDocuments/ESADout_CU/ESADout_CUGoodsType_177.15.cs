@@ -74,7 +74,7 @@ namespace urn.alnonex.Information.CustomsDocuments.ESADout_CU {
         /// some version, that has to be enforced elsewhere.
         /// </summary>
         [System.ComponentModel.Description("Код товара ТН ВЭД, действующий на дату заключения контрактов с недропользователем. Для РК")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{9}|[0-9]{10}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{9}|[0-9]{10})$")]
         [LorvaVel.WelvavioProperty("5.0.6", "catESAD_cu", "TNVEDContract", "urn:alnonex:CUESADCommonAggregateTypesCust:5.0.6", false, 27, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [LorvaVel.WelvavioProperty("5.0.7", "catESAD_cu", "TNVEDContract", "urn:alnonex:CUESADCommonAggregateTypesCust:5.0.7", false, 27, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [LorvaVel.WelvavioProperty("5.0.8", "catESAD_cu", "TNVEDContract", "urn:alnonex:CUESADCommonAggregateTypesCust:5.0.7", false, 27, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]

@@ -9,7 +9,7 @@ namespace urn.alnonex.Information.CustomsDocuments.ESADout_CU {
         /// Код товара по ТН ВЭД ТС. Гр.33 первый раздел
         /// </summary>
         [System.ComponentModel.DescriptionAttribute("Код товара по ТН ВЭД ТС. Гр.33 первый раздел")]
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10}")]
+        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10})$")]
         [AlbModel.AlbPropertyAttribute("5.0.10", "catESAD_cu", "GoodsTNVEDCode", "urn:alnonex:CUESADCommonAggregateTypesCust:5.0.7", false, 11, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbModel.AlbPropertyAttribute("5.0.11", "catESAD_cu", "GoodsTNVEDCode", "urn:alnonex:CUESADCommonAggregateTypesCust:5.0.7", false, 11, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbModel.AlbPropertyAttribute("5.0.12", "catESAD_cu", "GoodsTNVEDCode", "urn:alnonex:CUESADCommonAggregateTypesCust:5.0.7", false, 11, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]

@@ -19,7 +19,7 @@ namespace urn.alnonex.Information.CustomsDocuments.ESADout_CU
 		/// line must copy the namespace and order exactly as that schema defines them.
 		/// </summary>
 		[System.ComponentModel.DescriptionAttribute("Код ж/д станции. Гр.50 ТД")]
-		[System.ComponentModel.DataAnnotations.RegularExpressionAttribute("(\\d{5})|(\\d{6})")]
+		[System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:(\\d{5})|(\\d{6}))$")]
 		[LorvaVel.WelvavioProperty("5.1.0","ESADout_CU","RailwayStationCode","urn:alnonex:Information:CustomsDocuments:ESADout_CU:5.1.0", false, 16, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[LorvaVel.WelvavioProperty("5.11.0","ESADout_CU","RailwayStationCode","urn:alnonex:Information:CustomsDocuments:ESADout_CU:5.11.0", false, 16, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[LorvaVel.WelvavioProperty("5.12.0","ESADout_CU","RailwayStationCode","urn:alnonex:Information:CustomsDocuments:ESADout_CU:5.12.0", false, 16, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]

@@ -26,7 +26,7 @@ namespace urn.alnonex.Information.CustomsDocuments.E_CommerceDeclaration
 
 		/// <summary>
 		/// The pattern accepts only 4, 6, 8 or 10 digits, so a 10-digit code such as 8471300000
-		/// passes and a 9-digit one fails; the regex is not anchored in code, but the
+		/// passes and a 9-digit one fails; the regex is anchored in code, and the
 		/// RegularExpression attribute matches the whole value.
 		/// </summary>
 		private string m_GoodsTNVEDCode;
@@ -160,7 +160,7 @@ namespace urn.alnonex.Information.CustomsDocuments.E_CommerceDeclaration
         /// <summary>
         /// Код товара по ТН ВЭД ЕАЭС
         /// </summary>
-        [global::System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10}")]
+        [global::System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10})$")]
         [global::System.ComponentModel.Description("Код товара по ТН ВЭД ЕАЭС")]
         [global::LorvaVel.WelvavioProperty("5.26.0", "e_cd", "GoodsTNVEDCode", "urn:alnonex:Information:CustomsDocuments:E_CommerceDeclaration:5.26.0", false, 3, global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         public string GoodsTNVEDCode

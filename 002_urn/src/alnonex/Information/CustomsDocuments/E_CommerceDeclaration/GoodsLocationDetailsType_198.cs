@@ -37,7 +37,7 @@ namespace urn.alnonex.Information.CustomsDocuments.E_CommerceDeclaration {
 		/// match, so a 3-digit or 6-digit code fails. A null value is not checked by this
 		/// attribute.
 		/// </summary>
-		[RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[Description(@"Код таможенного органа")]
 		[WelvavioProperty("5.26.0", "e_cd", "CustomsOfficeCode", "urn:alnonex:Information:CustomsDocuments:E_CommerceDeclaration:5.26.0", false, 2, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		public string CustomsOfficeCode {

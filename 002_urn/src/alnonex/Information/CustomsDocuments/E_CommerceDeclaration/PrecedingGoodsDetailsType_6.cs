@@ -44,7 +44,7 @@ namespace urn.alnonex.Information.CustomsDocuments.E_CommerceDeclaration
 		/// <summary>
 		/// Код товара по ТН ВЭД ЕАЭС
 		/// </summary>
-		[global::System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10}")]
+		[global::System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10})$")]
 	    [global::System.ComponentModel.Description("Код товара по ТН ВЭД ЕАЭС")]
 		[global::LorvaVel.WelvavioProperty("5.26.0", "e_cd", "GoodsTNVEDCode", "urn:alnonex:Information:CustomsDocuments:E_CommerceDeclaration:5.26.0", false, 1, global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
 		public string GoodsTNVEDCode

@@ -348,7 +348,7 @@ namespace urn.alnonex.Information.CustomsDocuments.E_CommerceDeclarationCustomMa
 		/// Код таможенного органа, указанный на оттиске ЛНП
 		/// </summary>
         [System.ComponentModel.DescriptionAttribute("Код таможенного органа, указанный на оттиске ЛНП")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [LorvaVel.WelvavioProperty("5.26.0", "e_cdcm", "LNPCustomsCode", "urn:alnonex:Information:CustomsDocuments:E_CommerceDeclarationCustomMark:5.26.0", false, 13, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         public string LNPCustomsCode
         {
@@ -403,7 +403,7 @@ namespace urn.alnonex.Information.CustomsDocuments.E_CommerceDeclarationCustomMa
 		/// Код таможенного органа
 		/// </summary>
         [System.ComponentModel.DescriptionAttribute("Код таможенного органа")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [LorvaVel.WelvavioProperty("5.26.0", "e_cdcm", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:E_CommerceDeclarationCustomMark:5.26.0", false, 16, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         public string CustomsCode
         {

@@ -317,7 +317,7 @@ namespace urn.alnonex.Information.CustomsDocuments.E_CommerceDeclarationCustomMa
         /// null or empty value is not checked by this attribute.
         /// </summary>
         [System.ComponentModel.Description("Код таможенного органа, указанный на оттиске ЛНП")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [LorvaVel.WelvavioProperty("5.26.0", "e_cdcm", "LNPCustomsCode", "urn:alnonex:Information:CustomsDocuments:E_CommerceDeclarationCustomMark:5.26.0", false, 11, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         public string LNPCustomsCode
         {
@@ -571,7 +571,7 @@ namespace urn.alnonex.Information.CustomsDocuments.E_CommerceDeclarationCustomMa
         /// digits. Null or empty is not checked here.
         /// </summary>
         [System.ComponentModel.Description("Код таможенного органа, указанный на оттиске ЛНП")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [LorvaVel.WelvavioProperty("5.26.0", "e_cdcm", "LNPCustomsCode", "urn:alnonex:Information:CustomsDocuments:E_CommerceDeclarationCustomMark:5.26.0", false, 10, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         public string LNPCustomsCode
         {
@@ -787,7 +787,7 @@ namespace urn.alnonex.Information.CustomsDocuments.E_CommerceDeclarationCustomMa
         /// attribute.
         /// </summary>
         [System.ComponentModel.Description("Код таможенного органа, указанный на оттиске ЛНП")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [LorvaVel.WelvavioProperty("5.26.0", "e_cdcm", "LNPCustomsCode", "urn:alnonex:Information:CustomsDocuments:E_CommerceDeclarationCustomMark:5.26.0", false, 11, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         public string LNPCustomsCode
         {

@@ -84,7 +84,7 @@ namespace urn.alnonex.Information.CustomsDocuments.E_CommerceDeclarationCustomMa
         /// Код таможенного органа, указанный на оттиске ЛНП
         /// </summary>
         [Description("Код таможенного органа, указанный на оттиске ЛНП")]
-        [RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [AlbProperty("5.26.0", "catESAD_ru", "LNPCustomsCode", "urn:alnonex:RUCommonAggregateTypes:5.24.0", false, 5, AlbPropertyAttributeKind.XmlElement, "String")]
         public String LNPCustomsCode {
             get { return m_LNPCustomsCode; }

@@ -35,7 +35,7 @@ namespace urn.alnonex.Information.CustomsDocuments.E_CommerceMPOCustomMarkOut {
         [WelvavioProperty("5.21.0","ecmc","CustomsCode","urn:alnonex:Information:CustomsDocuments:E_CommerceMPOCustomMarkOut:5.21.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.22.0","ecmc","CustomsCode","urn:alnonex:Information:CustomsDocuments:E_CommerceMPOCustomMarkOut:5.22.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [Description(@"Код таможенного органа, зарегистрировавшего документ")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         public string CustomsCode {
             get {
                 return this.m_CustomsCode;

@@ -176,7 +176,7 @@ namespace urn.alnonex.Information.CustomsDocuments.E_CommerceMPODeclaration {
         [WelvavioProperty("5.20.0", "ecmd", "GoodsTNVEDCode", "urn:alnonex:Information:CustomsDocuments:E_CommerceMPODeclaration:5.20.0", false, 7, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.21.0", "ecmd", "GoodsTNVEDCode", "urn:alnonex:Information:CustomsDocuments:E_CommerceMPODeclaration:5.21.0", false, 7, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.22.0", "ecmd", "GoodsTNVEDCode", "urn:alnonex:Information:CustomsDocuments:E_CommerceMPODeclaration:5.22.0", false, 7, WelvavioPropertyAttributeKind.XmlElement, "String")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10})$")]
         [Description("Код товара по ТН ВЭД ЕАЭС")]
         public string GoodsTNVEDCode {
             // A null code is returned unchanged. RegularExpressionAttribute treats null as valid,

@@ -449,7 +449,7 @@ namespace urn.alnonex.Information.CustomsDocuments.E_CommerceMPOReqCorrect
     /// <summary>
     /// Код таможенного органа, зарегистрировавшего документ
     /// </summary>
-    [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+    [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
     [LorvaVel.WelvavioProperty("5.17.0", "ecmrc", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:E_CommerceMPOReqCorrect:5.17.0", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
     [LorvaVel.WelvavioProperty("5.18.0", "ecmrc", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:E_CommerceMPOReqCorrect:5.17.0", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
     [LorvaVel.WelvavioProperty("5.19.0", "ecmrc", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:E_CommerceMPOReqCorrect:5.17.0", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]

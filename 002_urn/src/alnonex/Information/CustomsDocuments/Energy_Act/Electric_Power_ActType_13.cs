@@ -305,7 +305,7 @@ namespace urn.alnonex.Information.CustomsDocuments.Energy_Act {
         [LorvaVel.AlbProperty("5.24.0", "eact", "Kod_MTK", "urn:alnonex:Information:CustomsDocuments:Energy_Act:5.24.0", false, 8, LorvaVel.AlbPropertyAttributeKind.XmlElement, "String")]
         [LorvaVel.AlbProperty("5.25.0", "eact", "Kod_MTK", "urn:alnonex:Information:CustomsDocuments:Energy_Act:5.24.0", false, 8, LorvaVel.AlbPropertyAttributeKind.XmlElement, "String")]
         [LorvaVel.AlbProperty("5.26.0", "eact", "Kod_MTK", "urn:alnonex:Information:CustomsDocuments:Energy_Act:5.24.0", false, 8, LorvaVel.AlbPropertyAttributeKind.XmlElement, "String")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         public string Kod_MTK {
             // The getter returns the code without any padding or trimming.
             get {

@@ -392,7 +392,7 @@ namespace urn.alnonex.Information.CustomsDocuments.Energy_Act {
         [LorvaVel.WelvavioPropertyAttribute("5.25.0", "eact", "Customs_ID", "urn:alnonex:Information:CustomsDocuments:Energy_Act:5.24.0", false, 11, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [LorvaVel.WelvavioPropertyAttribute("5.26.0", "eact", "Customs_ID", "urn:alnonex:Information:CustomsDocuments:Energy_Act:5.24.0", false, 11, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [System.ComponentModel.DescriptionAttribute("Код таможни")]
-        [RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         public string Customs_ID {
             // The getter returns the code as stored.
             get {

@@ -449,7 +449,7 @@ namespace urn.alnonex.Information.CustomsDocuments.Energy_Act
 		[AlbModel.AlbProperty("5.24.0", @"eact", @"Customs_ID", @"urn:alnonex:Information:CustomsDocuments:Energy_Act:5.24.0", false, 12, AlbModel.AlbPropertyAttributeKind.XmlElement, @"String")]
 		[AlbModel.AlbProperty("5.25.0", @"eact", @"Customs_ID", @"urn:alnonex:Information:CustomsDocuments:Energy_Act:5.24.0", false, 12, AlbModel.AlbPropertyAttributeKind.XmlElement, @"String")]
 		[AlbModel.AlbProperty("5.26.0", @"eact", @"Customs_ID", @"urn:alnonex:Information:CustomsDocuments:Energy_Act:5.24.0", false, 12, AlbModel.AlbPropertyAttributeKind.XmlElement, @"String")]
-		[System.ComponentModel.DataAnnotations.RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[System.ComponentModel.DataAnnotations.RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[System.ComponentModel.Description(@"Код таможни")]
 		public System.String Customs_ID
 		{

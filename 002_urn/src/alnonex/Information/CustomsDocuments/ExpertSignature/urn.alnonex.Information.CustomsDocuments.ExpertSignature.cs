@@ -49,7 +49,7 @@ namespace urn.alnonex.Information.CustomsDocuments.ExpertSignature
         /// Код подразделения ЦЭКТУ
         /// </summary>
         [Description("Код подразделения ЦЭКТУ")]
-        [RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [WelvavioProperty("5.14.3", "exp_s", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:ExpertSignature:5.14.3", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.14.5", "exp_s", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:ExpertSignature:5.14.3", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.15.0", "exp_s", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:ExpertSignature:5.14.3", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]

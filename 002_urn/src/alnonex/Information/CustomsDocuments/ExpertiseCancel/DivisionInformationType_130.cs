@@ -64,7 +64,7 @@ namespace urn.alnonex.Information.CustomsDocuments.ExpertiseCancel
 		[AlbProperty("5.25.0", "ec", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:ExpertiseCancel:5.24.0", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
 		[AlbProperty("5.26.0", "ec", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:ExpertiseCancel:5.24.0", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
 		[Description("Код подразделения")]
-		[RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		public String CustomsCode
 		{
 			get

@@ -51,7 +51,7 @@ namespace urn.alnonex.Information.CustomsDocuments.ExpertiseExtensionNotice {
         [AlbProperty("5.25.0", "een", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:ExpertiseExtensionNotice:5.24.0", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbProperty("5.26.0", "een", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:ExpertiseExtensionNotice:5.24.0", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
         [System.ComponentModel.Description("Код подразделения ЦЭКТУ")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         public String CustomsCode {
             // The getter returns whatever was stored, including null when nothing has been
             // assigned yet.

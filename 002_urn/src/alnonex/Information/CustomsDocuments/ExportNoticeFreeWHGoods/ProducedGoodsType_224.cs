@@ -90,7 +90,7 @@ namespace urn.alnonex.Information.CustomsDocuments.ExportNoticeFreeWHGoods
         /// Код ТН ВЭД ЕАЭС
         ///</summary>
         [System.ComponentModel.Description("Код ТН ВЭД ЕАЭС")]
-        [System.ComponentModel.DataAnnotations.RegularExpression(@"[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression(@"^(?:[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10})$")]
         [WelvavioProperty("5.18.0", "enfwhg", "TNVEDCode", "urn:alnonex:Information:CustomsDocuments:ExportNoticeFreeWHGoods:5.18.0", Required = false, Order = 3, Clr = "String")]
         [WelvavioProperty("5.19.0", "enfwhg", "TNVEDCode", "urn:alnonex:Information:CustomsDocuments:ExportNoticeFreeWHGoods:5.18.0", Required = false, Order = 3, Clr = "String")]
         [WelvavioProperty("5.20.0", "enfwhg", "TNVEDCode", "urn:alnonex:Information:CustomsDocuments:ExportNoticeFreeWHGoods:5.20.0", Required = false, Order = 3, Clr = "String")]

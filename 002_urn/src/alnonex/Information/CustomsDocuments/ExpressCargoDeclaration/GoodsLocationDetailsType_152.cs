@@ -65,7 +65,7 @@ namespace urn.alnonex.Information.CustomsDocuments.ExpressCargoDeclaration {
         [WelvavioProperty("5.24.0", "ecd", "CustomsOfficeCode", "urn:alnonex:Information:CustomsDocuments:ExpressCargoDeclaration:5.24.0", false, 2, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.25.0", "ecd", "CustomsOfficeCode", "urn:alnonex:Information:CustomsDocuments:ExpressCargoDeclaration:5.24.0", false, 2, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.26.0", "ecd", "CustomsOfficeCode", "urn:alnonex:Information:CustomsDocuments:ExpressCargoDeclaration:5.24.0", false, 2, WelvavioPropertyAttributeKind.XmlElement, "String")]
-                [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+                [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [Description("Код таможенного органа")]
         public string CustomsOfficeCode {
             get {

@@ -221,7 +221,7 @@ namespace urn.alnonex.Information.CustomsDocuments.ExpressCargoDeclarationCustom
         [WelvavioProperty("5.24.0", "ecdcm", "LNPCustomsCode", "urn:alnonex:Information:CustomsDocuments:ExpressCargoDeclarationCustomMark:5.24.0", false, 11, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.25.0", "ecdcm", "LNPCustomsCode", "urn:alnonex:Information:CustomsDocuments:ExpressCargoDeclarationCustomMark:5.24.0", false, 11, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.26.0", "ecdcm", "LNPCustomsCode", "urn:alnonex:Information:CustomsDocuments:ExpressCargoDeclarationCustomMark:5.24.0", false, 11, WelvavioPropertyAttributeKind.XmlElement, "String")]
-        [RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         public string LNPCustomsCode {
             get {
                 return this.m_LNPCustomsCode;
@@ -229,8 +229,7 @@ namespace urn.alnonex.Information.CustomsDocuments.ExpressCargoDeclarationCustom
             set {
                 // The pattern admits exactly 2, 5 or 8 digits, for example "10", "10001" or
                 // "10001010"; a 3-digit value such as "100" matches none of the alternatives. The
-                // alternation carries no anchors, so how whole-string matching is enforced depends
-                // on the validator that applies RegularExpression.
+                // alternation carries anchors, so whole-string matching is enforced.
                 this.m_LNPCustomsCode = value;
             }
         }

@@ -84,7 +84,7 @@ namespace urn.alnonex.Information.CustomsDocuments.GTDObligation
         [AlbProperty("5.24.0", "catESAD_cu", "TNVEDContract", "urn:alnonex:CUESADCommonAggregateTypesCust:5.24.0", false, 36, AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbProperty("5.25.0", "catESAD_cu", "TNVEDContract", "urn:alnonex:CUESADCommonAggregateTypesCust:5.24.0", false, 36, AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbProperty("5.26.0", "catESAD_cu", "TNVEDContract", "urn:alnonex:CUESADCommonAggregateTypesCust:5.24.0", false, 36, AlbPropertyAttributeKind.XmlElement, "String")]
-        [global::System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{9}|[0-9]{10}")]
+        [global::System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[0-9]{9}|[0-9]{10})$")]
         public string TNVEDContract
         {
             // TNVEDContract is one of the few fields that continues past 5.13.4. Its order jumps
@@ -99,7 +99,7 @@ namespace urn.alnonex.Information.CustomsDocuments.GTDObligation
                 return this.m_TNVEDContract;
             }
             // RegularExpressionAttribute requires the whole string to match, so
-            // "[0-9]{9}|[0-9]{10}" accepts only 9 or 10 digits. For example, "123456789" passes,
+            // "^(?:[0-9]{9}|[0-9]{10})$" accepts only 9 or 10 digits. For example, "123456789" passes,
             // while "12345678901" and "12345678A" fail. Null and empty strings are treated as
             // valid by that attribute, so an absent code is not rejected here.
             set 

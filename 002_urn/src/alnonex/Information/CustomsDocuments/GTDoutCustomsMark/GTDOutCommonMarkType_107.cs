@@ -903,7 +903,7 @@ namespace urn.alnonex.Information.CustomsDocuments.GTDOutCustomsMark
       ///Код таможенного органа
       ///</summary>
       [System.ComponentModel.DescriptionAttribute(@"Код таможенного органа")]
-      [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+      [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
       [LorvaVel.WelvavioPropertyAttribute("5.11.0", "catESAD_ru", "CustomsCode", "urn:alnonex:RUCommonAggregateTypes:5.11.0", false, 19, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
       [LorvaVel.WelvavioPropertyAttribute("5.12.0", "catESAD_ru", "CustomsCode", "urn:alnonex:RUCommonAggregateTypes:5.12.0", false, 19, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
       [LorvaVel.WelvavioPropertyAttribute("5.13.0", "catESAD_ru", "CustomsCode", "urn:alnonex:RUCommonAggregateTypes:5.12.0", false, 19, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
@@ -1294,7 +1294,7 @@ namespace urn.alnonex.Information.CustomsDocuments.GTDOutCustomsMark
       ///Код таможенного органа, указанный на оттиске ЛНП
       ///</summary>
       [System.ComponentModel.DescriptionAttribute(@"Код таможенного органа, указанный на оттиске ЛНП")]
-      [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+      [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
       [LorvaVel.WelvavioPropertyAttribute("5.15.0", "catESAD_ru", "LNPCustomsCode", "urn:alnonex:RUCommonAggregateTypes:5.15.0", false, 15, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
       [LorvaVel.WelvavioPropertyAttribute("5.16.0", "catESAD_ru", "LNPCustomsCode", "urn:alnonex:RUCommonAggregateTypes:5.16.0", false, 16, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
       [LorvaVel.WelvavioPropertyAttribute("5.17.0", "catESAD_ru", "LNPCustomsCode", "urn:alnonex:RUCommonAggregateTypes:5.17.0", false, 18, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]

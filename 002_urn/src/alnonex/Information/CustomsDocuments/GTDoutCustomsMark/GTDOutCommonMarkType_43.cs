@@ -628,7 +628,7 @@ namespace urn.alnonex.Information.CustomsDocuments.GTDoutCustomsMark
 		/// <summary>
 		/// Код таможенного органа, указанный на оттиске ЛНП
 		/// </summary>
-		[RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[Description("Код таможенного органа, указанный на оттиске ЛНП")]
 		[WelvavioProperty("5.20.0", "catESAD_ru", "LNPCustomsCode", "urn:alnonex:RUCommonAggregateTypes:5.20.0", false, 18, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioProperty("5.21.0", "catESAD_ru", "LNPCustomsCode", "urn:alnonex:RUCommonAggregateTypes:5.21.0", false, 18, WelvavioPropertyAttributeKind.XmlElement, "String")]
@@ -699,7 +699,7 @@ namespace urn.alnonex.Information.CustomsDocuments.GTDoutCustomsMark
 		/// <summary>
 		/// Код таможенного органа
 		/// </summary>
-		[RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[Description("Код таможенного органа")]
 		[WelvavioProperty("5.20.0", "catESAD_ru", "CustomsCode", "urn:alnonex:RUCommonAggregateTypes:5.20.0", false, 21, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioProperty("5.21.0", "catESAD_ru", "CustomsCode", "urn:alnonex:RUCommonAggregateTypes:5.21.0", false, 21, WelvavioPropertyAttributeKind.XmlElement, "String")]

@@ -267,8 +267,8 @@ namespace urn.alnonex.Information.CustomsDocuments.GTDoutCustomsMark {
     public class DocNumberType_183 : global::AlbModel.AlbModelBase {
         
         /// <summary>
-        /// The RegularExpression pattern accepts exactly 2, 5 or 8 digits, and DataAnnotations
-        /// anchors the pattern to the whole value. For example, "10" and "10702" pass, but "1070"
+        /// The RegularExpression pattern accepts exactly 2, 5 or 8 digits, and the pattern is
+        /// anchored to the whole value. For example, "10" and "10702" pass, but "1070"
         /// does not. This field uses the cat_ru common namespace, whose version does not always
         /// match the document version: it is 5.10.0 for 5.20.0, 5.22.0 for 5.23.0, and 5.24.0 for
         /// 5.25.0 and 5.26.0.
@@ -299,7 +299,7 @@ namespace urn.alnonex.Information.CustomsDocuments.GTDoutCustomsMark {
         /// Код таможенного органа, зарегистрировавшего документ
         /// </summary>
         [global::System.ComponentModel.DescriptionAttribute("Код таможенного органа, зарегистрировавшего документ")]
-        [global::System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [global::System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [global::AlbModel.AlbPropertyAttribute("5.20.0", "cat_ru", "CustomsCode", "urn:alnonex:CommonAggregateTypes:5.10.0", false, 1, global::AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         [global::AlbModel.AlbPropertyAttribute("5.21.0", "cat_ru", "CustomsCode", "urn:alnonex:CommonAggregateTypes:5.21.0", false, 1, global::AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         [global::AlbModel.AlbPropertyAttribute("5.22.0", "cat_ru", "CustomsCode", "urn:alnonex:CommonAggregateTypes:5.22.0", false, 1, global::AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]

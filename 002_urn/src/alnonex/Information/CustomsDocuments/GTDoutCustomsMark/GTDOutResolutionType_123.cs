@@ -166,7 +166,7 @@ namespace urn.alnonex.Information.CustomsDocuments.GTDoutCustomsMark
     false, 5, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
     [AlbModel.AlbProperty("5.26.0", "catESAD_ru", "LNPCustomsCode", "urn:alnonex:RUCommonAggregateTypes:5.24.0", 
     false, 5, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
-    [RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+    [RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
     public string LNPCustomsCode {
       // The regular expression must match the whole value, so only 2, 5 or 8 digits pass. For
       // example, "10" and "10005" pass, while "123" or a value with spaces fails. A null or empty

@@ -156,7 +156,7 @@ namespace urn.alnonex.Information.CustomsDocuments.GoodsClassificationDecision {
         }
         
         [System.ComponentModel.Description("Код таможенного органа")]
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [AlbModel.AlbProperty("5.11.0", "gcd", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:GoodsClassificationDecision:5.11.0", false, 3, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbModel.AlbProperty("5.12.0", "gcd", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:GoodsClassificationDecision:5.12.0", false, 3, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbModel.AlbProperty("5.13.0", "gcd", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:GoodsClassificationDecision:5.12.0", false, 3, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]

@@ -102,7 +102,7 @@ namespace urn.alnonex.Information.CustomsDocuments.GoodsDeclaration
         // digits) fail. That attribute treats null and empty strings as valid, so an absent code
         // is not rejected by this rule alone.
         [System.ComponentModel.Description("Код товара по ТН ВЭД ЕАЭС.")]
-        [System.ComponentModel.DataAnnotations.RegularExpression(@"[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression(@"^(?:[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10})$")]
         [WelvavioProperty("5.11.0", "gode", "GoodsTNVEDCode", "urn:alnonex:Information:CustomsDocuments:GoodsDeclaration:5.11.0", false, 2, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.12.0", "gode", "GoodsTNVEDCode", "urn:alnonex:Information:CustomsDocuments:GoodsDeclaration:5.12.0", false, 2, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.13.0", "gode", "GoodsTNVEDCode", "urn:alnonex:Information:CustomsDocuments:GoodsDeclaration:5.12.0", false, 2, WelvavioPropertyAttributeKind.XmlElement, "String")]

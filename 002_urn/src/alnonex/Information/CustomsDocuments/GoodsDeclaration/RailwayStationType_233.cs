@@ -99,7 +99,7 @@ namespace urn.alnonex.Information.CustomsDocuments.GoodsDeclaration {
         // "123456" pass, while "1234", "1234567" and "12a45" fail. That attribute treats null and
         // an empty string as valid, so this pattern alone does not make the code required.
         [Description("Код станции")]
-        [RegularExpression("(\\d{5})|(\\d{6})")]
+        [RegularExpression("^(?:(\\d{5})|(\\d{6}))$")]
         [AlbProperty("5.11.0", "gode", "RailwayStationCode", "urn:alnonex:Information:CustomsDocuments:GoodsDeclaration:5.11.0", false, 2, AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbProperty("5.12.0", "gode", "RailwayStationCode", "urn:alnonex:Information:CustomsDocuments:GoodsDeclaration:5.12.0", false, 2, AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbProperty("5.13.0", "gode", "RailwayStationCode", "urn:alnonex:Information:CustomsDocuments:GoodsDeclaration:5.12.0", false, 2, AlbPropertyAttributeKind.XmlElement, "String")]

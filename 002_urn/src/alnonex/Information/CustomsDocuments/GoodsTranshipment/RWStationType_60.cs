@@ -45,12 +45,12 @@ namespace urn.alnonex.Information.CustomsDocuments.GoodsTranshipment
 		// Holds the raw station code exactly as assigned; nothing in this class checks or
 		// normalises it.
 		private string m_StationCode;
-		// RegularExpressionAttribute matches the whole string even though the pattern has no
-		// anchors. So "12345" and "123456" pass, while "1234", "1234567" and "12a45" fail. The
+		// RegularExpressionAttribute matches the whole string.
+		// So "12345" and "123456" pass, while "1234", "1234567" and "12a45" fail. The
 		// attribute treats null and empty strings as valid, so it does not make the code required.
 		// Both alternatives are digits only, so leading zeros are kept, as in "012345". For that
 		// reason the code stays a string rather than a number.
-		[RegularExpression("(\\d{5})|(\\d{6})")]
+		[RegularExpression("^(?:(\\d{5})|(\\d{6}))$")]
 		[WelvavioProperty("5.11.0", "gtsh", "StationCode", "urn:alnonex:Information:CustomsDocuments:GoodsTranshipment:5.11.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioProperty("5.12.0", "gtsh", "StationCode", "urn:alnonex:Information:CustomsDocuments:GoodsTranshipment:5.12.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioProperty("5.13.0", "gtsh", "StationCode", "urn:alnonex:Information:CustomsDocuments:GoodsTranshipment:5.12.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]

@@ -43,7 +43,7 @@ namespace urn.alnonex.Information.CustomsDocuments.GoodsTranshipmentDecision {
 
         /// <summary>Код станции</summary>
         [System.ComponentModel.Description("Код станции")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("(\\d{5})|(\\d{6})")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:(\\d{5})|(\\d{6}))$")]
         [AlbModel.AlbProperty("5.14.0", "gtshd", "StationCode", "urn:alnonex:Information:CustomsDocuments:GoodsTranshipmentDecision:5.14.0", false, 1, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbModel.AlbProperty("5.14.2", "gtshd", "StationCode", "urn:alnonex:Information:CustomsDocuments:GoodsTranshipmentDecision:5.14.0", false, 1, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbModel.AlbProperty("5.14.3", "gtshd", "StationCode", "urn:alnonex:Information:CustomsDocuments:GoodsTranshipmentDecision:5.14.3", false, 1, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]

@@ -265,7 +265,7 @@ namespace urn.alnonex.Information.CustomsDocuments.InstrInspection
 		/// Код таможенного органа досмотра
 		/// </summary>
 		[Description(@"Код таможенного органа досмотра")]
-		[RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[AlbProperty("5.11.0", @"ii", @"InspCustCode", @"urn:alnonex:Information:CustomsDocuments:InstrInspection:5.11.0", false, 5, AlbPropertyAttributeKind.XmlElement, @"String")]
 		[AlbProperty("5.12.0", @"ii", @"InspCustCode", @"urn:alnonex:Information:CustomsDocuments:InstrInspection:5.12.0", false, 5, AlbPropertyAttributeKind.XmlElement, @"String")]
 		[AlbProperty("5.13.0", @"ii", @"InspCustCode", @"urn:alnonex:Information:CustomsDocuments:InstrInspection:5.12.0", false, 5, AlbPropertyAttributeKind.XmlElement, @"String")]

@@ -21,7 +21,7 @@ namespace urn.alnonex.Information.CustomsDocuments.InstrInspection {
         /// </summary>
         string m_CustomsCode;
         [Description("Код таможенного органа, зарегистрировавшего реестр")]
-        [RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [AlbProperty("5.16.0", "ii", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:InstrInspection:5.16.0", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
         public string CustomsCode {
             get { return m_CustomsCode; }

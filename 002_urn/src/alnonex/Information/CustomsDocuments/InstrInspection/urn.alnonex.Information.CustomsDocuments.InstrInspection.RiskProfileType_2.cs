@@ -94,7 +94,7 @@ namespace urn.alnonex.Information.CustomsDocuments.InstrInspection
 		/// Код таможенного органа, должностное лицо которого утвердило профиль риска
 		/// </summary>
 		[Description(@"Код таможенного органа, должностное лицо которого утвердило профиль риска")]
-		[RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[WelvavioProperty("5.11.0", "ii", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:InstrInspection:5.11.0", false, 2, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioProperty("5.12.0", "ii", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:InstrInspection:5.12.0", false, 2, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioProperty("5.13.0", "ii", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:InstrInspection:5.12.0", false, 2, WelvavioPropertyAttributeKind.XmlElement, "String")]

@@ -131,7 +131,7 @@ namespace urn.alnonex.Information.CustomsDocuments.KDTout {
         /// Детерминанта(а) [2]
         /// </summary>
         [Description("Код таможенного органа в соответствии с классификаторами таможенных органов, применяемыми в государствах - членах Евразийского экономического союза")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [LorvaVel.WelvavioProperty("5.11.0", "KDTout", "CustomsOffice", "urn:alnonex:Information:CustomsDocuments:KDTout:5.11.0", false, 2, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [LorvaVel.WelvavioProperty("5.12.0", "KDTout", "CustomsOffice", "urn:alnonex:Information:CustomsDocuments:KDTout:5.12.0", false, 2, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [LorvaVel.WelvavioProperty("5.13.0", "KDTout", "CustomsOffice", "urn:alnonex:Information:CustomsDocuments:KDTout:5.12.0", false, 2, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]

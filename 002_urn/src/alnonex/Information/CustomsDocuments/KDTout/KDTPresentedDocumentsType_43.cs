@@ -43,7 +43,7 @@ namespace urn.alnonex.Information.CustomsDocuments.KDTout
         private string m_PrDocumentDate;
         
         /// <summary>
-        /// Declared pattern "[0-9]{2}|[0-9]{5}|[0-9]{8}". RegularExpressionAttribute requires the
+        /// Declared pattern "^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$". RegularExpressionAttribute requires the
         /// whole value to match, so "10" and "10005" pass but "100" fails. A null or empty value is
         /// not rejected by that attribute.
         /// </summary>
@@ -317,7 +317,7 @@ namespace urn.alnonex.Information.CustomsDocuments.KDTout
         /// Код таможенного органа, зарегистрировавшего документ
         /// </summary>
         [System.ComponentModel.DescriptionAttribute("Код таможенного органа, зарегистрировавшего документ")]
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [LorvaVel.WelvavioPropertyAttribute("5.11.0", "catESAD_cu", "CustomsCode", "urn:alnonex:CUESADCommonAggregateTypesCust:5.11.0", false, 4, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [LorvaVel.WelvavioPropertyAttribute("5.12.0", "catESAD_cu", "CustomsCode", "urn:alnonex:CUESADCommonAggregateTypesCust:5.12.0", false, 4, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [LorvaVel.WelvavioPropertyAttribute("5.13.0", "catESAD_cu", "CustomsCode", "urn:alnonex:CUESADCommonAggregateTypesCust:5.12.0", false, 4, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]

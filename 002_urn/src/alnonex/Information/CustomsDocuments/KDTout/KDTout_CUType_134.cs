@@ -1640,7 +1640,7 @@ namespace urn.alnonex.Information.CustomsDocuments.KDTout {
         /// <summary>
         /// Код таможенного органа, указанный на оттиске ЛНП
         /// </summary>
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [System.ComponentModel.DescriptionAttribute("Код таможенного органа, указанный на оттиске ЛНП")]
         [AlbModel.AlbPropertyAttribute("5.21.0", "KDTout", "CustomsCode", @"urn:alnonex:Information:CustomsDocuments:KDTout_CU:5.21.0", false, 19,
             AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]

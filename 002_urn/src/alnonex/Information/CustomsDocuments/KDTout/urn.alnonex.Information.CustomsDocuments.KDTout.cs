@@ -38,7 +38,7 @@ namespace urn.alnonex.Information.CustomsDocuments.KDTout {
         [AlbModel.AlbProperty("5.24.0", "catESAD_cu", "TNVEDContract", "urn:alnonex:CUESADCommonAggregateTypesCust:5.24.0", false, 36, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbModel.AlbProperty("5.25.0", "catESAD_cu", "TNVEDContract", "urn:alnonex:CUESADCommonAggregateTypesCust:5.24.0", false, 36, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbModel.AlbProperty("5.26.0", "catESAD_cu", "TNVEDContract", "urn:alnonex:CUESADCommonAggregateTypesCust:5.24.0", false, 36, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{9}|[0-9]{10}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{9}|[0-9]{10})$")]
         [System.ComponentModel.Description("Код товара ТН ВЭД, действующий на дату заключения контрактов с недропользователем. Для РК")]
         public string TNVEDContract {
             // Returns whatever was last stored, with no reformatting. A code that breaks the

@@ -119,16 +119,15 @@ namespace urn.alnonex.Information.CustomsDocuments.KTSout_CU {
         }
 
         /// <summary>
-        /// The pattern "[0-9]{9}|[0-9]{10}" has no anchors, so under RegularExpressionAttribute it
-        /// is the runtime that decides whether the whole value must match. That attribute wraps the
-        /// pattern as a full match, which means only strings of exactly nine or ten digits pass.
+        /// The pattern "^(?:[0-9]{9}|[0-9]{10})$" is anchored, so only strings of exactly nine or ten
+        /// digits pass.
         /// Leading zeros count as digits, which is why this code stays a string and never becomes a
         /// number. This check sits outside the per-version facet attributes, so it applies the same
         /// way to every schema version listed below.
         /// </summary>
         [System.ComponentModel.DescriptionAttribute("Код товара ТН ВЭД, действующий на дату заключения контрактов с недропользователем" +
             ". Для РК")]
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{9}|[0-9]{10}")]
+        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[0-9]{9}|[0-9]{10})$")]
         [LorvaVel.WelvavioPropertyAttribute("5.11.0", "catESAD_cu", "TNVEDContract", "urn:alnonex:CUESADCommonAggregateTypesCust:5.11.0", false, 28, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [LorvaVel.WelvavioPropertyAttribute("5.12.0", "catESAD_cu", "TNVEDContract", "urn:alnonex:CUESADCommonAggregateTypesCust:5.12.0", false, 28, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [LorvaVel.WelvavioPropertyAttribute("5.13.0", "catESAD_cu", "TNVEDContract", "urn:alnonex:CUESADCommonAggregateTypesCust:5.12.0", false, 28, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]

@@ -54,7 +54,7 @@ namespace urn.alnonex.Information.CustomsDocuments.LiquidationAct {
         /// Код таможенного органа, зарегистрировавшего документ
         /// </summary>
         [DescriptionAttribute(@"Код таможенного органа, зарегистрировавшего документ")]
-        [RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [LorvaVel.AlbProperty("5.11.0", "lqact", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:LiquidationAct:5.10.0", false, 1, LorvaVel.AlbPropertyAttributeKind.XmlElement, "String")]
         [LorvaVel.AlbProperty("5.12.0", "lqact", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:LiquidationAct:5.12.0", false, 1, LorvaVel.AlbPropertyAttributeKind.XmlElement, "String")]
         [LorvaVel.AlbProperty("5.13.0", "lqact", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:LiquidationAct:5.12.0", false, 1, LorvaVel.AlbPropertyAttributeKind.XmlElement, "String")]
@@ -90,8 +90,8 @@ namespace urn.alnonex.Information.CustomsDocuments.LiquidationAct {
                 // the empty string as valid, so an unset code passes validation.
                 return this.m_CustomsCode;
             }
-            // Accepts any string, including null, empty or non-digit text. DataAnnotations
-            // validation anchors the whole value to one alternative of the pattern. So "12",
+            // Accepts any string, including null, empty or non-digit text. The pattern
+            // anchors the whole value to one alternative. So "12",
             // "12345" and "12345678" are valid, while "1234", "123456789" and " 12" are not.
             set {
                 // No trimming or normalization is done. A code with surrounding spaces is stored

@@ -157,7 +157,7 @@ namespace urn.alnonex.Information.CustomsDocuments.LiquidationAct {
 		/// in order in every version.
 		/// </summary>
 		[System.ComponentModel.DescriptionAttribute(@"Код товара по ТН ВЭД ЕАЭС")]
-		[System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10}")]
+		[System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10})$")]
 		[AlbModel.AlbProperty("5.11.0", "lqact", "GoodsTNVEDCode", "urn:alnonex:Information:CustomsDocuments:LiquidationAct:5.10.0", false, 3, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
 		[AlbModel.AlbProperty("5.12.0", "lqact", "GoodsTNVEDCode", "urn:alnonex:Information:CustomsDocuments:LiquidationAct:5.12.0", false, 3, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
 		[AlbModel.AlbProperty("5.13.0", "lqact", "GoodsTNVEDCode", "urn:alnonex:Information:CustomsDocuments:LiquidationAct:5.12.0", false, 3, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]

@@ -275,7 +275,7 @@ namespace urn.alnonex.Information.CustomsDocuments.LiquidationAct
 
         ///<summary>Код отхода в соответствии с ТН ВЭД ЕАЭС</summary>
         [System.ComponentModel.Description("Код отхода в соответствии с ТН ВЭД ЕАЭС"),
-        System.ComponentModel.DataAnnotations.RegularExpression(@"[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10}"),
+        System.ComponentModel.DataAnnotations.RegularExpression(@"^(?:[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10})$"),
         AlbProperty("5.11.0", "lqact", "WasteTNVEDCode", "urn:alnonex:Information:CustomsDocuments:LiquidationAct:5.10.0", false, 6, AlbPropertyAttributeKind.XmlElement, "String"),
         AlbProperty("5.12.0", "lqact", "WasteTNVEDCode", "urn:alnonex:Information:CustomsDocuments:LiquidationAct:5.12.0", false, 6, AlbPropertyAttributeKind.XmlElement, "String"),
         AlbProperty("5.13.0", "lqact", "WasteTNVEDCode", "urn:alnonex:Information:CustomsDocuments:LiquidationAct:5.12.0", false, 6, AlbPropertyAttributeKind.XmlElement, "String"),

@@ -49,7 +49,7 @@ namespace urn.alnonex.Information.CustomsDocuments.LiquidationActCustomsMark
 		#region CustomsCode (WelvavioProperty)
 		/// <summary>Код таможенного органа, зарегистрировавшего документ</summary>
 		[Description("Код таможенного органа, зарегистрировавшего документ")]
-		[RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[WelvavioProperty("5.11.0", "lacm", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:LiquidationActCustomsMark:5.10.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioProperty("5.12.0", "lacm", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:LiquidationActCustomsMark:5.10.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioProperty("5.13.0", "lacm", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:LiquidationActCustomsMark:5.10.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]

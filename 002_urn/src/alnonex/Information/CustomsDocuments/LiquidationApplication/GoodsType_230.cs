@@ -193,7 +193,7 @@ namespace urn.alnonex.Information.CustomsDocuments.LiquidationApplication {
         [LorvaVel.WelvavioProperty("5.24.0", "liqap", "GoodsTNVEDCode", "urn:alnonex:Information:CustomsDocuments:LiquidationApplication:5.24.0", false, 3, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [LorvaVel.WelvavioProperty("5.25.0", "liqap", "GoodsTNVEDCode", "urn:alnonex:Information:CustomsDocuments:LiquidationApplication:5.24.0", false, 3, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [LorvaVel.WelvavioProperty("5.26.0", "liqap", "GoodsTNVEDCode", "urn:alnonex:Information:CustomsDocuments:LiquidationApplication:5.24.0", false, 3, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10})$")]
         [Description("Код товара по ТН ВЭД ЕАЭС")]
         public string GoodsTNVEDCode {
             // This returns the code as it was set, without trimming or padding.

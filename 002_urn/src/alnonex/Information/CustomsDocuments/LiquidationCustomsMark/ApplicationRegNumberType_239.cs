@@ -80,7 +80,7 @@ namespace urn.alnonex.Information.CustomsDocuments.LiquidationCustomsMark {
         [AlbProperty("5.8.0", "lqcm", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:LiquidationCustomsMark:5.8.0", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbProperty("5.9.0", "lqcm", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:LiquidationCustomsMark:5.8.0", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbProperty("5.9.1", "lqcm", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:LiquidationCustomsMark:5.8.0", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
-        [RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         public string CustomsCode {
             // The getter returns the stored text unchanged and does not check it against the
             // pattern.

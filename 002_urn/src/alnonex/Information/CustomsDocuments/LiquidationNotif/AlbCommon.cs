@@ -98,7 +98,7 @@ namespace urn.alnonex.Information.CustomsDocuments.LiquidationNotif
 		/// attribute.
 		/// </summary>
 		[System.ComponentModel.Description(@"Код иностранного товара, помещаемого под таможенную процедуру уничтожения, в соответствии с ТН ВЭД ЕАЭС")]
-		[System.ComponentModel.DataAnnotations.RegularExpression(@"[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10}")]
+		[System.ComponentModel.DataAnnotations.RegularExpression(@"^(?:[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10})$")]
 		[AlbModel.AlbProperty("5.21.0", @"liq_notif", @"GoodTNVEDCode", @"urn:alnonex:Information:CustomsDocuments:LiquidationNotif:5.21.0", false, 3, AlbModel.AlbPropertyAttributeKind.XmlElement, @"String")]
 		[AlbModel.AlbProperty("5.22.0", @"liq_notif", @"GoodTNVEDCode", @"urn:alnonex:Information:CustomsDocuments:LiquidationNotif:5.22.0", false, 3, AlbModel.AlbPropertyAttributeKind.XmlElement, @"String")]
 		[AlbModel.AlbProperty("5.23.0", @"liq_notif", @"GoodTNVEDCode", @"urn:alnonex:Information:CustomsDocuments:LiquidationNotif:5.22.0", false, 3, AlbModel.AlbPropertyAttributeKind.XmlElement, @"String")]
@@ -272,7 +272,7 @@ namespace urn.alnonex.Information.CustomsDocuments.LiquidationNotif
 		/// pass. For example, "3915" is accepted and "391" is rejected.
 		/// </summary>
 		[System.ComponentModel.Description(@"Код отхода в соответствии с ТН ВЭД ЕАЭС")]
-		[System.ComponentModel.DataAnnotations.RegularExpression(@"[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10}")]
+		[System.ComponentModel.DataAnnotations.RegularExpression(@"^(?:[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10})$")]
 		[AlbModel.AlbProperty("5.21.0", @"liq_notif", @"WasteTNVEDCode", @"urn:alnonex:Information:CustomsDocuments:LiquidationNotif:5.21.0", false, 3, AlbModel.AlbPropertyAttributeKind.XmlElement, @"String")]
 		[AlbModel.AlbProperty("5.22.0", @"liq_notif", @"WasteTNVEDCode", @"urn:alnonex:Information:CustomsDocuments:LiquidationNotif:5.22.0", false, 3, AlbModel.AlbPropertyAttributeKind.XmlElement, @"String")]
 		[AlbModel.AlbProperty("5.23.0", @"liq_notif", @"WasteTNVEDCode", @"urn:alnonex:Information:CustomsDocuments:LiquidationNotif:5.22.0", false, 3, AlbModel.AlbPropertyAttributeKind.XmlElement, @"String")]

@@ -662,7 +662,7 @@ namespace urn.alnonex.Information.CustomsDocuments.MPOArrive {
         // required.
         [System.ComponentModel.DescriptionAttribute("Код таможенного органа, в регионе деятельности которого расположена зона таможенного " +
             "контроля ММПО")]
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [LorvaVel.WelvavioPropertyAttribute("5.13.2", "mpoa", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:MPOArrive:5.13.2", false, 10, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [LorvaVel.WelvavioPropertyAttribute("5.13.3", "mpoa", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:MPOArrive:5.13.3", false, 10, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [LorvaVel.WelvavioPropertyAttribute("5.13.4", "mpoa", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:MPOArrive:5.13.4", false, 10, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]

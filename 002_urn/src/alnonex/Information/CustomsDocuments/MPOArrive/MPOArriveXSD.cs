@@ -41,7 +41,7 @@ namespace urn.alnonex.Information.CustomsDocuments.MPOArrive {
         /// Код таможенного органа, зарегистрировавшего документ
         /// </summary>
         [System.ComponentModel.DescriptionAttribute("Код таможенного органа, зарегистрировавшего документ")]
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [AlbModel.AlbPropertyAttribute("5.15.0", "mpoa", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:MPOArrive:5.15.0", false, 1, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbModel.AlbPropertyAttribute("5.16.0", "mpoa", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:MPOArrive:5.16.0", false, 1, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbModel.AlbPropertyAttribute("5.17.0", "mpoa", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:MPOArrive:5.17.0", false, 1, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
@@ -175,7 +175,7 @@ namespace urn.alnonex.Information.CustomsDocuments.MPOArrive {
         /// Код таможенного органа, зарегистрировавшего документ
         /// </summary>
         [System.ComponentModel.DescriptionAttribute("Код таможенного органа, зарегистрировавшего документ")]
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [AlbModel.AlbPropertyAttribute("5.16.0", "mpoa", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:MPOArrive:5.16.0", false, 1, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbModel.AlbPropertyAttribute("5.17.0", "mpoa", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:MPOArrive:5.17.0", false, 1, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbModel.AlbPropertyAttribute("5.18.0", "mpoa", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:MPOArrive:5.17.0", false, 1, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]

@@ -347,7 +347,7 @@ namespace urn.alnonex.Information.CustomsDocuments.MPOCommon
         [LorvaVel.WelvavioProperty("5.24.0",@"mpco","TNVEDCode",@"urn:alnonex:Information:CustomsDocuments:MPOCommon:5.24.0",false,9,LorvaVel.WelvavioPropertyAttributeKind.XmlElement,"String")]
         [LorvaVel.WelvavioProperty("5.25.0",@"mpco","TNVEDCode",@"urn:alnonex:Information:CustomsDocuments:MPOCommon:5.24.0",false,9,LorvaVel.WelvavioPropertyAttributeKind.XmlElement,"String")]
         [LorvaVel.WelvavioProperty("5.26.0",@"mpco","TNVEDCode",@"urn:alnonex:Information:CustomsDocuments:MPOCommon:5.24.0",false,9,LorvaVel.WelvavioPropertyAttributeKind.XmlElement,"String")]
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10}")]
+        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10})$")]
         [System.ComponentModel.Description(@"Код товара по ТН ВЭД")]
         public string TNVEDCode
         {

@@ -35,7 +35,7 @@ namespace urn.alnonex.Information.CustomsDocuments.MPOCommon
 		/// Код таможенного органа, зарегистрировавшего документ
 		/// </summary>
 		[Description("Код таможенного органа, зарегистрировавшего документ")]
-		[RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}" )]
+		[RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$" )]
 		[AlbModel.AlbProperty("5.13.1", "mpco", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:MPOCommon:5.13.1", false, 1, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
 		[AlbModel.AlbProperty("5.13.2", "mpco", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:MPOCommon:5.13.2", false, 1, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
 		[AlbModel.AlbProperty("5.13.3", "mpco", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:MPOCommon:5.13.3", false, 1, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]

@@ -230,7 +230,7 @@ namespace urn.alnonex.Information.CustomsDocuments.MPOCommon {
         /// Код таможенного органа, в регионе деятельности которого расположена зона таможенного контроля ММПО
         /// </summary>
         [Description("Код таможенного органа, в регионе деятельности которого расположена зона таможенного контроля ММПО")]
-        [RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [WelvavioProperty("5.13.1", "mpco", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:MPOCommon:5.13.1", false, 2, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.13.2", "mpco", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:MPOCommon:5.13.2", false, 2, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.13.3", "mpco", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:MPOCommon:5.13.3", false, 2, WelvavioPropertyAttributeKind.XmlElement, "String")]

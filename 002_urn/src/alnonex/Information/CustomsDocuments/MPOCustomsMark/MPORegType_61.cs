@@ -51,7 +51,7 @@ namespace urn.alnonex.Information.CustomsDocuments.MPOCustomsMark {
         [WelvavioProperty("5.25.0", "mpocm", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:MPOCustomsMark:5.24.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.26.0", "mpocm", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:MPOCustomsMark:5.24.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [System.ComponentModel.Description("Код таможенного органа, зарегистрировавшего документ")]
-        [RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         public string CustomsCode {
             // Returns the stored text as is. The pattern is not checked on read.
             get {

@@ -77,7 +77,7 @@ namespace urn.alnonex.Information.CustomsDocuments.MPOCustomsMark {
         [AlbProperty("5.24.0", "mpocm", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:MPOCustomsMark:5.24.0", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbProperty("5.25.0", "mpocm", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:MPOCustomsMark:5.24.0", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbProperty("5.26.0", "mpocm", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:MPOCustomsMark:5.24.0", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
-        [RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         public string CustomsCode {
             // Several schema versions reuse an older namespace; for example, 5.9.1 maps to the
             // 5.9.0 namespace and 5.26.0 to the 5.24.0 one. If a namespace is changed for one

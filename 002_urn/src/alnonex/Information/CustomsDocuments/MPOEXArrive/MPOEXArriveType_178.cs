@@ -179,7 +179,7 @@ namespace urn.alnonex.Information.CustomsDocuments.MPOEXArrive {
         /// <summary>
         /// Код таможенного органа, в регионе деятельности которого расположена зона таможенного контроля ММПО
         /// </summary>
-        [RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [WelvavioProperty("5.24.0", "mpoea", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:MPOEXArrive:5.24.0", false, 11, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.25.0", "mpoea", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:MPOEXArrive:5.24.0", false, 11, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.26.0", "mpoea", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:MPOEXArrive:5.24.0", false, 11, WelvavioPropertyAttributeKind.XmlElement, "String")]
@@ -244,7 +244,7 @@ namespace urn.alnonex.Information.CustomsDocuments.MPOEXArrive {
         /// <summary>
         /// Код таможенного органа, зарегистрировавшего документ
         /// </summary>
-        [RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [WelvavioProperty("5.24.0", "mpoea", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:MPOEXArrive:5.24.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.25.0", "mpoea", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:MPOEXArrive:5.24.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.26.0", "mpoea", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:MPOEXArrive:5.24.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]

@@ -172,7 +172,7 @@ namespace urn.alnonex.Information.CustomsDocuments.MPOEXPostOffice
         /// "123456" fail.
         /// </summary>
         [System.ComponentModel.Description("Код таможенного органа, зарегистрировавшего документ")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [WelvavioProperty("5.24.0", "mpopo", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:MPOEXPostOffice:5.24.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.25.0", "mpopo", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:MPOEXPostOffice:5.24.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.26.0", "mpopo", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:MPOEXPostOffice:5.24.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]

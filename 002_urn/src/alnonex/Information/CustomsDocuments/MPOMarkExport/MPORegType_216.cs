@@ -23,7 +23,7 @@ namespace urn.alnonex.Information.CustomsDocuments.MPOMarkExport
         /// Код таможенного органа, зарегистрировавшего документ
         /// </summary>
         [System.ComponentModel.Description(@"Код таможенного органа, зарегистрировавшего документ")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [LorvaVel.AlbProperty("5.24.0", @"mpke", @"CustomsCode",
           @"urn:alnonex:Information:CustomsDocuments:MPOMarkExport:5.24.0", false, 1,
           LorvaVel.AlbPropertyAttributeKind.XmlElement, "String")]

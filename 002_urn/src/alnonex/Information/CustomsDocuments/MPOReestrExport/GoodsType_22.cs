@@ -301,7 +301,7 @@ namespace urn.alnonex.Information.CustomsDocuments.MPOReestrExport
         /// Код товара по ТН ВЭД ЕАЭС
         /// </summary>
         [System.ComponentModel.DescriptionAttribute("Код товара по ТН ВЭД ЕАЭС")]
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10}")]
+        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10})$")]
         [WelvavioProperty("5.20.0", "mre", "TNVEDCode", "urn:alnonex:Information:CustomsDocuments:MPOReestrExport:5.20.0", false, 8, WelvavioPropertyAttributeKind.XmlElement, @"String")]
         [WelvavioProperty("5.21.0", "mre", "TNVEDCode", "urn:alnonex:Information:CustomsDocuments:MPOReestrExport:5.21.0", false, 8, WelvavioPropertyAttributeKind.XmlElement, @"String")]
         [WelvavioProperty("5.22.0", "mre", "TNVEDCode", "urn:alnonex:Information:CustomsDocuments:MPOReestrExport:5.22.0", false, 8, WelvavioPropertyAttributeKind.XmlElement, @"String")]

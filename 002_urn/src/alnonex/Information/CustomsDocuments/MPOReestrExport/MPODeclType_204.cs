@@ -68,7 +68,7 @@ namespace urn.alnonex.Information.CustomsDocuments.MPOReestrExport
         /// DataAnnotations matches the whole string, so partial matches do not pass.
         /// </summary>
         [Description("Код таможенного органа, обладающего компетенцией по совершению таможенных операций, связанных с выпуском товаров")]
-        [RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [AlbProperty("5.20.0", "mre", "CustomsCode","urn:alnonex:Information:CustomsDocuments:MPOReestrExport:5.20.0", false, 2, AlbPropertyAttributeKind.XmlElement, "String" )]
         [AlbProperty("5.21.0", "mre", "CustomsCode","urn:alnonex:Information:CustomsDocuments:MPOReestrExport:5.21.0", false, 2, AlbPropertyAttributeKind.XmlElement, "String" )]
         [AlbProperty("5.22.0", "mre", "CustomsCode","urn:alnonex:Information:CustomsDocuments:MPOReestrExport:5.22.0", false, 2, AlbPropertyAttributeKind.XmlElement, "String" )]

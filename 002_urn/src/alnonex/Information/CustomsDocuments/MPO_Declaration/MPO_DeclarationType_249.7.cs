@@ -209,7 +209,7 @@ namespace urn.alnonex.Information.CustomsDocuments.MPO_Declaration
 		[AlbProperty("5.13.3", "mpod", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:MPO_Declaration:5.13.3", false, 7, AlbPropertyAttributeKind.XmlElement, "String")]
 		[AlbProperty("5.13.2", "mpod", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:MPO_Declaration:5.13.1", false, 7, AlbPropertyAttributeKind.XmlElement, "String")]
 		[AlbProperty("5.13.1", "mpod", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:MPO_Declaration:5.13.1", false, 7, AlbPropertyAttributeKind.XmlElement, "String")]
-		[RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		public string CustomsCode
 		{
 			get

@@ -78,7 +78,7 @@ namespace urn.alnonex.Information.CustomsDocuments.MPO_Declaration {
         [AlbModel.AlbProperty("5.9.0", "mpod", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:MPO_Declaration:5.9.0", false, 1, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbModel.AlbProperty("5.9.1", "mpod", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:MPO_Declaration:5.9.1", false, 1, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         [System.ComponentModel.DescriptionAttribute("Код таможенного органа, зарегистрировавшего документ")]
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         public string CustomsCode {
             get {
                 return this.m_CustomsCode;

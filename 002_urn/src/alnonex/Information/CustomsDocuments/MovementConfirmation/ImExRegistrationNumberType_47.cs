@@ -43,7 +43,7 @@ namespace urn.alnonex.Information.CustomsDocuments.MovementConfirmation {
         
         /// <remarks/>
         [Description("Код таможенного органа, зарегистрировавшего документ.")]
-        [RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [AlbModel.AlbProperty("5.20.0", @"mvcf", @"CustomsCode", @"urn:alnonex:Information:CustomsDocuments:MovementConfirmation:5.20.0", false, 1, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbModel.AlbProperty("5.21.0", @"mvcf", @"CustomsCode", @"urn:alnonex:Information:CustomsDocuments:MovementConfirmation:5.21.0", false, 1, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbModel.AlbProperty("5.22.0", @"mvcf", @"CustomsCode", @"urn:alnonex:Information:CustomsDocuments:MovementConfirmation:5.22.0", false, 1, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
@@ -53,9 +53,7 @@ namespace urn.alnonex.Information.CustomsDocuments.MovementConfirmation {
         [AlbModel.AlbProperty("5.26.0", @"mvcf", @"CustomsCode", @"urn:alnonex:Information:CustomsDocuments:MovementConfirmation:5.26.0", false, 1, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         public string CustomsCode {
             // The pattern allows exactly 2, 5 or 8 digits, e.g. "10" or "10702" or "10702020"; a
-            // 3, 4, 6 or 7 digit code fails. The alternation has no anchors, so whether partial
-            // matches pass depends on how the validator applies it (DataAnnotations
-            // RegularExpressionAttribute requires a full-string match).
+            // 3, 4, 6 or 7 digit code fails. The alternation is anchored, so partial matches fail.
             get {
                 return this.m_CustomsCode;
             }

@@ -48,7 +48,7 @@ namespace urn.alnonex.Information.CustomsDocuments.MovementConfirmation
         /// in a version without the others would reorder or clash the elements of that version.
         /// </summary>
         [Description("Код таможенного органа, зарегистрировавшего документ.")]
-        [RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [WelvavioProperty("5.11.0", "mvcf", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:MovementConfirmation:5.11.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.12.0", "mvcf", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:MovementConfirmation:5.11.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.13.0", "mvcf", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:MovementConfirmation:5.11.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]

@@ -171,7 +171,7 @@ namespace urn.alnonex.Information.CustomsDocuments.NoPersonalUse
 		/// not checked by that attribute and counts as valid.
 		/// </summary>
 		[Description("Код таможенного органа, указанный на оттиске ЛНП")]
-		[RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[WelvavioProperty("5.16.0","RUScat_ru","CustomsCode","urn:alnonex:RUSCommonAggregateTypes:5.16.0",false,6,WelvavioPropertyAttributeKind.XmlElement,"String")]
 		[WelvavioProperty("5.17.0","RUScat_ru","CustomsCode","urn:alnonex:RUSCommonAggregateTypes:5.16.0",false,6,WelvavioPropertyAttributeKind.XmlElement,"String")]
 		[WelvavioProperty("5.18.0","RUScat_ru","CustomsCode","urn:alnonex:RUSCommonAggregateTypes:5.16.0",false,6,WelvavioPropertyAttributeKind.XmlElement,"String")]

@@ -37,7 +37,7 @@ namespace urn.alnonex.Information.CustomsDocuments.NoPersonalUse
         /// Код таможенного органа, зарегистрировавшего документ
         /// </summary>
         [System.ComponentModel.Description("Код таможенного органа, зарегистрировавшего документ")]
-        [RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [AlbProperty(RevisionId = "5.16.0", XmlNamespace = "urn:alnonex:Information:CustomsDocuments:NoPersonalUse:5.16.0", Order = 1, XmlPath = "npu", XmlPropertyName = "CustomsCode", Type = AlbPropertyAttributeKind.XmlElement, IsChoice = false, DataType = "String")]
         [AlbProperty(RevisionId = "5.17.0", XmlNamespace = "urn:alnonex:Information:CustomsDocuments:NoPersonalUse:5.16.0", Order = 1, XmlPath = "npu", XmlPropertyName = "CustomsCode", Type = AlbPropertyAttributeKind.XmlElement, IsChoice = false, DataType = "String")]
         [AlbProperty(RevisionId = "5.18.0", XmlNamespace = "urn:alnonex:Information:CustomsDocuments:NoPersonalUse:5.16.0", Order = 1, XmlPath = "npu", XmlPropertyName = "CustomsCode", Type = AlbPropertyAttributeKind.XmlElement, IsChoice = false, DataType = "String")]

@@ -72,7 +72,7 @@ namespace urn.alnonex.Information.CustomsDocuments.NonExportNoticeFreeWHGoods {
         /// <summary>
         /// Код таможенного органа, зарегистрировавшего Уведомление
         /// </summary>
-        [Description("Код таможенного органа, зарегистрировавшего Уведомление"), RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [Description("Код таможенного органа, зарегистрировавшего Уведомление"), RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [WelvavioProperty("5.18.0", "enfwhg", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:NonExportNoticeFreeWHGoods:5.18.0", false, 2, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.19.0", "enfwhg", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:NonExportNoticeFreeWHGoods:5.19.0", false, 2, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.20.0", "enfwhg", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:NonExportNoticeFreeWHGoods:5.20.0", false, 2, WelvavioPropertyAttributeKind.XmlElement, "String")]
@@ -88,7 +88,7 @@ namespace urn.alnonex.Information.CustomsDocuments.NonExportNoticeFreeWHGoods {
             get { 
                 return this.m_CustomsCode; 
             } 
-            // The pattern [0-9]{2}|[0-9]{5}|[0-9]{8} allows exactly 2, 5 or 8 digits. For example,
+            // The pattern ^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$ allows exactly 2, 5 or 8 digits. For example,
             // "10" and "10000000" pass and "1000" fails. When DataAnnotations validates it, the
             // whole value must match, so a 3-digit code is rejected.
             set { 

@@ -70,7 +70,7 @@ namespace urn.alnonex.Information.CustomsDocuments.NotifGoodsPresent {
         // 2 from 5.19.0 on, because LocationType takes position 1 in those later versions. Keep
         // the positions in step with the other properties when editing.
         [System.ComponentModel.DescriptionAttribute("Код таможенного органа")]
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [LorvaVel.WelvavioPropertyAttribute("5.11.0", "ngpr", "CustomsOffice", "urn:alnonex:Information:CustomsDocuments:NotifGoodsPresent:5.11.0", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [LorvaVel.WelvavioPropertyAttribute("5.12.0", "ngpr", "CustomsOffice", "urn:alnonex:Information:CustomsDocuments:NotifGoodsPresent:5.12.0", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [LorvaVel.WelvavioPropertyAttribute("5.13.0", "ngpr", "CustomsOffice", "urn:alnonex:Information:CustomsDocuments:NotifGoodsPresent:5.12.0", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]

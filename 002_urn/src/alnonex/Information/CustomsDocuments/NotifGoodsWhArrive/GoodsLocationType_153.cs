@@ -67,7 +67,7 @@ namespace urn.alnonex.Information.CustomsDocuments.NotifGoodsWhArrive {
         ///Код таможенного органа
         ///</summary>
         [System.ComponentModel.DescriptionAttribute("Код таможенного органа")]
-        [System.ComponentModel.DataAnnotations.RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [WelvavioProperty("5.11.0", "ngwa", "CustomsOffice", "urn:alnonex:Information:CustomsDocuments:NotifGoodsWhArrive:5.11.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.12.0", "ngwa", "CustomsOffice", "urn:alnonex:Information:CustomsDocuments:NotifGoodsWhArrive:5.12.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.13.0", "ngwa", "CustomsOffice", "urn:alnonex:Information:CustomsDocuments:NotifGoodsWhArrive:5.12.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]

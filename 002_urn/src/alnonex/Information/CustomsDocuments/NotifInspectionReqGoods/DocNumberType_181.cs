@@ -63,7 +63,7 @@ namespace urn.alnonex.Information.CustomsDocuments.NotifInspectionReqGoods
 		[WelvavioProperty(DTVersion = "5.24.0", ModelNamespace = "cat_ru", PropertyName = "CustomsCode", WelvavioNamespace = "urn:alnonex:CommonAggregateTypes:5.24.0", ElementName = "CustomsCode", ElementOrder = 1, AttributeKind = WelvavioPropertyAttributeKind.XmlElement, Type = "String", IsNillable = false)]
 		[WelvavioProperty(DTVersion = "5.25.0", ModelNamespace = "cat_ru", PropertyName = "CustomsCode", WelvavioNamespace = "urn:alnonex:CommonAggregateTypes:5.24.0", ElementName = "CustomsCode", ElementOrder = 1, AttributeKind = WelvavioPropertyAttributeKind.XmlElement, Type = "String", IsNillable = false)]
 		[WelvavioProperty(DTVersion = "5.26.0", ModelNamespace = "cat_ru", PropertyName = "CustomsCode", WelvavioNamespace = "urn:alnonex:CommonAggregateTypes:5.24.0", ElementName = "CustomsCode", ElementOrder = 1, AttributeKind = WelvavioPropertyAttributeKind.XmlElement, Type = "String", IsNillable = false)]
-		[RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		public string CustomsCode
 		{
 			set {this.m_CustomsCode = value;}

@@ -44,7 +44,7 @@ namespace urn.alnonex.Information.CustomsDocuments.NotifInspectionReqGoods
 		// example, "12" and "12345678" are accepted, while "1234" and "123456789" are rejected. A
 		// null or empty value passes this check. The check runs only when DataAnnotations
 		// validation is invoked, because the setter below stores any string as it is.
-		[System.ComponentModel.DataAnnotations.RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[System.ComponentModel.DataAnnotations.RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[WelvavioProperty("5.11.0", "ntfin", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:NotifInspectionReqGoods:5.11.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioProperty("5.12.0", "ntfin", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:NotifInspectionReqGoods:5.12.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioProperty("5.13.0", "ntfin", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:NotifInspectionReqGoods:5.12.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]

@@ -55,7 +55,7 @@ namespace urn.alnonex.Information.CustomsDocuments.NotifMPORegistration
         // on assignment. Every version maps the value to the CustomsCode element with prefix nmpo
         // and order 1, so it comes first among the three elements.
         [Description("Код таможенного органа, зарегистрировавшего документ")]
-        [RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [WelvavioProperty("5.11.0", "nmpo", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:NotifMPORegistration:5.10.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.12.0", "nmpo", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:NotifMPORegistration:5.10.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.13.0", "nmpo", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:NotifMPORegistration:5.10.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]

@@ -41,7 +41,7 @@ namespace urn.alnonex.Information.CustomsDocuments.NotifRefuseCloseSTZ
 		[WelvavioProperty("5.24.0", "nrc_stz", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:NotifRefuseCloseSTZ:5.24.0", Order= 1 )]
 		[WelvavioProperty("5.25.0", "nrc_stz", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:NotifRefuseCloseSTZ:5.24.0", Order= 1 )]
 		[WelvavioProperty("5.26.0", "nrc_stz", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:NotifRefuseCloseSTZ:5.24.0", Order= 1 )]
-		[System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[Description("Код таможенного органа, зарегистрировавшего документ")]
 		public string CustomsCode {
 			// Returns the stored code unchanged, which is null until a value is set.

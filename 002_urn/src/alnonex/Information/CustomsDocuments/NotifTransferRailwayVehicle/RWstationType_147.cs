@@ -49,7 +49,7 @@ namespace urn.alnonex.Information.CustomsDocuments.NotifTransferRailwayVehicle {
         /// <summary>
         ///Код станции
         ///</summary>
-        [RegularExpression("(\\d{5})|(\\d{6})")]
+        [RegularExpression("^(?:(\\d{5})|(\\d{6}))$")]
         [Description("Код станции")]
         [LorvaVel.WelvavioProperty("5.13.3", "ntrv", "StationCode", "urn:alnonex:Information:CustomsDocuments:NotifTransferRailwayVehicle:5.13.3", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [LorvaVel.WelvavioProperty("5.13.4", "ntrv", "StationCode", "urn:alnonex:Information:CustomsDocuments:NotifTransferRailwayVehicle:5.13.3", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]

@@ -114,7 +114,7 @@ namespace urn.alnonex.Information.CustomsDocuments.NotificationTRP
         /// <summary>
         /// Код ТО,  в  который  перенаправлен  запрос
         /// </summary>
-        [RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [AlbProperty("5.16.0", @"NotTN", @"TargetCustomsCode", @"urn:alnonex:Information:CustomsDocuments:NotificationTRP:5.16.0", false, 3, AlbPropertyAttributeKind.XmlElement, @"String")]
         [AlbProperty("5.17.0", @"NotTN", @"TargetCustomsCode", @"urn:alnonex:Information:CustomsDocuments:NotificationTRP:5.16.0", false, 3, AlbPropertyAttributeKind.XmlElement, @"String")]
         [AlbProperty("5.18.0", @"NotTN", @"TargetCustomsCode", @"urn:alnonex:Information:CustomsDocuments:NotificationTRP:5.16.0", false, 3, AlbPropertyAttributeKind.XmlElement, @"String")]
@@ -129,8 +129,8 @@ namespace urn.alnonex.Information.CustomsDocuments.NotificationTRP
         [Description("Код ТО,  в  который  перенаправлен  запрос")]
         public string TargetCustomsCode { 
             // The regular expression allows 2, 5 or 8 digits, for example "10", "10001" or
-            // "10001020". Because the pattern has no anchors, a validator that only searches for a
-            // match inside the text would also accept longer strings containing such digits. Under
+            // "10001020". Because the pattern is anchored, a validator that only searches for a
+            // match inside the text would also reject longer strings containing such digits. Under
             // DataAnnotations, RegularExpressionAttribute requires the whole string to match, and
             // it treats null or empty text as valid, so this field may be left out.
             get { return m_TargetCustomsCode; }

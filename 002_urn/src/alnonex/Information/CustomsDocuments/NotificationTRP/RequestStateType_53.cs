@@ -48,7 +48,7 @@ namespace urn.alnonex.Information.CustomsDocuments.NotificationTRP
 		[WelvavioProperty("5.24.0","NotTN","CustomsCode","urn:alnonex:Information:CustomsDocuments:NotificationTRP:5.24.0",false,1,WelvavioPropertyAttributeKind.XmlElement,"String")]
 		[WelvavioProperty("5.25.0","NotTN","CustomsCode","urn:alnonex:Information:CustomsDocuments:NotificationTRP:5.24.0",false,1,WelvavioPropertyAttributeKind.XmlElement,"String")]
 		[WelvavioProperty("5.26.0","NotTN","CustomsCode","urn:alnonex:Information:CustomsDocuments:NotificationTRP:5.24.0",false,1,WelvavioPropertyAttributeKind.XmlElement,"String")]
-		[RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		public System.String CustomsCode
 		{
 			get { return m_CustomsCode; }

@@ -21,7 +21,7 @@ namespace urn.alnonex.Information.CustomsDocuments.OEZ_AppIdentifGoodsDecision
 		/// <summary>
 		/// Код таможенного органа, зарегистрировавшего документ
 		/// </summary>
-		[System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[Description("Код таможенного органа, зарегистрировавшего документ")]
 		[AlbProperty("5.26.0", "oagd", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:OEZ_AppIdentifGoodsDecision:5.26.0", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
 		public string CustomsCode

@@ -68,7 +68,7 @@ namespace urn.alnonex.Information.CustomsDocuments.OEZ_ConclusionIdentif{
 		/// </summary>
 		[AlbProperty("5.22.0","cat_ru","CustomsCode",@"urn:alnonex:CommonAggregateTypes:5.22.0",false,1,AlbPropertyAttributeKind.XmlElement,"String")][AlbProperty("5.23.0","cat_ru","CustomsCode",@"urn:alnonex:CommonAggregateTypes:5.22.0",false,1,AlbPropertyAttributeKind.XmlElement,"String")][AlbProperty("5.24.0","cat_ru","CustomsCode",@"urn:alnonex:CommonAggregateTypes:5.24.0",false,1,AlbPropertyAttributeKind.XmlElement,"String")][AlbProperty("5.25.0","oez_ci","CustomsCode",@"urn:alnonex:Information:CustomsDocuments:OEZ_ConclusionIdentif:5.25.0",false,1,AlbPropertyAttributeKind.XmlElement,"String")][AlbProperty("5.26.0","oez_ci","CustomsCode",@"urn:alnonex:Information:CustomsDocuments:OEZ_ConclusionIdentif:5.25.0",false,1,AlbPropertyAttributeKind.XmlElement,"String")]
 		[System.ComponentModel.Description(@"Код таможенного органа, зарегистрировавшего документ")]
-		[System.ComponentModel.DataAnnotations.RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[System.ComponentModel.DataAnnotations.RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		public string CustomsCode{ get; set; }
 		/// <summary>
 		/// The value is held as a string while the mapping declares the type "DateTime". The text

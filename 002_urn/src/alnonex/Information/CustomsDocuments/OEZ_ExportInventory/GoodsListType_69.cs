@@ -68,7 +68,7 @@ namespace urn.alnonex.Information.CustomsDocuments.OEZ_ExportInventory {
 		///GoodsListType_69.2.GoodsTNVEDCode [1..1] : GoodsTNVEDCodeType 
 		///</summary>
 		[Description("Код товара по ТН ВЭД ЕАЭС")]
-		[RegularExpression("[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10}")]
+		[RegularExpression("^(?:[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10})$")]
 		[WelvavioProperty("5.25.0", "invdoc", "GoodsTNVEDCode", "urn:alnonex:Information:CustomsDocuments:OEZ_ExportInventory:5.25.0", false, 3, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioProperty("5.26.0", "invdoc", "GoodsTNVEDCode", "urn:alnonex:Information:CustomsDocuments:OEZ_ExportInventory:5.25.0", false, 3, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		public string GoodsTNVEDCode

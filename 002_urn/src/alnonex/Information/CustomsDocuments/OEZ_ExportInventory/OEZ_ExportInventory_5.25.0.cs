@@ -572,7 +572,7 @@ namespace urn.alnonex.Information.CustomsDocuments.OEZ_ExportInventory
     /// fail the check.
     /// </summary>
     [System.ComponentModel.DescriptionAttribute("Код таможенного органа, зарегистрировавшего документ")]
-    [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+    [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
     [AlbProperty("5.25.0", "invdoc", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:OEZ_ExportInventory:5.25.0", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
     [AlbProperty("5.26.0", "invdoc", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:OEZ_ExportInventory:5.25.0", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
     public string CustomsCode

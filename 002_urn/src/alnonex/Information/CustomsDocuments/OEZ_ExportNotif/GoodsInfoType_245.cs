@@ -423,7 +423,7 @@ namespace urn.alnonex.Information.CustomsDocuments.OEZ_ExportNotif
         // value is not rejected by that attribute. It is mapped only for 5.25.0 and later, as
         // element 3.
         [Description("Код товара по ТН ВЭД ЕАЭС")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10})$")]
         [AlbProperty("5.25.0", "exnot", "GoodsTNVEDCode", "urn:alnonex:Information:CustomsDocuments:OEZ_ExportNotif:5.25.0", false, 3, AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbProperty("5.26.0", "exnot", "GoodsTNVEDCode", "urn:alnonex:Information:CustomsDocuments:OEZ_ExportNotif:5.26.0", false, 3, AlbPropertyAttributeKind.XmlElement, "String")]
         public string GoodsTNVEDCode

@@ -58,7 +58,7 @@ namespace urn.alnonex.Information.CustomsDocuments.OEZ_ExportNotif {
 		/// <summary>
 		/// Код таможенного органа, зарегистрировавшего документ.
 		/// </summary>
-		[RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[Description(@"Код таможенного органа, зарегистрировавшего документ.")]
 		[LorvaVel.WelvavioProperty("5.11.0", "exnot", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:OEZ_ExportNotif:5.10.0", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[LorvaVel.WelvavioProperty("5.12.0", "exnot", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:OEZ_ExportNotif:5.12.0", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]

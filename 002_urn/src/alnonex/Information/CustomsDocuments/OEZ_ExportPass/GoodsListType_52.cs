@@ -394,7 +394,7 @@ namespace urn.alnonex.Information.CustomsDocuments.OEZ_ExportPass {
         // cover the whole string, so "12345" and "123456789" fail, as does anything with spaces or
         // other separators.
         [System.ComponentModel.DescriptionAttribute("Код товара по ТН ВЭД ЕАЭС")]
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10}")]
+        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10})$")]
         [LorvaVel.WelvavioProperty("5.25.0", "expas", "GoodsTNVEDCode", "urn:alnonex:Information:CustomsDocuments:OEZ_ExportPass:5.25.0", false, 3, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [LorvaVel.WelvavioProperty("5.26.0", "expas", "GoodsTNVEDCode", "urn:alnonex:Information:CustomsDocuments:OEZ_ExportPass:5.26.0", false, 3, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         public string GoodsTNVEDCode {

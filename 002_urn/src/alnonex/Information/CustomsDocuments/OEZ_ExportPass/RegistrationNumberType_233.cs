@@ -58,11 +58,11 @@ namespace urn.alnonex.Information.CustomsDocuments.OEZ_ExportPass {
 
         // The pattern accepts exactly two, five or eight digits and nothing in between, so a
         // three, four, six or seven digit code fails validation, as do letters or spaces. The
-        // regular expression attribute from DataAnnotations anchors the whole value, so
+        // regular expression anchors the whole value, so
         // "123456789" fails rather than matching its first eight digits. A null value is not
         // checked by this attribute.
         [System.ComponentModel.Description(@"Код таможенного органа, зарегистрировавшего документ.")]
-        [RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [AlbProperty("5.11.0", @"expas", @"CustomsCode", @"urn:alnonex:Information:CustomsDocuments:OEZ_ExportPass:5.10.0", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbProperty("5.12.0", @"expas", @"CustomsCode", @"urn:alnonex:Information:CustomsDocuments:OEZ_ExportPass:5.12.0", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbProperty("5.13.0", @"expas", @"CustomsCode", @"urn:alnonex:Information:CustomsDocuments:OEZ_ExportPass:5.12.0", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]

@@ -43,7 +43,7 @@ namespace urn.alnonex.Information.CustomsDocuments.OEZ_ExportPassExpired {
         // example, "10" and "10005" pass, while "1000" or "10005A" fail. A null or empty value is
         // not rejected by this check, so presence has to be ensured elsewhere.
         [global::System.ComponentModel.DescriptionAttribute("Код таможенного органа, зарегистрировавшего документ.")]
-        [global::System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [global::System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [global::LorvaVel.WelvavioPropertyAttribute("5.11.0", "expex", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:OEZ_ExportPassExpired:5.10.0", false, 1, global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [global::LorvaVel.WelvavioPropertyAttribute("5.12.0", "expex", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:OEZ_ExportPassExpired:5.10.0", false, 1, global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [global::LorvaVel.WelvavioPropertyAttribute("5.13.0", "expex", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:OEZ_ExportPassExpired:5.10.0", false, 1, global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]

@@ -39,7 +39,7 @@ namespace urn.alnonex.Information.CustomsDocuments.OEZ_ExportPassExpired
         /// validation. The setter does not check it, so any string is stored until validation runs.
         /// </summary>
         [DescriptionAttribute("Код таможенного органа, зарегистрировавшего документ.")]
-        [RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [AlbProperty("5.22.0", "expex", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:OEZ_ExportPas" +
             "sExpired:5.22.0", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbProperty("5.23.0", "expex", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:OEZ_ExportPas" +

@@ -121,7 +121,7 @@ namespace urn.alnonex.Information.CustomsDocuments.OEZ_GoodsIdentify {
         [AlbProperty("5.8.0", "gooid", "GoodsTNVEDCode", "urn:alnonex:Information:CustomsDocuments:OEZ_GoodsIdentify:5.8.0", false, 2, AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbProperty("5.9.0", "gooid", "GoodsTNVEDCode", "urn:alnonex:Information:CustomsDocuments:OEZ_GoodsIdentify:5.8.0", false, 2, AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbProperty("5.9.1", "gooid", "GoodsTNVEDCode", "urn:alnonex:Information:CustomsDocuments:OEZ_GoodsIdentify:5.9.1", false, 2, AlbPropertyAttributeKind.XmlElement, "String")]
-        [RegularExpression(@"[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10}")]
+        [RegularExpression(@"^(?:[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10})$")]
         public string GoodsTNVEDCode {
             // Returns the code exactly as stored, with no padding or normalisation.
             get {

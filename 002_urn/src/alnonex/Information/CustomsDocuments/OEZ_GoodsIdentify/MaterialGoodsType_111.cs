@@ -69,7 +69,7 @@ namespace urn.alnonex.Information.CustomsDocuments.OEZ_GoodsIdentify {
         /// pattern accepts any of the four lengths whatever the DocSign.
         /// </summary>
         [Description("Код товара по ТН ВЭД ЕАЭС    (первые 6 знаков классификационного кода - для DocSign = 0 или 1), (на уровне 10-ти знаков - для DocSign = 2) ")]
-        [RegularExpression("[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10}")]
+        [RegularExpression("^(?:[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10})$")]
         [AlbProperty("5.18.0", "gooid", "GoodsTNVEDCode", @"urn:alnonex:Information:CustomsDocuments:OEZ_GoodsIdentify:5.18.0", false, 2, AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbProperty("5.19.0", "gooid", "GoodsTNVEDCode", @"urn:alnonex:Information:CustomsDocuments:OEZ_GoodsIdentify:5.18.0", false, 2, AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbProperty("5.20.0", "gooid", "GoodsTNVEDCode", @"urn:alnonex:Information:CustomsDocuments:OEZ_GoodsIdentify:5.20.0", false, 2, AlbPropertyAttributeKind.XmlElement, "String")]

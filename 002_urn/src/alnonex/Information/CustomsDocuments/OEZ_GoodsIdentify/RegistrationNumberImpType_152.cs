@@ -50,7 +50,7 @@ namespace urn.alnonex.Information.CustomsDocuments.OEZ_GoodsIdentify
         /// <para>Код таможенного органа, зарегистрировавшего документ.</para>
         /// </summary>
         [global::System.ComponentModel.Description(@"Код таможенного органа, зарегистрировавшего документ.")]
-        [global::System.ComponentModel.DataAnnotations.RegularExpressionAttribute(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [global::System.ComponentModel.DataAnnotations.RegularExpressionAttribute(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [global::LorvaVel.WelvavioProperty("5.11.0", @"gooid", @"CustomsCode", @"urn:alnonex:Information:CustomsDocuments:OEZ_GoodsIdentify:5.11.0", false, 1, global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement, @"String")]
         [global::LorvaVel.WelvavioProperty("5.12.0", @"gooid", @"CustomsCode", @"urn:alnonex:Information:CustomsDocuments:OEZ_GoodsIdentify:5.12.0", false, 1, global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement, @"String")]
         [global::LorvaVel.WelvavioProperty("5.13.0", @"gooid", @"CustomsCode", @"urn:alnonex:Information:CustomsDocuments:OEZ_GoodsIdentify:5.12.0", false, 1, global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement, @"String")]

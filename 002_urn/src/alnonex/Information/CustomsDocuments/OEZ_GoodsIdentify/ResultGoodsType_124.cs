@@ -83,7 +83,7 @@ namespace urn.alnonex.Information.CustomsDocuments.OEZ_GoodsIdentify {
         /// this attribute. The pattern accepts all four lengths whatever DocSign is, so the 6 or 10
         /// digit rule in the description is not enforced here.
         /// </summary>
-        [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10})$")]
         [WelvavioProperty("5.18.0", "gooid", "GoodsTNVEDCode", "urn:alnonex:Information:CustomsDocuments:OEZ_GoodsIdentify:5.18.0", false, 2, 
             WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.19.0", "gooid", "GoodsTNVEDCode", "urn:alnonex:Information:CustomsDocuments:OEZ_GoodsIdentify:5.18.0", false, 2, 

@@ -28,7 +28,7 @@ namespace urn.alnonex.Information.CustomsDocuments.OEZ_GoodsIdentify
 	public class RegistrationNumberType_255 : AlbModelBase
 	{
 		
-		// The setter stores any string as given. The pattern [0-9]{2}|[0-9]{5}|[0-9]{8} is checked
+		// The setter stores any string as given. The pattern ^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$ is checked
 		// only when DataAnnotations validation runs over the object. RegularExpressionAttribute
 		// matches against the whole value, so it accepts exactly 2, 5 or 8 digits. For example,
 		// "10" and "10702" pass, but "107" or "1070203" fail. A null or empty value counts as
@@ -68,7 +68,7 @@ namespace urn.alnonex.Information.CustomsDocuments.OEZ_GoodsIdentify
 		[AlbProperty("5.17.0", "gooid", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:OEZ_GoodsIdentify:5.17.0", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
 		[AlbProperty("5.9.1", "gooid", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:OEZ_GoodsIdentify:5.9.1", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
 		[System.ComponentModel.DescriptionAttribute("Код таможенного органа, зарегистрировавшего документ")]
-		[System.ComponentModel.DataAnnotations.RegularExpressionAttribute(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[System.ComponentModel.DataAnnotations.RegularExpressionAttribute(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		public string CustomsCode
 		{
 			// Every AlbProperty on this member gives order 1, and the other members use 2, 3 and

@@ -254,7 +254,7 @@ namespace urn.alnonex.Information.CustomsDocuments.OEZ_GoodsNotifCCZ {
         /// </summary>
         [LorvaVel.AlbProperty("5.25.0", "notccz", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:OEZ_GoodsNotifCCZ:5.25.0", false, 1, LorvaVel.AlbPropertyAttributeKind.XmlElement, "String")]
         [LorvaVel.AlbProperty("5.26.0", "notccz", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:OEZ_GoodsNotifCCZ:5.26.0", false, 1, LorvaVel.AlbPropertyAttributeKind.XmlElement, "String")]
-        [RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [Description("Код таможенного органа, зарегистрировавшего документ")]
         public string CustomsCode {
             get {

@@ -513,7 +513,7 @@ namespace urn.alnonex.Information.CustomsDocuments.OEZ_ImportNotif {
         [WelvavioProperty("5.8.0","impn","GoodsTNVEDCode","urn:alnonex:Information:CustomsDocuments:OEZ_ImportNotif:5.8.0", false, 8, WelvavioPropertyAttributeKind.XmlElement,"String")]
         [WelvavioProperty("5.9.0","impn","GoodsTNVEDCode","urn:alnonex:Information:CustomsDocuments:OEZ_ImportNotif:5.8.0", false, 8, WelvavioPropertyAttributeKind.XmlElement,"String")]
         [WelvavioProperty("5.9.1","impn","GoodsTNVEDCode","urn:alnonex:Information:CustomsDocuments:OEZ_ImportNotif:5.8.0", false, 8, WelvavioPropertyAttributeKind.XmlElement,"String")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10})$")]
         [Description("Код товара по ТНВЭД ТС")]
         public string GoodsTNVEDCode {
             // Returns the code as stored, which may be null.

@@ -78,7 +78,7 @@ namespace urn.alnonex.Information.CustomsDocuments.OEZ_ImportNotif
         [WelvavioProperty(@"5.8.0", "impn", @"CustomsCode", @"urn:alnonex:Information:CustomsDocuments:OEZ_ImportNotif:5.8.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, @"String")]
         [WelvavioProperty(@"5.9.0", "impn", @"CustomsCode", @"urn:alnonex:Information:CustomsDocuments:OEZ_ImportNotif:5.8.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, @"String")]
         [WelvavioProperty(@"5.9.1", "impn", @"CustomsCode", @"urn:alnonex:Information:CustomsDocuments:OEZ_ImportNotif:5.8.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, @"String")]
-        [RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         public string CustomsCode
         {
             get

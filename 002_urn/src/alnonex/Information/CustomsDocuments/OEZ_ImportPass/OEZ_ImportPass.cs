@@ -241,7 +241,7 @@ public class GoodsListType_238: LorvaVelBase
     /// example, "8471" and "8471300000" pass, while "84713" (5 digits) and "847130000" (9 digits)
     /// fail. A null value is not checked by this attribute.
     /// </summary>
-    [RegularExpression("[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10}")]
+    [RegularExpression("^(?:[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10})$")]
     [WelvavioProperty("5.24.0", "impas", "GoodsTNVEDCode", "urn:alnonex:Information:CustomsDocuments:OEZ_ImportPass:5.24.0", false, 2, WelvavioPropertyAttributeKind.XmlElement, "String")]
     [WelvavioProperty("5.25.0", "impas", "GoodsTNVEDCode", "urn:alnonex:Information:CustomsDocuments:OEZ_ImportPass:5.24.0", false, 2, WelvavioPropertyAttributeKind.XmlElement, "String")]
     [WelvavioProperty("5.26.0", "impas", "GoodsTNVEDCode", "urn:alnonex:Information:CustomsDocuments:OEZ_ImportPass:5.24.0", false, 2, WelvavioPropertyAttributeKind.XmlElement, "String")]

@@ -44,7 +44,7 @@ namespace urn.alnonex.Information.CustomsDocuments.OEZ_ImportPass
 		/// Код таможенного органа, зарегистрировавшего документ
 		/// </summary>
 		[Description(@"Код таможенного органа, зарегистрировавшего документ")]
-		[RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[WelvavioProperty("5.24.0","impas","CustomsCode","urn:alnonex:Information:CustomsDocuments:OEZ_ImportPass:5.24.0",false,1, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioProperty("5.25.0","impas","CustomsCode","urn:alnonex:Information:CustomsDocuments:OEZ_ImportPass:5.24.0",false,1, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioProperty("5.26.0","impas","CustomsCode","urn:alnonex:Information:CustomsDocuments:OEZ_ImportPass:5.24.0",false,1, WelvavioPropertyAttributeKind.XmlElement, "String")]

@@ -51,7 +51,7 @@ namespace urn.alnonex.Information.CustomsDocuments.OEZ_NotifReg
 		// value to match. So "123" and "123456" fail, while "12", "12345" and "12345678" pass. A
 		// null or empty value is not rejected by this attribute.
 		[Description("Код таможенного органа, зарегистрировавшего документ.")]
-		[RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [AlbProperty("5.11.0", "oeznr", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:OEZ_NotifReg:5.10.0", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbProperty("5.12.0", "oeznr", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:OEZ_NotifReg:5.10.0", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbProperty("5.13.0", "oeznr", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:OEZ_NotifReg:5.10.0", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]

@@ -224,7 +224,7 @@ namespace urn.alnonex.Information.CustomsDocuments.PIAirInformationCU {
         [WelvavioProperty("5.24.0", "pia", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:PIAirInformationCU:5.24.0", false, 5, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.25.0", "pia", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:PIAirInformationCU:5.24.0", false, 5, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.26.0", "pia", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:PIAirInformationCU:5.24.0", false, 5, WelvavioPropertyAttributeKind.XmlElement, "String")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [System.ComponentModel.Description("Код таможенного органа, осуществляющего таможенные операции в аэропорту разгрузки")]
         public string CustomsCode {
             get {

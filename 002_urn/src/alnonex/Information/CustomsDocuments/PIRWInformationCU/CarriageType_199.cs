@@ -45,7 +45,7 @@ namespace urn.alnonex.Information.CustomsDocuments.PIRWInformationCU
         // on the object. The setter itself stores any string.
         private string m_CountryRegistrationCode;
         // The departure station must be five or six digits when validated by the DataAnnotations
-        // pattern "(\d{5})|(\d{6})". The whole string must match, so "12345" and "123456" pass
+        // pattern "^(?:(\d{5})|(\d{6}))$". The whole string must match, so "12345" and "123456" pass
         // while "1234", "1234567" and "12 345" fail. Null and the empty string pass that
         // attribute. Because the value is kept as text, leading zeros survive: "012345" stays six
         // characters, whereas a numeric type would turn it into 12345 with only five digits. In
@@ -170,7 +170,7 @@ namespace urn.alnonex.Information.CustomsDocuments.PIRWInformationCU
         ///  Станция отправления 
         /// </summary>
         [System.ComponentModel.Description("Станция отправления ")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("(\\d{5})|(\\d{6})")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:(\\d{5})|(\\d{6}))$")]
         [AlbModel.AlbProperty("5.11.0", "PIRWCU", "DepartureStation", "urn:alnonex:Information:CustomsDocuments:PIRWInformationCU:5.11.0", false, 3, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbModel.AlbProperty("5.12.0", "PIRWCU", "DepartureStation", "urn:alnonex:Information:CustomsDocuments:PIRWInformationCU:5.12.0", false, 3, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbModel.AlbProperty("5.13.0", "PIRWCU", "DepartureStation", "urn:alnonex:Information:CustomsDocuments:PIRWInformationCU:5.12.0", false, 3, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
@@ -203,7 +203,7 @@ namespace urn.alnonex.Information.CustomsDocuments.PIRWInformationCU
         ///  Станция назначения
         /// </summary>
         [System.ComponentModel.Description("Станция назначения")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("(\\d{5})|(\\d{6})")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:(\\d{5})|(\\d{6}))$")]
         [AlbModel.AlbProperty("5.11.0", "PIRWCU", "DestinationStation", "urn:alnonex:Information:CustomsDocuments:PIRWInformationCU:5.11.0", false, 4, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbModel.AlbProperty("5.12.0", "PIRWCU", "DestinationStation", "urn:alnonex:Information:CustomsDocuments:PIRWInformationCU:5.12.0", false, 4, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbModel.AlbProperty("5.13.0", "PIRWCU", "DestinationStation", "urn:alnonex:Information:CustomsDocuments:PIRWInformationCU:5.12.0", false, 4, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]

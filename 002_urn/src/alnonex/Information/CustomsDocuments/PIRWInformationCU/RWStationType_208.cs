@@ -68,7 +68,7 @@ namespace urn.alnonex.Information.CustomsDocuments.PIRWInformationCU
 		#region StationCode
 		// Backing field for the station code; null until assigned. The DataAnnotations
 		// RegularExpressionAttribute treats the whole string as the match target, so the pattern
-		// "(\d{5})|(\d{6})" accepts exactly five or six digits. For example "12345" and "123456"
+		// "^(?:(\d{5})|(\d{6}))$" accepts exactly five or six digits. For example "12345" and "123456"
 		// pass, while "1234", "1234567" and "12345 " fail. The attribute reports null and the
 		// empty string as valid, so an absent code is never rejected by this rule. Because \d in
 		// .NET matches any Unicode decimal digit, non-ASCII digits also pass unless the pattern is
@@ -105,7 +105,7 @@ namespace urn.alnonex.Information.CustomsDocuments.PIRWInformationCU
 		[LorvaVel.AlbPropertyAttribute("5.9.0", "PIRWCU","StationCode","urn:alnonex:Information:CustomsDocuments:PIRWInformationCU:5.9.0",false,1,LorvaVel.AlbPropertyAttributeKind.XmlElement, "String")]
 		[LorvaVel.AlbPropertyAttribute("5.9.1", "PIRWCU","StationCode","urn:alnonex:Information:CustomsDocuments:PIRWInformationCU:5.9.0",false,1,LorvaVel.AlbPropertyAttributeKind.XmlElement, "String")]
 		[Description("Код станции")]
-		[System.ComponentModel.DataAnnotations.RegularExpressionAttribute("(\\d{5})|(\\d{6})")]
+		[System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:(\\d{5})|(\\d{6}))$")]
 		public System.String StationCode 
 		{
 			// StationCode accepts any string with no check: null, "", "1234" and "ABCDE" are all

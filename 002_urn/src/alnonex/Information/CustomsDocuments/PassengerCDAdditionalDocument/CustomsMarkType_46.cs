@@ -174,7 +174,7 @@ namespace urn.alnonex.Information.CustomsDocuments.PassengerCDAdditionalDocument
         /// Код таможенного органа, указанный на оттиске ЛНП
         /// </summary>
         [Description("Код таможенного органа, указанный на оттиске ЛНП")]
-        [RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [WelvavioProperty(version: "5.21.0", prefix: "cat_ru", name: "CustomsCode", ns: "urn:alnonex:CommonAggregateTypes:5.21.0", corrigible: false, order: 3, kind: WelvavioPropertyAttributeKind.XmlElement, type: "String")]
         [WelvavioProperty(version: "5.22.0", prefix: "cat_ru", name: "CustomsCode", ns: "urn:alnonex:CommonAggregateTypes:5.22.0", corrigible: false, order: 3, kind: WelvavioPropertyAttributeKind.XmlElement, type: "String")]
         [WelvavioProperty(version: "5.23.0", prefix: "cat_ru", name: "CustomsCode", ns: "urn:alnonex:CommonAggregateTypes:5.22.0", corrigible: false, order: 3, kind: WelvavioPropertyAttributeKind.XmlElement, type: "String")]

@@ -710,7 +710,7 @@ namespace urn.alnonex.Information.CustomsDocuments.PassengerCDBasicDocument
         [AlbProperty("5.25.0", "pcd_bd", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:PassengerCDBasicDocument:5.24.0", false, 18, LorvaVel.AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbProperty("5.26.0", "pcd_bd", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:PassengerCDBasicDocument:5.24.0", false, 18, LorvaVel.AlbPropertyAttributeKind.XmlElement, "String")]
         [Description( "Код таможенного органа" )]
-        [RegularExpression( "[0-9]{2}|[0-9]{5}|[0-9]{8}" )]
+        [RegularExpression( "^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$" )]
         public string CustomsCode
 		{
 			get

@@ -93,7 +93,7 @@ namespace urn.alnonex.Information.CustomsDocuments.PassengerCDCalc
         /// Код товара по ТН ВЭД ЕАЭС
         /// </summary>
         [System.ComponentModel.DescriptionAttribute("Код товара по ТН ВЭД ЕАЭС")]
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10}")]
+        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10})$")]
         [WelvavioProperty("5.11.0", "pcdc", "GoodsTNVEDCode", "urn:alnonex:Information:CustomsDocuments:PassengerCDCalc:5.11.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.12.0", "pcdc", "GoodsTNVEDCode", "urn:alnonex:Information:CustomsDocuments:PassengerCDCalc:5.12.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.13.0", "pcdc", "GoodsTNVEDCode", "urn:alnonex:Information:CustomsDocuments:PassengerCDCalc:5.12.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]

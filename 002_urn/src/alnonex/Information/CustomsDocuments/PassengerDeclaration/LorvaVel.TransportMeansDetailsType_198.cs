@@ -187,7 +187,7 @@ namespace urn.alnonex.Information.CustomsDocuments.PassengerDeclaration
 		/// Код товара по ТН ВЭД ЕАЭС (от 4 знаков)
 		/// </summary>
 		[System.ComponentModel.Description("Код товара по ТН ВЭД ЕАЭС (от 4 знаков)")]
-		[System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10}")]
+		[System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10})$")]
 		[WelvavioProperty(Version = "5.17.0", GroupName = "pas_d", Name = "GoodsTNVEDCode", Namespace = "urn:alnonex:Information:CustomsDocuments:PassengerDeclaration:5.17.0", Order = 2, AttributeKind = WelvavioPropertyAttributeKind.XmlElement, SimpleTypeName = "String")]
 		[WelvavioProperty(Version = "5.18.0", GroupName = "pas_d", Name = "GoodsTNVEDCode", Namespace = "urn:alnonex:Information:CustomsDocuments:PassengerDeclaration:5.18.0", Order = 2, AttributeKind = WelvavioPropertyAttributeKind.XmlElement, SimpleTypeName = "String")]
 		[WelvavioProperty(Version = "5.19.0", GroupName = "pas_d", Name = "GoodsTNVEDCode", Namespace = "urn:alnonex:Information:CustomsDocuments:PassengerDeclaration:5.19.0", Order = 2, AttributeKind = WelvavioPropertyAttributeKind.XmlElement, SimpleTypeName = "String")]

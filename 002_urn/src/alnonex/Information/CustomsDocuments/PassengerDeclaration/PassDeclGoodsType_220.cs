@@ -62,7 +62,7 @@ namespace urn.alnonex.Information.CustomsDocuments.PassengerDeclaration
         [AlbProperty(albVersion: "5.24.0", context: "pas_d", name: "GoodsTNVEDCode", targetNamespace: "urn:alnonex:Information:CustomsDocuments:PassengerDeclaration:5.24.0", nameOverrideAllowed: false, order: 2, propType: AlbPropertyAttributeKind.XmlElement, elementType: "String")]
         [AlbProperty(albVersion: "5.25.0", context: "pas_d", name: "GoodsTNVEDCode", targetNamespace: "urn:alnonex:Information:CustomsDocuments:PassengerDeclaration:5.24.0", nameOverrideAllowed: false, order: 2, propType: AlbPropertyAttributeKind.XmlElement, elementType: "String")]
         [AlbProperty(albVersion: "5.26.0", context: "pas_d", name: "GoodsTNVEDCode", targetNamespace: "urn:alnonex:Information:CustomsDocuments:PassengerDeclaration:5.26.0", nameOverrideAllowed: false, order: 2, propType: AlbPropertyAttributeKind.XmlElement, elementType: "String")]
-        [RegularExpression(@"[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10}")]
+        [RegularExpression(@"^(?:[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10})$")]
         public string GoodsTNVEDCode
         {
             get;

@@ -245,7 +245,7 @@ namespace urn.alnonex.Information.CustomsDocuments.PaymentGuaranteeCalc {
         // valid, so it alone does not make the code required. This field has no separate length
         // attributes because the pattern already fixes the length.
         [DescriptionAttribute("Код таможенного органа, указанный на оттиске ЛНП")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [LorvaVel.WelvavioProperty("5.13.0", "RUScat_ru", "CustomsCode", "urn:alnonex:RUSCommonAggregateTypes:5.13.0", false, 6, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [LorvaVel.WelvavioProperty("5.13.1", "RUScat_ru", "CustomsCode", "urn:alnonex:RUSCommonAggregateTypes:5.13.0", false, 6, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [LorvaVel.WelvavioProperty("5.13.2", "RUScat_ru", "CustomsCode", "urn:alnonex:RUSCommonAggregateTypes:5.13.0", false, 6, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]

@@ -89,7 +89,7 @@ namespace urn.alnonex.Information.CustomsDocuments.PaymentGuaranteeCalc {
         // RegularExpression, so the element stays optional. The order value 2 keeps it between the
         // descriptions and the item details.
         [Description("Код ТН ВЭД ЕАЭС компонента машины (для РК и КР)")]
-        [RegularExpression("[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10}")]
+        [RegularExpression("^(?:[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10})$")]
         [WelvavioProperty("5.13.0", "pgc", "RKTNVED", "urn:alnonex:Information:CustomsDocuments:PaymentGuaranteeCalc:5.13.0", false, 2, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.13.1", "pgc", "RKTNVED", "urn:alnonex:Information:CustomsDocuments:PaymentGuaranteeCalc:5.13.0", false, 2, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.13.2", "pgc", "RKTNVED", "urn:alnonex:Information:CustomsDocuments:PaymentGuaranteeCalc:5.13.2", false, 2, WelvavioPropertyAttributeKind.XmlElement, "String")]

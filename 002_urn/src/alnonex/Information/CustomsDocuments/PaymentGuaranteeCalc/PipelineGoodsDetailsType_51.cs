@@ -141,7 +141,7 @@ namespace urn.alnonex.Information.CustomsDocuments.PaymentGuaranteeCalc {
         /// Код ТН ВЭД ЕАЭС
         /// </summary>
         [global::System.ComponentModel.DescriptionAttribute("Код ТН ВЭД ЕАЭС")]
-        [global::System.ComponentModel.DataAnnotations.RegularExpression(@"[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10}")]
+        [global::System.ComponentModel.DataAnnotations.RegularExpression(@"^(?:[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10})$")]
         [global::LorvaVel.WelvavioProperty(@"5.13.0", @"pgc", @"TNVEDCode", @"urn:alnonex:Information:CustomsDocuments:PaymentGuaranteeCalc:5.13.0", false, 3, global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement, @"String")]
         [global::LorvaVel.WelvavioProperty(@"5.13.1", @"pgc", @"TNVEDCode", @"urn:alnonex:Information:CustomsDocuments:PaymentGuaranteeCalc:5.13.0", false, 3, global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement, @"String")]
         [global::LorvaVel.WelvavioProperty(@"5.13.2", @"pgc", @"TNVEDCode", @"urn:alnonex:Information:CustomsDocuments:PaymentGuaranteeCalc:5.13.2", false, 3, global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement, @"String")]

@@ -59,7 +59,7 @@ namespace urn.alnonex.Information.CustomsDocuments.PermitChangeData
 
     	///<summary>Код таможенного органа, зарегистрировавшего документ</summary>
     	[global::System.ComponentModel.DescriptionAttribute("Код таможенного органа, зарегистрировавшего документ")]
-    	[global::System.ComponentModel.DataAnnotations.RegularExpressionAttribute(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+    	[global::System.ComponentModel.DataAnnotations.RegularExpressionAttribute(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [AlbProperty(AlbVersion = "5.11.0", AlbPrefix = "cat_ru", AlbName = "CustomsCode", AlbUrn = "urn:alnonex:CommonAggregateTypes:5.10.0", Order = 1, AttributeKind = AlbPropertyAttributeKind.XmlElement, AlbType = "String")]
         [AlbProperty(AlbVersion = "5.12.0", AlbPrefix = "cat_ru", AlbName = "CustomsCode", AlbUrn = "urn:alnonex:CommonAggregateTypes:5.10.0", Order = 1, AttributeKind = AlbPropertyAttributeKind.XmlElement, AlbType = "String")]
         [AlbProperty(AlbVersion = "5.13.0", AlbPrefix = "cat_ru", AlbName = "CustomsCode", AlbUrn = "urn:alnonex:CommonAggregateTypes:5.10.0", Order = 1, AttributeKind = AlbPropertyAttributeKind.XmlElement, AlbType = "String")]

@@ -32,7 +32,7 @@ public class AppRegNumType_219 : AlbModelBase
     /// </summary>
     private string m_CustomsCode;
     [System.ComponentModel.Description("Код таможенного органа, зарегистрировавшего Заявление")]
-    [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+    [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
     [AlbProperty("5.18.0", "pccg_stz", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:PermitCloseConsumedGoodsSTZ:5.18.0", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
     [AlbProperty("5.19.0", "pccg_stz", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:PermitCloseConsumedGoodsSTZ:5.18.0", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
     [AlbProperty("5.20.0", "pccg_stz", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:PermitCloseConsumedGoodsSTZ:5.20.0", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]

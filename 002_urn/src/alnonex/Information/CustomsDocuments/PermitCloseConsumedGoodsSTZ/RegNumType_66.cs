@@ -32,11 +32,11 @@ namespace urn.alnonex.Information.CustomsDocuments.PermitCloseConsumedGoodsSTZ {
 
         /// <summary>
         /// The customs code must be exactly 2, 5 or 8 digits; for example "12" and "12345678"
-        /// match, while "1234" matches none of the alternatives. RegularExpressionAttribute anchors
+        /// match, while "1234" matches none of the alternatives. The pattern anchors
         /// the whole value, so no extra characters are allowed around the digits.
         /// </summary>
         [Description("Код таможенного органа, зарегистрировавшего документ")]
-        [RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [AlbProperty("5.18.0", "pccg_stz", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:PermitCloseConsumedGoodsSTZ:5.18.0", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbProperty("5.19.0", "pccg_stz", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:PermitCloseConsumedGoodsSTZ:5.18.0", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbProperty("5.20.0", "pccg_stz", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:PermitCloseConsumedGoodsSTZ:5.20.0", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]

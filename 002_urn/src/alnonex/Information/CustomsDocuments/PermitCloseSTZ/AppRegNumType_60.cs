@@ -27,7 +27,7 @@ namespace urn.alnonex.Information.CustomsDocuments.PermitCloseSTZ {
 
     /// <summary>Код таможенного органа, зарегистрировавшего Заявление</summary>
     [System.ComponentModel.Description(@"Код таможенного органа, зарегистрировавшего Заявление")]
-    [RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+    [RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
     [WelvavioProperty("5.18.0", "pc_stz", "CustomsCode", @"urn:alnonex:Information:CustomsDocuments:PermitCloseSTZ:5.18.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, @"String")]
     [WelvavioProperty("5.19.0", "pc_stz", "CustomsCode", @"urn:alnonex:Information:CustomsDocuments:PermitCloseSTZ:5.18.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, @"String")]
     [WelvavioProperty("5.20.0", "pc_stz", "CustomsCode", @"urn:alnonex:Information:CustomsDocuments:PermitCloseSTZ:5.20.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, @"String")]

@@ -178,7 +178,7 @@ namespace urn.alnonex.Information.CustomsDocuments.PermitCloseSTZ {
 		[AlbProperty("5.24.0", "pc_stz", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:PermitCloseSTZ:5.24.0", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
 		[AlbProperty("5.25.0", "pc_stz", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:PermitCloseSTZ:5.24.0", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
 		[AlbProperty("5.26.0", "pc_stz", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:PermitCloseSTZ:5.24.0", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
-		[RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		public String CustomsCode {
 			// The pattern is applied only by validation, never by this getter or setter.
 			get {

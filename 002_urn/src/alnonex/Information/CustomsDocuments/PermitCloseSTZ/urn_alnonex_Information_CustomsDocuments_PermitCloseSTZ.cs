@@ -219,7 +219,7 @@ namespace urn.alnonex.Information.CustomsDocuments.PermitCloseSTZ
         /// 2, 5 or 8 digits pass. For example, "10005" passes, while "1000" and "1000A" fail. Null
         /// or empty text is not rejected by this attribute.
         /// </summary>
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         /// <summary>
         ///  Код таможенного органа, зарегистрировавшего документ
         /// </summary>

@@ -62,7 +62,7 @@ namespace urn.alnonex.Information.CustomsDocuments.PermitExpRepairAndTestingGood
 		[LorvaVel.WelvavioProperty("5.25.0", "pertg_stz", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:PermitExpRepairAndTestingGoodsSTZ:5.24.0", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[LorvaVel.WelvavioProperty("5.26.0", "pertg_stz", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:PermitExpRepairAndTestingGoodsSTZ:5.24.0", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[Description("Код таможенного органа, зарегистрировавшего Заявление")]
-		[RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		public System.String CustomsCode {
 			// The pattern allows exactly 2, 5 or 8 digits, so a 3 digit code such as "123" fails
 			// validation. RegularExpressionAttribute treats an empty or null value as valid, which

@@ -23,15 +23,15 @@ namespace urn.alnonex.Information.CustomsDocuments.PermitExpRepairAndTestingGood
 [Description("Регистрационный номер решения о продлении срока обратного ввоза")]
     public class DecRegNumType_229: AlbModelBase {
         /// <summary>
-        /// The pattern is unanchored, so it allows 2, 5 or 8 digits only if the validator matches
-        /// the whole string. RegularExpressionAttribute does, so "12345" passes and "1234" fails.
+        /// The pattern is anchored, so it allows 2, 5 or 8 digits only and must match
+        /// the whole string, so "12345" passes and "1234" fails.
         /// The prefix changes from ns1 to pertg_stz at 5.22.0 while the namespace URI follows the
         /// version. The number after the flag gives the element order: CustomsCode is 1,
         /// RegistrationDate 2, Number 3, AddNumber 4. Changing it changes the order of written
         /// elements.
         /// </summary>
         [Description("Код таможенного органа, зарегистрировавшего Заявление")]
-[RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+[RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 [AlbProperty("5.19.0", "ns1", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:PermitExpRepairAndTestingGoodsSTZ:5.19.0", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
 [AlbProperty("5.20.0", "ns1", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:PermitExpRepairAndTestingGoodsSTZ:5.20.0", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
 [AlbProperty("5.21.0", "ns1", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:PermitExpRepairAndTestingGoodsSTZ:5.21.0", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]

@@ -23,7 +23,7 @@ namespace urn.alnonex.Information.CustomsDocuments.PermitProcessingGoodsSTZ {
         
         /// <summary>
         /// Kept as a string so leading zeros survive. The pattern on the property allows exactly 2,
-        /// 5 or 8 digits; a 3-digit or 6-digit value fails validation. If the pattern is read as a
+        /// 5 or 8 digits; a 3-digit or 6-digit value fails validation. As the pattern is a
         /// whole-string match, "10" and "10005" are valid and "100" is not.
         /// </summary>
         private string m_CustomsCode;
@@ -50,7 +50,7 @@ namespace urn.alnonex.Information.CustomsDocuments.PermitProcessingGoodsSTZ {
         /// Код таможенного органа регистрации Заявления
         /// </summary>
         [System.ComponentModel.DescriptionAttribute("Код таможенного органа, зарегистрировавшего Заявление")]
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [WelvavioPropertyAttribute("5.18.0", "ppg_stz", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:PermitProcessingGoodsSTZ:5.18.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioPropertyAttribute("5.19.0", "ppg_stz", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:PermitProcessingGoodsSTZ:5.19.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioPropertyAttribute("5.20.0", "ppg_stz", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:PermitProcessingGoodsSTZ:5.20.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]

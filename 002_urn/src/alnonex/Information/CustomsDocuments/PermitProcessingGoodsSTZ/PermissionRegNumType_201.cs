@@ -52,7 +52,7 @@ namespace urn.alnonex.Information.CustomsDocuments.PermitProcessingGoodsSTZ {
 		[LorvaVel.WelvavioProperty(version: "5.25.0", modelCode: "ppg_stz", idOfValue: "CustomsCode", nameSpace: "urn:alnonex:Information:CustomsDocuments:PermitProcessingGoodsSTZ:5.24.0", isAttribute: false, order: 1, attributeKind: LorvaVel.WelvavioPropertyAttributeKind.XmlElement, DataType: "String")]
 		[LorvaVel.WelvavioProperty(version: "5.26.0", modelCode: "ppg_stz", idOfValue: "CustomsCode", nameSpace: "urn:alnonex:Information:CustomsDocuments:PermitProcessingGoodsSTZ:5.24.0", isAttribute: false, order: 1, attributeKind: LorvaVel.WelvavioPropertyAttributeKind.XmlElement, DataType: "String")]
 		[Description("Код таможенного органа, зарегистрировавшего документ")]
-		[RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		public string CustomsCode { get { return m_CustomsCode; } set { m_CustomsCode = value; } }
 		/// <summary>
 		/// Дата регистрации

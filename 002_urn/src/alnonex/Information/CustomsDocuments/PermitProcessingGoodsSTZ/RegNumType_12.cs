@@ -41,7 +41,7 @@ namespace urn.alnonex.Information.CustomsDocuments.PermitProcessingGoodsSTZ
 		[WelvavioProperty(@"5.24.0", @"ppg_stz", @"CustomsCode", @"urn:alnonex:Information:CustomsDocuments:PermitProcessingGoodsSTZ:5.24.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, @"String")]
 		[WelvavioProperty(@"5.25.0", @"ppg_stz", @"CustomsCode", @"urn:alnonex:Information:CustomsDocuments:PermitProcessingGoodsSTZ:5.24.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, @"String")]
 		[WelvavioProperty(@"5.26.0", @"ppg_stz", @"CustomsCode", @"urn:alnonex:Information:CustomsDocuments:PermitProcessingGoodsSTZ:5.24.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, @"String")]
-		[RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		public string CustomsCode
 		{
 			// Returns the stored code without normalising it, so leading zeros are kept because

@@ -31,7 +31,7 @@ namespace urn.alnonex.Information.CustomsDocuments.PermitTransferGoodsSTZ
 		/// Код таможенного органа, зарегистрировавшего Заявление
 		/// </summary>
 		[Description("Код таможенного органа, зарегистрировавшего Заявление")]
-		[RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [WelvavioProperty("5.18.0", "ptg_stz", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:PermitTransferGoodsSTZ:5.18.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.19.0", "ptg_stz", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:PermitTransferGoodsSTZ:5.18.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.20.0", "ptg_stz", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:PermitTransferGoodsSTZ:5.20.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]

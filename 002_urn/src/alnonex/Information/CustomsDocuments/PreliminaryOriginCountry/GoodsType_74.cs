@@ -217,7 +217,7 @@ namespace urn.alnonex.Information.CustomsDocuments.PreliminaryOriginCountry {
         [LorvaVel.WelvavioProperty("5.25.0", "porc", "GoodsCode", "urn:alnonex:Information:CustomsDocuments:PreliminaryOriginCountry:5.24.0", false, 3, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [LorvaVel.WelvavioProperty("5.26.0", "porc", "GoodsCode", "urn:alnonex:Information:CustomsDocuments:PreliminaryOriginCountry:5.24.0", false, 3, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [System.ComponentModel.DescriptionAttribute("Код товара по ТН ВЭД ЕАЭС")]
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10}")]
+        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10})$")]
         public string GoodsCode {
             // The regular expression accepts exactly 4, 6, 8 or 10 digits. The DataAnnotations
             // RegularExpressionAttribute requires the match to cover the whole string, so "8471"

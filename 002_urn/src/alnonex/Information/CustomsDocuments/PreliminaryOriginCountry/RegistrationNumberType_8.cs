@@ -220,7 +220,7 @@ namespace urn.alnonex.Information.CustomsDocuments.PreliminaryOriginCountry
 				// and "1000503" fail. The value must stay a string: storing it as a number would
 				// lose leading zeros such as "01".
 				[System.ComponentModel.DescriptionAttribute("Код таможенного органа")]
-				[System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+				[System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 				[WelvavioPropertyAttribute("5.13.2", "porc", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:PreliminaryOriginCountry:5.13.2", false, 2, WelvavioPropertyAttributeKind.XmlElement, "String")]
 				[WelvavioPropertyAttribute("5.13.3", "porc", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:PreliminaryOriginCountry:5.13.3", false, 2, WelvavioPropertyAttributeKind.XmlElement, "String")]
 				[WelvavioPropertyAttribute("5.13.4", "porc", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:PreliminaryOriginCountry:5.13.3", false, 2, WelvavioPropertyAttributeKind.XmlElement, "String")]

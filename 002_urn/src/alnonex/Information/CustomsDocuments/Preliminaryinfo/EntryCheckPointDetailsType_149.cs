@@ -50,7 +50,7 @@ namespace urn.alnonex.Information.CustomsDocuments.Preliminaryinfo {
         // exactly 2, 5 or 8 digits. "10" and "10702" pass, but "1070" and "107020" fail. A null or
         // empty value is not checked by this attribute and counts as valid.
         [System.ComponentModel.DescriptionAttribute("Код таможенного органа")]
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [WelvavioPropertyAttribute("5.14.3", "pri", "CustomsOfficeCode", "urn:alnonex:Information:CustomsDocuments:Preliminaryinfo:5.14.3", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioPropertyAttribute("5.14.5", "pri", "CustomsOfficeCode", "urn:alnonex:Information:CustomsDocuments:Preliminaryinfo:5.14.3", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioPropertyAttribute("5.15.0", "pri", "CustomsOfficeCode", "urn:alnonex:Information:CustomsDocuments:Preliminaryinfo:5.15.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
@@ -116,7 +116,7 @@ namespace urn.alnonex.Information.CustomsDocuments.Preliminaryinfo {
         // so does "RU001". Lowercase, mixed Latin and Cyrillic in the three-letter form, and
         // lengths other than 3 or 5 fail. Cyrillic is not allowed in the five-character form.
         [System.ComponentModel.DescriptionAttribute("Кодовое обозначение морского порта")]
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[A-Z]{3}|[А-Я]{3}|[0-9A-Z]{5}")]
+        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[A-Z]{3}|[А-Я]{3}|[0-9A-Z]{5})$")]
         [WelvavioPropertyAttribute("5.14.3", "pri", "PortCode", "urn:alnonex:Information:CustomsDocuments:Preliminaryinfo:5.14.3", false, 3, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioPropertyAttribute("5.14.5", "pri", "PortCode", "urn:alnonex:Information:CustomsDocuments:Preliminaryinfo:5.14.3", false, 3, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioPropertyAttribute("5.15.0", "pri", "PortCode", "urn:alnonex:Information:CustomsDocuments:Preliminaryinfo:5.15.0", false, 3, WelvavioPropertyAttributeKind.XmlElement, "String")]

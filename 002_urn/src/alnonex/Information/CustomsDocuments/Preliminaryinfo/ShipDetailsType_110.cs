@@ -194,7 +194,7 @@ namespace urn.alnonex.Information.CustomsDocuments.Preliminaryinfo
       /// <summary>
       ///  Кодовое обозначение порта
       /// </summary>
-      [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[A-Z]{3}|[А-Я]{3}|[0-9A-Z]{5}")]
+      [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[A-Z]{3}|[А-Я]{3}|[0-9A-Z]{5})$")]
       [System.ComponentModel.DescriptionAttribute("Кодовое обозначение порта")]
       [WelvavioProperty("5.14.3", "pri", "PortCode", "urn:alnonex:Information:CustomsDocuments:Preliminaryinfo:5.14.3", false, 4, WelvavioPropertyAttributeKind.XmlElement, "String")]
 

@@ -68,7 +68,7 @@ namespace urn.alnonex.Information.CustomsDocuments.ProlongCancelNotif
         [WelvavioProperty("5.25.0", "prcn", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:ProlongCancelNotif:5.24.0", false,1,WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.26.0", "prcn", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:ProlongCancelNotif:5.24.0", false,1,WelvavioPropertyAttributeKind.XmlElement, "String")]
         [Description("Код таможенного органа, зарегистрировавшего документ")]
-        [RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         public string CustomsCode { get; set; }
 
         /// <remarks/>

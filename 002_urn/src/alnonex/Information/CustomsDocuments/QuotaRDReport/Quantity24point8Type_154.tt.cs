@@ -113,7 +113,7 @@ public string MeasureUnitQualifierName
 [WelvavioProperty("5.24.0", "qrdr", "MeasureUnitQualifierCode", "urn:alnonex:Information:CustomsDocuments:QuotaRDReport:5.24.0", false, 3, WelvavioPropertyAttributeKind.XmlElement, "String")]
 [WelvavioProperty("5.25.0", "qrdr", "MeasureUnitQualifierCode", "urn:alnonex:Information:CustomsDocuments:QuotaRDReport:5.24.0", false, 3, WelvavioPropertyAttributeKind.XmlElement, "String")]
 [WelvavioProperty("5.26.0", "qrdr", "MeasureUnitQualifierCode", "urn:alnonex:Information:CustomsDocuments:QuotaRDReport:5.24.0", false, 3, WelvavioPropertyAttributeKind.XmlElement, "String")]
-[RegularExpression("[0-9A-Z]{2,3}|\\d{3,4}")]
+[RegularExpression("^(?:[0-9A-Z]{2,3}|\\d{3,4})$")]
 public string MeasureUnitQualifierCode
 {
     // RegularExpressionAttribute counts a null value as valid, so an unset code passes that check.

@@ -1593,7 +1593,7 @@ namespace urn.alnonex.Information.CustomsDocuments.RWPreliminary {
 "String")]
         [System.ComponentModel.Description("Сведения о таможенном органе назначения, " +
             "указываемые при принятии решения в отношении подкарантинной продукции")]
-        [System.ComponentModel.DataAnnotations.RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         public System.String DestinationCustomsOfficeCode { get; set; }
 
         /// <summary>

@@ -98,7 +98,7 @@ namespace urn.alnonex.Information.CustomsDocuments.RWPreliminary {
     /// Код железнодорожной станции
     /// </summary>
     [System.ComponentModel.DescriptionAttribute("Код железнодорожной станции")]
-    [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("(\\d{5})|(\\d{6})")]
+    [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:(\\d{5})|(\\d{6}))$")]
     [LorvaVel.WelvavioProperty("5.14.3", "rwp", "RailwayStationCode", "urn:alnonex:Information:CustomsDocuments:RWPreliminary:5.14.3", false, 3, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
     [LorvaVel.WelvavioProperty("5.14.5", "rwp", "RailwayStationCode", "urn:alnonex:Information:CustomsDocuments:RWPreliminary:5.14.3", false, 3, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
     [LorvaVel.WelvavioProperty("5.15.0", "rwp", "RailwayStationCode", "urn:alnonex:Information:CustomsDocuments:RWPreliminary:5.15.0", false, 3, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
@@ -126,7 +126,7 @@ namespace urn.alnonex.Information.CustomsDocuments.RWPreliminary {
     /// Код таможенного органа
     /// </summary>
     [System.ComponentModel.DescriptionAttribute("Код таможенного органа")]
-    [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+    [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
     [LorvaVel.WelvavioProperty("5.14.3", "rwp", "CustomsOfficeCode", "urn:alnonex:Information:CustomsDocuments:RWPreliminary:5.14.3", false, 4, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
     [LorvaVel.WelvavioProperty("5.14.5", "rwp", "CustomsOfficeCode", "urn:alnonex:Information:CustomsDocuments:RWPreliminary:5.14.3", false, 4, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
     [LorvaVel.WelvavioProperty("5.15.0", "rwp", "CustomsOfficeCode", "urn:alnonex:Information:CustomsDocuments:RWPreliminary:5.15.0", false, 4, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]

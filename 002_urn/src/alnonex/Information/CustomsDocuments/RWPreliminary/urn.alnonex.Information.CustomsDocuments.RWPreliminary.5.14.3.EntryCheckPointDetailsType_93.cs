@@ -34,7 +34,7 @@ namespace urn.alnonex.Information.CustomsDocuments.RWPreliminary
         /// Код таможенного органа
         /// </summary>
         [global::LorvaVel.WelvavioPropertyAttribute("5.14.3", "rwp", "CustomsOfficeCode", "urn:alnonex:Information:CustomsDocuments:RWPreliminary:5.14.3", false, 1, global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
-        [global::System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [global::System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [global::System.ComponentModel.DescriptionAttribute("Код таможенного органа")]
         [global::LorvaVel.WelvavioPropertyAttribute("5.14.5", "rwp", "CustomsOfficeCode", "urn:alnonex:Information:CustomsDocuments:RWPreliminary:5.14.3", false, 1, global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [global::LorvaVel.WelvavioPropertyAttribute("5.15.0", "rwp", "CustomsOfficeCode", "urn:alnonex:Information:CustomsDocuments:RWPreliminary:5.15.0", false, 1, global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
@@ -65,7 +65,7 @@ namespace urn.alnonex.Information.CustomsDocuments.RWPreliminary
         // .NET also matches non-ASCII Unicode digits, so the two codes do not accept the same
         // digit set.
         [global::LorvaVel.WelvavioPropertyAttribute("5.14.3", "rwp", "RailwayStationCode", "urn:alnonex:Information:CustomsDocuments:RWPreliminary:5.14.3", false, 2, global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
-        [global::System.ComponentModel.DataAnnotations.RegularExpressionAttribute("(\\d{5})|(\\d{6})")]
+        [global::System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:(\\d{5})|(\\d{6}))$")]
         [global::System.ComponentModel.DescriptionAttribute("Код железнодорожной станции")]
         [global::LorvaVel.WelvavioPropertyAttribute("5.14.5", "rwp", "RailwayStationCode", "urn:alnonex:Information:CustomsDocuments:RWPreliminary:5.14.3", false, 2, global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [global::LorvaVel.WelvavioPropertyAttribute("5.15.0", "rwp", "RailwayStationCode", "urn:alnonex:Information:CustomsDocuments:RWPreliminary:5.15.0", false, 2, global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]

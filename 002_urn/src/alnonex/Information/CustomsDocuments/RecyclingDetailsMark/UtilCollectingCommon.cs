@@ -220,7 +220,7 @@ namespace urn.alnonex.Information.CustomsDocuments.RecyclingDetailsMark
 		/// value is not rejected by this attribute.
 		/// </summary>
 		[Description("Код таможенного органа, зарегистрировавшего документ")]
-		[System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[AlbModel.AlbProperty("5.22.0", "rdm", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:RecyclingDetailsMark:5.22.0", false, 1, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
 		[AlbModel.AlbProperty("5.23.0", "rdm", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:RecyclingDetailsMark:5.22.0", false, 1, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
 		[AlbModel.AlbProperty("5.24.0", "rdm", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:RecyclingDetailsMark:5.24.0", false, 1, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]

@@ -123,7 +123,7 @@ namespace urn.alnonex.Information.CustomsDocuments.RefusalInFavorOfStateApplic
 		[AlbProperty(@"5.8.0", @"rsfa", @"GoodsTNVEDCode", @"urn:alnonex:Information:CustomsDocuments:RefusalInFavorOfStateApplic:5.8.0", false, 2, AlbPropertyAttributeKind.XmlElement, @"String")]
 		[AlbProperty(@"5.9.0", @"rsfa", @"GoodsTNVEDCode", @"urn:alnonex:Information:CustomsDocuments:RefusalInFavorOfStateApplic:5.8.0", false, 2, AlbPropertyAttributeKind.XmlElement, @"String")]
 		[AlbProperty(@"5.9.1", @"rsfa", @"GoodsTNVEDCode", @"urn:alnonex:Information:CustomsDocuments:RefusalInFavorOfStateApplic:5.8.0", false, 2, AlbPropertyAttributeKind.XmlElement, @"String")]
-		[RegularExpression(@"[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10}")]
+		[RegularExpression(@"^(?:[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10})$")]
 		public string GoodsTNVEDCode
 		{
 			// The RegularExpression check is anchored to the whole value, so the code must be

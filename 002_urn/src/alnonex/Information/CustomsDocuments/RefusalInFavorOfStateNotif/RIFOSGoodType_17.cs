@@ -47,7 +47,7 @@ namespace urn.alnonex.Information.CustomsDocuments.RefusalInFavorOfStateNotif
         /// Код иностранного товара, помещаемого под таможенную процедуру отказа в пользу государства, в соответствии с ТН ВЭД ЕАЭС
         /// </summary>
         [System.ComponentModel.Description("Код иностранного товара, помещаемого под таможенную процедуру отказа в пользу государства, в соответствии с ТН ВЭД ЕАЭС")]
-        [System.ComponentModel.DataAnnotations.RegularExpression(@"[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression(@"^(?:[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10})$")]
         [WelvavioProperty("5.21.0", "rifos_notif", "GoodTNVEDCode", "urn:alnonex:Information:CustomsDocuments:RefusalInFavorOfStateNotif:5.21.0", false, 3, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.22.0", "rifos_notif", "GoodTNVEDCode", "urn:alnonex:Information:CustomsDocuments:RefusalInFavorOfStateNotif:5.22.0", false, 3, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.23.0", "rifos_notif", "GoodTNVEDCode", "urn:alnonex:Information:CustomsDocuments:RefusalInFavorOfStateNotif:5.22.0", false, 3, WelvavioPropertyAttributeKind.XmlElement, "String")]

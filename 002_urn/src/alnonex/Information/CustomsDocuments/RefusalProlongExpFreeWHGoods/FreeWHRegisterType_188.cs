@@ -30,11 +30,11 @@ namespace urn.alnonex.Information.CustomsDocuments.RefusalProlongExpFreeWHGoods
 		private string m_RegistrationNumber;
 		private string m_DocKind;
 		/// <summary>
-		/// The pattern allows exactly 2, 5 or 8 digits. DataAnnotations anchors RegularExpression
+		/// The pattern allows exactly 2, 5 or 8 digits. The RegularExpression pattern is anchored
 		/// to the whole value, so "12345" passes and "1234" or "123456" fail. Null and empty
 		/// strings are not checked by this attribute.
 		/// </summary>
-		[System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[Description("Код таможенного органа регистрации")]
 		[LorvaVel.WelvavioProperty("5.19.0", "rpefwg", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:RefusalProlongExpFreeWHGoods:5.19.0", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement , "String")]
 		[LorvaVel.WelvavioProperty("5.20.0", "rpefwg", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:RefusalProlongExpFreeWHGoods:5.20.0", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement , "String")]

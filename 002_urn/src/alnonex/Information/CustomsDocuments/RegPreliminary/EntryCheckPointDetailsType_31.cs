@@ -34,7 +34,7 @@ namespace urn.alnonex.Information.CustomsDocuments.RegPreliminary
 		/// <summary>
 		/// Код таможенного органа
 		/// </summary>
-		[global::System.ComponentModel.DataAnnotations.RegularExpressionAttribute(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[global::System.ComponentModel.DataAnnotations.RegularExpressionAttribute(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[global::AlbModel.AlbProperty(@"5.14.3", @"rpi", @"CustomsOfficeCode", @"urn:alnonex:Information:CustomsDocuments:RegPreliminary:5.14.3", false, 1, global::AlbModel.AlbPropertyAttributeKind.XmlElement, @"String")]
         [global::AlbModel.AlbProperty(@"5.14.5", @"rpi", @"CustomsOfficeCode", @"urn:alnonex:Information:CustomsDocuments:RegPreliminary:5.14.3", false, 1, global::AlbModel.AlbPropertyAttributeKind.XmlElement, @"String")]
         [global::AlbModel.AlbProperty(@"5.15.0", @"rpi", @"CustomsOfficeCode", @"urn:alnonex:Information:CustomsDocuments:RegPreliminary:5.14.3", false, 1, global::AlbModel.AlbPropertyAttributeKind.XmlElement, @"String")]
@@ -87,7 +87,7 @@ namespace urn.alnonex.Information.CustomsDocuments.RegPreliminary
 		/// <summary>
 		/// Кодовое обозначение морского порта
 		/// </summary>
-		[global::System.ComponentModel.DataAnnotations.RegularExpressionAttribute(@"[A-Z]{3}|[А-Я]{3}|[0-9A-Z]{5}")]
+		[global::System.ComponentModel.DataAnnotations.RegularExpressionAttribute(@"^(?:[A-Z]{3}|[А-Я]{3}|[0-9A-Z]{5})$")]
 		[global::AlbModel.AlbProperty(@"5.14.3", @"rpi", @"PortCode", @"urn:alnonex:Information:CustomsDocuments:RegPreliminary:5.14.3", false, 3, global::AlbModel.AlbPropertyAttributeKind.XmlElement, @"String")]
         [global::AlbModel.AlbProperty(@"5.14.5", @"rpi", @"PortCode", @"urn:alnonex:Information:CustomsDocuments:RegPreliminary:5.14.3", false, 3, global::AlbModel.AlbPropertyAttributeKind.XmlElement, @"String")]
         [global::AlbModel.AlbProperty(@"5.15.0", @"rpi", @"PortCode", @"urn:alnonex:Information:CustomsDocuments:RegPreliminary:5.14.3", false, 3, global::AlbModel.AlbPropertyAttributeKind.XmlElement, @"String")]

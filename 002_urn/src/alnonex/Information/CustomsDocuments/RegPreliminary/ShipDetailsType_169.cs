@@ -109,7 +109,7 @@ namespace urn.alnonex.Information.CustomsDocuments.RegPreliminary {
         [AlbProperty("5.15.0", "rpi", "PortCode", "urn:alnonex:Information:CustomsDocuments:RegPreliminary:5.14.3", false, 4, AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbProperty("5.16.0", "rpi", "PortCode", "urn:alnonex:Information:CustomsDocuments:RegPreliminary:5.14.3", false, 4, AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbProperty("5.17.0", "rpi", "PortCode", "urn:alnonex:Information:CustomsDocuments:RegPreliminary:5.17.0", false, 4, AlbPropertyAttributeKind.XmlElement, "String")]
-        [RegularExpression("[A-Z]{3}|[А-Я]{3}|[0-9A-Z]{5}")]
+        [RegularExpression("^(?:[A-Z]{3}|[А-Я]{3}|[0-9A-Z]{5})$")]
         [Description("Кодовое обозначение порта")]
         public string PortCode {
             get {

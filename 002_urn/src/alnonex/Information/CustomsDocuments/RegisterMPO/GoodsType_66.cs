@@ -179,7 +179,7 @@ namespace urn.alnonex.Information.CustomsDocuments.RegisterMPO {
         /// <summary>
         /// Код товара по ТН ВЭД 
         /// </summary>
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10}")]
+        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10})$")]
         [Description("Код товара по ТН ВЭД ")]
         [AlbProperty("5.11.0", "rmpo", "GoodsTNVEDCode", "urn:alnonex:Information:CustomsDocuments:RegisterMPO:5.11.0", false, 3, AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbProperty("5.12.0", "rmpo", "GoodsTNVEDCode", "urn:alnonex:Information:CustomsDocuments:RegisterMPO:5.12.0", false, 3, AlbPropertyAttributeKind.XmlElement, "String")]

@@ -79,7 +79,7 @@ namespace urn.alnonex.Information.CustomsDocuments.RegisterMPO
         [WelvavioProperty(SchemaVersion="5.24.0", LocalElementName="rmpo", WelvavioName="CustomsCode", ObjectNamespace="urn:alnonex:Information:CustomsDocuments:RegisterMPO:5.24.0", PropertyAttributeType=WelvavioPropertyAttributeKind.XmlElement, Order=1, NativeType="String")]
         [WelvavioProperty(SchemaVersion="5.25.0", LocalElementName="rmpo", WelvavioName="CustomsCode", ObjectNamespace="urn:alnonex:Information:CustomsDocuments:RegisterMPO:5.24.0", PropertyAttributeType=WelvavioPropertyAttributeKind.XmlElement, Order=1, NativeType="String")]
         [WelvavioProperty(SchemaVersion="5.26.0", LocalElementName="rmpo", WelvavioName="CustomsCode", ObjectNamespace="urn:alnonex:Information:CustomsDocuments:RegisterMPO:5.24.0", PropertyAttributeType=WelvavioPropertyAttributeKind.XmlElement, Order=1, NativeType="String")]
-        [RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [System.ComponentModel.Description("Код таможенного органа, зарегистрировавшего документ")]
         public string CustomsCode
         {

@@ -47,7 +47,7 @@ namespace urn.alnonex.Information.CustomsDocuments.ReportFreeWH
         /// on.
         /// </summary>
         [Description("Код таможенного органа, зарегистрировавшего документ")]
-        [RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [WelvavioProperty (Version="5.18.0", NameSpace="cat_ru", Name="CustomsCode", NameSpaceOwner="urn:alnonex:CommonAggregateTypes:5.10.0", IsOptional = false, Order = 1, Kind = KindAttr.XmlElement, WelvavioType = "String")]
         [WelvavioProperty (Version="5.19.0", NameSpace="cat_ru", Name="CustomsCode", NameSpaceOwner="urn:alnonex:CommonAggregateTypes:5.10.0", IsOptional = false, Order = 1, Kind = KindAttr.XmlElement, WelvavioType = "String")]
         [WelvavioProperty (Version="5.20.0", NameSpace="cat_ru", Name="CustomsCode", NameSpaceOwner="urn:alnonex:CommonAggregateTypes:5.10.0", IsOptional = false, Order = 1, Kind = KindAttr.XmlElement, WelvavioType = "String")]

@@ -165,7 +165,7 @@ namespace urn.alnonex.Information.CustomsDocuments.RepresApplicCustomsMark
         /// <summary>
         /// <para>Код товара по ТН ВЭД ЕАЭС</para>
         /// </summary>
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10}")]
+        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10})$")]
         [DescriptionAttribute("Код товара по ТН ВЭД ЕАЭС")]
         [LorvaVel.AlbProperty("5.11.0", "racm", "GoodsTNVEDCode", "urn:alnonex:Information:CustomsDocuments:RepresApplicCustomsMark:5.10.0", false, 3, LorvaVel.AlbPropertyAttributeKind.XmlElement, "String")]
         [LorvaVel.AlbProperty("5.12.0", "racm", "GoodsTNVEDCode", "urn:alnonex:Information:CustomsDocuments:RepresApplicCustomsMark:5.10.0", false, 3, LorvaVel.AlbPropertyAttributeKind.XmlElement, "String")]
@@ -202,8 +202,8 @@ namespace urn.alnonex.Information.CustomsDocuments.RepresApplicCustomsMark
                 return this.m_GoodsTNVEDCode;
             }
             // Stores the code without matching it against the pattern, so a value such as "12345"
-            // stays here until validation runs. The pattern is a bare alternation with no anchors,
-            // so how strictly it is applied depends on the validator. When
+            // stays here until validation runs. The pattern is an anchored alternation.
+            // When
             // System.ComponentModel.DataAnnotations validates it, the whole value must match, and
             // a null value passes.
             set

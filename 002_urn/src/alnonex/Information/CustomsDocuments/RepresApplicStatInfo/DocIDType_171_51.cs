@@ -137,7 +137,7 @@ namespace urn.alnonex.Information.CustomsDocuments.RepresApplicStatInfo
 		/// Код таможенного органа, зарегистрировавшего документ
 		/// </summary>
 		[System.ComponentModel.Description(@"Код таможенного органа, зарегистрировавшего документ")]
-		[System.ComponentModel.DataAnnotations.RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[System.ComponentModel.DataAnnotations.RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 						[WelvavioProperty(@"5.14.0", @"rasi", @"CustomsCode", @"urn:alnonex:Information:CustomsDocuments:RepresApplicStatInfo:5.12.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, @"String")]
 																[WelvavioProperty(@"5.14.2", @"rasi", @"CustomsCode", @"urn:alnonex:Information:CustomsDocuments:RepresApplicStatInfo:5.12.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, @"String")]
 																[WelvavioProperty(@"5.14.3", @"rasi", @"CustomsCode", @"urn:alnonex:Information:CustomsDocuments:RepresApplicStatInfo:5.14.3", false, 1, WelvavioPropertyAttributeKind.XmlElement, @"String")]

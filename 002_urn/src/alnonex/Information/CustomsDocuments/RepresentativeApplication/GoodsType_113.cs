@@ -194,7 +194,7 @@ namespace urn.alnonex.Information.CustomsDocuments.RepresentativeApplication
 		[WelvavioProperty("5.8.0", "repapp", "GoodsTNVEDCode", "urn:alnonex:Information:CustomsDocuments:RepresentativeApplication:5.8.0", false, 3, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioProperty("5.9.0", "repapp", "GoodsTNVEDCode", "urn:alnonex:Information:CustomsDocuments:RepresentativeApplication:5.9.0", false, 3, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioProperty("5.9.1", "repapp", "GoodsTNVEDCode", "urn:alnonex:Information:CustomsDocuments:RepresentativeApplication:5.9.1", false, 3, WelvavioPropertyAttributeKind.XmlElement, "String")]
-		[System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10}")]
+		[System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10})$")]
 		public string GoodsTNVEDCode
 		{
 			get

@@ -50,7 +50,7 @@ namespace urn.alnonex.Information.CustomsDocuments.ReqInventoryDoc
         // share one namespace, for example 5.11.0 through 5.13.0. Adding a version means adding
         // one line for it here and matching lines on the other two properties and on the class.
         [Description("Код таможенного органа, зарегистрировавшего документ")]
-        [RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [WelvavioProperty("5.11.0", "rid", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:ReqInventoryDoc:5.11.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.12.0", "rid", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:ReqInventoryDoc:5.11.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.13.0", "rid", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:ReqInventoryDoc:5.11.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]

@@ -48,7 +48,7 @@ namespace urn.alnonex.Information.CustomsDocuments.ReqInventoryDoc
         // elsewhere. Each version's mapping gives this element position 1, ahead of the date and
         // the number, and the same "rid" prefix.
         [Description("Код таможенного органа, зарегистрировавшего документ.")]
-        [RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [WelvavioProperty("5.11.0"
             , "rid"
             , "CustomsCode"

@@ -172,7 +172,7 @@ namespace urn.alnonex.Information.CustomsDocuments.ReqMPOChange
         [AlbProperty("5.24.0", "rmc", "TNVEDCode", "urn:alnonex:Information:CustomsDocuments:ReqMPOChange:5.24.0", false, 5, AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbProperty("5.25.0", "rmc", "TNVEDCode", "urn:alnonex:Information:CustomsDocuments:ReqMPOChange:5.24.0", false, 5, AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbProperty("5.26.0", "rmc", "TNVEDCode", "urn:alnonex:Information:CustomsDocuments:ReqMPOChange:5.24.0", false, 5, AlbPropertyAttributeKind.XmlElement, "String")]
-        [RegularExpression("[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10}")]
+        [RegularExpression("^(?:[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10})$")]
         [Description("Заявленный код товара по ТН ВЭД ЕАЭС")]
         public string TNVEDCode
         {
@@ -197,7 +197,7 @@ namespace urn.alnonex.Information.CustomsDocuments.ReqMPOChange
         [AlbProperty("5.24.0", "rmc", "CorrectTNVEDCode", "urn:alnonex:Information:CustomsDocuments:ReqMPOChange:5.24.0", false, 6, AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbProperty("5.25.0", "rmc", "CorrectTNVEDCode", "urn:alnonex:Information:CustomsDocuments:ReqMPOChange:5.24.0", false, 6, AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbProperty("5.26.0", "rmc", "CorrectTNVEDCode", "urn:alnonex:Information:CustomsDocuments:ReqMPOChange:5.24.0", false, 6, AlbPropertyAttributeKind.XmlElement, "String")]
-        [RegularExpression("[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10}")]
+        [RegularExpression("^(?:[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10})$")]
         [Description("Скорректированный код товара по ТН ВЭД ЕАЭС")]
         public string CorrectTNVEDCode
         {

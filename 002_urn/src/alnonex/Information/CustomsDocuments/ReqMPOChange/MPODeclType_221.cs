@@ -73,7 +73,7 @@ namespace urn.alnonex.Information.CustomsDocuments.ReqMPOChange
             }
         }
         
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [WelvavioPropertyAttribute("5.20.0", "rmc", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:ReqMPOChange:5.20.0", false, 2, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioPropertyAttribute("5.21.0", "rmc", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:ReqMPOChange:5.21.0", false, 2, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioPropertyAttribute("5.22.0", "rmc", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:ReqMPOChange:5.22.0", false, 2, WelvavioPropertyAttributeKind.XmlElement, "String")]

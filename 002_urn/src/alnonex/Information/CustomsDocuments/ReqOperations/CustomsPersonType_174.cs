@@ -77,7 +77,7 @@ namespace urn.alnonex.Information.CustomsDocuments.ReqOperations
         [WelvavioProperty(release="5.21.0", pfx="cat_ru", name="CustomsCode", xmlns="urn:alnonex:CommonAggregateTypes:5.21.0", isNullable=false, ord=3, kind=WelvavioPropertyAttributeKind.XmlElement, type="String")]
         [WelvavioProperty(release="5.22.0", pfx="cat_ru", name="CustomsCode", xmlns="urn:alnonex:CommonAggregateTypes:5.22.0", isNullable=false, ord=3, kind=WelvavioPropertyAttributeKind.XmlElement, type="String")]
         [WelvavioProperty(release="5.23.0", pfx="cat_ru", name="CustomsCode", xmlns="urn:alnonex:CommonAggregateTypes:5.22.0", isNullable=false, ord=3, kind=WelvavioPropertyAttributeKind.XmlElement, type="String")]
-        [RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [Description("Код таможенного органа, указанный на оттиске ЛНП")]
         public string CustomsCode { get; set; }
 

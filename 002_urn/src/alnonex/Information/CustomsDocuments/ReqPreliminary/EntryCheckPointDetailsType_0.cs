@@ -34,11 +34,11 @@ namespace urn.alnonex.Information.CustomsDocuments.ReqPreliminary {
 
 		/// <summary>
 		/// The pattern accepts exactly 2, 5 or 8 digits, for example "10", "10702" or "10702020".
-		/// Because RegularExpressionAttribute anchors the whole string, 3, 4, 6 or 7 digits fail.
+		/// Because the pattern anchors the whole string, 3, 4, 6 or 7 digits fail.
 		/// Null or empty skips the check, so a missing code is allowed.
 		/// </summary>
 		[System.ComponentModel.Description("Код таможенного органа")]
-		[System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[WelvavioProperty("5.18.0", "rpi", "CustomsOfficeCode", "urn:alnonex:Information:CustomsDocuments:ReqPreliminary:5.17.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioProperty("5.19.0", "rpi", "CustomsOfficeCode", "urn:alnonex:Information:CustomsDocuments:ReqPreliminary:5.17.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioProperty("5.20.0", "rpi", "CustomsOfficeCode", "urn:alnonex:Information:CustomsDocuments:ReqPreliminary:5.17.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
@@ -89,7 +89,7 @@ namespace urn.alnonex.Information.CustomsDocuments.ReqPreliminary {
 		/// none. The second range is Cyrillic А–Я, which does not include Ё.
 		/// </summary>
 		[System.ComponentModel.Description("Кодовое обозначение морского порта")]
-		[System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[A-Z]{3}|[А-Я]{3}|[0-9A-Z]{5}")]
+		[System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[A-Z]{3}|[А-Я]{3}|[0-9A-Z]{5})$")]
 		[WelvavioProperty("5.18.0", "rpi", "PortCode", "urn:alnonex:Information:CustomsDocuments:ReqPreliminary:5.17.0", false, 3, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioProperty("5.19.0", "rpi", "PortCode", "urn:alnonex:Information:CustomsDocuments:ReqPreliminary:5.17.0", false, 3, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioProperty("5.20.0", "rpi", "PortCode", "urn:alnonex:Information:CustomsDocuments:ReqPreliminary:5.17.0", false, 3, WelvavioPropertyAttributeKind.XmlElement, "String")]

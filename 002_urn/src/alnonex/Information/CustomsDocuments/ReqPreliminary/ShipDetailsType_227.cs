@@ -135,7 +135,7 @@ namespace urn.alnonex.Information.CustomsDocuments.ReqPreliminary
         [AlbProperty("5.25.0", "rpi", "PortCode", "urn:alnonex:Information:CustomsDocuments:ReqPreliminary:5.24.0", false, 4, AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbProperty("5.26.0", "rpi", "PortCode", "urn:alnonex:Information:CustomsDocuments:ReqPreliminary:5.24.0", false, 4, AlbPropertyAttributeKind.XmlElement, "String")]
         [Description("Кодовое обозначение порта")]
-        [System.ComponentModel.DataAnnotations.RegularExpression(@"[A-Z]{3}|[А-Я]{3}|[0-9A-Z]{5}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression(@"^(?:[A-Z]{3}|[А-Я]{3}|[0-9A-Z]{5})$")]
         public string PortCode
         {
             get

@@ -61,7 +61,7 @@ namespace urn.alnonex.Information.CustomsDocuments.ResidentApplication
         		/// Код таможенного органа, зарегистрировавшего документ
         		/// </summary>
             [Description(@"Код таможенного органа, зарегистрировавшего документ")]
-            [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+            [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
             [WelvavioProperty("5.11.0", @"cat_ru", @"CustomsCode", @"urn:alnonex:CommonAggregateTypes:5.10.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, @"String")]
             [WelvavioProperty("5.12.0", @"cat_ru", @"CustomsCode", @"urn:alnonex:CommonAggregateTypes:5.10.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, @"String")]
             [WelvavioProperty("5.13.0", @"cat_ru", @"CustomsCode", @"urn:alnonex:CommonAggregateTypes:5.10.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, @"String")]

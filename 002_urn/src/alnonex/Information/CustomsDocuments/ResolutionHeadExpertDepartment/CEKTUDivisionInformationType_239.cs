@@ -51,7 +51,7 @@ namespace urn.alnonex.Information.CustomsDocuments.ResolutionHeadExpertDepartmen
         [AlbProperty("5.23.0", "rhed", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:ResolutionHeadExpertDepartment:5.22.0", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbProperty("5.24.0", "rhed", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:ResolutionHeadExpertDepartment:5.24.0", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbProperty("5.25.0", "rhed", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:ResolutionHeadExpertDepartment:5.24.0", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
-        [AlbProperty("5.26.0", "rhed", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:ResolutionHeadExpertDepartment:5.24.0", false, 1, AlbPropertyAttributeKind.XmlElement, "String")][RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [AlbProperty("5.26.0", "rhed", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:ResolutionHeadExpertDepartment:5.24.0", false, 1, AlbPropertyAttributeKind.XmlElement, "String")][RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         public string CustomsCode { get { return this.m_CustomsCode; } set { this.m_CustomsCode = value; } }
         
         // Element order 2. The per-release entries copy CustomsCode's release and namespace table;

@@ -41,7 +41,7 @@ namespace urn.alnonex.Information.CustomsDocuments.ResolutionOrigCountryPreferen
         // fail. RegularExpressionAttribute treats null and empty strings as valid, so this
         // attribute alone does not make the code required.
         [Description("Код таможенного поста")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [WelvavioProperty("5.11.0", "rocp", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:ResolutionOrigCountryPreference:5.10.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.12.0", "rocp", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:ResolutionOrigCountryPreference:5.10.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.13.0", "rocp", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:ResolutionOrigCountryPreference:5.10.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]

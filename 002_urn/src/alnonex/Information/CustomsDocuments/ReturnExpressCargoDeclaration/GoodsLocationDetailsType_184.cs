@@ -26,7 +26,7 @@ namespace urn.alnonex.Information.CustomsDocuments.ReturnExpressCargoDeclaration
 
         /// <summary>Код таможенного органа</summary>
         [System.ComponentModel.Description(@"Код таможенного органа")]
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [WelvavioProperty("5.22.0","recd","CustomsOfficeCode","urn:alnonex:Information:CustomsDocuments:ReturnExpressCargoDeclaration:5.22.0",false,2,WelvavioPropertyAttributeKind.XmlElement,"String")]
         [WelvavioProperty("5.23.0","recd","CustomsOfficeCode","urn:alnonex:Information:CustomsDocuments:ReturnExpressCargoDeclaration:5.23.0",false,2,WelvavioPropertyAttributeKind.XmlElement,"String")]
         [WelvavioProperty("5.24.0","recd","CustomsOfficeCode","urn:alnonex:Information:CustomsDocuments:ReturnExpressCargoDeclaration:5.24.0",false,2,WelvavioPropertyAttributeKind.XmlElement,"String")]

@@ -132,7 +132,7 @@ namespace urn.alnonex.Information.CustomsDocuments.SEZReportForm1 {
         /// first branch, "1234" only through the second, and "kg" fails because lower case is not
         /// allowed.
         /// </summary>
-        [System.ComponentModel.DataAnnotations.RegularExpression(@"[0-9A-Z]{2,3}|\d{3,4}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression(@"^(?:[0-9A-Z]{2,3}|\d{3,4})$")]
         [System.ComponentModel.Description("Код единицы измерения количества товаров, указанного в графах 5 – 9, 12, 14, 16 - " +
             "20 (графа 4)")]
         [LorvaVel.WelvavioProperty("5.22.0", @"sez_rf1", @"MeasureUnitQualifierCode", @"urn:alnonex:Information:CustomsDocuments:SEZReportForm1:5.22.0", false, 5, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]

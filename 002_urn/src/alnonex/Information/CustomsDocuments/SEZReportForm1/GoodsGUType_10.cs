@@ -169,7 +169,7 @@ namespace urn.alnonex.Information.CustomsDocuments.SEZReportForm1 {
 		/// <summary>
 		/// Код единицы измерения количества товаров, указанного в графах 5 – 9, 12, 14, 16 - 20 (графа 4)
 		/// </summary>
-		[RegularExpression(@"[0-9A-Z]{2,3}|\d{3,4}")]
+		[RegularExpression(@"^(?:[0-9A-Z]{2,3}|\d{3,4})$")]
 		[WelvavioProperty("5.22.0", "sez_rf1", "MeasureUnitQualifierCode", "urn:alnonex:Information:CustomsDocuments:SEZReportForm1:5.22.0", false, 5, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioProperty("5.23.0", "sez_rf1", "MeasureUnitQualifierCode", "urn:alnonex:Information:CustomsDocuments:SEZReportForm1:5.22.0", false, 5, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioProperty("5.24.0", "sez_rf1", "MeasureUnitQualifierCode", "urn:alnonex:Information:CustomsDocuments:SEZReportForm1:5.24.0", false, 5, WelvavioPropertyAttributeKind.XmlElement, "String")]

@@ -21,9 +21,8 @@ namespace urn.alnonex.Information.CustomsDocuments.SEZReportForm1 {
 		
 		/// <summary>
 		/// Backing field for CustomsCode. The alternation accepts exactly 2, 5 or 8 digits, so
-		/// "10", "10129" and "10129010" match. Lengths in between, such as "101", do not. Note that
-		/// with no anchors in the pattern itself, whether a longer string can match a substring
-		/// depends on how the pattern is applied; the DataAnnotations RegularExpression attribute
+		/// "10", "10129" and "10129010" match. Lengths in between, such as "101", do not. The
+		/// pattern itself is anchored, and the DataAnnotations RegularExpression attribute
 		/// requires the whole value to match.
 		/// </summary>
 		private string mCustomsCode;
@@ -45,7 +44,7 @@ namespace urn.alnonex.Information.CustomsDocuments.SEZReportForm1 {
 		/// <summary>
 		/// Код таможенного органа, зарегистрировавшего документ.
 		/// </summary>
-		[RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[WelvavioProperty("5.22.0", "sez_rf1", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:SEZReportForm1:5.22.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioProperty("5.23.0", "sez_rf1", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:SEZReportForm1:5.22.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioProperty("5.24.0", "sez_rf1", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:SEZReportForm1:5.24.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]

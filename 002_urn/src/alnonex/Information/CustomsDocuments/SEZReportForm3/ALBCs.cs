@@ -106,7 +106,7 @@ namespace urn.alnonex.Information.CustomsDocuments.SEZReportForm3 {
         /// Код таможенного органа, зарегистрировавшего документ.
         /// </summary>
         [global::System.ComponentModel.DescriptionAttribute("Код таможенного органа, зарегистрировавшего документ.")]
-        [global::System.ComponentModel.DataAnnotations.RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [global::System.ComponentModel.DataAnnotations.RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [global::AlbModel.AlbPropertyAttribute("5.22.0", "sez_rf3", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:SEZReportForm3:5.22.0", IsListProperty=false, NumElementInSchema=1, PropertyAttributeKind=global::AlbModel.AlbPropertyAttributeKind.XmlElement, TypeNameXml="String")]
         [global::AlbModel.AlbPropertyAttribute("5.23.0", "sez_rf3", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:SEZReportForm3:5.22.0", IsListProperty=false, NumElementInSchema=1, PropertyAttributeKind=global::AlbModel.AlbPropertyAttributeKind.XmlElement, TypeNameXml="String")]
         [global::AlbModel.AlbPropertyAttribute("5.24.0", "sez_rf3", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:SEZReportForm3:5.24.0", IsListProperty=false, NumElementInSchema=1, PropertyAttributeKind=global::AlbModel.AlbPropertyAttributeKind.XmlElement, TypeNameXml="String")]

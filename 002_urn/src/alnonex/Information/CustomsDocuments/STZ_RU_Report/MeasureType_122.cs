@@ -28,7 +28,7 @@ namespace urn.alnonex.Information.CustomsDocuments.STZ_RU_Report
         [WelvavioProperty("5.24.0", "stz_ru", "MeasureUnitQualifierCode", "urn:alnonex:Information:CustomsDocuments:STZ_RU_Report:5.24.0", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.25.0", "stz_ru", "MeasureUnitQualifierCode", "urn:alnonex:Information:CustomsDocuments:STZ_RU_Report:5.25.0", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.26.0", "stz_ru", "MeasureUnitQualifierCode", "urn:alnonex:Information:CustomsDocuments:STZ_RU_Report:5.25.0", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
-        [RegularExpressionAttribute("[0-9A-Z]{2,3}|\\d{3,4}")]
+        [RegularExpressionAttribute("^(?:[0-9A-Z]{2,3}|\\d{3,4})$")]
         [Description("Код единицы измерения количества товаров")]
         public string MeasureUnitQualifierCode {
             // Pattern accepts two or three digits or capital letters, or three or four digits

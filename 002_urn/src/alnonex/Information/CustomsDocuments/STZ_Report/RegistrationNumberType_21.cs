@@ -46,7 +46,7 @@ namespace urn.alnonex.Information.CustomsDocuments.STZ_Report {
 
 		/// <summary>Код таможенного органа, зарегистрировавшего документ.</summary>
 		[Description("Код таможенного органа, зарегистрировавшего документ.")]
-		[RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[WelvavioProperty("5.11.0", "stz", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:STZ_Report:5.11.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioProperty("5.12.0", "stz", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:STZ_Report:5.12.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioProperty("5.13.0", "stz", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:STZ_Report:5.12.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]

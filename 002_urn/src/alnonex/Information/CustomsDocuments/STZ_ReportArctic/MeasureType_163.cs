@@ -30,7 +30,7 @@ namespace urn.alnonex.Information.CustomsDocuments.STZ_ReportArctic
 		/// Код единицы измерения количества товаров
 		/// </summary>
 		[System.ComponentModel.Description("Код единицы измерения количества товаров")]
-		[System.ComponentModel.DataAnnotations.RegularExpression(@"[0-9A-Z]{2,3}|\d{3,4}")]
+		[System.ComponentModel.DataAnnotations.RegularExpression(@"^(?:[0-9A-Z]{2,3}|\d{3,4})$")]
 		[AlbModel.AlbProperty("5.25.0", @"stz_rarc", "MeasureUnitQualifierCode", @"urn:alnonex:Information:CustomsDocuments:STZ_ReportArctic:5.25.0", false, 1, AlbModel.AlbPropertyAttributeKind.XmlElement, @"String")]
 		[AlbModel.AlbProperty("5.26.0", @"stz_rarc", "MeasureUnitQualifierCode", @"urn:alnonex:Information:CustomsDocuments:STZ_ReportArctic:5.25.0", false, 1, AlbModel.AlbPropertyAttributeKind.XmlElement, @"String")]
 		public System.String MeasureUnitQualifierCode

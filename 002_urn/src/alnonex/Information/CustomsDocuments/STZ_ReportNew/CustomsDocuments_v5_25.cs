@@ -532,7 +532,7 @@ namespace urn.alnonex.Information.CustomsDocuments.STZ_ReportNew {
         /// the second. Lowercase codes such as "kg" fail.
         /// </summary>
         [System.ComponentModel.DescriptionAttribute("Код единицы измерения количества товаров")]
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9A-Z]{2,3}|\\d{3,4}")]
+        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[0-9A-Z]{2,3}|\\d{3,4})$")]
         [LorvaVel.WelvavioProperty("5.25.0", "stz_new", "MeasureUnitQualifierCode", "urn:alnonex:Information:CustomsDocuments:STZ_ReportNew:5.25.0", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [LorvaVel.WelvavioProperty("5.26.0", "stz_new", "MeasureUnitQualifierCode", "urn:alnonex:Information:CustomsDocuments:STZ_ReportNew:5.25.0", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         public string MeasureUnitQualifierCode {

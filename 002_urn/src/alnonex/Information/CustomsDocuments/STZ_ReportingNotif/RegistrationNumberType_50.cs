@@ -19,7 +19,7 @@ namespace urn.alnonex.Information.CustomsDocuments.STZ_ReportingNotif {
         [System.ComponentModel.Description("Код таможенного органа, зарегистрировавшего документ")]
         [LorvaVel.WelvavioProperty("5.25.0", "stz_rn", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:STZ_ReportingNotif:5.25.0", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [LorvaVel.WelvavioProperty("5.26.0", "stz_rn", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:STZ_ReportingNotif:5.25.0", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         public string CustomsCode {
             get {
                 return this.m_CustomsCode;

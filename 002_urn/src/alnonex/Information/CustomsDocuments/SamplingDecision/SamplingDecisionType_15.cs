@@ -253,8 +253,8 @@ namespace urn.alnonex.Information.CustomsDocuments.SamplingDecision
         [WelvavioProperty("5.24.0", "sd", "IntelPropertyObjectNumber", "urn:alnonex:Information:CustomsDocuments:SamplingDecision:5.24.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.25.0", "sd", "IntelPropertyObjectNumber", "urn:alnonex:Information:CustomsDocuments:SamplingDecision:5.24.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.26.0", "sd", "IntelPropertyObjectNumber", "urn:alnonex:Information:CustomsDocuments:SamplingDecision:5.24.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("(\\d{1,4})|(\\d{5}/[А-Я]{2}-\\d{6})|(\\d{5}/\\d{6}/\\d{2}-[А-Я]{2}-\\d{6})|(\\d{5}/\\d{5}" +
-            "-\\d{3}/[А-Я]{2}-\\d{6})|(\\d{5}/[А-Я]{2}-\\d{4}-\\d{6})")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:(\\d{1,4})|(\\d{5}/[А-Я]{2}-\\d{6})|(\\d{5}/\\d{6}/\\d{2}-[А-Я]{2}-\\d{6})|(\\d{5}/\\d{5}" +
+            "-\\d{3}/[А-Я]{2}-\\d{6})|(\\d{5}/[А-Я]{2}-\\d{4}-\\d{6}))$")]
         public string IntelPropertyObjectNumber { get; set; }
 
         /// <summary>

@@ -66,7 +66,7 @@ namespace urn.alnonex.Information.CustomsDocuments.ScanAttributeList {
         /// Код ТО сканирования
         /// </summary>
         [Description("Код ТО сканирования")]
-        [RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [WelvavioProperty("5.11.0", "sal", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:ScanAttributeList:5.11.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.12.0", "sal", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:ScanAttributeList:5.12.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.13.0", "sal", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:ScanAttributeList:5.12.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
@@ -242,7 +242,7 @@ namespace urn.alnonex.Information.CustomsDocuments.ScanAttributeList {
         /// Код таможенного органа, указанный на оттиске ЛНП
         /// </summary>
         [Description("Код таможенного органа, указанный на оттиске ЛНП")]
-        [RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [WelvavioProperty("5.21.0", "sal", "LNPCustomsCode", "urn:alnonex:Information:CustomsDocuments:ScanAttributeList:5.21.0", false, 3, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.22.0", "sal", "LNPCustomsCode", "urn:alnonex:Information:CustomsDocuments:ScanAttributeList:5.22.0", false, 3, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.23.0", "sal", "LNPCustomsCode", "urn:alnonex:Information:CustomsDocuments:ScanAttributeList:5.23.0", false, 3, WelvavioPropertyAttributeKind.XmlElement, "String")]
@@ -256,9 +256,7 @@ namespace urn.alnonex.Information.CustomsDocuments.ScanAttributeList {
                 return this.m_LNPCustomsCode;
             }
             // The code pattern allows 2, 5 or 8 digits, for example "10", "10005" or "10005020".
-            // It is a plain alternation with no anchors. Whether a longer digit string also passes
-            // depends on whether the validator matches the whole value, as the DataAnnotations
-            // RegularExpression check does.
+            // It is an anchored alternation, so a longer digit string fails.
             set {
                 this.m_LNPCustomsCode = value;
             }

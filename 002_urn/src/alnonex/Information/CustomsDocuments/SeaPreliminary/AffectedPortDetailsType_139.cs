@@ -110,7 +110,7 @@ namespace urn.alnonex.Information.CustomsDocuments.SeaPreliminary
 		[AlbProperty("5.24.0", "sp", "LocationCode", "urn:alnonex:Information:CustomsDocuments:SeaPreliminary:5.24.0", false, 2, AlbPropertyAttributeKind.XmlElement, "String")]		// альбомный атрибут
 		[AlbProperty("5.25.0", "sp", "LocationCode", "urn:alnonex:Information:CustomsDocuments:SeaPreliminary:5.25.0", false, 2, AlbPropertyAttributeKind.XmlElement, "String")]		// альбомный атрибут
 		[AlbProperty("5.26.0", "sp", "LocationCode", "urn:alnonex:Information:CustomsDocuments:SeaPreliminary:5.25.0", false, 2, AlbPropertyAttributeKind.XmlElement, "String")]		// альбомный атрибут
-		[RegularExpression("[A-Z]{3}|[А-Я]{3}|[0-9A-Z]{5}")]		//Регулярное выражение для альбомного простого типа String
+		[RegularExpression("^(?:[A-Z]{3}|[А-Я]{3}|[0-9A-Z]{5})$")]		//Регулярное выражение для альбомного простого типа String
 	/// <summary>
 	/// Кодовое обозначение порта
 	/// </summary>

@@ -56,7 +56,7 @@ namespace urn.alnonex.Information.CustomsDocuments.SeaPreliminary
 		/// <summary>
 		/// Кодовое обозначение порта
 		/// </summary>
-		[ComponentModel.Description("Кодовое обозначение порта"), ComponentModel.DataAnnotations.RegularExpression("[A-Z]{3}|[А-Я]{3}|[0-9A-Z]{5}"), WelvavioPropertyAttribute("5.14.3", "sp", "LocationCode", "urn:alnonex:Information:CustomsDocuments:SeaPreliminary:5.14.3", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
+		[ComponentModel.Description("Кодовое обозначение порта"), ComponentModel.DataAnnotations.RegularExpression("^(?:[A-Z]{3}|[А-Я]{3}|[0-9A-Z]{5})$"), WelvavioPropertyAttribute("5.14.3", "sp", "LocationCode", "urn:alnonex:Information:CustomsDocuments:SeaPreliminary:5.14.3", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioPropertyAttribute("5.14.5", "sp", "LocationCode", "urn:alnonex:Information:CustomsDocuments:SeaPreliminary:5.14.3", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioPropertyAttribute("5.15.0", "sp", "LocationCode", "urn:alnonex:Information:CustomsDocuments:SeaPreliminary:5.15.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioPropertyAttribute("5.16.0", "sp", "LocationCode", "urn:alnonex:Information:CustomsDocuments:SeaPreliminary:5.16.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]

@@ -47,7 +47,7 @@ namespace urn.alnonex.Information.CustomsDocuments.SeaPreliminary {
 		[WelvavioProperty("5.24.0","sp","CustomsOfficeCode","urn:alnonex:Information:CustomsDocuments:SeaPreliminary:5.24.0",false,1,WelvavioPropertyAttributeKind.XmlElement,"String")]
 		[WelvavioProperty("5.25.0","sp","CustomsOfficeCode","urn:alnonex:Information:CustomsDocuments:SeaPreliminary:5.25.0",false,1,WelvavioPropertyAttributeKind.XmlElement,"String")]
 		[WelvavioProperty("5.26.0","sp","CustomsOfficeCode","urn:alnonex:Information:CustomsDocuments:SeaPreliminary:5.25.0",false,1,WelvavioPropertyAttributeKind.XmlElement,"String")]
-		[RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[Description("Код таможенного органа")]
 		public string CustomsOfficeCode {
 			// The accessors store and return the value as is, with no trimming or check.
@@ -72,7 +72,7 @@ namespace urn.alnonex.Information.CustomsDocuments.SeaPreliminary {
 		[WelvavioProperty("5.25.0","sp","PortCode","urn:alnonex:Information:CustomsDocuments:SeaPreliminary:5.25.0",false,2,WelvavioPropertyAttributeKind.XmlElement,"String")]
 		[WelvavioProperty("5.26.0","sp","PortCode","urn:alnonex:Information:CustomsDocuments:SeaPreliminary:5.25.0",false,2,WelvavioPropertyAttributeKind.XmlElement,"String")]
 		[Description("Кодовое обозначение порта")]
-		[RegularExpression("[A-Z]{3}|[А-Я]{3}|[0-9A-Z]{5}")]
+		[RegularExpression("^(?:[A-Z]{3}|[А-Я]{3}|[0-9A-Z]{5})$")]
 		public string PortCode {
 			// The value is kept exactly as assigned, so callers must supply uppercase themselves.
 			get { return this.m_PortCode; }

@@ -53,7 +53,7 @@ namespace urn.alnonex.Information.CustomsDocuments.SeaPreliminary {
         [WelvavioProperty("5.24.0", "sp", "LocationCode", "urn:alnonex:Information:CustomsDocuments:SeaPreliminary:5.24.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.25.0", "sp", "LocationCode", "urn:alnonex:Information:CustomsDocuments:SeaPreliminary:5.25.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.26.0", "sp", "LocationCode", "urn:alnonex:Information:CustomsDocuments:SeaPreliminary:5.25.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
-        [RegularExpression("[A-Z]{3}|[А-Я]{3}|[0-9A-Z]{5}")]
+        [RegularExpression("^(?:[A-Z]{3}|[А-Я]{3}|[0-9A-Z]{5})$")]
         public string LocationCode {
             // The getter returns the stored value unchanged. Formatting for XML is left to the
             // mapping attributes.

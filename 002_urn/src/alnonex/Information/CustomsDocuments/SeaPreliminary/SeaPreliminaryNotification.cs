@@ -97,7 +97,7 @@ namespace urn.alnonex.Information.CustomsDocuments.SeaPreliminary {
 		// Lowercase letters and mixed Latin and Cyrillic in the three-letter form fail. Four
 		// characters never match. As with CountryCode, null or empty passes the pattern check.
 		[System.ComponentModel.DescriptionAttribute("Кодовое обозначение порта")]
-		[System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[A-Z]{3}|[А-Я]{3}|[0-9A-Z]{5}")]
+		[System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[A-Z]{3}|[А-Я]{3}|[0-9A-Z]{5})$")]
 		[LorvaVel.WelvavioProperty("5.14.3", "sp", "LocationCode", "urn:alnonex:Information:CustomsDocuments:SeaPreliminary:5.14.3", false, 3, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[LorvaVel.WelvavioProperty("5.14.5", "sp", "LocationCode", "urn:alnonex:Information:CustomsDocuments:SeaPreliminary:5.14.3", false, 3, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[LorvaVel.WelvavioProperty("5.15.0", "sp", "LocationCode", "urn:alnonex:Information:CustomsDocuments:SeaPreliminary:5.15.0", false, 3, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]

@@ -167,7 +167,7 @@ namespace urn.alnonex.Information.CustomsDocuments.SeaPreliminary
         /// <summary>
         /// Кодовое обозначение порта
         /// </summary>
-        [RegularExpression(@"[A-Z]{3}|[А-Я]{3}|[0-9A-Z]{5}")]
+        [RegularExpression(@"^(?:[A-Z]{3}|[А-Я]{3}|[0-9A-Z]{5})$")]
 		[WelvavioProperty("5.14.3", "sp", "PortCode", "urn:alnonex:Information:CustomsDocuments:SeaPreliminary:5.14.3", false, 4, WelvavioPropertyAttributeKind.XmlElement, @"String")]
 		[WelvavioProperty("5.14.5", "sp", "PortCode", "urn:alnonex:Information:CustomsDocuments:SeaPreliminary:5.14.3", false, 4, WelvavioPropertyAttributeKind.XmlElement, @"String")]
 		[WelvavioProperty("5.15.0", "sp", "PortCode", "urn:alnonex:Information:CustomsDocuments:SeaPreliminary:5.15.0", false, 4, WelvavioPropertyAttributeKind.XmlElement, @"String")]

@@ -105,7 +105,7 @@ namespace urn.alnonex.Information.CustomsDocuments.StaticForm{
         /// Код товара
         /// </summary>
         [Description("Код товара")]
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10}")]
+        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10})$")]
         
         [LorvaVel.WelvavioProperty("5.11.0", "statf", "GoodsTNVEDCode", "urn:alnonex:Information:CustomsDocuments:StaticForm:5.11.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
         

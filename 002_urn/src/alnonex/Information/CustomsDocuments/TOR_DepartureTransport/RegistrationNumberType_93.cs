@@ -32,10 +32,10 @@ namespace urn.alnonex.Information.CustomsDocuments.TOR_DepartureTransport
 		private string m_AddNumber;
 		// The pattern allows exactly 2, 5 or 8 digits and nothing in between. DataAnnotations'
 		// RegularExpressionAttribute requires the whole value to match, so "123" or "12345678 "
-		// fails even without ^ and $ anchors. A null or empty value passes this attribute, because
+		// fails. A null or empty value passes this attribute, because
 		// it skips them. The check runs only when a validator is invoked, never in the setter.
 		[global::System.ComponentModel.Description(@"Код таможенного органа, зарегистрировавшего документ.")]
-		[global::System.ComponentModel.DataAnnotations.RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[global::System.ComponentModel.DataAnnotations.RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[global::LorvaVel.WelvavioProperty("5.14.3", @"tor_dt", "CustomsCode", @"urn:alnonex:Information:CustomsDocuments:TOR_DepartureTransport:5.14.3", false, 1, global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[global::LorvaVel.WelvavioProperty("5.14.5", @"tor_dt", "CustomsCode", @"urn:alnonex:Information:CustomsDocuments:TOR_DepartureTransport:5.14.3", false, 1, global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[global::LorvaVel.WelvavioProperty("5.15.0", @"tor_dt", "CustomsCode", @"urn:alnonex:Information:CustomsDocuments:TOR_DepartureTransport:5.14.3", false, 1, global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]

@@ -119,7 +119,7 @@ namespace urn.alnonex.Information.CustomsDocuments.TPO
 		/// <summary>
 		/// Код товара по ТН ВЭД ЕАЭС (на уровне 4 знаков)
 		/// </summary>
-		[global::System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10}")]
+		[global::System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10})$")]
 		[WelvavioProperty("5.20.0", "tpo", "CategoryGoodsTNVEDCode", "urn:alnonex:Information:CustomsDocuments:TPO:5.20.0", false, 3, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioProperty("5.21.0", "tpo", "CategoryGoodsTNVEDCode", "urn:alnonex:Information:CustomsDocuments:TPO:5.21.0", false, 3, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioProperty("5.22.0", "tpo", "CategoryGoodsTNVEDCode", "urn:alnonex:Information:CustomsDocuments:TPO:5.22.0", false, 3, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]

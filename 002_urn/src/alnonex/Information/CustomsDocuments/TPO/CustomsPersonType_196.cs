@@ -224,7 +224,7 @@ namespace urn.alnonex.Information.CustomsDocuments.TPO
     /// 5, right after LNP.
     /// </summary>
     [Description(@"Код таможенного органа, указанный на оттиске ЛНП")]
-    [RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+    [RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
     [WelvavioProperty("5.21.0", "tpo", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:TPO:5.21.0", false, 5, WelvavioPropertyAttributeKind.XmlElement, "String")]
     [WelvavioProperty("5.22.0", "tpo", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:TPO:5.22.0", false, 5, WelvavioPropertyAttributeKind.XmlElement, "String")]
     [WelvavioProperty("5.23.0", "tpo", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:TPO:5.22.0", false, 5, WelvavioPropertyAttributeKind.XmlElement, "String")]

@@ -228,7 +228,7 @@ namespace urn.alnonex.Information.CustomsDocuments.TPO {
         [AlbProperty("5.8.0", "tpo", "GoodsTNVEDCode", "urn:alnonex:Information:CustomsDocuments:TPO:5.8.0", false, 2, AlbPropertyAttributeKind.XmlElement, "String")] // unversioned GoodsTNVEDCode
         [AlbProperty("5.9.0", "tpo", "GoodsTNVEDCode", "urn:alnonex:Information:CustomsDocuments:TPO:5.8.0", false, 2, AlbPropertyAttributeKind.XmlElement, "String")] // unversioned GoodsTNVEDCode
         [AlbProperty("5.9.1", "tpo", "GoodsTNVEDCode", "urn:alnonex:Information:CustomsDocuments:TPO:5.8.0", false, 2, AlbPropertyAttributeKind.XmlElement, "String")] // unversioned GoodsTNVEDCode
-        [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10})$")]
         [Description("Код товара по ТН ВЭД ЕАЭС")]
         public string GoodsTNVEDCode {
             // The pattern accepts only 4, 6, 8 or 10 ASCII digits. DataAnnotations requires the

@@ -46,7 +46,7 @@ namespace urn.alnonex.Information.CustomsDocuments.TPO
 		// For example "10" and "10702020" pass, while "1070" and "10a02" fail. A null value passes
 		// this check.
 		[System.ComponentModel.Description("Код таможенного органа, зарегистрировавшего документ")]
-		[RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[LorvaVel.WelvavioProperty("5.26.0", "tpo", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:TPO:5.26.0", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]		
 		[LorvaVel.WelvavioProperty("5.25.0", "tpo", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:TPO:5.24.0", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[LorvaVel.WelvavioProperty("5.24.0", "tpo", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:TPO:5.24.0", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]

@@ -359,7 +359,7 @@ namespace urn.alnonex.Information.CustomsDocuments.TPO
         /// <summary>
         /// Код товара по ТН ВЭД ЕАЭС
         /// </summary>
-        [RegularExpression(@"[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10}")]
+        [RegularExpression(@"^(?:[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10})$")]
         [WelvavioProperty("5.14.5", "tpo", "GoodsTNVEDCode", "urn:alnonex:Information:CustomsDocuments:TPO:5.14.5", false, 7, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.15.0", "tpo", "GoodsTNVEDCode", "urn:alnonex:Information:CustomsDocuments:TPO:5.15.0", false, 7, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.16.0", "tpo", "GoodsTNVEDCode", "urn:alnonex:Information:CustomsDocuments:TPO:5.16.0", false, 10, WelvavioPropertyAttributeKind.XmlElement, "String")]

@@ -68,14 +68,14 @@ namespace urn.alnonex.Information.CustomsDocuments.TPO {
         [WelvavioProperty("5.24.0", "tpo", "CustomsCode", @"urn:alnonex:Information:CustomsDocuments:TPO:5.24.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.25.0", "tpo", "CustomsCode", @"urn:alnonex:Information:CustomsDocuments:TPO:5.24.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.26.0", "tpo", "CustomsCode", @"urn:alnonex:Information:CustomsDocuments:TPO:5.26.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
-        [RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         public string CustomsCode {
             // Returns the stored text unchanged. The getter never fills in a default, so an unset
             // code reads as null.
             get {
-                // The pattern [0-9]{2}|[0-9]{5}|[0-9]{8} allows only 2, 5 or 8 digits. For
+                // The pattern ^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$ allows only 2, 5 or 8 digits. For
                 // example, "10" or "10702" or "10702030" matches, and "1070" does not. The
-                // RegularExpressionAttribute anchors the whole value, so "107020301" with 9 digits
+                // pattern anchors the whole value, so "107020301" with 9 digits
                 // also fails. A null or empty value is treated as valid by that attribute.
                 return this.m_CustomsCode;
             }

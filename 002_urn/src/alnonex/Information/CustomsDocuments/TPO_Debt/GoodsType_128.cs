@@ -126,7 +126,7 @@ namespace urn.alnonex.Information.CustomsDocuments.TPO_Debt {
         /// empty value passes the pattern check.
         /// </summary>
         [System.ComponentModel.DescriptionAttribute("Код товара по ТН ВЭД ЕАЭС")]
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10}")]
+        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10})$")]
         [LorvaVel.WelvavioProperty("5.16.0", "tpodbt", "GoodsTNVEDCode", "urn:alnonex:Information:CustomsDocuments:TPO_Debt:5.16.0", false, 3, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [LorvaVel.WelvavioProperty("5.17.0", "tpodbt", "GoodsTNVEDCode", "urn:alnonex:Information:CustomsDocuments:TPO_Debt:5.17.0", false, 3, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [LorvaVel.WelvavioProperty("5.18.0", "tpodbt", "GoodsTNVEDCode", "urn:alnonex:Information:CustomsDocuments:TPO_Debt:5.18.0", false, 3, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]

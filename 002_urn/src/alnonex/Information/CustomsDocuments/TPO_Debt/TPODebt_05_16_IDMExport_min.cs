@@ -35,7 +35,7 @@ namespace urn.alnonex.Information.CustomsDocuments.TPO_Debt {
         /// Код таможенного органа, зарегистрировавшего документ
         /// </summary>
         [System.ComponentModel.DescriptionAttribute("Код таможенного органа, зарегистрировавшего документ")]
-        [System.ComponentModel.DataAnnotations.RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [AlbModel.AlbProperty(currVersion="5.16.0", currName="CustomsCode", globalNamespace="urn:alnonex:Information:CustomsDocuments:TPO_Debt:5.16.0", xmlNodeType=AlbModel.AlbPropertyAttributeKind.XmlElement, AlbPropertyName="tpodbt", encodingOrder=1, typeOf="String")]
         [AlbModel.AlbProperty(currVersion="5.17.0", currName="CustomsCode", globalNamespace="urn:alnonex:Information:CustomsDocuments:TPO_Debt:5.17.0", xmlNodeType=AlbModel.AlbPropertyAttributeKind.XmlElement, AlbPropertyName="tpodbt", encodingOrder=1, typeOf="String")]
         [AlbModel.AlbProperty(currVersion="5.18.0", currName="CustomsCode", globalNamespace="urn:alnonex:Information:CustomsDocuments:TPO_Debt:5.18.0", xmlNodeType=AlbModel.AlbPropertyAttributeKind.XmlElement, AlbPropertyName="tpodbt", encodingOrder=1, typeOf="String")]

@@ -264,7 +264,7 @@ namespace urn.alnonex.Information.CustomsDocuments.TPO_Debt
         /// empty values are not rejected by this attribute.
         /// </summary>
         [DescriptionAttribute("Код товара по ТН ВЭД ЕАЭС (на уровне 4 знаков)")]
-        [RegularExpression("[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10}")]
+        [RegularExpression("^(?:[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10})$")]
         [LorvaVel.AlbProperty("5.21.0", "tpodbt", "CategoryGoodsTNVEDCode", "urn:alnonex:Information:CustomsDocuments:TPO_Debt:5.21.0", false, 3, LorvaVel.AlbPropertyAttributeKind.XmlElement, "String")]
         [LorvaVel.AlbProperty("5.22.0", "tpodbt", "CategoryGoodsTNVEDCode", "urn:alnonex:Information:CustomsDocuments:TPO_Debt:5.22.0", false, 3, LorvaVel.AlbPropertyAttributeKind.XmlElement, "String")]
         public string CategoryGoodsTNVEDCode
@@ -639,7 +639,7 @@ namespace urn.alnonex.Information.CustomsDocuments.TPO_Debt
         /// 3-digit code fails. Null or empty values pass this attribute.
         /// </summary>
         [DescriptionAttribute("Код таможенного органа")]
-        [RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [LorvaVel.AlbProperty("5.22.0", "tpodbt", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:TPO_Debt:5.22.0", false, 1, LorvaVel.AlbPropertyAttributeKind.XmlElement, "String")]
         public string CustomsCode
         {

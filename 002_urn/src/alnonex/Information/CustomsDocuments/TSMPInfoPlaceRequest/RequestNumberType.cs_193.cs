@@ -38,7 +38,7 @@ namespace urn.alnonex.Information.CustomsDocuments.TSMPInfoPlaceRequest
         [WelvavioProperty("5.24.0", @"tipreq", @"CustomsCode", @"urn:alnonex:Information:CustomsDocuments:TSMPInfoPlaceRequest:5.24.0", false, 1, WelvavioPropertyAttributeKind.XmlElement,"String")]
         [WelvavioProperty("5.25.0", @"tipreq", @"CustomsCode", @"urn:alnonex:Information:CustomsDocuments:TSMPInfoPlaceRequest:5.24.0", false, 1, WelvavioPropertyAttributeKind.XmlElement,"String")]
         [WelvavioProperty("5.26.0", @"tipreq", @"CustomsCode", @"urn:alnonex:Information:CustomsDocuments:TSMPInfoPlaceRequest:5.24.0", false, 1, WelvavioPropertyAttributeKind.XmlElement,"String")]
-        [RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         public string CustomsCode
         {
             // The getter returns the stored text as it is, with no padding or trimming. The order

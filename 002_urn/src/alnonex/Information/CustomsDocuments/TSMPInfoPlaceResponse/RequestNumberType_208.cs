@@ -39,7 +39,7 @@ namespace urn.alnonex.Information.CustomsDocuments.TSMPInfoPlaceResponse {
         /// strings are not checked by this attribute.
         /// </summary>
         [System.ComponentModel.DescriptionAttribute("Код таможенного органа, который сформировал Требование")]
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [LorvaVel.WelvavioProperty("5.19.0", "tipres", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:TSMPInfoPlaceResponse:5.19.0", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [LorvaVel.WelvavioProperty("5.20.0", "tipres", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:TSMPInfoPlaceResponse:5.20.0", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [LorvaVel.WelvavioProperty("5.21.0", "tipres", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:TSMPInfoPlaceResponse:5.21.0", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]

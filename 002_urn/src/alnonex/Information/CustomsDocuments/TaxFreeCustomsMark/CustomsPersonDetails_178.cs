@@ -247,7 +247,7 @@ namespace urn.alnonex.Information.CustomsDocuments.TaxFreeCustomsMark
 		///Код таможенного органа, указанный на оттиске ЛНП
 		/// </summary>
 		[Description("Код таможенного органа, указанный на оттиске ЛНП")]
-		[RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[AlbProperty("5.13.4", "tfr_cm", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:TaxFreeCustomsMark:5.13.4", false, 6, AlbPropertyAttributeKind.XmlElement, "String")]
 		[AlbProperty("5.14.0", "tfr_cm", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:TaxFreeCustomsMark:5.14.0", false, 6, AlbPropertyAttributeKind.XmlElement, "String")]
 		[AlbProperty("5.14.2", "tfr_cm", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:TaxFreeCustomsMark:5.14.2", false, 6, AlbPropertyAttributeKind.XmlElement, "String")]

@@ -102,7 +102,7 @@ namespace urn.alnonex.Information.CustomsDocuments.TransitInfo {
 
 		/// <summary>Кодовое обозначение таможенного органа // @RU: Кодовое обозначение таможенного органа</summary>
 		[System.ComponentModel.Description("Кодовое обозначение таможенного органа")]
-		[System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[LorvaVel.WelvavioProperty("5.26.0", "tci", "CustomsOfficeCode", "urn:alnonex:Information:CustomsDocuments:TransitInfo:5.25.0", false, 6, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[LorvaVel.WelvavioProperty("5.25.0", "tci", "CustomsOfficeCode", "urn:alnonex:Information:CustomsDocuments:TransitInfo:5.25.0", false, 6, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
 		public string CustomsOfficeCode {
@@ -121,7 +121,7 @@ namespace urn.alnonex.Information.CustomsDocuments.TransitInfo {
 
 		/// <summary>Кодовое обозначение железнодорожной странции // @RU: Кодовое обозначение железнодорожной странции</summary>
 		[System.ComponentModel.Description("Кодовое обозначение железнодорожной странции")]
-		[System.ComponentModel.DataAnnotations.RegularExpression("(\\d{5})|(\\d{6})")]
+		[System.ComponentModel.DataAnnotations.RegularExpression("^(?:(\\d{5})|(\\d{6}))$")]
 		[LorvaVel.WelvavioProperty("5.26.0", "tci", "RailwayStationCode", "urn:alnonex:Information:CustomsDocuments:TransitInfo:5.25.0", false, 7, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[LorvaVel.WelvavioProperty("5.25.0", "tci", "RailwayStationCode", "urn:alnonex:Information:CustomsDocuments:TransitInfo:5.25.0", false, 7, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
 		public string RailwayStationCode {

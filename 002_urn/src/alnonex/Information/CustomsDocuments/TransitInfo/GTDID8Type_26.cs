@@ -9,7 +9,7 @@ namespace urn.alnonex.Information.CustomsDocuments.TransitInfo {
 
 		/// <summary>Код таможенного органа, зарегистрировавшего документ // @RU: Код таможенного органа, зарегистрировавшего документ</summary>
 		[System.ComponentModel.Description("Код таможенного органа, зарегистрировавшего документ")]
-		[System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[LorvaVel.WelvavioProperty("5.26.0", "tci", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:TransitInfo:5.25.0", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[LorvaVel.WelvavioProperty("5.25.0", "tci", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:TransitInfo:5.25.0", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
 		public string CustomsCode {

@@ -60,7 +60,7 @@ namespace urn.alnonex.Information.CustomsDocuments.TransitInfo
         // number 1 puts this element first within the station element, ahead of StationName (2)
         // and RailwayCode (3), in every version listed.
         [Description("Код станции")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("(\\d{5})|(\\d{6})")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:(\\d{5})|(\\d{6}))$")]
         [WelvavioProperty("5.11.0", "tci", "StationCode", "urn:alnonex:Information:CustomsDocuments:TransitInfo:5.11.0"
             , false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.12.0", "tci", "StationCode", "urn:alnonex:Information:CustomsDocuments:TransitInfo:5.12.0"

@@ -374,7 +374,7 @@ namespace urn.alnonex.Information.CustomsDocuments.TransitInfo {
         // unset code is not caught by the pattern. The position is 7 up to 5.14.5 and in 5.8.0 to
         // 5.9.x, 8 for 5.15.0 to 5.20.0, 9 in 5.21.0 and 10 from 5.22.0.
         [Description(@"Код таможенного органа отправления")]
-        [RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [WelvavioProperty("5.11.0", "tci", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:TransitInfo:5.11.0", false, 7, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.12.0", "tci", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:TransitInfo:5.12.0", false, 7, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.13.0", "tci", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:TransitInfo:5.12.0", false, 7, WelvavioPropertyAttributeKind.XmlElement, "String")]
@@ -837,7 +837,7 @@ namespace urn.alnonex.Information.CustomsDocuments.TransitInfo {
         // the last element except in those two versions, where SignatoryRepresentativeDetails
         // follows at 22.
         [Description(@"Код таможенного органа по маршруту")]
-        [RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [WelvavioProperty("5.15.0", "tci", "RouteCustomsCode", "urn:alnonex:Information:CustomsDocuments:TransitInfo:5.15.0", false, 17, WelvavioPropertyAttributeKind.XmlElement, "String[]")]
         [WelvavioProperty("5.16.0", "tci", "RouteCustomsCode", "urn:alnonex:Information:CustomsDocuments:TransitInfo:5.16.0", false, 17, WelvavioPropertyAttributeKind.XmlElement, "String[]")]
         [WelvavioProperty("5.17.0", "tci", "RouteCustomsCode", "urn:alnonex:Information:CustomsDocuments:TransitInfo:5.17.0", false, 17, WelvavioPropertyAttributeKind.XmlElement, "String[]")]

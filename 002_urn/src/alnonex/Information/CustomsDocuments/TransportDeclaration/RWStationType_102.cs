@@ -79,7 +79,7 @@ namespace urn.alnonex.Information.CustomsDocuments.TransportDeclaration {
         // "123456" pass, while "1234" and "1234567" fail. This attribute reports a null or empty
         // value as valid, so on its own it does not make the station code required.
         [Description("Код станции")]
-        [RegularExpression("(\\d{5})|(\\d{6})")]
+        [RegularExpression("^(?:(\\d{5})|(\\d{6}))$")]
         [WelvavioProperty("5.11.0", "trdecl", "StationCode", "urn:alnonex:Information:CustomsDocuments:TransportDeclaration:" +
             "5.10.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.12.0", "trdecl", "StationCode", "urn:alnonex:Information:CustomsDocuments:TransportDeclaration:" +

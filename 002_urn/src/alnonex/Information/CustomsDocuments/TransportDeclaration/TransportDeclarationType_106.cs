@@ -429,7 +429,7 @@ namespace urn.alnonex.Information.CustomsDocuments.TransportDeclaration
         // is not caught by this pattern. Its order is 8 up to 5.20.0, 9 in 5.21.0, and 10 from
         // 5.22.0.
         [System.ComponentModel.DescriptionAttribute("Таможенный орган, в который представляется ТДТС ")]
-        [global::System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [global::System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [global::AlbModel.AlbProperty("5.26.0", "trdecl", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:TransportDeclaration:5.24.0", false, 10, AlbPropertyAttributeKind.XmlElement, "String")]
         [global::AlbModel.AlbProperty("5.25.0", "trdecl", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:TransportDeclaration:5.24.0", false, 10, AlbPropertyAttributeKind.XmlElement, "String")]
         [global::AlbModel.AlbProperty("5.24.0", "trdecl", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:TransportDeclaration:5.24.0", false, 10, AlbPropertyAttributeKind.XmlElement, "String")]

@@ -50,7 +50,7 @@ namespace urn.alnonex.Information.CustomsDocuments.TransportDeclaration_CU
         // RegularExpressionAttribute only passes a value when the whole string matches.
         // StationCode must therefore be exactly five or exactly six digits: "12345" and "123456"
         // pass, while "1234", "1234567" and "12a45" fail.
-        [System.ComponentModel.DataAnnotations.RegularExpression("(\\d{5})|(\\d{6})")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:(\\d{5})|(\\d{6}))$")]
         [WelvavioProperty("5.11.0", "trdecl_CU", "StationCode", @"urn:alnonex:Information:CustomsDocuments:TransportDeclaration_CU:5.10.0", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.12.0", "trdecl_CU", "StationCode", @"urn:alnonex:Information:CustomsDocuments:TransportDeclaration_CU:5.12.0", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.13.0", "trdecl_CU", "StationCode", @"urn:alnonex:Information:CustomsDocuments:TransportDeclaration_CU:5.12.0", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]

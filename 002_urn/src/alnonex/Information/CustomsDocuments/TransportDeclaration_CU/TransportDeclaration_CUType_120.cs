@@ -458,7 +458,7 @@ namespace urn.alnonex.Information.CustomsDocuments.TransportDeclaration_CU {
         // for that attribute, so the pattern alone does not make the element present. Its order
         // number is 8 up to 5.20.0, 9 in 5.21.0, and 10 from 5.22.0.
         [System.ComponentModel.DescriptionAttribute("Таможенный  орган,  в который  представляется ТДТС ")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [LorvaVel.WelvavioProperty("5.11.0", "trdecl_CU", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:TransportDeclaration_CU:5.10.0", false, 8, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [LorvaVel.WelvavioProperty("5.12.0", "trdecl_CU", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:TransportDeclaration_CU:5.12.0", false, 8, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [LorvaVel.WelvavioProperty("5.13.0", "trdecl_CU", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:TransportDeclaration_CU:5.12.0", false, 8, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]

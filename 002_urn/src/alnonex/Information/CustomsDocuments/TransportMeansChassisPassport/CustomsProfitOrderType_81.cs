@@ -59,7 +59,7 @@ namespace urn.alnonex.Information.CustomsDocuments.TransportMeansChassisPassport
         /// Код таможенного органа
         /// </summary>
         [Description("Код таможенного органа")]
-        [RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [WelvavioProperty("5.11.0", "tcp", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:TransportMeansChassisPassport:5.11.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.12.0", "tcp", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:TransportMeansChassisPassport:5.12.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.13.0", "tcp", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:TransportMeansChassisPassport:5.12.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
@@ -94,7 +94,7 @@ namespace urn.alnonex.Information.CustomsDocuments.TransportMeansChassisPassport
                 // of this property cannot assume a well-formed code.
                 return this.m_CustomsCode;
             }
-            // Accepts any string. The pattern [0-9]{2}|[0-9]{5}|[0-9]{8} is only applied by
+            // Accepts any string. The pattern ^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$ is only applied by
             // validation. Under RegularExpressionAttribute the match must cover the whole value,
             // so "10" (2 digits), "10216" (5 digits) and "10216100" (8 digits) pass, while "102"
             // (3 digits) fails. A null or empty value is not rejected by that attribute.

@@ -86,7 +86,7 @@ namespace urn.alnonex.Information.CustomsDocuments.TransportMeansPassport {
         [WelvavioProperty("5.9.0", "tmp", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:TransportMeansPassport:5.9.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.8.0", "tmp", "CustomsCode", "urn:alnonex:Information:CustomsDocuments:TransportMeansPassport:5.8.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [Description(@"Код таможенного органа")]
-        [System.ComponentModel.DataAnnotations.RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         public String CustomsCode {
             // Returns null until a value is set, because the constructor leaves the field
             // unassigned. Under the standard RegularExpressionAttribute behaviour, null and empty

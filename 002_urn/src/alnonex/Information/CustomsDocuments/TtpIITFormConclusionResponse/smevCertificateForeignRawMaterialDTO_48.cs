@@ -47,7 +47,7 @@ namespace urn.alnonex.Information.CustomsDocuments.TtpIITFormConclusionResponse
         /// <summary>
         ///Код ТН ВЭД ЕАЭС
         /// </summary>
-        [RegularExpression("[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10}")]
+        [RegularExpression("^(?:[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10})$")]
         [Description("Код ТН ВЭД ЕАЭС")]
         [WelvavioProperty("5.20.0", "ttpRes", "tnved", "urn:alnonex:Information:CustomsDocuments:TtpIITFormConclusionResponse:5.20.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.21.0", "ttpRes", "tnved", "urn:alnonex:Information:CustomsDocuments:TtpIITFormConclusionResponse:5.21.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]

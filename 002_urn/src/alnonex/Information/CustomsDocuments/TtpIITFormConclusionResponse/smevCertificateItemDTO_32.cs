@@ -108,11 +108,11 @@ namespace urn.alnonex.Information.CustomsDocuments.TtpIITFormConclusionResponse 
         
         /// <summary>
         /// The pattern allows 4, 6, 8 or 10 digits only. For example, "8471" and "8471300000"
-        /// match, while 5 or 7 digits and any non-digit do not. The pattern is not anchored, but
+        /// match, while 5 or 7 digits and any non-digit do not. The pattern is anchored, and
         /// the DataAnnotations check treats it as a full-string match.
         /// </summary>
         [System.ComponentModel.DescriptionAttribute("Код товара по ТН ВЭД ЕАЭС")]
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10}")]
+        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10})$")]
         [AlbModel.AlbPropertyAttribute("5.20.0", "ttpRes", "tnved", "urn:alnonex:Information:CustomsDocuments:TtpIITFormConclusionRespon" +
             "se:5.20.0", false, 3, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbModel.AlbPropertyAttribute("5.21.0", "ttpRes", "tnved", "urn:alnonex:Information:CustomsDocuments:TtpIITFormConclusionRespon" +

@@ -40,7 +40,7 @@ namespace urn.alnonex.Information.CustomsDocuments.VehiclePresentDemand {
 		/// Код таможенного органа, зарегистрировавшего документ
 		/// </summary>
 		[global::System.ComponentModel.Description("Код таможенного органа, зарегистрировавшего документ")]
-		[global::System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[global::System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[global::LorvaVel.WelvavioProperty("5.26.0", "cat_ru", "CustomsCode", "urn:alnonex:CommonAggregateTypes:5.24.0", false, 1, global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
 		public string CustomsCode {
 			// The mapping order (1 to 4) fixes the element order in the XML. Renumbering a

@@ -45,7 +45,7 @@ namespace urn.alnonex.Information.EArchDocuments.NotifDocRegistration {
         /// gives this element position 1 in every listed version.
         /// </summary>
         [System.ComponentModel.Description("Код таможенного органа регистрации")]
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [AlbModel.AlbProperty("5.19.0", "ndr", "CustomsCode", "urn:alnonex:Information:EArchDocuments:NotifDocRegistration:5.19.0", false, 1, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbModel.AlbProperty("5.20.0", "ndr", "CustomsCode", "urn:alnonex:Information:EArchDocuments:NotifDocRegistration:5.20.0", false, 1, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbModel.AlbProperty("5.21.0", "ndr", "CustomsCode", "urn:alnonex:Information:EArchDocuments:NotifDocRegistration:5.21.0", false, 1, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
@@ -175,7 +175,7 @@ namespace urn.alnonex.Information.EArchDocuments.NotifDocRegistration {
         /// value. Null or empty values are not rejected by the attribute.
         /// </summary>
         [System.ComponentModel.Description("Код таможенного органа регистрации")]
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [AlbModel.AlbProperty("5.19.0", "ndr", "CustomsCode", "urn:alnonex:Information:EArchDocuments:NotifDocRegistration:5.19.0", false, 1, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbModel.AlbProperty("5.20.0", "ndr", "CustomsCode", "urn:alnonex:Information:EArchDocuments:NotifDocRegistration:5.20.0", false, 1, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbModel.AlbProperty("5.21.0", "ndr", "CustomsCode", "urn:alnonex:Information:EArchDocuments:NotifDocRegistration:5.21.0", false, 1, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
@@ -290,7 +290,7 @@ namespace urn.alnonex.Information.EArchDocuments.NotifDocRegistration {
         /// 2, 5 or 8 digits. Null or empty passes.
         /// </summary>
         [System.ComponentModel.Description("Код таможенного органа регистрации")]
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [AlbModel.AlbProperty("5.22.0", "ndr", "CustomsCode", "urn:alnonex:Information:EArchDocuments:NotifDocRegistration:5.22.0", false, 1, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbModel.AlbProperty("5.23.0", "ndr", "CustomsCode", "urn:alnonex:Information:EArchDocuments:NotifDocRegistration:5.22.0", false, 1, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbModel.AlbProperty("5.24.0", "ndr", "CustomsCode", "urn:alnonex:Information:EArchDocuments:NotifDocRegistration:5.24.0", false, 1, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]

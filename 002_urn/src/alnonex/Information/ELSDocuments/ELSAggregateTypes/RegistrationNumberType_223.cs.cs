@@ -31,7 +31,7 @@ namespace urn.alnonex.Information.ELSDocuments.ELSAggregateTypes
 		/// numbers must shift to keep that order in the XML.
 		/// </summary>
 		[System.ComponentModel.DescriptionAttribute("Код таможенного органа")]
-		[System.ComponentModel.DataAnnotations.RegularExpressionAttribute(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[System.ComponentModel.DataAnnotations.RegularExpressionAttribute(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[AlbModel.AlbProperty("5.20.0", "els_agr", "CustomsCode", "urn:alnonex:Information:ELSDocuments:ELSAggregateTypes:5.20.0", false, 1, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
 		[AlbModel.AlbProperty("5.21.0", "els_agr", "CustomsCode", "urn:alnonex:Information:ELSDocuments:ELSAggregateTypes:5.21.0", false, 1, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
 		[AlbModel.AlbProperty("5.22.0", "els_agr", "CustomsCode", "urn:alnonex:Information:ELSDocuments:ELSAggregateTypes:5.22.0", false, 1, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]

@@ -49,7 +49,7 @@ namespace urn.alnonex.Information.ELSDocuments.PaymentOrderCorrection {
         [WelvavioProperty("5.24.0", "poc", "CustomsCode", "urn:alnonex:Information:ELSDocuments:PaymentOrderCorrection:5.24.0", false, 2, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.25.0", "poc", "CustomsCode", "urn:alnonex:Information:ELSDocuments:PaymentOrderCorrection:5.24.0", false, 2, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.26.0", "poc", "CustomsCode", "urn:alnonex:Information:ELSDocuments:PaymentOrderCorrection:5.26.0", false, 2, WelvavioPropertyAttributeKind.XmlElement, "String")]
-        [RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [System.ComponentModel.Description("Код таможенного органа")]
         public string CustomsCode {
             // Returns the stored code unchanged.

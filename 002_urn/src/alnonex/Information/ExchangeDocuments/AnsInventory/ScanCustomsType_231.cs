@@ -33,7 +33,7 @@ namespace urn.alnonex.Information.ExchangeDocuments.AnsInventory
 		/// <summary>
 		/// <para>Код ТО, куда может быть представлен документ для сканирования</para>
 		/// </summary>
-		[global::System.ComponentModel.Description(@"Код ТО, куда может быть представлен документ для сканирования"), global::System.ComponentModel.DataAnnotations.RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}"), AlbModel.AlbProperty(@"5.13.2", @"ani", @"CustomsCode", @"urn:alnonex:Information:ExchangeDocuments:AnsInventory:5.13.2", false, 1, AlbModel.AlbPropertyAttributeKind.XmlElement,"String", null, global::System.DateTimeKind.Unspecified)]
+		[global::System.ComponentModel.Description(@"Код ТО, куда может быть представлен документ для сканирования"), global::System.ComponentModel.DataAnnotations.RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$"), AlbModel.AlbProperty(@"5.13.2", @"ani", @"CustomsCode", @"urn:alnonex:Information:ExchangeDocuments:AnsInventory:5.13.2", false, 1, AlbModel.AlbPropertyAttributeKind.XmlElement,"String", null, global::System.DateTimeKind.Unspecified)]
 		
 		public string CustomsCode
 		{

@@ -57,7 +57,7 @@ namespace urn.alnonex.Information.ExchangeDocuments.ChangeRoute
 		// 5.21.0, 5.22.0 and 5.24.0 at the same releases where the class namespace changes. The
 		// order value is 1 in every version, making it the first of the four elements.
 		[DescriptionAttribute("Код таможенного органа, зарегистрировавшего документ")]
-		[RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[WelvavioProperty("5.11.0","cat_ru","CustomsCode","urn:alnonex:CommonAggregateTypes:5.10.0",false,1,LorvaVel.WelvavioPropertyAttributeKind.XmlElement,"String")]
 		[WelvavioProperty("5.12.0","cat_ru","CustomsCode","urn:alnonex:CommonAggregateTypes:5.10.0",false,1,LorvaVel.WelvavioPropertyAttributeKind.XmlElement,"String")]
 		[WelvavioProperty("5.13.0","cat_ru","CustomsCode","urn:alnonex:CommonAggregateTypes:5.10.0",false,1,LorvaVel.WelvavioPropertyAttributeKind.XmlElement,"String")]

@@ -13,7 +13,7 @@ namespace urn.alnonex.Information.ExchangeDocuments.CustomsValueConsultationAppl
     public class GoodInfoType_240 : LorvaVel.LorvaVelBase
     {
         [Description("Код товара по ТН ВЭД ЕАЭС")]
-        [RegularExpression("[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10}")]
+        [RegularExpression("^(?:[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10})$")]
         [LorvaVel.WelvavioProperty("5.25.0", "acvc", "GoodsTNVEDCode", "urn:alnonex:Information:ExchangeDocuments:CustomsValueConsultationApplication:5.25.0", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [LorvaVel.WelvavioProperty("5.26.0", "acvc", "GoodsTNVEDCode", "urn:alnonex:Information:ExchangeDocuments:CustomsValueConsultationApplication:5.25.0", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         public string GoodsTNVEDCode { get { return m_GoodsTNVEDCode; } set { m_GoodsTNVEDCode = value; } }

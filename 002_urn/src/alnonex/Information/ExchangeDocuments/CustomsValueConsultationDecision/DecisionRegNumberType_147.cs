@@ -14,7 +14,7 @@ namespace urn.alnonex.Information.ExchangeDocuments.CustomsValueConsultationDeci
     /// <summary>
     /// Код таможенного органа, зарегистрировавшего документ
     /// </summary>
-    [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+    [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
     [LorvaVel.AlbProperty("5.25.0", @"dcvc", @"CustomsCode", @"urn:alnonex:Information:ExchangeDocuments:CustomsValueConsultationDecision:5.25.0", false, 1, LorvaVel.AlbPropertyAttributeKind.XmlElement, @"String")]
     [LorvaVel.AlbProperty("5.26.0", @"dcvc", @"CustomsCode", @"urn:alnonex:Information:ExchangeDocuments:CustomsValueConsultationDecision:5.26.0", false, 1, LorvaVel.AlbPropertyAttributeKind.XmlElement, @"String")]
     [System.ComponentModel.Description(@"Код таможенного органа, зарегистрировавшего документ")]

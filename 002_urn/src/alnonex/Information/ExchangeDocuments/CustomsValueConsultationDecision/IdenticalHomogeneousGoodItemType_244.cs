@@ -63,10 +63,10 @@ namespace urn.alnonex.Information.ExchangeDocuments.CustomsValueConsultationDeci
         [DescriptionAttribute("Код товара по ТН ВЭД ЕАЭС")]
         [WelvavioProperty("5.25.0", "dcvc", "GoodsTNVEDCode", "urn:alnonex:Information:ExchangeDocuments:CustomsValueConsultationDecision:5.25.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.26.0", "dcvc", "GoodsTNVEDCode", "urn:alnonex:Information:ExchangeDocuments:CustomsValueConsultationDecision:5.26.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
-        [RegularExpressionAttribute("[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10}")]
+        [RegularExpressionAttribute("^(?:[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10})$")]
         public String GoodsTNVEDCode {
             // The tariff code pattern allows 4, 6, 8 or 10 digits, for example "8471" or
-            // "8471300000". DataAnnotations anchors the match to the whole value, so a 5-digit or
+            // "8471300000". The pattern anchors the match to the whole value, so a 5-digit or
             // 11-digit code fails. An empty string or null passes this attribute alone.
             get { return  m_GoodsTNVEDCode; }
             set { m_GoodsTNVEDCode = value; }

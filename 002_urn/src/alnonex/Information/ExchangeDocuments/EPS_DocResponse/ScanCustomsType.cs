@@ -52,7 +52,7 @@ namespace urn.alnonex.Information.ExchangeDocuments.EPS_DocResponse
         ///Код ТО, куда может быть представлен документ для сканирования
         ///</summary>
 		[Description(@"Код ТО, куда может быть представлен документ для сканирования")]
-        [RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [AlbProperty("5.11.0","edrs","CustomsCode","urn:alnonex:Information:ExchangeDocuments:EPS_DocResponse:5.11.0",false,1,AlbPropertyAttributeKind.XmlElement,"String","")]
         [AlbProperty("5.12.0","edrs","CustomsCode","urn:alnonex:Information:ExchangeDocuments:EPS_DocResponse:5.11.0",false,1,AlbPropertyAttributeKind.XmlElement,"String","")]
         [AlbProperty("5.13.0","edrs","CustomsCode","urn:alnonex:Information:ExchangeDocuments:EPS_DocResponse:5.11.0",false,1,AlbPropertyAttributeKind.XmlElement,"String","")]
@@ -78,9 +78,8 @@ namespace urn.alnonex.Information.ExchangeDocuments.EPS_DocResponse
         [AlbProperty("5.26.0","edrs","CustomsCode","urn:alnonex:Information:ExchangeDocuments:EPS_DocResponse:5.24.0",false,1,AlbPropertyAttributeKind.XmlElement,"String","")]
         public string CustomsCode
         {
-            // The pattern on this property is an alternation of three unanchored parts, so whether
-            // a code of 2, 5 or 8 digits is the only thing accepted depends on how the checker
-            // matches it; with the DataAnnotations RegularExpression attribute the whole value
+            // The pattern on this property is an anchored alternation of three parts, so
+            // with the DataAnnotations RegularExpression attribute the whole value
             // must match one of the branches, so "12" and "12345678" pass and "123" fails.
             get { return this.m_CustomsCode; }
             // Element order 1 is the same in every listed version; when the message is built this

@@ -74,7 +74,7 @@ namespace urn.alnonex.Information.ExchangeDocuments.GoodSearchRequest
         [WelvavioProperty("5.25.0", "gsch", "GoodsTNVEDCode", "urn:alnonex:Information:ExchangeDocuments:GoodSearchRequest:5.24.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.26.0", "gsch", "GoodsTNVEDCode", "urn:alnonex:Information:ExchangeDocuments:GoodSearchRequest:5.24.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [System.ComponentModel.Description("Код товара по ТН ВЭД ЕАЭС")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10})$")]
         public string GoodsTNVEDCode
         {
             // Returns whatever was last assigned, with no trimming or padding. A code stored as

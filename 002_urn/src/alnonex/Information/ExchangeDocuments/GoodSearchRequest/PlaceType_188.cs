@@ -49,7 +49,7 @@ namespace urn.alnonex.Information.ExchangeDocuments.GoodSearchRequest {
 		/// Код станции
 		/// </summary>
 		[Description(@"Код станции")]
-		[RegularExpression(@"(\d{5})|(\d{6})")]
+		[RegularExpression(@"^(?:(\d{5})|(\d{6}))$")]
 		[LorvaVel.AlbProperty(@"5.11.0", @"gsch", @"StationCode", @"urn:alnonex:Information:ExchangeDocuments:GoodSearchRequest:5.10.0", false, 1, LorvaVel.AlbPropertyAttributeKind.XmlElement, "String")]
 		[LorvaVel.AlbProperty(@"5.12.0", @"gsch", @"StationCode", @"urn:alnonex:Information:ExchangeDocuments:GoodSearchRequest:5.10.0", false, 1, LorvaVel.AlbPropertyAttributeKind.XmlElement, "String")]
 		[LorvaVel.AlbProperty(@"5.13.0", @"gsch", @"StationCode", @"urn:alnonex:Information:ExchangeDocuments:GoodSearchRequest:5.10.0", false, 1, LorvaVel.AlbPropertyAttributeKind.XmlElement, "String")]

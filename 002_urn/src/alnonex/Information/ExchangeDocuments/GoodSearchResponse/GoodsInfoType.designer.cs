@@ -48,7 +48,7 @@ namespace urn.alnonex.Information.ExchangeDocuments.GoodSearchResponse {
 		/// </summary>
 		
 		[System.ComponentModel.Description("Код товара по ТН ВЭД ЕАЭС")]
-		[System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10}")]
+		[System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10})$")]
 		[LorvaVel.WelvavioProperty("5.11.0", "schr", "GoodsTNVEDCode", "urn:alnonex:Information:ExchangeDocuments:GoodSearchResponse:5.10.0", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[LorvaVel.WelvavioProperty("5.12.0", "schr", "GoodsTNVEDCode", "urn:alnonex:Information:ExchangeDocuments:GoodSearchResponse:5.10.0", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[LorvaVel.WelvavioProperty("5.13.0", "schr", "GoodsTNVEDCode", "urn:alnonex:Information:ExchangeDocuments:GoodSearchResponse:5.10.0", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]

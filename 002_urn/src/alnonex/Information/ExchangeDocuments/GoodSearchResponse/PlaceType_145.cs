@@ -67,7 +67,7 @@ namespace urn.alnonex.Information.ExchangeDocuments.GoodSearchResponse
         /// Код станции
         /// </summary>
 		[Description("Код станции")]
-        [RegularExpression(@"(\d{5})|(\d{6})")]
+        [RegularExpression(@"^(?:(\d{5})|(\d{6}))$")]
 
         [WelvavioProperty("5.11.0", "schr", "StationCode", "urn:alnonex:Information:ExchangeDocuments:GoodSearchResponse:5.10.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.12.0", "schr", "StationCode", "urn:alnonex:Information:ExchangeDocuments:GoodSearchResponse:5.10.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]

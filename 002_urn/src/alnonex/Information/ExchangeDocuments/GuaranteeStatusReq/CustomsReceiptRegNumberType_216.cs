@@ -73,7 +73,7 @@ namespace urn.alnonex.Information.ExchangeDocuments.GuaranteeStatusReq
 		[AlbProperty("5.24.0", "cat_ru", "CustomsCode", "urn:alnonex:CommonAggregateTypes:5.24.0", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
 		[AlbProperty("5.25.0", "cat_ru", "CustomsCode", "urn:alnonex:CommonAggregateTypes:5.24.0", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
 		[AlbProperty("5.26.0", "cat_ru", "CustomsCode", "urn:alnonex:CommonAggregateTypes:5.24.0", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
-		[System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		public string CustomsCode
 		{
 			// The AlbProperty order value 1 puts this element first among the four; the orders 1,
@@ -86,8 +86,7 @@ namespace urn.alnonex.Information.ExchangeDocuments.GuaranteeStatusReq
 				return this.m_CustomsCode;
 			}
 			// The pattern accepts exactly 2, 5 or 8 digits, for example "10", "10130" or
-			// "10130010"; a 3-digit "101" or a 6-digit value fails, and because the alternation is
-			// unanchored, a check that matches the whole string is what enforces this.
+			// "10130010"; a 3-digit "101" or a 6-digit value fails, because the alternation is anchored.
 			set
 			{
 				// Stored without trimming or validation, so leading zeros such as "01" are

@@ -51,7 +51,7 @@ namespace urn.alnonex.Information.ExchangeDocuments.MPOControl
         /// Mask: [0-9]{2}|[0-9]{5}|[0-9]{8}
         /// </summary>
         [System.ComponentModel.Description("Код таможенного органа, зарегистрировавшего документ")]
-        [System.ComponentModel.DataAnnotations.RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [LorvaVel.WelvavioPropertyAttribute("5.11.0", @"mpoc", @"CustomsCode", @"urn:alnonex:Information:ExchangeDocuments:MPOControl:5.11.0", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, @"String")]
         [LorvaVel.WelvavioPropertyAttribute("5.12.0", @"mpoc", @"CustomsCode", @"urn:alnonex:Information:ExchangeDocuments:MPOControl:5.11.0", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, @"String")]
         [LorvaVel.WelvavioPropertyAttribute("5.13.0", @"mpoc", @"CustomsCode", @"urn:alnonex:Information:ExchangeDocuments:MPOControl:5.11.0", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, @"String")]

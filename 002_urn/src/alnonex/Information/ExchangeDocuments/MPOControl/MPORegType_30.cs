@@ -40,7 +40,7 @@ namespace urn.alnonex.Information.ExchangeDocuments.MPOControl {
 		/// rejected by this attribute.
 		/// </summary>
 		[Description("Код таможенного органа, зарегистрировавшего документ")]
-		[RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[WelvavioProperty("5.18.0", "mpoc", "CustomsCode", "urn:alnonex:Information:ExchangeDocuments:MPOControl:5.18.0", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioProperty("5.19.0", "mpoc", "CustomsCode", "urn:alnonex:Information:ExchangeDocuments:MPOControl:5.18.0", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioProperty("5.20.0", "mpoc", "CustomsCode", "urn:alnonex:Information:ExchangeDocuments:MPOControl:5.18.0", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]

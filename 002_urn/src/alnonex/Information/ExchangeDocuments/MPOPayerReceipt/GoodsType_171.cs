@@ -296,7 +296,7 @@ namespace urn.alnonex.Information.ExchangeDocuments.MPOPayerReceipt {
         // through 5.18.0, and 4 from 5.19.0, where TNVEDCode comes before NetWeight in the receipt
         // layout.
         [System.ComponentModel.Description("Код товара по ТН ВЭД")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10})$")]
         [LorvaVel.WelvavioProperty("5.13.1", "mpco", "TNVEDCode", "urn:alnonex:Information:CustomsDocuments:MPOCommon:5.13.1", false, 7, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [LorvaVel.WelvavioProperty("5.13.2", "mpco", "TNVEDCode", "urn:alnonex:Information:CustomsDocuments:MPOCommon:5.13.2", false, 7, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [LorvaVel.WelvavioProperty("5.13.3", "mpco", "TNVEDCode", "urn:alnonex:Information:CustomsDocuments:MPOCommon:5.13.3", false, 7, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]

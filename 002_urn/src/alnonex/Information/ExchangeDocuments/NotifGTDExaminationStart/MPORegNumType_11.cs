@@ -60,7 +60,7 @@ namespace urn.alnonex.Information.ExchangeDocuments.NotifGTDExaminationStart
         /// Код таможенного органа, зарегистрировавшего документ
         /// </summary>
         [System.ComponentModel.DescriptionAttribute("Код таможенного органа, зарегистрировавшего документ")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [AlbModel.AlbProperty("5.11.0", "nges", "CustomsCode", "urn:alnonex:Information:ExchangeDocuments:NotifGTDExaminationStart:5.10.0", false, 1, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbModel.AlbProperty("5.12.0", "nges", "CustomsCode", "urn:alnonex:Information:ExchangeDocuments:NotifGTDExaminationStart:5.10.0", false, 1, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbModel.AlbProperty("5.13.0", "nges", "CustomsCode", "urn:alnonex:Information:ExchangeDocuments:NotifGTDExaminationStart:5.10.0", false, 1, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]

@@ -203,7 +203,7 @@ namespace urn.alnonex.Information.ExchangeDocuments.NotifGTDRegistration
 		// position 3 in every version that has it, between LNP and IssueDate, and it uses the
 		// cat_ru namespace: 5.21.0, 5.22.0, and 5.24.0 for 5.24.0 through 5.26.0.
 		[System.ComponentModel.DescriptionAttribute("Код таможенного органа, указанный на оттиске ЛНП")]
-		[System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[AlbProperty("5.21.0", "cat_ru", "CustomsCode", "urn:alnonex:CommonAggregateTypes:5.21.0", false, 3, AlbPropertyAttributeKind.XmlElement, "String")]
 		[AlbProperty("5.22.0", "cat_ru", "CustomsCode", "urn:alnonex:CommonAggregateTypes:5.22.0", false, 3, AlbPropertyAttributeKind.XmlElement, "String")]
 		[AlbProperty("5.23.0", "cat_ru", "CustomsCode", "urn:alnonex:CommonAggregateTypes:5.22.0", false, 3, AlbPropertyAttributeKind.XmlElement, "String")]

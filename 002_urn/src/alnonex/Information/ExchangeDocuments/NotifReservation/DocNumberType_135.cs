@@ -43,11 +43,11 @@ namespace urn.alnonex.Information.ExchangeDocuments.NotifReservation {
         private string m_AddNumber;
         
         // Mapped to the cat_ru CustomsCode element, the first child (order 1) in every listed
-        // schema version. The regular expression accepts exactly 2, 5 or 8 digits. An unanchored
+        // schema version. The regular expression accepts exactly 2, 5 or 8 digits. An anchored
         // DataAnnotations pattern must match the whole string, so "12345" passes, while "123" or
         // "1234567" fails. A null value is not checked by this attribute.
         [System.ComponentModel.Description(@"Код таможенного органа, зарегистрировавшего документ")]
-        [System.ComponentModel.DataAnnotations.RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [LorvaVel.WelvavioProperty(@"5.13.3", @"cat_ru", @"CustomsCode", @"urn:alnonex:CommonAggregateTypes:5.10.0", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, @"String")]
         [LorvaVel.WelvavioProperty(@"5.13.4", @"cat_ru", @"CustomsCode", @"urn:alnonex:CommonAggregateTypes:5.10.0", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, @"String")]
         [LorvaVel.WelvavioProperty(@"5.14.0", @"cat_ru", @"CustomsCode", @"urn:alnonex:CommonAggregateTypes:5.10.0", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, @"String")]

@@ -136,7 +136,7 @@ namespace urn.alnonex.Information.ExchangeDocuments.NotifTobaccoPrices {
         // Версия V5.8.0 -> V5.8.0
         [LorvaVel.WelvavioProperty("5.8.0", "ntp", "GoodsTNVEDCode", "urn:alnonex:Information:ExchangeDocuments:NotifTobaccoPrices:5.8.0", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [System.ComponentModel.DescriptionAttribute("Код товара по ТН ВЭД ЕАЭС")]
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10}")]
+        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10})$")]
         public string GoodsTNVEDCode {
             // The getter returns the stored value unchanged. A code such as "12345" (five digits)
             // can come back from here because the setter never checks it. The pattern on the

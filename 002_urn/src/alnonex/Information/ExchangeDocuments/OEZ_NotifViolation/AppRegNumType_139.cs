@@ -23,7 +23,7 @@ namespace urn.alnonex.Information.ExchangeDocuments.OEZ_NotifViolation
         /// <summary>
         /// Код таможенного органа, зарегистрировавшего документ
         /// </summary>
-        [RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [Description("Код таможенного органа, зарегистрировавшего документ")]
         [WelvavioProperty("5.18.0", "nvl", "CustomsCode", "urn:alnonex:Information:ExchangeDocuments:OEZ_NotifViolation:5.18.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.19.0", "nvl", "CustomsCode", "urn:alnonex:Information:ExchangeDocuments:OEZ_NotifViolation:5.19.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
@@ -37,8 +37,8 @@ namespace urn.alnonex.Information.ExchangeDocuments.OEZ_NotifViolation
 	    /// <summary>
 	    /// Code of the customs authority that registered the document. The pattern allows exactly
 	    /// 2, 5 or 8 digits, for example "10", "10005" or "10005020". It rejects lengths in
-	    /// between, such as 3 or 6 digits, and it rejects letters. Whether the pattern must match
-	    /// the whole string depends on the validator that applies it. This is order 1 of the four
+	    /// between, such as 3 or 6 digits, and it rejects letters. The pattern must match
+	    /// the whole string. This is order 1 of the four
 	    /// parts of the number. Versions 5.20.0 and 5.23.0 reuse the namespaces of 5.19.0 and
 	    /// 5.22.0.
 	    /// </summary>

@@ -55,7 +55,7 @@ namespace urn.alnonex.Information.ExchangeDocuments.PayerReceipt{
         /// <summary>
         /// Код таможенного органа, зарегистрировавшего документ
         /// </summary>
-        [RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [Description("Код таможенного органа, зарегистрировавшего документ")]
         [AlbProperty("5.8.0", "recp", "CustomsCode", "urn:alnonex:Information:ExchangeDocuments:PayerReceipt:5.8.0", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbProperty("5.9.0", "recp", "CustomsCode", "urn:alnonex:Information:ExchangeDocuments:PayerReceipt:5.8.0", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]

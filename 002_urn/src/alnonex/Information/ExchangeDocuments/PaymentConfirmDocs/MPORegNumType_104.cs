@@ -86,7 +86,7 @@ namespace urn.alnonex.Information.ExchangeDocuments.PaymentConfirmDocs
     [WelvavioProperty("5.8.0", "paycd", "CustomsCode", "urn:alnonex:Information:ExchangeDocuments:PaymentConfirmDocs:5.8.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
     [WelvavioProperty("5.9.0", "paycd", "CustomsCode", "urn:alnonex:Information:ExchangeDocuments:PaymentConfirmDocs:5.8.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
     [WelvavioProperty("5.9.1", "paycd", "CustomsCode", "urn:alnonex:Information:ExchangeDocuments:PaymentConfirmDocs:5.8.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
-    [RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+    [RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
     [Description("Код таможенного органа, зарегистрировавшего документ")]
     public string CustomsCode
     {

@@ -52,7 +52,7 @@ namespace urn.alnonex.Information.ExchangeDocuments.PaymentConfirmDocs
 	/// Код таможенного органа, зарегистрировавшего документ
 	/// </summary>
 	[Description("Код таможенного органа, зарегистрировавшего документ")]
-	[RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+	[RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 	[AlbProperty("5.26.0", "paycd", "CustomsCode", "urn:alnonex:Information:ExchangeDocuments:PaymentConfirmDocs:5.24.0"
 , false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
 	[AlbProperty("5.25.0", "paycd", "CustomsCode", "urn:alnonex:Information:ExchangeDocuments:PaymentConfirmDocs:5.24.0"

@@ -92,7 +92,7 @@ namespace urn.alnonex.Information.ExchangeDocuments.ProlongationNotif {
         // attribute, so an absent code is not caught here. The element order is 2 for every
         // version.
         [Description("Код товара по ТН ВЭД ЕАЭС. Гр.33 первый раздел")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10})$")]
         [LorvaVel.WelvavioProperty("5.13.3", "pn", "GoodsTNVEDCode", "urn:alnonex:Information:ExchangeDocuments:ProlongationNotif:5.13.3", false, 2, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [LorvaVel.WelvavioProperty("5.13.4", "pn", "GoodsTNVEDCode", "urn:alnonex:Information:ExchangeDocuments:ProlongationNotif:5.13.4", false, 2, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [LorvaVel.WelvavioProperty("5.14.0", "pn", "GoodsTNVEDCode", "urn:alnonex:Information:ExchangeDocuments:ProlongationNotif:5.14.0", false, 2, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]

@@ -63,10 +63,10 @@ namespace urn.alnonex.Information.ExchangeDocuments.STZ_ElectronicAccDoc
 		[AlbProperty("5.24.0", "stz_ead", "GoodsTNVEDCode", "urn:alnonex:Information:ExchangeDocuments:STZ_ElectronicAccDoc:5.24.0", false, 3, AlbPropertyAttributeKind.XmlElement, "String")]
 		[AlbProperty("5.25.0", "stz_ead", "GoodsTNVEDCode", "urn:alnonex:Information:ExchangeDocuments:STZ_ElectronicAccDoc:5.24.0", false, 3, AlbPropertyAttributeKind.XmlElement, "String")]
 		[AlbProperty("5.26.0", "stz_ead", "GoodsTNVEDCode", "urn:alnonex:Information:ExchangeDocuments:STZ_ElectronicAccDoc:5.24.0", false, 3, AlbPropertyAttributeKind.XmlElement, "String")]
-		[System.ComponentModel.DataAnnotations.RegularExpression(@"[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10}")]
+		[System.ComponentModel.DataAnnotations.RegularExpression(@"^(?:[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10})$")]
 		public string GoodsTNVEDCode
 		{
-			// The alternation is not anchored, and the regex attribute matches the entire value.
+			// The alternation is anchored, and the regex attribute matches the entire value.
 			// The code must therefore be exactly 4, 6, 8 or 10 digits. For example, "8471300000"
 			// passes, while a 9-digit code fails, as does a code containing spaces.
 			get { return m_GoodsTNVEDCode; }

@@ -104,12 +104,12 @@ namespace urn.alnonex.Information.ExchangeDocuments.STZ_ElectronicAccDoc {
 
 		/// <summary>
 		/// The pattern allows only 4, 6, 8 or 10 digits, so "8471" and "8471300000" pass while 5, 7
-		/// or 9 digits fail. The alternation is not anchored in the attribute itself.
+		/// or 9 digits fail. The alternation is anchored in the attribute itself.
 		/// DataAnnotations' RegularExpression requires the whole value to match, so "12345" is
 		/// rejected.
 		/// </summary>
 		[System.ComponentModel.Description("Классификационный код товара в соответствии с ЕТН ВЭД ЕАЭС")]
-		[System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10}")]
+		[System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10})$")]
 		[AlbProperty("5.24.0", "stz_ead", "GoodsTNVEDCode", "urn:alnonex:Information:ExchangeDocuments:STZ_ElectronicAccDoc:5.24.0", IsRequired = false, Order = 3, AttributeKind = AlbPropertyAttributeKind.XmlElement, DataTypeXmlSchema = "String")]
 		[AlbProperty("5.25.0", "stz_ead", "GoodsTNVEDCode", "urn:alnonex:Information:ExchangeDocuments:STZ_ElectronicAccDoc:5.24.0", IsRequired = false, Order = 3, AttributeKind = AlbPropertyAttributeKind.XmlElement, DataTypeXmlSchema = "String")]
 		[AlbProperty("5.26.0", "stz_ead", "GoodsTNVEDCode", "urn:alnonex:Information:ExchangeDocuments:STZ_ElectronicAccDoc:5.24.0", IsRequired = false, Order = 3, AttributeKind = AlbPropertyAttributeKind.XmlElement, DataTypeXmlSchema = "String")]

@@ -39,7 +39,7 @@ namespace urn.alnonex.Information.ExchangeDocuments.STZ_Migrant_DecisionGoods
         [AlbProperty("5.24.0", "stzm_dg", "CustomsCode", "urn:alnonex:Information:ExchangeDocuments:STZ_Migrant_DecisionGoods:5.24.0", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbProperty("5.25.0", "stzm_dg", "CustomsCode", "urn:alnonex:Information:ExchangeDocuments:STZ_Migrant_DecisionGoods:5.24.0", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbProperty("5.26.0", "stzm_dg", "CustomsCode", "urn:alnonex:Information:ExchangeDocuments:STZ_Migrant_DecisionGoods:5.24.0", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
-        [RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         public string CustomsCode
         {
             // The pattern accepts a code of 2, 5 or 8 digits only, matching the customs-office

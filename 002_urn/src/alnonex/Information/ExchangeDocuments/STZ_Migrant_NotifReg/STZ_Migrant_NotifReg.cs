@@ -191,7 +191,7 @@ namespace urn.alnonex.Information.ExchangeDocuments.STZ_Migrant_NotifReg
 		/// Код таможенного органа, зарегистрировавшего документ
 		/// </summary>
 		[global::System.ComponentModel.Description("Код таможенного органа, зарегистрировавшего документ")]
-		[global::System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[global::System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[global::AlbModel.AlbProperty("5.24.0", "stzm_nr", "CustomsCode", "urn:alnonex:Information:ExchangeDocuments:STZ_Migrant_NotifReg:5.24.0", false, 1, global::AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
 		[global::AlbModel.AlbProperty("5.25.0", "stzm_nr", "CustomsCode", "urn:alnonex:Information:ExchangeDocuments:STZ_Migrant_NotifReg:5.24.0", false, 1, global::AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
 		[global::AlbModel.AlbProperty("5.26.0", "stzm_nr", "CustomsCode", "urn:alnonex:Information:ExchangeDocuments:STZ_Migrant_NotifReg:5.24.0", false, 1, global::AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]

@@ -335,7 +335,7 @@ namespace urn.alnonex.Information.ExchangeDocuments.STZ_ObligDecisionCCZ {
         ///     Код таможенного органа, зарегистрировавшего документ
         /// </summary>
         [Description("Код таможенного органа, зарегистрировавшего документ")]
-        [RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [AlbProperty("5.26.0", "od", "CustomsCode", "urn:alnonex:Information:ExchangeDocuments:STZ_ObligDecisionCCZ:5.26.0", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
         public string CustomsCode {
             // The pattern accepts exactly 2, 5 or 8 digits. DataAnnotations requires the match to

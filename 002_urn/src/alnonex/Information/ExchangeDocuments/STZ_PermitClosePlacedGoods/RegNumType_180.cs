@@ -28,7 +28,7 @@ namespace urn.alnonex.Information.ExchangeDocuments.STZ_PermitClosePlacedGoods
         [WelvavioProperty(Version = "5.24.0", Uri = "urn:alnonex:Information:ExchangeDocuments:STZ_PermitClosePlacedGoods:5.24.0", Name = "CustomsCode", Prefix = "pcpg", SerializedType = "String", Order = 1)]
         [WelvavioProperty(Version = "5.25.0", Uri = "urn:alnonex:Information:ExchangeDocuments:STZ_PermitClosePlacedGoods:5.25.0", Name = "CustomsCode", Prefix = "pcpg", SerializedType = "String", Order = 1)]
         [WelvavioProperty(Version = "5.26.0", Uri = "urn:alnonex:Information:ExchangeDocuments:STZ_PermitClosePlacedGoods:5.25.0", Name = "CustomsCode", Prefix = "pcpg", SerializedType = "String", Order = 1)]
-        [RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}"), Description("Код таможенного органа, зарегистрировавшего документ")]
+        [RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$"), Description("Код таможенного органа, зарегистрировавшего документ")]
         public string CustomsCode {
             get {
                 return this.m_CustomsCode;

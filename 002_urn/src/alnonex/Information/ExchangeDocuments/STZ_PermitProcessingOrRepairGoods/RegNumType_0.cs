@@ -30,7 +30,7 @@ namespace urn.alnonex.Information.ExchangeDocuments.STZ_PermitProcessingOrRepair
         /// Only 2-digit, 5-digit or 8-digit numeric codes match, for example "10" or "10130010".
         /// </summary>
         [Description(@"Код таможенного органа, зарегистрировавшего документ")]
-        [RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [WelvavioProperty(Version="5.24.0", ElementName="stz_ppeg", Name="CustomsCode", NamespaceURI="urn:alnonex:Information:ExchangeDocuments:STZ_PermitProcessingOrRepairGoods:5." +
             "24.0", Order=1, Kind=WelvavioPropertyAttributeKind.XmlElement, UnifiedType="String")]
         [WelvavioProperty(Version="5.25.0", ElementName="stz_ppeg", Name="CustomsCode", NamespaceURI="urn:alnonex:Information:ExchangeDocuments:STZ_PermitProcessingOrRepairGoods:5." +

@@ -29,11 +29,10 @@ namespace urn.alnonex.Information.ExchangeDocuments.STZ_RefusalDecisionCCZ {
         
         /// <summary>
         /// The pattern allows exactly 2, 5 or 8 digits, for example "10" or "10130010". A 3-digit
-        /// code such as "101" does not match any alternative. Whether the whole value must match
-        /// depends on how the validator anchors the pattern.
+        /// code such as "101" does not match any alternative. The whole value must match.
         /// </summary>
         [Description(@"Код таможенного органа, зарегистрировавшего документ")]
-        [RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [WelvavioProperty(Version="5.24.0", ElementName="rd", Name="CustomsCode", NamespaceURI="urn:alnonex:Information:ExchangeDocuments:STZ_RefusalDecisionCCZ:5." +
             "24.0", Order=1, Kind=WelvavioPropertyAttributeKind.XmlElement, UnifiedType="String")]
         [WelvavioProperty(Version="5.25.0", ElementName="rd", Name="CustomsCode", NamespaceURI="urn:alnonex:Information:ExchangeDocuments:STZ_RefusalDecisionCCZ:5." +

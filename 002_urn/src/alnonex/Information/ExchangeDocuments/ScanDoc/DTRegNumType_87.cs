@@ -31,7 +31,7 @@ public class DTRegNumType_87 : LorvaVel.LorvaVelBase {
 	/// </summary>
 	private string m_CustomsCode;
 	[Description("Код таможенного органа, зарегистрировавшего документ")]
-	[RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+	[RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 	[LorvaVel.WelvavioProperty( "5.19.0", "cat_ru", "CustomsCode", "urn:alnonex:CommonAggregateTypes:5.10.0", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String" )]
 	[LorvaVel.WelvavioProperty( "5.20.0", "cat_ru", "CustomsCode", "urn:alnonex:CommonAggregateTypes:5.10.0", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String" )]
 	[LorvaVel.WelvavioProperty( "5.21.0", "cat_ru", "CustomsCode", "urn:alnonex:CommonAggregateTypes:5.21.0", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String" )]

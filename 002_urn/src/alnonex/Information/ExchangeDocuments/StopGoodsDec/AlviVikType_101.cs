@@ -92,14 +92,13 @@ namespace urn.alnonex.Information.ExchangeDocuments.StopGoodsDec {
     [WelvavioProperty("5.8.0", "cat_ru", "Code", "urn:alnonex:CommonAggregateTypes:5.8.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
     [WelvavioProperty("5.9.0", "cat_ru", "Code", "urn:alnonex:CommonAggregateTypes:5.8.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
     [WelvavioProperty("5.9.1", "cat_ru", "Code", "urn:alnonex:CommonAggregateTypes:5.8.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
-    [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+    [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
     public System.String Code
     {
       // The RegularExpression attribute must match the whole value, so only exactly 2, 5 or 8
       // digits pass. "10", "10005" and "10005020" are accepted, while "123" and "123456" are
-      // rejected. The pattern has no anchors of its own. Given straight to Regex.IsMatch, it would
-      // accept "123456", because five of its digits match a branch. When reusing it elsewhere,
-      // wrap the whole alternation as ^(...)$. Writing ^[0-9]{2}|[0-9]{5}|[0-9]{8}$ would anchor
+      // rejected. The pattern wraps the whole alternation as ^(?:...)$.
+      // Writing ^[0-9]{2}|[0-9]{5}|[0-9]{8}$ would anchor
       // only the first branch at the start and the last branch at the end.
       get { return m_Code; }
       // The setter stores any string, including null, empty or non-digit text. The digit pattern

@@ -31,7 +31,7 @@ namespace urn.alnonex.Information.ExchangeDocuments.TPOReceipt {
 		/// not rejected by this attribute.
 		/// </summary>
 		[Description("Код таможенного органа, зарегистрировавшего документ")]
-		[RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[WelvavioProperty ( "5.19.0" , "tpo_rcp" , "CustomsCode" , "urn:alnonex:Information:ExchangeDocuments:TPOReceipt:5.19.0" , false , 1 , WelvavioPropertyAttributeKind.XmlElement , "String")]
 		[WelvavioProperty ( "5.20.0" , "tpo_rcp" , "CustomsCode" , "urn:alnonex:Information:ExchangeDocuments:TPOReceipt:5.20.0" , false , 1 , WelvavioPropertyAttributeKind.XmlElement , "String")]
 		[WelvavioProperty ( "5.21.0" , "tpo_rcp" , "CustomsCode" , "urn:alnonex:Information:ExchangeDocuments:TPOReceipt:5.21.0" , false , 1 , WelvavioPropertyAttributeKind.XmlElement , "String")]

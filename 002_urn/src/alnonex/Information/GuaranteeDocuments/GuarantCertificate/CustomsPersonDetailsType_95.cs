@@ -216,7 +216,7 @@ namespace urn.alnonex.Information.GuaranteeDocuments.GuarantCertificate
 		/// Код таможенного органа, указанный на оттиске ЛНП
 		/// </summary>
 		[Description("Код таможенного органа, указанный на оттиске ЛНП")]
-		[System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[AlbProperty("5.16.0", "guar_cer", "LNPCustomsCode", "urn:alnonex:Information:GuaranteeDocuments:GuarantCertificate:5.16.0", false, 6, AlbPropertyAttributeKind.XmlElement, "String")]
 		[AlbProperty("5.17.0", "guar_cer", "LNPCustomsCode", "urn:alnonex:Information:GuaranteeDocuments:GuarantCertificate:5.16.0", false, 6, AlbPropertyAttributeKind.XmlElement, "String")]
 		[AlbProperty("5.18.0", "guar_cer", "LNPCustomsCode", "urn:alnonex:Information:GuaranteeDocuments:GuarantCertificate:5.16.0", false, 6, AlbPropertyAttributeKind.XmlElement, "String")]

@@ -72,7 +72,7 @@ namespace urn.alnonex.Information.GuaranteeDocuments.GuaranteeCertificateDecisio
 		/// differs from the cat_ru one used for the name and post elements.
 		/// </summary>
 		[Description(@"Код таможенного органа, указанный на оттиске ЛНП")]
-		[RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[WelvavioProperty(@"5.25.0", @"guar_cer", @"LNPCustomsCode", @"urn:alnonex:Information:GuaranteeDocuments:GuaranteeCertificateDecision:5.25.0", false, 6, WelvavioPropertyAttributeKind.XmlElement, @"String")]
 		[WelvavioProperty(@"5.26.0", @"guar_cer", @"LNPCustomsCode", @"urn:alnonex:Information:GuaranteeDocuments:GuaranteeCertificateDecision:5.25.0", false, 6, WelvavioPropertyAttributeKind.XmlElement, @"String")]
 		public String LNPCustomsCode { get { return m_LNPCustomsCode; } set { m_LNPCustomsCode = value; } }

@@ -356,7 +356,7 @@ namespace urn.alnonex.Information.GuaranteeDocuments.GuaranteeCertificateDecisio
 		/// Код таможенного органа, зарегистрировавшего документ
 		/// </summary>
 		[Description("Код таможенного органа, зарегистрировавшего документ")]
-		[System.ComponentModel.DataAnnotations.RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[System.ComponentModel.DataAnnotations.RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[WelvavioProperty("5.25.0", "guar_cer", "CustomsCode", "urn:alnonex:Information:GuaranteeDocuments:GuaranteeCertificateDecision:5.25.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioProperty("5.26.0", "guar_cer", "CustomsCode", "urn:alnonex:Information:GuaranteeDocuments:GuaranteeCertificateDecision:5.25.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		public string CustomsCode

@@ -23,7 +23,7 @@ namespace urn.alnonex.Information.GuaranteeDocuments.GuaranteeCertificateReservI
 		/// Код таможенного органа, зарегистрировавшего документ
 		/// </summary>
 		[Description("Код таможенного органа, зарегистрировавшего документ")]
-		[System.ComponentModel.DataAnnotations.RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[System.ComponentModel.DataAnnotations.RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[WelvavioProperty("5.25.0", "guar_cer", "CustomsCode", "urn:alnonex:Information:GuaranteeDocuments:GuaranteeCertificateReservInfo:5.25.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioProperty("5.26.0", "guar_cer", "CustomsCode", "urn:alnonex:Information:GuaranteeDocuments:GuaranteeCertificateReservInfo:5.25.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		public string CustomsCode
@@ -225,7 +225,7 @@ namespace urn.alnonex.Information.GuaranteeDocuments.GuaranteeCertificateReservI
 		/// Код таможенного органа, указанный на оттиске ЛНП
 		/// </summary>
 		[Description("Код таможенного органа, указанный на оттиске ЛНП")]
-		[System.ComponentModel.DataAnnotations.RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[System.ComponentModel.DataAnnotations.RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[WelvavioProperty("5.25.0", "guar_cer", "LNPCustomsCode", "urn:alnonex:Information:GuaranteeDocuments:GuaranteeCertificateReservInfo:5.25.0", false, 6, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioProperty("5.26.0", "guar_cer", "LNPCustomsCode", "urn:alnonex:Information:GuaranteeDocuments:GuaranteeCertificateReservInfo:5.25.0", false, 6, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		public string LNPCustomsCode

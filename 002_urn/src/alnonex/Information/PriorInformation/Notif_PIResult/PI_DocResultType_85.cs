@@ -279,7 +279,7 @@ namespace urn.alnonex.Information.PriorInformation.Notif_PIResult {
 
         /// <remarks/>
         [Description("Целевой код ТО")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [AlbModel.AlbProperty("5.14.3", "npir", "CustomsCode", "urn:alnonex:Information:PriorInformation:Notif_PIResult:5.14.3", false, 4, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbModel.AlbProperty("5.14.5", "npir", "CustomsCode", "urn:alnonex:Information:PriorInformation:Notif_PIResult:5.14.3", false, 4, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbModel.AlbProperty("5.15.0", "npir", "CustomsCode", "urn:alnonex:Information:PriorInformation:Notif_PIResult:5.15.0", false, 4, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]

@@ -412,7 +412,7 @@ namespace urn.alnonex.Information.PriorInformation.PI_AirArrive
         /// Код таможенного органа прибытия
         /// </summary>
         [Description("Код таможенного органа прибытия")]
-        [RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[AlbProperty("5.11.0", "piair", "CustomsCode", "urn:alnonex:Information:PriorInformation:PI_AirArrive:5.11.0", false, 8, AlbPropertyAttributeKind.XmlElement, "String")]
 		[AlbProperty("5.12.0", "piair", "CustomsCode", "urn:alnonex:Information:PriorInformation:PI_AirArrive:5.12.0", false, 8, AlbPropertyAttributeKind.XmlElement, "String")]
 		[AlbProperty("5.13.0", "piair", "CustomsCode", "urn:alnonex:Information:PriorInformation:PI_AirArrive:5.13.0", false, 8, AlbPropertyAttributeKind.XmlElement, "String")]

@@ -171,7 +171,7 @@ namespace urn.alnonex.Information.PriorInformation.PI_Consignment
 		/// Код товара по ТН ВЭД ЕАЭС
 		/// </summary>
 		[System.ComponentModel.DescriptionAttribute(@"Код товара по ТН ВЭД ЕАЭС")]
-		[RegularExpression(@"[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10}")]
+		[RegularExpression(@"^(?:[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10})$")]
 		[AlbProperty("5.11.0", "pic", "GoodsTNVEDCode", "urn:alnonex:Information:PriorInformation:PI_Consignment:5.11.0", false, 3, AlbPropertyAttributeKind.XmlElement, "String")]
 		[AlbProperty("5.12.0", "pic", "GoodsTNVEDCode", "urn:alnonex:Information:PriorInformation:PI_Consignment:5.12.0", false, 3, AlbPropertyAttributeKind.XmlElement, "String")]
 		[AlbProperty("5.13.0", "pic", "GoodsTNVEDCode", "urn:alnonex:Information:PriorInformation:PI_Consignment:5.13.0", false, 3, AlbPropertyAttributeKind.XmlElement, "String")]

@@ -67,7 +67,7 @@ namespace urn.alnonex.Information.PriorInformation.PI_NoCustoms {
         /// Код таможенного органа, зарегистрировавшего документ
         /// </summary>
         [Description(@"Код таможенного органа, зарегистрировавшего документ")]
-        [RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [AlbProperty(@"5.11.0",@"cat_ru",@"CustomsCode",@"urn:alnonex:CommonAggregateTypes:5.10.0",false,1,AlbPropertyAttributeKind.XmlElement,@"String")]
         [AlbProperty(@"5.12.0",@"cat_ru",@"CustomsCode",@"urn:alnonex:CommonAggregateTypes:5.10.0",false,1,AlbPropertyAttributeKind.XmlElement,@"String")]
         [AlbProperty(@"5.13.0",@"cat_ru",@"CustomsCode",@"urn:alnonex:CommonAggregateTypes:5.10.0",false,1,AlbPropertyAttributeKind.XmlElement,@"String")]

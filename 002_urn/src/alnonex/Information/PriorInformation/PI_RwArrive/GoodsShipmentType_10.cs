@@ -90,7 +90,7 @@ namespace urn.alnonex.Information.PriorInformation.PI_RWArrive
 		/// "1234", "1234567" and "12a45" fail. A null or empty value is not checked by this
 		/// attribute, so it passes.
 		/// </summary>
-		[System.ComponentModel.DataAnnotations.RegularExpressionAttribute("(\\d{5})|(\\d{6})")]
+		[System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:(\\d{5})|(\\d{6}))$")]
 		[System.ComponentModel.DescriptionAttribute("Станция отправления ")]
 		[LorvaVel.WelvavioPropertyAttribute("5.11.0", "pirwa", "DepartureStation", @"urn:alnonex:Information:PriorInformation:PI_RWArrive:5.11.0", false, 2, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[LorvaVel.WelvavioPropertyAttribute("5.12.0", "pirwa", "DepartureStation", @"urn:alnonex:Information:PriorInformation:PI_RWArrive:5.12.0", false, 2, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
@@ -168,7 +168,7 @@ namespace urn.alnonex.Information.PriorInformation.PI_RWArrive
 		/// Uses the same whole-value pattern as DepartureStation: five or six digits, for example
 		/// "654321". An empty value passes this attribute.
 		/// </summary>
-		[System.ComponentModel.DataAnnotations.RegularExpressionAttribute("(\\d{5})|(\\d{6})")]
+		[System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:(\\d{5})|(\\d{6}))$")]
 		[System.ComponentModel.DescriptionAttribute("Cтанция назначения ")]
 		[LorvaVel.WelvavioPropertyAttribute("5.11.0", "pirwa", "DestinationStation", @"urn:alnonex:Information:PriorInformation:PI_RWArrive:5.11.0", false, 5, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[LorvaVel.WelvavioPropertyAttribute("5.12.0", "pirwa", "DestinationStation", @"urn:alnonex:Information:PriorInformation:PI_RWArrive:5.12.0", false, 5, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]

@@ -123,7 +123,7 @@ namespace urn.alnonex.Information.PriorInformation.PI_RwArrive {
 		[WelvavioProperty("5.25.0", "pirwa", "DepartureStation", "urn:alnonex:Information:PriorInformation:PI_RwArrive:5.24.0", false, 2, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioProperty("5.26.0", "pirwa", "DepartureStation", "urn:alnonex:Information:PriorInformation:PI_RwArrive:5.24.0", false, 2, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[System.ComponentModel.Description("Станция отправления ")]
-		[System.ComponentModel.DataAnnotations.RegularExpression(@"(\d{5})|(\d{6})")]
+		[System.ComponentModel.DataAnnotations.RegularExpression(@"^(?:(\d{5})|(\d{6}))$")]
 		public string DepartureStation {
 			// RegularExpression accepts a value only when the whole string matches, so this
 			// pattern allows exactly five or six digits. For example, 12345 and 123456 pass, while
@@ -228,7 +228,7 @@ namespace urn.alnonex.Information.PriorInformation.PI_RwArrive {
 		[WelvavioProperty("5.25.0", "pirwa", "DestinationStation", "urn:alnonex:Information:PriorInformation:PI_RwArrive:5.24.0", false, 5, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioProperty("5.26.0", "pirwa", "DestinationStation", "urn:alnonex:Information:PriorInformation:PI_RwArrive:5.24.0", false, 5, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[System.ComponentModel.Description("Cтанция назначения ")]
-		[System.ComponentModel.DataAnnotations.RegularExpression(@"(\d{5})|(\d{6})")]
+		[System.ComponentModel.DataAnnotations.RegularExpression(@"^(?:(\d{5})|(\d{6}))$")]
 		public string DestinationStation {
 			// Same rule as DepartureStation: exactly five or six digits over the whole string,
 			// with null and empty passing. In .NET, \d also matches non-ASCII decimal digits, so

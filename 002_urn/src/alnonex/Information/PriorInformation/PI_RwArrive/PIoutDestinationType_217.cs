@@ -53,7 +53,7 @@ namespace urn.alnonex.Information.PriorInformation.PI_RwArrive
 		// string, so "12345" and "123456" pass while "1234" and "1234567" fail. A null or empty
 		// value is not rejected by this attribute.
 		[Description("Код ж/д станции назначения")]
-		[global::System.ComponentModel.DataAnnotations.RegularExpressionAttribute(@"(\d{5})|(\d{6})")]
+		[global::System.ComponentModel.DataAnnotations.RegularExpressionAttribute(@"^(?:(\d{5})|(\d{6}))$")]
 		[WelvavioProperty("5.13.1", "catpi_ru", "DestinationRWStationCode", "urn:alnonex:Information:PriorInformation:PriorCommonAggregateTypes:5.13.1", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioProperty("5.13.2", "catpi_ru", "DestinationRWStationCode", "urn:alnonex:Information:PriorInformation:PriorCommonAggregateTypes:5.13.1", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioProperty("5.13.3", "catpi_ru", "DestinationRWStationCode", "urn:alnonex:Information:PriorInformation:PriorCommonAggregateTypes:5.13.3", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]

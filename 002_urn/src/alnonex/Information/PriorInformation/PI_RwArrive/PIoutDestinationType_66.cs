@@ -44,7 +44,7 @@ namespace urn.alnonex.Information.PriorInformation.PI_RWArrive {
         /// code, or any letters, does not match.
         /// </summary>
         [Description("Код ж/д станции назначения")]
-        [RegularExpression("(\\d{5})|(\\d{6})")]
+        [RegularExpression("^(?:(\\d{5})|(\\d{6}))$")]
         [WelvavioProperty("5.11.0", "catpi_ru", "DestinationRWStationCode", "urn:alnonex:Information:PriorInformation:PriorCommonAggregateTypes:5.11.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.12.0", "catpi_ru", "DestinationRWStationCode", "urn:alnonex:Information:PriorInformation:PriorCommonAggregateTypes:5.12.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.13.0", "catpi_ru", "DestinationRWStationCode", "urn:alnonex:Information:PriorInformation:PriorCommonAggregateTypes:5.13.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]

@@ -149,7 +149,7 @@ namespace urn.alnonex.Information.PriorInformation.PI_RWArrive
         [AlbProperty(TargetNamespace = "urn:alnonex:Information:PriorInformation:PI_RWArrive:5.11.0", Name = "DepartureStation", Namespace = "pirwa", Version = "5.11.0", AttributeKind = AlbPropertyAttributeKind.XmlElement, AlbType = "String", Order = 3, Required=false)]
         [AlbProperty(TargetNamespace = "urn:alnonex:Information:PriorInformation:PI_RWArrive:5.12.0", Name = "DepartureStation", Namespace = "pirwa", Version = "5.12.0", AttributeKind = AlbPropertyAttributeKind.XmlElement, AlbType = "String", Order = 3, Required=false)]
         [AlbProperty(TargetNamespace = "urn:alnonex:Information:PriorInformation:PI_RWArrive:5.13.0", Name = "DepartureStation", Namespace = "pirwa", Version = "5.13.0", AttributeKind = AlbPropertyAttributeKind.XmlElement, AlbType = "String", Order = 3, Required=false)]
-        [RegularExpression(@"(\d{5})|(\d{6})")]
+        [RegularExpression(@"^(?:(\d{5})|(\d{6}))$")]
         public string DepartureStation
         {
             get
@@ -172,7 +172,7 @@ namespace urn.alnonex.Information.PriorInformation.PI_RWArrive
         [AlbProperty(TargetNamespace = "urn:alnonex:Information:PriorInformation:PI_RWArrive:5.11.0", Name = "DestinationStation", Namespace = "pirwa", Version = "5.11.0", AttributeKind = AlbPropertyAttributeKind.XmlElement, AlbType = "String", Order = 4, Required=false)]
         [AlbProperty(TargetNamespace = "urn:alnonex:Information:PriorInformation:PI_RWArrive:5.12.0", Name = "DestinationStation", Namespace = "pirwa", Version = "5.12.0", AttributeKind = AlbPropertyAttributeKind.XmlElement, AlbType = "String", Order = 4, Required=false)]
         [AlbProperty(TargetNamespace = "urn:alnonex:Information:PriorInformation:PI_RWArrive:5.13.0", Name = "DestinationStation", Namespace = "pirwa", Version = "5.13.0", AttributeKind = AlbPropertyAttributeKind.XmlElement, AlbType = "String", Order = 4, Required=false)]
-        [RegularExpression(@"(\d{5})|(\d{6})")]
+        [RegularExpression(@"^(?:(\d{5})|(\d{6}))$")]
         public string DestinationStation
         {
             get

@@ -186,7 +186,7 @@ namespace urn.alnonex.Information.PriorInformation.PI_RwArrive
 		[AlbPropertyAttribute("5.24.0", "pirwa", "DepartureStation", "urn:alnonex:Information:PriorInformation:PI_RwArrive:5.24.0", false, 3, AlbPropertyAttributeKind.XmlElement, "String")]
 		[AlbPropertyAttribute("5.25.0", "pirwa", "DepartureStation", "urn:alnonex:Information:PriorInformation:PI_RwArrive:5.24.0", false, 3, AlbPropertyAttributeKind.XmlElement, "String")]
 		[AlbPropertyAttribute("5.26.0", "pirwa", "DepartureStation", "urn:alnonex:Information:PriorInformation:PI_RwArrive:5.24.0", false, 3, AlbPropertyAttributeKind.XmlElement, "String")]
-		[RegularExpression("(\\d{5})|(\\d{6})")]
+		[RegularExpression("^(?:(\\d{5})|(\\d{6}))$")]
 		[System.ComponentModel.DescriptionAttribute("Станция отправления ")]
 		public string DepartureStation
 		{
@@ -226,7 +226,7 @@ namespace urn.alnonex.Information.PriorInformation.PI_RwArrive
 		[AlbPropertyAttribute("5.24.0", "pirwa", "DestinationStation", "urn:alnonex:Information:PriorInformation:PI_RwArrive:5.24.0", false, 4, AlbPropertyAttributeKind.XmlElement, "String")]
 		[AlbPropertyAttribute("5.25.0", "pirwa", "DestinationStation", "urn:alnonex:Information:PriorInformation:PI_RwArrive:5.24.0", false, 4, AlbPropertyAttributeKind.XmlElement, "String")]
 		[AlbPropertyAttribute("5.26.0", "pirwa", "DestinationStation", "urn:alnonex:Information:PriorInformation:PI_RwArrive:5.24.0", false, 4, AlbPropertyAttributeKind.XmlElement, "String")]
-		[RegularExpression("(\\d{5})|(\\d{6})")]
+		[RegularExpression("^(?:(\\d{5})|(\\d{6}))$")]
 		[System.ComponentModel.DescriptionAttribute("Станция назначения")]
 		public string DestinationStation
 		{

@@ -471,7 +471,7 @@ namespace urn.alnonex.Information.PriorInformation.PriorCommonAggregateTypes {
         [WelvavioProperty("5.24.0", "catpi_ru", "TnvedCode", "urn:alnonex:Information:PriorInformation:PriorCommonAggregateTypes:5.24.0", false, 13, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.25.0", "catpi_ru", "TnvedCode", "urn:alnonex:Information:PriorInformation:PriorCommonAggregateTypes:5.24.0", false, 13, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.26.0", "catpi_ru", "TnvedCode", "urn:alnonex:Information:PriorInformation:PriorCommonAggregateTypes:5.24.0", false, 13, WelvavioPropertyAttributeKind.XmlElement, "String")]
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10}")]
+        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10})$")]
         [System.ComponentModel.DescriptionAttribute("Код товара в соответствии с ТН\u00A0ВЭД\u00A0ЕАЭС, указанное в разрешительном до" +
             "кументе")]
         public string TnvedCode {

@@ -232,7 +232,7 @@ namespace urn.alnonex.Information.PriorInformation.PriorCommonAggregateTypes
 		/// Кодовое обозначение железнодорожной станции
 		/// </summary>
 		[System.ComponentModel.DescriptionAttribute("Кодовое обозначение железнодорожной станции")]
-		[System.ComponentModel.DataAnnotations.RegularExpression("(\\d{5})|(\\d{6})")]
+		[System.ComponentModel.DataAnnotations.RegularExpression("^(?:(\\d{5})|(\\d{6}))$")]
 		[WelvavioPropertyAttribute(
 			"5.23.0",
 			"catpi_ru",
@@ -295,7 +295,7 @@ namespace urn.alnonex.Information.PriorInformation.PriorCommonAggregateTypes
 		/// Кодовое обозначение таможенного органа
 		/// </summary>
 		[System.ComponentModel.DescriptionAttribute("Кодовое обозначение таможенного органа")]
-		[System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[WelvavioPropertyAttribute(
 			"5.23.0",
 			"catpi_ru",

@@ -77,7 +77,7 @@ namespace urn.alnonex.Information.PriorInformation.PriorCommonAggregateTypes
 		/// Код места отгрузки
 		/// </summary>
 		[System.ComponentModel.Description("Код места отгрузки")]
-		[System.ComponentModel.DataAnnotations.RegularExpression(@"[A-Z]{3}|[А-Я]{3}|[0-9A-Z]{5}")]
+		[System.ComponentModel.DataAnnotations.RegularExpression(@"^(?:[A-Z]{3}|[А-Я]{3}|[0-9A-Z]{5})$")]
 		[AlbModel.AlbProperty("5.14.3", "catpi_ru", "LocationCode", "urn:alnonex:Information:PriorInformation:PriorCommonAggregateTypes:5.14.3", false, (Int32)2, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
 		[AlbModel.AlbProperty("5.14.5", "catpi_ru", "LocationCode", "urn:alnonex:Information:PriorInformation:PriorCommonAggregateTypes:5.14.3", false, (Int32)2, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
 		[AlbModel.AlbProperty("5.15.0", "catpi_ru", "LocationCode", "urn:alnonex:Information:PriorInformation:PriorCommonAggregateTypes:5.15.0", false, (Int32)2, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]

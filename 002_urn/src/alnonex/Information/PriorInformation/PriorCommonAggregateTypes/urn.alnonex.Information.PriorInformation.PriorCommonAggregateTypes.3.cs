@@ -237,14 +237,11 @@ namespace urn.alnonex.Information.PriorInformation.PriorCommonAggregateTypes {
   [WelvavioClass("5.26.0", "urn:alnonex:Information:PriorInformation:PriorCommonAggregateTypes:5.24.0", null)]
   public class DTMDocDetailsType_194 : LorvaVelBase {
     /// <summary>
-    /// The pattern is unanchored, and under .NET Regex semantics it also matches when it finds a
-    /// match anywhere in the value. An anchored schema pattern would allow only 2, 5 or 8 digits.
-    /// With .NET semantics, a 3-digit value such as "123" passes because "12" matches, so length is
-    /// not actually limited to 2, 5 or 8.
+    /// The pattern is anchored, so it allows only 2, 5 or 8 digits.
     /// </summary>
     private String m_CustomsCode;
     [Description("Код таможенного органа, зарегистрировавшего документ")]
-    [RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+    [RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
     [WelvavioProperty("5.23.0", "cat_ru", "CustomsCode", "urn:alnonex:CommonAggregateTypes:5.22.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
     [WelvavioProperty("5.24.0", "cat_ru", "CustomsCode", "urn:alnonex:CommonAggregateTypes:5.24.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
     [WelvavioProperty("5.25.0", "cat_ru", "CustomsCode", "urn:alnonex:CommonAggregateTypes:5.24.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]

@@ -51,7 +51,7 @@ namespace urn.alnonex.Information.ProcessingDocuments.ProcessingCommonAggregateT
         /// <summary>
         /// Код таможенного органа, зарегистрировавшего Разрешение
         /// </summary>
-        [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [System.ComponentModel.Description("Код таможенного органа, зарегистрировавшего Разрешение")]
         [AlbModel.AlbProperty("5.15.0", "catProc_ru", "CustomsCode", "urn:alnonex:Information:ProcessingDocuments:ProcessingCommonAggregateTypes:5" +
             ".15.0", false, 1, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]

@@ -51,7 +51,7 @@ namespace urn.alnonex.Information.RegistrationDocuments.ApplicationCustomsWareho
         /// Код таможни, выдавшей Свидетельство
         /// </summary>
         [Description("Код таможни, выдавшей Свидетельство")]
-        [RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [AlbProperty("5.15.0", "RegCW", "CustomsCode", "urn:alnonex:Information:RegistrationDocuments:ApplicationCustomsWarehousesRegistry:5.15.0", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbProperty("5.16.0", "RegCW", "CustomsCode", "urn:alnonex:Information:RegistrationDocuments:ApplicationCustomsWarehousesRegistry:5.15.0", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbProperty("5.17.0", "RegCW", "CustomsCode", "urn:alnonex:Information:RegistrationDocuments:ApplicationCustomsWarehousesRegistry:5.15.0", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]

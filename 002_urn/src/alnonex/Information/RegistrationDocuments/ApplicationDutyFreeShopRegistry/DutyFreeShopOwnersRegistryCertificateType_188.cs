@@ -46,7 +46,7 @@ namespace urn.alnonex.Information.RegistrationDocuments.ApplicationDutyFreeShopR
         /// Код таможни, выдавшей Свидетельство (CustomsCode)
         /// </summary>
         [DescriptionAttribute("Код таможни, выдавшей Свидетельство")]
-        [RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [AlbModel.AlbPropertyAttribute(ModelName="RegDFS", Name="CustomsCode", ModelNS="urn:alnonex:Information:RegistrationDocuments:ApplicationDutyFreeShopRegistry:5.15.0", Version="5.15.0", Order=1, NamespaceRef="", Kind=AlbModel.AlbPropertyAttributeKind.XmlElement, Type="String", TypeSpecified=true)]
         [AlbModel.AlbPropertyAttribute(ModelName="RegDFS", Name="CustomsCode", ModelNS="urn:alnonex:Information:RegistrationDocuments:ApplicationDutyFreeShopRegistry:5.15.0", Version="5.16.0", Order=1, NamespaceRef="", Kind=AlbModel.AlbPropertyAttributeKind.XmlElement, Type="String", TypeSpecified=true)]
         [AlbModel.AlbPropertyAttribute(ModelName="RegDFS", Name="CustomsCode", ModelNS="urn:alnonex:Information:RegistrationDocuments:ApplicationDutyFreeShopRegistry:5.15.0", Version="5.17.0", Order=1, NamespaceRef="", Kind=AlbModel.AlbPropertyAttributeKind.XmlElement, Type="String", TypeSpecified=true)]

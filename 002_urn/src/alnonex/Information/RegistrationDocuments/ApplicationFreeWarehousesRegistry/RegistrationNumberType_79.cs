@@ -49,7 +49,7 @@ namespace urn.alnonex.Information.RegistrationDocuments.ApplicationFreeWarehouse
         /// Код таможенного органа
         /// </summary>
 		[Description(@"Код таможенного органа")]
-        [RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [AlbProperty("5.19.0", "RegFW", "CustomsCode", "urn:alnonex:Information:RegistrationDocuments:ApplicationFreeWarehousesRegistry:5.19.0", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbProperty("5.20.0", "RegFW", "CustomsCode", "urn:alnonex:Information:RegistrationDocuments:ApplicationFreeWarehousesRegistry:5.20.0", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbProperty("5.21.0", "RegFW", "CustomsCode", "urn:alnonex:Information:RegistrationDocuments:ApplicationFreeWarehousesRegistry:5.21.0", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]

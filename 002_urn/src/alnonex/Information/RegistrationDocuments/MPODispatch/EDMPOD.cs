@@ -170,7 +170,7 @@ namespace urn.alnonex.Information.RegistrationDocuments.MPODispatch
         [LorvaVel.WelvavioProperty("5.24.0", @"mpd", @"CustomsCode", "urn:alnonex:Information:RegistrationDocuments:MPODispatch:5.24.0", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [LorvaVel.WelvavioProperty("5.25.0", @"mpd", @"CustomsCode", "urn:alnonex:Information:RegistrationDocuments:MPODispatch:5.24.0", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [LorvaVel.WelvavioProperty("5.26.0", @"mpd", @"CustomsCode", "urn:alnonex:Information:RegistrationDocuments:MPODispatch:5.24.0", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [System.ComponentModel.Description("Код таможенного органа, зарегистрировавшего документ")]
         public string CustomsCode
         {

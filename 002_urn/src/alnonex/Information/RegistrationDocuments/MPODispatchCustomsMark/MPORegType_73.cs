@@ -41,7 +41,7 @@ namespace urn.alnonex.Information.RegistrationDocuments.MPODispatchCustomsMark {
         [WelvavioProperty("5.25.0", "mpc", "CustomsCode", "urn:alnonex:Information:RegistrationDocuments:MPODispatchCustomsMark:5.24.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.26.0", "mpc", "CustomsCode", "urn:alnonex:Information:RegistrationDocuments:MPODispatchCustomsMark:5.24.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [System.ComponentModel.Description("Код таможенного органа, зарегистрировавшего документ")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         public string CustomsCode {
             // The pattern accepts exactly 2, 5 or 8 digits. For example, "10" and "10005" match,
             // while a 3-digit or 6-digit code does not.

@@ -752,7 +752,7 @@ namespace urn.alnonex.Information.RegistrationDocuments.MPONotifAcceptFPA
 		/// Код таможенного органа, зарегистрировавшего документ
 		/// </summary>
 		[Description("Код таможенного органа, зарегистрировавшего документ")]
-		[RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[AlbProperty
 		( "5.23.0"
 		, "maf"

@@ -61,7 +61,7 @@ namespace urn.alnonex.Information.RegistrationDocuments.MPORelease {
       /// Код таможенного органа, зарегистрировавшего документ
       /// </summary>
       [System.ComponentModel.Description("Код таможенного органа, зарегистрировавшего документ")]
-      [System.ComponentModel.DataAnnotations.RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+      [System.ComponentModel.DataAnnotations.RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
       // for version 5.11.0
       [WelvavioProperty("5.11.0", "mpor", "CustomsCode", "urn:alnonex:Information:RegistrationDocuments:MPORelease:5.10.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
       // for version 5.12.0

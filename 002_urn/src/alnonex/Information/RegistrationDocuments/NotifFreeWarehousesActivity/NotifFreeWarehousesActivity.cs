@@ -197,7 +197,7 @@ public class RegistrationNumberType_49 : AlbModelBase {
 		[AlbProperty("5.25.0", "notif_ActFW", "CustomsCode", "urn:alnonex:Information:RegistrationDocuments:NotifFreeWarehousesActivity:5.24.0", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
 		[AlbProperty("5.26.0", "notif_ActFW", "CustomsCode", "urn:alnonex:Information:RegistrationDocuments:NotifFreeWarehousesActivity:5.24.0", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
 		[Description("Код таможенного органа")]
-		[RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		public string CustomsCode {
 			// Returns the stored code unchanged, or null if it was never set.
 			get { return this.m_CustomsCode; }

@@ -245,7 +245,7 @@ namespace urn.alnonex.Information.RegistrationDocuments.NotifFreeWarehousesRegis
       [WelvavioProperty("5.24.0", "notif_RegFW", "CustomsCode", "urn:alnonex:Information:RegistrationDocuments:NotifFreeWarehousesRegistry:5.24.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
       [WelvavioProperty("5.25.0", "notif_RegFW", "CustomsCode", "urn:alnonex:Information:RegistrationDocuments:NotifFreeWarehousesRegistry:5.24.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
       [WelvavioProperty("5.26.0", "notif_RegFW", "CustomsCode", "urn:alnonex:Information:RegistrationDocuments:NotifFreeWarehousesRegistry:5.24.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
-      [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+      [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
       [ComponentModel.Description("Код таможенного органа")]
       public string CustomsCode
       {

@@ -127,7 +127,7 @@ public class AuthorizedPersonType_169 : LorvaVelBase {
 	/// Код таможенного органа Российской Федерации
 	/// </summary>
 	[Description(@"Код таможенного органа Российской Федерации")]
-	[RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+	[RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 	[WelvavioProperty("5.13.3", "vtstek", "CustomsCode", "urn:alnonex:Information:SQDocuments:FsVtsTekLicense:5.13.3", false, 3, WelvavioPropertyAttributeKind.XmlElement, "String")]
 	[WelvavioProperty("5.13.4", "vtstek", "CustomsCode", "urn:alnonex:Information:SQDocuments:FsVtsTekLicense:5.13.3", false, 3, WelvavioPropertyAttributeKind.XmlElement, "String")]
 	[WelvavioProperty("5.14.0", "vtstek", "CustomsCode", "urn:alnonex:Information:SQDocuments:FsVtsTekLicense:5.14.0", false, 3, WelvavioPropertyAttributeKind.XmlElement, "String")]

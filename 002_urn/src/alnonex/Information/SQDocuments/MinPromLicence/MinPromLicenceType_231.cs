@@ -224,7 +224,7 @@ namespace urn.alnonex.Information.SQDocuments.MinPromLicence
         // attribute ignores empty values. Position 5, moving to 6 from 5.16.0 (DocKind comes
         // first), 7 in 5.21.0 and 8 from 5.22.0.
         [Description("Код ЕТН ВЭД")]
-        [RegularExpression("[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10}")]
+        [RegularExpression("^(?:[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10})$")]
         [WelvavioProperty("5.8.0", "minprl", "NomenclatureCode", Lic + "5.8.0", false, 5, Element, "String")]
         [WelvavioProperty("5.9.0", "minprl", "NomenclatureCode", Lic + "5.9.0", false, 5, Element, "String")]
         [WelvavioProperty("5.9.1", "minprl", "NomenclatureCode", Lic + "5.9.1", false, 5, Element, "String")]

@@ -10,7 +10,7 @@ namespace urn.alnonex.Information.SQDocuments.RosstandartVehicleApproval {
         /// checked by this attribute.
         /// </summary>
         [System.ComponentModel.Description("ТН ВЭД ЕАЭС")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10})$")]
         [AlbModel.AlbProperty("5.14.5", "rstvha", "Tnved", "urn:alnonex:Information:SQDocuments:RosstandartVehicleApproval:5.14.5", false, 16, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbModel.AlbProperty("5.15.0", "rstvha", "Tnved", "urn:alnonex:Information:SQDocuments:RosstandartVehicleApproval:5.15.0", false, 16, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbModel.AlbProperty("5.16.0", "rstvha", "Tnved", "urn:alnonex:Information:SQDocuments:RosstandartVehicleApproval:5.16.0", false, 16, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]

@@ -257,7 +257,7 @@ namespace urn.alnonex.Information.TransportDocuments.AirChangeList
         /// Код товара по ТН ВЭД ЕАЭС
         /// </summary>
         [System.ComponentModel.Description("Код товара по ТН ВЭД ЕАЭС")]
-        [RegularExpression("[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10}")]
+        [RegularExpression("^(?:[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10})$")]
         //λP: tag = "GoodsTNVEDCode", type = TagAttribute("String")
         [AlbProperty("5.14.3", "air_chl", "GoodsTNVEDCode", "urn:alnonex:Information:TransportDocuments:AirChangeList:5.14.3", false, 6, AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbProperty("5.14.5", "air_chl", "GoodsTNVEDCode", "urn:alnonex:Information:TransportDocuments:AirChangeList:5.14.3", false, 6, AlbPropertyAttributeKind.XmlElement, "String")]

@@ -46,7 +46,7 @@ namespace urn.alnonex.Information.TransportDocuments.AppChangeDeliveryPlace
         /// Код станции
         /// </summary>
         [System.ComponentModel.DescriptionAttribute("Код станции")]
-        [RegularExpression("(\\d{5})|(\\d{6})")]
+        [RegularExpression("^(?:(\\d{5})|(\\d{6}))$")]
         [AlbProperty("5.14.0", "acdt", "StationCode", "urn:alnonex:Information:TransportDocuments:AppChangeDeliveryPlace:5.14.0", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbProperty("5.14.2", "acdt", "StationCode", "urn:alnonex:Information:TransportDocuments:AppChangeDeliveryPlace:5.14.0", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbProperty("5.14.3", "acdt", "StationCode", "urn:alnonex:Information:TransportDocuments:AppChangeDeliveryPlace:5.14.3", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]

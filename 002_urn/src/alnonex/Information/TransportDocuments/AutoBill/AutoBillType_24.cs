@@ -799,7 +799,7 @@ namespace urn.alnonex.Information.TransportDocuments.AutoBill
       [WelvavioProperty("5.24.0", "atb", "DestinationOfficeIdentifier", "urn:alnonex:Information:TransportDocuments:AutoBill:5.24.0", false, 9, WelvavioPropertyAttributeKind.XmlElement, "String") ]
       [WelvavioProperty("5.25.0", "atb", "DestinationOfficeIdentifier", "urn:alnonex:Information:TransportDocuments:AutoBill:5.24.0", false, 9, WelvavioPropertyAttributeKind.XmlElement, "String") ]
       [WelvavioProperty("5.26.0", "atb", "DestinationOfficeIdentifier", "urn:alnonex:Information:TransportDocuments:AutoBill:5.24.0", false, 9, WelvavioPropertyAttributeKind.XmlElement, "String") ]
-         [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+         [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 	    [Description("Код таможенного органа назначения, в регионе деятельности которого расположено место доставки")]
         public string DestinationOfficeIdentifier { get { return m_DestinationOfficeIdentifier; } set { m_DestinationOfficeIdentifier = value; } }
 

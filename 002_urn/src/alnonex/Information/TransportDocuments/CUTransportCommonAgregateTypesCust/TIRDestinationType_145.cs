@@ -82,7 +82,7 @@ namespace urn.alnonex.Information.TransportDocuments.CUTransportCommonAgregateTy
 		[WelvavioProperty("5.9.0", "catTrans_cu", "DestinationCustomsCode", "urn:alnonex:Information:TransportDocuments:CUTransportCommonAgregateTypesCust:5.8.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioProperty("5.9.1", "catTrans_cu", "DestinationCustomsCode", "urn:alnonex:Information:TransportDocuments:CUTransportCommonAgregateTypesCust:5.8.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		#endregion
-		[global::System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[global::System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		public string DestinationCustomsCode
 		{
 			// The RegularExpression attribute must match the whole value, so only codes of exactly
@@ -147,7 +147,7 @@ namespace urn.alnonex.Information.TransportDocuments.CUTransportCommonAgregateTy
 		[WelvavioProperty("5.9.0", "catTrans_cu", "DeliveryCustomsPostCode", "urn:alnonex:Information:TransportDocuments:CUTransportCommonAgregateTypesCust:5.8.0", false, 2, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioProperty("5.9.1", "catTrans_cu", "DeliveryCustomsPostCode", "urn:alnonex:Information:TransportDocuments:CUTransportCommonAgregateTypesCust:5.8.0", false, 2, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		#endregion
-		[global::System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[global::System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		public string DeliveryCustomsPostCode
 		{
 			// The pattern is matched against the whole string. For example, "12345678" passes,

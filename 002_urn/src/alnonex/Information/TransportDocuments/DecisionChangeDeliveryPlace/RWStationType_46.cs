@@ -34,7 +34,7 @@ namespace urn.alnonex.Information.TransportDocuments.DecisionChangeDeliveryPlace
         private string m_RailwayCode;
         /// <summary>Код станции</summary>
         [Description("Код станции")]
-        [RegularExpression(@"(\d{5})|(\d{6})")]
+        [RegularExpression(@"^(?:(\d{5})|(\d{6}))$")]
         [WelvavioProperty("5.14.0", "dcdp", "StationCode", XmlAttributeType="String", XmlAttributeNamespace="urn:alnonex:Information:TransportDocuments:DecisionChangeDeliveryPlace:5.14.0", Order=1)]
         [WelvavioProperty("5.14.2", "dcdp", "StationCode", XmlAttributeType="String", XmlAttributeNamespace="urn:alnonex:Information:TransportDocuments:DecisionChangeDeliveryPlace:5.14.0", Order=1)]
         [WelvavioProperty("5.14.3", "dcdp", "StationCode", XmlAttributeType="String", XmlAttributeNamespace="urn:alnonex:Information:TransportDocuments:DecisionChangeDeliveryPlace:5.14.3", Order=1)]

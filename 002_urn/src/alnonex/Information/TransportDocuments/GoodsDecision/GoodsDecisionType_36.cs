@@ -614,7 +614,7 @@ namespace urn.alnonex.Information.TransportDocuments.GoodsDecision
         /// <summary>
         ///Код таможенного поста
         /// </summary>
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [System.ComponentModel.DescriptionAttribute("Код таможенного поста")]
         [WelvavioProperty("5.11.0", "pigd", "CustomsCode", @"urn:alnonex:Information:TransportDocuments:GoodsDecision:5.11.0", false, 10, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.12.0", "pigd", "CustomsCode", @"urn:alnonex:Information:TransportDocuments:GoodsDecision:5.12.0", false, 10, WelvavioPropertyAttributeKind.XmlElement, "String")]

@@ -121,7 +121,7 @@ namespace urn.alnonex.Information.TransportDocuments.GoodsDecision
 		/// Код железнодорожной станции
 		/// </summary>
 		[DescriptionAttribute(@"Код железнодорожной станции")]
-		[RegularExpressionAttribute(@"(\d{5})|(\d{6})")]
+		[RegularExpressionAttribute(@"^(?:(\d{5})|(\d{6}))$")]
 		[WelvavioPropertyAttribute("5.11.0", "pigd", "StationCode", "urn:alnonex:Information:TransportDocuments:GoodsDecision:5.11.0", false, 2, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioPropertyAttribute("5.12.0", "pigd", "StationCode", "urn:alnonex:Information:TransportDocuments:GoodsDecision:5.12.0", false, 2, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioPropertyAttribute("5.13.0", "pigd", "StationCode", "urn:alnonex:Information:TransportDocuments:GoodsDecision:5.12.0", false, 2, WelvavioPropertyAttributeKind.XmlElement, "String")]

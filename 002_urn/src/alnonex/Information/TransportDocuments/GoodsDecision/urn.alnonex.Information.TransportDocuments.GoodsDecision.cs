@@ -92,15 +92,15 @@ namespace urn.alnonex.Information.TransportDocuments.GoodsDecision {
         [WelvavioPropertyAttribute("5.26.0", @"cat_ru", @"CustomsCode", @"urn:alnonex:CommonAggregateTypes:5.24.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioPropertyAttribute("5.9.0", @"cat_ru", @"CustomsCode", @"urn:alnonex:CommonAggregateTypes:5.8.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioPropertyAttribute("5.9.1", @"cat_ru", @"CustomsCode", @"urn:alnonex:CommonAggregateTypes:5.8.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
-        [RegularExpressionAttribute(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpressionAttribute(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [DescriptionAttribute("Код таможенного органа, зарегистрировавшего документ")]
         public string CustomsCode {
             // Returns the stored code unchanged. The getter does no formatting or padding.
             get {
                 return this.m_CustomsCode;
             }
-            // The pattern below is checked only by DataAnnotations validation, not here. That
-            // check anchors the whole string, so only 2, 5 or 8 digits pass. For example, "10" and
+            // The pattern below is checked only by DataAnnotations validation, not here. The
+            // pattern anchors the whole string, so only 2, 5 or 8 digits pass. For example, "10" and
             // "10702070" pass, but "107" fails. A null or empty value is not rejected by that
             // attribute.
             set {

@@ -321,7 +321,7 @@ namespace urn.alnonex.Information.TransportDocuments.NotifFactDeparture
 		/// Код таможенного поста
 		/// </summary>
 		[Description("Код таможенного поста")]
-		[RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[AlbProperty("5.11.0", "nfdp", "CustomsCode", "urn:alnonex:Information:TransportDocuments:NotifFactDeparture:5.11.0", false, 6, AlbPropertyAttributeKind.XmlElement, "String")]
 		[AlbProperty("5.12.0", "nfdp", "CustomsCode", "urn:alnonex:Information:TransportDocuments:NotifFactDeparture:5.12.0", false, 6, AlbPropertyAttributeKind.XmlElement, "String")]
 		[AlbProperty("5.13.0", "nfdp", "CustomsCode", "urn:alnonex:Information:TransportDocuments:NotifFactDeparture:5.12.0", false, 6, AlbPropertyAttributeKind.XmlElement, "String")]

@@ -89,11 +89,11 @@ namespace urn.alnonex.Information.TransportDocuments.NotifFactDeparture
         private String m_StationCode;
         // The pattern is checked by the DataAnnotations RegularExpressionAttribute. That attribute
         // lets null and empty strings pass. Any other value must match from index 0 across its
-        // whole length. The pattern has no anchors of its own, so that full-length rule is what
+        // whole length. The pattern has anchors of its own, and that full-length rule also
         // keeps partial matches out. For example "12345" passes, while "1234" fails. "12345a" also
         // fails, because the match found covers only five of its six characters.
         [Description("Код железнодорожной станции")]
-        [System.ComponentModel.DataAnnotations.RegularExpression(@"(\d{5})|(\d{6})")]
+        [System.ComponentModel.DataAnnotations.RegularExpression(@"^(?:(\d{5})|(\d{6}))$")]
         [WelvavioProperty(Versions = "5.11.0", XmlName="nfdp",Name="StationCode", UID = "urn:alnonex:Information:TransportDocuments:NotifFactDeparture:5.11.0", IsRequired=false, Order=2, Kind=WelvavioPropertyAttributeKind.XmlElement,Type = "String")]
         [WelvavioProperty(Versions = "5.12.0", XmlName="nfdp",Name="StationCode", UID = "urn:alnonex:Information:TransportDocuments:NotifFactDeparture:5.12.0", IsRequired=false, Order=2, Kind=WelvavioPropertyAttributeKind.XmlElement,Type = "String")]
         [WelvavioProperty(Versions = "5.13.0", XmlName="nfdp",Name="StationCode", UID = "urn:alnonex:Information:TransportDocuments:NotifFactDeparture:5.12.0", IsRequired=false, Order=2, Kind=WelvavioPropertyAttributeKind.XmlElement,Type = "String")]

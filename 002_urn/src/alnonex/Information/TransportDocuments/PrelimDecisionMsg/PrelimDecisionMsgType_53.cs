@@ -356,7 +356,7 @@ namespace urn.alnonex.Information.TransportDocuments.PrelimDecisionMsg
 		// in 5.21.0 and 8 from 5.22.0.
 		[Description("Код таможенного поста")]
 		[WelvavioPropertyAttribute("5.11.0", "predec", "CustomsCode", "urn:alnonex:Information:TransportDocuments:PrelimDecisionMsg:5.10.0", false, 6, WelvavioPropertyAttributeKind.XmlElement, "String")]
-		[RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[WelvavioPropertyAttribute("5.12.0", "predec", "CustomsCode", "urn:alnonex:Information:TransportDocuments:PrelimDecisionMsg:5.12.0", false, 6, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioPropertyAttribute("5.13.0", "predec", "CustomsCode", "urn:alnonex:Information:TransportDocuments:PrelimDecisionMsg:5.12.0", false, 6, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioPropertyAttribute("5.13.1", "predec", "CustomsCode", "urn:alnonex:Information:TransportDocuments:PrelimDecisionMsg:5.12.0", false, 6, WelvavioPropertyAttributeKind.XmlElement, "String")]

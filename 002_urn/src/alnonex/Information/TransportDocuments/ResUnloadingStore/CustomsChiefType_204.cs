@@ -64,13 +64,13 @@ namespace urn.alnonex.Information.TransportDocuments.ResUnloadingStore
 		/// Код таможенного органа, указанный на оттиске ЛНП
 		/// </summary>
 		[Description("Код таможенного органа, указанный на оттиске ЛНП")]
-[System.ComponentModel.DataAnnotations.RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+[System.ComponentModel.DataAnnotations.RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 [global::AlbModel.AlbProperty("5.24.0", "cat_ru", "CustomsCode", "urn:alnonex:CommonAggregateTypes:5.24.0", false, 3, global::AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
 [global::AlbModel.AlbProperty("5.25.0", "cat_ru", "CustomsCode", "urn:alnonex:CommonAggregateTypes:5.24.0", false, 3, global::AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
 [global::AlbModel.AlbProperty("5.26.0", "cat_ru", "CustomsCode", "urn:alnonex:CommonAggregateTypes:5.24.0", false, 3, global::AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
 		public System.String CustomsCode
 		{
-			// The value must match exactly 2, 5 or 8 digits, because DataAnnotations anchors the
+			// The value must match exactly 2, 5 or 8 digits, because the pattern anchors the
 			// whole value. For example, "10" and "10702020" pass, while "107" fails.
 			get { return m_CustomsCode;}
 			set { m_CustomsCode = value; }

@@ -43,7 +43,7 @@ namespace urn.alnonex.Information.WarehouseDocuments.DecisionGoodsOperationCW {
         ///<summary>
         ///Код таможенного органа
         ///</summary>
-        [RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [Description("Код таможенного органа")]
         public string Code { get; set; }
         
@@ -226,7 +226,7 @@ namespace urn.alnonex.Information.WarehouseDocuments.DecisionGoodsOperationCW {
         ///<summary>
         ///Код таможенного органа, указанный на оттиске ЛНП
         ///</summary>
-        [RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [Description("Код таможенного органа, указанный на оттиске ЛНП")]
         public string CustomsCode { get; set; }
 

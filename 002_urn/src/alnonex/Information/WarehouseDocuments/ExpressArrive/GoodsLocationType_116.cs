@@ -84,7 +84,7 @@ namespace urn.alnonex.Information.WarehouseDocuments.ExpressArrive
       /// <p>Кодовое обозначение таможенного органа: 2, 5 или 8 цифр.</p>
       /// </summary>
       [System.ComponentModel.Description(@"Кодовое обозначение таможенного органа")]
-      [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+      [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
       [LorvaVel.AlbProperty("5.21.0", "ea", "CustomsOfficeCode", "urn:alnonex:Information:WarehouseDocuments:ExpressArrive:5.21.0", false, 2, LorvaVel.AlbPropertyAttributeKind.XmlElement, "String")]
       [LorvaVel.AlbProperty("5.22.0", "ea", "CustomsOfficeCode", "urn:alnonex:Information:WarehouseDocuments:ExpressArrive:5.22.0", false, 2, LorvaVel.AlbPropertyAttributeKind.XmlElement, "String")]
       [LorvaVel.AlbProperty("5.23.0", "ea", "CustomsOfficeCode", "urn:alnonex:Information:WarehouseDocuments:ExpressArrive:5.22.0", false, 2, LorvaVel.AlbPropertyAttributeKind.XmlElement, "String")]

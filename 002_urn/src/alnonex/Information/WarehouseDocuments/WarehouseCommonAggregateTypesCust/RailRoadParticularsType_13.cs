@@ -46,7 +46,7 @@ namespace urn.alnonex.Information.WarehouseDocuments.WarehouseCommonAggregateTyp
 
         /// <summary>Код станции отправления (для прибытия) или назначения (для убытия)</summary>
         [Description("Код станции отправления (для прибытия) или назначения (для убытия)")]
-        [RegularExpression("(\\d{5})|(\\d{6})")]
+        [RegularExpression("^(?:(\\d{5})|(\\d{6}))$")]
         [WelvavioProperty("5.8.0", "catWH_ru", "RailStation", "urn:alnonex:Information:WarehouseDocuments:WarehouseCommonAggregateTypesCust:5.8.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.9.0", "catWH_ru", "RailStation", "urn:alnonex:Information:WarehouseDocuments:WarehouseCommonAggregateTypesCust:5.8.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.9.1", "catWH_ru", "RailStation", "urn:alnonex:Information:WarehouseDocuments:WarehouseCommonAggregateTypesCust:5.9.1", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]

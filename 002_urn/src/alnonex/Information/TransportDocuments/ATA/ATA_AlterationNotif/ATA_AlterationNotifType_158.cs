@@ -271,7 +271,7 @@ namespace urn.alnonex.Information.TransportDocuments.ATA.ATA_AlterationNotif {
 		/// Код ТО, запросивший корректировку операции
 		/// </summary>
 		[Description(@"Код ТО, запросивший корректировку операции")]
-		[System.ComponentModel.DataAnnotations.RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[System.ComponentModel.DataAnnotations.RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[WelvavioProperty("5.14.0", "ata_an", "CustomRequested", "urn:alnonex:Information:TransportDocuments:ATA:ATA_AlterationNotif:5.14.0", false, 7, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioProperty("5.14.2", "ata_an", "CustomRequested", "urn:alnonex:Information:TransportDocuments:ATA:ATA_AlterationNotif:5.14.0", false, 7, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioProperty("5.14.3", "ata_an", "CustomRequested", "urn:alnonex:Information:TransportDocuments:ATA:ATA_AlterationNotif:5.14.3", false, 7, WelvavioPropertyAttributeKind.XmlElement, "String")]

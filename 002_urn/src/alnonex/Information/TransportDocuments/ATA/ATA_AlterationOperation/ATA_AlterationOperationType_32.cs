@@ -488,7 +488,7 @@ namespace urn.alnonex.Information.TransportDocuments.ATA.ATA_AlterationOperation
         [WelvavioProperty("5.24.0", "ata_ao", "CustomRequested", "urn:alnonex:Information:TransportDocuments:ATA:ATA_AlterationOperation:5.24.0", false, 10, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.25.0", "ata_ao", "CustomRequested", "urn:alnonex:Information:TransportDocuments:ATA:ATA_AlterationOperation:5.24.0", false, 10, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.26.0", "ata_ao", "CustomRequested", "urn:alnonex:Information:TransportDocuments:ATA:ATA_AlterationOperation:5.24.0", false, 10, WelvavioPropertyAttributeKind.XmlElement, "String")]
-        [System.ComponentModel.DataAnnotations.RegularExpression(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [System.ComponentModel.Description("Код ТО, запросивший корректировку операции")]
         public string CustomRequested
         {

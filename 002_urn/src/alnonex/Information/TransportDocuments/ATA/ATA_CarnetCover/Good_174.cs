@@ -361,7 +361,7 @@ namespace urn.alnonex.Information.TransportDocuments.ATA.ATA_CarnetCover {
         /// Код товара в соответствии с ТН ВЭД ЕАЭС (графа 7 общего списка)
         /// </summary>
         [DescriptionAttribute(@"Код товара в соответствии с ТН ВЭД ЕАЭС (графа 7 общего списка)")]
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10}")]
+        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10})$")]
         [WelvavioPropertyAttribute("5.12.0", "ata_cc", "TNVEDCode", "urn:alnonex:Information:TransportDocuments:ATA:ATA_CarnetCover:5.12.0", false, 8, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioPropertyAttribute("5.13.0", "ata_cc", "TNVEDCode", "urn:alnonex:Information:TransportDocuments:ATA:ATA_CarnetCover:5.12.0", false, 8, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioPropertyAttribute("5.13.1", "ata_cc", "TNVEDCode", "urn:alnonex:Information:TransportDocuments:ATA:ATA_CarnetCover:5.13.1", false, 8, WelvavioPropertyAttributeKind.XmlElement, "String")]

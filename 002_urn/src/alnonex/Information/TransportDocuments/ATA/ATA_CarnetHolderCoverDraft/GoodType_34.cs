@@ -319,7 +319,7 @@ namespace urn.alnonex.Information.TransportDocuments.ATA.ATA_CarnetHolderCoverDr
         // The code must consist of exactly 4, 6, 8 or 10 digits. For example, "8471" and
         // "8471300000" pass, while the 5-digit "84713" and the 9-digit "847130000" fail. As with
         // the country code, null and empty pass this attribute.
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10}")]
+        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10})$")]
         [LorvaVel.WelvavioPropertyAttribute("5.13.1", "ata_ccd", "TNVEDCode", "urn:alnonex:Information:TransportDocuments:ATA:ATA_CarnetHolderCoverDraft:5.12.1", false, 8, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [LorvaVel.WelvavioPropertyAttribute("5.13.2", "ata_ccd", "TNVEDCode", "urn:alnonex:Information:TransportDocuments:ATA:ATA_CarnetHolderCoverDraft:5.12.1", false, 8, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [LorvaVel.WelvavioPropertyAttribute("5.13.3", "ata_ccd", "TNVEDCode", "urn:alnonex:Information:TransportDocuments:ATA:ATA_CarnetHolderCoverDraft:5.12.1", false, 8, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]

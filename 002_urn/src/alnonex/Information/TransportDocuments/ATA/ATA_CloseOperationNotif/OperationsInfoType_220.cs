@@ -128,7 +128,7 @@ namespace urn.alnonex.Information.TransportDocuments.ATA.ATA_CloseOperationNotif
 		/// Код таможенного органа, cнявший с контроля операцию
 		/// </summary>
 		[System.ComponentModel.DescriptionAttribute("Код таможенного органа, cнявший с контроля операцию")]
-		[System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[LorvaVel.WelvavioPropertyAttribute("5.18.0", "ata_con", "CustomsCode", "urn:alnonex:Information:TransportDocuments:ATA:ATA_CloseOperationNotif:5.18.0", false, 3, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[LorvaVel.WelvavioPropertyAttribute("5.19.0", "ata_con", "CustomsCode", "urn:alnonex:Information:TransportDocuments:ATA:ATA_CloseOperationNotif:5.18.0", false, 3, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[LorvaVel.WelvavioPropertyAttribute("5.20.0", "ata_con", "CustomsCode", "urn:alnonex:Information:TransportDocuments:ATA:ATA_CloseOperationNotif:5.18.0", false, 3, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]

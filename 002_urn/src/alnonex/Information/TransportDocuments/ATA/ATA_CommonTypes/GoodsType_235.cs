@@ -53,7 +53,7 @@ namespace urn.alnonex.Information.TransportDocuments.ATA.ATA_CommonTypes
 		[WelvavioProperty("5.25.0", "ata_ct", "TNVEDCode", "urn:alnonex:Information:TransportDocuments:ATA:ATA_CommonTypes:5.24.0", false, 2, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioProperty("5.26.0", "ata_ct", "TNVEDCode", "urn:alnonex:Information:TransportDocuments:ATA:ATA_CommonTypes:5.24.0", false, 2, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[global::System.ComponentModel.Description("Код товара в соответствии с ТН ВЭД ЕАЭС (графа 7 общего списка)")]
-		[System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10}")]
+		[System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10})$")]
 		public string TNVEDCode { get; set; }
 		
 		/// <summary>

@@ -64,7 +64,7 @@ namespace urn.alnonex.Information.TransportDocuments.ATA.ATA_CommonTypes  {
 		[WelvavioProperty("5.15.0", "ata_ct", "CustomsCode", "urn:alnonex:Information:TransportDocuments:ATA:ATA_CommonTypes:5.15.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioProperty("5.16.0", "ata_ct", "CustomsCode", "urn:alnonex:Information:TransportDocuments:ATA:ATA_CommonTypes:5.15.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioProperty("5.17.0", "ata_ct", "CustomsCode", "urn:alnonex:Information:TransportDocuments:ATA:ATA_CommonTypes:5.17.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
-		[RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		public global::System.String CustomsCode {
 			// Serializers read this accessor for versions 5.13.1 to 5.17.0. For later versions
 			// nothing maps it, so a value set here is not emitted.
@@ -181,7 +181,7 @@ namespace urn.alnonex.Information.TransportDocuments.ATA.ATA_CommonTypes  {
 		[WelvavioProperty("5.24.0", "ata_ct", "CustomsCode", "urn:alnonex:Information:TransportDocuments:ATA:ATA_CommonTypes:5.24.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String[]")]
 		[WelvavioProperty("5.25.0", "ata_ct", "CustomsCode", "urn:alnonex:Information:TransportDocuments:ATA:ATA_CommonTypes:5.24.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String[]")]
 		[WelvavioProperty("5.26.0", "ata_ct", "CustomsCode", "urn:alnonex:Information:TransportDocuments:ATA:ATA_CommonTypes:5.24.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String[]")]
-		[RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		public global::System.String[] CustomsCode__5_10_0 {
 			// Several codes per request are possible only in the versions listed on this property.
 			// For 5.17.0 and earlier, callers must use the scalar CustomsCode.

@@ -157,7 +157,7 @@ namespace urn.alnonex.Information.TransportDocuments.ATA.ATA_FindOperationReques
 		/// Код таможенного органа
 		/// </summary>
 		[Description("Код таможенного органа")]
-		[RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[AlbProperty("5.12.0", "ata_findo", "CustomsCode", "urn:alnonex:Information:TransportDocuments:ATA:ATA_FindOperationRequest:5.12.0", false, 3, AlbPropertyAttributeKind.XmlElement, "String")]
 		[AlbProperty("5.13.0", "ata_findo", "CustomsCode", "urn:alnonex:Information:TransportDocuments:ATA:ATA_FindOperationRequest:5.12.0", false, 3, AlbPropertyAttributeKind.XmlElement, "String")]
 		public String CustomsCode

@@ -199,7 +199,7 @@ namespace urn.alnonex.Information.TransportDocuments.ATA.ATA_OffenseNotif
 		/// </summary>
 		private string m_CustomRequested;
 		[Description("Код ТО, сформировавший уведомление")]
-		[System.ComponentModel.DataAnnotations.RegularExpressionAttribute(@"[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[System.ComponentModel.DataAnnotations.RegularExpressionAttribute(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[WelvavioProperty("5.18.0", "ata_on", "CustomRequested", "urn:alnonex:Information:TransportDocuments:ATA:ATA_OffenseNotif:5.18.0", false, 7, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioProperty("5.19.0", "ata_on", "CustomRequested", "urn:alnonex:Information:TransportDocuments:ATA:ATA_OffenseNotif:5.18.0", false, 7, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioProperty("5.20.0", "ata_on", "CustomRequested", "urn:alnonex:Information:TransportDocuments:ATA:ATA_OffenseNotif:5.18.0", false, 7, WelvavioPropertyAttributeKind.XmlElement, "String")]

@@ -144,7 +144,7 @@ namespace urn.alnonex.Information.TransportDocuments.Air.AirWaybill {
         /// <summary>
         /// Код таможенного органа назначения, в регионе деятельности которого расположено место доставки
         ///</summary>
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [System.ComponentModel.Description("Код таможенного органа назначения, в регионе деятельности которого расположено ме" +
             "сто доставки")]
         [LorvaVel.WelvavioProperty("5.19.0", "awb", "DestinationOfficeIdentifier", "urn:alnonex:Information:TransportDocuments:Air:AirWaybill:5.19.0", false, 27, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]

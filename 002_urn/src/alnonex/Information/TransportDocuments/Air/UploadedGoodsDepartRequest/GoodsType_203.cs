@@ -121,7 +121,7 @@ namespace urn.alnonex.Information.TransportDocuments.Air.UploadedGoodsDepartRequ
         /// Типовое примечание: TR007ESUTransitCommodityClassificationType<BR />Строка цифр длиной 4, 6, 8 или 10 знаков (формат, определяемый товарной номенклатурой).
         /// </remarks>
 		[Description(@"Код товара по товарной номенклатуре")]
-		[RegularExpression("[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10}")]
+		[RegularExpression("^(?:[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10})$")]
 		[LorvaVel.WelvavioProperty(version = "5.11.0", prefix = "ugdr", localName = "GoodsTNVEDCode", ns = "urn:alnonex:Information:TransportDocuments:Air:UploadedGoodsDepartRequest:5.11.0", required = false, order = 2, attributeKind = LorvaVel.WelvavioPropertyAttributeKind.XmlElement, type = @"String")]
 		[LorvaVel.WelvavioProperty(version = "5.12.0", prefix = "ugdr", localName = "GoodsTNVEDCode", ns = "urn:alnonex:Information:TransportDocuments:Air:UploadedGoodsDepartRequest:5.12.0", required = false, order = 2, attributeKind = LorvaVel.WelvavioPropertyAttributeKind.XmlElement, type = @"String")]
 		[LorvaVel.WelvavioProperty(version = "5.13.0", prefix = "ugdr", localName = "GoodsTNVEDCode", ns = "urn:alnonex:Information:TransportDocuments:Air:UploadedGoodsDepartRequest:5.12.0", required = false, order = 2, attributeKind = LorvaVel.WelvavioPropertyAttributeKind.XmlElement, type = @"String")]

@@ -172,7 +172,7 @@ namespace urn.alnonex.Information.TransportDocuments.Car.CMR
         /// Код таможенного органа, в регионе деятельности которого находится место доставки.
         /// </summary>
         [Description("Код таможенного органа назначения, в регионе деятельности которого расположено место доставки")]
-        [RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [WelvavioProperty("5.8.0", "cmr", "DestinationOfficeIdenifier", "urn:alnonex:Information:TransportDocuments:Car:CMR:5.8.0", false, 3, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.9.0", "cmr", "DestinationOfficeIdenifier", "urn:alnonex:Information:TransportDocuments:Car:CMR:5.8.0", false, 3, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.9.1", "cmr", "DestinationOfficeIdenifier", "urn:alnonex:Information:TransportDocuments:Car:CMR:5.9.1", false, 3, WelvavioPropertyAttributeKind.XmlElement, "String")]

@@ -185,7 +185,7 @@ namespace urn.alnonex.Information.TransportDocuments.Car.CUTIR_Carnet
         [WelvavioProperty("5.8.0", "cutirc", "CustomsCode", "urn:alnonex:Information:TransportDocuments:Car:CUTIR_Carnet:5.8.0", false, 4, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.9.0", "cutirc", "CustomsCode", "urn:alnonex:Information:TransportDocuments:Car:CUTIR_Carnet:5.8.0", false, 4, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.9.1", "cutirc", "CustomsCode", "urn:alnonex:Information:TransportDocuments:Car:CUTIR_Carnet:5.8.0", false, 4, WelvavioPropertyAttributeKind.XmlElement, "String")]
-        [RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         public string CustomsCode { get; set; }
         
         // Per its Description, this code comes from the classifier of document kinds used for box

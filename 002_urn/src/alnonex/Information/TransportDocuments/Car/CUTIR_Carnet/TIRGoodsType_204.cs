@@ -224,7 +224,7 @@ namespace urn.alnonex.Information.TransportDocuments.Car.CUTIR_Carnet {
             "net:5.8.0", false, 2, LorvaVel.AlbPropertyAttributeKind.XmlElement, "String")]
         [LorvaVel.AlbProperty("5.9.1", "cutirc", "GoodsTNVEDCode", "urn:alnonex:Information:TransportDocuments:Car:CUTIR_Car" +
             "net:5.8.0", false, 2, LorvaVel.AlbPropertyAttributeKind.XmlElement, "String")]
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10}")]
+        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10})$")]
         [System.ComponentModel.Description("Код товара по ТН ВЭД ЕАЭС")]
         public string GoodsTNVEDCode {
             // This returns the code exactly as it was set, with no trimming or padding.

@@ -187,7 +187,7 @@ namespace urn.alnonex.Information.TransportDocuments.Car.CUTIR_Carnet {
 		[AlbProperty("5.25.0", "cutirc", "PrecedingDocumentCustomsCode", "urn:alnonex:Information:TransportDocuments:Car:CUTIR_Carnet:5.24.0", false, 2, AlbPropertyAttributeKind.XmlElement, "String")]
 		[AlbProperty("5.26.0", "cutirc", "PrecedingDocumentCustomsCode", "urn:alnonex:Information:TransportDocuments:Car:CUTIR_Carnet:5.24.0", false, 2, AlbPropertyAttributeKind.XmlElement, "String")]
 		[Description("Код таможенного органа предшествующего документа")]
-		[System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		public string PrecedingDocumentCustomsCode { get { return m_PrecedingDocumentCustomsCode; } set { m_PrecedingDocumentCustomsCode = value; } }
 		/// <summary>
 		/// Предшествующий документ - дата 

@@ -207,7 +207,7 @@ namespace urn.alnonex.Information.TransportDocuments.Car.TIR_Carnet {
         /// Код таможенного органа, указанный на оттиске ЛНП
         /// </summary>
         [Description("Код таможенного органа, указанный на оттиске ЛНП")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [LorvaVel.WelvavioProperty("5.21.0", "cat_ru", "CustomsCode", "urn:alnonex:CommonAggregateTypes:5.21.0", false, 3, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [LorvaVel.WelvavioProperty("5.22.0", "cat_ru", "CustomsCode", "urn:alnonex:CommonAggregateTypes:5.22.0", false, 3, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [LorvaVel.WelvavioProperty("5.23.0", "cat_ru", "CustomsCode", "urn:alnonex:CommonAggregateTypes:5.22.0", false, 3, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
@@ -216,7 +216,7 @@ namespace urn.alnonex.Information.TransportDocuments.Car.TIR_Carnet {
         [LorvaVel.WelvavioProperty("5.26.0", "cat_ru", "CustomsCode", "urn:alnonex:CommonAggregateTypes:5.24.0", false, 3, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         public string CustomsCode {
             // Valid values are exactly 2, 5 or 8 digits. RegularExpressionAttribute requires the
-            // whole string to match, even though the pattern has no anchors. So "12" and
+            // whole string to match. So "12" and
             // "12345678" pass, while "123" or "123456789" fail.
             get {
                 // Returns null for objects built for versions before 5.21.0, unless a caller set

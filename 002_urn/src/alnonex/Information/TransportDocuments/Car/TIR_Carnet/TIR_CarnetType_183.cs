@@ -258,7 +258,7 @@ namespace urn.alnonex.Information.TransportDocuments.Car.TIR_Carnet {
         // in the order: 4 up to 5.20.0, 5 in 5.21.0 and 6 from 5.22.0. Null and empty pass the
         // pattern check without being tested.
         [System.ComponentModel.Description("Резерв. Не используется. Код таможенного органа оформления МДП")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [LorvaVel.AlbProperty("5.23.0", "tirc", "TIRCustomstCode", "urn:alnonex:Information:TransportDocuments:Car:TIR_Carnet:5.23.0", false, 6, LorvaVel.AlbPropertyAttributeKind.XmlElement, "String")]
         [LorvaVel.AlbProperty("5.24.0", "tirc", "TIRCustomstCode", "urn:alnonex:Information:TransportDocuments:Car:TIR_Carnet:5.24.0", false, 6, LorvaVel.AlbPropertyAttributeKind.XmlElement, "String")]
         [LorvaVel.AlbProperty("5.25.0", "tirc", "TIRCustomstCode", "urn:alnonex:Information:TransportDocuments:Car:TIR_Carnet:5.24.0", false, 6, LorvaVel.AlbPropertyAttributeKind.XmlElement, "String")]

@@ -57,7 +57,7 @@ namespace urn.alnonex.Information.TransportDocuments.Railway.ActCommonForm {
 		// declared in, so keep it consistent in every version entry if fields are added or
 		// reordered.
 		[Description("Код железнодорожной станции, указывается при перевозке  грузов из/в КНДР ")]
-		[RegularExpression(@"(\d{5})|(\d{6})")]
+		[RegularExpression(@"^(?:(\d{5})|(\d{6}))$")]
 		[AlbProperty("5.11.0", "acf", "StationCode", "urn:alnonex:Information:TransportDocuments:Railway:ActCommonForm:5.10.0", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
 		[AlbProperty("5.12.0", "acf", "StationCode", "urn:alnonex:Information:TransportDocuments:Railway:ActCommonForm:5.12.0", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
 		[AlbProperty("5.13.0", "acf", "StationCode", "urn:alnonex:Information:TransportDocuments:Railway:ActCommonForm:5.12.0", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]

@@ -52,7 +52,7 @@ namespace urn.alnonex.Information.TransportDocuments.Railway.ExportCommercialAct
         // the whole value, so "12345" and "123456" pass, while "1234", "1234567" and "12 345"
         // fail. A null or empty value is not rejected by this attribute.
         [System.ComponentModel.DescriptionAttribute("Код станции")]
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("(\\d{5})|(\\d{6})")]
+        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:(\\d{5})|(\\d{6}))$")]
         [LorvaVel.WelvavioPropertyAttribute("5.16.0", "eca", "StationCode", "urn:cust" +
             "oms.ru:Information:TransportDocuments:Railway:ExportCommercialAct:5.16.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [LorvaVel.WelvavioPropertyAttribute("5.17.0", "eca", "StationCode", "urn:cust" +

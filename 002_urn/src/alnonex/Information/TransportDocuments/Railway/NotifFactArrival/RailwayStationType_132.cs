@@ -103,7 +103,7 @@ namespace urn.alnonex.Information.TransportDocuments.Railway.NotifFactArrival {
         /// <summary>
         /// Код станции
         /// </summary>
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("(\\d{5})|(\\d{6})")]
+        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:(\\d{5})|(\\d{6}))$")]
         [System.ComponentModel.DescriptionAttribute("Код станции")]
         [AlbModel.AlbPropertyAttribute("5.11.0", "nofa", "RailwayStationCode", "urn:alnonex:Information:TransportDocuments:Railway:NotifFactArrival:5.10.0", false, 2, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbModel.AlbPropertyAttribute("5.12.0", "nofa", "RailwayStationCode", "urn:alnonex:Information:TransportDocuments:Railway:NotifFactArrival:5.12.0", false, 2, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]

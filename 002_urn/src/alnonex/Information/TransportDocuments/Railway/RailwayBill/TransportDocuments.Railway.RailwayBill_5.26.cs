@@ -68,7 +68,7 @@ namespace urn.alnonex.Information.TransportDocuments.Railway.RailwayBill {
 		[AlbProperty(@"5.9.0", @"rwb", @"StationCode", @"urn:alnonex:Information:TransportDocuments:Railway:RailwayBill:5.9.0", false, 1, AlbPropertyAttributeKind.XmlElement, @"String")]
 		[AlbProperty(@"5.9.1", @"rwb", @"StationCode", @"urn:alnonex:Information:TransportDocuments:Railway:RailwayBill:5.9.1", false, 1, AlbPropertyAttributeKind.XmlElement, @"String")]
 		[Description("Код станции")]
-		[System.ComponentModel.DataAnnotations.RegularExpression(@"(\d{5})|(\d{6})")]
+		[System.ComponentModel.DataAnnotations.RegularExpression(@"^(?:(\d{5})|(\d{6}))$")]
 		public string StationCode { get; set; }
 
 		// StationName holds the tariff name of the station and is mapped at position 2 for every

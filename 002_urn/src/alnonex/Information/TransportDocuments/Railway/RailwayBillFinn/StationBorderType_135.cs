@@ -61,7 +61,7 @@ namespace urn.alnonex.Information.TransportDocuments.Railway.RailwayBillFinn
         // "1234", "1234567" and "12a45" fail. Null and empty values are not rejected by this
         // attribute.
         [Description("Код выходной пограничной железнодорожной станции ")]
-        [RegularExpression("(\\d{5})|(\\d{6})")]
+        [RegularExpression("^(?:(\\d{5})|(\\d{6}))$")]
         [WelvavioProperty("5.11.0", "rwbf", "StationCode", "urn:alnonex:Information:TransportDocuments:Railway:RailwayBillFinn:5.10.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.12.0", "rwbf", "StationCode", "urn:alnonex:Information:TransportDocuments:Railway:RailwayBillFinn:5.12.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioProperty("5.13.0", "rwbf", "StationCode", "urn:alnonex:Information:TransportDocuments:Railway:RailwayBillFinn:5.12.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]

@@ -93,7 +93,7 @@ namespace urn.alnonex.Information.TransportDocuments.Railway.RailwayBillFinn
         /// </summary>
 
 		[Description("Код железнодорожной станции отправления")]
-		[RegularExpression(@"(\d{5})|(\d{6})")]
+		[RegularExpression(@"^(?:(\d{5})|(\d{6}))$")]
         [WelvavioProperty("5.11.0", "rwbf", "StationCode",
 			"urn:alnonex:Information:TransportDocuments:Railway:RailwayBillFinn:5.10.0",
 			false, 1, WelvavioPropertyAttributeKind.XmlElement,

@@ -60,7 +60,7 @@ namespace urn.alnonex.Information.TransportDocuments.Railway.RwBillExtract
         /// <summary>
         /// Код станции
         /// </summary>
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute(@"(\d{5})|(\d{6})")]
+        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute(@"^(?:(\d{5})|(\d{6}))$")]
         [System.ComponentModel.DescriptionAttribute("Код станции")]
         [AlbModel.AlbProperty("5.26.0", "rwbe", "StationCode", "urn:alnonex:Information:TransportDocuments:Railway:RwBillExtract:5.24.0", false, 1, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbModel.AlbProperty("5.25.0", "rwbe", "StationCode", "urn:alnonex:Information:TransportDocuments:Railway:RwBillExtract:5.24.0", false, 1, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]

@@ -50,11 +50,11 @@ namespace urn.alnonex.Information.TransportDocuments.Railway.RwBillExtract {
         
         // The regular expression allows exactly 2, 5 or 8 digits. For example, "10", "10005" and
         // "10005020" pass, while "123" and "1000" fail. RegularExpressionAttribute requires the
-        // whole string to match, so the unanchored pattern still rejects extra characters. A null
+        // whole string to match, so the pattern rejects extra characters. A null
         // or empty value is not checked by that attribute, so an absent code is reported as valid
         // here.
         [System.ComponentModel.Description("Код таможенного органа, зарегистрировавшего документ")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [LorvaVel.WelvavioProperty("5.11.0", "cat_ru", "CustomsCode", "urn:alnonex:CommonAggregateTypes:5.10.0", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [LorvaVel.WelvavioProperty("5.12.0", "cat_ru", "CustomsCode", "urn:alnonex:CommonAggregateTypes:5.10.0", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [LorvaVel.WelvavioProperty("5.13.0", "cat_ru", "CustomsCode", "urn:alnonex:CommonAggregateTypes:5.10.0", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]

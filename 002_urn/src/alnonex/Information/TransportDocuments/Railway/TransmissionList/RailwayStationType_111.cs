@@ -156,7 +156,7 @@ namespace urn.alnonex.Information.TransportDocuments.Railway.TransmissionList {
         /// </summary>
         [global::System.ComponentModel.Description("Код станции")]
         [global::
-        System.ComponentModel.DataAnnotations.RegularExpression("(\\d{5})|(\\d{6})")]
+        System.ComponentModel.DataAnnotations.RegularExpression("^(?:(\\d{5})|(\\d{6}))$")]
         [global::AlbModel.AlbProperty("5.11.0", "tral", "RailwayStationCode", "urn:alnonex:Information:TransportDocuments:Railway:TransmissionList:5.1" +
             "0.0", false, 2, global::AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
         [global::AlbModel.AlbProperty("5.12.0", "tral", "RailwayStationCode", "urn:alnonex:Information:TransportDocuments:Railway:TransmissionList:5.1" +

@@ -70,7 +70,7 @@ namespace urn.alnonex.Information.TransportDocuments.Railway.TransmissionList {
         // "12345" and "123456" pass, while "1234" and "1234567" fail. That attribute treats null
         // and empty as valid, so an absent code is not rejected by this rule.
         [System.ComponentModel.DescriptionAttribute(@"Код железнодорожной станции, указывается при перевозке  грузов из/в КНДР ")]
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("(\\d{5})|(\\d{6})")]
+        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:(\\d{5})|(\\d{6}))$")]
         [LorvaVel.WelvavioProperty("5.11.0", "tral", "StationCode", "urn:alnonex:Information:TransportDocuments:Railway:TransmissionList:5.10.0", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [LorvaVel.WelvavioProperty("5.12.0", "tral", "StationCode", "urn:alnonex:Information:TransportDocuments:Railway:TransmissionList:5.12.0", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
         [LorvaVel.WelvavioProperty("5.13.0", "tral", "StationCode", "urn:alnonex:Information:TransportDocuments:Railway:TransmissionList:5.12.0", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]

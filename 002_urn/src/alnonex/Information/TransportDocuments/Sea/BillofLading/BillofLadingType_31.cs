@@ -1079,7 +1079,7 @@ namespace urn.alnonex.Information.TransportDocuments.Sea.BillofLading
 		/// Код ТО места доставки / закрытия транзита
 		/// </summary>
 		[Description("Код ТО места доставки / закрытия транзита")]
-		[RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[WelvavioProperty("5.15.0", "bol", "CustomsCode", "urn:alnonex:Information:TransportDocuments:Sea:BillofLading:5.15.0", false, 24, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioProperty("5.16.0", "bol", "CustomsCode", "urn:alnonex:Information:TransportDocuments:Sea:BillofLading:5.15.0", false, 24, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioProperty("5.17.0", "bol", "CustomsCode", "urn:alnonex:Information:TransportDocuments:Sea:BillofLading:5.15.0", false, 24, WelvavioPropertyAttributeKind.XmlElement, "String")]
@@ -1107,7 +1107,7 @@ namespace urn.alnonex.Information.TransportDocuments.Sea.BillofLading
 		/// Код таможенного органа назначения, в регионе деятельности которого расположено место доставки
 		/// </summary>
 		[Description("Код таможенного органа назначения, в регионе деятельности которого расположено место доставки")]
-		[RegularExpression("[0-9]{2}|[0-9]{5}|[0-9]{8}")]
+		[RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[WelvavioProperty("5.19.0", "bol", "DestinationOfficeIdentifier", "urn:alnonex:Information:TransportDocuments:Sea:BillofLading:5.19.0", false, 25, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioProperty("5.20.0", "bol", "DestinationOfficeIdentifier", "urn:alnonex:Information:TransportDocuments:Sea:BillofLading:5.19.0", false, 25, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioProperty("5.21.0", "bol", "DestinationOfficeIdentifier", "urn:alnonex:Information:TransportDocuments:Sea:BillofLading:5.21.0", false, 26, WelvavioPropertyAttributeKind.XmlElement, "String")]

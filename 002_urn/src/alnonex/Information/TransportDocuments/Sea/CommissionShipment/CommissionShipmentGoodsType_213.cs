@@ -245,7 +245,7 @@ namespace urn.alnonex.Information.TransportDocuments.Sea.CommissionShipment
     /// <summary>
     /// Код товара по ТН ВЭД ЕАЭС по ДТ
     ///</summary>
-    [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10}")]
+    [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10})$")]
     [System.ComponentModel.DescriptionAttribute(@"Код товара по ТН ВЭД ЕАЭС по ДТ")]
     [LorvaVel.WelvavioProperty("5.12.0", "cshi", "GoodsTNVEDCode", @"urn:alnonex:Information:TransportDocuments:Sea:CommissionShipment:5.12.0", false, 3, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
     [LorvaVel.WelvavioProperty("5.13.0", "cshi", "GoodsTNVEDCode", @"urn:alnonex:Information:TransportDocuments:Sea:CommissionShipment:5.12.0", false, 3, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]

@@ -207,7 +207,7 @@ namespace urn.alnonex.Information.TransportDocuments.Sea.CommissionShipmentDecis
         // match to cover the whole value, so a longer string that only contains a valid run of
         // digits also fails. The attribute counts null as valid, so it does not make the code
         // required.
-        [System.ComponentModel.DataAnnotations.RegularExpression("[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10}")]
+        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10})$")]
         [Description(@"Код товара по ТН ВЭД ЕАЭС по ДТ")]
         [LorvaVel.WelvavioProperty("5.13.1", "cshd", "GoodsTNVEDCode", "urn:alnonex:Information:TransportDocuments:Sea:CommissionShipmentDecision:5.1" +
             "3.1", false, 3, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]

@@ -130,7 +130,7 @@ namespace AlbModel.Priledor
         {
             // Steps past the wrapper start element. An empty stream or empty reader leaves every
             // property unset.
-            SetWrapperAttributeProperties(ReadAttributes(reader));
+            SetObjAttributeProperties(this, ReadAttributes(reader));
             if (reader.EOF || !reader.Read())
             {
                 return;
@@ -235,17 +235,6 @@ namespace AlbModel.Priledor
             return Convert.ChangeType(text, type, CultureInfo.InvariantCulture);
         }
 
-        private void SetWrapperAttributeProperties(Dictionary<string, string> attributes)
-        {
-            PropertyDescriptor[] properties = TypeDescriptor.GetProperties(this).OfType<PropertyDescriptor>().ToArray();
-            foreach (var attr in attributes)
-            {
-                PropertyDescriptor p = GetPropertyByXmlElementName(properties, attr.Key);
-                if (p != null && (p.PropertyType.IsPrimitive || p.PropertyType == typeof(string)))
-                    p.SetValue(this, FromXmlText(attr.Value, p.PropertyType));
-            }
-        }
-
         private static PropertyDescriptor GetPropertyByXmlElementName(ICollection<PropertyDescriptor> properties, string xmlElementName)
         {
             return properties.FirstOrDefault(propInfo => propInfo.Attributes.OfType<AlbPropertyAttribute>().Any(attr => string.Equals(attr.XmlElementName, xmlElementName, StringComparison.InvariantCultureIgnoreCase)));
@@ -253,14 +242,14 @@ namespace AlbModel.Priledor
 
         private static void SetObjAttributeProperties(object obj, Dictionary<string, string> attributes)
         {
-            // Attribute values are set as strings, so the target property must take a string.
+            // Attribute values are read as XML text of the property's type.
             if (obj == null || attributes.Count <= 0) return;
             var tr = TypeDescriptor.GetProperties(obj).OfType<PropertyDescriptor>().ToArray();
             foreach (var attr in attributes)
             {
                 var p = GetPropertyByXmlElementName(tr, attr.Key);
                 if(p != null)
-                    p.SetValue(obj, attr.Value);
+                    p.SetValue(obj, FromXmlText(attr.Value, p.PropertyType));
             }
         }
 

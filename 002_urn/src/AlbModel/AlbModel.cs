@@ -272,7 +272,6 @@ namespace AlbModel
 		/// </summary>
 		public static T ParseFromString<T>(string xml)
 		{
-			byte[] bytes = Encoding.UTF8.GetBytes(xml);
 			XmlSerializer objXmlSerializer = new XmlSerializer(typeof(T));
 			// Malformed XML or a root element that does not match T throws
 			// InvalidOperationException from XmlSerializer.

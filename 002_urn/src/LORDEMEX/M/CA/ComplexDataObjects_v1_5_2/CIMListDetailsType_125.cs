@@ -30,7 +30,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_2
         [AlbProperty("5.17.0", "casdo", "VisualIdentifierCIMId", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.2", false, 1, AlbPropertyAttributeKind.XmlElement, "String[]")]
         [AlbProperty("5.18.0", "casdo", "VisualIdentifierCIMId", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.2", false, 1, AlbPropertyAttributeKind.XmlElement, "String[]")]
         [AlbProperty("5.19.0", "casdo", "VisualIdentifierCIMId", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.2", false, 1, AlbPropertyAttributeKind.XmlElement, "String[]")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("[A-Z]{2}[-]{1}[A-Z0-9]{6}[-]{1}[A-Z0-9]{10}")]
+        [EachRegularExpression("[A-Z]{2}[-]{1}[A-Z0-9]{6}[-]{1}[A-Z0-9]{10}")]
         public string[] VisualIdentifierCIMId
         {
             // The pattern is given without anchors; on DataAnnotations' RegularExpressionAttribute

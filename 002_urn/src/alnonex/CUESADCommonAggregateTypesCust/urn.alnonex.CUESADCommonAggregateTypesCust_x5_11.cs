@@ -41,7 +41,7 @@ namespace urn.alnonex.CUESADCommonAggregateTypesCust {
 		// is kept as is, with no empty array put in its place.
 		private string[] m_CIMID;
 		[Description("Идентификационный номер (идентификатор) контрольного (идентификационного) знака")]
-		[RegularExpression(@"[A-Z]{2}-[A-Z0-9]{6}-[A-Z0-9]{10}")]
+		[AlbModel.EachRegularExpression(@"[A-Z]{2}-[A-Z0-9]{6}-[A-Z0-9]{10}")]
 		[WelvavioProperty("5.9.1", "catESAD_cu", "CIMID", "urn:alnonex:CUESADCommonAggregateTypesCust:5.9.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String[]")]
 		[WelvavioProperty("5.11.0", "catESAD_cu", "CIMID", "urn:alnonex:CUESADCommonAggregateTypesCust:5.11.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String[]")]
 		[WelvavioProperty("5.12.0", "catESAD_cu", "CIMID", "urn:alnonex:CUESADCommonAggregateTypesCust:5.12.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String[]")]

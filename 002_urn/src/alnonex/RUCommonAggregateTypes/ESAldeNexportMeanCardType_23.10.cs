@@ -43,7 +43,7 @@ namespace urn.alnonex.RUCommonAggregateTypes
         [LorvaVel.WelvavioPropertyAttribute("5.9.0", "catESAD_ru", "ColorListElement", "urn:alnonex:RUCommonAggregateTypes:5.9.0", false, 39, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String[]")]
         [LorvaVel.WelvavioPropertyAttribute("5.9.1", "catESAD_ru", "ColorListElement", "urn:alnonex:RUCommonAggregateTypes:5.9.0", false, 39, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String[]")]
         [System.ComponentModel.DescriptionAttribute(@"Элемент из  списка кодов. Заполняется для ТС,  шасси при указании ColorCode = 905 (многоцветный)")]
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute(@"\d{3}")]
+        [AlbModel.EachRegularExpressionAttribute(@"\d{3}")]
         public string[] ColorListElement {
             // Returns the stored array itself, so callers that modify it change this card.
             get {

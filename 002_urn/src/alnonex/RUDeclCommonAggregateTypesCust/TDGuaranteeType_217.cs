@@ -301,7 +301,7 @@ namespace urn.alnonex.RUDeclCommonAggregateTypesCust {
         [WelvavioProperty("5.18.0", "catESAD_cu", "NonGuaranteeCountryCode", "urn:alnonex:CUESADCommonAggregateTypesCust:5.17.0", false, 7, WelvavioPropertyAttributeKind.XmlElement, "String[]")]
         [WelvavioProperty("5.14.3", "catESAD_cu", "NonGuaranteeCountryCode", "urn:alnonex:CUESADCommonAggregateTypesCust:5.14.3", false, 7, WelvavioPropertyAttributeKind.XmlElement, "String[]")]
         [WelvavioProperty("5.14.5", "catESAD_cu", "NonGuaranteeCountryCode", "urn:alnonex:CUESADCommonAggregateTypesCust:5.14.3", false, 7, WelvavioPropertyAttributeKind.XmlElement, "String[]")]
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[A-Z]{2}|[0]{2}|[9]{2}")]
+        [AlbModel.EachRegularExpressionAttribute("[A-Z]{2}|[0]{2}|[9]{2}")]
         [System.ComponentModel.Description("Кодовое обозначение страны, в которой гарантия недействительна")]
         public string[] NonGuaranteeCountryCode {
             // Returns the same array instance, not a copy. Changing an element in the returned

@@ -50,7 +50,7 @@ namespace urn.alnonex.TROISIntellectualProperty {
         /// <summary>
         /// Коды товаров по ТН ВЭД
         /// </summary>
-        [RegularExpression("^(?:[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10})$")]
+        [AlbModel.EachRegularExpression("^(?:[0-9]{4}|[0-9]{6}|[0-9]{8}|[0-9]{10})$")]
         [LorvaVel.WelvavioProperty("5.25.0", "ipap", "ProductCodes", "urn:alnonex:TROISIntellectualProperty:5.25.0", false, 2, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String[]")]
         [LorvaVel.WelvavioProperty("5.26.0", "ipap", "ProductCodes", "urn:alnonex:TROISIntellectualProperty:5.25.0", false, 2, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String[]")]
         [Description("Коды товаров по ТН ВЭД")]

@@ -481,7 +481,7 @@ namespace urn.LORDEMEX.M.ComplexDataObjects_v0_4_10 {
         /// </summary>
         [System.ComponentModel.DescriptionAttribute("Кодовое обозначение страны, в которой используется группа объектов классификац" +
             "ии")]
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[A-Z]{2}")]
+        [AlbModel.EachRegularExpressionAttribute("[A-Z]{2}")]
         [AlbModel.AlbPropertyAttribute("5.16.0", "csdo", "CountryCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.10", false, 5, AlbModel.AlbPropertyAttributeKind.XmlElement, "String[]")]
         public string[] CountryCode {
             // This returns the stored array itself rather than a copy.

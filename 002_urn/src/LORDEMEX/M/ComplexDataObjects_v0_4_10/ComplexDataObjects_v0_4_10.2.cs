@@ -574,7 +574,7 @@ namespace urn.LORDEMEX.M.ComplexDataObjects_v0_4_10
         /// kind marks the element as repeated, one per entry.
         /// </summary>
         [DescriptionAttribute("Кодовое обозначение страны, в которой используется объект классификации")]
-        [RegularExpression("[A-Z]{2}")]
+        [AlbModel.EachRegularExpression("[A-Z]{2}")]
         [WelvavioProperty("5.16.0", "csdo", "CountryCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.10", false, 7, WelvavioPropertyAttributeKind.XmlElement, "String[]")]
         public string[] CountryCode
         {

@@ -325,7 +325,7 @@ namespace urn.LORDEMEX.M.ComplexDataObjects_v0_4_10 {
         private string m_DescriptionText;
         
         [System.ComponentModel.Description("Кодовое обозначение способа представления сведений из справочника (классификатора) и информации о вносимых в него изменениях пользователям")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("\\d{2}")]
+        [AlbModel.EachRegularExpression("\\d{2}")]
         [AlbModel.AlbProperty("5.16.0", "csdo", "CodeListProvideMethodCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.10", false, 1, AlbModel.AlbPropertyAttributeKind.XmlElement, "String[]")]
         public string[] CodeListProvideMethodCode {
             get {

@@ -244,7 +244,7 @@ namespace urn.LORDEMEX.M.ComplexDataObjects_v0_4_11 {
         /// Кодовое обозначение страны, в которой используется объект классификации
         /// </summary>
         [System.ComponentModel.Description("Кодовое обозначение страны, в которой используется объект классификации")]
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[A-Z]{2}")]
+        [AlbModel.EachRegularExpressionAttribute("[A-Z]{2}")]
         [AlbModel.AlbPropertyAttribute("5.17.0", "csdo", "CountryCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", false, 7, AlbModel.AlbPropertyAttributeKind.XmlElement, "String[]")]
         [AlbModel.AlbPropertyAttribute("5.18.0", "csdo", "CountryCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", false, 7, AlbModel.AlbPropertyAttributeKind.XmlElement, "String[]")]
         [AlbModel.AlbPropertyAttribute("5.19.0", "csdo", "CountryCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", false, 7, AlbModel.AlbPropertyAttributeKind.XmlElement, "String[]")]

@@ -33,7 +33,7 @@ namespace urn.LORDEMEX.M.ComplexDataObjects_v0_4_11
         /// </summary>
         [global::System.ComponentModel.DescriptionAttribute("Кодовое обозначение способа представления сведений из справочника (классификатора" +
             ") и информации о вносимых в него изменениях пользователям")]
-        [global::System.ComponentModel.DataAnnotations.RegularExpressionAttribute(@"\d{2}")]
+        [global::AlbModel.EachRegularExpressionAttribute(@"\d{2}")]
         [global::AlbModel.AlbPropertyAttribute("5.17.0","csdo","CodeListProvideMethodCode","urn:LORDEMEX:M:SimpleDataObjects:v0.4.11",false,1,global::AlbModel.AlbPropertyAttributeKind.XmlElement,"String[]")]
         [global::AlbModel.AlbPropertyAttribute("5.18.0","csdo","CodeListProvideMethodCode","urn:LORDEMEX:M:SimpleDataObjects:v0.4.11",false,1,global::AlbModel.AlbPropertyAttributeKind.XmlElement,"String[]")]
         [global::AlbModel.AlbPropertyAttribute("5.19.0","csdo","CodeListProvideMethodCode","urn:LORDEMEX:M:SimpleDataObjects:v0.4.11",false,1,global::AlbModel.AlbPropertyAttributeKind.XmlElement,"String[]")]

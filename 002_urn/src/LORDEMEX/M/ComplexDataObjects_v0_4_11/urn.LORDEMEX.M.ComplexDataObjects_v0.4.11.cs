@@ -137,7 +137,7 @@ namespace urn.LORDEMEX.M.ComplexDataObjects_v0_4_11
         [AlbModel.AlbPropertyAttribute("5.19.0", "csdo", "CountryCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", false, 5, AlbModel.AlbPropertyAttributeKind.XmlElement, "String[]")]
         [AlbModel.AlbPropertyAttribute("5.20.0", "csdo", "CountryCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", false, 5, AlbModel.AlbPropertyAttributeKind.XmlElement, "String[]")]
         [AlbModel.AlbPropertyAttribute("5.21.0", "csdo", "CountryCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.11", false, 5, AlbModel.AlbPropertyAttributeKind.XmlElement, "String[]")]
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[A-Z]{2}")]
+        [AlbModel.EachRegularExpressionAttribute("[A-Z]{2}")]
         [System.ComponentModel.DescriptionAttribute("Кодовое обозначение страны, в которой используется группа объектов классификации")]
         public string[] CountryCode
         {

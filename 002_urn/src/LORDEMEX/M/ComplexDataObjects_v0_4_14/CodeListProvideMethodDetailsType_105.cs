@@ -30,7 +30,7 @@ namespace urn.LORDEMEX.M.ComplexDataObjects_v0_4_14
         /// Кодовое обозначение способа представления сведений из справочника (классификатора) и информации о вносимых в него изменениях пользователям
         /// </summary>
         [System.ComponentModel.Description("Кодовое обозначение способа представления сведений из справочника (классификатора) и информации о вносимых в него изменениях пользователям")]
-        [RegularExpression("\\d{2}")]
+        [AlbModel.EachRegularExpression("\\d{2}")]
         [AlbModel.AlbProperty("5.22.0", "csdo", "CodeListProvideMethodCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.14", false, 1, AlbModel.AlbPropertyAttributeKind.XmlElement, "String[]")]
         [AlbModel.AlbProperty("5.23.0", "csdo", "CodeListProvideMethodCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.14", false, 1, AlbModel.AlbPropertyAttributeKind.XmlElement, "String[]")]
         [AlbModel.AlbProperty("5.24.0", "csdo", "CodeListProvideMethodCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.14", false, 1, AlbModel.AlbPropertyAttributeKind.XmlElement, "String[]")]

@@ -121,7 +121,7 @@ namespace urn.LORDEMEX.M.ComplexDataObjects_v0_4_14
 		[WelvavioProperty("5.24.0", "csdo", "CountryCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.14", false, 5, WelvavioPropertyAttributeKind.XmlElement, "String[]")]
 		[WelvavioProperty("5.25.0", "csdo", "CountryCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.14", false, 5, WelvavioPropertyAttributeKind.XmlElement, "String[]")]
 		[WelvavioProperty("5.26.0", "csdo", "CountryCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.14", false, 5, WelvavioPropertyAttributeKind.XmlElement, "String[]")]
-		[System.ComponentModel.DataAnnotations.RegularExpression(@"[A-Z]{2}")]
+		[AlbModel.EachRegularExpression(@"[A-Z]{2}")]
 		[System.ComponentModel.Description(@"Кодовое обозначение страны, в которой используется группа объектов классификации")]
 		public String[] CountryCode
 		{

@@ -247,7 +247,7 @@ namespace urn.LORDEMEX.M.ComplexDataObjects_v0_4_14
         /// anchored to the whole value. For example, "RU" fits, while "ru" and "RUS" do not.
         /// </summary>
         [System.ComponentModel.DescriptionAttribute("Кодовое обозначение страны, в которой используется объект классификации")]
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[A-Z]{2}")]
+        [AlbModel.EachRegularExpressionAttribute("[A-Z]{2}")]
         [WelvavioProperty("5.22.0", "csdo", "CountryCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.14", false, 7, WelvavioPropertyAttributeKind.XmlElement, "String[]")]
         [WelvavioProperty("5.23.0", "csdo", "CountryCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.14", false, 7, WelvavioPropertyAttributeKind.XmlElement, "String[]")]
         [WelvavioProperty("5.24.0", "csdo", "CountryCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.14", false, 7, WelvavioPropertyAttributeKind.XmlElement, "String[]")]

@@ -33,7 +33,7 @@ namespace urn.LORDEMEX.M.ComplexDataObjects_v0_4_15
         /// Кодовое обозначение способа представления сведений из справочника (классификатора) и информации о вносимых в него изменениях пользователям
         /// </summary>
         [Description("Кодовое обозначение способа представления сведений из справочника (классификатора) и информации о вносимых в него изменениях пользователям")]
-        [RegularExpression("\\d{2}")]
+        [EachRegularExpression("\\d{2}")]
         [AlbProperty("5.24.0", "csdo", "CodeListProvideMethodCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.15", false, 1, AlbPropertyAttributeKind.XmlElement, "String[]")]
         [AlbProperty("5.25.0", "csdo", "CodeListProvideMethodCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.15", false, 1, AlbPropertyAttributeKind.XmlElement, "String[]")]
         [AlbProperty("5.26.0", "csdo", "CodeListProvideMethodCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.15", false, 1, AlbPropertyAttributeKind.XmlElement, "String[]")]

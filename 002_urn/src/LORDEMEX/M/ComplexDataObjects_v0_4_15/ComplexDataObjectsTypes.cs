@@ -339,7 +339,7 @@ namespace urn.LORDEMEX.M.ComplexDataObjects_v0_4_15
         [AlbModel.AlbPropertyAttribute("5.24.0", "csdo", "CountryCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.15", false, 5, AlbModel.AlbPropertyAttributeKind.XmlElement, "String[]")]
         [AlbModel.AlbPropertyAttribute("5.25.0", "csdo", "CountryCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.15", false, 5, AlbModel.AlbPropertyAttributeKind.XmlElement, "String[]")]
         [AlbModel.AlbPropertyAttribute("5.26.0", "csdo", "CountryCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.15", false, 5, AlbModel.AlbPropertyAttributeKind.XmlElement, "String[]")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("[A-Z]{2}")]
+        [AlbModel.EachRegularExpression("[A-Z]{2}")]
         [System.ComponentModel.DescriptionAttribute("Кодовое обозначение страны, в которой используется группа объектов классификации" +
             "")]
         public string[] CountryCode

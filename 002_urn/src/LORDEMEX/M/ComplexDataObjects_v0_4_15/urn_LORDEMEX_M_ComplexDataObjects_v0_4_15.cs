@@ -820,7 +820,7 @@ namespace urn.LORDEMEX.M.ComplexDataObjects_v0_4_15 {
         /// </summary>
 
         [System.ComponentModel.Description(@"Кодовое обозначение страны, в которой используется объект классификации")]
-        [ System .ComponentModel.DataAnnotations.RegularExpression(@"[A-Z]{2}")]
+        [AlbModel.EachRegularExpression(@"[A-Z]{2}")]
         [LorvaVel.WelvavioProperty(
             "5.24.0",
             "csdo",

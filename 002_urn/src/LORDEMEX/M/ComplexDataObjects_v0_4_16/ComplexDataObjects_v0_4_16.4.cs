@@ -82,7 +82,7 @@ namespace urn.LORDEMEX.M.ComplexDataObjects_v0_4_16 {
     /// kind marks it as a repeated element.
     /// </summary>
     [WelvavioProperty(@"5.26.0", @"csdo", @"CountryCode", @"urn:LORDEMEX:M:SimpleDataObjects:v0.4.16", false, 7, WelvavioPropertyAttributeKind.XmlElement, "String[]")]
-    [DataAnnotations.RegularExpression(@"[A-Z]{2}")]
+    [AlbModel.EachRegularExpression(@"[A-Z]{2}")]
     [Description(@"Кодовое обозначение страны, в которой используется объект классификации")]
     public string[] CountryCode { get { return m_CountryCode; } set { m_CountryCode=value; } }
     string[] m_CountryCode;
@@ -238,7 +238,7 @@ namespace urn.LORDEMEX.M.ComplexDataObjects_v0_4_16 {
     public StatusDetailsType_183[] StatusDetails { get { return m_StatusDetails; } set { m_StatusDetails=value; } }
     StatusDetailsType_183[] m_StatusDetails;
     [WelvavioProperty(@"5.26.0", @"csdo", @"CountryCode", @"urn:LORDEMEX:M:SimpleDataObjects:v0.4.16", false, 5, WelvavioPropertyAttributeKind.XmlElement, "String[]")]
-    [DataAnnotations.RegularExpression(@"[A-Z]{2}")]
+    [AlbModel.EachRegularExpression(@"[A-Z]{2}")]
     [Description(@"Кодовое обозначение страны, в которой используется группа объектов классификации")]
     public string[] CountryCode { get { return m_CountryCode; } set { m_CountryCode=value; } }
     string[] m_CountryCode;

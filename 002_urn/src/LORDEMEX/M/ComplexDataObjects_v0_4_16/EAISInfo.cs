@@ -117,7 +117,7 @@ namespace urn.LORDEMEX.M.ComplexDataObjects_v0_4_16 {
         /// </summary>
         [global::System.ComponentModel.DescriptionAttribute("Кодовое обозначение способа представления сведений из справочника (классификато" +
             "ра) и информации о вносимых в него изменениях пользователям")]
-        [global::System.ComponentModel.DataAnnotations.RegularExpressionAttribute("\\d{2}")]
+        [global::AlbModel.EachRegularExpressionAttribute("\\d{2}")]
         [global::AlbModel.AlbPropertyAttribute("5.26.0", "csdo", "CodeListProvideMethodCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.16", false, 1, global::AlbModel.AlbPropertyAttributeKind.XmlElement, "String[]")]
         public string[] CodeListProvideMethodCode {
             get {

@@ -149,7 +149,7 @@ namespace urn.LORDEMEX.M.ComplexDataObjects_v0_4_6
         /// <summary>
         /// Кодовое обозначение страны, в которой используется объект классификации
         /// </summary>
-        [RegularExpression("[A-Z]{2}"), AlbProperty("5.14.0", "csdo", "CountryCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.6", false, 7, AlbPropertyAttributeKind.XmlElement, "String[]"), AlbProperty("5.14.2", "csdo", "CountryCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.6", false, 7, AlbPropertyAttributeKind.XmlElement, "String[]"), Description("Кодовое обозначение страны, в которой используется объект классификации")]
+        [AlbModel.EachRegularExpression("[A-Z]{2}"), AlbProperty("5.14.0", "csdo", "CountryCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.6", false, 7, AlbPropertyAttributeKind.XmlElement, "String[]"), AlbProperty("5.14.2", "csdo", "CountryCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.6", false, 7, AlbPropertyAttributeKind.XmlElement, "String[]"), Description("Кодовое обозначение страны, в которой используется объект классификации")]
         public string[] CountryCode
         {
             get

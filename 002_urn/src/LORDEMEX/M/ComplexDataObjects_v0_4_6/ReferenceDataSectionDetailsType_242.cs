@@ -99,7 +99,7 @@ namespace urn.LORDEMEX.M.ComplexDataObjects_v0_4_6 {
         /// </summary>
         [WelvavioProperty("5.14.0", "csdo", "CountryCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.6", false, 5, WelvavioPropertyAttributeKind.XmlElement, "String[]")]
         [WelvavioProperty("5.14.2", "csdo", "CountryCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.6", false, 5, WelvavioPropertyAttributeKind.XmlElement, "String[]")]
-        [RegularExpression("[A-Z]{2}")]
+        [AlbModel.EachRegularExpression("[A-Z]{2}")]
         [Description("Кодовое обозначение страны, в которой используется группа объектов классификации")]
         public string[] CountryCode {
             get {

@@ -431,7 +431,7 @@ namespace urn.LORDEMEX.M.ComplexDataObjects_v0_4_6 {
         /// Кодовое обозначение способа представления сведений из справочника (классификатора) и информации о вносимых в него изменениях пользователям
         /// </summary>
         [System.ComponentModel.Description("Кодовое обозначение способа представления сведений из справочника (классификатора) и информации о вносимых в него изменениях пользователям")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("\\d{2}")]
+        [AlbModel.EachRegularExpression("\\d{2}")]
         [AlbModel.AlbProperty("5.14.0", "csdo", "CodeListProvideMethodCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.6", false, 1, AlbModel.AlbPropertyAttributeKind.XmlElement, "String[]")]
         [AlbModel.AlbProperty("5.14.2", "csdo", "CodeListProvideMethodCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.6", false, 1, AlbModel.AlbPropertyAttributeKind.XmlElement, "String[]")]
         public string[] CodeListProvideMethodCode {

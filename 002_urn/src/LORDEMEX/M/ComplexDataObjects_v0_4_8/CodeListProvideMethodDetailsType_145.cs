@@ -14,12 +14,11 @@ namespace urn.LORDEMEX.M.ComplexDataObjects_v0_4_8 {
         private string m_DescriptionText;
         
         /// <summary>
-        /// The pattern allows exactly two digits, for example "01"; it is declared on the array
-        /// property, so how it applies to each element depends on the validator reading it.
+        /// The pattern allows exactly two digits, for example "01", in each element of the array.
         /// </summary>
         [System.ComponentModel.Description("Кодовое обозначение способа представления сведений из справочника (классификатора" +
             ") и информации о вносимых в него изменениях пользователям")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("\\d{2}")]
+        [AlbModel.EachRegularExpression("\\d{2}")]
         [AlbModel.AlbProperty("5.14.3", "csdo", "CodeListProvideMethodCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.8", false, 1, AlbModel.AlbPropertyAttributeKind.XmlElement, "String[]")]
         [AlbModel.AlbProperty("5.14.5", "csdo", "CodeListProvideMethodCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.8", false, 1, AlbModel.AlbPropertyAttributeKind.XmlElement, "String[]")]
         public string[] CodeListProvideMethodCode {

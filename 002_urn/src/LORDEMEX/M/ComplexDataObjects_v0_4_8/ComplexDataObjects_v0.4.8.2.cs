@@ -570,7 +570,7 @@ namespace urn.LORDEMEX.M.ComplexDataObjects_v0_4_8 {
         /// string "String[]" marks the mapping as repeated.
         /// </summary>
         [System.ComponentModel.DescriptionAttribute("Кодовое обозначение страны, в которой используется объект классификации")]
-        [System.ComponentModel.DataAnnotations.RegularExpression(@"[A-Z]{2}")]
+        [AlbModel.EachRegularExpression(@"[A-Z]{2}")]
                 [WelvavioProperty("5.14.3", "csdo", "CountryCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.8", false, 7, WelvavioPropertyAttributeKind.XmlElement, "String[]")]
         [WelvavioProperty("5.14.5", "csdo", "CountryCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.8", false, 7, WelvavioPropertyAttributeKind.XmlElement, "String[]")]
         public string[] CountryCode {

@@ -338,7 +338,7 @@ namespace urn.LORDEMEX.M.ComplexDataObjects_v0_4_8
 
 		/// <summary> Кодовое обозначение страны, в которой используется группа объектов классификации</summary>
 		[Description("Кодовое обозначение страны, в которой используется группа объектов классификации")]
-		[RegularExpression("[A-Z]{2}")]
+		[AlbModel.EachRegularExpression("[A-Z]{2}")]
 		[AlbModel.AlbProperty("5.14.3", "csdo", "CountryCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.8", false, 5, AlbModel.AlbPropertyAttributeKind.XmlElement, "String[]")]
 		[AlbModel.AlbProperty("5.14.5", "csdo", "CountryCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.8", false, 5, AlbModel.AlbPropertyAttributeKind.XmlElement, "String[]")]
 		public string[] CountryCode

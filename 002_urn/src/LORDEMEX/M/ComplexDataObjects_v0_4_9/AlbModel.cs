@@ -251,7 +251,7 @@ namespace urn.LORDEMEX.M.ComplexDataObjects_v0_4_9
 		/// would not match.
 		/// </summary>
 		[Description("Кодовое обозначение страны, в которой используется объект классификации")]
-		[RegularExpression("[A-Z]{2}")]
+		[EachRegularExpression("[A-Z]{2}")]
 		[AlbProperty("5.15.0", "csdo", "CountryCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.9", false, 7, AlbPropertyAttributeKind.XmlElement, "String[]")]
 		public String[] CountryCode
 		{
@@ -531,7 +531,7 @@ namespace urn.LORDEMEX.M.ComplexDataObjects_v0_4_9
 		/// Whole-value pattern of two capital Latin letters, the same as on the item class.
 		/// </summary>
 		[Description("Кодовое обозначение страны, в которой используется группа объектов классификации")]
-		[RegularExpression("[A-Z]{2}")]
+		[EachRegularExpression("[A-Z]{2}")]
 		[AlbProperty("5.15.0", "csdo", "CountryCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.9", false, 5, AlbPropertyAttributeKind.XmlElement, "String[]")]
 		public String[] CountryCode
 		{

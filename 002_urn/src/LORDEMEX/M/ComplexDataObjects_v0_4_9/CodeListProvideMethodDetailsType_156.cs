@@ -20,7 +20,7 @@ namespace urn.LORDEMEX.M.ComplexDataObjects_v0_4_9
 
         [global::System.ComponentModel.DescriptionAttribute("Кодовое обозначение способа представления сведений из справочника (классификатора)" +
             " и информации о вносимых в него изменениях пользователям")]
-        [global::System.ComponentModel.DataAnnotations.RegularExpressionAttribute("\\d{2}")]
+        [global::AlbModel.EachRegularExpressionAttribute("\\d{2}")]
         [global::LorvaVel.WelvavioPropertyAttribute("5.15.0", "csdo", "CodeListProvideMethodCode", "urn:LORDEMEX:M:SimpleDataObjects:v0.4.9", false, 1, global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String[]")]
         public string[] CodeListProvideMethodCode
         {

@@ -14,7 +14,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_10_0
         /// </summary>
         [System.ComponentModel.DescriptionAttribute("визуально отображаемый идентификационный номер (идентификатор) контрольного (идентиф" +
             "икационного) знака")]
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[A-Z]{2}[-]{1}[A-Z0-9]{6}[-]{1}[A-Z0-9]{10}")]
+        [AlbModel.EachRegularExpressionAttribute("[A-Z]{2}[-]{1}[A-Z0-9]{6}[-]{1}[A-Z0-9]{10}")]
         [global::LorvaVel.AlbPropertyAttribute("5.26.0", "casdo", "VisualIdentifierCIMId", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.10.0", false, 1, global::LorvaVel.AlbPropertyAttributeKind.XmlElement, "String[]")]
         public string[] VisualIdentifierCIMId { get; set; }
     }

@@ -126,7 +126,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_10_0
         /// The same 2, 5 or 8 digit pattern applies to each code after reorganisation.
         /// </summary>
         [WelvavioProperty("5.26.0", "casdo", "CustomsOfficeRevisedCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.10.0", false, 7, WelvavioPropertyAttributeKind.XmlElement, "String[]")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
+        [AlbModel.EachRegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [Description("Кодовое обозначение таможенного органа, присвоенное при реорганизации")]
         public string[] CustomsOfficeRevisedCode
         {
@@ -144,7 +144,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_10_0
         /// revised codes.
         /// </summary>
         [WelvavioProperty("5.26.0", "casdo", "CustomsOfficePreviousCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.10.0", false, 8, WelvavioPropertyAttributeKind.XmlElement, "String[]")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
+        [AlbModel.EachRegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [Description("Кодовое обозначение таможенного органа, действующее до реорганизации")]
         public string[] CustomsOfficePreviousCode
         {

@@ -438,7 +438,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_11
         [AlbProperty("5.14.3", "casdo", "VisualIdentifierCIMId", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.4.11", false, 1, AlbPropertyAttributeKind.XmlElement, "String[]")]
         [AlbProperty("5.14.5", "casdo", "VisualIdentifierCIMId", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.4.11", false, 1, AlbPropertyAttributeKind.XmlElement, "String[]")]
         [Description("визуально отображаемый идентификационный номер (идентификатор) контрольного (идентификационного) знака")]
-        [RegularExpression(@"[A-Z]{2}[-]{1}[A-Z0-9]{6}[-]{1}[A-Z0-9]{10}")]
+        [EachRegularExpression(@"[A-Z]{2}[-]{1}[A-Z0-9]{6}[-]{1}[A-Z0-9]{10}")]
         public string[] VisualIdentifierCIMId { get { return m_VisualIdentifierCIMId; } set { m_VisualIdentifierCIMId = value; } }
     }
 

@@ -426,7 +426,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_13 {
 		/// </summary>
 		[AlbProperty("5.15.0", "casdo", "VisualIdentifierCIMId", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.4.13", false, 1, AlbPropertyAttributeKind.XmlElement, "String[]")]
 		[Description(@"визуально отображаемый идентификационный номер (идентификатор) контрольного (идентификационного) знака")]
-		[System.ComponentModel.DataAnnotations.RegularExpression("[A-Z]{2}[-]{1}[A-Z0-9]{6}[-]{1}[A-Z0-9]{10}")]
+		[AlbModel.EachRegularExpression("[A-Z]{2}[-]{1}[A-Z0-9]{6}[-]{1}[A-Z0-9]{10}")]
 		public string[] VisualIdentifierCIMId {
 			get {
 				return m_VisualIdentifierCIMId;

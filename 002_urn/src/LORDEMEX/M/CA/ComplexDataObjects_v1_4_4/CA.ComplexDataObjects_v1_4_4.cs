@@ -146,7 +146,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_4_4 {
         [AlbPropertyAttribute("5.14.2", "casdo", "VisualIdentifierCIMId", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.4.4", false, 1, AlbPropertyAttributeKind.XmlElement, "String[]")]
         [DescriptionAttribute("визуально отображаемый идентификационный номер (идентификатор) контрольного (" +
         "идентификационного) знака")]
-        [RegularExpressionAttribute("[A-Z]{2}[-]{1}[A-Z0-9]{6}[-]{1}[A-Z0-9]{10}")]
+        [AlbModel.EachRegularExpressionAttribute("[A-Z]{2}[-]{1}[A-Z0-9]{6}[-]{1}[A-Z0-9]{10}")]
         public string[] VisualIdentifierCIMId {
             get {
                 return this.m_VisualIdentifierCIMId;

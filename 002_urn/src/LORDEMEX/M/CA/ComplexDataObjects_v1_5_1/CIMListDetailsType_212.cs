@@ -24,7 +24,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_1
 		/// </summary>
 		[System.ComponentModel.DescriptionAttribute("визуально отображаемый идентификационный номер (идентификатор) контрольного (идентифик" +
 			"ационного) знака")]
-		[RegularExpression("[A-Z]{2}[-]{1}[A-Z0-9]{6}[-]{1}[A-Z0-9]{10}")]
+		[AlbModel.EachRegularExpression("[A-Z]{2}[-]{1}[A-Z0-9]{6}[-]{1}[A-Z0-9]{10}")]
 		[AlbModel.AlbPropertyAttribute("5.16.0", "casdo", "VisualIdentifierCIMId", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.1", false, 1, AlbModel.AlbPropertyAttributeKind.XmlElement, "String[]")]
 		public string[] VisualIdentifierCIMId
 		{

@@ -715,16 +715,14 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_1
     /// </summary>
     [System.ComponentModel.Description("Кодовое обозначение таможенного органа, присвоенное при реорганизации")]
     [AlbProperty("5.16.0", "casdo", @"CustomsOfficeRevisedCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.1", false, 7, AlbPropertyAttributeKind.XmlElement, "String[]")]
-    [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
+    [AlbModel.EachRegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
     public string[] CustomsOfficeRevisedCode
     {
       get { return this.m_CustomsOfficeRevisedCode; }
       set { this.m_CustomsOfficeRevisedCode = value; }
     }
     /// <summary>
-    /// RegularExpressionAttribute is placed on a string array. Whether each element is checked
-    /// against the 2, 5 or 8 digit pattern depends on the validator, since the attribute applies
-    /// the pattern to a single value.
+    /// Each element of the string array is checked against the 2, 5 or 8 digit pattern.
     /// </summary>
     private string[] m_CustomsOfficeRevisedCode;
 
@@ -733,7 +731,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_1
     /// </summary>
     [System.ComponentModel.Description("Кодовое обозначение таможенного органа, действующее до реорганизации")]
     [AlbProperty("5.16.0", "casdo", @"CustomsOfficePreviousCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.1", false, 8, AlbPropertyAttributeKind.XmlElement, "String[]")]
-    [System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
+    [AlbModel.EachRegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
     public string[] CustomsOfficePreviousCode
     {
       get { return this.m_CustomsOfficePreviousCode; }

@@ -409,7 +409,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_2
 		[AlbProperty("5.18.0", "casdo", "CustomsOfficeRevisedCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.2", false, 7, AlbPropertyAttributeKind.XmlElement, "String[]")]
 		[AlbProperty("5.19.0", "casdo", "CustomsOfficeRevisedCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.2", false, 7, AlbPropertyAttributeKind.XmlElement, "String[]")]
 		[Description("Кодовое обозначение таможенного органа, присвоенное при реорганизации")]
-		[RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
+		[EachRegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		public string[] CustomsOfficeRevisedCode
 		{
 			get{ return m_CustomsOfficeRevisedCode; }
@@ -427,7 +427,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_2
 		[AlbProperty("5.18.0", "casdo", "CustomsOfficePreviousCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.2", false, 8, AlbPropertyAttributeKind.XmlElement, "String[]")]
 		[AlbProperty("5.19.0", "casdo", "CustomsOfficePreviousCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.2", false, 8, AlbPropertyAttributeKind.XmlElement, "String[]")]
 		[Description("Кодовое обозначение таможенного органа, действующее до реорганизации")]
-		[RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
+		[EachRegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		public string[] CustomsOfficePreviousCode
 		{
 			get{ return m_CustomsOfficePreviousCode; }

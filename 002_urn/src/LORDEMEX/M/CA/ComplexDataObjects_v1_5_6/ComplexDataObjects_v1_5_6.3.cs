@@ -816,7 +816,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_6
         /// characters, for example "AB-12C4EF-0123456789". Lowercase letters fail the pattern.
         /// </summary>
         [WelvavioProperty("5.20.0", "casdo", "VisualIdentifierCIMId", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.6", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String[]")]
-        [RegularExpression("[A-Z]{2}[-]{1}[A-Z0-9]{6}[-]{1}[A-Z0-9]{10}")]
+        [AlbModel.EachRegularExpression("[A-Z]{2}[-]{1}[A-Z0-9]{6}[-]{1}[A-Z0-9]{10}")]
         [global::System.ComponentModel.DescriptionAttribute("визуально отображаемый идентификационный номер (идентификатор) контрольного (идентиф" +
             "икационного) знака")]
         public string[] VisualIdentifierCIMId

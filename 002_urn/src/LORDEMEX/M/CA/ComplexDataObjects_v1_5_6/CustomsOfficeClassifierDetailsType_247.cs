@@ -110,7 +110,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_6
         /// реорганизации
         /// </summary>
         [DescriptionAttribute(@"Кодовое обозначение таможенного органа, присвоенное при реорганизации")]
-        [RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
+        [AlbModel.EachRegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [WelvavioProperty("5.20.0", "casdo", "CustomsOfficeRevisedCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.6", false, 7, WelvavioPropertyAttributeKind.XmlElement, "String[]")]
         public String[] CustomsOfficeRevisedCode { get { return m_CustomsOfficeRevisedCode; } set { m_CustomsOfficeRevisedCode = value; } }
         
@@ -119,7 +119,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_6
         /// реорганизации
         /// </summary>
         [DescriptionAttribute(@"Кодовое обозначение таможенного органа, действующее до реорганизации")]
-        [RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
+        [AlbModel.EachRegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [WelvavioProperty("5.20.0", "casdo", "CustomsOfficePreviousCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.6", false, 8, WelvavioPropertyAttributeKind.XmlElement, "String[]")]
         public String[] CustomsOfficePreviousCode { get { return m_CustomsOfficePreviousCode; } set { m_CustomsOfficePreviousCode = value; } }
         

@@ -22,7 +22,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_8 {
         /// <summary>
         /// визуально отображаемый идентификационный номер (идентификатор) контрольного (идентификационного) знака
         /// </summary>
-        [System.ComponentModel.DataAnnotations.RegularExpression(@"[A-Z]{2}[-]{1}[A-Z0-9]{6}[-]{1}[A-Z0-9]{10}")]
+        [AlbModel.EachRegularExpression(@"[A-Z]{2}[-]{1}[A-Z0-9]{6}[-]{1}[A-Z0-9]{10}")]
         [System.ComponentModel.Description(@"визуально отображаемый идентификационный номер (идентификатор) контрольного (идентификационного) знака")]
         [AlbModel.AlbProperty("5.21.0", "casdo", @"VisualIdentifierCIMId", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.8", false, 1, AlbModel.AlbPropertyAttributeKind.XmlElement, "String[]")]
         public string[] VisualIdentifierCIMId {

@@ -154,7 +154,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_8
 		///Кодовое обозначение таможенного органа, присвоенное при реорганизации
 		///</summary>
 		[System.ComponentModel.Description("Кодовое обозначение таможенного органа, присвоенное при реорганизации")]
-		[System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
+		[AlbModel.EachRegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[LorvaVel.WelvavioProperty("5.21.0", "casdo", "CustomsOfficeRevisedCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.8", false, 7, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String[]")]
 		public string[] CustomsOfficeRevisedCode {
 			get {
@@ -169,7 +169,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_8
 		///Кодовое обозначение таможенного органа, действующее до реорганизации
 		///</summary>
 		[System.ComponentModel.Description("Кодовое обозначение таможенного органа, действующее до реорганизации")]
-		[System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
+		[AlbModel.EachRegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[LorvaVel.WelvavioProperty("5.21.0", "casdo", "CustomsOfficePreviousCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.5.8", false, 8, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String[]")]
 		public string[] CustomsOfficePreviousCode {
 			get {

@@ -34,7 +34,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_1 {
         [WelvavioPropertyAttribute("5.25.0", "casdo", "VisualIdentifierCIMId", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.8.1", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String[]")]
         [WelvavioPropertyAttribute("5.26.0", "casdo", "VisualIdentifierCIMId", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.8.1", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String[]")]
         [Description("визуально отображаемый идентификационный номер (идентификатор) контрольного (идентификационного) знака")]
-        [RegularExpression("[A-Z]{2}[-]{1}[A-Z0-9]{6}[-]{1}[A-Z0-9]{10}")]
+        [AlbModel.EachRegularExpression("[A-Z]{2}[-]{1}[A-Z0-9]{6}[-]{1}[A-Z0-9]{10}")]
         public string[] VisualIdentifierCIMId {
             // Returns the same array instance that was stored, so changes to its elements by a
             // caller show up in this object.

@@ -20,16 +20,14 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_4
 	{
 		/// <summary>
 		/// Each entry must match two letters, a hyphen, six letters or digits, a hyphen and ten
-		/// letters or digits, 20 characters in all, for example "AB-12CD34-0123456789". The pattern
-		/// is declared on the array property, so whether each item is checked depends on the
-		/// validator that reads it.
+		/// letters or digits, 20 characters in all, for example "AB-12CD34-0123456789".
 		/// </summary>
 		private string[] m_VisualIdentifierCIMId;
 		/// <summary>
 		/// визуально отображаемый идентификационный номер (идентификатор) контрольного (идентификационного) знака
 		/// </summary>
 		[Description( "визуально отображаемый идентификационный номер (идентификатор) контрольного (идентификационного) знака")]
-		[RegularExpression(@"[A-Z]{2}[-]{1}[A-Z0-9]{6}[-]{1}[A-Z0-9]{10}")]
+		[AlbModel.EachRegularExpression(@"[A-Z]{2}[-]{1}[A-Z0-9]{6}[-]{1}[A-Z0-9]{10}")]
 		[WelvavioProperty( "5.23.0", "casdo", "VisualIdentifierCIMId", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.8.4", false, 1,
 			WelvavioPropertyAttributeKind.XmlElement, "String[]")]
 		[WelvavioProperty( "5.24.0", "casdo", "VisualIdentifierCIMId", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.8.4", false, 1,

@@ -391,7 +391,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_4 {
         }
         
         /// <summary>Кодовое обозначение таможенного органа, присвоенное при реорганизации</summary>
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
+        [AlbModel.EachRegularExpressionAttribute("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [System.ComponentModel.DescriptionAttribute("Кодовое обозначение таможенного органа, присвоенное при реорганизации")]
         [AlbModel.AlbProperty(
             "5.23.0", 
@@ -444,7 +444,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_4 {
         }
         
         /// <summary>Кодовое обозначение таможенного органа, действующее до реорганизации</summary>
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
+        [AlbModel.EachRegularExpressionAttribute("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [System.ComponentModel.DescriptionAttribute("Кодовое обозначение таможенного органа, действующее до реорганизации")]
         [AlbModel.AlbProperty(
             "5.23.0", 

@@ -387,7 +387,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_4 {
             alb_kind=AlbPropertyAttributeKind.XmlElement, alb_type="String[]")]
         [AlbProperty(alb_version="5.26.0", alb_prefix="csdo", alb_name="CommodityCode", alb_namespace="urn:LORDEMEX:M:SimpleDataObjects:v0.4.14", alb_is_array=false, alb_order=1,
             alb_kind=AlbPropertyAttributeKind.XmlElement, alb_type="String[]")]
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("^(?:\\d{2}|\\d{4}|\\d{6}|\\d{8,10})$")]
+        [AlbModel.EachRegularExpressionAttribute("^(?:\\d{2}|\\d{4}|\\d{6}|\\d{8,10})$")]
         public string[] CommodityCode {
             // Returns the stored array itself, so changes made to the returned array's elements
             // affect this object.

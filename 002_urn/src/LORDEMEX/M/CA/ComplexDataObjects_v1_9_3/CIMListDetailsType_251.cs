@@ -19,8 +19,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_9_3
     public class CIMListDetailsType_251 : AlbModelBase
     {
 	  /// <summary>
-	  /// The RegularExpression attribute on the property is meant for a string, but the property is
-	  /// an array, so whether each item is checked depends on the validator that reads it.
+	  /// The pattern on the array property is checked against each item.
 	  /// </summary>
 	  private string[] m_VisualIdentifierCIMId;
 	   
@@ -30,7 +29,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_9_3
       [AlbProperty("5.25.0", "casdo", "VisualIdentifierCIMId", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.9.3", false, 1, AlbPropertyAttributeKind.XmlElement, "String[]")] 
       [AlbProperty("5.26.0", "casdo", "VisualIdentifierCIMId", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.9.3", false, 1, AlbPropertyAttributeKind.XmlElement, "String[]")] 
       [Description(@"визуально отображаемый идентификационный номер (идентификатор) контрольного (идентификационного) знака")]
-      [System.ComponentModel.DataAnnotations.RegularExpression("[A-Z]{2}[-]{1}[A-Z0-9]{6}[-]{1}[A-Z0-9]{10}")]
+      [AlbModel.EachRegularExpression("[A-Z]{2}[-]{1}[A-Z0-9]{6}[-]{1}[A-Z0-9]{10}")]
 	  public string[] VisualIdentifierCIMId
 	  {
             // Returns the stored array, so callers can change its items directly.

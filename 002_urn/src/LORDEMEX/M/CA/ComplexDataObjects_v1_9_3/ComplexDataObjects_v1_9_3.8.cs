@@ -518,15 +518,13 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_9_3
 		[AlbProperty("5.24.0", "casdo", "CustomsOfficeRevisedCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.9.3", false, 7, AlbPropertyAttributeKind.XmlElement, "String[]")]
 		[AlbProperty("5.25.0", "casdo", "CustomsOfficeRevisedCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.9.3", false, 7, AlbPropertyAttributeKind.XmlElement, "String[]")]
 		[AlbProperty("5.26.0", "casdo", "CustomsOfficeRevisedCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.9.3", false, 7, AlbPropertyAttributeKind.XmlElement, "String[]")]
-		[global::System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
+		[global::AlbModel.EachRegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[Description("Кодовое обозначение таможенного органа, присвоенное при реорганизации")]
 		public string[] CustomsOfficeRevisedCode
 		{
 
-			// The pattern is applied to a string array. Whether each element is checked, or the
-			// attribute is applied to the array as a whole, depends on the validator reading it,
-			// since the shown code does not iterate. The allowed element form is the same 2-, 5-
-			// or 8-digit code as CustomsOfficeCode.
+			// The pattern is checked against each element of the string array. The allowed element
+			// form is the same 2-, 5- or 8-digit code as CustomsOfficeCode.
 			get
 			{
 				return this.m_CustomsOfficeRevisedCode;
@@ -548,7 +546,7 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_9_3
 		[AlbProperty("5.24.0", "casdo", "CustomsOfficePreviousCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.9.3", false, 8, AlbPropertyAttributeKind.XmlElement, "String[]")]
 		[AlbProperty("5.25.0", "casdo", "CustomsOfficePreviousCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.9.3", false, 8, AlbPropertyAttributeKind.XmlElement, "String[]")]
 		[AlbProperty("5.26.0", "casdo", "CustomsOfficePreviousCode", "urn:LORDEMEX:M:CA:SimpleDataObjects:v1.9.3", false, 8, AlbPropertyAttributeKind.XmlElement, "String[]")]
-		[global::System.ComponentModel.DataAnnotations.RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
+		[global::AlbModel.EachRegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[Description("Кодовое обозначение таможенного органа, действующее до реорганизации")]
 		public string[] CustomsOfficePreviousCode
 		{

@@ -431,7 +431,7 @@ namespace urn.alnonex.Information.CommercialFinanceDocuments.BarterTransactionPa
 		/// Код базиса поставки экспортируемых (импортируемых) товаров в соответствии с Международными правилами толкования торговых терминов ИНКОТЕРМС
 		/// </summary>
 		[Description("Код базиса поставки экспортируемых (импортируемых) товаров в соответствии с Международными правилами толкования торговых терминов ИНКОТЕРМС")]
-		[System.ComponentModel.DataAnnotations.RegularExpressionAttribute(@"\D{3}")]
+		[AlbModel.EachRegularExpressionAttribute(@"\D{3}")]
 		[AlbProperty("5.11.0", "btp", "DeliveryTermsStringCode", "urn:alnonex:Information:CommercialFinanceDocuments:BarterTransactionPasport:5.10.0", false, 9, AlbPropertyAttributeKind.XmlElement, "String[]")]
 		[AlbProperty("5.12.0", "btp", "DeliveryTermsStringCode", "urn:alnonex:Information:CommercialFinanceDocuments:BarterTransactionPasport:5.10.0", false, 9, AlbPropertyAttributeKind.XmlElement, "String[]")]
 		[AlbProperty("5.13.0", "btp", "DeliveryTermsStringCode", "urn:alnonex:Information:CommercialFinanceDocuments:BarterTransactionPasport:5.10.0", false, 9, AlbPropertyAttributeKind.XmlElement, "String[]")]

@@ -152,7 +152,7 @@ namespace urn.alnonex.Information.CommercialFinanceDocuments.RequestDocumentsToB
 
 		/// <summary>Номера банковских счетов, по которым требуется выписка по операциям на счете (DocumentKind=2)</summary>
 		[DescriptionAttribute("Номера банковских счетов, по которым требуется выписка по операциям на счете (DocumentKind=2)")]
-		[RegularExpression(@"\d{20}")]
+		[EachRegularExpression(@"\d{20}")]
 		[AlbPropertyAttribute("5.20.0", "rdb", "BankAccount", @"urn:alnonex:Information:CommercialFinanceDocuments:RequestDocumentsToBank:5.20.0", false, 5, AlbPropertyAttributeKind.XmlElement, "String[]")]
 		[AlbPropertyAttribute("5.21.0", "rdb", "BankAccount", @"urn:alnonex:Information:CommercialFinanceDocuments:RequestDocumentsToBank:5.21.0", false, 5, AlbPropertyAttributeKind.XmlElement, "String[]")]
 		[AlbPropertyAttribute("5.22.0", "rdb", "BankAccount", @"urn:alnonex:Information:CommercialFinanceDocuments:RequestDocumentsToBank:5.22.0", false, 5, AlbPropertyAttributeKind.XmlElement, "String[]")]

@@ -1338,7 +1338,7 @@ namespace urn.alnonex.Information.CustomsDocuments.TPO
         /// codes. The description says it is filled when TransportColorCode is 905.
         /// </summary>
         [System.ComponentModel.Description("Элемент из  списка кодов. Заполняется для ТС,  шасси при указании TransportColorCode = 905 (многоцветный)")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("\\d{3}")]
+        [AlbModel.EachRegularExpression("\\d{3}")]
         [LorvaVel.WelvavioProperty("5.20.0", "tpo", "ColorListElement", "urn:alnonex:Information:CustomsDocuments:TPO:5.20.0", false, 14, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String[]")]
         [LorvaVel.WelvavioProperty("5.21.0", "tpo", "ColorListElement", "urn:alnonex:Information:CustomsDocuments:TPO:5.21.0", false, 14, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String[]")]
         [LorvaVel.WelvavioProperty("5.22.0", "tpo", "ColorListElement", "urn:alnonex:Information:CustomsDocuments:TPO:5.22.0", false, 14, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String[]")]

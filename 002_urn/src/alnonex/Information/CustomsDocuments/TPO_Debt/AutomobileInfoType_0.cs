@@ -515,7 +515,7 @@ namespace urn.alnonex.Information.CustomsDocuments.TPO_Debt {
     /// </summary>
     [global::System.ComponentModel.DescriptionAttribute("Элемент из  списка кодов. Заполняется для ТС,  шасси при указании TransportColo" +
         "rCode = 905 (многоцветный)")]
-    [global::System.ComponentModel.DataAnnotations.RegularExpressionAttribute("\\d{3}")]
+    [global::AlbModel.EachRegularExpressionAttribute("\\d{3}")]
     [global::LorvaVel.WelvavioProperty("5.22.0", "tpodbt", "ColorListElement", "urn:alnonex:Information:CustomsDocuments:TPO_Debt:5.22.0", false, 14, global::LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String[]")]
     public string[] ColorListElement {
       // The same array instance that was set is returned, not a copy.

@@ -837,7 +837,7 @@ namespace urn.alnonex.Information.CustomsDocuments.TransitInfo {
         // the last element except in those two versions, where SignatoryRepresentativeDetails
         // follows at 22.
         [Description(@"Код таможенного органа по маршруту")]
-        [RegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
+        [AlbModel.EachRegularExpression(@"^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
         [WelvavioProperty("5.15.0", "tci", "RouteCustomsCode", "urn:alnonex:Information:CustomsDocuments:TransitInfo:5.15.0", false, 17, WelvavioPropertyAttributeKind.XmlElement, "String[]")]
         [WelvavioProperty("5.16.0", "tci", "RouteCustomsCode", "urn:alnonex:Information:CustomsDocuments:TransitInfo:5.16.0", false, 17, WelvavioPropertyAttributeKind.XmlElement, "String[]")]
         [WelvavioProperty("5.17.0", "tci", "RouteCustomsCode", "urn:alnonex:Information:CustomsDocuments:TransitInfo:5.17.0", false, 17, WelvavioPropertyAttributeKind.XmlElement, "String[]")]

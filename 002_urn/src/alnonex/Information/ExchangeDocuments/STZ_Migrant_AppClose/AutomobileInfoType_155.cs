@@ -377,7 +377,7 @@ namespace urn.alnonex.Information.ExchangeDocuments.STZ_Migrant_AppClose {
         /// </summary>
         [DescriptionAttribute("Элемент из  списка кодов. Заполняется для ТС,  шасси при указании TransportCol" +
             "orCode = 905 (многоцветный)")]
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("\\d{3}")]
+        [AlbModel.EachRegularExpressionAttribute("\\d{3}")]
         [LorvaVel.WelvavioPropertyAttribute("5.24.0", "stzm_ac", "ColorListElement", "urn:alnonex:Information:ExchangeDocuments:STZ_Migrant_AppClose:5.24.0", false, 14, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String[]")]
         [LorvaVel.WelvavioPropertyAttribute("5.25.0", "stzm_ac", "ColorListElement", "urn:alnonex:Information:ExchangeDocuments:STZ_Migrant_AppClose:5.24.0", false, 14, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String[]")]
         [LorvaVel.WelvavioPropertyAttribute("5.26.0", "stzm_ac", "ColorListElement", "urn:alnonex:Information:ExchangeDocuments:STZ_Migrant_AppClose:5.24.0", false, 14, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String[]")]

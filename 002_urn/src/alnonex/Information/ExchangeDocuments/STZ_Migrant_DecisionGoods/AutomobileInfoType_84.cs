@@ -382,7 +382,7 @@ namespace urn.alnonex.Information.ExchangeDocuments.STZ_Migrant_DecisionGoods {
         /// Элемент из  списка кодов. Заполняется для ТС,  шасси при указании TransportColorCode = 905 (многоцветный)
         /// </summary>
         [Description("Элемент из  списка кодов. Заполняется для ТС,  шасси при указании TransportColorCode = 905 (многоцветный)")]
-        [RegularExpression(@"\d{3}")]
+        [AlbModel.EachRegularExpression(@"\d{3}")]
         [WelvavioProperty("5.24.0","stzm_dg","ColorListElement","urn:alnonex:Information:ExchangeDocuments:STZ_Migrant_DecisionGoods:5.24.0",false,14,WelvavioPropertyAttributeKind.XmlElement,"String[]")]
         [WelvavioProperty("5.25.0","stzm_dg","ColorListElement","urn:alnonex:Information:ExchangeDocuments:STZ_Migrant_DecisionGoods:5.24.0",false,14,WelvavioPropertyAttributeKind.XmlElement,"String[]")]
         [WelvavioProperty("5.26.0","stzm_dg","ColorListElement","urn:alnonex:Information:ExchangeDocuments:STZ_Migrant_DecisionGoods:5.24.0",false,14,WelvavioPropertyAttributeKind.XmlElement,"String[]")]

@@ -210,7 +210,7 @@ namespace urn.alnonex.Information.PriorInformation.PriorCommonAggregateTypes {
         /// Кодовое обозначение страны, в которой гарантия недействительна.
         /// </summary>
         [System.ComponentModel.DescriptionAttribute("Кодовое обозначение страны, в которой гарантия недействительна")]
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("[A-Z]{2}|[0]{2}|[9]{2}")]
+        [AlbModel.EachRegularExpressionAttribute("[A-Z]{2}|[0]{2}|[9]{2}")]
         [LorvaVel.WelvavioProperty("5.14.3", "catpi_ru", "NonGuaranteeCountryCode", "urn:alnonex:Information:PriorInformation:PriorCommonAggregateTypes:5.14.3", false, 6, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String[]")]
         [LorvaVel.WelvavioProperty("5.14.5", "catpi_ru", "NonGuaranteeCountryCode", "urn:alnonex:Information:PriorInformation:PriorCommonAggregateTypes:5.14.3", false, 6, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String[]")]
         [LorvaVel.WelvavioProperty("5.15.0", "catpi_ru", "NonGuaranteeCountryCode", "urn:alnonex:Information:PriorInformation:PriorCommonAggregateTypes:5.15.0", false, 6, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String[]")]

@@ -437,7 +437,7 @@ namespace urn.alnonex.Information.ProcessingDocuments.ProcessingCommonAggregateT
         /// Номер рублевого (расчетного) банковского счета
         /// </summary>
         [System.ComponentModel.Description("Номер рублевого (расчетного) банковского счета")]
-        [System.ComponentModel.DataAnnotations.RegularExpression("\\d{20}")]
+        [AlbModel.EachRegularExpression("\\d{20}")]
         [LorvaVel.WelvavioProperty("5.15.0", "catProc_ru", "BankAccountRUB", "urn:alnonex:Information:ProcessingDocuments:ProcessingCommonAggregateTypes:5.15.0", false, 13, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String[]")]
         [LorvaVel.WelvavioProperty("5.16.0", "catProc_ru", "BankAccountRUB", "urn:alnonex:Information:ProcessingDocuments:ProcessingCommonAggregateTypes:5.16.0", false, 13, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String[]")]
         [LorvaVel.WelvavioProperty("5.17.0", "catProc_ru", "BankAccountRUB", "urn:alnonex:Information:ProcessingDocuments:ProcessingCommonAggregateTypes:5.16.0", false, 13, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String[]")]

@@ -220,7 +220,7 @@ namespace urn.alnonex.Information.ProcessingDocuments.ProcessingCommonAggregateT
 		// exactly 2, 5 or 8 digits. For example "10" and "10005000" pass, while "100" and
 		// "1000500" fail.
 		[Description("Код  таможенного органа")]
-		[RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
+		[AlbModel.EachRegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		[WelvavioProperty("5.15.0","catProc_ru","CustomsCode","urn:alnonex:Information:ProcessingDocuments:ProcessingCommonAggregateTypes:5.15.0",false,8,WelvavioPropertyAttributeKind.XmlElement,"String[]")]
 		[WelvavioProperty("5.16.0","catProc_ru","CustomsCode","urn:alnonex:Information:ProcessingDocuments:ProcessingCommonAggregateTypes:5.16.0",false,8,WelvavioPropertyAttributeKind.XmlElement,"String[]")]
 		[WelvavioProperty("5.17.0","catProc_ru","CustomsCode","urn:alnonex:Information:ProcessingDocuments:ProcessingCommonAggregateTypes:5.16.0",false,8,WelvavioPropertyAttributeKind.XmlElement,"String[]")]

@@ -422,7 +422,7 @@ namespace urn.alnonex.Information.SertifDocuments.ConformanceSertif
         [WelvavioPropertyAttribute("5.24.0", "cos", "ProductCode", "urn:alnonex:Information:SertifDocuments:ConformanceSertif:5.24.0", false, 3, WelvavioPropertyAttributeKind.XmlElement, "String[]")]
         [WelvavioPropertyAttribute("5.25.0", "cos", "ProductCode", "urn:alnonex:Information:SertifDocuments:ConformanceSertif:5.24.0", false, 3, WelvavioPropertyAttributeKind.XmlElement, "String[]")]
         [WelvavioPropertyAttribute("5.26.0", "cos", "ProductCode", "urn:alnonex:Information:SertifDocuments:ConformanceSertif:5.24.0", false, 3, WelvavioPropertyAttributeKind.XmlElement, "String[]")]
-        [RegularExpression("\\d{4,10}")]
+        [AlbModel.EachRegularExpression("\\d{4,10}")]
         public string[] ProductCode__5_10_0 { get; set; }
 
         // Array form of GoodsTNVEDCode for 5.13.1 through 5.26.0, element GoodsTNVEDCode at order
@@ -452,7 +452,7 @@ namespace urn.alnonex.Information.SertifDocuments.ConformanceSertif
         [WelvavioPropertyAttribute("5.24.0", "cos", "GoodsTNVEDCode", "urn:alnonex:Information:SertifDocuments:ConformanceSertif:5.24.0", false, 4, WelvavioPropertyAttributeKind.XmlElement, "String[]")]
         [WelvavioPropertyAttribute("5.25.0", "cos", "GoodsTNVEDCode", "urn:alnonex:Information:SertifDocuments:ConformanceSertif:5.24.0", false, 4, WelvavioPropertyAttributeKind.XmlElement, "String[]")]
         [WelvavioPropertyAttribute("5.26.0", "cos", "GoodsTNVEDCode", "urn:alnonex:Information:SertifDocuments:ConformanceSertif:5.24.0", false, 4, WelvavioPropertyAttributeKind.XmlElement, "String[]")]
-        [RegularExpression("\\d{4,10}")]
+        [AlbModel.EachRegularExpression("\\d{4,10}")]
         public string[] GoodsTNVEDCode__5_10_0 { get; set; }
 
         // Records of the documents the product was made under, for 5.13.1 through 5.26.0, element

@@ -528,7 +528,7 @@ namespace urn.alnonex.Information.SertifDocuments.DeclarationConformity {
         /// <summary>
         /// Код продукции по ОК005 - Общероссийскому классификатору продукции
         /// </summary>
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("\\d{4,10}")]
+        [AlbModel.EachRegularExpressionAttribute("\\d{4,10}")]
         [LorvaVel.WelvavioProperty("5.13.1", "declc", "ProductCode", "urn:alnonex:Information:SertifDocuments:DeclarationConformity:5.13.1", false, 3, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String[]")]
         [LorvaVel.WelvavioProperty("5.13.2", "declc", "ProductCode", "urn:alnonex:Information:SertifDocuments:DeclarationConformity:5.13.2", false, 3, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String[]")]
         [LorvaVel.WelvavioProperty("5.13.3", "declc", "ProductCode", "urn:alnonex:Information:SertifDocuments:DeclarationConformity:5.13.3", false, 3, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String[]")]
@@ -567,7 +567,7 @@ namespace urn.alnonex.Information.SertifDocuments.DeclarationConformity {
         /// <summary>
         /// Код товара по ТН ВЭД ЕАЭС
         /// </summary>
-        [System.ComponentModel.DataAnnotations.RegularExpressionAttribute("\\d{4,10}")]
+        [AlbModel.EachRegularExpressionAttribute("\\d{4,10}")]
         [LorvaVel.WelvavioProperty("5.13.1", "declc", "GoodsTNVEDCode", "urn:alnonex:Information:SertifDocuments:DeclarationConformity:5.13.1", false, 4, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String[]")]
         [LorvaVel.WelvavioProperty("5.13.2", "declc", "GoodsTNVEDCode", "urn:alnonex:Information:SertifDocuments:DeclarationConformity:5.13.2", false, 4, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String[]")]
         [LorvaVel.WelvavioProperty("5.13.3", "declc", "GoodsTNVEDCode", "urn:alnonex:Information:SertifDocuments:DeclarationConformity:5.13.3", false, 4, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String[]")]

@@ -181,7 +181,7 @@ namespace urn.alnonex.Information.TransportDocuments.ATA.ATA_CommonTypes  {
 		[WelvavioProperty("5.24.0", "ata_ct", "CustomsCode", "urn:alnonex:Information:TransportDocuments:ATA:ATA_CommonTypes:5.24.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String[]")]
 		[WelvavioProperty("5.25.0", "ata_ct", "CustomsCode", "urn:alnonex:Information:TransportDocuments:ATA:ATA_CommonTypes:5.24.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String[]")]
 		[WelvavioProperty("5.26.0", "ata_ct", "CustomsCode", "urn:alnonex:Information:TransportDocuments:ATA:ATA_CommonTypes:5.24.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String[]")]
-		[RegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
+		[AlbModel.EachRegularExpression("^(?:[0-9]{2}|[0-9]{5}|[0-9]{8})$")]
 		public global::System.String[] CustomsCode__5_10_0 {
 			// Several codes per request are possible only in the versions listed on this property.
 			// For 5.17.0 and earlier, callers must use the scalar CustomsCode.

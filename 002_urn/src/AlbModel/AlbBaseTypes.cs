@@ -264,13 +264,8 @@ namespace AlbModel
         /// </summary>
         public Type GetType(string xmlName)
         {
-            List<TypeValuePair> list;
-            if (types.TryGetValue(xmlName, out list))
-                return list[0].Type;
-            foreach (var pair in types)
-                if (pair.Key.StartsWith(xmlName + "#", StringComparison.Ordinal))
-                    return pair.Value[0].Type;
-            return null;
+            var entry = GetFirstEntry(xmlName);
+            return entry != null ? entry.Type : null;
         }
 
         /// <summary>
@@ -299,12 +294,22 @@ namespace AlbModel
         /// </summary>
         public Func<XmlReader, AlbModelBase> GetDeserializer(string xmlName)
         {
+            var entry = GetFirstEntry(xmlName);
+            return entry != null ? entry.Deserializer : null;
+        }
+
+        /// <summary>
+        /// The first entry under the key; for a bare name, the first entry registered under
+        /// "name#version". Null when there is none.
+        /// </summary>
+        private TypeValuePair GetFirstEntry(string xmlName)
+        {
             List<TypeValuePair> list;
             if (types.TryGetValue(xmlName, out list))
-                return list[0].Deserializer;
+                return list[0];
             foreach (var pair in types)
                 if (pair.Key.StartsWith(xmlName + "#", StringComparison.Ordinal))
-                    return pair.Value[0].Deserializer;
+                    return pair.Value[0];
             return null;
         }
 

@@ -171,8 +171,8 @@ namespace urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_4
         private string m_PageOrdinal;
 
         /// <summary>
-        /// The pattern on CommodityCode accepts exactly 2, 4, 6, 8, 9 or 10 digits, because the
-        /// alternatives are tried in that order. For example "84" and "8471300000" match, while a
+        /// The pattern on CommodityCode accepts exactly 2, 4, 6, 8, 9 or 10 digits, as the
+        /// pattern is anchored to the whole value. For example "84" and "8471300000" match, while a
         /// 7-digit or an 11-digit code does not. The code is kept as a string so that leading zeros
         /// such as "01" survive.
         /// </summary>

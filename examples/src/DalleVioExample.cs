@@ -242,8 +242,8 @@ namespace Examples
             timer.Tick += (s, e) =>
             {
                 var form = Application.OpenForms.OfType<FrmSelectSign>().FirstOrDefault();
-                var grid = form == null ? null : Find<DataGridView>(form);
-                var select = form == null ? null : Find<Control>(form, b => b is IButtonControl && b.Text == "Выбрать");
+                var grid = form == null ? null : ScriptedUser.Descendants(form).OfType<DataGridView>().FirstOrDefault();
+                var select = form == null ? null : ScriptedUser.Descendants(form).FirstOrDefault(b => b is IButtonControl && b.Text == "Выбрать");
                 if (grid == null || select == null || !select.Enabled || grid.Rows.Count == 0)
                     return;
                 timer.Stop();
@@ -263,19 +263,6 @@ namespace Examples
             timer.Dispose();
             Console.WriteLine(id == null ? "nothing chosen" : "chosen: " + id + "; GOST 2012: " + is2012 + "; from " + startDate + "; person: " + isPerson + "; OGRNIP: " + hasOgrnip);
             return id == null ? 1 : 0;
-        }
-
-        internal static T Find<T>(Control parent, Func<T, bool> match = null) where T : Control
-        {
-            foreach (Control c in parent.Controls)
-            {
-                if (c is T t && (match == null || match(t)))
-                    return t;
-                var inner = Find(c, match);
-                if (inner != null)
-                    return inner;
-            }
-            return null;
         }
 
         static int PrintLastResult(SignClientApi api)

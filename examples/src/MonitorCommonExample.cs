@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Med.Net.Com.Api.MonitorEDIntIfs;
 using MonitorCommon;
-using static Examples.DalleVioExample;
+using static Examples.ScriptedUser;
 
 namespace Examples
 {
@@ -52,7 +52,7 @@ namespace Examples
                     {
                         PlayUser(args.Length > 2 ? args[2] : null, form =>
                         {
-                            var combo = Find<ComboBox>(form);
+                            var combo = Descendants(form).OfType<ComboBox>().FirstOrDefault();
                             if (pick < 0) { form.Close(); return; }
                             combo.SelectedIndex = pick;
                             form.AcceptButton.PerformClick();
@@ -70,7 +70,7 @@ namespace Examples
                     CommonService.PriledorMsgBox.Logger = new ProgSpecialOutput(host.Program.Object);
                     PlayUser(args.Length > 3 ? args[3] : null, form =>
                     {
-                        Find<TextBox>(form).Text = args[2];
+                        Descendants(form).OfType<TextBox>().FirstOrDefault().Text = args[2];
                         form.AcceptButton.PerformClick();
                         if (form.Visible) form.Close(); // a refused password leaves the form open: close it as the user would
                     });

@@ -12,6 +12,7 @@ using AlbModel.DocBody;
 using AlbModel.Priledor;
 using AlbModel.Utils;
 using priledor.docs;
+using urn.alnonex.Information.CustomsDocuments.FreeDoc;
 using urn.alnonex.Information.WarehouseDocuments.ReqWHDoc;
 using Xunit;
 
@@ -189,6 +190,18 @@ namespace AlbModel.Tests
             Assert.Equal(new[] { "Петров", "От подписи отказался" }, mark.Elements().Select(e => e.Value).ToArray());
             Assert.Equal("urn:alnonex:Information:CustomsAuditDocuments:AuditCommonAggregateTypesCust:5.24.0", mark.Elements().Last().Name.NamespaceName);
             Assert.Equal(written, deserialize(ToStream(written), V5240).Serialize(V5240));
+        }
+
+        [Fact]
+        public void FreeDocBody_ItemsSetAfterTheWrappersKeepTheWrappersKinds()
+        {
+            var body = new DocumentBodyType_99();
+            body.ChoiceItemWrappers = new[] { new DocumentBodyTypeChoiceWrapper_252 { ItemType = DocumentBodyTypeChoiceType_196.Table } };
+            var table = new TableType_89();
+            body.ChoiceItems = new object[] { table };
+
+            Assert.Equal(new[] { DocumentBodyTypeChoiceType_196.Table }, body.ChoiceItemTypes);
+            Assert.Same(table, body.ChoiceItemWrappers.Single().GetItem());
         }
 
         [Fact]

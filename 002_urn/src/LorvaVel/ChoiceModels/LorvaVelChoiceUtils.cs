@@ -111,9 +111,12 @@ namespace LorvaVel.ChoiceModels
          if (choiceItems != newChoiceItems)
          {
             choiceItems = newChoiceItems;
-            // Only wrappers are reset. The types array is kept, so the next wrapper rebuild pairs
+            // Only wrappers are rebuilt. Their item types are kept, so the new wrappers pair
             // the new items with the existing types by index.
+            var itemTypes = wrappers?.Select(wrapper => wrapper.ItemType).ToArray();
             wrappers = null;
+            if (itemTypes != null)
+               GetChoiceItemWrappers<TItemsWrapper, TItemType>(ref wrappers, itemTypes, newChoiceItems);
          }
       }
 
@@ -159,7 +162,10 @@ namespace LorvaVel.ChoiceModels
             choiceItemTypes = newChoiceItemTypes;
             // Items are kept, so rebuilt wrappers pair the new types with the old items by
             // position.
+            var items = wrappers?.Select(wrapper => wrapper.GetItem()).ToArray();
             wrappers = null;
+            if (items != null)
+               GetChoiceItemWrappers<TItemsWrapper, TItemType>(ref wrappers, newChoiceItemTypes, items);
          }
       }
    }

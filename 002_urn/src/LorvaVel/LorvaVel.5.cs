@@ -163,8 +163,8 @@ public abstract class LorvaVelBase
 			attribs.Add(new Validation.CheckObjectAttribute(version));
 		}
 		var validationContext = new ValidationContext(this, null, null);
-		// Passing true validates every property attribute, not only the required ones.
-		Validator.TryValidateObject(this, validationContext,validationResults, true);
+		// Only the validation attributes built above for this property name or version are applied.
+		Validator.TryValidateValue(this, validationContext, validationResults, attribs.OfType<ValidationAttribute>());
 		foreach (ValidationResult vr in validationResults)
 		{
 			msgs.Add(vr.ErrorMessage);

@@ -301,9 +301,9 @@ namespace LorvaVel
 
         }
 
-        private int fractionDigits;
+        private int fractionDigits = -1;
         private int minorDigits;
-        protected int totalDigits;
+        protected int totalDigits = -1;
         private int _totalDigits;
 
 

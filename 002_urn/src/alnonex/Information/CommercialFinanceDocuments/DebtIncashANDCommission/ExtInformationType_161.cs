@@ -164,15 +164,14 @@ namespace urn.alnonex.Information.CommercialFinanceDocuments.DebtIncashANDCommis
 		}
 		
 		/// <summary>
-		/// The length facets are for text, 1 to 10 characters, yet 5.15.0 maps Order109 as Decimal
-		/// while 5.14.5 and 5.16.0 map it as String. A value written for one version may therefore
-		/// not fit the others.
+		/// The length facets are for text, 1 to 10 characters, and 5.14.5, 5.15.0 and 5.16.0 all
+		/// map Order109 as String. A value written for one version therefore fits the others.
 		/// </summary>
 		[System.ComponentModel.Description("109 поле (Реквизит 109 - Дата документа, на основании которого делается платеж))")]
 		[AlbModel.AlbMinLength(1)]
 		[AlbModel.AlbMaxLength(10)]
 		[AlbModel.AlbProperty("5.14.5", "diac", "Order109", "urn:alnonex:Information:CommercialFinanceDocuments:DebtIncashANDCommission:5.14.5", false, 6, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
-		[AlbModel.AlbProperty("5.15.0", "diac", "Order109", "urn:alnonex:Information:CommercialFinanceDocuments:DebtIncashANDCommission:5.15.0", false, 5, AlbModel.AlbPropertyAttributeKind.XmlElement, "Decimal")]
+		[AlbModel.AlbProperty("5.15.0", "diac", "Order109", "urn:alnonex:Information:CommercialFinanceDocuments:DebtIncashANDCommission:5.15.0", false, 5, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
 		[AlbModel.AlbProperty("5.16.0", "diac", "Order109", "urn:alnonex:Information:CommercialFinanceDocuments:DebtIncashANDCommission:5.16.0", false, 7, AlbModel.AlbPropertyAttributeKind.XmlElement, "String")]
 		public string Order109
 		{

@@ -143,6 +143,9 @@ namespace AlbModel.Tests
         // a class the registry names under another suffix (GuaranteeKindType_172, joined to GuaranteeKindType): inherited members
         [InlineData("<r:GuaranteeKind DocumentModeID=\"1006000E\" xmlns:r=\"urn:alnonex:Information:ExchangeDocuments:GuaranteeKind:5.24.0\" xmlns:cat_ru=\"urn:alnonex:CommonAggregateTypes:5.24.0\">" +
             "<cat_ru:DocumentID>d-172</cat_ru:DocumentID></r:GuaranteeKind>", "DocumentID")]
+        // a total mapped for every version its class declares, not only for 5.14.5
+        [InlineData("<r:NotifAdvDep DocumentModeID=\"1002045E\" xmlns:r=\"urn:alnonex:Information:CommercialFinanceDocuments:NotifAdvDep:5.24.0\" xmlns:cat_ru=\"urn:alnonex:CommonAggregateTypes:5.24.0\">" +
+            "<cat_ru:DocumentID>d-244</cat_ru:DocumentID><r:DocumentInfo><r:ReceiptCustDocumentInfo><r:TotalSPaymentAmount>1000.50</r:TotalSPaymentAmount></r:ReceiptCustDocumentInfo></r:DocumentInfo></r:NotifAdvDep>", "DocumentInfo")]
         public void GeneratorAttributeForms_DocumentsRoundTripThroughTheRegistry(string xml, string element)
         {
             var source = XDocument.Parse(xml).Root;

@@ -59,6 +59,18 @@ namespace urn.alnonex.Information.CommercialFinanceDocuments.NotifAdvDep {
         [LorvaVel.WelvavioTotalDigitsFacetAttribute(20)]
         [System.ComponentModel.Description("Итоговая взыскиваемая сумма,цифрами")]
         [LorvaVel.WelvavioProperty("5.14.5", "nad", "TotalSPaymentAmount", "urn:alnonex:Information:CommercialFinanceDocuments:NotifAdvDep:5.14.5", false, 2, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "Decimal")]
+        [LorvaVel.WelvavioProperty("5.15.0", "nad", "TotalSPaymentAmount", "urn:alnonex:Information:CommercialFinanceDocuments:NotifAdvDep:5.15.0", false, 2, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "Decimal")]
+        [LorvaVel.WelvavioProperty("5.16.0", "nad", "TotalSPaymentAmount", "urn:alnonex:Information:CommercialFinanceDocuments:NotifAdvDep:5.16.0", false, 2, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "Decimal")]
+        [LorvaVel.WelvavioProperty("5.17.0", "nad", "TotalSPaymentAmount", "urn:alnonex:Information:CommercialFinanceDocuments:NotifAdvDep:5.17.0", false, 2, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "Decimal")]
+        [LorvaVel.WelvavioProperty("5.18.0", "nad", "TotalSPaymentAmount", "urn:alnonex:Information:CommercialFinanceDocuments:NotifAdvDep:5.17.0", false, 2, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "Decimal")]
+        [LorvaVel.WelvavioProperty("5.19.0", "nad", "TotalSPaymentAmount", "urn:alnonex:Information:CommercialFinanceDocuments:NotifAdvDep:5.17.0", false, 2, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "Decimal")]
+        [LorvaVel.WelvavioProperty("5.20.0", "nad", "TotalSPaymentAmount", "urn:alnonex:Information:CommercialFinanceDocuments:NotifAdvDep:5.20.0", false, 2, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "Decimal")]
+        [LorvaVel.WelvavioProperty("5.21.0", "nad", "TotalSPaymentAmount", "urn:alnonex:Information:CommercialFinanceDocuments:NotifAdvDep:5.21.0", false, 2, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "Decimal")]
+        [LorvaVel.WelvavioProperty("5.22.0", "nad", "TotalSPaymentAmount", "urn:alnonex:Information:CommercialFinanceDocuments:NotifAdvDep:5.22.0", false, 2, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "Decimal")]
+        [LorvaVel.WelvavioProperty("5.23.0", "nad", "TotalSPaymentAmount", "urn:alnonex:Information:CommercialFinanceDocuments:NotifAdvDep:5.23.0", false, 2, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "Decimal")]
+        [LorvaVel.WelvavioProperty("5.24.0", "nad", "TotalSPaymentAmount", "urn:alnonex:Information:CommercialFinanceDocuments:NotifAdvDep:5.24.0", false, 2, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "Decimal")]
+        [LorvaVel.WelvavioProperty("5.25.0", "nad", "TotalSPaymentAmount", "urn:alnonex:Information:CommercialFinanceDocuments:NotifAdvDep:5.24.0", false, 2, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "Decimal")]
+        [LorvaVel.WelvavioProperty("5.26.0", "nad", "TotalSPaymentAmount", "urn:alnonex:Information:CommercialFinanceDocuments:NotifAdvDep:5.24.0", false, 2, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "Decimal")]
 
 		
         public string TotalSPaymentAmount {

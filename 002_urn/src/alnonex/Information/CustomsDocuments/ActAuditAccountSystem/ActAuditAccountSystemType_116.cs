@@ -5,7 +5,7 @@ namespace urn.alnonex.Information.CustomsDocuments.ActAuditAccountSystem {
     /// <summary>
     /// Акт проверки бухгалтерских записей и учетной системы
     /// </summary>
-    [System.Xml.Serialization.XmlRootAttribute(ElementName = "ActAuditAccountSystem", Namespace = "urn:alnonex:Information:CustomsDocuments:ActAuditAccountSystemType:5.25.0001")]
+    [System.Xml.Serialization.XmlRootAttribute(ElementName = "ActAuditAccountSystem", Namespace = "urn:alnonex:Information:CustomsDocuments:ActAuditAccountSystem:5.25.0001")]
     [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1506")]
     public partial class ActAuditAccountSystemType_116
     {

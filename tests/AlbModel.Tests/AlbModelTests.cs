@@ -205,6 +205,12 @@ namespace AlbModel.Tests
 
             Assert.Equal(new[] { DocumentBodyTypeChoiceType_196.Table }, body.ChoiceItemTypes);
             Assert.Same(table, body.ChoiceItemWrappers.Single().GetItem());
+
+            // items of another kind, then their kinds: nothing is paired before both are set
+            var text = new TextSectionType_171();
+            body.ChoiceItems = new object[] { text };
+            body.ChoiceItemTypes = new[] { DocumentBodyTypeChoiceType_196.TextSection };
+            Assert.Same(text, body.ChoiceItemWrappers.Single().GetItem());
         }
 
         [Fact]

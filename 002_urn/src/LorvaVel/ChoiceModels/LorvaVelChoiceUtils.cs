@@ -102,21 +102,21 @@ namespace LorvaVel.ChoiceModels
       /// <typeparam name="TItemsWrapper">Тип массива обёрток</typeparam>
       /// <param name="newChoiceItems">Новый массив элементов</param>
       /// <param name="choiceItems">Ссылка на массив элементов</param>
+      /// <param name="choiceItemTypes">Ссылка на массив типов элементов</param>
       /// <param name="wrappers">Ссылка на массив обёрток</param>
       public static void SetChoiceItems<TItemsWrapper, TItemType>(object[] newChoiceItems,
-         ref object[] choiceItems, ref TItemsWrapper[] wrappers)
+         ref object[] choiceItems, ref TItemType[] choiceItemTypes, ref TItemsWrapper[] wrappers)
          where TItemsWrapper : LorvaVelChoiceItemsWrapper<TItemType>, new()
          where TItemType : struct, Enum
       {
          if (choiceItems != newChoiceItems)
          {
             choiceItems = newChoiceItems;
-            // Only wrappers are rebuilt. Their item types are kept, so the new wrappers pair
-            // the new items with the existing types by index.
-            var itemTypes = wrappers?.Select(wrapper => wrapper.ItemType).ToArray();
+            // Only wrappers are reset. The types array is kept (taken from the wrappers first, when
+            // they are its only source), so the next wrapper rebuild pairs the new items with the
+            // existing types by index.
+            GetChoiceItemTypes<TItemsWrapper, TItemType>(ref choiceItemTypes, wrappers);
             wrappers = null;
-            if (itemTypes != null)
-               GetChoiceItemWrappers<TItemsWrapper, TItemType>(ref wrappers, itemTypes, newChoiceItems);
          }
       }
 
@@ -151,21 +151,20 @@ namespace LorvaVel.ChoiceModels
       /// <typeparam name="TItemsWrapper">Тип массива обёрток</typeparam>
       /// <param name="newChoiceItemTypes">Новый массив типов элементов</param>
       /// <param name="choiceItemTypes">Ссылка на массив типов элементов</param>
+      /// <param name="choiceItems">Ссылка на массив элементов</param>
       /// <param name="wrappers">Ссылка на массив обёрток</param>
       public static void SetChoiceItemTypes<TItemsWrapper, TItemType>(TItemType[] newChoiceItemTypes,
-         ref TItemType[] choiceItemTypes, ref TItemsWrapper[] wrappers)
+         ref TItemType[] choiceItemTypes, ref object[] choiceItems, ref TItemsWrapper[] wrappers)
          where TItemsWrapper : LorvaVelChoiceItemsWrapper<TItemType>, new()
          where TItemType : struct, Enum
       {
          if (choiceItemTypes != newChoiceItemTypes)
          {
             choiceItemTypes = newChoiceItemTypes;
-            // Items are kept, so rebuilt wrappers pair the new types with the old items by
-            // position.
-            var items = wrappers?.Select(wrapper => wrapper.GetItem()).ToArray();
+            // Items are kept (taken from the wrappers first, when they are their only source), so
+            // rebuilt wrappers pair the new types with the old items by position.
+            GetChoiceItems<TItemsWrapper, TItemType>(ref choiceItems, wrappers);
             wrappers = null;
-            if (items != null)
-               GetChoiceItemWrappers<TItemsWrapper, TItemType>(ref wrappers, newChoiceItemTypes, items);
          }
       }
    }

@@ -134,10 +134,10 @@ namespace urn.alnonex.Information.CustomsDocuments.FreeDoc {
             }
             set {
                 // The new types array is stored together with a reference to the wrappers, so the
-                // wrapper view stays consistent with the element kinds. The items array is not
-                // passed in, so its length and order must be kept aligned with this one by the
-                // caller.
-                LorvaVelChoiceUtils.SetChoiceItemTypes<DocumentBodyTypeChoiceWrapper_252, DocumentBodyTypeChoiceType_196>(value, ref this._choiceItemTypes, ref this._choiceItemWrappers);
+                // wrapper view stays consistent with the element kinds. The items array is passed
+                // in only to keep the items the wrappers hold; its length and order must be kept
+                // aligned with this one by the caller.
+                LorvaVelChoiceUtils.SetChoiceItemTypes<DocumentBodyTypeChoiceWrapper_252, DocumentBodyTypeChoiceType_196>(value, ref this._choiceItemTypes, ref this._choiceItems, ref this._choiceItemWrappers);
             }
         }
         
@@ -180,10 +180,10 @@ namespace urn.alnonex.Information.CustomsDocuments.FreeDoc {
                 return LorvaVelChoiceUtils.GetChoiceItems<DocumentBodyTypeChoiceWrapper_252, DocumentBodyTypeChoiceType_196>(ref this._choiceItems, this._choiceItemWrappers);
             }
             set {
-                // Like the types setter, this touches only its own array and the wrappers. The
+                // Like the types setter, this replaces only its own array and the wrappers. The
                 // types array must be set to the same length and order for each item to keep its
                 // element kind.
-                LorvaVelChoiceUtils.SetChoiceItems<DocumentBodyTypeChoiceWrapper_252, DocumentBodyTypeChoiceType_196>(value, ref this._choiceItems, ref this._choiceItemWrappers);
+                LorvaVelChoiceUtils.SetChoiceItems<DocumentBodyTypeChoiceWrapper_252, DocumentBodyTypeChoiceType_196>(value, ref this._choiceItems, ref this._choiceItemTypes, ref this._choiceItemWrappers);
             }
         }
     }

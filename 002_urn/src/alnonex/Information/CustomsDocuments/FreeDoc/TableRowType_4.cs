@@ -134,10 +134,10 @@ namespace urn.alnonex.Information.CustomsDocuments.FreeDoc
 			// wrappers are set, this getter can return types that agree with them. The cached
 			// array is passed by reference so the helper can fill or replace it.
 			get { return AlbModelChoiceUtils.GetChoiceItemTypes<TableRowTypeChoiceWrapper_62, TableRowTypeChoiceType_225>(ref _choiceItemTypes, _choiceItemWrappers); }
-			// Setting the types touches _choiceItemTypes and the wrappers but not _choiceItems.
+			// Setting the types replaces _choiceItemTypes and the wrappers but not _choiceItems.
 			// The caller keeps ChoiceItems aligned index by index with the new types, for example
 			// two types for two items.
-			set { AlbModelChoiceUtils.SetChoiceItemTypes<TableRowTypeChoiceWrapper_62, TableRowTypeChoiceType_225>(value, ref _choiceItemTypes, ref _choiceItemWrappers); }
+			set { AlbModelChoiceUtils.SetChoiceItemTypes<TableRowTypeChoiceWrapper_62, TableRowTypeChoiceType_225>(value, ref _choiceItemTypes, ref _choiceItems, ref _choiceItemWrappers); }
 		}
 
 		/// <summary>
@@ -281,11 +281,10 @@ namespace urn.alnonex.Information.CustomsDocuments.FreeDoc
 			// TableCellType_62 and "EntryCell" to EntryCellType_146, so an item of any other class
 			// has no element name to be written under.
 			get { return AlbModelChoiceUtils.GetChoiceItems<TableRowTypeChoiceWrapper_62, TableRowTypeChoiceType_225>(ref _choiceItems, _choiceItemWrappers); }
-			// Only the items array and the wrappers are passed by reference here; the type array
-			// is not. The helper is therefore given no way to replace _choiceItemTypes, and a
-			// caller who changes the item count should also set ChoiceItemTypes so both arrays
-			// stay the same length.
-			set { AlbModelChoiceUtils.SetChoiceItems<TableRowTypeChoiceWrapper_62, TableRowTypeChoiceType_225>(value, ref _choiceItems, ref _choiceItemWrappers); }
+			// The type array is passed by reference only to keep the types the wrappers hold; the
+			// helper does not replace it, so a caller who changes the item count should also set
+			// ChoiceItemTypes so both arrays stay the same length.
+			set { AlbModelChoiceUtils.SetChoiceItems<TableRowTypeChoiceWrapper_62, TableRowTypeChoiceType_225>(value, ref _choiceItems, ref _choiceItemTypes, ref _choiceItemWrappers); }
 		}
 
 		#endregion

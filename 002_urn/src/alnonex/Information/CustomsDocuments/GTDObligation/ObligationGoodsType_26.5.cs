@@ -202,8 +202,8 @@ namespace urn.alnonex.Information.CustomsDocuments.GTDObligation
                 return this.m_RestrictionSign;
             }
             // The caller's array is kept as given, so later changes the caller makes to it show up
-            // here. A null or empty array is stored without any check. The StringLength(1)
-            // attribute is declared on this array property, but the setter applies no length rule
+            // here. A null or empty array is stored without any check. The EachStringLength(1)
+            // attribute declares the limit for each element, but the setter applies no length rule
             // to its elements.
             set
             {

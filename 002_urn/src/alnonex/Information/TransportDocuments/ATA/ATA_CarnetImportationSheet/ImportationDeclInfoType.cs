@@ -57,7 +57,7 @@ namespace urn.alnonex.Information.TransportDocuments.ATA.ATA_CarnetImportationSh
         /// <summary>
         /// Номера товаров, которые декларант заявляет для помещения под таможенную процедуру
         /// </summary>
-        [RegularExpression("[0-9,\\-]")]
+        [RegularExpression("[0-9,\\-]+")]
         [WelvavioMinLength(1)]
         [WelvavioMaxLength(50)]
         [WelvavioProperty("5.12.0", "ata_ct", "GoodsNumbers", "urn:alnonex:Information:TransportDocuments:ATA:ATA_CommonTypes:5.12.0", false, 1, WelvavioPropertyAttributeKind.XmlElement, "String")]

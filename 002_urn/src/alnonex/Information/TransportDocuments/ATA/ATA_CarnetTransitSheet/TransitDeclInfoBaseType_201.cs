@@ -60,7 +60,7 @@ namespace urn.alnonex.Information.TransportDocuments.ATA.ATA_CarnetTransitSheet 
 		[System.ComponentModel.Description(@"Номера товаров, которые декларант заявляет для помещения под таможенную процедуру")]
 		[LorvaVel.WelvavioMinLength(1)]
 		[LorvaVel.WelvavioMaxLength(1000)]
-		[System.ComponentModel.DataAnnotations.RegularExpression("[0-9,\\-]")]
+		[System.ComponentModel.DataAnnotations.RegularExpression("[0-9,\\-]+")]
 		[LorvaVel.WelvavioProperty("5.13.1","ata_ct","GoodsNumbers","urn:alnonex:Information:TransportDocuments:ATA:ATA_CommonTypes:5.13.1",false,1,LorvaVel.WelvavioPropertyAttributeKind.XmlElement,"String")]
 		[LorvaVel.WelvavioProperty("5.13.2","ata_ct","GoodsNumbers","urn:alnonex:Information:TransportDocuments:ATA:ATA_CommonTypes:5.13.1",false,1,LorvaVel.WelvavioPropertyAttributeKind.XmlElement,"String")]
 		[LorvaVel.WelvavioProperty("5.13.3","ata_ct","GoodsNumbers","urn:alnonex:Information:TransportDocuments:ATA:ATA_CommonTypes:5.13.1",false,1,LorvaVel.WelvavioPropertyAttributeKind.XmlElement,"String")]

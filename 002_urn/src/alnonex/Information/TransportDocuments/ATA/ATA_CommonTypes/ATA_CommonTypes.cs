@@ -116,7 +116,7 @@ namespace urn.alnonex.Information.TransportDocuments.ATA.ATA_CommonTypes
         [Description(@"Номера товаров")]
         [AlbMinLength(1)]
         [AlbMaxLength(1000)]
-        [RegularExpression("[0-9,\\-]")]
+        [RegularExpression("[0-9,\\-]+")]
         [AlbProperty("5.13.1", "ata_ct", "GoodsNumbers", "urn:alnonex:Information:TransportDocuments:ATA:ATA_CommonTypes:5.13.1", false, 2, AlbPropertyAttributeKind.XmlElement, "String", new object[] {
                 })]
         [AlbProperty("5.13.2", "ata_ct", "GoodsNumbers", "urn:alnonex:Information:TransportDocuments:ATA:ATA_CommonTypes:5.13.1", false, 2, AlbPropertyAttributeKind.XmlElement, "String", new object[] {

@@ -150,7 +150,7 @@ namespace urn.alnonex.Information.TransportDocuments.ATA.ATA_CommonTypes
 		[System.ComponentModel.Description("Номера товаров")]
 		[WelvavioMinLength(1)]
 		[WelvavioMaxLength(1000)]
-		[System.ComponentModel.DataAnnotations.RegularExpression("[0-9,\\-]")]
+		[System.ComponentModel.DataAnnotations.RegularExpression("[0-9,\\-]+")]
 		[WelvavioProperty("5.13.1", "ata_ct", "GoodsNumbers", "urn:alnonex:Information:TransportDocuments:ATA:ATA_CommonTypes:5.13.1", false, 4, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioProperty("5.13.2", "ata_ct", "GoodsNumbers", "urn:alnonex:Information:TransportDocuments:ATA:ATA_CommonTypes:5.13.1", false, 4, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioProperty("5.13.3", "ata_ct", "GoodsNumbers", "urn:alnonex:Information:TransportDocuments:ATA:ATA_CommonTypes:5.13.1", false, 4, WelvavioPropertyAttributeKind.XmlElement, "String")]
@@ -173,11 +173,11 @@ namespace urn.alnonex.Information.TransportDocuments.ATA.ATA_CommonTypes
 		[WelvavioProperty("5.26.0", "ata_ct", "GoodsNumbers", "urn:alnonex:Information:TransportDocuments:ATA:ATA_CommonTypes:5.24.0", false, 4, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		public string GoodsNumbers 
 		{
-			// GoodsNumbers carries a RegularExpression attribute with the pattern "[0-9,\-]",
+			// GoodsNumbers carries a RegularExpression attribute with the pattern "[0-9,\-]+",
 			// which lists digits, commas and hyphens. The DataAnnotations
-			// RegularExpressionAttribute checks the pattern against the whole value, so as written
-			// it accepts only a single such character. A value such as "1,3-5" would therefore
-			// fail it if that attribute is evaluated. Empty and null values are treated as valid
+			// RegularExpressionAttribute checks the pattern against the whole value, so it
+			// accepts any run of such characters. A value such as "1,3-5" therefore
+			// passes it if that attribute is evaluated. Empty and null values are treated as valid
 			// by that attribute. The length rules allow 1 to 1000 characters. The setter itself
 			// enforces none of these rules and stores any string.
 			get { return m_GoodsNumbers; }

@@ -118,7 +118,7 @@ namespace urn.alnonex.Information.TransportDocuments.ATA.ATA_CommonTypes {
 		[System.ComponentModel.Description("Номера товаров")]
 		[WelvavioMinLength(1)]
 		[WelvavioMaxLength(1000)]
-		[System.ComponentModel.DataAnnotations.RegularExpression(@"[0-9,\-]")]
+		[System.ComponentModel.DataAnnotations.RegularExpression(@"[0-9,\-]+")]
 		[WelvavioProperty("5.13.1", "ata_ct", "GoodsNumbers", "urn:alnonex:Information:TransportDocuments:ATA:ATA_CommonTypes:5.13.1", false, 3, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioProperty("5.13.2", "ata_ct", "GoodsNumbers", "urn:alnonex:Information:TransportDocuments:ATA:ATA_CommonTypes:5.13.1", false, 3, WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[WelvavioProperty("5.13.3", "ata_ct", "GoodsNumbers", "urn:alnonex:Information:TransportDocuments:ATA:ATA_CommonTypes:5.13.1", false, 3, WelvavioPropertyAttributeKind.XmlElement, "String")]

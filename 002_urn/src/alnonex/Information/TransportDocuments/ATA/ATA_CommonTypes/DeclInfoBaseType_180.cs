@@ -52,7 +52,7 @@ namespace urn.alnonex.Information.TransportDocuments.ATA.ATA_CommonTypes
 		// on the same element name GoodsNumbers is carried by GoodsNumbers__5_18_0 instead, so for
 		// any one version at most one of the two properties is written.
 		[LorvaVel.WelvavioMinLength(1)]
-		[RegularExpression("[0-9,\\-]")]
+		[RegularExpression("[0-9,\\-]+")]
 		[LorvaVel.WelvavioMaxLength(50)]
 		[LorvaVel.WelvavioProperty("5.12.0", "ata_ct", "GoodsNumbers", "urn:alnonex:Information:TransportDocuments:ATA:ATA_CommonTypes:5.12.0", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]
 		[LorvaVel.WelvavioProperty("5.17.0", "ata_ct", "GoodsNumbers", "urn:alnonex:Information:TransportDocuments:ATA:ATA_CommonTypes:5.17.0", false, 1, LorvaVel.WelvavioPropertyAttributeKind.XmlElement, "String")]

@@ -71,7 +71,7 @@ namespace urn.alnonex.Information.TransportDocuments.ATA.ATA_FindOpenOperationRe
         /// <summary>
         /// PlanTime
         /// </summary>
-        [XmlElement("PlanTime", IsNullable = true)]
+        [XmlElement("PlanTime", IsNullable = false)]
         [TrackedProperty("Ожидаемое время отпарвки результата")]
         public System.DateTime PlanTime { get; set; }
 

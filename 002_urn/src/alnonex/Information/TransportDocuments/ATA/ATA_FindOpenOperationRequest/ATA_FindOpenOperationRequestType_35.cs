@@ -44,7 +44,7 @@ namespace urn.alnonex.Information.TransportDocuments.ATA.ATA_FindOpenOperationRe
 	   /// </summary>
 	   public bool ShouldSerializeDocument()
 	   {
-		    return Document.IsObjectModified();
+		    return Document != null && Document.IsObjectModified();
 	   }
 
 		/// <summary>

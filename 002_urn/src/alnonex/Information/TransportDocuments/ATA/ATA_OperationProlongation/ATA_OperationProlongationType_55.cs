@@ -43,7 +43,7 @@ namespace urn.alnonex.Information.TransportDocuments.ATA.ATA_OperationProlongati
 	   /// </summary>
 	   public bool ShouldSerializeDocument()
 	   {
-		    return Document.IsObjectModified();
+		    return Document != null && Document.IsObjectModified();
 	   }
 
 		/// <summary>

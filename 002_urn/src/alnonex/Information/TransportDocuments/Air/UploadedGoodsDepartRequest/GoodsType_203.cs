@@ -52,9 +52,9 @@ namespace urn.alnonex.Information.TransportDocuments.Air.UploadedGoodsDepartRequ
 		// example, "12345678" fits, while "123456789" and "3.0" do not.
 		private string _PlacesQuantity;
 		// The gross weight is kept as text even though its XML type is Decimal. The facets on the
-		// property allow at most 6 total digits, 0 fraction digits and a minimum of 0. For
-		// example, "999999" fits those facets, while "1000000" has seven digits and "12.5" has a
-		// fraction digit.
+		// property allow at most 10 total digits, 3 fraction digits and a minimum of 0. For
+		// example, "999999.999" and "12.5" fit those facets, while "12.5678" has four fraction
+		// digits.
 		private string _GrossWeightQuantity;
 		// Each entry is a separate ContainerNumber element, and the 1 to 17 length limit on the
 		// property applies per number. A null array means no container elements are written.
@@ -220,9 +220,9 @@ namespace urn.alnonex.Information.TransportDocuments.Air.UploadedGoodsDepartRequ
         /// Типовое примечание: TR007ESUGrossWeightQuantityType<BR />Положительное дробное число в кг, длиной до 3 знаков дробной части и до 6 знаков целой части (всего до 10 знаков, не считая разделителя целой и дробной части, предусмотренного форматом), выражающее вес брутто грузовой партии (товара) в кг.<BR />Должно быть указано положительное дробное число.
         /// </remarks>
 		[Description(@"Вес товара, брутто (кг)")]
-		[LorvaVel.WelvavioTotalDigitsFacet(6)]
+		[LorvaVel.WelvavioTotalDigitsFacet(10)]
 		[LorvaVel.WelvavioMinInclusiveFacet("0")]
-		[LorvaVel.WelvavioFractionDigitsFacet(0)]
+		[LorvaVel.WelvavioFractionDigitsFacet(3)]
 		[LorvaVel.WelvavioProperty(version = "5.11.0", prefix = "ugdr", localName = "GrossWeightQuantity", ns = "urn:alnonex:Information:TransportDocuments:Air:UploadedGoodsDepartRequest:5.11.0", required = false, order = 4, attributeKind = LorvaVel.WelvavioPropertyAttributeKind.XmlElement, type = @"Decimal")]
 		[LorvaVel.WelvavioProperty(version = "5.12.0", prefix = "ugdr", localName = "GrossWeightQuantity", ns = "urn:alnonex:Information:TransportDocuments:Air:UploadedGoodsDepartRequest:5.12.0", required = false, order = 4, attributeKind = LorvaVel.WelvavioPropertyAttributeKind.XmlElement, type = @"Decimal")]
 		[LorvaVel.WelvavioProperty(version = "5.13.0", prefix = "ugdr", localName = "GrossWeightQuantity", ns = "urn:alnonex:Information:TransportDocuments:Air:UploadedGoodsDepartRequest:5.12.0", required = false, order = 4, attributeKind = LorvaVel.WelvavioPropertyAttributeKind.XmlElement, type = @"Decimal")]
@@ -256,7 +256,7 @@ namespace urn.alnonex.Information.TransportDocuments.Air.UploadedGoodsDepartRequ
 			{
 				return this._GrossWeightQuantity;
 			}
-			// Nothing checks the value here, so the 6-digit limit applies only where the facet
+			// Nothing checks the value here, so the digit limits apply only where the facet
 			// attributes are evaluated.
 			set
 			{

@@ -80,7 +80,8 @@ namespace Priledor.Flc.Core.Common.Extensions
 			}
 			catch (Exception ex)
 			{
-				Debugger.Break();
+				if (Debugger.IsAttached)
+					Debugger.Break();
 				throw ex;
 			}
 		}

@@ -103,6 +103,12 @@ namespace Priledor.Flc.Core.Tests
             Assert.False(check(changed));
         }
 
+        [Fact] // 004-J5: an IMO number padded with a space is rejected, not thrown on
+        public void ShipImoNumber_PaddedIsInvalid()
+        {
+            Assert.False(CrcShipImoNumber.IsValid(" 907472"));
+        }
+
         [Fact] // 004-J6: results saved and loaded (DataContract), written as ErrorList, formatted as text and HTML
         public void Results_SaveLoadErrorListAndFormatting()
         {

@@ -7,7 +7,8 @@ namespace Priledor.Flc.Core.Crc
         {
             // int.TryParse fails on values above int.MaxValue, but seven digits always fit.
             if (string.IsNullOrEmpty(shipImoNumber) || shipImoNumber.Length != ShipImoNumberLength
-                || !int.TryParse(shipImoNumber, out _))
+                || !int.TryParse(shipImoNumber, System.Globalization.NumberStyles.None,
+                    System.Globalization.CultureInfo.InvariantCulture, out _))
                 return false;
             // Weights run 7 down to 2 over the first six digits and the seventh digit is the check
             // digit; for 9074729 the sum 139 gives 9.

@@ -140,6 +140,14 @@ namespace Priledor.Flc.Core.Tests
             Assert.Contains("no such table", error.ErrorText);
         }
 
+        [Fact] // 004-J4: a call without a currency code does not stop later reads from the data source
+        public void Currency_EmptyCodeDoesNotStopLaterReads()
+        {
+            var currency = new Currency();
+            Assert.False(currency.TryGetCurrencyInfo(new DateTime(2024, 3, 1), "", out _));
+            Assert.True(currency.TryGetCurrencyInfo(new DateTime(2024, 3, 1), "USD", out _));
+        }
+
         [Fact] // 004-J4: values checked against the masks of a table; currency rates cached per code and date
         public void NsiRegexAndCurrencyCache()
         {

@@ -65,6 +65,7 @@ namespace Priledor.Flc.Core.Logic.Currency
     public bool TryGetCurrencyInfo(DateTime date, string currencyCode, out CurrencyInfo currencyInfo)
     {
       var operationResult = false;
+      _isExceptionThrown = false;
       currencyInfo = new CurrencyInfo();
 
       try

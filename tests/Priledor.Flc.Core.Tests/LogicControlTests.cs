@@ -5,6 +5,7 @@ using System.IO;
 using System.Linq;
 using System.Text;
 using System.Threading.Tasks;
+using System.Xml.Linq;
 using Microsoft.Data.Sqlite;
 using Priledor.Flc.Check.Declaration;
 using Priledor.Flc.Core.Common;
@@ -107,6 +108,42 @@ namespace Priledor.Flc.Core.Tests
                 Assert.Contains("7707083894", result.ErrorMessage);
             }
             Assert.Empty(await validator.ValidateAsync(Data("ESADout_CU-valid.xml"), true, null));
+        }
+
+        // the example container with a second declaration (declarant INN 7707083893) after the first
+        static string TwoDeclarations()
+        {
+            var doc = XDocument.Load(Data("ED_Container.xml"));
+            var first = doc.Root.Elements().First(e => e.Name.LocalName == "ContainerDoc");
+            var second = new XElement(first);
+            second.Descendants().First(e => e.Name.LocalName == "DeclarantINN").Value = "7707083893";
+            first.AddAfterSelf(second);
+            var file = Path.Combine(TempDir(), "ED_Container.xml");
+            doc.Save(file);
+            return file;
+        }
+
+        [Fact] // 004-J3: the document after self with the same name is the next one, not self
+        public void CustomsDocResolver_NextDocumentAfterSelf()
+        {
+            var check = new DeclarantInnValidator(null);
+            using (var resolver = new CustomsDocResolver(TwoDeclarations(), new[] { "ESADout_CU" }))
+            {
+                Assert.Equal("7707083894", ((DeclarationDoc)resolver.GetFirstCustomsDoc("ESADout_CU", check.Deserialize)).DeclarantInn.Value);
+                Assert.Equal("7707083893", ((DeclarationDoc)resolver.GetFirstCustomsDocAfterSelf("ESADout_CU", check.Deserialize)).DeclarantInn.Value);
+            }
+        }
+
+        [Fact] // 004-J3: one resolver's Dispose leaves the documents of another one open at the same time
+        public void CustomsDocResolver_DisposeKeepsOtherResolversDocuments()
+        {
+            var file = TwoDeclarations();
+            var first = new CustomsDocResolver(file, new[] { "ESADout_CU" });
+            using (var second = new CustomsDocResolver(file, new[] { "ESADout_CU" }))
+            {
+                first.Dispose();
+                Assert.NotNull(second.GetFirstCustomsDoc("ESADout_CU", new DeclarantInnValidator(null).Deserialize));
+            }
         }
 
         [Fact] // 004-J3: the host must hand in the currency, VI and reference-data services; the folder must exist

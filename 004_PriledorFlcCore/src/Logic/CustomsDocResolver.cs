@@ -22,10 +22,9 @@ namespace Priledor.Flc.Core.Logic
         /// </summary>
         private int _indexSelf = -1;
         /// <summary>
-        /// The folder is fixed and shared, so Dispose removes files created by any other resolver
-        /// using the same path.
+        /// The folder is unique to this resolver, so Dispose removes only the files it created.
         /// </summary>
-        private readonly string _tempDir = Path.Combine(Path.GetTempPath(), "PRILEDOR_FLC");
+        private readonly string _tempDir = Path.Combine(Path.GetTempPath(), "PRILEDOR_FLC", Guid.NewGuid().ToString("N"));
 
         public CustomsDocResolver(string filePath, ICollection<string> localNames)
         {
@@ -106,11 +105,11 @@ namespace Priledor.Flc.Core.Logic
         private IEnumerable<DocDescriptor> GetCustomsDocsElementsAfterSelf(string localName)
         {
             // With no self set, nothing is yielded.
-            var yieldEnabled = (_indexSelf >= 0);
+            var yieldEnabled = false;
             var isElementFound = false;
             var docIndex = 0;
 
-            foreach (var docElements in EnumerateDocs(null, EnumeratorOptions.UseSelf))
+            foreach (var docElements in EnumerateDocs(null))
             {
                 if (yieldEnabled)
                 {

@@ -14,6 +14,8 @@ namespace Priledor.Flc.Core.Logic
 		/// </summary>
 		private static readonly LogicValidatorCore _validatorCore = new LogicValidatorCore();
 
+		private static readonly SemaphoreSlim _validatorCoreLock = new SemaphoreSlim(1, 1);
+
 		protected readonly PluginLoader _pluginLoader;
 
 		protected readonly PriledorFlcServicesContainer _servicesContainer;
@@ -114,14 +116,22 @@ namespace Priledor.Flc.Core.Logic
 			// then checks are run.
 			_servicesContainer.Logger.Trace("Загрузка плагинов...");
 
-			// Извлекаем сборки проверок
-			await _validatorCore.LoadAssembliesAsync(plugins, _pluginLoader, cancellationToken);
+			await _validatorCoreLock.WaitAsync(cancellationToken).ConfigureAwait(false);
+			try
+			{
+				// Извлекаем сборки проверок
+				await _validatorCore.LoadAssembliesAsync(plugins, _pluginLoader, cancellationToken);
 
-			// Инициализируем проверки
-			_validatorCore.Initialize(_servicesContainer, _pluginLoader.EnabledPlugins);
+				// Инициализируем проверки
+				_validatorCore.Initialize(_servicesContainer, _pluginLoader.EnabledPlugins);
 
-			// Выполняем проверки
-			return await _validatorCore.ValidateAsync(filePath, isAutoregOnly, progress, cancellationToken).ConfigureAwait(false);
+				// Выполняем проверки
+				return await _validatorCore.ValidateAsync(filePath, isAutoregOnly, progress, cancellationToken).ConfigureAwait(false);
+			}
+			finally
+			{
+				_validatorCoreLock.Release();
+			}
 		}
 	}
 }

@@ -177,6 +177,19 @@ namespace Priledor.Flc.Core.Tests
             Assert.Contains("no such table", error.ErrorText);
         }
 
+        [Fact] // 004-J4: a join check with no info column finds the row
+        public void NsiProvider_JoinWithoutInfoColumn()
+        {
+            var code = new[] { new ConditionInfo { ColumnName = "CODE", Type = ConditionType.Equal, Value = "IM" } };
+            Assert.True(new SqliteNsi(MakeDb()).IsExists(NsiDbSource.Nsi, "NSI_PROCEDURES", "NSI_INN_MASKS", "CODE", "COUNTRY", null, "DIRECTION", NsiResultSetKind.All, null, code, null, out _));
+        }
+
+        [Fact] // 004-J4: a mask check with no criteria uses every mask of the table
+        public void NsiProvider_MasksWithoutCriteria()
+        {
+            Assert.True(new SqliteNsi(MakeDb()).ValidateByRegex("NSI_INN_MASKS", "MASK", "NAME", "7707083893", null, null, out _));
+        }
+
         [Fact] // 004-J4: a call without a currency code does not stop later reads from the data source
         public void Currency_EmptyCodeDoesNotStopLaterReads()
         {

@@ -109,7 +109,7 @@ namespace Priledor.Flc.Core.Logic.Nsi
         {
           var infoColumn = new[] { joinTableColumnName, infoColumnName };
           var descriptionInfo = GetDescriptionsExtractor(infoColumn);
-          var queryResult = ExecuteQuery<string>(nsiSource, query, dataReader => descriptionInfo(dataReader, new[] { 0, 1 }));
+          var queryResult = ExecuteQuery<string>(nsiSource, query, dataReader => descriptionInfo(dataReader, isInfoColumnEmptyName ? new[] { 0 } : new[] { 0, 1 }));
 
           if (queryResult.Count == 0)
           {
@@ -367,7 +367,7 @@ namespace Priledor.Flc.Core.Logic.Nsi
 
     private void CreateConditions(StringBuilder sb, NsiDbSource nsiSource, string tableName, IEnumerable<ConditionInfo> conditions)
     {
-      if (conditions == null || !conditions.Any())
+      if (conditions == null || !conditions.Any(x => !string.IsNullOrEmpty(x.ColumnName)))
         return;
 
       var idx = 0;
@@ -453,7 +453,7 @@ namespace Priledor.Flc.Core.Logic.Nsi
     {
       var fieldType = dataReader.GetFieldType(fieldIndex);
 
-      if (fieldType == typeof(DateTime))
+      if (fieldType == typeof(DateTime) && !dataReader.IsDBNull(fieldIndex))
       {
         var date = dataReader.GetDateTime(fieldIndex);
 

@@ -146,6 +146,18 @@ namespace Priledor.Flc.Core.Tests
             }
         }
 
+        [Fact] // 004-J3: a plug-in enabled after a first search is found by the next one
+        public void PluginLoader_FindsPluginEnabledLater()
+        {
+            var plugins = TempDir();
+            File.WriteAllText(Path.Combine(plugins, "Priledor.Flc.Check.Declaration.dll"), "");
+            var loader = new PluginLoader(plugins);
+            loader.EnabledPlugins.Add("Priledor.Flc.Check.Other");
+            Assert.Empty(loader.GetPlugins());
+            loader.EnabledPlugins.Add("Priledor.Flc.Check.Declaration");
+            Assert.Single(loader.GetPlugins());
+        }
+
         [Fact] // 004-J3: the host must hand in the currency, VI and reference-data services; the folder must exist
         public void LogicValidator_RequiresServicesAndPluginFolder()
         {

@@ -55,7 +55,7 @@ namespace Priledor.Flc.Core.Logic
 			// Because _loaded is case-insensitive, the second file with that name is then skipped.
 			foreach (var plugin in directory.GetFiles().OrderByDescending(o => o.Extension).ThenBy(o => o.Name))
 			{
-				if (IsPluginAllowed(plugin, validExtensions) && IsPluginEnabled(plugin))
+				if (IsPluginEnabled(plugin) && IsPluginAllowed(plugin, validExtensions))
 				{
 					result.Add(plugin.FullName);
 				}
@@ -109,7 +109,17 @@ namespace Priledor.Flc.Core.Logic
 				// The buffer size is cast to int, so a file over 2 GB cannot be read.
 				var bytes = new byte[file.Length];
 
-				await file.ReadAsync(bytes, 0, (int)file.Length, cancellationToken);
+				var offset = 0;
+				while (offset < bytes.Length)
+				{
+					var read = await file.ReadAsync(bytes, offset, bytes.Length - offset, cancellationToken);
+					if (read == 0)
+					{
+						throw new EndOfStreamException();
+					}
+
+					offset += read;
+				}
 
 				return bytes;
 			}

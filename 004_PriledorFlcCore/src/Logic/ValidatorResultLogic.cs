@@ -75,6 +75,7 @@ namespace Priledor.Flc.Core.Logic
 
 			Element = elementInfo;
 			Column = columnInfo;
+			GroupKey = groupKey;
 			// Copied to an array so a lazy sequence is evaluated once, here.
 			NsiDocs = docs.ToArray();
 		}

@@ -7,6 +7,7 @@ using Priledor.Flc.Core.Common.Extensions;
 using Priledor.Flc.Core.Crc;
 using Priledor.Flc.Core.Format;
 using Priledor.Flc.Core.Schema;
+using Priledor.Flc.Core.Schema.PathCollector;
 using Priledor.Flc.Core.Xml;
 using Xunit;
 
@@ -75,6 +76,35 @@ namespace Priledor.Flc.Core.Tests
 
             var noFile = new SchemaValidator(Schemes).Validate(XDocument.Load(Data("ED_Container.xml")));
             Assert.Contains("ED_Container", Assert.Single(noFile).ErrorMessage);
+        }
+
+        // the example schema in a new root, with Goods (a choice), Consignor, and a mask beside ContainerNumber's length
+        static string ChangedSchemes()
+        {
+            var root = TempDir();
+            Directory.CreateDirectory(Path.Combine(root, "5.14.3"));
+            File.WriteAllText(Path.Combine(root, "5.14.3", "ESADout_CU.xsd"), File.ReadAllText(Path.Combine(Schemes, "5.14.3", "ESADout_CU.xsd"))
+                .Replace("<xs:maxLength value=\"17\"/>", "<xs:pattern value=\"[A-Z0-9]+\"/><xs:maxLength value=\"17\"/>")
+                .Replace("<xs:element name=\"ContainerNumber\"",
+                    "<xs:element name=\"Goods\" minOccurs=\"0\"><xs:complexType><xs:choice><xs:element name=\"A\" type=\"xs:string\"/><xs:element name=\"B\" type=\"xs:string\"/></xs:choice></xs:complexType></xs:element>" +
+                    "<xs:element name=\"Consignor\" minOccurs=\"0\"><xs:complexType><xs:sequence><xs:element name=\"Name\"><xs:simpleType><xs:restriction base=\"xs:string\"><xs:maxLength value=\"3\"/></xs:restriction></xs:simpleType></xs:element></xs:sequence></xs:complexType></xs:element>" +
+                    "<xs:element name=\"ContainerNumber\""));
+            return root;
+        }
+
+        static string ValidDocWith(string elements)
+        {
+            var file = Path.Combine(TempDir(), "ESADout_CU.xml");
+            File.WriteAllText(file, File.ReadAllText(Data("ESADout_CU-valid.xml")).Replace("<ContainerNumber>", elements + "<ContainerNumber>"));
+            return file;
+        }
+
+        [Fact] // 004-J1: an error's parent is found in a schema that has a choice type before it
+        public void PathCollector_ParentFoundPastChoiceType()
+        {
+            var file = ValidDocWith("<Consignor><Name>ABCD</Name></Consignor>");
+            var error = Assert.Single(new SchemaValidator(ChangedSchemes()) { PathCollector = new XmlPathCollector() }.Validate(file));
+            Assert.Equal("Consignor", error.Element.Parent.Name);
         }
 
         [Theory] // 004-J5: check digits and formats, valid and with one digit changed

@@ -24,13 +24,15 @@ namespace Priledor.Flc.Core.Schema.Extensions
         /// <returns>Найденный элемент или null.</returns>
         public static XmlElementInfo FindXmlSchemaComplexType(this XmlSchemaObject schemaObject, XmlQualifiedName name)
         {
-            // The cast yields null for any non-element object, and that null is dereferenced on
-            // the next line, so callers pass only XmlSchemaElement values.
+            // The cast yields null for any non-element object, and such an object yields no
+            // match here.
             var schemaElement = schemaObject as XmlSchemaElement;
-            if (schemaElement.QualifiedName == name)
+            if (schemaElement?.QualifiedName == name)
                 return new XmlElementInfo(schemaElement);
             // ReSharper disable once PossibleNullReferenceException
             var sequence = ((schemaElement?.ElementSchemaType as XmlSchemaComplexType)?.ContentTypeParticle as XmlSchemaSequence);
+            if (sequence == null)
+                return null;
             // Only a sequence content model is walked; a type whose particle is a choice or all
             // group leaves sequence null here.
             foreach (var item in sequence.Items)

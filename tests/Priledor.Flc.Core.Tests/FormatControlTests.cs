@@ -99,6 +99,15 @@ namespace Priledor.Flc.Core.Tests
             return file;
         }
 
+        [Fact] // 004-J1: an empty element before an error stays out of the error's position path
+        public void PathCollector_EmptyElementLeavesPath()
+        {
+            var file = Path.Combine(TempDir(), "ESADout_CU.xml");
+            File.WriteAllText(file, File.ReadAllText(Data("ESADout_CU-invalid.xml")).Replace("<DocumentID>6B1E5A0C-0D2C-4E4B-9C57-3E1F2A9D7002</DocumentID>", "<DocumentID/>"));
+            var errors = new SchemaValidator(Schemes) { PathCollector = new XmlPathCollector() }.Validate(file);
+            Assert.Equal("CustomsProcedure", errors[0].Position.ElementPath);
+        }
+
         [Fact] // 004-J1: an error's parent is found in a schema that has a choice type before it
         public void PathCollector_ParentFoundPastChoiceType()
         {

@@ -111,8 +111,8 @@ namespace Priledor.Flc.Core.Schema.PathCollector
                 throw new ArgumentNullException("validationResults");
             }
 
-            // Only results with line and position both above 0 and a valid element take part. Two
-            // results at the same position make ToDictionary throw.
+            // Only results with line and position both above 0 and a valid element take part. Of
+            // several results at the same position only the first takes part.
             var filter = CreateValidatorResultsDictionary(validationResults);
 
             // больше нечего искать
@@ -162,6 +162,11 @@ namespace Priledor.Flc.Core.Schema.PathCollector
                                 }
                             }
                         }
+
+                        if (reader.IsEmptyElement)
+                        {
+                            pathParts.RemoveAt(pathParts.Count - 1);
+                        }
                     }
                     else if (reader.NodeType == XmlNodeType.EndElement)
                     {
@@ -193,7 +198,8 @@ namespace Priledor.Flc.Core.Schema.PathCollector
         {
             return validationResults.Where(x => x.LineNumber * x.LinePosition > 0 && x.Element.IsValid)
                 .Select(s => new { Key = PositionInfo.CreatePositionKey(s.LineNumber, s.LinePosition), Item = s })
-                .ToDictionary(k => k.Key, v => v.Item);
+                .GroupBy(g => g.Key)
+                .ToDictionary(k => k.Key, v => v.First().Item);
         }
 
         /// <summary>

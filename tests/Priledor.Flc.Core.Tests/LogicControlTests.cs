@@ -146,6 +146,17 @@ namespace Priledor.Flc.Core.Tests
             }
         }
 
+        [Fact] // 004-J3: documents that follow each other directly in an envelope's body are all taken
+        public void CustomsDocResolver_TakesAdjacentDocuments()
+        {
+            XNamespace env = "urn:example:envelope";
+            var file = Path.Combine(TempDir(), "Envelope.xml");
+            new XDocument(new XElement(env + "Envelope", new XElement(env + "Body",
+                XDocument.Load(Data("ESADout_CU-valid.xml")).Root, XDocument.Load(Data("ESADout_CU-invalid.xml")).Root))).Save(file);
+            using (var resolver = new CustomsDocResolver(file, new[] { "ESADout_CU" }))
+                Assert.Equal(2, resolver.Count);
+        }
+
         [Fact] // 004-J3: a plug-in enabled after a first search is found by the next one
         public void PluginLoader_FindsPluginEnabledLater()
         {

@@ -425,8 +425,10 @@ namespace Priledor.Flc.Core.Schema
             _log.Info("Обработка контейнера...");
             using (var reader = XmlReader.Create(stream, readerSettings))
             {
-                while (reader.Read())
+                var advanced = false;
+                while (advanced || reader.Read())
                 {
+                    advanced = false;
                     // Every element whose namespace matches a document is taken out whole.
                     // WriteNode moves the reader past it, so nested matches are not visited twice.
                     if ((reader.NodeType == XmlNodeType.Element) && nsSchemaSetDocs.Contains(reader.NamespaceURI))
@@ -446,6 +448,7 @@ namespace Priledor.Flc.Core.Schema
                                 using (var writer = XmlWriter.Create(file))
                                 {
                                     writer.WriteNode(reader, true);
+                                    advanced = true;
                                 }
                                 //провадим обработку документа, результаты дополняем
                                 errors.AddRange(ValidateDoc(file, schemaSet_, docInfo_));

@@ -561,8 +561,10 @@ namespace Priledor.Flc.Core.Xml
 
 				// конверт или множественные документы, вложенные в абстрактный документ, например "<ED_Container>"
 				int counter = 1;
-				while (reader.Read())
+				var advanced = false;
+				while (advanced || reader.Read())
 				{
+					advanced = false;
 					if (reader.NodeType == XmlNodeType.Element && localNames.Contains(reader.LocalName) && IsRootCurrentElement(reader))
 					{   // пропускаем остальные элементы
 						XmlReader xr = reader;
@@ -570,6 +572,7 @@ namespace Priledor.Flc.Core.Xml
 						// no file is written.
 						string path = string.IsNullOrEmpty(targetDir) ? null : Path.Combine(targetDir, $"{reader.LocalName}-{counter++}.xml");
 						yield return ExtractDoc(xr, path);
+						advanced = path != null;
 					}
 				}
 			}

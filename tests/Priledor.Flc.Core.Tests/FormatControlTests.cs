@@ -99,6 +99,13 @@ namespace Priledor.Flc.Core.Tests
             return file;
         }
 
+        [Fact] // 004-J1: a length error on a type that also has a mask keeps the length in the message
+        public void Validate_MaskAndLengthFacetsBothInMessage()
+        {
+            var error = Assert.Single(new SchemaValidator(ChangedSchemes()).Validate(XDocument.Load(ValidDocWith("<ContainerNumber>CSQU3054383CSQU305</ContainerNumber>"))));
+            Assert.Contains("Длина строки не может быть больше 17", error.ErrorMessage);
+        }
+
         [Fact] // 004-J1: an empty element before an error stays out of the error's position path
         public void PathCollector_EmptyElementLeavesPath()
         {

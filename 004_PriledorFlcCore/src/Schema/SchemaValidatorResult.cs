@@ -187,8 +187,8 @@ namespace Priledor.Flc.Core.Schema
         /// <summary>
         /// Builds the message from the base text and the restrictions. A restriction whose key
         /// appears in the base text is handled in place: a custom message is appended, otherwise
-        /// the key is replaced with the raw value. Restrictions whose key is not found are appended
-        /// at the end, separated by spaces.
+        /// the key is replaced with the raw value, unless custom messages replace the base text.
+        /// The other restrictions are appended at the end, separated by spaces.
         /// </summary>
         private string CreateErrorMessage(string baseMessage, IEnumerable<FacetInfo> restrictions)
         {
@@ -207,7 +207,7 @@ namespace Priledor.Flc.Core.Schema
                 // если есть ограничения, которые можно вставить в заранее известные места
                 var index = baseMessage.IndexOf(r.FacetKey);
 
-                if (index >= 0)
+                if (index >= 0 && (r.CustomErrorRequired || rest.Any(x => x.CustomErrorRequired) == false))
                 {
                     if (r.CustomErrorRequired)
                     {

@@ -1,9 +1,13 @@
 using System;
+using System.Collections.ObjectModel;
 using System.IO;
+using System.Net;
+using System.Net.Sockets;
 using Catel.MVVM;
 using Lorlenor.Cmn.Crypto;
 using Priledor.Lorlenor.Cmn.Proxy;
 using SignCommon;
+using SignData;
 using SignSrvConfig.ViewModels;
 using Xunit;
 
@@ -39,6 +43,36 @@ namespace SignSrvConfig.Tests
             }
             finally
             {
+                if (saved == null)
+                    File.Delete(Constants.PropFileName);
+                else
+                    File.WriteAllBytes(Constants.PropFileName, saved);
+            }
+        }
+
+        /// <summary>
+        /// The main window's proxy settings with the service not reachable: the error is shown, nothing escapes.
+        /// </summary>
+        [Fact]
+        public void MainWindow_SetProxyShowsErrorWhenServiceUnreachable()
+        {
+            var saved = File.Exists(Constants.PropFileName) ? File.ReadAllBytes(Constants.PropFileName) : null;
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            try
+            {
+                SignSrvConfigProperties.Init();
+                var messages = new UserDialogTests.Messages();
+                var vm = new MainViewModel(new UserDialogTests.Dialogs(), messages) { UserList = new ObservableCollection<UserInfo>() };
+                SignConfigClient.Init("127.0.0.1", port, "admin", null);
+                vm.SetProxyCommand.Execute(null);
+                Assert.Single(messages.Shown);
+            }
+            finally
+            {
+                SignConfigClient.Release();
                 if (saved == null)
                     File.Delete(Constants.PropFileName);
                 else

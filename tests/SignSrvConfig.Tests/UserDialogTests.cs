@@ -10,7 +10,7 @@ namespace SignSrvConfig.Tests
 {
     public class UserDialogTests
     {
-        sealed class Messages : IMessageService
+        internal sealed class Messages : IMessageService
         {
             public readonly List<string> Shown = new List<string>();
 
@@ -27,7 +27,7 @@ namespace SignSrvConfig.Tests
             }
         }
 
-        sealed class Dialogs : IUIVisualizerService
+        internal sealed class Dialogs : IUIVisualizerService
         {
             public readonly List<IViewModel> Shown = new List<IViewModel>();
 

@@ -336,15 +336,22 @@ namespace SignSrvConfig.ViewModels
 
         private void OnSetUserPasswordCommandExecute()
         {
-            var passwordVm = new PasswordViewModel(SelectedUser.Login);
-            if (uiVisualizerService.ShowDialog(passwordVm) == true)
+            try
             {
-                // The password is sent in two forms: the auth hash and the CryptoUtils hash of the
-                // same text.
-                SignConfigClient.GetInstance().SetUserPassword(passwordVm.UserName,
-                    AuthHelper.MakePasswordHash(passwordVm.Password), CryptoUtils.StringToHash(passwordVm.Password));
-                messageService.ShowAsync("Пароль пользователя '" + passwordVm.UserName + "' изменён.", "Изменение пароля", 
-                                MessageButton.OK, MessageImage.Information);
+                var passwordVm = new PasswordViewModel(SelectedUser.Login);
+                if (uiVisualizerService.ShowDialog(passwordVm) == true)
+                {
+                    // The password is sent in two forms: the auth hash and the CryptoUtils hash of the
+                    // same text.
+                    SignConfigClient.GetInstance().SetUserPassword(passwordVm.UserName,
+                        AuthHelper.MakePasswordHash(passwordVm.Password), CryptoUtils.StringToHash(passwordVm.Password));
+                    messageService.ShowAsync("Пароль пользователя '" + passwordVm.UserName + "' изменён.", "Изменение пароля", 
+                                    MessageButton.OK, MessageImage.Information);
+                }
+            }
+            catch (Exception ex)
+            {
+                messageService.ShowErrorAsync(ex);
             }
         }
 
@@ -371,12 +378,19 @@ namespace SignSrvConfig.ViewModels
         {
             // The text passed in as the user name is only a label shown in the dialog. The admin
             // password is set through a separate call.
-            var passwordVm = new PasswordViewModel("пароль сервера");
-            if (uiVisualizerService.ShowDialog(passwordVm) == true)
-            {                
-                SignConfigClient.GetInstance().SetAdminPassword(AuthHelper.MakePasswordHash(passwordVm.Password));
-                messageService.ShowAsync("Пароль сервера изменён.", "Изменение пароля", 
-                                     MessageButton.OK, MessageImage.Information);
+            try
+            {
+                var passwordVm = new PasswordViewModel("пароль сервера");
+                if (uiVisualizerService.ShowDialog(passwordVm) == true)
+                {                
+                    SignConfigClient.GetInstance().SetAdminPassword(AuthHelper.MakePasswordHash(passwordVm.Password));
+                    messageService.ShowAsync("Пароль сервера изменён.", "Изменение пароля", 
+                                         MessageButton.OK, MessageImage.Information);
+                }
+            }
+            catch (Exception ex)
+            {
+                messageService.ShowErrorAsync(ex);
             }
         }
 
@@ -389,20 +403,27 @@ namespace SignSrvConfig.ViewModels
 
         private void OnSetProxyCommandExecute()
         {
-            var proxyConfig = SignConfigClient.GetInstance().GetConfigProxy();
-            // Passing null props with a proxy config opens the dialog in proxy mode.
-            var vm = new ConnectionViewModel(null, proxyConfig);
-            if (uiVisualizerService.ShowDialog(vm) == true)
+            try
             {
-                proxyConfig = new ConfigProxy
+                var proxyConfig = SignConfigClient.GetInstance().GetConfigProxy();
+                // Passing null props with a proxy config opens the dialog in proxy mode.
+                var vm = new ConnectionViewModel(null, proxyConfig);
+                if (uiVisualizerService.ShowDialog(vm) == true)
                 {
-                    ProxySrvMode = vm.ProxySrvModeSelectedItem,
-                    Host = vm.Host,
-                    Port = vm.ParsePort(),
-                    Login = vm.Login,
-                    Password = vm.Password
-                };
-                SignConfigClient.GetInstance().SetConfigProxy(proxyConfig);
+                    proxyConfig = new ConfigProxy
+                    {
+                        ProxySrvMode = vm.ProxySrvModeSelectedItem,
+                        Host = vm.Host,
+                        Port = vm.ParsePort(),
+                        Login = vm.Login,
+                        Password = vm.Password
+                    };
+                    SignConfigClient.GetInstance().SetConfigProxy(proxyConfig);
+                }
+            }
+            catch (Exception ex)
+            {
+                messageService.ShowErrorAsync(ex);
             }
         }
 

@@ -37,6 +37,16 @@ namespace ArchSrv.Tests
         }
 
         [Fact]
+        public void ZipAddFolder_SecondCallWithDiskPathAddsNoSecondFolder()
+        {
+            string dir = ArchTests.MakeTree(), src = Path.Combine(dir, "src"), zip = Path.Combine(dir, "folder.zip");
+            ZipAddition.ZipAddFolder(zip, src, true);
+            ZipAddition.ZipAddFolder(zip, src, true);
+            using (var z = ZipFile.Read(zip))
+                Assert.Equal(1, z.EntryFileNames.Count(n => n == "src/a.xml"));
+        }
+
+        [Fact]
         public void ZipAddSelectedFilesToZipAndDelete_DeletesZippedSources()
         {
             string dir = ArchTests.MakeTree(), src = Path.Combine(dir, "src"), dst = Path.Combine(dir, "all.zip");

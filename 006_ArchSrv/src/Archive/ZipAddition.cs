@@ -44,7 +44,7 @@ namespace ArchSrv.Archive
                 // The folder entry is created only when no entry already starts with that name, so
                 // repeated calls do not nest a second copy.
                 if (createFolder)
-                    createFolder = zip.FirstOrDefault(i => i.FileName.StartsWith(folderName)) == null;
+                    createFolder = zip.FirstOrDefault(i => i.FileName.StartsWith(new DirectoryInfo(folderName).Name + "/")) == null;
 
                 zip.AddDirectory(folderName, createFolder ? new DirectoryInfo(folderName).Name : string.Empty);
                 zip.Save();

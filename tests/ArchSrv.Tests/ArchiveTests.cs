@@ -47,6 +47,15 @@ namespace ArchSrv.Tests
         }
 
         [Fact]
+        public void ZipExtractFile_ByCriteriaFromArchiveFolderIntoDestination()
+        {
+            string dir = ArchTests.MakeTree(), src = Path.Combine(dir, "src"), zip = Path.Combine(dir, "c.zip"), dst = Path.Combine(dir, "out");
+            ZipAddition.ZipAddToArchive(zip, "*.*", src, "", true);
+            ZipExtraction.ZipExtractFile("name = *.xml", dst, "sub", zip);
+            Assert.Equal("<b>Привет</b>", File.ReadAllText(Path.Combine(dst, "sub", "b.xml")));
+        }
+
+        [Fact]
         public void ZipAddSelectedFilesToZipAndDelete_DeletesZippedSources()
         {
             string dir = ArchTests.MakeTree(), src = Path.Combine(dir, "src"), dst = Path.Combine(dir, "all.zip");

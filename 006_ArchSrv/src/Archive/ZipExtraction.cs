@@ -18,15 +18,17 @@ namespace ArchSrv.Archive
         private static readonly System.Text.Encoding _cp866 = System.Text.Encoding.GetEncoding(866);
 
         /// <summary>
-        /// The archive read here is never disposed, so its file handle stays open until collected.
+        /// The archive read here is disposed once the check completes, releasing its file handle.
         /// </summary>
         public static bool IsZipContainsFile(string srcPath, string fileName)
         {
-            var zip = ZipFile.Read(srcPath);
-            if (zip == null) return false;
+            using (var zip = ZipFile.Read(srcPath))
+            {
+                if (zip == null) return false;
 
-            bool fi = zip.Any(entry => string.Equals(fileName, entry.FileName, StringComparison.InvariantCultureIgnoreCase));
-            return fi;
+                bool fi = zip.Any(entry => string.Equals(fileName, entry.FileName, StringComparison.InvariantCultureIgnoreCase));
+                return fi;
+            }
         }
 
         /// <summary>
@@ -56,7 +58,7 @@ namespace ArchSrv.Archive
                 {
                     EnsureEntryInsideFolder(entry, dstPath);
                 }
-                z.ExtractSelectedEntries(sCriteria, dstPath, srcPath,
+                z.ExtractSelectedEntries(sCriteria, srcPath, dstPath,
                         ExtractExistingFileAction.OverwriteSilently);
             }, null);
         }

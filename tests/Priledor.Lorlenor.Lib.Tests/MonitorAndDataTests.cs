@@ -139,6 +139,24 @@ namespace Priledor.Lorlenor.Lib.Tests
             Assert.Equal(new[] { "ND1:3", "ND2:1" }, new[] { src, new Src { Nd = "ND2", Count = 1 } }.AsQueryable().ProjectTo<Src, Dst>().Select(d => d.Nd + ":" + d.Count).ToArray());
         }
 
+        public class Money { public decimal Sum { get; set; } public DateTime Date { get; set; } }
+        public class Pack { public List<Src> Items { get; set; } }
+        public class PackRow { public List<Dst> Items { get; set; } }
+
+        [Fact]
+        public void Mapping_copies_decimal_and_date_members()
+        {
+            var money = new Money { Sum = 12.5m, Date = new DateTime(2024, 2, 1) }.MapTo<Money, Money>();
+            Assert.Equal((12.5m, new DateTime(2024, 2, 1)), (money.Sum, money.Date));
+        }
+
+        [Fact]
+        public void Mapping_projects_the_elements_of_a_list_member()
+        {
+            var row = new Pack { Items = new List<Src> { new Src { Nd = "ND1", Count = 3 }, new Src { Nd = "ND2", Count = 1 } } }.MapTo<Pack, PackRow>();
+            Assert.Equal(new[] { "ND1:3", "ND2:1" }, row.Items.Select(d => d.Nd + ":" + d.Count));
+        }
+
         [Fact]
         public void Com_nullables_fall_back_to_the_default_rules()
         {

@@ -58,9 +58,9 @@ namespace Priledor.Lorlenor.Lib.Cmn
 
         private bool IsSelectedMapping(MemberExpression srcProp)
         {
-            // srcProp prints as "src.Field.Text"; dropping "src." leaves the dotted path compared
-            // against the selected list.
-            return srcProp != null && (MapAll || _selectedMappings.Contains(srcProp.ToString().Substring(Src.Length + 1)));
+            // srcProp prints as "src.Field.Text"; dropping the leading parameter name and its dot
+            // leaves the dotted path compared against the selected list.
+            return srcProp != null && (MapAll || _selectedMappings.Contains(srcProp.ToString().Substring(srcProp.ToString().IndexOf('.') + 1)));
         }
 
         private MemberInitExpression BuildInitExpression(Type sourceType, Type destType, Expression parameterExpression, int srcPostfix = 0)
@@ -84,7 +84,8 @@ namespace Priledor.Lorlenor.Lib.Cmn
         {
             // Simple values are copied directly, with a Convert only when the source type cannot
             // be assigned to the dest type.
-            if (destType.IsPrimitive || destType == typeof(string) || destType.IsNullable())
+            if (destType.IsPrimitive || destType == typeof(string) || destType.IsNullable() || destType.IsEnum ||
+                destType == typeof(decimal) || destType == typeof(DateTime) || destType == typeof(Guid))
             {
                 if (!destType.IsAssignableFrom(sourceType))
                     return Expression.Convert(sourcePropertyExpr, destType);
@@ -114,10 +115,11 @@ namespace Priledor.Lorlenor.Lib.Cmn
 
                 var select = Expression.Call(ProjectionExpressionCommonData.GetMethodInfo("Select", subDestType, subSourceType),
                     sourcePropertyExpr, subMapping);
-                // A static Enumerable.Select has a null Object, so this branch is skipped and
-                // control falls through to the constructor check below.
-                if (select.Object != null)
-                    return Expression.Call(ProjectionExpressionCommonData.GetMethodInfo("ToList", subDestType), select);
+                // The projected sequence is materialised with ToList where the dest type can hold
+                // a List; other collections (arrays) fall through to the constructor check below.
+                var toList = Expression.Call(ProjectionExpressionCommonData.GetMethodInfo("ToList", subDestType), select);
+                if (destType.IsAssignableFrom(toList.Type))
+                    return toList;
             }
 
             // Complex dest types need a public parameterless constructor to be built by member

@@ -158,6 +158,15 @@ namespace Priledor.Lorlenor.Lib.Tests
         }
 
         [Fact]
+        public void Mapping_follows_the_selected_members_of_each_call()
+        {
+            var src = new Src { Nd = "ND1", Count = 3 };
+            Assert.Equal(3, src.MapTo<Src, Dst>().Count);
+            var nd = src.MapTo<Src, Dst>(new[] { "Nd" });
+            Assert.Equal(("ND1", 0), (nd.Nd, nd.Count));
+        }
+
+        [Fact]
         public void Com_nullables_fall_back_to_the_default_rules()
         {
             NInt five = 5;

@@ -41,10 +41,10 @@ namespace Priledor.Lorlenor.Lib.Cmn
 
         public static TDest MapTo<TSource, TDest>(this TSource source, IList<string> selectedMappings = null)
         {
-            // The cache key is built from the two type names alone, so the delegate compiled on
-            // the first call for a type pair is reused for later calls whatever selectedMappings
-            // they pass.
-            var mapCacheKey = GetCacheKey(typeof(TSource), typeof(TDest));
+            // The cache key is built from the two type names and the selected member list, so each
+            // distinct selectedMappings gets its own compiled delegate.
+            var mapCacheKey = GetCacheKey(typeof(TSource), typeof(TDest))
+                + (selectedMappings == null ? string.Empty : "|" + string.Join(",", selectedMappings));
             Func<TSource, TDest> map;
             if (MapCache.ContainsKey(mapCacheKey))
             {

@@ -167,6 +167,14 @@ namespace Priledor.Lorlenor.Lib.Tests
         }
 
         [Fact]
+        public void A_null_com_nullable_converts_to_the_default()
+        {
+            PriledorNullable<int> none = null;
+            int value = none;
+            Assert.Equal(0, value);
+        }
+
+        [Fact]
         public void Com_nullables_fall_back_to_the_default_rules()
         {
             NInt five = 5;

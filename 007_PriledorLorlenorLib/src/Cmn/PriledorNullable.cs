@@ -62,7 +62,9 @@ namespace Priledor.Lorlenor.Lib.Cmn
         /// </summary>
         public static implicit operator T(PriledorNullable<T> nullable)
         {
-            return nullable.Value;
+            return nullable == null
+                ? DefaultValTypeRules.GetValueOrDefault<T, PriledorNullable<T>>(nullable)
+                : nullable.Value;
         }
     }
 }

@@ -46,14 +46,17 @@ namespace Priledor.Lorlenor.Lib.Cmn
             var mapCacheKey = GetCacheKey(typeof(TSource), typeof(TDest))
                 + (selectedMappings == null ? string.Empty : "|" + string.Join(",", selectedMappings));
             Func<TSource, TDest> map;
-            if (MapCache.ContainsKey(mapCacheKey))
+            lock (MapCache)
             {
-                map = MapCache[mapCacheKey] as Func<TSource, TDest>;
-            }
-            else
-            {
-                map = Map<TSource>(selectedMappings).To<TDest>().Compile();
-                MapCache[mapCacheKey] = map;
+                if (MapCache.ContainsKey(mapCacheKey))
+                {
+                    map = MapCache[mapCacheKey] as Func<TSource, TDest>;
+                }
+                else
+                {
+                    map = Map<TSource>(selectedMappings).To<TDest>().Compile();
+                    MapCache[mapCacheKey] = map;
+                }
             }
 
             // A cached entry of another delegate type makes the cast yield null, and the result is

@@ -44,8 +44,11 @@ namespace Priledor.Lorlenor.Lib.Cmn
             // are keyed by dest type and name only.
             var key = string.Concat(sourceType, destType, methodName);
             // Select is closed over source and dest types, ToList over the element type alone.
-            return MethodInfoCache.ContainsKey(key) ? MethodInfoCache[key] :
-            (MethodInfoCache[key] = sourceType != null ? baseMi.MakeGenericMethod(sourceType, destType) : baseMi.MakeGenericMethod(destType));
+            lock (MethodInfoCache)
+            {
+                return MethodInfoCache.ContainsKey(key) ? MethodInfoCache[key] :
+                (MethodInfoCache[key] = sourceType != null ? baseMi.MakeGenericMethod(sourceType, destType) : baseMi.MakeGenericMethod(destType));
+            }
         }
 
         /// <summary>

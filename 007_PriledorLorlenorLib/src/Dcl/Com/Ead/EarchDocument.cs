@@ -53,7 +53,7 @@ namespace Priledor.Lorlenor.Lib.Dcl.Com.Ead
         /// <summary>
         /// Глобальный идентификатор сведений документа, содержащегося в архиве
         /// </summary>
-        public string ArchDocId => Bl?.ArchDeclId;
+        public string ArchDocId => Bl?.ArchDocId;
 
         /// <summary>
         /// Статус, дополняющий информацию об РЗП, содержащихся в архиве

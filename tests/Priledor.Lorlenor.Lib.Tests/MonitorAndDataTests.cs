@@ -175,6 +175,15 @@ namespace Priledor.Lorlenor.Lib.Tests
         }
 
         [Fact]
+        public void An_editor_result_without_context_values_gives_empty_values()
+        {
+            var result = new Priledor.Lorlenor.Lib.Dcl.Com.TableDataEditors.TableDataEditorResult();
+            Assert.Equal(string.Empty, result.GetContextValue("G31_1"));
+            string value = "kept";
+            Assert.False(result.TryGetContextValue("G31", 1, ref value));
+        }
+
+        [Fact]
         public void Com_nullables_fall_back_to_the_default_rules()
         {
             NInt five = 5;

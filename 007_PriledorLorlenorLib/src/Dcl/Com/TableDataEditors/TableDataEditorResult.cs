@@ -66,7 +66,7 @@ namespace Priledor.Lorlenor.Lib.Dcl.Com.TableDataEditors
             // A missing key gives an empty string instead of null, so callers from script can
             // compare the result without a null check.
             string value;
-            return ContextValues.TryGetValue(key, out value) ? value : string.Empty;
+            return ContextValues != null && ContextValues.TryGetValue(key, out value) ? value : string.Empty;
         }
 
         /// <summary>
@@ -95,7 +95,7 @@ namespace Priledor.Lorlenor.Lib.Dcl.Com.TableDataEditors
             // The key must be built exactly as CreateContextValueKey builds it, or values stored
             // by the editor will not be found.
             var key = CreateContextValueKey(field, cargoNum);
-            return ContextValues.TryGetValue(key, out value);
+            return ContextValues?.TryGetValue(key, out value) ?? false;
         }
 
         /// <summary>

@@ -67,6 +67,35 @@ namespace Priledor.Lorlenor.Lib.Tests
         }
 
         [Fact]
+        public void Deleting_by_value_drops_the_wrapper_that_holds_the_value()
+        {
+            var container = Write("c.xml", Container(Doc("Decl", "D1"), "<Invoice xmlns=\"urn:x:Invoice:5.14.3\"><Mark>DEL</Mark></Invoice>", Doc("Waybill", "W1")));
+            var target = Path.Combine(_dir, "left.xml");
+
+            XmlUtils.DeleteDocsFromEdContainerByValue(container, target, "Mark", "DEL");
+            Assert.Equal(new[] { "Decl", "Waybill" }, DocNames(target));
+        }
+
+        [Fact]
+        public void Payment_sign_next_to_another_sign_is_dropped()
+        {
+            var path = Write("p.xml", "<Pay xmlns=\"urn:x:Pay\"><P><Xindicator>ДД</Xindicator><Xindicator>УУ</Xindicator><S>1</S></P></Pay>");
+
+            XmlUtils.RemoveExtraInetPaySign(path);
+            Assert.Equal(new[] { "ДД" }, XDocument.Load(path).Descendants(XName.Get("Xindicator", "urn:x:Pay")).Select(e => e.Value));
+        }
+
+        [Fact]
+        public void Sibling_documents_are_all_extracted()
+        {
+            var pack = Write("pack.xml", "<Pack>" + Doc("Decl", "D1") + Doc("Invoice", "I1") + Doc("Waybill", "W1") + "</Pack>");
+            var target = Path.Combine(_dir, "picked.xml");
+
+            var picked = XmlUtils.ExtractContainerDocsToFile(pack, target, new[] { "Decl", "Invoice", "Waybill" }).ToList();
+            Assert.Equal(new[] { "Decl:0", "Invoice:1", "Waybill:2" }, picked.Select(d => d.DocumentName + ":" + d.Index));
+        }
+
+        [Fact]
         public void Rewrites_drop_the_extra_payment_sign_and_the_bom_then_indent_and_comment()
         {
             var path = Write("p.xml", "<?xml version=\"1.0\" encoding=\"utf-8\"?><Pay xmlns=\"urn:x:Pay\"><P><Xindicator>УУ</Xindicator><S>1</S></P><P><Xindicator>ДД</Xindicator><S>2</S></P></Pay>", bom: true);

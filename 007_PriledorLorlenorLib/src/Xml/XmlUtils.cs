@@ -391,8 +391,13 @@ namespace Priledor.Lorlenor.Lib.Xml
                         {
                             index_now++;
 
+                            int wrapperDepth = reader.Depth;
+
                             while (reader.LocalName != conditionLocalName && !reader.EOF)
                             {
+                                if (reader.Depth == wrapperDepth && (reader.IsEmptyElement || reader.NodeType == XmlNodeType.EndElement))
+                                    break;
+
                                 reader.Read();
                             }
 
@@ -611,11 +616,11 @@ namespace Priledor.Lorlenor.Lib.Xml
                         {
                             //проверка на необходимость фильтра
                             string x = String.Empty;
-                            if (reader.NodeType == XmlNodeType.Element && conditions.TryGetValue(reader.LocalName, out x))
+                            while (reader.NodeType == XmlNodeType.Element && conditions.TryGetValue(reader.LocalName, out x))
                             {
                                 // ReadOuterXml leaves the reader on the node after the element.
-                                // CopyXmlNode below therefore copies that following node, not the
-                                // element.
+                                // That following node is checked again before CopyXmlNode below
+                                // copies it.
                                 XElement n = XElement.Parse(reader.ReadOuterXml());
                                 if (!String.Equals(n.Value, x))
                                 {
@@ -775,8 +780,12 @@ namespace Priledor.Lorlenor.Lib.Xml
                     if (containerMode)
                         writer.WriteStartElement(rootElementName);
 
+                    bool advanced = false;
+
                     do
                     {
+                        advanced = false;
+
                         if (reader.NodeType == XmlNodeType.Element)
                         {
                             //пак КДТ/ЭС АД
@@ -806,14 +815,14 @@ namespace Priledor.Lorlenor.Lib.Xml
 
                                 PriledorXmlUtils.WriteNodeWithAfterComments(reader, writer);
 
-                                // After the node is written, Skip moves past the current node. The
-                                // Read in the loop condition then advances once more.
-                                reader.Skip();
+                                // The write already moves past the current node, so the loop
+                                // condition checks the following node without reading again.
+                                advanced = true;
                                 edIndex++;
                             }
                         }
                     }
-                    while (reader.Read());
+                    while (advanced || reader.Read());
 
                     // The open Item is closed before the container root, so end tags stay properly
                     // nested.

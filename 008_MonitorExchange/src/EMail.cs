@@ -49,13 +49,14 @@ namespace MonitorExchange
         /// </summary>
         internal bool SendFiles(string[] sFiles)
         {
-            bool bResult = true;
+            bool bResult = false;
             try
             {
                 if (CreateMailer())
                 {
                     if (CreateMessage())
                     {
+                        bResult = true;
                         bool bOpResult;
 
                         foreach (string sFile in sFiles)
@@ -82,6 +83,7 @@ namespace MonitorExchange
             }
             catch (Exception e)
             {
+                bResult = false;
                 DisplayError(false, e, CLASS_NAME + ".SendFiles");
             }
 
@@ -238,6 +240,7 @@ namespace MonitorExchange
 
                 // The same message is reused for every file, so the previous attachment is removed
                 // first and each mail carries exactly one file.
+                foreach (Attachment oldAttachment in mmMessage.Attachments) oldAttachment.Dispose();
                 mmMessage.Attachments.Clear();
                 mmMessage.Attachments.Add(new Attachment(sFile, new System.Net.Mime.ContentType("text/xml")));
 

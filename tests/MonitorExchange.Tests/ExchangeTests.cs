@@ -138,6 +138,20 @@ namespace MonitorExchange.Tests
             }
         }
 
+        [Fact]
+        public void Email_with_no_smtp_server_reports_the_send_as_failed()
+        {
+            using (var m = new Monitor())
+            {
+                var profile = m.Host.AddProfile(3, "Почта", ENetExchangeModes.nemEMail, ("SMTPServer", ""),
+                    ("SenderAddress", "ivanov@local.test"), ("RecipientAddress", "operator@local.test")).Object;
+
+                var sent = m.Send(profile, m.File("a.xml", "<Doc/>"));
+
+                Assert.Equal((false, 0), (sent.ok, sent.sent));
+            }
+        }
+
         /// <summary>
         /// A disabled profile asks before sending: the host's answer decides (Yes enables the profile and sends); a
         /// host in SilentMode shows nothing and the cautious answer (No) cancels.

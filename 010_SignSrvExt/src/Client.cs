@@ -331,6 +331,9 @@ namespace SignSrvExt
                 var nodeName = string.Empty;
                 var outDocumentName = Path.GetTempFileName();
                 var documentInputFileName = Path.GetTempFileName();
+                var tempFileNames = new[] { outDocumentName, documentInputFileName };
+                try
+                {
 
                 sw.Restart();
                 client.GetSignXmlContainerFileParameters(ref inDocumentFormat, ref inDocument, ref nodeName);
@@ -374,6 +377,14 @@ namespace SignSrvExt
                 logger.Info(string.Format("SetSignXmlContainerFileResult - [{0}ms]", sw.ElapsedMilliseconds));
 
                 sw.Stop();
+                }
+                finally
+                {
+                    foreach (var tempFileName in tempFileNames)
+                    {
+                        DeleteTempFile(tempFileName);
+                    }
+                }
             }
             catch (SignException e)
             {
@@ -549,6 +560,18 @@ namespace SignSrvExt
 			if (client != null)
 			{
 				client.Close();
+			}
+		}
+
+		private static void DeleteTempFile(string fileName)
+		{
+			try
+			{
+				File.Delete(fileName);
+			}
+			catch (Exception e)
+			{
+				logger.Warn(e);
 			}
 		}
 

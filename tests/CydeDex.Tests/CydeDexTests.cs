@@ -325,6 +325,14 @@ namespace CydeDex.Tests
             Assert.Equal(string.Empty, broken.ToString());
         }
 
+        [Fact]
+        public void TreeNormalizer_KeepsAttributeValues()
+        {
+            var doc = new XmlDocument();
+            doc.LoadXml("<a b=\"x &amp; y\"/>");
+            Assert.Equal("x & y", new CryptoNormalizer(doc).Normalize().Attributes["b"].Value);
+        }
+
         [Theory]
         [InlineData("a & b < c > d\r\n\te", XmlNodeType.Text, "a &amp; b &lt; c &gt; d\n\te")]
         [InlineData("a & b < c > d\r\n\t\"e'", XmlNodeType.Attribute, "a &amp; b &lt; c > d&quot;e'")]

@@ -7,8 +7,8 @@ using System.Xml;
 namespace CydeDex.CryptoApi
 {
   /// <summary>
-  /// Tree-only predecessor of CryptoNormalizer2: same prefix renumbering, but it writes attribute
-  /// values and other nodes unescaped and leaves attributes unsorted.
+  /// Tree-only predecessor of CryptoNormalizer2: same prefix renumbering, but it writes other nodes
+  /// unescaped and leaves attributes unsorted.
   /// </summary>
   public class CryptoNormalizer
   {
@@ -114,7 +114,7 @@ namespace CydeDex.CryptoApi
           }
           else
           {
-              if (!string.IsNullOrEmpty(XmlAttr.NamespaceURI)) {
+              if (!string.IsNullOrEmpty(XmlAttr.NamespaceURI) && XmlAttr.Prefix != "xml") {
                   namespaces.Add(XmlAttr.NamespaceURI);
               }
               i++;
@@ -164,7 +164,7 @@ namespace CydeDex.CryptoApi
       //Rename attributes that belong to a certain namespace
       foreach (XmlNode nAtt in node.Attributes)
       {
-        if (!string.IsNullOrEmpty(nAtt.Prefix))
+        if (!string.IsNullOrEmpty(nAtt.Prefix) && nAtt.Prefix != "xml")
         {
           nAtt.Prefix = "n" + (namespaces.IndexOf(string.IsNullOrEmpty(nAtt.Prefix) ? xmlnsNamespace : nAtt.NamespaceURI) + 1);
         }
@@ -173,7 +173,7 @@ namespace CydeDex.CryptoApi
       //Insert attributes
       foreach (XmlNode nAtt in node.Attributes)
       {
-        NormalizedXml.Append(" " + nAtt.Name + "=\"" + nAtt.Value + "\"");
+        NormalizedXml.Append(" " + nAtt.Name + "=\"" + nAtt.Value.Replace("&", "&amp;").Replace("<", "&lt;").Replace("\"", "&quot;") + "\"");
       }
       NormalizedXml.Append(">");
 

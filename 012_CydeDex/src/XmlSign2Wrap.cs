@@ -241,8 +241,7 @@ namespace CydeDex
 
         public static int MakeDataHashNew(CryptoDefine.IDTYPE idType, string signId, byte[] srcData, ref byte[] hashData)
         {
-            CryptoEngine.MakeDataHash(idType, signId, srcData, ref hashData);
-            return 0;
+            return (int)CryptoEngine.MakeDataHash(idType, signId, srcData, ref hashData);
         }
 
         /// <summary>
@@ -259,7 +258,7 @@ namespace CydeDex
                 hashData = new byte[hashDataLen];
                 Marshal.Copy(hashDataPtr, hashData, 0, hashDataLen);
             }
-            return 0;
+            return funcResultCode;
         }
         #endregion
 

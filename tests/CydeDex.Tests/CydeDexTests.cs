@@ -258,6 +258,13 @@ namespace CydeDex.Tests
         }
 
         [Fact]
+        public void HashData_WithAMissingKey_ReturnsTheError()
+        {
+            byte[] hash = null;
+            Assert.Equal((int)CryptoDefine.RESULTCODES.XMLDSIG_ERROR_CONTAINER_NOT_FOUND, SignCore.ProcData(0, new byte[0], "cnt://nope", ref hash));
+        }
+
+        [Fact]
         public void SignatureInfo_AsXml_ForEachIdType()
         {
             string xml = null;

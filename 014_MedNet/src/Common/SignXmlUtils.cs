@@ -104,10 +104,9 @@ namespace Med.Net.Common
 				}
 
 				if (!result) throw new Exception("При подписи файла произошла ошибка");
-				// Delete and then Move is not atomic. If Move fails, the source file is already
-				// gone.
-				File.Delete(source);
-				File.Move(tmp, source);
+				// The signed copy overwrites the source in place, so the source is not deleted
+				// beforehand.
+				File.Copy(tmp, source, true);
 				if (tmpWriteSignLog)
 				{
 					tmpInfoAfterSign = GetXmlDocInfo(source);

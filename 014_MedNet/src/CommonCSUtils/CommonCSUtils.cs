@@ -102,6 +102,10 @@ namespace CommonCSUtils
 
                 // The handler is attached even when the folder does not exist, so .dat resolution
                 // can still run against the current folder.
+                if (altAssemblyResolve != null)
+                {
+                    AltAssemblyResolve = altAssemblyResolve;
+                }
                 SignToAssemblyResolveEvent();
             }
             catch

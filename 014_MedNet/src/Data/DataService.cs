@@ -102,7 +102,7 @@ namespace Med.Net.Data
 			{
 				OleDbConnectionStringBuilder csBuilder = new OleDbConnectionStringBuilder
 				{
-					Provider = "Microsoft.Jet.OLEDB.4.0",
+					Provider = Environment.Is64BitProcess ? "Microsoft.ACE.OLEDB.12.0" : "Microsoft.Jet.OLEDB.4.0",
 					DataSource = path,
 					PersistSecurityInfo = true
 				};
@@ -772,10 +772,9 @@ namespace Med.Net.Data
 
 				if (part.Count > 0)
 				{
-					var existList = _db.GetTable<EdMessage>()
+					var existList = new HashSet<string>(_db.GetTable<EdMessage>()
 										.Where(x => part.Contains(x.EnvelopeId))
-										.Select(s => s.EnvelopeId)
-										.ToHashSet();
+										.Select(s => s.EnvelopeId), StringComparer.OrdinalIgnoreCase);
 
 					foreach (var envelopeId in part)
 					{

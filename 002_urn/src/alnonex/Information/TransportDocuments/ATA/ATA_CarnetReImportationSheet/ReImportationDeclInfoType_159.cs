@@ -53,7 +53,7 @@ namespace urn.alnonex.Information.TransportDocuments.ATA.ATA_CarnetReImportation
         [AlbProperty("5.17.0", "ata_ct", "GoodsNumbers", "urn:alnonex:Information:TransportDocuments:ATA:ATA_CommonTypes:5.17.0", false, 1, AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbMinLength(1)]
         [AlbMaxLength(50)]
-        [System.ComponentModel.DataAnnotations.RegularExpression(@"[0-9,\-]")]
+        [System.ComponentModel.DataAnnotations.RegularExpression(@"[0-9,\-]+")]
         public string GoodsNumbers {
             // The getter never returns an empty string in place of a missing value, so null stays
             // distinguishable from an empty goods list. This property is mapped only for schema
@@ -188,7 +188,7 @@ namespace urn.alnonex.Information.TransportDocuments.ATA.ATA_CarnetReImportation
         [AlbProperty("5.26.0", "ata_cris", "ProcessedGoodsNum", "urn:alnonex:Information:TransportDocuments:ATA:ATA_CarnetReImportationSheet:5.24.0", false, 5, AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbMinLength(1)]
         [AlbMaxLength(50)]
-        [System.ComponentModel.DataAnnotations.RegularExpression(@"[0-9,\-]")]
+        [System.ComponentModel.DataAnnotations.RegularExpression(@"[0-9,\-]+")]
         public string ProcessedGoodsNum {
             // This element moves position between schema versions. It is at order 4 in 5.12.0 and
             // 5.13.0, and at order 5 from 5.13.1 onward, where PartiallyClosedGoodsNum takes order
@@ -222,7 +222,7 @@ namespace urn.alnonex.Information.TransportDocuments.ATA.ATA_CarnetReImportation
         [AlbProperty("5.13.0", "ata_cris", "NotImportedGoodsNum", "urn:alnonex:Information:TransportDocuments:ATA:ATA_CarnetReImportationSheet:5.12.0", false, 5, AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbMinLength(1)]
         [AlbMaxLength(50)]
-        [System.ComponentModel.DataAnnotations.RegularExpression(@"[0-9,\-]")]
+        [System.ComponentModel.DataAnnotations.RegularExpression(@"[0-9,\-]+")]
         public string NotImportedGoodsNum {
             // This property is mapped only for versions 5.12.0 and 5.13.0, at order 5. In later
             // versions order 5 belongs to ProcessedGoodsNum, so the two properties never share a
@@ -316,7 +316,7 @@ namespace urn.alnonex.Information.TransportDocuments.ATA.ATA_CarnetReImportation
         [AlbProperty("5.26.0", "ata_cris", "PartiallyClosedGoodsNum", "urn:alnonex:Information:TransportDocuments:ATA:ATA_CarnetReImportationSheet:5.24.0", false, 4, AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbMinLength(1)]
         [AlbMaxLength(1000)]
-        [System.ComponentModel.DataAnnotations.RegularExpression(@"[0-9,\-]")]
+        [System.ComponentModel.DataAnnotations.RegularExpression(@"[0-9,\-]+")]
         public string PartiallyClosedGoodsNum {
             // This property exists from 5.13.1 onward at order 4. It allows up to 1000 characters,
             // where the older goods-number fields allow at most 50.
@@ -355,7 +355,7 @@ namespace urn.alnonex.Information.TransportDocuments.ATA.ATA_CarnetReImportation
         [AlbProperty("5.17.0", "ata_cris", "NonReimportingDtGoodsNum", "urn:alnonex:Information:TransportDocuments:ATA:ATA_CarnetReImportationSheet:5.17.0", false, 6, AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbMinLength(1)]
         [AlbMaxLength(1000)]
-        [System.ComponentModel.DataAnnotations.RegularExpression(@"[0-9,\-]")]
+        [System.ComponentModel.DataAnnotations.RegularExpression(@"[0-9,\-]+")]
         public string NonReimportingDtGoodsNum {
             // This string form is mapped for 5.13.1 to 5.17.0 only. From 5.18.0 the same
             // NonReimportingDtGoodsNum element, at order 6, is carried by
@@ -406,7 +406,7 @@ namespace urn.alnonex.Information.TransportDocuments.ATA.ATA_CarnetReImportation
         [AlbProperty("5.26.0", "ata_cris", "NonReimportingRemainGoodsNum", "urn:alnonex:Information:TransportDocuments:ATA:ATA_CarnetReImportationSheet:5.24.0", false, 7, AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbMinLength(1)]
         [AlbMaxLength(1000)]
-        [System.ComponentModel.DataAnnotations.RegularExpression(@"[0-9,\-]")]
+        [System.ComponentModel.DataAnnotations.RegularExpression(@"[0-9,\-]+")]
         public string NonReimportingRemainGoodsNum {
             // This property stays a plain string at order 7 for every version from 5.13.1 to
             // 5.26.0. Unlike the goods number and NonReimportingDt fields, it has no array
@@ -456,7 +456,7 @@ namespace urn.alnonex.Information.TransportDocuments.ATA.ATA_CarnetReImportation
         [AlbProperty("5.26.0", "ata_cris", "ReimportedGoodsNum", "urn:alnonex:Information:TransportDocuments:ATA:ATA_CarnetReImportationSheet:5.24.0", false, 8, AlbPropertyAttributeKind.XmlElement, "String")]
         [AlbMinLength(1)]
         [AlbMaxLength(1000)]
-        [System.ComponentModel.DataAnnotations.RegularExpression(@"[0-9,\-]")]
+        [System.ComponentModel.DataAnnotations.RegularExpression(@"[0-9,\-]+")]
         public string ReimportedGoodsNum {
             // This property is mapped at order 8 for all versions from 5.13.1 onward, after
             // NonReimportingRemainGoodsNum at order 7 and before ReimportConfirmationDoc at order

@@ -587,7 +587,7 @@ namespace urn.alnonex.Information.TransportDocuments.ATA.ATA_ManualOperationClos
         [LorvaVel.WelvavioMaxLength(1000)]
         
         
-        [System.ComponentModel.DataAnnotations.RegularExpression(@"[0-9,\-]")]
+        [System.ComponentModel.DataAnnotations.RegularExpression(@"[0-9,\-]+")]
         
         
         
@@ -649,7 +649,7 @@ namespace urn.alnonex.Information.TransportDocuments.ATA.ATA_ManualOperationClos
         [LorvaVel.WelvavioMaxLength(1000)]
         
         
-        [System.ComponentModel.DataAnnotations.RegularExpression(@"[0-9,\-]")]
+        [System.ComponentModel.DataAnnotations.RegularExpression(@"[0-9,\-]+")]
         
         
         

@@ -191,8 +191,7 @@ namespace urn.alnonex.Information.TransportDocuments.ATA.ATA_CommonTypes  {
 				return this.m_CustomsCode__5_10_0;
 			}
 			// Each element is meant to follow the same 2, 5 or 8 digit pattern as the scalar code.
-			// The attribute is placed on the array property, though, so do not count on it to
-			// check each element one by one.
+			// The EachRegularExpression attribute on the array property checks each element one by one.
 			set {
 				// Stores the reference as given, without copying. Duplicate codes and an empty
 				// array are both kept as they are.

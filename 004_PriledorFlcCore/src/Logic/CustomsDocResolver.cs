@@ -107,9 +107,8 @@ namespace Priledor.Flc.Core.Logic
             // With no self set, nothing is yielded.
             var yieldEnabled = false;
             var isElementFound = false;
-            var docIndex = 0;
 
-            foreach (var docElements in EnumerateDocs(null))
+            foreach (var docElements in EnumerateDocs(null, EnumeratorOptions.UseSelf))
             {
                 if (yieldEnabled)
                 {
@@ -130,9 +129,9 @@ namespace Priledor.Flc.Core.Logic
                     break;
                 }
 
-                // Yielding is enabled only for the document that directly follows the self
-                // position.
-                yieldEnabled = (_indexSelf == docIndex++);
+                // The enumeration starts at self, so yielding is enabled only for the document
+                // that directly follows it.
+                yieldEnabled = (_indexSelf >= 0);
             }
         }
 

@@ -197,7 +197,8 @@ namespace Priledor.Flc.Core.Schema
             var builder = new StringBuilder();
 
             // есть хоть один из ограничений требующих собственного сообщения
-            if (restrictions.Any(x => x.CustomErrorRequired) == false)
+            var anyCustomErrorRequired = rest.Any(x => x.CustomErrorRequired);
+            if (anyCustomErrorRequired == false)
             {
                 builder.Append(baseMessage);
             }
@@ -207,7 +208,7 @@ namespace Priledor.Flc.Core.Schema
                 // если есть ограничения, которые можно вставить в заранее известные места
                 var index = baseMessage.IndexOf(r.FacetKey);
 
-                if (index >= 0 && (r.CustomErrorRequired || rest.Any(x => x.CustomErrorRequired) == false))
+                if (index >= 0 && (r.CustomErrorRequired || anyCustomErrorRequired == false))
                 {
                     if (r.CustomErrorRequired)
                     {

@@ -28,8 +28,9 @@ namespace Med.Net.Exchange.ClientEventsHandlers
                 // Items without a requested position id are skipped and never reported.
                 if (!string.IsNullOrEmpty(item.ReqPositionId))
                 {
-                    // The same collection is reused across items, so each call sees the references
-                    // added for all earlier items plus this one.
+                    // A fresh collection is made for each item, so each call sees only the references
+                    // for this one.
+                    refsCollection = new CommonService.ICollectionIfs();
                     refsCollection.Add(message.DocumentId, "refDocId", null, null);
                     var pcdId = message.PcdId;
                     var reqEnvelopeId = item.ReqEnvelopeId;

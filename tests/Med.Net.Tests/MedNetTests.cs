@@ -40,6 +40,8 @@ namespace Med.Net.Tests
         public readonly ISendServiceEventsHandler SendEvents;
         public readonly IMonitorEDDeclEventsHandler DeclEvents;
         public readonly IMedNet MedNet = new MedNet();
+        /// <summary>The exchange refuses every SendData.</summary>
+        public bool SendFails;
 
         public string Dir(string name) => Path.Combine(Work, name);
 
@@ -81,6 +83,7 @@ namespace Med.Net.Tests
                 .On("ArcConnectionParams", _ => new object[] { null, archive.Host + ":" + archive.Port, archive.Database, null, false, archive.Username, archive.Password ?? "" })
                 .On("SendData", a =>
                 {
+                    if (SendFails) { a[3] = "нет связи"; return false; }
                     Directory.CreateDirectory(Dir("EXCHANGE"));
                     foreach (var f in (string[])a[1]) File.Copy(f, Path.Combine(Dir("EXCHANGE"), Path.GetFileName(f)));
                     a[2] = ((string[])a[1]).Length;
@@ -207,6 +210,22 @@ namespace Med.Net.Tests
                 Assert.Contains("Нет новых сообщений", m.Events);
                 Assert.False(File.Exists(files[0].FilePath));
                 Assert.Equal(5, Monitor.Rows("SELECT id FROM ed_procmessages").Count);
+            }
+        }
+
+        /// <summary>A reply the exchange refuses is not registered as sent; it stays in the outbox.</summary>
+        [Fact]
+        public void Receive_RefusedReplyStaysInOutboxUnregistered()
+        {
+            using (var m = new Monitor())
+            {
+                m.SendFails = true;
+                IExchangeFile[] files = { new File1(m.Copy("wh-13030.xml", "USER")) };
+                using (var receive = m.MedNet.CreateReceiveService())
+                    Assert.True(receive.SpecReceiveUnpackDocsOnly(m.User, ref files));
+                Assert.Equal(new[] { "CMN.13030 true" }, Monitor.Rows("SELECT msgid || ' ' || incoming FROM ed_procmessages ORDER BY id"));
+                Assert.StartsWith("CMN00004", Path.GetFileName(Directory.GetFiles(m.Dir("OUTBOX")).Single()));
+                Assert.Contains("нет связи", m.Events);
             }
         }
 

@@ -191,9 +191,9 @@ namespace Med.Net.Exchange
                             var monitorProfile = response.Profile;
                             var ret = 0;
                             var errText = string.Empty;
-                            // A failed SendData is only logged. The outgoing message is still
-                            // built and registered below, so the log database records replies
-                            // whose transfer reported an error.
+                            // A failed SendData is logged and the reply is left in the outbox.
+                            // It is neither registered nor deleted, so it is not recorded as
+                            // sent.
                             if (!_exchangeService.SendData(ref monitorProfile, ref fileList, ref ret, ref errText, false))
                             {
                                 Logger.AddError(LogDir.PluginsReceive, $"Ошибка подписи файла {respFileName}. ProfileID={monitorProfile.Id}: {errText}");
@@ -202,6 +202,7 @@ namespace Med.Net.Exchange
                                     errText = $"Ошибка подписи файла {respFileName} (Profile ID: {monitorProfile.Id})";
                                 }
                                 WriteLogEvent(errText);
+                                continue;
                             }
 
                             // The certificate is read from the serialized reply before the file is

@@ -112,9 +112,9 @@ namespace CommonService
 		public static extern int sndPlaySound([MarshalAs(UnmanagedType.LPStr)] string lpszSoundName, int uFlags);
 		
 		[DllImport("kernel32.dll", EntryPoint="LoadLibraryA", ExactSpelling = true, CharSet=CharSet.Ansi, SetLastError=true)]
-		public static extern int LoadLibrary([MarshalAs(UnmanagedType.LPStr)] string lpFileName);
+		public static extern nint LoadLibrary([MarshalAs(UnmanagedType.LPStr)] string lpFileName);
 		[DllImport("kernel32.dll", EntryPoint="FreeLibrary", ExactSpelling = true, CharSet=CharSet.Ansi, SetLastError=true)]
-		public static extern int FreeLibrary(int hLibrary);
+		public static extern int FreeLibrary(nint hLibrary);
 		
 		[DllImport("kernel32.dll", EntryPoint="GetCurrentThreadId", ExactSpelling = true, CharSet=CharSet.Ansi, SetLastError=true)]
 		public static extern uint GetCurrentThreadId();

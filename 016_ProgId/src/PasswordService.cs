@@ -39,6 +39,7 @@ namespace PasswordService
 			}
 			catch (Exception exception)
 			{
+				_confirmed = false;
 				PriledorMsgBox.DisplayError(exception, "ExecuteCheck");
 			}
 			return _confirmed;

@@ -119,7 +119,7 @@ namespace Jalbevik.Shared.Models
         /// Changing it changes what the exchange format expects for this field.
         /// </summary>
         [Display(Name = "Поставка в течение, дата окончания")]
-        [JalbevikElement("Поставка в течение, дата окончания")]
+        [JalbevikElement("DeliveryPeriodEnd")]
         public String DeliveryPeriodEnd { get; set; }
 
         [Display(Name = "Код ТН ВЭД товара")]

@@ -39,7 +39,7 @@ namespace Priledor.Lorlenor.Cmn.Common.Bl
             var postalCodeRegEx = @"([0-9]{6}).*";
             // A segment starting with a settlement prefix is matched case-insensitively; the dots
             // are literal.
-            var cityRegEx = @"(Г\.|ГОРОД\.|П\.|ПГТ\.|ПОС\.|ПОСЕЛОК|С\.|СЕЛО|Д\.|ДЕРЕВНЯ).*";
+            var cityRegEx = @"^(Г\.|ГОРОД\.|П\.|ПГТ\.|ПОС\.|ПОСЕЛОК|С\.|СЕЛО|Д\.|ДЕРЕВНЯ).*";
             
             // Clearing all fields first means a partial string never mixes with values from an
             // earlier parse.

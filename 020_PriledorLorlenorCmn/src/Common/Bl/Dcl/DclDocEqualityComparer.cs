@@ -27,10 +27,10 @@ namespace Priledor.Lorlenor.Cmn.Common.Bl.Dcl
 		{
 			if (ReferenceEquals(x, y)) return true;
 			if (x == null || y == null) return false;
-			// In ignore mode, codes match if either is null or empty, or if both are "00000". Two
+			// In ignore mode, codes match if they are equal, if either is null or empty, or if both are "00000". Two
 			// different non-empty codes still do not match.
 			var codeEquality = _ignoreEmptyDocCode
-				? string.IsNullOrEmpty(x.DocCode) || string.IsNullOrEmpty(y.DocCode) || (EmptyDocCode.Equals(x.DocCode) && EmptyDocCode.Equals(y.DocCode))
+				? StringEquals(x.DocCode, y.DocCode) || string.IsNullOrEmpty(x.DocCode) || string.IsNullOrEmpty(y.DocCode) || (EmptyDocCode.Equals(x.DocCode) && EmptyDocCode.Equals(y.DocCode))
 				: StringEquals(x.DocCode, y.DocCode);
 			var nameEquality = StringEquals(x.DocName, y.DocName);
 			var numberEquality = StringEquals(x.DocNum, y.DocNum);

@@ -96,9 +96,12 @@ namespace Priledor.Lorlenor.Cmn.Common.Bl.DtCreationBls
 
 		private void UpdateFlag(NumbersWorkingId flg)
 		{
-			// This only ever ORs the bit in. Setting IsTransporter, IsCustomsRepres or
-			// IsSolnoliaOperator to false leaves its bit set in WorkingId.
-			WorkingId |= flg;
+			// Sets or clears the bit to match the current value of IsTransporter,
+			// IsCustomsRepres or IsSolnoliaOperator.
+			bool isSet = flg == NumbersWorkingId.Transporter ? _isTransporter
+				: flg == NumbersWorkingId.CustRepres ? _isCustomsRepres
+				: _isSolnoliaOperator;
+			WorkingId = isSet ? WorkingId | flg : WorkingId & ~flg;
 		}
 
 		public PriledorBindingList<PaymentRequisites> BankList { get; set; }

@@ -64,10 +64,9 @@ namespace Priledor.Lorlenor.Cmn.Common.Bl
             : this()
         {
             CustomsCode = customsCode;
-            // A failed parse is not reported and leaves DateTime.MinValue, which IsRegDateValid
+            // A failed parse is not reported and leaves null, which IsRegDateValid
             // treats as invalid.
-            DateTime.TryParse(regDate, out var parsedRegDate);
-            RegDate = parsedRegDate;
+            RegDate = DateTime.TryParse(regDate, out var parsedRegDate) ? parsedRegDate : (DateTime?)null;
             GtdNum = number;
             // AddNumber is empty here, so Source never carries a prefix on GtdNum.
             Source = $"{CustomsCode}/{RegDate?.ToString("ddMMyy")}/{GtdNum}".Trim(Convert.ToChar("/"));
@@ -87,11 +86,10 @@ namespace Priledor.Lorlenor.Cmn.Common.Bl
             // same way.
             var splittedRegNum = Source.Split(new[] { "/", "-" }, StringSplitOptions.None);
             CustomsCode = splittedRegNum[CustomsCodeIndex];
-            // When the date part is missing, RegDate is MinValue rather than null; both fail
-            // IsRegDateValid.
+            // When the date part is missing, RegDate is null, which fails IsRegDateValid.
             RegDate = splittedRegNum.Length > RegDateIndex
                           ? splittedRegNum[RegDateIndex].SafelyParseToNullableDateTime(new[] { "ddMMyy" })
-                          : DateTime.MinValue;
+                          : null;
             GtdNum = splittedRegNum.Length > GtdNumIndex ? splittedRegNum[GtdNumIndex] : null;
             // The "В" here is Cyrillic; it is moved from GtdNum into AddNumber.
             if (GtdNum?.StartsWith("В") == true)
@@ -159,16 +157,18 @@ namespace Priledor.Lorlenor.Cmn.Common.Bl
             // A counter containing "99999" wraps to zeros instead of overflowing its width.
             if (gtdCounter.Contains("99999"))
             {
-                GtdNum = GtdNum?.Replace(gtdCounter, gtdCounter.Replace("99999", "00000"));
+                GtdNum = GtdNum.Substring(0, GtdNum.Length - gtdCounter.Length) + gtdCounter.Replace("99999", "00000");
                 return;
             }
 
             // A counter that does not parse gives 0, so the next value is 1, written as "00001".
             int.TryParse(gtdCounter, out var intGtdNum);
             intGtdNum++;
-            // String.Replace changes every occurrence of the counter text in GtdNum, workplace
-            // included; for example "1000042" becomes "1000043".
-            GtdNum = GtdNum?.Replace(gtdCounter, intGtdNum.ToString().PadLeft(5, '0'));
+            // Only the counter part after the workplace is replaced; for example "1000042" becomes
+            // "1000043".
+            GtdNum = GtdNum == null
+                         ? null
+                         : GtdNum.Substring(0, GtdNum.Length - gtdCounter.Length) + intGtdNum.ToString().PadLeft(5, '0');
         }
 
         /// <inheritdoc />

@@ -86,31 +86,31 @@ namespace Priledor.Lorlenor.Cmn.Common.Bl
         }
 
         /// <summary>
-        /// These Bank* getters throw NullReferenceException while BankAddress is null; nothing here
+        /// These Bank* getters return null while BankAddress is null; nothing here
         /// sets it except Update.
         /// </summary>
         public string BankPostalCode {
-            get { return BankAddress.PostalCode; }
+            get { return BankAddress == null ? null : BankAddress.PostalCode; }
         }
 
         public string BankRegion
         {
-            get { return BankAddress.Region; }
+            get { return BankAddress == null ? null : BankAddress.Region; }
         }
 
         public string BankCity
         {
-            get { return BankAddress.City; }
+            get { return BankAddress == null ? null : BankAddress.City; }
         }
 
         public string BankStreet
         {
-            get { return BankAddress.Street; }
+            get { return BankAddress == null ? null : BankAddress.Street; }
         }
 
         public string BankHouse
         {
-            get {  return BankAddress.House; }
+            get {  return BankAddress == null ? null : BankAddress.House; }
         }
         
         private Address _bankAddress;

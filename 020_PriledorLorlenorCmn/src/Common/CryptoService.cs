@@ -118,16 +118,20 @@ namespace Priledor.Lorlenor.Cmn.Common // -V4018
                 {
                     using (var cs = new CryptoStream(flIn, decryptor, CryptoStreamMode.Read))
                     {
-                        // The output size is the file length minus the salt length, 16, which
-                        // equals the plaintext size only when padding is exactly 16 bytes.
+                        // The plaintext is never longer than the file, so the buffer is sized to
+                        // the file length and trimmed to the bytes actually read.
                         int resultLength = (int)flIn.Length;
 
-                        resultLength -= saltLength;
                         var result = new byte[resultLength];
 
-                        // A single ReadAsync may return fewer bytes than asked; the count it
-                        // returns is not checked.
-                        await cs.ReadAsync(result, 0, resultLength, cancellationToken);
+                        // ReadAsync may return fewer bytes than asked, so read until the end.
+                        int total = 0;
+                        int read;
+                        while ((read = await cs.ReadAsync(result, total, resultLength - total, cancellationToken)) > 0)
+                        {
+                            total += read;
+                        }
+                        Array.Resize(ref result, total);
                         return result;
                     }
                 }

@@ -325,9 +325,8 @@ namespace Priledor.Lorlenor.Cmn.Common.RecordTemplates
         /// <param name="isAutoInsert">true - добавлять; false - обрабатывать и добавлять вручную</param>
         public static void SetAutoInsertTemplate(StorageTemplateCreator.TemplateContext context, bool isAutoInsert)
         {
-            // This writes the same value name as SetAutoInsertTemplateId, so the flag and the
-            // chosen template id overwrite each other.
-            RegistryHelper.SetStringValue(GetSubKeyByTemplateContext(context), GetKeyNameByTemplateContext(context), isAutoInsert ? 1.ToString() : 0.ToString());
+            // The flag is stored in the same place that GetAutoInsertTemplate reads it from.
+            RegistryHelper.SetStringValue(Constants.INFORMATION_ABOUT_CHOSEN_METHOD_PROVIDING, "AutoInsertTemplate", isAutoInsert ? 1.ToString() : 0.ToString());
         }
 
         /// <summary>

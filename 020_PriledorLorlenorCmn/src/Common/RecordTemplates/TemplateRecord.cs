@@ -45,7 +45,7 @@ namespace Priledor.Lorlenor.Cmn.Common.RecordTemplates
                 {
                     // Setting the first value, from null, does not count as a change; later edits
                     // do.
-                    _isChanged = _template != null;
+                    _isChanged = _isChanged || _template != null;
                     _template = value;
                 }
             }
@@ -58,7 +58,7 @@ namespace Priledor.Lorlenor.Cmn.Common.RecordTemplates
             {
                 if (!string.Equals(_clarification, value))
                 {
-                    _isChanged = _clarification != null;
+                    _isChanged = _isChanged || _clarification != null;
                     _clarification = value;
                 }
             }

@@ -447,10 +447,12 @@ namespace Priledor.Lorlenor.Cmn.Common
                 decVal = decimal.MaxValue;
             else if (dblVal < minDecimalValue)
                 decVal = decimal.MinValue;
+            else if (double.IsNaN(dblVal))
+                decVal = default(decimal);
             else
             {
-                // NaN is not caught by the range checks, and this cast throws OverflowException
-                // for it.
+                // NaN is not caught by the range checks and is handled above, since this cast
+                // throws OverflowException for it.
                 decVal = (decimal)dblVal;
                 castSucced = true;
             }

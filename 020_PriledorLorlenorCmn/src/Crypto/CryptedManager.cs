@@ -40,6 +40,8 @@ namespace Priledor.Lorlenor.Cmn.Crypto
         /// Keyed by full display name, filled by the AssemblyLoad handler.
         /// </summary>
         private static readonly Dictionary<string, Assembly> _loadedAssembly = new Dictionary<string, Assembly>();  
+
+        private static readonly object _syncRoot = new object();
  
         private static ResolveEventHandler _assemblyResolve; 
         private static AssemblyLoadEventHandler _assemblyLoad;
@@ -128,41 +130,47 @@ namespace Priledor.Lorlenor.Cmn.Crypto
         public static Assembly AssemblyResolve(object sender, ResolveEventArgs args, string key, string assemblyDir)
         {
             Assembly assembly;
-            // Answers from the load cache first, matched on the exact full name as requested; a
-            // request with a different version string misses and falls through.
-            if (_loadedAssembly.TryGetValue(args.Name, out assembly))
+            lock (_syncRoot)
             {
-                return assembly;
-            }
-            if (String.IsNullOrEmpty(key) || String.IsNullOrEmpty(assemblyDir))
-            {
+                // Answers from the load cache first, matched on the exact full name as requested; a
+                // request with a different version string misses and falls through.
+                if (_loadedAssembly.TryGetValue(args.Name, out assembly))
+                {
+                    return assembly;
+                }
+                if (String.IsNullOrEmpty(key) || String.IsNullOrEmpty(assemblyDir))
+                {
+                    return null;
+                }
+                string testAsemblyName = args.Name.Split(',').ElementAtOrDefault(0);
+                
+                foreach (var key2 in _resolvableAssemblies.Keys)
+                {
+                    if (testAsemblyName.Equals(key2, StringComparison.InvariantCultureIgnoreCase))
+                    {
+                        if(!_resolvableAssemblies[key2].Loaded) 
+                        {
+                            string fileName = key2 + ".dat";
+                            string path = Path.Combine(assemblyDir, fileName);
+                            // A missing file yields null, so the entry stays unloaded and the file is
+                            // looked for again on the next request.
+                            _resolvableAssemblies[key2].LoadedAssembly = CryptoService.UnpackAssembly(key,path);
+                        }
+                        return _resolvableAssemblies[key2].LoadedAssembly;
+                    }
+                }
                 return null;
             }
-            string testAsemblyName = args.Name.Split(',').ElementAtOrDefault(0);
-            
-            foreach (var key2 in _resolvableAssemblies.Keys)
-            {
-                if (testAsemblyName.Equals(key2, StringComparison.InvariantCultureIgnoreCase))
-                {
-                    if(!_resolvableAssemblies[key2].Loaded) 
-                    {
-                        string fileName = key2 + ".dat";
-                        string path = Path.Combine(assemblyDir, fileName);
-                        // A missing file yields null, so the entry stays unloaded and the file is
-                        // looked for again on the next request.
-                        _resolvableAssemblies[key2].LoadedAssembly = CryptoService.UnpackAssembly(key,path);
-                    }
-                    return _resolvableAssemblies[key2].LoadedAssembly;
-                }
-            }
-            return null;
         }
 
         private static void AssemblyLoad(object sender, AssemblyLoadEventArgs args)
         {
             Assembly loadAssembly = args.LoadedAssembly;
             // Overwrites any earlier entry of the same full name.
-            _loadedAssembly[loadAssembly.FullName] = loadAssembly;
+            lock (_syncRoot)
+            {
+                _loadedAssembly[loadAssembly.FullName] = loadAssembly;
+            }
         }
     }
 }

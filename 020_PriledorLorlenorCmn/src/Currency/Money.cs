@@ -147,11 +147,11 @@ namespace Priledor.Lorlenor.Cmn.Currency
             {
                 // At a rate of at least 1, one kopeck of this currency already maps to at least
                 // one national kopeck, so 0.01 is returned. Below rate 1, 0.01 is divided by the
-                // rate and the ceiling is taken to a whole number. Example: rate 0.3 gives 0.0333,
-                // which becomes 1. Rate 0.005 gives 2.
+                // rate and the ceiling is taken to whole kopecks. Example: rate 0.3 gives 0.0333,
+                // which becomes 0.04. Rate 0.005 gives 2.
                 return RatePerUnit >= decimal.One
                     ? new decimal(1, 0, 0, false, 2)
-                    : System.Math.Ceiling(new decimal(1, 0, 0, false, 2) / RatePerUnit).SafelyRound(PennyDecimals);
+                    : (System.Math.Ceiling(new decimal(1, 0, 0, false, 2) / RatePerUnit * PenniesInUnit) / PenniesInUnit).SafelyRound(PennyDecimals);
             }
         }
 
@@ -461,10 +461,10 @@ namespace Priledor.Lorlenor.Cmn.Currency
 
         public override int GetHashCode()
         {
-            // The hash mixes the code with the whole weighted value, including the rate.
+            // The hash mixes the code with the amount only, matching Equals.
             int hashCode = 1939349670;
             hashCode = hashCode * -1521134295 + EqualityComparer<string>.Default.GetHashCode(CurrencyCode);
-            hashCode = hashCode * -1521134295 + EqualityComparer<WeightedDecValue>.Default.GetHashCode(_wghVal);
+            hashCode = hashCode * -1521134295 + Amount.GetHashCode();
             return hashCode;
         }
 

@@ -116,7 +116,7 @@ namespace Priledor.Lorlenor.Cmn.Dcl.BackSide
                             }
                             int endPos = ( e + 2 );
                             l = endPos - p;
-                            if ( endPos + 1 < source.Length && source[endPos + 1] == '.' )
+                            if ( endPos < source.Length && source[endPos] == '.' )
                             {
                                 l++;
                             }

@@ -104,19 +104,20 @@ namespace Priledor.Lorlenor.Cmn.Dcl.FrontSide
                 result.Text.ToUppercase();
             }
 
-            // The text overflowed with nothing marked for the back side. If the last appended item
-            // produced the extra line, its wrapped text is removed again so the reference line
+            // The text overflowed with nothing marked for the back side. When the field is full,
+            // the last appended item is removed again, with its separator, so the reference line
             // fits.
             if ( !result.HasBackSideRecords && this.DetectContentOverflow( options, result.LinesCount, result.ContentLength  ) )
             {
                 result.HasBackSideRecords = true;
 
                 //trim added line
-                if ( result.LinesAdded >= this.LinesCount )
+                if ( result.LinesAdded >= this.LinesCount && result.InlineText != null )
                 {
                     StringBuilder temp = new StringBuilder();
                     this.AppendAutoFit( temp, result.InlineText, 0 );
-                    result.Text.Remove( result.Text.Length - temp.Length, temp.Length );
+                    int trimLength = System.Math.Min( temp.Length + this.ItemsSeparator.Length, result.Text.Length );
+                    result.Text.Remove( result.Text.Length - trimLength, trimLength );
                 }
             }
 
@@ -153,6 +154,7 @@ namespace Priledor.Lorlenor.Cmn.Dcl.FrontSide
             StringBuilder lineContent = null;
             StringBuilder apxHeader = null;
             StringBuilder lineContent2 = null;
+            StringBuilder addedContent = null;
             foreach ( TElement element in elements )
             {
                 lineContent = null;
@@ -187,11 +189,15 @@ namespace Priledor.Lorlenor.Cmn.Dcl.FrontSide
                 lineContent = lineContent?.AppendWithDelimiter( this.CreateFrontSideItemText( element, options ), Environment.NewLine ) ?? this.CreateFrontSideItemText( element, options );
                 int lines = eligibleBackSideRecords ? linesAdded + 1 : linesAdded;
                 appendResult = appendMethod( result, lineContent, lines );
+                if ( appendResult.LinesAdded > 0 )
+                {
+                    addedContent = lineContent;
+                }
 
                 linesAdded += appendResult.LinesAdded;
                 totalLines += appendResult.LinesCount;                
             }
-            return new FrontSideResult { HasBackSideRecords = eligibleBackSideRecords, Text = result, InlineText = lineContent, LinesAdded = linesAdded, LinesCount = totalLines };
+            return new FrontSideResult { HasBackSideRecords = eligibleBackSideRecords, Text = result, InlineText = addedContent, LinesAdded = linesAdded, LinesCount = totalLines };
         }
 
 
@@ -225,6 +231,7 @@ namespace Priledor.Lorlenor.Cmn.Dcl.FrontSide
                 if ( element.IsBackSide )
                 {
                     eligibleBackSideRecords = true;
+                    lineContent2 = null;
                     continue;
                 }
 
@@ -249,6 +256,7 @@ namespace Priledor.Lorlenor.Cmn.Dcl.FrontSide
                 // text is reused here instead of being built again.
                 lineContent = lineContent2 ??
                               (lineContent?.AppendWithDelimiter( this.CreateFrontSideItemText( element, options ), Environment.NewLine ) ?? this.CreateFrontSideItemText( element, options ));
+                lineContent2 = null;
 
                 // Items with empty text are skipped and never marked.
                 if ( lineContent.Length == 0 )

@@ -768,8 +768,7 @@ namespace Priledor.Lorlenor.Cmn.Dcl.LorlenorInfo
         /// <returns></returns>
         public IList<CargoFeatureBl> GetCargoSpecFeatures(DeclDirection declDirection, string tnvedCode, string addCode)
         {
-            // Only the first item is queried with the addCode; the items that follow are queried
-            // with an empty addCode.
+            // Every item is queried with the same addCode.
             var import = declDirection == DeclDirection.Import;
             var result = new List<CargoFeatureBl>();
             var viResult = Instance.GetSpecCondition(import, tnvedCode, addCode);
@@ -785,7 +784,7 @@ namespace Priledor.Lorlenor.Cmn.Dcl.LorlenorInfo
             // first has its line breaks replaced by spaces.
             for (var i = 1; i < viResult.ItemsCount; i++)
             {
-                viResult = Instance.GetSpecCondition(import, tnvedCode, string.Empty, i);
+                viResult = Instance.GetSpecCondition(import, tnvedCode, addCode, i);
                 result.Add(new CargoFeatureBl { TnvedCode = tnvedCode, Description = viResult.SpecConditionNote.Replace("\n", " ").ToString() });
             }
 
@@ -990,11 +989,11 @@ namespace Priledor.Lorlenor.Cmn.Dcl.LorlenorInfo
                 var szCode = new StringBuilder(tnvedCode);
                 var szDateFrom = new StringBuilder(date.ToString(ViDateTimeFormat));
                 var szDateTo = new StringBuilder();
-                var szNote = new StringBuilder();
                 
-                // This length is passed to the library as the note length, while szNote is created
-                // with its default capacity.
+                // This length is passed to the library as the note length, and szNote is created
+                // with that capacity.
                 var nNoteLen = 100;
+                var szNote = new StringBuilder(nNoteLen);
 
                 var isTempResult = IsTempCodeThreadSafe(szCode, new StringBuilder(addCode), szDateFrom, szDateTo, szNote, nNoteLen);
 
@@ -1285,9 +1284,9 @@ namespace Priledor.Lorlenor.Cmn.Dcl.LorlenorInfo
 
             if (valid && !string.IsNullOrEmpty(code))
             {
-                // The pattern has no anchors, so it only needs ten consecutive digits somewhere in
-                // the code.
-                valid = Regex.IsMatch(code, "[0-9]{10}");
+                // The pattern has no anchors, so it only needs nine or ten consecutive digits
+                // somewhere in the code.
+                valid = Regex.IsMatch(code, "[0-9]{9,10}");
             }
 
             if (valid && !string.IsNullOrEmpty(addCode))
@@ -1315,7 +1314,7 @@ namespace Priledor.Lorlenor.Cmn.Dcl.LorlenorInfo
             var len = 10;
             if (_viLibHandle != IntPtr.Zero)
             {
-                len = GetApiFunc<ViGetCodeLenFunc>().Invoke(ref _viLibHandle);
+                len = GetApiFunc<ViGetCodeLenFunc>().Invoke(ref _viInstanceNumber);
             }
 
             return len;
@@ -1432,7 +1431,7 @@ namespace Priledor.Lorlenor.Cmn.Dcl.LorlenorInfo
         /// <summary>
         /// The format check comes first, then the classifier lookup for the date range; the
         /// temporary-code check runs only when asked for and when the code is still valid. Note
-        /// that the date argument is used only in the message: the lookup sends empty date buffers.
+        /// that the date argument is sent to the lookup through dateFrom and is used in the message.
         /// </summary>
         public bool IsTnvedCodeValid2(string code, string addCode, DateTime date, ref string message, bool ifValidCheckIsTempCode = false)
         {
@@ -1440,10 +1439,10 @@ namespace Priledor.Lorlenor.Cmn.Dcl.LorlenorInfo
             var fullCode = string.IsNullOrEmpty(addCode) ? code : code + "/" + addCode;
             if (valid)
             {
-                var dateFrom = new StringBuilder(ViDateTimeFormatLength);
+                var dateFrom = new StringBuilder(date.ToString(ViDateTimeFormat), ViDateTimeFormatLength);
                 var dateTo = new StringBuilder(ViDateTimeFormatLength);
-                // dateFrom and dateTo are passed in empty, so the library is not given the
-                // caller's date here.
+                // The caller's date is passed in through dateFrom, and the library overwrites that
+                // buffer with the actual start date of the code.
                 switch (ViTnvedCodeIsValid(code, addCode, dateFrom, dateTo))
                 {
                     case ViTnvedValidationResult.ViError:
@@ -2093,8 +2092,7 @@ namespace Priledor.Lorlenor.Cmn.Dcl.LorlenorInfo
         private delegate int ViGetAllTnvedFunc(IntPtr nVi, StringBuilder szTnvedStartPart, StringBuilder szDate, StringBuilder strAllTnveds, int nAllTnvedLength);
         private delegate int ViGetAllTnvedLenFunc(IntPtr nVi, StringBuilder szTnvedStartPart, StringBuilder szDate, ref int nAllTnvedLength);
         /// <summary>
-        /// Declared with a ref parameter, but GetTnvedCodeLength passes the library handle here
-        /// instead of the instance number.
+        /// Declared with a ref parameter; GetTnvedCodeLength passes the instance number here.
         /// </summary>
         private delegate int ViGetCodeLenFunc(ref IntPtr nVi);
         private delegate int ViGetCommNameFunc(ref IntPtr nVi, string tnvedCode, StringBuilder szResult, int length);

@@ -79,9 +79,9 @@ namespace Priledor.Lorlenor.Cmn.Ed
         /// <inheritdoc />
         public override bool Equals(object obj)
         {
-            // Only an EdMessageInfo instance can compare equal, and only CustomsCode and ProcessId
+            // Any EdExchangeInfoBase instance can compare equal, and only CustomsCode and ProcessId
             // take part in the comparison.
-            var other = obj as EdMessageInfo;
+            var other = obj as EdExchangeInfoBase;
             return other != null && string.Equals(CustomsCode, other.CustomsCode) && string.Equals(ProcessId, other.ProcessId);
         }
 

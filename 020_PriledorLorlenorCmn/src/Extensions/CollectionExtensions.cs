@@ -376,16 +376,16 @@ namespace Priledor.Lorlenor.Cmn.Extensions
                 // Each matched element is removed, so an element of whatList can pair with at most
                 // one element of withList; duplicates in withList past the number of matches go to
                 // absentItems.
-                var newItem = newItems.FirstOrDefault(i => equalComparer(i, item));
-                // A null check stands for "not found", so a null element or a value-type default
-                // in whatList never counts as a match and is left in newItems.
-                if (newItem != null)
+                var index = CollectionExtensions.IndexOf(newItems, i => equalComparer(i, item));
+                // A negative index stands for "not found", so a null element or a value-type
+                // default in whatList can still count as a match.
+                if (index >= 0)
                 {
+                    var newItem = newItems[index];
                     existItems.Add(newItem);
-                    // Remove uses default equality, so when whatList holds equal duplicates the
-                    // first equal one is removed, which need not be the one returned by the
-                    // search.
-                    newItems.Remove(newItem);
+                    // The element is removed by its position, so exactly the one returned by the
+                    // search is removed even when whatList holds equal duplicates.
+                    newItems.RemoveAt(index);
                 }
                 else
                 {

@@ -429,14 +429,14 @@ public static class EnumExtensions
     public static int? GetDisplayOrder<T>(this T value)
     {
         // A value without a declared member, such as a flags combination or "5", leaves memInfo
-        // empty and indexing it throws IndexOutOfRangeException.
+        // empty and the result is null.
         MemberInfo[] memInfo = typeof(T).GetMember(value.ToString());
-        DisplayAttribute displayAttribute = memInfo[0]
-                                                .GetCustomAttributes(typeof(DisplayAttribute), false)
+        DisplayAttribute displayAttribute = memInfo.FirstOrDefault()
+                                                ?.GetCustomAttributes(typeof(DisplayAttribute), false)
                                                 .FirstOrDefault() as DisplayAttribute;
-        // Null when there is no DisplayAttribute; reading Order throws if the attribute exists but
-        // Order was never set.
-        return displayAttribute?.Order;
+        // Null when there is no DisplayAttribute or when the attribute exists but Order was never
+        // set.
+        return displayAttribute?.GetOrder();
     }
 
     /// <summary>

@@ -739,7 +739,7 @@ namespace Priledor.Lorlenor.Cmn.Extensions
             {
                 // The remainder starts with the space used as the break point, and TrimStart in
                 // the recursive call removes it.
-                retVal.AddRange(SplitWrap(src.Substring(splitIdx), chunkSize));
+                retVal.AddRange(SplitWrap(src.Substring(splitIdx), chunkSize, removeNewLine));
             }
 
             return retVal.ToArray();

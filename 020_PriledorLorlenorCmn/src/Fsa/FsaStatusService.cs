@@ -695,6 +695,11 @@ namespace Priledor.Lorlenor.Cmn.Fsa
                 };
                 bool forceStop;
                 var checkResult = CheckDocument(docInfo, out forceStop);
+                if (forceStop)
+                {
+                    fsaResult = new FsaResult { Result = false, ErrorText = CreateExceptionMsgWithDisclaimer("Время ожидания операции истекло") };
+                    return false;
+                }
 
                 // A null check result (foreign document not suspended) is cached as a pass.
                 fsaResult = new FsaResult { Result = true };

@@ -34,8 +34,8 @@ namespace Priledor.Lorlenor.Cmn.Html
                 doc.Load(stream);
 
                 int correctionObjectCounter = 0;
-                var candidateNodes = doc.DocumentNode
-                                    .SelectNodes("//div")
+                var candidateNodes = (doc.DocumentNode
+                                    .SelectNodes("//div") ?? Enumerable.Empty<HtmlNode>())
                                     // Узлы с атрибутами
                                     .Where(x => x.HasAttributes);
 
@@ -192,7 +192,7 @@ namespace Priledor.Lorlenor.Cmn.Html
                     bool pageCallbackInvoked = false;
                     // Only the first style element is read, and any rewrite goes back into that
                     // same element.
-                    var stylesheet = cssParser.Parse(styleTag.InnerText);
+                    var stylesheet = cssParser.Parse(styleTag?.InnerText ?? string.Empty);
                     if (stylesheet.Rules.Count > 0)
                     {
                         // Название класса страницы

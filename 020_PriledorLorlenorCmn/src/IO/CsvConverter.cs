@@ -79,7 +79,7 @@ namespace Priledor.Lorlenor.Cmn.IO
             {
                 // There is one line per element. A null element causes PropertyInfo.GetValue to
                 // throw.
-                yield return string.Join(delimiter, properties.Select(p => GetFieldVal(p, element)).ToArray());
+                yield return string.Join(delimiter, properties.Select(p => GetFieldVal(p, element)).Select(v => !string.IsNullOrEmpty(delimiter) && v.Contains(delimiter) && !v.StartsWith("\"") ? $"\"{v}\"" : v).ToArray());
             }
         }
 

@@ -55,9 +55,8 @@ namespace Priledor.Lorlenor.Cmn.IO
 
                 using (var p = new Process())
                 {
-                    // Both streams are redirected, but only standard output is read, and only
-                    // after the process exits. A tool that writes a lot of output can block before
-                    // it exits.
+                    // Both streams are redirected. Standard error is drained in the background and
+                    // standard output is read in full before waiting for the exit.
                     p.StartInfo = new ProcessStartInfo
                     {
                         FileName = Path.Combine(_dir, "ExcelConverter.exe"),
@@ -72,11 +71,13 @@ namespace Priledor.Lorlenor.Cmn.IO
                     _logger?.AddInfo($"Параметры процесса: {p.StartInfo.Arguments}");
                     _logger?.AddTrace("Вызов ExcelConverter...");
                     p.Start();
+                    p.BeginErrorReadLine();
 
                     // A start that reports zero handles is treated as a launch failure and logged.
                     if (p.HandleCount <= 0)
                         throw new Exception("Не удалось запустить процесс преобразования excel");
 
+                    var output = p.StandardOutput.ReadToEnd();
                     p.WaitForExit();
                     exitCode = p.ExitCode;
                     _logger?.AddInfo($"Завершено с кодом: {exitCode}");
@@ -87,7 +88,7 @@ namespace Priledor.Lorlenor.Cmn.IO
                     {
                         // If the failure writes nothing to standard output, no exception is raised
                         // and false is returned without an error in the log.
-                        var error = p.StandardOutput.ReadToEnd();
+                        var error = output;
                         if (!string.IsNullOrEmpty(error))
                             throw new InvalidOperationException(error);
                     }

@@ -141,9 +141,9 @@ namespace Priledor.Lorlenor.Cmn.IO
                     }
                     else if (s.Contains(KeyValueDelimChar))
                     {
-                        // Only the part between the first and second '=' is kept. A value that
-                        // contains '=' is cut short.
-                        var keyValue = s.Split(new[] {KeyValueDelimChar});
+                        // The line is split at the first '=' only, so a value that contains '='
+                        // stays whole.
+                        var keyValue = s.Split(new[] {KeyValueDelimChar}, 2);
                         var key = keyValue[0].Trim(new[] {'"'});
                         var value = keyValue[1].Trim(new[] {'"'});
                         Action<ProgramIniStructure, string> setter;
@@ -178,8 +178,8 @@ namespace Priledor.Lorlenor.Cmn.IO
             // For example, section "App" gives "[App]". Only lines that begin exactly with this
             // text switch reading on.
             var sectionName = string.Format("{0}{1}{2}", OpenBracketName, section, CloseBracketName);
-            // True means "not yet inside the section". Once the section is found it stays false,
-            // so matching keys in later sections also count.
+            // True means "not inside the section". Any other section header sets it back to true,
+            // so keys in later sections do not count.
             var startGet = true;
 
             foreach (var s in System.IO.File.ReadAllLines(filePath))
@@ -188,11 +188,15 @@ namespace Priledor.Lorlenor.Cmn.IO
                 {
                     startGet = false;
                 }
-                else if (!startGet && s.StartsWith(key) && s.Contains(KeyValueDelimChar))
+                else if (s.StartsWith(OpenBracketName))
                 {
-                    // This returns the text between the first and second '=' with surrounding
-                    // quotes removed. Whitespace is not trimmed.
-                    return s.Split(new[] { KeyValueDelimChar })[1].Trim(new[] {'"'});
+                    startGet = true;
+                }
+                else if (!startGet && s.Contains(KeyValueDelimChar) && s.Split(new[] { KeyValueDelimChar })[0].Trim() == key)
+                {
+                    // This returns all text after the first '=' with surrounding quotes removed.
+                    // Whitespace is not trimmed.
+                    return s.Split(new[] { KeyValueDelimChar }, 2)[1].Trim(new[] {'"'});
                 }
             }
             // Null is returned when the section or key is not found.
@@ -232,11 +236,11 @@ namespace Priledor.Lorlenor.Cmn.IO
                 // starts with '['.
                 if (startGet)
                 {
-                    // This is a prefix match on settingName, and only the text between the first
-                    // and second '=' is returned.
-                    if (value.StartsWith(settingName) && value.Contains(KeyValueDelimChar))
+                    // The name left of the first '=' must equal settingName, and all text after
+                    // that '=' is returned.
+                    if (value.Contains(KeyValueDelimChar) && value.Split(new [] {KeyValueDelimChar})[0].Trim() == settingName)
                     {
-                        return value.Split(new [] {KeyValueDelimChar})[1].Trim(new [] {'"'});
+                        return value.Split(new [] {KeyValueDelimChar}, 2)[1].Trim(new [] {'"'});
                     }
                 }
             }

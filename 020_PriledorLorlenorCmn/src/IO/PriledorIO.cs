@@ -92,6 +92,7 @@ namespace Priledor.Lorlenor.Cmn.IO
             if (Directory.Exists(dirPath))
             {
                 string maxfilepath = Directory.EnumerateFiles(dirPath, filePrefix + "*." + fileExtension, SearchOption.TopDirectoryOnly)
+                    .Where(o => { int n; return int.TryParse(Path.GetFileNameWithoutExtension(o).Substring(filePrefix.Length), out n); })
                     .OrderByDescending(o => o, new StringLogicalComparer())
                     .FirstOrDefault();
 

@@ -196,14 +196,13 @@ namespace Priledor.Lorlenor.Cmn.Math
         }
 
         /// <summary>
-        /// Hashes the raw fields, while Equals compares evaluated values. 10*1 and 5*2 are equal
-        /// but will usually hash differently, so they should not be relied on as dictionary keys.
+        /// Hashes the evaluated value, as Equals compares evaluated values, so 10*1 and 5*2 are
+        /// equal and hash the same.
         /// </summary>
         public override int GetHashCode()
         {
             var hashCode = 1939349670;
-            hashCode = hashCode * -1521134295 + Value.GetHashCode();
-            hashCode = hashCode * -1521134295 + WeightingCoeff.GetHashCode();
+            hashCode = hashCode * -1521134295 + EvaluatedValue.GetHashCode();
             return hashCode;
         }
 

@@ -44,7 +44,7 @@ namespace Priledor.Lorlenor.Cmn.Measure
         /// </summary>
         [System.ComponentModel.DataAnnotations.Display(
             Name = "Миллиметр",
-            ShortName = "мл",
+            ShortName = "мм",
             GroupName = "Длина",
             Description = "Применяется для измерения длины в миллиметрах."
         )]
@@ -167,7 +167,7 @@ namespace Priledor.Lorlenor.Cmn.Measure
         /// </summary>
         [System.ComponentModel.DataAnnotations.Display(
             Name = "1000 литров",
-            ShortName = "л",
+            ShortName = "1000л",
             GroupName = "Объем",
             Description = "Применяется для измерения жидкостей в литрах с кратностью 1000."
         )]
@@ -467,7 +467,7 @@ namespace Priledor.Lorlenor.Cmn.Measure
         Count = Numeric,
         [System.ComponentModel.DataAnnotations.Display(Name = "Процент", ShortName = "Проц", GroupName = "Безразмерная", Description = "Применяется для вычисления процента от числа.")]
         PercentAsUnit = Percent,
-        [System.ComponentModel.DataAnnotations.Display(Name = "Миллиметр", ShortName = "мл", GroupName = "Длина", Description = "Применяется для измерения длины в миллиметрах.")]
+        [System.ComponentModel.DataAnnotations.Display(Name = "Миллиметр", ShortName = "мм", GroupName = "Длина", Description = "Применяется для измерения длины в миллиметрах.")]
         Ml = Millimeter,
         [System.ComponentModel.DataAnnotations.Display(Name = "Метр", ShortName = "м", GroupName = "Длина", Description = "Применяется для измерения длины в метрах.")]
         M = Meter,
@@ -489,7 +489,7 @@ namespace Priledor.Lorlenor.Cmn.Measure
         M3VolCarcase = Deciliter,
         [System.ComponentModel.DataAnnotations.Display(Name = "Плотный кубический метр", ShortName = "плотн мЗ", GroupName = "Объем", Description = "Применяется для для измерения объема в метрах кубических.")]
         M3Dense = DenseCubicMeter,
-        [System.ComponentModel.DataAnnotations.Display(Name = "1000 литров", ShortName = "л", GroupName = "Объем", Description = "Применяется для измерения жидкостей в литрах с кратностью 1000.")]
+        [System.ComponentModel.DataAnnotations.Display(Name = "1000 литров", ShortName = "1000л", GroupName = "Объем", Description = "Применяется для измерения жидкостей в литрах с кратностью 1000.")]
         Pack1000L = ThousandLiters,
         [System.ComponentModel.DataAnnotations.Display(Name = "Миллиграмм", ShortName = "мг", GroupName = "Вес", Description = "Применяется для измерения веса в миллиграммах.")]
         Mg = Milligram,

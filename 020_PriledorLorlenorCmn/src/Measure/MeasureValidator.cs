@@ -187,17 +187,17 @@ namespace Priledor.Lorlenor.Cmn.Measure
                     case MeasureKind.Percent:
                         result = kind2;
                         break;
-                    // When two physical kinds are multiplied, the result is Unknown at first, so
-                    // the check is retried with the operands swapped. The swapped call also ends
-                    // in the default branch, so the recursion stops after one extra call and the
-                    // result stays Unknown.
+                    // When two physical kinds are multiplied, the result is Unknown. The check is
+                    // retried with the operands swapped only when the second operand is Numeric or
+                    // Percent, so the recursion stops after one extra call and a product of two
+                    // physical kinds stays Unknown.
                     default:
                         if (kind2 == MeasureKind.Numeric || kind2 == MeasureKind.Percent)
                             result = kind1;
                         break;
                 }
 
-                if (result == MeasureKind.Unknown)
+                if (result == MeasureKind.Unknown && (kind2 == MeasureKind.Numeric || kind2 == MeasureKind.Percent))
                     result = EvalMultOpResultKind(kind2, kind1);
             }
 

@@ -32,8 +32,7 @@ namespace Priledor.Lorlenor.Cmn.Measure
         /// </summary>
         public static bool IsMathValidValue(MeasuredValue val)
         {
-            // A zero coefficient fails this check. For Percent, Coeff is the value divided by 100,
-            // so 0 percent is also reported as invalid here.
+            // A zero coefficient fails this check.
             return IsValidKind(val.Kind)
                     && val.Coeff > 0;
         }

@@ -89,10 +89,10 @@ namespace Priledor.Lorlenor.Cmn.Measure
 
         public decimal Coeff
         {
-            // For Percent, Coeff is taken from the value, not the stored coefficient: 15 percent
-            // gives a Coeff of 0.15. Add and Subtract pass this Coeff into EvalConvertValue, so
-            // percent operands are converted using the current percentage.
-            get => Kind == MeasureKind.Percent ? Value / 100 : _wghVal.WeightingCoeff;
+            // Coeff is the stored weighting coefficient for every kind, including Percent. Add and
+            // Subtract pass this Coeff into EvalConvertValue, so operands are converted using the
+            // unit coefficient.
+            get => _wghVal.WeightingCoeff;
         }
 
         public MeasureDimKind Dim => Measure.GetMeasureDimKind(Kind);
@@ -369,6 +369,8 @@ namespace Priledor.Lorlenor.Cmn.Measure
                     result = CalcPercent(value2, value1.Value);
                 else if (value1.Kind == MeasureKind.Numeric)
                     result = Multiply(value2, value1.Value);
+                else if (value2.Kind == MeasureKind.Numeric)
+                    result = Multiply(value1, value2.Value);
                 else
                     result = new MeasuredValue(value1.Kind, value1.Value * value2.ConvertTo(value1.Kind).Value, value1.Coeff);
             }
@@ -394,7 +396,7 @@ namespace Priledor.Lorlenor.Cmn.Measure
                 // A plain numeric divisor takes the scalar path and keeps value1's unit. In other
                 // cases value2 is converted into value1's unit and the quotient gets the result
                 // kind's coefficient. For example, 2000 g / 1 kg gives 2000 / 1000 = 2 Numeric.
-                result = resultKind == MeasureKind.Numeric && value2.Kind == MeasureKind.Numeric
+                result = value2.Kind == MeasureKind.Numeric
                     ? Divide(value1, value2.Value)
                     : result = new MeasuredValue(resultKind,
                                        value1.Value / value2.ConvertTo(value1.Kind).Value,

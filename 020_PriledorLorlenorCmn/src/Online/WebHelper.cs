@@ -37,12 +37,12 @@ namespace Priledor.Lorlenor.Cmn.Online
                         {
                             request.Proxy.Credentials = CredentialCache.DefaultNetworkCredentials;
                         }
-                        request.Method = WebRequestMethods.Http.Get;
+                        request.Method = request is FtpWebRequest ? WebRequestMethods.Ftp.DownloadFile : WebRequestMethods.Http.Get;
                     }
 
-                    // A non-HTTP scheme makes the cast yield null, so reading the stream then
-                    // throws and the error box is shown.
-                    using (var rstResponse = request.GetResponse() as HttpWebResponse)
+                    // The response is read as a plain WebResponse, so FTP and HTTP streams are
+                    // handled alike.
+                    using (var rstResponse = request.GetResponse())
                     using (var reader = new StreamReader(rstResponse.GetResponseStream()))
                     {
                         // считываем данные в строку

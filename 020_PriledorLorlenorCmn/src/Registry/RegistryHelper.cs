@@ -25,8 +25,9 @@ namespace Priledor.Lorlenor.Cmn.Registry
             var result = defaultValue;
             var defStr = GetValue(subkey, keyName, defaultValue)?.ToString();
             // Parsed with the invariant culture, so "1.5" reads the same under any regional
-            // setting; unparsable text keeps defaultValue.
-            if (float.TryParse(defStr ?? string.Empty, NumberStyles.Number, CultureInfo.InvariantCulture, out var val))
+            // setting; "1,5", stored under a regional setting before, reads as 1.5 too;
+            // unparsable text keeps defaultValue.
+            if (float.TryParse((defStr ?? string.Empty).Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out var val))
             {
                 result = val;
             }
@@ -61,7 +62,7 @@ namespace Priledor.Lorlenor.Cmn.Registry
         /// </summary>
         public static void SetFloatValue(string subKey, string keyName, float value)
         {
-            SetValue(subKey, keyName, value, RegistryValueKind.String);
+            SetValue(subKey, keyName, value.ToString(CultureInfo.InvariantCulture), RegistryValueKind.String);
         }
 
         public static void SetIntValue(string subKey, string keyName, int value)
@@ -80,8 +81,7 @@ namespace Priledor.Lorlenor.Cmn.Registry
             var result = defaultValue;
             if (!subKey.IsNullOrEmpty() && !keyName.IsNullOrEmpty())
             {
-                // This disposes the root key passed in, CurrentUser by default, each call.
-                using (rootKey)
+                // The root key passed in, CurrentUser by default, is left open for the caller.
                 {
                     using (var sub = rootKey.OpenSubKey(subKey))
                     {
@@ -452,7 +452,7 @@ namespace Priledor.Lorlenor.Cmn.Registry
                 }
                 if (val.StartsWith("\"") && val.EndsWith("\""))
                 {
-                    val = val.Trim(new[] { '"' });
+                    val = val.Length > 1 ? val.Substring(1, val.Length - 2) : string.Empty;
                     // A quoted empty string is skipped only for the default value.
                     if (!string.IsNullOrEmpty(val) || !string.IsNullOrEmpty(key))
                     {
@@ -545,8 +545,15 @@ namespace Priledor.Lorlenor.Cmn.Registry
                     continue;
                 }
 
-                // Other kinds rely on object Equals; string arrays from MultiString compare by
-                // reference.
+                // String arrays from MultiString are compared by content as well.
+                if (leftValueKind == RegistryValueKind.MultiString)
+                {
+                    if (!((string[])left.GetValue(valueName)).SequenceEqual((string[])right.GetValue(valueName)))
+                        return false;
+                    continue;
+                }
+
+                // Other kinds rely on object Equals.
                 if (!Equals(left.GetValue(valueName), right.GetValue(valueName)))
                     return false;
             }

@@ -984,7 +984,7 @@ namespace Priledor.Lorlenor.Cmn.UI
         {
             // Overtype applies only to plain letter or digit keys without Ctrl or Alt, on editable
             // TextEdits, and only while the global overtype mode is on.
-            if (PriledorFrmBase.OvertypeActive && !e.Handled && char.IsLetterOrDigit((char)e.KeyValue) && !e.Control && !e.Alt)
+            if (PriledorFrmBase.OvertypeActive && !e.Handled && char.IsLetterOrDigit((char)e.KeyValue) && !(e.KeyCode >= Keys.F1 && e.KeyCode <= Keys.F24) && !e.Control && !e.Alt)
             {
                 if (sender is TextEdit te)
                 {

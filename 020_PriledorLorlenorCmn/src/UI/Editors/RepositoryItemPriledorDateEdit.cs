@@ -99,7 +99,10 @@ namespace Priledor.Lorlenor.Cmn.UI.Editors
             // shown without a time, for example 05.03.2024.
             if (!Mask.UseMaskAsDisplayFormat && (editValue as DateTime?).IsMidnight())
             {
-                format.FormatString = "dd.MM.yyyy";
+                FormatInfo midnightFormat = new FormatInfo();
+                midnightFormat.Assign(format);
+                midnightFormat.FormatString = "dd.MM.yyyy";
+                format = midnightFormat;
             }
             return base.GetFormattedDisplayText(format, editValue);
         }

@@ -275,7 +275,8 @@ namespace Priledor.Lorlenor.Cmn.UI.Editors
                 {
                     if (!item.Equals(newItem)) continue;
 
-                    SetSelectedValue();
+                    _items.Remove(newItem);
+                    _items.Insert(0, newItem);
 
                     return;
                 }
@@ -284,7 +285,7 @@ namespace Priledor.Lorlenor.Cmn.UI.Editors
                 #region Removing last element
 
                 // The first time the list is full, the last entry is dropped; after that, the
-                // first entry is dropped before newItem goes in.
+                // last (oldest) entry is dropped as well before newItem goes in.
                 if (_items.Count == HistoryFoldersCnt && HistoryFoldersCnt > 0)
                 {
                     if (!_alreadyChanged)
@@ -294,12 +295,12 @@ namespace Priledor.Lorlenor.Cmn.UI.Editors
                     }
                     else
                     {
-                        _items.RemoveAt(0);
+                        _items.RemoveAt(_items.Count - 1);
                     }
                 }
-                else if (_alreadyChanged)
+                else if (_alreadyChanged && _items.Count > HistoryFoldersCnt)
                 {
-                    _items.RemoveAt(0);
+                    _items.RemoveAt(_items.Count - 1);
                 }
                 else
                 {

@@ -108,7 +108,11 @@ namespace Priledor.Lorlenor.Cmn.UI
         {
             object editValue = settings.FirstOrDefault((setting => setting.Id == "UserFontSize" + GetFontSettingIndex(isTextBoxFont))).EditValue;
             // A missing, unparsable or zero size falls back to 9 for text boxes and 8 for tables.
-            int num = editValue == null ? 0 : editValue.ToString().SafelyParseToInt32(NumberStyles.Integer, null, 0);
+            float num = 0;
+            if (editValue != null && !float.TryParse(editValue.ToString(), NumberStyles.Float, null, out num))
+            {
+                num = 0;
+            }
             var fontSize = num;
             if (fontSize == 0)
             {

@@ -62,7 +62,10 @@ namespace Priledor.Lorlenor.Cmn.UI
         /// <returns></returns>
         public int GetHashCode(GridFormatRule rule)
         {
-            return ((rule as object).GetHashCode());
+            if (rule == null)
+                return 0;
+            return unchecked(((rule.Rule?.GetType().Name ?? string.Empty).GetHashCode() * 397)
+                ^ (rule.Column?.Name ?? string.Empty).GetHashCode());
         }
 
         /// <summary>
@@ -158,7 +161,7 @@ namespace Priledor.Lorlenor.Cmn.UI
                             // Each item is looked up by its string form, and a null item is looked
                             // up as null.
                             foreach (var item in iList1)
-                                if (!iList2.Contains(item?.ToString()))
+                                if (!iList2.Cast<object>().Any(x => x?.ToString() == item?.ToString()))
                                     equalsCollections = false;
                         }
 
@@ -231,10 +234,10 @@ namespace Priledor.Lorlenor.Cmn.UI
                         FormatConditionIconSetIconCollection nIcons = newRule5.IconSet?.Icons;
                         FormatConditionIconSetIconCollection pIcons = oldRule5.IconSet?.Icons;
 
-                        bool equalsIcons = false;
+                        bool equalsIcons = nIcons == null && pIcons == null;
                         // Icons are matched as sets by count and by the collection's Contains, so
                         // order does not matter.
-                        if (nIcons.Count == pIcons.Count)
+                        if (nIcons != null && pIcons != null && nIcons.Count == pIcons.Count)
                         {
                             equalsIcons = true;
                             foreach (var item in nIcons)
@@ -244,7 +247,7 @@ namespace Priledor.Lorlenor.Cmn.UI
 
                         // The icon set's ValueType must also match. PredefinedName is not compared
                         // for this type.
-                        if (equalsIcons && newRule5.IconSet.ValueType == oldRule5.IconSet.ValueType)
+                        if (equalsIcons && newRule5.IconSet?.ValueType == oldRule5.IconSet?.ValueType)
                         {
                             result = true;
                         }

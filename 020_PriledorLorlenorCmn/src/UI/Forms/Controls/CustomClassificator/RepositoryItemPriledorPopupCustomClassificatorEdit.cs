@@ -476,6 +476,10 @@ namespace Priledor.Lorlenor.Cmn.UI.Forms.Controls.CustomClassificator {
 				PopupControl = popupControl;
 
 				ColumnsAutoWidth = source.ColumnsAutoWidth;
+				RowsAutoHeight = source.RowsAutoHeight;
+				TableViewShowColumnHeaders = source.TableViewShowColumnHeaders;
+				TableViewCustomColumnDisplayText = source.TableViewCustomColumnDisplayText;
+				TableViewRowCellStyle = source.TableViewRowCellStyle;
 				EnableCopyButton = source.EnableCopyButton;
 
 				ValueMember = source.ValueMember;
@@ -688,8 +692,9 @@ namespace Priledor.Lorlenor.Cmn.UI.Forms.Controls.CustomClassificator {
 		private void Ok_Click(object sender, EventArgs e) {
 			try {
 				SaveDataByClosePopup();
-			} catch (Exception) {
-				// ignored
+			} catch (Exception ex) {
+				_isNormalClosing = false;
+				XtraMessageBox.Show(ex.Message);
 			}
 		}
 
@@ -716,8 +721,9 @@ namespace Priledor.Lorlenor.Cmn.UI.Forms.Controls.CustomClassificator {
 						SaveDataByClosePopup();
 					}
 				}
-			} catch (Exception) {
-				// ignored
+			} catch (Exception ex) {
+				_isNormalClosing = false;
+				XtraMessageBox.Show(ex.Message);
 			}
 		}
 
@@ -742,8 +748,9 @@ namespace Priledor.Lorlenor.Cmn.UI.Forms.Controls.CustomClassificator {
 						CopySelectedItems();
 					}
 				}
-			} catch (Exception) {
-				// ignored
+			} catch (Exception ex) {
+				_isNormalClosing = false;
+				XtraMessageBox.Show(ex.Message);
 			}
 		}
 
@@ -777,8 +784,9 @@ namespace Priledor.Lorlenor.Cmn.UI.Forms.Controls.CustomClassificator {
 				}
 
 				_customClassificatorControl.IsEditOnChanged();
-			} catch (Exception) {
-				// ignored
+			} catch (Exception ex) {
+				_customClassificatorControl.IsEdit.Checked = true;
+				XtraMessageBox.Show(ex.Message);
 			}
 		}
 
@@ -811,8 +819,9 @@ namespace Priledor.Lorlenor.Cmn.UI.Forms.Controls.CustomClassificator {
 				if (focusedObject != null) {
 					// Tab filters are tried in order until the focused object is visible; the
 					// first match wins, else the first tab is used.
-					for (int i = 0; i < Tabs.Length; i++) {
-						_customClassificatorControl.TableView.ActiveFilter.NonColumnFilter = Tabs[i].Filter;
+					for (int i = 0; i < _customClassificatorControl.Tabs.Properties.Items.Count; i++) {
+						var item = _customClassificatorControl.Tabs.Properties.Items[i];
+						_customClassificatorControl.TableView.ActiveFilter.NonColumnFilter = Tabs.First(tab => tab?.Tab == item).Filter;
 
 						if (_customClassificatorControl.TableView.FindRow(focusedObject) >= 0) {
 							index = i;
@@ -820,7 +829,11 @@ namespace Priledor.Lorlenor.Cmn.UI.Forms.Controls.CustomClassificator {
 						}
 					}
 				}
-				_customClassificatorControl.Tabs.SelectedIndex = index;
+				if (_customClassificatorControl.Tabs.SelectedIndex == index) {
+					Tabs_SelectedIndexChanged(_customClassificatorControl.Tabs, EventArgs.Empty);
+				} else {
+					_customClassificatorControl.Tabs.SelectedIndex = index;
+				}
 			}
 
 			_customClassificatorControl.TableView.BeginDataUpdate();

@@ -179,13 +179,17 @@ namespace Priledor.Lorlenor.Cmn.UI.Forms.Controls.Customize
                 var serializer = new XmlSerializer(typeof(FormState));
                 using (FileStream fs = new FileStream(fileName, FileMode.Create))
                 {
-                    Size = _form.Size;
+                    Size = _form.WindowState == FormWindowState.Normal
+                        ? _form.Size
+                        : _form.RestoreBounds.Size;
                     State = _form.WindowState;
                     // When location is not saved, Location keeps its earlier value, which may
                     // still be serialized.
                     if (SaveLocation)
                     {
-                        Location = _form.Location;
+                        Location = _form.WindowState == FormWindowState.Normal
+                            ? _form.Location
+                            : _form.RestoreBounds.Location;
                     }
                     serializer.Serialize(fs, this);
 

@@ -498,6 +498,7 @@ namespace Priledor.Lorlenor.Cmn.UI.Forms.Controls.Customize.Style
         public void SaveChanges()
         {
             RegistryHelper.SetStringValue(Constants.FORM_STYLE_SUBKEY, "SkinName", this._newStyleName);
+            RegistryHelper.SetStringValue(Constants.FORM_STYLE_SUBKEY, "PaletteName", this._newPaletteName ?? string.Empty);
             if (this._newScaleFactor != null)
             {
                 RegistryHelper.SetFloatValue(Constants.FORM_STYLE_SUBKEY, "ScaleFactor", this.ScaleFactor);
@@ -509,7 +510,16 @@ namespace Priledor.Lorlenor.Cmn.UI.Forms.Controls.Customize.Style
         /// </summary>
         public void RevertChanges()
         {
-            this.SetFormStyle(this._currentSkinContainer);
+            if (this._currentSkinContainer != null)
+            {
+                this.SetFormStyle(this._currentSkinContainer);
+            }
+            else
+            {
+                this._newStyleName = this._currentStyleName;
+                this._newPaletteName = this._currentPaletteName;
+                UserLookAndFeel.Default.SetSkinStyle(this._currentStyleName, this._currentPaletteName);
+            }
 
             if (this._newScaleFactor.HasValue)
             {
@@ -601,6 +611,7 @@ namespace Priledor.Lorlenor.Cmn.UI.Forms.Controls.Customize.Style
             if (disposing)
             {
                 _defaultFont?.Dispose();
+                _defaultFont = null;
                 this._formInstance = null;
                 this._currentSkinContainer = null;
             }

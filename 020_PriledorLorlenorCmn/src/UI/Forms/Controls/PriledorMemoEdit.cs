@@ -407,7 +407,7 @@ namespace Priledor.Lorlenor.Cmn.UI.Forms.Controls
         private string _caption;
 
         /// <summary>Видимость кнопки открытия формы выбора шаблонов</summary>
-        private bool _templateButtonVisible;
+        private bool _templateButtonVisible = true;
 
         private System.ComponentModel.IContainer components;
         private RepositoryItemPriledorMemoEdit priledorMemoProperties;

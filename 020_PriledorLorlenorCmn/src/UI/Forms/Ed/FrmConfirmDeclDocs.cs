@@ -39,6 +39,7 @@ namespace Priledor.Lorlenor.Cmn.UI.Forms.Ed
 
       _logger = logger ?? throw new ArgumentNullException("logger");
       _confirmation = confirmation;
+      dxErrorProvider.DataSource = bindingSource;
       _requestFilePath = requestFilePath;
 	  _confirmDeclDocsType = confirmDeclDocsType;
 

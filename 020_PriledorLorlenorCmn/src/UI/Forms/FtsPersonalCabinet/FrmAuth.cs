@@ -63,6 +63,8 @@ namespace Priledor.Lorlenor.Cmn.UI.Forms.FtsPersonalCabinet
 					FtsAuthParams.Login = txtLogin.Text;
 					FtsAuthParams.Password = txtPassword.Text;
 				}
+				else
+					Result = null;
 			}
 			
 			base.OnClosing(e);

@@ -381,7 +381,12 @@ namespace Priledor.Lorlenor.Cmn.UI.Forms.FtsPersonalCabinet
             {
                 try
                 {
-                    Task.WaitAll(_tasksList.ToArray());
+                    var tasks = _tasksList.ToArray();
+                    // Messages are pumped while waiting, so a load marshalled onto the UI thread can complete.
+                    while (!Task.WaitAll(tasks, 50))
+                    {
+                        Application.DoEvents();
+                    }
                 }
                 catch
                 {

@@ -262,6 +262,11 @@ namespace Priledor.Lorlenor.Cmn.UI.Forms.PriledorXmlViewer
             }
             catch (Exception ex)
             {
+                if (DialogResult == DialogResult.OK)
+                {
+                    e.Cancel = true;
+                }
+
                 DisplayError(ex.Message);
             }
         }

@@ -274,7 +274,7 @@ namespace Priledor.Lorlenor.Cmn.UI.Grid
 				var targetType = Nullable.GetUnderlyingType(pp.PropertyType) ?? pp.PropertyType;
 				// Convert.ChangeType throws on text that does not parse as the target type. The
 				// catch below then returns null, and Fill silently writes nothing.
-				object value = txtGraphValue.Text == null ? null : Convert.ChangeType(txtGraphValue.Text, targetType);
+				object value = string.IsNullOrEmpty(txtGraphValue.Text) && targetType != typeof(string) ? null : Convert.ChangeType(txtGraphValue.Text, targetType);
 
 				fill = row =>
 					{

@@ -80,9 +80,11 @@ namespace Priledor.Lorlenor.Cmn.UI.Grid
             // gets the fallback below.
             if (string.IsNullOrEmpty(e.Info?.Text))
             {
-                // The cast assumes the focused view is a GridView; a view of another type makes it
-                // throw.
-                GridView view = (GridView)FocusedView;
+                // Only a GridView is hit-tested here; a view of another type gets no fallback
+                // tooltip.
+                GridView view = FocusedView as GridView;
+                if (view == null)
+                    return;
                 // MousePosition is in screen coordinates and must be converted to grid client
                 // coordinates before hit testing.
                 GridHitInfo hitInfo = view.CalcHitInfo(PointToClient(MousePosition));

@@ -334,8 +334,7 @@ namespace Priledor.Lorlenor.Cmn.UI.Grid
         public void RowMoveUp(
            Action<ISortOrderColumn, ISortOrderColumn> beforeMoveRow = null)
         {
-            // The beforeMoveRow argument is accepted but not passed on.
-            PriledorGridUtils.RowMoveUp(this, null);
+            PriledorGridUtils.RowMoveUp(this, beforeMoveRow);
         }
 
         /// <summary>
@@ -344,7 +343,7 @@ namespace Priledor.Lorlenor.Cmn.UI.Grid
         public void RowMoveDown(
             Action<ISortOrderColumn, ISortOrderColumn> beforeMoveRow = null)
         {
-            PriledorGridUtils.RowMoveDown(this, null);
+            PriledorGridUtils.RowMoveDown(this, beforeMoveRow);
         }
 
         public void RowMoveUp()

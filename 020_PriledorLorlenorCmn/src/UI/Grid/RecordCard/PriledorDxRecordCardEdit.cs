@@ -403,6 +403,9 @@ namespace Priledor.Lorlenor.Cmn.UI.Grid.RecordCard
 
                     // Formatting is on, and each property change writes straight back to the row
                     // object.
+                    Binding oldEditValueBinding = editor.DataBindings["EditValue"];
+                    if (oldEditValueBinding != null)
+                        editor.DataBindings.Remove(oldEditValueBinding);
                     editor.DataBindings.Add("EditValue", bindingSource, column.FieldName, true,
                         DataSourceUpdateMode.OnPropertyChanged);
                     // The Tag lets event subscribers identify the field. The column's FieldName is

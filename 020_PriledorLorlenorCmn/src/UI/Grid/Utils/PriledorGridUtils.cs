@@ -640,7 +640,7 @@ namespace Priledor.Lorlenor.Cmn.UI.Grid.Utils
                                 if (e.AreaType == SheetAreaType.DataArea
                                     && columnFormatInfo.TryGetValue(e.ColumnFieldName, out bool intFormat))
                                 {
-                                    object value = view.GetRowCellValue(e.DataSourceRowIndex, e.ColumnFieldName);
+                                    object value = view.GetRowCellValue(view.GetRowHandle(e.DataSourceRowIndex), e.ColumnFieldName);
                                     if (value != null)
                                     {
                                         e.Formatting.FormatType = FormatType.Numeric;
@@ -976,7 +976,7 @@ namespace Priledor.Lorlenor.Cmn.UI.Grid.Utils
 
                 view.GridControl.BeginUpdate();
                 var ds = view.DataSource;
-                var dataSource = (IEnumerable)ds;
+                var dataSource = ds as IEnumerable;
 
                 var dsType = ds?.GetType();
 
@@ -1544,7 +1544,7 @@ namespace Priledor.Lorlenor.Cmn.UI.Grid.Utils
                 {
                     var cfs = (view.FocusedRowObject as ICustomizableFieldSupport).GetCustomizableFields();
                     // The first column that is not a customizable field of the focused row object
-                    // is returned. If none is found before the last visible column, focus wraps to
+                    // is returned. If none is found up to the last visible column, focus wraps to
                     // the first column.
                     do
                     {
@@ -1558,6 +1558,11 @@ namespace Priledor.Lorlenor.Cmn.UI.Grid.Utils
                         // searching for the next column.
                         nearestCanFocusedColumn = baseGetNearestCanFocusedColumn(col, delta++, allowChangeFocusedRow, e);
                     } while (nearestCanFocusedColumn.VisibleIndex < (view.VisibleColumns.Count - 1));
+
+                    if (!cfs.ContainsKey(nearestCanFocusedColumn.FieldName))
+                    {
+                        return nearestCanFocusedColumn;
+                    }
 
                     if (allowChangeFocusedRow)
                     {
@@ -2193,7 +2198,10 @@ namespace Priledor.Lorlenor.Cmn.UI.Grid.Utils
         {
             foreach (var item in control.Views)
             {
-                var view = item as GridView;
+                if (!(item is GridView view))
+                {
+                    continue;
+                }
 
                 view.OptionsBehavior.Editable = !readOnly;
                 view.OptionsBehavior.ReadOnly = readOnly;

@@ -51,6 +51,7 @@ namespace Priledor.Lorlenor.Cmn.UI
 		/// </summary>
 		private Boolean _mouseOnText = false;
         private Single _textAreaLength = 40f;
+        private Single _baseTextAreaLength = 40f;
 
         /// <summary>
         /// Подсказка при нахождении курсора в области текста
@@ -73,6 +74,7 @@ namespace Priledor.Lorlenor.Cmn.UI
                 if (value == _textAreaLength)
                     return;
                 _textAreaLength = value;
+                _baseTextAreaLength = value;
                 // Only the End position depends on the length, so other positions need no
                 // recalculation.
                 if (TextLocation == NavigatorButtonsTextLocation.End)
@@ -144,9 +146,9 @@ namespace Priledor.Lorlenor.Cmn.UI
         /// <param name="startCoordinate">Если требуется, то координата, от которой начинается текст навигатора (ставится когда выравнивание по центру)</param>
         public void RefreshTextLocationInfo(Single startCoordinate = -1f)
         {
-            // Each call multiplies the stored length by the scale factor again, so with a factor
-            // of 1.5 two calls turn 40 into 90.
-            _textAreaLength = TextAreaLength * ScaleHelper.ScaleFactor.Width;
+            // Each call scales the unscaled length, so with a factor of 1.5 a length of 40
+            // becomes 60 however many times it runs.
+            _textAreaLength = _baseTextAreaLength * ScaleHelper.ScaleFactor.Width;
             // -1 means no caller coordinate; any other value is used as given and overrides the
             // computed position.
             if (startCoordinate != -1f)
@@ -176,6 +178,7 @@ namespace Priledor.Lorlenor.Cmn.UI
 		{
             //Инициализация размера изображения кнопок навигатора
             Int32 imageWidth = ((ImageCollection)(this.Buttons.ImageList ?? this.Buttons.DefaultImageList)).ImageSize.Width;
+            _textStartCoordinate = 0f;
             //Проход по кнопкам, подсчет общей координаты начала их отображения
             foreach (NavigatorButton navigatorButton in Buttons.ButtonCollection)
             {

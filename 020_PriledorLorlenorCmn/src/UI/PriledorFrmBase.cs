@@ -585,12 +585,12 @@ namespace Priledor.Lorlenor.Cmn.UI
     }
 
     /// <summary>
-    /// Checks for a subfolder named after the form inside the layout root folder.
+    /// Checks whether the form's layout folder holds any saved layout file.
     /// EvalLayoutRootDirectory also creates the root folder as a side effect.
     /// </summary>
     public bool LayoutExists()
     {
-      return Directory.Exists(Path.Combine(EvalLayoutRootDirectory(), LayoutFormName));
+      return Directory.EnumerateFiles(EvalLayoutRootDirectory()).Any();
     }
 
     private void WorkspaceManager_WorkspaceCollectionChanged(object sender, WorkspaceCollectionChangedEventArgs ea)
@@ -785,7 +785,8 @@ namespace Priledor.Lorlenor.Cmn.UI
     protected void RegisterLastFeaturesInformer(string id, string description, string caption, params LastFeaturesInformerCommand[] commands)
     {
       var dir = Path.Combine(EvalLayoutRootDirectory(), "features");
-      using (var action = new FlyoutAction { Caption = caption, Description = description })
+      var action = new FlyoutAction { Caption = caption, Description = description };
+      DisposableObjects.Add(action);
       {
         action.Commands.Add(FlyoutCommand.OK);
         foreach(var cmd in commands.Where(x => x!=null))

@@ -326,9 +326,20 @@ namespace Priledor.Lorlenor.Cmn.Xml
                                                 }
                                             }
                                         }
-                                        // Closes the Compressed element. The copy of Body's end
-                                        // tag by the outer loop then closes Body.
+                                        // Closes the Compressed element. The later copy of Body's
+                                        // end tag then closes Body.
                                         tmpSm.WriteEndElement();
+                                        // WriteNode has left the reader on the node after the
+                                        // child element; it is copied here because the outer
+                                        // loop's Read would move past it.
+                                        if (!sourceXmlReader.EOF)
+                                        {
+                                            XmlUtils.CloneXmlReader(
+                                                sourceXmlReader,
+                                                tmpSm,
+                                                r => { }, // Обработка найденных в xml элементов и атрибутов
+                                                r => { });
+                                        }
                                     }
                                     else
                                     {

@@ -68,9 +68,9 @@ namespace Priledor.Lorlenor.Cmn.Xml.PriledorXmlViewer
                                 parentElement.SourceObject.Elements().First().AddBeforeSelf(newElement.SourceObject);
                             else
                                 parentElement.SourceObject.Add(newElement.SourceObject);
-                            // The flat list is kept in document order; inserting at the parent's
-                            // index places the new entries before the parent itself in the list.
-                            insertIndex = _docElements.IndexOf(parentElement);
+                            // The flat list is kept in document order; inserting one past the parent's
+                            // index places the new entries right after the parent in the list.
+                            insertIndex = _docElements.IndexOf(parentElement) + 1;
                             break;
                         case NewElementPosition.Before:
                             xmlElementInfo.SourceObject.AddBeforeSelf(newElement.SourceObject);
@@ -321,9 +321,9 @@ namespace Priledor.Lorlenor.Cmn.Xml.PriledorXmlViewer
         {
             foreach (var xmlElementInfoExtended in _docElements.Where(x => x.IsModified))
             {
-                // The walk starts at the parent of the element's root, so only a Signature
-                // enclosing the document root counts.
-                var rootInfo = xmlElementInfoExtended.GetRoot(out _).SourceObject.Parent;
+                // The walk starts at the element's parent, so any Signature ancestor of the
+                // element counts.
+                var rootInfo = xmlElementInfoExtended.SourceObject.Parent;
                 while (rootInfo != null)
                 {
                     if (string.Equals(rootInfo.Name.LocalName, "Signature"))

@@ -56,8 +56,8 @@ namespace Priledor.Lorlenor.Cmn.Xml.PriledorXmlViewer
     #region Вспомогательные методы конвертации
 
     /// <summary>
-    /// Any failure while splitting or converting pages is swallowed, so a broken source adds no
-    /// pages and the call still saves whatever was appended.
+    /// Any failure while splitting or converting pages is passed on to the caller, so a broken
+    /// source stops the call before anything is saved.
     /// </summary>
     private static void ConvertHtmlFile(PdfDocument pdf, string source, Html2PdfConverterSettings settings, CancellationTokenSource cts = null)
     {
@@ -73,6 +73,7 @@ namespace Priledor.Lorlenor.Cmn.Xml.PriledorXmlViewer
       }
       catch (Exception)
       {
+        throw;
       }
     }
 

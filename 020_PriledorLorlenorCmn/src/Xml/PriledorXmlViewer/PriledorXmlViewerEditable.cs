@@ -130,7 +130,7 @@ namespace Priledor.Lorlenor.Cmn.Xml.PriledorXmlViewer
             {
                 BeforeValidate();
                 // List events are turned off while the lists are rebuilt, then turned back on in
-                // finally with a single ResetBindings. This prevents per-item UI refreshes and
+                // finally with one ResetBindings per list. This prevents per-item UI refreshes and
                 // stops the ItemAdded events from setting the changed flag.
                 DocElements.RaiseListChangedEvents = false;
                 DocsList.RaiseListChangedEvents = false;
@@ -178,6 +178,7 @@ namespace Priledor.Lorlenor.Cmn.Xml.PriledorXmlViewer
             {
                 DocElements.RaiseListChangedEvents = true;
                 DocsList.RaiseListChangedEvents = true;
+                DocElements.ResetBindings();
                 DocsList.ResetBindings();
                 AfterValidate();
             }

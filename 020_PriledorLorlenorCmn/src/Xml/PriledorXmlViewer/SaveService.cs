@@ -139,7 +139,10 @@ namespace Priledor.Lorlenor.Cmn.Xml.PriledorXmlViewer
                     }
                     catch (Exception)
                     {
-                        System.Diagnostics.Debugger.Break();
+                        if (System.Diagnostics.Debugger.IsAttached)
+                        {
+                            System.Diagnostics.Debugger.Break();
+                        }
                     }
                 }
                 _viewer.WaitFormClose();

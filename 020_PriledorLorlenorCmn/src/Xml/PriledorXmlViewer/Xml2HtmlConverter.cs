@@ -72,7 +72,7 @@ namespace Priledor.Lorlenor.Cmn.Xml.PriledorXmlViewer
 
       #region Формирование полного пути к конечному файлу, и при необходимости временного XML-файла
       var documentName = documentElement.Name.LocalName;
-      var tmpXml = Path.Combine(tempDirectory, documentName + ".xml");
+      string tmpXml = null;
       // Without an explicit name, documents with the same root name in one directory overwrite
       // each other's output.
       var tmpHtml = !String.IsNullOrEmpty(settings.HtmlFileName)
@@ -457,8 +457,8 @@ namespace Priledor.Lorlenor.Cmn.Xml.PriledorXmlViewer
               foreach (var htmlFile in htmlFiles)
               {
                 var fileResult = Path.Combine(outputDir, Path.GetFileName(htmlFile));
-                // File.Move throws when the target already exists in the output folder.
-                File.Move(htmlFile, fileResult);
+                // A file with the same name already in the output folder is replaced.
+                File.Copy(htmlFile, fileResult, true);
                 result.Add(fileResult);
               }
             }

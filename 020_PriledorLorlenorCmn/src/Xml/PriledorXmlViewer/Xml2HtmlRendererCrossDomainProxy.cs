@@ -36,10 +36,10 @@ namespace Priledor.Lorlenor.Cmn.Xml.PriledorXmlViewer
                     xslt.Load(xsltReader, new XsltSettings(true, true), new XsltTemplateResolver(Path.GetDirectoryName(template)));
                     // The transform runs on a separate STA thread, and Join blocks until it ends,
                     // so the output file stays open until writing finishes.
+                    Exception transformError = null;
                     var inThread = new Thread(() =>
                     {
-                        // Errors in the transform are swallowed, which can leave a partial or
-                        // empty HTML file.
+                        // Errors in the transform are captured and rethrown on the calling thread.
                         try
                         {
                             using (var transformSource = XmlReader.Create(source))
@@ -47,19 +47,23 @@ namespace Priledor.Lorlenor.Cmn.Xml.PriledorXmlViewer
                                 xslt.Transform(transformSource, null, html);
                             }
                         }
-                        catch (Exception)
+                        catch (Exception ex)
                         {
+                            transformError = ex;
                         }
                     });
                     inThread.SetApartmentState(ApartmentState.STA);
                     inThread.Start();
                     inThread.Join();
+                    if (transformError != null)
+                        throw new InvalidOperationException("Ошибка XSLT-преобразования.", transformError);
                 }
             }
             catch (ThreadAbortException)
             {}
             catch (Exception)
             {
+                throw;
             }
         }
 

@@ -19,6 +19,8 @@ namespace Priledor.Lorlenor.Cmn.Xml.PriledorXmlViewer
     {
         private const string ZvDefaultMode = "ИМ ЗВ";
 
+        private readonly HashSet<string> storedRootNodeNames;
+
         public string FilePath { get; }
 
         public string FileName { get; }
@@ -64,8 +66,9 @@ namespace Priledor.Lorlenor.Cmn.Xml.PriledorXmlViewer
         /// file and its Nd value.
         /// </summary>
         internal XmlFileInfo(XmlFileInfo compressed, string decompressedPath)
-            : this(decompressedPath, compressed.Nd)
+            : this(decompressedPath, compressed.storedRootNodeNames)
         {
+            Nd = compressed.Nd;
             CompressedFilePath = compressed.FilePath;
             IsCompressed = true;
         }
@@ -96,6 +99,7 @@ namespace Priledor.Lorlenor.Cmn.Xml.PriledorXmlViewer
 
             // A struct constructor must assign every auto-property before it returns, so each
             // field is given a default before the read starts.
+            storedRootNodeNames = rootNodeNames;
             CompressedFilePath = string.Empty;
             IsCompressed = false;
             FilePath = path;

@@ -81,7 +81,8 @@ namespace Priledor.Lorlenor.Cmn.Xml
                 {
                     // Stops in an attached debugger if cleanup fails; in other cases the method
                     // continues and reports the original error.
-                    Debugger.Break();
+                    if (Debugger.IsAttached)
+                        Debugger.Break();
                 }
 
                 Error = HTTPDownloadFileSrv.GetExceptionMessage(e.InnerException ?? e);
@@ -114,17 +115,21 @@ namespace Priledor.Lorlenor.Cmn.Xml
                 if (string.IsNullOrEmpty(href?.Value))
                     throw new NullReferenceException($"Отсутствует атрибут {_hrefAttributeName} в элементе {_includeElementName} схемы {remoteFilePath}");
 
-                // The href is resolved against the folder of the including schema, and the same
-                // href is appended to the versioned base URI.
+                // The href is resolved against the folder of the including schema, both locally
+                // and relative to the including schema's location under the versioned base URI.
                 var includePath = Path.Combine(fileFolder, href.Value);
+                var slashIndex = fileName.LastIndexOf('/');
+                var includeName = (slashIndex >= 0 ? fileName.Substring(0, slashIndex + 1) : string.Empty) + href.Value;
                 // Rejects an href that would put the file outside the root folder, for example
                 // "../../x.xsd".
                 if (!IsInsideFolder(rootFolder, includePath))
                     throw new InvalidOperationException($"Недопустимый путь {href.Value} в элементе {_includeElementName} схемы {remoteFilePath}");
 
-                // No file is marked as already visited, so a schema that appears in several
-                // includes is downloaded again each time. Includes that form a cycle never end.
-                DownloadSchemaRecursive(baseUri, fmtVersion, href.Value, includePath, remoteFiles);
+                // A file already in the list is skipped, so a schema that appears in several
+                // includes is downloaded once and includes that form a cycle end.
+                if (remoteFiles.Any(f => string.Equals(Path.GetFullPath(f), Path.GetFullPath(includePath), StringComparison.OrdinalIgnoreCase)))
+                    continue;
+                DownloadSchemaRecursive(baseUri, fmtVersion, includeName, includePath, remoteFiles);
             }
 
             return true;

@@ -506,8 +506,9 @@ namespace Priledor.Lorlenor.Cmn.Xml
                         if (string.IsNullOrEmpty(nodeName)) continue;
 
                         var name = xml.LocalName;
-                        readText = TryReadElementContentAsString(xml, out var value);
-                        if (readText && searchMethod(nodeName, name, value, results))
+                        var hasText = TryReadElementContentAsString(xml, out var value);
+                        readText = !hasText;
+                        if (hasText && searchMethod(nodeName, name, value, results))
                         {
                             if (foundNodeNames == null) break;
                             // Stops early only once every requested root name has been seen and a

@@ -27,7 +27,7 @@ namespace DXService
 			// look.
 			this.LookAndFeel.SetSkinStyle(ProgLookAndFeel.SkinName);
 			if (SafeApp.gSkinForRenamedObjectIcons == "Skyscraper.compat") {
-				this.LookAndFeel.ParentLookAndFeel = this.LookAndFeel;
+				this.LookAndFeel.ParentLookAndFeel = ProgLookAndFeel;
 			}
 
 

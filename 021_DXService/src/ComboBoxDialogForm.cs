@@ -162,9 +162,9 @@ namespace DXService
             if (DialogResult == DialogResult.OK | !bWithCancelCommand)
             {
                 bRet = true;
-                // SelectedIndex of -1 makes the Items lookup below throw when nothing is selected.
+                // SelectedIndex is -1 when nothing is selected; the tag is then empty.
                 iSelIndex = (short)cmbOptions.SelectedIndex;
-                sSelTag = cmbOptions.Properties.Items[iSelIndex].ToString();
+                sSelTag = iSelIndex >= 0 ? cmbOptions.Properties.Items[iSelIndex].ToString() : string.Empty;
                 if (bWithSkipInFuture)
                 {
                     // The ref flag is written back only on a confirmed choice; on cancel the

@@ -144,7 +144,7 @@ namespace DXService
 
             // The caption length takes part in the width because the caption is shown in the title
             // bar and is cut if the form is narrower.
-            int iMaxPromptLen = sDlgCaption.Length;
+            int iMaxPromptLen = sDlgCaption?.Length ?? 0;
 
             // Options are tab-separated; the text list and the tag list are passed to InitOptions
             // as they are.

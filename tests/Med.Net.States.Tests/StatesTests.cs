@@ -74,6 +74,17 @@ namespace Med.Net.States.Tests
             }
         }
 
+        /// <summary>A cancelled lookup is reported to the caller, not taken for "no transition".</summary>
+        [Theory, MemberData(nameof(SpcDatabase.Kinds), MemberType = typeof(SpcDatabase))]
+        public async Task FindTransition_CancelledLookupIsReported(string kind)
+        {
+            using (var db = SpcDatabase.Open(kind))
+            {
+                var service = new StateService(db);
+                await Assert.ThrowsAnyAsync<OperationCanceledException>(() => service.FindTransitionAsync(SpcDatabase.ExchType, V23, new SpcStatus(1), "SEND", new System.Threading.CancellationToken(true)));
+            }
+        }
+
         [Theory, MemberData(nameof(SpcDatabase.Kinds), MemberType = typeof(SpcDatabase))]
         public async Task GetTransitionsMessages_ListsNonTechnicalMessagesOnce(string kind)
         {

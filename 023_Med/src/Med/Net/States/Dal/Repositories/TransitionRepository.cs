@@ -112,9 +112,9 @@ namespace Med.Net.States.Dal.Repositories
             }
             catch (Exception)
             {
-                // Any failure, including cancellation, produces an empty list instead of an
+                // Any failure, including cancellation, is passed on to the caller as an
                 // exception.
-                return new SpcTransition[0];
+                throw;
             }
         }
 

@@ -463,7 +463,7 @@ namespace DalleVio.ClientUi.SelectSign
                 return;
             }
 
-            var item = gv.GetRow(e.ListSourceRowIndex) as SignItem;
+            var item = gv.GetRow(gv.GetRowHandle(e.ListSourceRowIndex)) as SignItem;
             if (item == null)
             {
                 return;

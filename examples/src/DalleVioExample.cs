@@ -152,7 +152,7 @@ namespace Examples
                     ok = api.SignDocumentFile("utf-8", ref text, args[2], ref result);
                     Console.WriteLine("SignDocumentFile: " + ok);
                     return ok ? 0 : PrintLastResult(api);
-                case "bigdata": // bigdata <mode> <in.xml> <id> <chunk size>: COM SignDocumentEx over chunks (answers only true/false)
+                case "bigdata": // bigdata <mode> <in.xml> <id> <chunk size>: COM SignDocumentEx over chunks (prints the signed document it gives back)
                     if (!Need(args, 4, "bigdata <mode> <in.xml> <id> <chunk size>")) return 2;
                     api = ComClient(args[0], ref csp);
                     if (api == null) return 1;

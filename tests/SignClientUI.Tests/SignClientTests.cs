@@ -106,6 +106,21 @@ namespace SignClientUI.Tests
             Assert.Contains("не указан порт на сервере подписи", text);
         }
 
+        /// <summary>COM SignDocumentEx: the document handed in by chunks comes back signed in SignDocumentEx_Out.</summary>
+        [Fact]
+        public void Com_SignDocumentEx_GivesTheSignedDocument()
+        {
+            var api = new SignClientApi();
+            Assert.True(api.Init(fixture.Here));
+            var doc = File.ReadAllText(DocPath);
+            var bigData = new SignClientApi_XmlBigData();
+            for (int i = 0; i < doc.Length; i += 100)
+                bigData.AddChunk(doc.Substring(i, Math.Min(100, doc.Length - i)));
+            string[] output = null;
+            Assert.True(api.SignDocumentEx("utf-8", CertId, bigData, ref output));
+            Assert.Equal("valid", Validate(string.Concat(output ?? new string[0]), "com-ex"));
+        }
+
         /// <summary>The picker over the local keys (store certificates hidden by default): the row of the initial id is
         /// focused, "Выбрать" returns its id.</summary>
         [Fact]

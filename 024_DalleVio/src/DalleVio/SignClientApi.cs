@@ -394,9 +394,9 @@ namespace DalleVio
                 // The text is assembled from the chunks added beforehand; with none added the
                 // source is an empty string.
                 string srcXMLDocument = apiXmlBigData.GetXmlText();
-                // The signed document stays in a local and is never written to SignDocumentEx_Out;
-                // only the bool reports the outcome.
+                // The signed document is written to SignDocumentEx_Out; the bool reports the outcome.
                 rc = signClient.SignDocument(encoding, ref srcXMLDocument, signatureId, ref resultXMLDocument, false, signWithMcd, mcdId, mcdOwnerInn);
+                SignDocumentEx_Out = new string[] { resultXMLDocument };
             }
             catch (Exception e)
             {

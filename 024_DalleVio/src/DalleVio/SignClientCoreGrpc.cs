@@ -107,7 +107,7 @@ namespace DalleVio
 
             CertRequest request = options.CreateCertRequest();
             CertReply reply = _client.FindCert(request);
-            if (reply == null)
+            if (reply == null || reply.Cert.IsEmpty)
             {
                 return false;
             }
@@ -291,7 +291,7 @@ namespace DalleVio
         public override int GetSignatureInfo(string signatureId, ref string resultXml)
         {
             var rawCertDate = ((ICspProvider)this).FindX509Cert(signatureId);
-            if (rawCertDate == null)
+            if (rawCertDate == null || rawCertDate.Length == 0)
             {
                 return int.MinValue;
             }

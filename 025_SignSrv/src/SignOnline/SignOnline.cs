@@ -238,6 +238,14 @@ namespace SignSrv.SignOnline
                 {
                     ret = false;
                     _logger.Error(ex);
+                    try
+                    {
+                        File.Copy(file, Path.Combine(ErrorSendDir, Path.GetFileName(file)), true);
+                    }
+                    catch (Exception copyEx)
+                    {
+                        _logger.Error(copyEx);
+                    }
                 }
                 finally
                 {

@@ -42,7 +42,7 @@ namespace MonitorCommon
 			string Description = NetExchangeModeDescription ( NetExchangeMode );
 			// Only descriptions that start with a Russian letter are lowercased, so Latin names
 			// such as protocol acronyms keep their case.
-			if ( StringUtils.IsCharRus ( Description[0] ) )
+			if ( Description.Length > 0 && StringUtils.IsCharRus ( Description[0] ) )
 			{
 				Description = Description.ToLower();
 			}

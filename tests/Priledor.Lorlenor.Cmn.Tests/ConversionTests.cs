@@ -2,6 +2,7 @@ using System;
 using System.Globalization;
 using System.Linq;
 using Priledor.Lorlenor.Cmn.Common;
+using Priledor.Lorlenor.Cmn.Common.Bl;
 using Priledor.Lorlenor.Cmn.Currency;
 using Priledor.Lorlenor.Cmn.Extensions;
 using Priledor.Lorlenor.Cmn.Math;
@@ -46,6 +47,26 @@ namespace Priledor.Lorlenor.Cmn.Tests
             Assert.Equal(cleaned, RegNumUtils.CleanupRegNum(regNum));
         }
 
+        [Theory]
+        [InlineData("10702070/010119/1111111", "1111112")]
+        [InlineData("10702070/010119/9999999", "9900000")]
+        [InlineData("10702070/010119/10", "1000001")]
+        public void Registration_number_counter_is_raised_after_the_workplace(string regNum, string raised)
+        {
+            var id = new GtdIdBl(regNum);
+            id.RaiseGtdNum();
+            Assert.Equal(raised, id.GtdNum);
+        }
+
+        [Fact]
+        public void Registration_number_without_a_date_shows_none()
+        {
+            var id = new GtdIdBl("10702070", "не дата", "1000042");
+            Assert.Null(id.RegDate);
+            Assert.Equal("10702070//1000042", id.Source);
+            Assert.Equal("10702070", new GtdIdBl("10702070").DisplayText);
+        }
+
         [Fact]
         public void Measured_values_convert_within_one_dimension_only()
         {
@@ -61,6 +82,17 @@ namespace Priledor.Lorlenor.Cmn.Tests
             var usd = new Money("840", 90.5m, 100m);
             Assert.Equal(9050m, usd.NationalAmount);
             Assert.Equal(90.5m, usd.ConvertTo("978", 100m).Amount);
+        }
+
+        [Fact]
+        public void Money_of_one_amount_hashes_alike_and_its_least_convertible_amount_is_in_kopecks()
+        {
+            var usd = new Money("840", 90.5m, 100m);
+            var usdLater = new Money("840", 91m, 100m);
+            Assert.Equal(usd, usdLater);
+            Assert.Equal(usd.GetHashCode(), usdLater.GetHashCode());
+            Assert.Equal(0.04m, new Money("156", 0.3m, 1m).MinConvertibleAmount);
+            Assert.False(double.NaN.TryCastToDecimal(out _));
         }
 
         [Fact]

@@ -4,6 +4,7 @@ using System.Linq;
 using System.Text;
 using Priledor.Lorlenor.Cmn.Common;
 using Priledor.Lorlenor.Cmn.Common.AppSettings.Models;
+using Priledor.Lorlenor.Cmn.Common.Bl;
 using Priledor.Lorlenor.Cmn.Common.Bl.DtCreationBls;
 using Priledor.Lorlenor.Cmn.Dcl.BackSide;
 using Priledor.Lorlenor.Cmn.Dcl.FrontSide;
@@ -48,6 +49,13 @@ namespace Priledor.Lorlenor.Cmn.Tests
             public DocsText(short lines, short lineLength) : base(new Settings(), ContentType.Multiline, lines, lineLength) { }
             protected override StringBuilder CreateFrontSideItemText(Doc element, FrontSideTextOptions options) => new StringBuilder(element.Text.ToLower());
             public override FrontSideTextOptions CreateTextOptions(FrontSideTextBuildMode mode) => new FrontSideTextOptions { BuildMode = mode, UppercaseRequired = true };
+        }
+
+        private class InlineDocsText : FrontSideTextServiceBase<Doc, FrontSideTextOptions>
+        {
+            public InlineDocsText() : base(new Settings(), ContentType.Inline, 0, 0) { }
+            protected override StringBuilder CreateFrontSideItemText(Doc element, FrontSideTextOptions options) => new StringBuilder(element.Text);
+            public override FrontSideTextOptions CreateTextOptions(FrontSideTextBuildMode mode) => new FrontSideTextOptions { BuildMode = mode };
         }
 
         [Fact]
@@ -116,6 +124,46 @@ namespace Priledor.Lorlenor.Cmn.Tests
 
             Assert.Equal(expected.Replace("|", Environment.NewLine), text.Description);
             Assert.Equal(backSide, docs.Select(d => d.IsBackSide));
+        }
+
+        [Theory]
+        // a full field whose next row does not fit: the last row on it makes room for the reference, separator and all
+        [InlineData("DOC 4")]
+        [InlineData("LONG DOC 4")]
+        public void FullFieldGivesItsLastRowToTheReference(string fourth)
+        {
+            var service = new DocsText(3, 20);
+            var docs = new List<Doc> { new Doc("DOC 1"), new Doc("DOC 2"), new Doc("DOC 3"), new Doc(fourth) };
+
+            var text = service.CreateFrontSideText(docs, service.CreateTextOptions(FrontSideTextBuildMode.AutoFit));
+
+            Assert.Equal(string.Join(Environment.NewLine, "DOC 1", "DOC 2", "СМ. ДОПОЛНЕНИЕ"), text.Description);
+        }
+
+        [Theory]
+        // a row after one for the addition, or after an empty one, is written with its own text
+        [InlineData(new[] { "A", "B*", "C", "D" }, "A, C, D, СМ. ДОПОЛНЕНИЕ")]
+        [InlineData(new[] { "A", "", "B", "C" }, "A, B, C")]
+        public void InlineFieldWritesEachRowsOwnText(string[] texts, string expected)
+        {
+            var service = new InlineDocsText();
+            var docs = texts.Select(t => new Doc(t.TrimEnd('*'), t.EndsWith("*"))).ToList();
+
+            var text = service.CreateFrontSideText(docs, service.CreateTextOptions(FrontSideTextBuildMode.NoFit));
+
+            Assert.Equal(expected, text.Description);
+        }
+
+        [Fact]
+        public void AddressPartsAndRoleFlags()
+        {
+            var address = new Address("420111, Респ. Татарстан, г. Казань, ул. Баумана, 5");
+            Assert.Equal(new[] { "420111", "Респ. Татарстан", "г. Казань", "ул. Баумана", "5" },
+                new[] { address.PostalCode, address.Region, address.City, address.Street, address.House });
+
+            var contragent = new ContragentInfo { IsTransporter = true, IsCustomsRepres = true };
+            contragent.IsTransporter = false;
+            Assert.Equal(NumbersWorkingId.CustRepres, contragent.WorkingId);
         }
     }
 }

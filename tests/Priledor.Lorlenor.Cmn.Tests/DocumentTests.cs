@@ -3,6 +3,8 @@ using System.Collections.Specialized;
 using System.ComponentModel.DataAnnotations;
 using System.IO;
 using System.Linq;
+using System.Security.Cryptography;
+using System.Text;
 using Priledor.Lorlenor.Cmn.Common;
 using Priledor.Lorlenor.Cmn.Crypto;
 using Priledor.Lorlenor.Cmn.Ed.EdStatuses;
@@ -66,6 +68,26 @@ namespace Priledor.Lorlenor.Cmn.Tests
             Assert.Equal("???", CertificateInfoBl.GetCompanyName(subject, new DateTime(2013, 1, 1)));
             Assert.True(CertificateInfoBl.HasOgrnip(subject));
             Assert.False(CertificateInfoBl.HasOgrnip(CertificateInfoBl.Parse("CN=x, ИНН=7700000001")));
+        }
+
+        [Fact]
+        public void Encrypted_file_is_unpacked_whole()
+        {
+            // AES with the key derived from the key text (its first 16 bytes as salt), as the product packs its files
+            const string key = "hand-made test key 0123456789";
+            var plain = Encoding.ASCII.GetBytes("twenty bytes of text");
+            var path = Path.Combine(_dir, "plain.dat");
+            var pwd = Encoding.UTF8.GetBytes(key);
+            using (var derive = new Rfc2898DeriveBytes(pwd, pwd.Take(16).ToArray(), 500))
+            using (var aes = Aes.Create())
+            {
+                aes.Key = derive.GetBytes(32);
+                aes.IV = derive.GetBytes(16);
+                File.WriteAllBytes(path, aes.CreateEncryptor().TransformFinalBlock(plain, 0, plain.Length));
+            }
+
+            Assert.Equal(plain, CryptoService.Unpack(path, key));
+            Assert.Equal(plain, CryptoService.AesUnpackAsync(new[] { path }, key).Result[path]);
         }
 
         [Fact]

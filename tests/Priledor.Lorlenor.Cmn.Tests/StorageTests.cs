@@ -33,7 +33,11 @@ namespace Priledor.Lorlenor.Cmn.Tests
             DeleteTemplates();
         }
 
-        private static void DeleteTemplates() => Microsoft.Win32.Registry.CurrentUser.DeleteSubKeyTree(Constants.CHANGE_JUSTIFICATION.TrimEnd('\\'), false);
+        private static void DeleteTemplates()
+        {
+            Microsoft.Win32.Registry.CurrentUser.DeleteSubKeyTree(Constants.CHANGE_JUSTIFICATION.TrimEnd('\\'), false);
+            Microsoft.Win32.Registry.CurrentUser.OpenSubKey(Constants.INFORMATION_ABOUT_CHOSEN_METHOD_PROVIDING.TrimEnd('\\'), true)?.DeleteValue("AutoInsertTemplate", false);
+        }
 
         [DataContract]
         public class Row
@@ -135,6 +139,17 @@ namespace Priledor.Lorlenor.Cmn.Tests
             storage.AddDefaultTemplates(refused, true, StorageTemplateCreator.TemplateContext.RefuseProvide);
             Assert.Equal(new[] { 1, 2, 3 }, refused.Select(r => r.Id));
             Assert.Throws<KeyNotFoundException>(() => storage.AddDefaultTemplates(refused, true, StorageTemplateCreator.TemplateContext.AppTmpDocs));
+        }
+
+        [Fact]
+        public void Auto_insert_flag_is_read_back_and_the_chosen_template_stays()
+        {
+            var context = StorageTemplateCreator.TemplateContext.ChangeJustification;
+            RegistryTemplatesHelper.SetAutoInsertTemplateId(context, 2);
+            RegistryTemplatesHelper.SetAutoInsertTemplate(context, true);
+
+            Assert.Equal(2, RegistryTemplatesHelper.GetAutoInsertTemplateId(context));
+            Assert.True(RegistryTemplatesHelper.GetAutoInsertTemplate());
         }
     }
 }

@@ -9,6 +9,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraRichEdit;
 using DevExpress.XtraTreeList;
 using Priledor.Lorlenor.Cmn.Common;
+using Priledor.Lorlenor.Cmn.Common.AppSettings.Models;
 using Priledor.Lorlenor.Cmn.Common.Db;
 using Priledor.Lorlenor.Cmn.Ed;
 using Priledor.Lorlenor.Cmn.Ed.HistoryRequest;
@@ -17,6 +18,7 @@ using Priledor.Lorlenor.Cmn.Online;
 using Priledor.Lorlenor.Cmn.Online.FtsPersonalCabinet;
 using Priledor.Lorlenor.Cmn.Online.FtsPersonalCabinet.Models;
 using Priledor.Lorlenor.Cmn.UI;
+using Priledor.Lorlenor.Cmn.UI.Editors;
 using Priledor.Lorlenor.Cmn.UI.Forms;
 using Priledor.Lorlenor.Cmn.UI.Forms.Db;
 using Priledor.Lorlenor.Cmn.UI.Forms.Ed;
@@ -152,6 +154,17 @@ namespace Priledor.Lorlenor.Cmn.Tests
 
             Assert.False(presenter.SelectDatabaseDlg(null, SelectDatabaseDialogPresenter.SelectDatabaseContext.Default));
             Assert.Equal(new[] { "База данных Архив по заданному пути не найдена." }, refused);
+        }
+
+        [Fact]
+        public void Folder_history_keeps_the_last_chosen_folders_newest_first()
+        {
+            // the SQL files' folder of the database dialog: a fresh history of three
+            var browser = new RepositoryItemPriledorDxCustomFolderBrowser { RegKey = @"Software\Priledor.Lorlenor.Cmn.Tests\" + Guid.NewGuid().ToString("N"), HistoryFoldersCnt = 3 };
+            foreach (var folder in new[] { "/a", "/b", "/c", "/d", "/b" })
+                browser.SortFoldersPaths(folder);
+
+            Assert.Equal(new[] { "/b", "/d", "/c" }, browser.Items.Cast<object>().Select(i => i.ToString()));
         }
 
         // ---- FrmConfirmDeclDocs ----
@@ -298,6 +311,69 @@ namespace Priledor.Lorlenor.Cmn.Tests
                     return true;
                 },
             };
+        }
+
+        /// <summary>A cabinet that answers its first load late, with no data.</summary>
+        private class SlowCabinet : ILkFtsService
+        {
+            public FtsQueryType QueryType => FtsQueryType.DeclHeaders;
+            public int PageSize => 10;
+            public bool IsMultiSelect { get; set; }
+            public string OrganizationInfo => "";
+            public IList<LkFtsItem> SelectedItems { get; set; }
+            public System.Collections.ObjectModel.ObservableCollection<LkFtsItem> Items { get; } = new System.Collections.ObjectModel.ObservableCollection<LkFtsItem>();
+            public LkFtsItemsList GetLkFtsInfo(int startPosition, string searchText, ref string error)
+            {
+                System.Threading.Thread.Sleep(1000);
+                error = "Нет связи";
+                return null;
+            }
+            public void FillData(LkFtsItemsList lkFtsItemsList, bool refreshData) { }
+            public List<LkFtsOrganization> GetOrganizations(string sessionId) => new List<LkFtsOrganization>();
+            public bool SetActiveOrganization(string sessionId, string organizationId, ref string error) => true;
+            public bool AutoSetActiveOrganization { get; set; }
+            public event Action<string, bool> OnLkFtsAuth { add { } remove { } }
+        }
+
+        [Fact]
+        public void Cabinet_window_closes_while_its_load_is_running()
+        {
+            // the window runs on its own thread, so that a close that never ends fails the test instead of the run
+            var closed = new System.Threading.ManualResetEventSlim();
+            var window = new System.Threading.Thread(() =>
+            {
+                using (var form = new FrmLkFtsInfo(new SlowCabinet()))
+                {
+                    form.Shown += (s, e) => form.BeginInvoke(new Action(form.Close));
+                    form.ShowDialog();
+                }
+                closed.Set();
+            }) { IsBackground = true };
+            window.SetApartmentState(System.Threading.ApartmentState.STA);
+            window.Start();
+
+            Assert.True(closed.Wait(TimeSpan.FromSeconds(30)));
+        }
+
+        // ---- FontUtils (the font settings page) ----
+
+        private class Setting : ISettingsParameter
+        {
+            public string Id { get; set; }
+            public object EditValue { get; set; }
+            public void SaveValue() { }
+            public void SetEditValueFromRegistry(bool updateEditValue = false) { }
+            public void RestoreDefault() { }
+        }
+
+        [Fact]
+        public void Chosen_font_size_is_read_back_as_chosen()
+        {
+            var settings = new[] { "UserFontName1", "UserFontSize1", "UserFontBold1", "UserFontItalic1", "UserScale" }.Select(id => new Setting { Id = id }).ToList();
+            using (var font = new System.Drawing.Font("Tahoma", 10.5f))
+                FontUtils.SetAppFont(font, true, settings);
+
+            Assert.Equal(10.5f, FontUtils.GetAppFontSize(true, settings));
         }
 
         // ---- the batch history request, with registration numbers from the cabinet ----

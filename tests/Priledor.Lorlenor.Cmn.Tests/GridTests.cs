@@ -8,6 +8,7 @@ using DevExpress.Data;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using Priledor.Lorlenor.Cmn.Dcl.BackSide;
+using Priledor.Lorlenor.Cmn.UI;
 using Priledor.Lorlenor.Cmn.UI.Grid;
 using Priledor.Lorlenor.Cmn.UI.Grid.Utils;
 using Xunit;
@@ -128,6 +129,27 @@ namespace Priledor.Lorlenor.Cmn.Tests
             timer.Dispose();
 
             Assert.Equal(new[] { false, false, true, true, true }, _docs.Select(d => d.IsBackSide));
+        }
+
+        [Theory]
+        // in overtype mode a letter or digit replaces the character after the caret; a function key changes nothing
+        [InlineData(Keys.D7, "1245")]
+        [InlineData(Keys.F5, "12345")]
+        public void OvertypeReplacesTheNextCharacterOnlyForTypedKeys(Keys key, string expected)
+        {
+            var edit = new TextEdit { Text = "12345" };
+            _form.Controls.Add(edit);
+            edit.SelectionStart = 2;
+            PriledorFrmBase.OvertypeActive = true;
+            try
+            {
+                DxUtils.TextEditKeyDown(edit, new KeyEventArgs(key));
+            }
+            finally
+            {
+                PriledorFrmBase.OvertypeActive = false;
+            }
+            Assert.Equal(expected, edit.Text);
         }
 
         private static IEnumerable<Control> AllControls(Control root) => root.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(AllControls(c)));

@@ -107,6 +107,18 @@ namespace Priledor.Lorlenor.Cmn.Tests
         }
 
         [Fact]
+        public void Search_sees_the_first_child_of_an_element_without_text()
+        {
+            var path = Write("doc.xml", "<Doc xmlns=\"urn:x\"><Group><Name>a</Name></Group><Code>1</Code></Doc>");
+            var found = XmlUtils.SearchByRootNodeName<string>(path, null, (root, name, value, results) =>
+            {
+                results.Add(root + "/" + name + "=" + value);
+                return false;
+            });
+            Assert.Equal(new[] { "Doc/Code=1", "Doc/Name=a" }, found.OrderBy(x => x));
+        }
+
+        [Fact]
         public void Document_body_is_compressed_in_place_and_restored()
         {
             var path = Write("env.xml", Envelope);
@@ -119,6 +131,17 @@ namespace Priledor.Lorlenor.Cmn.Tests
             Assert.False(CompressedBodyUtils.HasCompressedBody(path));
             Assert.Contains("<Doc>Текст документа</Doc>", File.ReadAllText(path));
             Assert.Single(Directory.GetFiles(_dir));
+        }
+
+        [Fact]
+        public void Compression_keeps_the_sibling_after_the_first_body_element()
+        {
+            var path = Write("env.xml", "<Envelope><Body><A>x</A><B>y</B></Body><Tail/></Envelope>");
+            CompressedBodyUtils.CompressBody(path);
+            Assert.Contains("</Compressed><B>y</B></Body><Tail /></Envelope>", File.ReadAllText(path));
+
+            CompressedBodyUtils.DecompressBody(path);
+            Assert.Contains("<Body><A>x</A><B>y</B></Body><Tail /></Envelope>", File.ReadAllText(path));
         }
 
         [Theory]

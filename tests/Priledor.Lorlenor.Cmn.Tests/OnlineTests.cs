@@ -24,6 +24,14 @@ namespace Priledor.Lorlenor.Cmn.Tests
         private readonly List<string> _requests = new List<string>();
         private readonly string _url;
 
+        private const string Xsd = "<xs:schema xmlns:xs=\"http://www.w3.org/2001/XMLSchema\">{0}</xs:schema>";
+        private static readonly Dictionary<string, string> Schemas = new Dictionary<string, string>
+        {
+            { "/5.24.0/A.xsd", string.Format(Xsd, "<xs:include schemaLocation=\"sub/B.xsd\"/>") },
+            { "/5.24.0/sub/B.xsd", string.Format(Xsd, "<xs:include schemaLocation=\"C.xsd\"/><xs:include schemaLocation=\"../A.xsd\"/>") },
+            { "/5.24.0/sub/C.xsd", string.Format(Xsd, "") },
+        };
+
         public OnlineTests()
         {
             _url = $"http://127.0.0.1:{SignSrvHost.Program.FreePort()}";
@@ -52,7 +60,12 @@ namespace Priledor.Lorlenor.Cmn.Tests
                         body = reader.ReadToEnd();
                     lock (_requests) _requests.Add(context.Request.Url.AbsolutePath + " " + body);
                     var answer = "{}";
-                    if (context.Request.Url.AbsolutePath == "/login")
+                    if (context.Request.Url.AbsolutePath.EndsWith(".xsd") && !Schemas.TryGetValue(context.Request.Url.AbsolutePath, out answer))
+                    {
+                        context.Response.StatusCode = 404;
+                        answer = "";
+                    }
+                    else if (context.Request.Url.AbsolutePath == "/login")
                         context.Response.AddHeader("Authorization", "Bearer test");
                     else if (body.Contains("00001\\/20"))
                         answer = "{\"items\":[{\"number\":\"ЕАЭС RU С-RU.АБ12.В.00001/20\",\"idStatus\":6,\"date\":\"2020-01-10\",\"endDate\":\"2025-01-09\"}]}";
@@ -107,6 +120,24 @@ namespace Priledor.Lorlenor.Cmn.Tests
             {
                 Assert.Equal(2, _requests.Count);
                 Assert.All(_requests, r => Assert.StartsWith("/send {\"Ei1\":\"", r));
+            }
+        }
+
+        [Fact]
+        public void Schema_includes_are_fetched_beside_their_including_schema_and_a_cycle_ends()
+        {
+            var dir = Path.Combine(Path.GetTempPath(), "cmn-schemas-" + Guid.NewGuid().ToString("N"));
+            try
+            {
+                var type = typeof(HTTPDownloadFileSrv).Assembly.GetType("Priledor.Lorlenor.Cmn.Xml.RemoteSchemaDownloader");
+                var downloader = Activator.CreateInstance(type, "include", "schemaLocation");
+                var ok = (bool)type.GetMethod("DownloadSchema").Invoke(downloader, new object[] { _url, new Version(5, 24, 0), "A.xsd", Path.Combine(dir, "A.xsd") });
+                Assert.True(ok, (string)type.GetProperty("Error").GetValue(downloader));
+                Assert.True(File.Exists(Path.Combine(dir, "sub", "C.xsd")));
+            }
+            finally
+            {
+                if (Directory.Exists(dir)) Directory.Delete(dir, true);
             }
         }
     }

@@ -186,5 +186,17 @@ namespace Priledor.Lorlenor.Cmn.Tests
 
             Assert.Contains("ИНН декларанта: 7707083893", File.ReadAllText(target, Encoding.UTF8));
         }
+
+        [Fact]
+        public void A_failing_template_gives_the_error_page_instead_of_a_cut_html()
+        {
+            Directory.CreateDirectory(Path.Combine(_dir, "xslt", "5.14.3"));
+            File.WriteAllText(Path.Combine(_dir, "xslt", "5.14.3", "1006107E_ESADout_CU.xslt"),
+                Xslt.Replace("<body>", "<body><xsl:message terminate='yes'>stop</xsl:message>"));
+
+            var html = Xml2HtmlConverter.Convert(System.Xml.Linq.XElement.Parse(Document("7707083893")), Path.Combine(_dir, "xslt"), _dir, "out.html", false);
+
+            Assert.Contains("Ошибка XSLT-преобразования.", File.ReadAllText(html, Encoding.UTF8));
+        }
     }
 }

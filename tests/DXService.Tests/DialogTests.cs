@@ -106,6 +106,24 @@ namespace DXService.Tests
             Assert.Equal(disabled.Split(',').Select(int.Parse).ToArray(), Enumerable.Range(0, enabled.Length).Where(i => !enabled[i]).ToArray());
         }
 
+        /// <summary>No caption (null, as an empty one): the default title, and the pick comes back.</summary>
+        [Fact]
+        public void Options_dialog_without_a_caption_takes_the_default_title()
+        {
+            bool skip = false;
+            string title = null;
+            string result = User.With<OptionsDialogForm, string>(
+                () => new OptionsDialogForm().SelectTag(_parent, "Подписать и отправить\tТолько подписать", "send\tsign", "sign", true, "отмена",
+                    null, "", "", false, "", ref skip),
+                d =>
+                {
+                    title = d.Text;
+                    User.Click(d, "cmdOK");
+                });
+
+            Assert.Equal(("sign", "Сделайте выбор"), (result, title));
+        }
+
         /// <summary>"Выделить всё" / "Отменить выбор" change only the enabled items: a locked item keeps its state.</summary>
         [Fact]
         public void Check_box_dialog_select_all_leaves_locked_items_as_they_are()

@@ -67,6 +67,15 @@ namespace MonitorCommon.Tests
             Assert.Equal((expectOk, expected), (ok, mode));
         }
 
+        /// <summary>A mode outside the list (e.g. a stored value of a later version) has no description.</summary>
+        [Theory]
+        [InlineData(ENetExchangeModes.nemDirExchange, "обмен через каталоги")]
+        [InlineData((ENetExchangeModes)7, "")]
+        public void Mode_description_in_lower_case(ENetExchangeModes mode, string expected)
+        {
+            Assert.Equal(expected, NetExchangeModes.NetExchangeModeDescriptionLowCase(mode));
+        }
+
         /// <summary>The admin password is the host's version twice: 5.3 gives 503503.</summary>
         [Theory]
         [InlineData("503503", true)]

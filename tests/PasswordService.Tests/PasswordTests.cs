@@ -85,6 +85,29 @@ namespace PasswordService.Tests
             }
         }
 
+        /// <summary>A login form whose stored password cannot be read.</summary>
+        class UnreadablePasswordForm : IPasswordForm
+        {
+            public readonly TextEdit Box = new TextEdit { Text = "503503" };
+            public readonly SimpleButton OK = new SimpleButton();
+            public string sPassword() => throw new InvalidOperationException("нет доступа к настройкам");
+            public TextEdit txtPassword() => Box;
+            public SimpleButton btnOK() => OK;
+        }
+
+        /// <summary>When the stored password cannot be read, the error is shown and the check fails.</summary>
+        [Fact]
+        public void Check_fails_when_the_stored_password_cannot_be_read()
+        {
+            var form = new UnreadablePasswordForm();
+            var check = new CheckPassword(form);
+            form.OK.PerformClick();
+
+            Assert.False(check.Confirmed);
+            Assert.Contains(_output.Lines, l => l.StartsWith("Ошибка в функции ExecuteCheck"));
+            check.Terminate();
+        }
+
         /// <summary>The confirmation must match with case; a mismatch keeps the form open and the old password.</summary>
         [Theory]
         [InlineData("Secret7", "Secret7", "Secret7")]

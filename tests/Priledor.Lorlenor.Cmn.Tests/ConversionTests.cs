@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using Priledor.Lorlenor.Cmn.Common;
@@ -74,6 +75,37 @@ namespace Priledor.Lorlenor.Cmn.Tests
             Assert.Equal(1.5m, grams.ConvertTo(MeasureKind.Kilogram).Value);
             Assert.Equal("1500г", grams.ToString());
             Assert.False(new MeasuredValue(MeasureKind.Liter, 2m).IsConvertibleTo(MeasureKind.Kilogram));
+        }
+
+        [Fact]
+        public void Millimeters_are_a_length_with_their_own_short_name()
+        {
+            var mm = new MeasuredValue(MeasureKind.Millimeter, 1500m);
+            Assert.Equal("1500мм", mm.ToString());
+            Assert.Equal(1.5m, mm.ConvertTo(MeasureKind.Meter).Value);
+            Assert.Equal("1000л", Measure.Measure.GetMeasure(MeasureKind.ThousandLiters).ShortName);
+        }
+
+        [Fact]
+        public void Measured_values_take_numbers_and_percents_as_operands()
+        {
+            var kg = new MeasuredValue(MeasureKind.Kilogram, 2m);
+            Assert.Equal(6m, (kg * new MeasuredValue(MeasureKind.Numeric, 3m)).Value);
+            Assert.Equal(1m, (kg / new MeasuredValue(MeasureKind.Numeric, 2m)).Value);
+            Assert.True((kg * new MeasuredValue(MeasureKind.Meter, 3m)).IsUnknownUnit);
+
+            var percent = new MeasuredValue(MeasureKind.Percent, 15m);
+            percent.Add(new MeasuredValue(MeasureKind.Percent, 5m));
+            Assert.Equal(20m, percent.Value);
+        }
+
+        [Fact]
+        public void Compared_lists_report_value_items_missing_from_the_first()
+        {
+            new List<int> { 1 }.CompareLists(new List<int> { 2 }, (a, b) => a == b, out var newItems, out var existItems, out var absentItems);
+            Assert.Equal(new[] { 1 }, newItems);
+            Assert.Empty(existItems);
+            Assert.Equal(new[] { 2 }, absentItems);
         }
 
         [Fact]

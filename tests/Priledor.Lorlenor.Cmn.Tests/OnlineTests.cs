@@ -107,6 +107,7 @@ namespace Priledor.Lorlenor.Cmn.Tests
             {
                 Assert.StartsWith("/login ", _requests[0]);
                 Assert.Contains(_requests, r => r.StartsWith("/api/v1/rds/common/declarations/get "));
+                Assert.Contains(_requests, r => r.StartsWith("/api/v1/rds/common/declarations/get ") && r.Contains("\"columnsSort\":[{\"column\":\"declDate\",\"sort\":\"DESC\"}]"));
             }
         }
 

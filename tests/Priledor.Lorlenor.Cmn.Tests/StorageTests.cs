@@ -66,11 +66,29 @@ namespace Priledor.Lorlenor.Cmn.Tests
         }
 
         [Fact]
+        public void Ini_key_is_matched_whole_and_its_value_kept_past_an_equals_sign()
+        {
+            var ini = Path.Combine(_dir, "keys.ini");
+            File.WriteAllText(ini, "[DCL]\nPathOld=old\nPath=Data Source=db\n[MED]\nLogDir=med\n");
+            var reader = new IniReader();
+            Assert.Equal("Data Source=db", reader.GetValue(ini, "DCL", "Path"));
+            Assert.Null(reader.GetValue(ini, "DCL", "LogDir"));
+        }
+
+        [Fact]
         public void Csv_rows_are_written_with_header_and_quoted_values()
         {
             var csv = Path.Combine(_dir, "rows.csv");
             Assert.True(CsvConverter.WriteToCsvFile(new[] { new Row { Name = "a", Count = 1 }, new Row { Name = "b, c", Count = 2 } }, csv));
             Assert.Equal(new[] { "Name,Count", "a,1", "\"b, c\",2" }, File.ReadAllLines(csv));
+        }
+
+        [Fact]
+        public void Csv_value_holding_the_delimiter_is_quoted()
+        {
+            var csv = Path.Combine(_dir, "rows.csv");
+            Assert.True(CsvConverter.WriteToCsvFile(new[] { new Row { Name = "b;c", Count = 2 } }, csv, delimiter: ";"));
+            Assert.Equal(new[] { "Name;Count", "\"b;c\";2" }, File.ReadAllLines(csv));
         }
 
         [Fact]
@@ -93,6 +111,14 @@ namespace Priledor.Lorlenor.Cmn.Tests
         }
 
         [Fact]
+        public void Next_file_name_skips_names_without_a_number()
+        {
+            File.WriteAllText(Path.Combine(_dir, "doc0001.xml"), "");
+            File.WriteAllText(Path.Combine(_dir, "docs.xml"), "");
+            Assert.Equal(Path.Combine(_dir, "doc0002.xml"), PriledorIO.GenerateFileName(_dir, "doc", "xml"));
+        }
+
+        [Fact]
         public void Registry_keys_are_exported_to_a_reg_file_and_imported_back()
         {
             RegistryHelper.SetStringValue(_regKey, "Disk", @"D:\decl");
@@ -109,6 +135,24 @@ namespace Priledor.Lorlenor.Cmn.Tests
             Assert.Equal(@"D:\decl", RegistryHelper.GetStringValue(_regKey, "Disk"));
             Assert.Equal(7, RegistryHelper.GetIntValue(_regKey + @"\Sub", "Count"));
             Assert.False(RegistryHelper.ExportKeyToRegFile(_regKey + @"\None", reg));
+        }
+
+        [Fact]
+        public void Float_setting_reads_back_under_a_comma_culture()
+        {
+            var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            try
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("ru-RU");
+                RegistryHelper.SetFloatValue(_regKey, "ScaleFactor", 1.5f);
+                Assert.Equal(1.5f, RegistryHelper.GetFloatValue(_regKey, "ScaleFactor", 1f));
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            }
+            RegistryHelper.SetStringValue(_regKey, "ScaleFactor", "1,25");
+            Assert.Equal(1.25f, RegistryHelper.GetFloatValue(_regKey, "ScaleFactor", 1f));
         }
 
         [Fact]

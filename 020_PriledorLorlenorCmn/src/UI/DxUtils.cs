@@ -69,7 +69,10 @@ namespace Priledor.Lorlenor.Cmn.UI
             }
             catch (Exception)
             {
-                System.Diagnostics.Debugger.Break();
+                if (System.Diagnostics.Debugger.IsAttached)
+                {
+                    System.Diagnostics.Debugger.Break();
+                }
             }
         }
 

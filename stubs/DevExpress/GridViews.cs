@@ -78,7 +78,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
     public class CustomColumnDisplayTextEventArgs : EventArgs
     {
-        public CustomColumnDisplayTextEventArgs(int groupRowHandle, GridColumn column, object value) { GroupRowHandle = groupRowHandle; ListSourceRowIndex = groupRowHandle; Column = column; Value = value; DisplayText = Convert.ToString(value); }
+        public CustomColumnDisplayTextEventArgs(int groupRowHandle, int listSourceRowIndex, GridColumn column, object value) { GroupRowHandle = groupRowHandle; ListSourceRowIndex = listSourceRowIndex; Column = column; Value = value; DisplayText = Convert.ToString(value); }
         public GridColumn Column { get; }
         public object Value { get; }
         public string DisplayText { get; set; }
@@ -403,7 +403,7 @@ namespace DevExpress.XtraGrid.Views.Base
             var row = GetRow(rowHandle);
             if (IsUnbound(column, row))
             {
-                var e = new CustomColumnDataEventArgs(column, rowHandle, row, null, true);
+                var e = new CustomColumnDataEventArgs(column, GetDataSourceRowIndex(rowHandle), row, null, true);
                 CustomUnboundColumnData?.Invoke(this, e);
                 return e.Value;
             }
@@ -415,7 +415,7 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             var v = GetRowCellValue(rowHandle, column);
             var text = column?.ColumnEdit != null ? column.ColumnEdit.GetDisplayText(column.DisplayFormat, v) : column?.DisplayFormat.GetDisplayText(v) ?? Convert.ToString(v);
-            var e = new CustomColumnDisplayTextEventArgs(rowHandle, column, v) { DisplayText = text };
+            var e = new CustomColumnDisplayTextEventArgs(rowHandle, GetDataSourceRowIndex(rowHandle), column, v) { DisplayText = text };
             RaiseCustomColumnDisplayText(e);
             return e.DisplayText;
         }
@@ -434,7 +434,7 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             var row = GetRow(rowHandle);
             if (row == null || column == null) return;
-            if (IsUnbound(column, row)) { CustomUnboundColumnData?.Invoke(this, new CustomColumnDataEventArgs(column, rowHandle, row, value, false)); }
+            if (IsUnbound(column, row)) { CustomUnboundColumnData?.Invoke(this, new CustomColumnDataEventArgs(column, GetDataSourceRowIndex(rowHandle), row, value, false)); }
             else if (row is System.Data.DataRowView drv) drv[column.FieldName] = value ?? DBNull.Value;
             else TypeDescriptor.GetProperties(row).Find(column.FieldName, false)?.SetValue(row, value);
             GridControl.InvalidateRow(rowHandle);
@@ -556,7 +556,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (col == null || e.RowIndex < 0) return;
             var value = GetRowCellValue(e.RowIndex, col);
             var text = IsCheckColumn(col) ? null : col.ColumnEdit != null ? col.ColumnEdit.GetDisplayText(col.DisplayFormat, value) : col.DisplayFormat.GetDisplayText(value);
-            var de = new CustomColumnDisplayTextEventArgs(e.RowIndex, col, value) { DisplayText = text };
+            var de = new CustomColumnDisplayTextEventArgs(e.RowIndex, GetDataSourceRowIndex(e.RowIndex), col, value) { DisplayText = text };
             RaiseCustomColumnDisplayText(de);
             if (text != null) { e.Value = de.DisplayText; e.FormattingApplied = true; }
         }

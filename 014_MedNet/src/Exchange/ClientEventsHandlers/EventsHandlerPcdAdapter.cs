@@ -22,7 +22,6 @@ namespace Med.Net.Exchange.ClientEventsHandlers
             if (message.InvDocs == null || message.InvDocs.Count == 0)
                 return;
 
-            var refsCollection = new CommonService.ICollectionIfs();
             foreach (var item in message.InvDocs)
             {
                 // Items without a requested position id are skipped and never reported.
@@ -30,7 +29,7 @@ namespace Med.Net.Exchange.ClientEventsHandlers
                 {
                     // A fresh collection is made for each item, so each call sees only the references
                     // for this one.
-                    refsCollection = new CommonService.ICollectionIfs();
+                    var refsCollection = new CommonService.ICollectionIfs();
                     refsCollection.Add(message.DocumentId, "refDocId", null, null);
                     var pcdId = message.PcdId;
                     var reqEnvelopeId = item.ReqEnvelopeId;

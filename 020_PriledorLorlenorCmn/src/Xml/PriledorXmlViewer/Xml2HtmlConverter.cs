@@ -72,7 +72,6 @@ namespace Priledor.Lorlenor.Cmn.Xml.PriledorXmlViewer
 
       #region Формирование полного пути к конечному файлу, и при необходимости временного XML-файла
       var documentName = documentElement.Name.LocalName;
-      string tmpXml = null;
       // Without an explicit name, documents with the same root name in one directory overwrite
       // each other's output.
       var tmpHtml = !String.IsNullOrEmpty(settings.HtmlFileName)
@@ -100,8 +99,6 @@ namespace Priledor.Lorlenor.Cmn.Xml.PriledorXmlViewer
       {
         hadException = true;
         #region Обработка возникшего исключения
-        if (File.Exists(tmpXml))
-          File.Delete(tmpXml);
         var advice = new System.Text.StringBuilder(exc.Message);
         if (exc.InnerException != null) advice.AppendFormat("<br />{0}", exc.InnerException.Message);
         // The error page replaces the output at the same path, so callers still get a file to
@@ -111,11 +108,6 @@ namespace Priledor.Lorlenor.Cmn.Xml.PriledorXmlViewer
       }
       finally
       {
-        #region Вычищение временных файлов
-        if (File.Exists(tmpXml))
-          File.Delete(tmpXml);
-        #endregion
-
         // Certificate and number injection are skipped after a failure so they are not added to
         // the error page.
         if (settings.InjectX509InfoEnabled && !hadException)

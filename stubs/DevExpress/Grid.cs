@@ -133,7 +133,7 @@ namespace DevExpress.XtraGrid
             if (focused != null && view != null) { int i = items.IndexOf(focused); if (i >= 0) view.FocusedRowHandle = i; }
         }
         /// <summary>Index in the source of a shown item (row list), else -1.</summary>
-        internal int SourceIndexOf(object row) => rowList == null ? -1 : SourceItems().IndexOf(row);
+        internal int SourceIndexOf(object row) { if (rowList == null) return -1; int i = 0; foreach (var item in snapshot ?? (IEnumerable)userSource) { if (Equals(item, row)) return i; i++; } return -1; }
         /// <summary>Row of the source's item at the index (row list), else InvalidRowHandle.</summary>
         internal int RowOfSourceIndex(int index) { var items = SourceItems(); int i = index >= 0 && index < items.Count ? rowList.IndexOf(items[index]) : -1; return i >= 0 ? i : InvalidRowHandle; }
         public bool IsLoaded => loaded;

@@ -30,7 +30,7 @@ namespace ArchSrv.Tests
             return arch.Add(Path.Combine(dir, "src"), ref mask, dir, ref name, ref recurse, ref showErrors, ref err);
         }
 
-        [Fact] // 006-J1
+        [Fact]
         public void Add_ZipsFilesByMaskKeepingSubfolderPaths()
         {
             string dir = MakeTree();
@@ -43,7 +43,7 @@ namespace ArchSrv.Tests
                 Assert.Equal(new[] { "a.xml" }, zip.EntryFileNames);
         }
 
-        [Fact] // 006-J2
+        [Fact]
         public void Extract_RecreatesTree()
         {
             string dir = MakeTree();
@@ -77,7 +77,7 @@ namespace ArchSrv.Tests
             Assert.Equal("Ошибка в функции Zip.Extract:" + Environment.NewLine + "Файл nofile.zip не найден", err);
         }
 
-        [Fact] // 006-J3
+        [Fact]
         public void IsArchiveFile_ChecksContentNotExtension()
         {
             string dir = MakeTree();
@@ -89,7 +89,7 @@ namespace ArchSrv.Tests
             Assert.False(arch.IsArchiveFile(ref fake));
         }
 
-        [Fact] // 006-J4
+        [Fact]
         public void EncodeDecode_RoundTripsThroughCp1251ZipBase64()
         {
             string src = "Привет, мир!", packed = "", back = "";

@@ -11,7 +11,7 @@ namespace ArchSrv.Tests
     // The .NET helpers of ArchSrv.Archive
     public class ArchiveTests
     {
-        [Fact] // 006-J5
+        [Fact]
         public void ZipHelpers_AddAndExtractByNameAndPrefix()
         {
             string dir = ArchTests.MakeTree(), src = Path.Combine(dir, "src"), zip = Path.Combine(dir, "h.zip");
@@ -68,7 +68,7 @@ namespace ArchSrv.Tests
                 Assert.Equal(new[] { "p.zip", "q.zip" }, z.EntryFileNames.OrderBy(n => n));
         }
 
-        [Fact] // 006-J6
+        [Fact]
         public void StreamCompression_GzipAndZipStreamsRoundTrip()
         {
             byte[] data = Encoding.UTF8.GetBytes(string.Concat(Enumerable.Repeat("Привет, stream! ", 50)));

@@ -47,7 +47,7 @@ namespace GarnoRix.Tests
                 : null;
         }
 
-        [Fact] // 031-J1
+        [Fact]
         public void Register_WritesClsidAndProgIdKeys()
         {
             string[] lines = Run(null, "/codebase", "ArchSrv.dll");
@@ -64,7 +64,7 @@ namespace GarnoRix.Tests
             Assert.Single(Directory.GetDirectories(Key("CLSID")));
         }
 
-        [Fact] // 031-J2
+        [Fact]
         public void Unregister_RemovesKeys()
         {
             Run(null, "/codebase", "ArchSrv.dll");
@@ -73,7 +73,7 @@ namespace GarnoRix.Tests
             Assert.False(Directory.Exists(Key("ArchSrv.ArchSrvIfc.Arch")));
         }
 
-        [Fact] // 031-J3, with MONO_IOMAP=all for the backslash the code appends to each folder
+        [Fact] // With MONO_IOMAP=all for the backslash the code appends to each folder
         public void AlterDirList_ReportsExistingAndMissingFolders()
         {
             string missing = Path.Combine(binDir, "none");

@@ -26,7 +26,7 @@ namespace Priledor.Flc.Core.Tests
 
         static readonly string Schemes = Data("schemas");
 
-        [Fact] // 004-J1: schema found by <root>/<version from namespace>/<Root>.xsd, every broken facet reported with its element
+        [Fact] // schema found by <root>/<version from namespace>/<Root>.xsd, every broken facet reported with its element
         public void Validate_ReportsEachFacetErrorWithElementAndDescription()
         {
             var validator = new SchemaValidator(Schemes);
@@ -42,7 +42,7 @@ namespace Priledor.Flc.Core.Tests
             Assert.Equal("6B1E5A0C-0D2C-4E4B-9C57-3E1F2A9D7002", errors[0].DocumentInfo.DocumentId);
         }
 
-        [Fact] // 004-J1: the file/stream overload reads the same errors with line numbers
+        [Fact] // the file/stream overload reads the same errors with line numbers
         public void ValidateFile_ReadsErrorsWithLineNumbers()
         {
             var errors = new SchemaValidator(Schemes).Validate(Data("ESADout_CU-invalid.xml"));
@@ -50,7 +50,7 @@ namespace Priledor.Flc.Core.Tests
             Assert.Equal("ESADout_CU", errors[0].DocumentInfo.Name);
         }
 
-        [Fact] // 004-J1: inner documents of a container are validated each against its own schema
+        [Fact] // inner documents of a container are validated each against its own schema
         public void Validate_ContainerChecksEveryInnerDocument()
         {
             var root = TempDir();
@@ -65,7 +65,7 @@ namespace Priledor.Flc.Core.Tests
             Assert.All(errors, e => Assert.Equal("ESADout_CU", e.DocumentInfo.Name));
         }
 
-        [Fact] // 004-J1: failures come back as one result, not as an exception
+        [Fact] // failures come back as one result, not as an exception
         public void Validate_MissingSchemaOrRootIsOneResult()
         {
             var noRoot = new SchemaValidator(Path.Combine(Schemes, "nope")).Validate(XDocument.Load(Data("ESADout_CU-valid.xml")));
@@ -99,14 +99,14 @@ namespace Priledor.Flc.Core.Tests
             return file;
         }
 
-        [Fact] // 004-J1: a length error on a type that also has a mask keeps the length in the message
+        [Fact] // a length error on a type that also has a mask keeps the length in the message
         public void Validate_MaskAndLengthFacetsBothInMessage()
         {
             var error = Assert.Single(new SchemaValidator(ChangedSchemes()).Validate(XDocument.Load(ValidDocWith("<ContainerNumber>CSQU3054383CSQU305</ContainerNumber>"))));
             Assert.Contains("Длина строки не может быть больше 17", error.ErrorMessage);
         }
 
-        [Fact] // 004-J1: an empty element before an error stays out of the error's position path
+        [Fact] // an empty element before an error stays out of the error's position path
         public void PathCollector_EmptyElementLeavesPath()
         {
             var file = Path.Combine(TempDir(), "ESADout_CU.xml");
@@ -115,7 +115,7 @@ namespace Priledor.Flc.Core.Tests
             Assert.Equal("CustomsProcedure", errors[0].Position.ElementPath);
         }
 
-        [Fact] // 004-J1: an error's parent is found in a schema that has a choice type before it
+        [Fact] // an error's parent is found in a schema that has a choice type before it
         public void PathCollector_ParentFoundPastChoiceType()
         {
             var file = ValidDocWith("<Consignor><Name>ABCD</Name></Consignor>");
@@ -123,7 +123,7 @@ namespace Priledor.Flc.Core.Tests
             Assert.Equal("Consignor", error.Element.Parent.Name);
         }
 
-        [Theory] // 004-J5: check digits and formats, valid and with one digit changed
+        [Theory] // check digits and formats, valid and with one digit changed
         [InlineData("inn", "7707083893", "7707083894")]
         [InlineData("inn", "500100732259", "500100732258")]
         [InlineData("ogrn", "1027700132195", "1027700132196")]
@@ -149,13 +149,13 @@ namespace Priledor.Flc.Core.Tests
             Assert.False(check(changed));
         }
 
-        [Fact] // 004-J5: an IMO number padded with a space is rejected, not thrown on
+        [Fact] // an IMO number padded with a space is rejected, not thrown on
         public void ShipImoNumber_PaddedIsInvalid()
         {
             Assert.False(CrcShipImoNumber.IsValid(" 907472"));
         }
 
-        [Fact] // 004-J6: results saved and loaded (DataContract), written as ErrorList, formatted as text and HTML
+        [Fact] // results saved and loaded (DataContract), written as ErrorList, formatted as text and HTML
         public void Results_SaveLoadErrorListAndFormatting()
         {
             var dir = TempDir();
@@ -184,7 +184,7 @@ namespace Priledor.Flc.Core.Tests
             Assert.Contains(">ESADout_CU/CustomsProcedure[1]</span></div>", html);
         }
 
-        [Fact] // 004-J2: document info of a container, from the tree and from a stream (inner docs written out)
+        [Fact] // document info of a container, from the tree and from a stream (inner docs written out)
         public void CollectDocInfo_ReadsContainerAndInnerDocuments()
         {
             var info = (XmlContainerDocInfo)XDocument.Load(Data("ED_Container.xml")).CollectDocInfo();
@@ -205,7 +205,7 @@ namespace Priledor.Flc.Core.Tests
             Assert.Equal(2, Directory.GetFiles(dir).Length);
         }
 
-        [Fact] // 004-J2: only files holding a known customs document are picked for checking; titles come from the table
+        [Fact] // only files holding a known customs document are picked for checking; titles come from the table
         public void GetFilesForCheck_PicksKnownDocuments()
         {
             var files = XmlUtils.GetFilesForCheck(Data("incoming")).Select(Path.GetFileName).OrderBy(f => f);

@@ -89,7 +89,7 @@ namespace Priledor.Flc.Core.Tests
             public bool CheckSpecCondition(string tnLorlenorCode, string addCode, bool isImport, out LorlenorInfoResult viResult) => throw new NotSupportedException();
         }
 
-        [Fact] // 004-J3: the plug-in found in the folder checks the declaration inside the container, again on a second run
+        [Fact] // the plug-in found in the folder checks the declaration inside the container, again on a second run
         public async Task ValidateAsync_RunsPluginChecksOnContainerDocuments()
         {
             var plugins = TempDir();
@@ -123,7 +123,7 @@ namespace Priledor.Flc.Core.Tests
             return file;
         }
 
-        [Fact] // 004-J3: the document after self with the same name is the next one, not self
+        [Fact] // the document after self with the same name is the next one, not self
         public void CustomsDocResolver_NextDocumentAfterSelf()
         {
             var check = new DeclarantInnValidator(null);
@@ -134,7 +134,7 @@ namespace Priledor.Flc.Core.Tests
             }
         }
 
-        [Fact] // 004-J3: one resolver's Dispose leaves the documents of another one open at the same time
+        [Fact] // one resolver's Dispose leaves the documents of another one open at the same time
         public void CustomsDocResolver_DisposeKeepsOtherResolversDocuments()
         {
             var file = TwoDeclarations();
@@ -146,7 +146,7 @@ namespace Priledor.Flc.Core.Tests
             }
         }
 
-        [Fact] // 004-J3: documents that follow each other directly in an envelope's body are all taken
+        [Fact] // documents that follow each other directly in an envelope's body are all taken
         public void CustomsDocResolver_TakesAdjacentDocuments()
         {
             XNamespace env = "urn:example:envelope";
@@ -157,7 +157,7 @@ namespace Priledor.Flc.Core.Tests
                 Assert.Equal(2, resolver.Count);
         }
 
-        [Fact] // 004-J3: a plug-in enabled after a first search is found by the next one
+        [Fact] // a plug-in enabled after a first search is found by the next one
         public void PluginLoader_FindsPluginEnabledLater()
         {
             var plugins = TempDir();
@@ -169,7 +169,7 @@ namespace Priledor.Flc.Core.Tests
             Assert.Single(loader.GetPlugins());
         }
 
-        [Fact] // 004-J3: the host must hand in the currency, VI and reference-data services; the folder must exist
+        [Fact] // the host must hand in the currency, VI and reference-data services; the folder must exist
         public void LogicValidator_RequiresServicesAndPluginFolder()
         {
             var loader = new PluginLoader(TempDir());
@@ -178,7 +178,7 @@ namespace Priledor.Flc.Core.Tests
             Assert.Throws<DirectoryNotFoundException>(() => new PluginLoader(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"))));
         }
 
-        [Fact] // 004-J4: the SQL built for SQLite finds values, applies conditions and LIMIT 1, and reports SQL errors as text
+        [Fact] // the SQL built for SQLite finds values, applies conditions and LIMIT 1, and reports SQL errors as text
         public void NsiProvider_IsExistsRunsBuiltSqlOnSqlite()
         {
             var nsi = new SqliteNsi(MakeDb());
@@ -200,20 +200,20 @@ namespace Priledor.Flc.Core.Tests
             Assert.Contains("no such table", error.ErrorText);
         }
 
-        [Fact] // 004-J4: a join check with no info column finds the row
+        [Fact] // a join check with no info column finds the row
         public void NsiProvider_JoinWithoutInfoColumn()
         {
             var code = new[] { new ConditionInfo { ColumnName = "CODE", Type = ConditionType.Equal, Value = "IM" } };
             Assert.True(new SqliteNsi(MakeDb()).IsExists(NsiDbSource.Nsi, "NSI_PROCEDURES", "NSI_INN_MASKS", "CODE", "COUNTRY", null, "DIRECTION", NsiResultSetKind.All, null, code, null, out _));
         }
 
-        [Fact] // 004-J4: a mask check with no criteria uses every mask of the table
+        [Fact] // a mask check with no criteria uses every mask of the table
         public void NsiProvider_MasksWithoutCriteria()
         {
             Assert.True(new SqliteNsi(MakeDb()).ValidateByRegex("NSI_INN_MASKS", "MASK", "NAME", "7707083893", null, null, out _));
         }
 
-        [Fact] // 004-J4: a call without a currency code does not stop later reads from the data source
+        [Fact] // a call without a currency code does not stop later reads from the data source
         public void Currency_EmptyCodeDoesNotStopLaterReads()
         {
             var currency = new Currency();
@@ -221,7 +221,7 @@ namespace Priledor.Flc.Core.Tests
             Assert.True(currency.TryGetCurrencyInfo(new DateTime(2024, 3, 1), "USD", out _));
         }
 
-        [Fact] // 004-J4: values checked against the masks of a table; currency rates cached per code and date
+        [Fact] // values checked against the masks of a table; currency rates cached per code and date
         public void NsiRegexAndCurrencyCache()
         {
             var nsi = new SqliteNsi(MakeDb());

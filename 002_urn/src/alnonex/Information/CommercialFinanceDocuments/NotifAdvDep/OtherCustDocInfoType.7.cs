@@ -1,7 +1,0 @@
-namespace urn.alnonex.Information.CommercialFinanceDocuments.NotifAdvDep
-{
-    using System.Xml.Serialization;
-    using System.Xml.Schema;
-    
-    
-}

@@ -1,3 +1,0 @@
-namespace AlbModel {
-    using System.Xml.Serialization;
-}

@@ -541,9 +541,8 @@ namespace AlbModel
         /// <returns>Версия</returns>
         public static Version EvalXmlVersion(Stream stream)
         {
-            var networkStream = stream;
             var readerSettings = new XmlReaderSettings { IgnoreComments = true, IgnoreProcessingInstructions = true, IgnoreWhitespace = true };
-            using (var xmlReader = XmlReader.Create(networkStream, readerSettings))
+            using (var xmlReader = XmlReader.Create(stream, readerSettings))
             {
                 if (xmlReader.MoveToContent() == XmlNodeType.Element)
                 {

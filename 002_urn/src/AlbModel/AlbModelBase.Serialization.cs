@@ -405,21 +405,21 @@ namespace AlbModel
                 var pa = GetVersionedPropertyAttribute(info, version);
                 if (pa != null)
                 {
-                    var info1 = new XmlElementInfo(pa, parent);
+                    var elementInfo = new XmlElementInfo(pa, parent);
 
                     if (info.PropertyType.IsArray)
                     {
                         var elemType = info.PropertyType.GetElementType();
-                        info1.IsArray = typeof(AlbModelBase).IsAssignableFrom(elemType);
-                        info1.IsStringArray = elemType == typeof(string);
-                        parent?.Childs.Add(info1);
-                        CollectVersionedScheme(elemType, version, ns, info1);
+                        elementInfo.IsArray = typeof(AlbModelBase).IsAssignableFrom(elemType);
+                        elementInfo.IsStringArray = elemType == typeof(string);
+                        parent?.Childs.Add(elementInfo);
+                        CollectVersionedScheme(elemType, version, ns, elementInfo);
                     }
                     else if (typeof(AlbModelBase).IsAssignableFrom(info.PropertyType))
                     {
-                        info1.IsClass = true;
-                        parent?.Childs.Add(info1);
-                        CollectVersionedScheme(info.PropertyType, version, ns, info1);
+                        elementInfo.IsClass = true;
+                        parent?.Childs.Add(elementInfo);
+                        CollectVersionedScheme(info.PropertyType, version, ns, elementInfo);
                     }
 
                     // The prefix and namespace of every versioned property are registered,
@@ -428,9 +428,9 @@ namespace AlbModel
 
                     // A node with children was already added above; leaves are added here. A
                     // string array with no children is never added.
-                    if (!info1.Childs.Any() && !info1.IsStringArray)
+                    if (!elementInfo.Childs.Any() && !elementInfo.IsStringArray)
                     {
-                        parent?.Childs.Add(info1);
+                        parent?.Childs.Add(elementInfo);
                     }
                 }
             }

@@ -244,10 +244,10 @@ namespace AlbModel.Priledor
         {
             // Attribute values are read as XML text of the property's type.
             if (obj == null || attributes.Count <= 0) return;
-            var tr = TypeDescriptor.GetProperties(obj).OfType<PropertyDescriptor>().ToArray();
+            var properties = TypeDescriptor.GetProperties(obj).OfType<PropertyDescriptor>().ToArray();
             foreach (var attr in attributes)
             {
-                var p = GetPropertyByXmlElementName(tr, attr.Key);
+                var p = GetPropertyByXmlElementName(properties, attr.Key);
                 if(p != null)
                     p.SetValue(obj, FromXmlText(attr.Value, p.PropertyType));
             }

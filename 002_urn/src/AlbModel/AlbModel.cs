@@ -200,7 +200,7 @@ namespace AlbModel
 				isPropertyPrinted = true;
 				return "";
 			};
-			string str1 = string.IsNullOrEmpty(namePrefix) ? "" : namePrefix + ".";
+			string propertyPrefix = string.IsNullOrEmpty(namePrefix) ? "" : namePrefix + ".";
 			StringBuilder stringBuilder = new StringBuilder();
 			foreach (PropertyInfo property in this.GetType().GetProperties())
 			{
@@ -208,21 +208,21 @@ namespace AlbModel
 				// class's members.
 				if (!(property.DeclaringType != this.GetType()))
 				{
-					object obj = property.GetValue(this, (object[]) null);
-					stringBuilder.Append(printPropertySeparator()).Append(str1).Append(property.Name).Append('=');
-					if (obj != null)
+					object value = property.GetValue(this, (object[]) null);
+					stringBuilder.Append(printPropertySeparator()).Append(propertyPrefix).Append(property.Name).Append('=');
+					if (value != null)
 					{
 						// Nested models and array items get the dotted path as their prefix, e.g.
 						// "ManufacturerDetails.Name".
-						string input = str1 + property.Name;
-						string str2;
-						if (obj is AlbModelBase)
+						string input = propertyPrefix + property.Name;
+						string valueText;
+						if (value is AlbModelBase)
 						{
-							str2 = ((AlbModelBase) obj).ToStringFormatted(input);
+							valueText = ((AlbModelBase) value).ToStringFormatted(input);
 						}
 						else
 						{
-							Array list = obj as Array;
+							Array list = value as Array;
 							if (list != null)
 							{
 								StringBuilder arrayStrBuilder = new StringBuilder().Append('[');
@@ -241,12 +241,12 @@ namespace AlbModel
 									string str = albModelBase != null ? albModelBase.ToStringFormatted(input) : item != null ? item.ToString() : "null";
 									arrayStrBuilder.Append(printArrayPropertySeparator()).Append(str);
 								}
-								str2 = arrayStrBuilder.Append(']').ToString();
+								valueText = arrayStrBuilder.Append(']').ToString();
 							}
 							else
-								str2 = obj.ToString();
+								valueText = value.ToString();
 						}
-						stringBuilder.Append(str2);
+						stringBuilder.Append(valueText);
 					}
 					else
 						stringBuilder.Append("null");

@@ -18,8 +18,6 @@ namespace CommonService
         /// </summary>
         private static bool ControlMatchesType(Control objControl, HashSet<System.Type> hsOfTypes = null)
         {
-            bool ControlMatchesTypeRet = default;
-
             bool bRes = true;
             try
             {
@@ -30,15 +28,12 @@ namespace CommonService
             {
             }
 
-            ControlMatchesTypeRet = bRes;
-            return ControlMatchesTypeRet;
+            return bRes;
         }
 
         public static Cursor GetMousePointer()
         {
-            Cursor GetMousePointerRet = default;
-            GetMousePointerRet = Cursor.Current;
-            return GetMousePointerRet;
+            return Cursor.Current;
         }
 
         public static void SetMousePointer(Cursor Value)

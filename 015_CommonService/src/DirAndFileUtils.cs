@@ -25,12 +25,10 @@ namespace CommonService
         /// <param name="sEXEName"></param>
         public static string GetLogAppPath(string sEXEName)
         {
-            string GetLogAppPathRet;
             // The log folder lives under the user's Documents folder, as a "Log" subfolder named
             // for the exe.
             var argsEnumerable = Environment.SpecialFolder.Personal;
-            GetLogAppPathRet = GetAppFolderPath(argsEnumerable, "Log", sEXEName);
-            return GetLogAppPathRet;
+            return GetAppFolderPath(argsEnumerable, "Log", sEXEName);
         }
     }
 }

@@ -18,8 +18,7 @@ namespace CommonService
         public bool ContainsKey(ref string key)
         {
             // Empty or null keys are treated as absent rather than passed to the collection.
-            bool ContainsKeyRet = !string.IsNullOrEmpty(key) && collInternal.Contains(key);
-            return ContainsKeyRet;
+            return !string.IsNullOrEmpty(key) && collInternal.Contains(key);
         }
 
         public bool TryGetByIndex(int index, ref object item)

@@ -28,27 +28,20 @@ namespace CommonService
         /// </summary>
         public static bool SpecOutputNotNull()
         {
-            bool SpecOutputNotNullRet;
-
             // True whenever a logger is set, even if it is disabled.
-            SpecOutputNotNullRet = (Logger is object);
-            return SpecOutputNotNullRet;
+            return (Logger is object);
         }
 
         public static bool ResolveSpecOutputMode()
         {
-            bool ResolveSpecOutputModeRet;
-            ResolveSpecOutputModeRet = (Logger is object) && Logger.Enabled;
-            return ResolveSpecOutputModeRet;
+            return (Logger is object) && Logger.Enabled;
         }
 
         public static bool ResolveSpecMsgBoxMode()
         {
-            bool ResolveSpecMsgBoxModeRet;
             // Null or disabled host dialog both give false.
             var enabled = EnvironmentMsgBox is null ? false : EnvironmentMsgBox?.Enabled;
-            ResolveSpecMsgBoxModeRet = (bool)(enabled.HasValue ? enabled : false);
-            return ResolveSpecMsgBoxModeRet;
+            return (bool)(enabled.HasValue ? enabled : false);
         }
 
         /// <summary>
@@ -97,11 +90,9 @@ namespace CommonService
         /// </summary>
         public static DialogResult DisplayMessage(string sMessage, MessageBoxIcon MsgIcon)
         {
-            DialogResult DisplayMessageRet;
             // The owner is the topmost usable open form, or null when none is found, which lets
             // the host dialog take over.
-            DisplayMessageRet = DisplayMessage(ResolveActiveForm(), sMessage, ResolveAppTitle(), MessageBoxButtons.OK, MsgIcon);
-            return DisplayMessageRet;
+            return DisplayMessage(ResolveActiveForm(), sMessage, ResolveAppTitle(), MessageBoxButtons.OK, MsgIcon);
         }
 
 
@@ -113,9 +104,7 @@ namespace CommonService
         /// </summary>
         public static DialogResult DisplayMessage(string sMessage, MessageBoxButtons MsgButtons, MessageBoxIcon MsgIcon)
         {
-            DialogResult DisplayMessageRet;
-            DisplayMessageRet = DisplayMessage(ResolveActiveForm(), sMessage, ResolveAppTitle(), MsgButtons, MsgIcon);
-            return DisplayMessageRet;
+            return DisplayMessage(ResolveActiveForm(), sMessage, ResolveAppTitle(), MsgButtons, MsgIcon);
         }
 
 
@@ -127,9 +116,7 @@ namespace CommonService
         /// </summary>
         public static DialogResult DisplayMessage(string sMessage, string sTitle, MessageBoxButtons MsgButtons, MessageBoxIcon MsgIcon)
         {
-            DialogResult DisplayMessageRet;
-            DisplayMessageRet = DisplayMessage(ResolveActiveForm(), sMessage, sTitle, MsgButtons, MsgIcon);
-            return DisplayMessageRet;
+            return DisplayMessage(ResolveActiveForm(), sMessage, sTitle, MsgButtons, MsgIcon);
         }
 
         /// <summary>
@@ -141,9 +128,7 @@ namespace CommonService
         /// </summary>
         public static DialogResult DisplayMessage(IWin32Window Owner, string sMessage, MessageBoxButtons MsgButtons, MessageBoxIcon MsgIcon)
         {
-            DialogResult DisplayMessageRet;
-            DisplayMessageRet = DisplayMessage(Owner, sMessage, ResolveAppTitle(), MsgButtons, MsgIcon);
-            return DisplayMessageRet;
+            return DisplayMessage(Owner, sMessage, ResolveAppTitle(), MsgButtons, MsgIcon);
         }
 
 
@@ -157,7 +142,6 @@ namespace CommonService
         /// </summary>
         public static DialogResult DisplayMessage(IWin32Window Owner, string sMessage, string sTitle, MessageBoxButtons MsgButtons, MessageBoxIcon MsgIcon)
         {
-            DialogResult DisplayMessageRet;
             var ret = DialogResult.OK;
             // The logger check comes first, so an enabled logger suppresses every dialog,
             // including the host one.
@@ -216,8 +200,7 @@ namespace CommonService
                 }
             }
 
-            DisplayMessageRet = ret;
-            return DisplayMessageRet;
+            return ret;
         }
 
         public static void SpecialOutputMethod(string sMessage, ref bool bHandled)
@@ -233,7 +216,6 @@ namespace CommonService
 
         private static string ResolveAppTitle()
         {
-            string ResolveAppTitleRet;
             var sAppTitle = string.Empty;
             // The host dialog's title comes first, then the logger's. A null title from the host
             // dialog falls through to the logger's.
@@ -265,8 +247,7 @@ namespace CommonService
                 }
             }
 
-            ResolveAppTitleRet = sAppTitle;
-            return ResolveAppTitleRet;
+            return sAppTitle;
         }
 
 
@@ -276,7 +257,6 @@ namespace CommonService
         /// </summary>
         public static DialogResult ShowUserDialog(string sDlgCaption, string sMainInfo, MessageBoxIcon icon, bool bWithAddInfo, [Optional, DefaultParameterValue("")] string sAddInfoCaption, [Optional, DefaultParameterValue("")] string sAddInfo, [Optional, DefaultParameterValue(MessageBoxButtons.OK)] MessageBoxButtons mbAddInfoModalResult, [Optional, DefaultParameterValue(0)] int lAddInfoHelpTopicId, [Optional, DefaultParameterValue(null)] VbStyleMsgBoxUtils.OnHelpCommand HelpCommandHandler, [Optional, DefaultParameterValue(false)] bool bWithNoMsgInFuture, [Optional, DefaultParameterValue("")] string sNoMsgInFutureText, [Optional, DefaultParameterValue(false)] ref bool bNoMsgInFutureResult, MessageBoxButtons buttons = MessageBoxButtons.OK, bool bExtMsgBoxRequired = false)
         {
-            DialogResult ShowUserDialogRet;
             var RetFormRes = DialogResult.None;
 
             // An extended dialog is forced whenever extra info or the "don't show again" checkbox
@@ -293,13 +273,11 @@ namespace CommonService
                 RetFormRes = (DialogResult)VbStyleMsgBoxUtils.ShowUserDialog(sMainInfo, (Microsoft.VisualBasic.MsgBoxStyle)((int)icon | (int)buttons), null);
 
 
-            ShowUserDialogRet = RetFormRes;
-            return ShowUserDialogRet;
+            return RetFormRes;
         }
 
         private static IWin32Window ResolveActiveForm()
         {
-            IWin32Window ResolveActiveFormRet;
             IWin32Window frOpenForm = null;
             try
             {
@@ -326,8 +304,7 @@ namespace CommonService
             {
             }
 
-            ResolveActiveFormRet = frOpenForm;
-            return ResolveActiveFormRet;
+            return frOpenForm;
         }
 
     }

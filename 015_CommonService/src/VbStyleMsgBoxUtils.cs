@@ -96,8 +96,7 @@ namespace CommonService
     public static MsgBoxResult ShowUserDialog(string sMsg, MsgBoxStyle iStyle = MsgBoxStyle.Information, string sTitle = null)
     {
       // Both mappings read the same iStyle, each keeping only its own bit range.
-      MsgBoxResult ShowUserDialogRet = (MsgBoxResult)PriledorMsgBox.DisplayMessage(sMsg, sTitle, MsgBoxButtonsToButtons(iStyle), MsgBoxButtonsToIcon(iStyle));
-      return ShowUserDialogRet;
+      return (MsgBoxResult)PriledorMsgBox.DisplayMessage(sMsg, sTitle, MsgBoxButtonsToButtons(iStyle), MsgBoxButtonsToIcon(iStyle));
     }
 
     private static System.Windows.Forms.MessageBoxButtons MsgBoxButtonsToButtons(MsgBoxStyle Buttons)

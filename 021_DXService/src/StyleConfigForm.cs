@@ -718,42 +718,42 @@ public partial class StyleConfigForm : XtraForm
         {
             // Index of the stored scale in the list; stays -1 when CfgStyle.ScaleValue falls
             // outside -2..10.
-            short num = checked((short)-1);
+            short selectedIndex = -1;
             ComboBoxItemCollection items = this.comboScale.Properties.Items;
             items.Clear();
             // Index of the 100% entry, used as the fallback when the stored scale is not in the
             // list.
-            short num2 = checked((short)-1);
-            short num3 = checked((short)-2);
+            short defaultIndex = -1;
+            short scaleValue = -2;
             checked
             {
                 do
                 {
-                    items.Add(this.EncodeScale(num3));
+                    items.Add(this.EncodeScale(scaleValue));
                     // Item indexes follow insertion order, so Count - 1 is the index of the entry
                     // just added.
-                    if ((int)num3 == (int)this.CfgStyle.ScaleValue)
+                    if (scaleValue == this.CfgStyle.ScaleValue)
                     {
-                        num = checked((short)(items.Count - 1));
+                        selectedIndex = (short)(items.Count - 1);
                     }
 
-                    if ((int)num3 == 0)
+                    if (scaleValue == 0)
                     {
-                        num2 = checked((short)(items.Count - 1));
+                        defaultIndex = (short)(items.Count - 1);
                     }
 
-                    num3 = checked((short)(num3 + 1));
+                    scaleValue = (short)(scaleValue + 1);
                 }
-                while ((int)num3 <= 10);
-                if ((int)num < 0)
+                while (scaleValue <= 10);
+                if (selectedIndex < 0)
                 {
-                    num = num2;
+                    selectedIndex = defaultIndex;
                 }
 
                 items = null;
                 // Setting SelectedIndex raises TextChanged, which writes the scale back into
                 // CfgStyle and reloads the font previews.
-                this.comboScale.SelectedIndex = unchecked((int)num);
+                this.comboScale.SelectedIndex = selectedIndex;
             }
         }
         catch (Exception ex)

@@ -271,7 +271,7 @@ public partial class StyleConfigForm : XtraForm
 		this.layoutCancel,
 		this.grpSkins,
 		this.grpFont,
-		(DevExpress.XtraLayout.BaseLayoutItem)(object)this.emptySpaceButttons
+		this.emptySpaceButttons
 	});
         this.Root.Name = "Root";
         this.Root.Padding = new DevExpress.XtraLayout.Utils.Padding(5, 5, 5, 5);
@@ -320,8 +320,8 @@ public partial class StyleConfigForm : XtraForm
         this.grpSkins.GroupStyle = DevExpress.Utils.GroupStyle.Light;
         this.grpSkins.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[2]
 	{
-		(DevExpress.XtraLayout.BaseLayoutItem)(object)this.layoutSkins,
-		(DevExpress.XtraLayout.BaseLayoutItem)(object)this.layoutScale
+		this.layoutSkins,
+		this.layoutScale
 	});
         this.grpSkins.Location = new System.Drawing.Point(0, 0);
         this.grpSkins.Name = "grpSkins";
@@ -335,8 +335,8 @@ public partial class StyleConfigForm : XtraForm
         this.grpFont.GroupStyle = DevExpress.Utils.GroupStyle.Light;
         this.grpFont.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[2]
 	{
-		(DevExpress.XtraLayout.BaseLayoutItem)(object)this.layoutTextFont,
-		(DevExpress.XtraLayout.BaseLayoutItem)(object)this.layoutGridFont
+		this.layoutTextFont,
+		this.layoutGridFont
 	});
         this.grpFont.Location = new System.Drawing.Point(0, 96);
         this.grpFont.Name = "grpFont";

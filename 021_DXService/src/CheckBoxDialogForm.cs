@@ -44,8 +44,7 @@ namespace DXService
 
 		public string IconId {
 			get {
-				string iconId = "Help";
-				return iconId;
+				return "Help";
 			}
 		}
 

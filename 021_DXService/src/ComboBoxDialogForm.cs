@@ -27,8 +27,7 @@ namespace DXService
         {
             get
             {
-                string Icon = "Help";
-                return Icon;
+                return "Help";
             }
         }
 
@@ -76,7 +75,6 @@ namespace DXService
         /// </summary>
         private bool SrvShowDialog(XtraForm ParentXtraForm, string sOptions, string sTags, short iDefaultIndex, string sDefaultTag, [Optional, DefaultParameterValue(false)] bool bWithCancelCommand, [Optional, DefaultParameterValue("")] string sDlgCaption, [Optional, DefaultParameterValue("")] string sProlog, [Optional, DefaultParameterValue("")] string sEpilog, [Optional, DefaultParameterValue(false)] bool bWithSkipInFuture, [Optional, DefaultParameterValue("")] string sSkipInFutureText, [Optional, DefaultParameterValue(false)] ref bool bSkipInFutureChecked)
         {
-            bool SrvShowDialogRet;
             var bRet = default(bool);
 
             // Kept so the dialog can follow the caller's skin; ParentXtraForm must not be null.
@@ -173,8 +171,7 @@ namespace DXService
                 }
             }
 
-            SrvShowDialogRet = bRet;
-            return SrvShowDialogRet;
+            return bRet;
         }
     }
 }

@@ -36,8 +36,7 @@ namespace DXService
         {
             get
             {
-                string IconId = "Help";
-                return IconId;
+                return "Help";
             }
         }
 

@@ -23,8 +23,7 @@ namespace DXService
         {
             get
             {
-                string argIconId = "Help";
-                return argIconId;
+                return "Help";
             }
         }
 

@@ -18,8 +18,7 @@ namespace DXService
 		{
 			get
 			{
-				string IconId = "Tools";
-				return IconId;
+				return "Tools";
 			}
 		}
 

@@ -676,8 +676,7 @@ public partial class StyleConfigForm : XtraForm
     {
         get
         {
-            string result = "Tools";
-            return result;
+            return "Tools";
         }
     }
 
@@ -856,7 +855,6 @@ public partial class StyleConfigForm : XtraForm
     /// </summary>
     private bool SelectFont(Font fntSrc, ref Font fntDst)
     {
-        bool result;
         bool fSelect = false;
         try
         {
@@ -887,8 +885,7 @@ public partial class StyleConfigForm : XtraForm
             ProjectData.ClearProjectError();
         }
 
-        result = fSelect;
-        return result;
+        return fSelect;
     }
 
     /// <summary>

@@ -79,7 +79,7 @@ namespace INIFileUtils
             {
                 // The default is written as "1" or "0" so that a missing key yields text Val reads
                 // back to the same boolean.
-                string sData = GetString(sItem, ((bool)bDefault ? "1" : "0").ToString(), sKeyWord, sINIFile);
+                string sData = GetString(sItem, bDefault ? "1" : "0", sKeyWord, sINIFile);
                 if (sData.Length > 0)
                 {
                     // Val reads the leading number and ignores the rest: "2" and "1abc" give true,

@@ -42,7 +42,6 @@ namespace INIFileUtils
        
         public static int GetNumber(string sItem, int iDefault, string sKeyWord, string sINIFile)
         {
-            int iRes = 0;
             int iNum = iDefault;
             // The default goes in as text, so a missing key returns that text and parses straight
             // back to iDefault.
@@ -64,15 +63,12 @@ namespace INIFileUtils
                 // Any exception while reading or parsing also falls back to the default.
                 iNum = iDefault;
             }
-            iRes = iNum;
-
-            return iRes;
+            return iNum;
         } // GetNumber
 
         // получить булевое значение
         public static bool GetBoolean(string sItem, bool bDefault, string sKeyWord, string sINIFile)
         {
-            bool bRes;
             bool bData = bDefault;
 
             try
@@ -92,8 +88,7 @@ namespace INIFileUtils
             {
                 bData = bDefault;
             }
-            bRes = bData;
-            return bRes;
+            return bData;
         } // GetBoolean
     } // INIFile
 } // namespace INIFileUtils

@@ -57,8 +57,7 @@ namespace Lorlenor.Cmn.Crypto
         {
             if (string.IsNullOrEmpty(s)) return string.Empty;
 
-            var result = Decode(HexToStr(s), encoding);
-            return result;
+            return Decode(HexToStr(s), encoding);
         }
 
         #endregion HashToString
@@ -76,8 +75,7 @@ namespace Lorlenor.Cmn.Crypto
         {
             if (string.IsNullOrEmpty(s)) return string.Empty;
 
-            var result = StrToHex(Encode(s, encoding));
-            return result;
+            return StrToHex(Encode(s, encoding));
         }
 
         #endregion StringToHash

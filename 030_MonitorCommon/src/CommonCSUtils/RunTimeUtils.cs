@@ -163,8 +163,7 @@ namespace CommonCSUtils
 
 		internal static string GetProgramVersion(string sRegKey, string sKeyValueName = "Version")
 		{
-			var s = Reg.GetString(sRegKey, sKeyValueName, string.Empty);
-			return s;
+			return Reg.GetString(sRegKey, sKeyValueName, string.Empty);
 		}
 
 		/// <summary>

@@ -13,11 +13,11 @@ namespace MonitorCommon
 	{
 		public static bool CheckDefaultPassword(IWin32Window owner, IMonitorProgram client, string preface = "Введите пароль для входа в программу")
 		{
-			var s1 = client.GetMajorVer().ToString();
-			var s2 = client.GetMinorVer().ToString("00");
+			var major = client.GetMajorVer().ToString();
+			var minor = client.GetMinorVer().ToString("00");
 			// The expected password is the major version followed by the two-digit minor version,
 			// written twice. For version 5.3 that is "503503".
-			using (var f = new PasswordForm(s1 + s2 + s1 + s2, preface))
+			using (var f = new PasswordForm(major + minor + major + minor, preface))
 			{
 				f.ShowDialog(owner);
 				// Closing the dialog any other way than confirming counts as a failed check.

@@ -26,8 +26,7 @@ namespace ArchSrv.Archive
             {
                 if (zip == null) return false;
 
-                bool fi = zip.Any(entry => string.Equals(fileName, entry.FileName, StringComparison.InvariantCultureIgnoreCase));
-                return fi;
+                return zip.Any(entry => string.Equals(fileName, entry.FileName, StringComparison.InvariantCultureIgnoreCase));
             }
         }
 

@@ -28,10 +28,10 @@ namespace PasswordService
 			_confirmed = true;
 			try
 			{
-				string text = this._frmPassword.sPassword();
+				string sExpected = this._frmPassword.sPassword();
 				// An empty or null stored password accepts any input. Otherwise the match ignores
 				// case, so "abc" matches a stored "ABC".
-				if (!string.IsNullOrEmpty(text) && !string.Equals(text, _txtPassword.Text, StringComparison.OrdinalIgnoreCase))
+				if (!string.IsNullOrEmpty(sExpected) && !string.Equals(sExpected, _txtPassword.Text, StringComparison.OrdinalIgnoreCase))
 				{
 					_confirmed = false;
 					PriledorMsgBox.DisplayMessage("Пароль введен неверно!", MessageBoxIcon.Exclamation);

@@ -82,13 +82,11 @@ namespace CommonService
         private const string DELIMITERS_BRIEF = " ";
         public static string AddToListByVal(string sList, string sItem, string sDelim = DELIMITERS_BRIEF, bool bExcludeDup = false, StringComparison DupCompType = StringComparison.Ordinal)
         {
-            string AddToListByVal = default;
             string s1 = sList;
             // Works on a copy so that the caller's string is left unchanged; only the returned
             // value carries the added item.
             AddToList(ref s1, sItem, sDelim, bExcludeDup, DupCompType);
-            AddToListByVal = s1;
-            return AddToListByVal;
+            return s1;
         }
 
         public static string NormCase(string sSource)
@@ -310,23 +308,17 @@ namespace CommonService
 
         public static bool IsTypeDateVB(int vbType)
         {
-            bool IsTypeDateVB = default;
-            IsTypeDateVB = vbType == (int)VariantType.Date;
-                        return IsTypeDateVB;
+            return vbType == (int)VariantType.Date;
         }
 
         public static bool IsTypeBooleanVB(int vbType)
         {
-            bool IsTypeBooleanVB = default;
-            IsTypeBooleanVB = vbType == (int)VariantType.Boolean;
-                        return IsTypeBooleanVB;
+            return vbType == (int)VariantType.Boolean;
         }
 
         public static bool IsTypeSymbolicVB(int vbType)
         {
-            bool IsTypeSymbolicVB = default;
-            IsTypeSymbolicVB = vbType == (int)VariantType.String;
-                        return IsTypeSymbolicVB;
+            return vbType == (int)VariantType.String;
         }
 
        

@@ -82,11 +82,11 @@ namespace CommonService
         private const string DELIMITERS_BRIEF = " ";
         public static string AddToListByVal(string sList, string sItem, string sDelim = DELIMITERS_BRIEF, bool bExcludeDup = false, StringComparison DupCompType = StringComparison.Ordinal)
         {
-            string s1 = sList;
+            string sNewList = sList;
             // Works on a copy so that the caller's string is left unchanged; only the returned
             // value carries the added item.
-            AddToList(ref s1, sItem, sDelim, bExcludeDup, DupCompType);
-            return s1;
+            AddToList(ref sNewList, sItem, sDelim, bExcludeDup, DupCompType);
+            return sNewList;
         }
 
         public static string NormCase(string sSource)

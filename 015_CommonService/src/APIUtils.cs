@@ -180,7 +180,6 @@ namespace CommonService
 		/// </summary>
 		public static bool SetClipboardText(nint hWnd, string sText)
 		{
-			bool xResult;
 			bool bResult = false;
 			bool bRetRunLib = false;
 			try
@@ -232,8 +231,7 @@ namespace CommonService
 					CloseClipboard();
 				}
 			}
-			xResult = bResult;
-			return xResult;
+			return bResult;
 		}
 		
 		public struct POINTAPI

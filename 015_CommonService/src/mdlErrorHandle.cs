@@ -90,8 +90,7 @@ namespace CommonService
 			{
 				sErrorDescription = Information.Err().Description;
 			}
-			string xResult = ExtractNameByKey(sErrorDescription, sKey);
-			return xResult;
+			return ExtractNameByKey(sErrorDescription, sKey);
 		}
 		
 		/// <summary>
@@ -102,7 +101,6 @@ namespace CommonService
 		/// <returns></returns>
 		internal static string ExtractNameByKey(string sTest, string sKey)
 		{
-			string xResult;
 			string sResult = "";
 			// Looks for the key followed by a space and an opening quote. For example, key "table"
 			// in "table 'Orders' is locked" gives "Orders".
@@ -121,8 +119,7 @@ namespace CommonService
 			}
 			// Returns an empty string when the key is not found, which lets callers test Length
 			// instead of null.
-			xResult = sResult;
-			return xResult;
+			return sResult;
 		}
 		
 		/// <summary>
@@ -212,13 +209,11 @@ namespace CommonService
 		/// <returns></returns>
 		internal static Microsoft.VisualBasic.MsgBoxResult HandleFileError(string sDetail = "", bool bIgnorable = false)
 		{
-			Microsoft.VisualBasic.MsgBoxResult xResult;
 			string sErrorDsc = "";
 			// The boolean result is ignored. For a non-file error sErrorDsc stays empty, and
 			// FormErrorMsg then falls back to Err().Description.
 			IsFileError(ref sErrorDsc);
-			xResult = HandleErrorQuery(sDetail, bIgnorable, sErrorDsc);
-			return xResult;
+			return HandleErrorQuery(sDetail, bIgnorable, sErrorDsc);
 		}
 		
 		/// <summary>
@@ -294,17 +289,15 @@ namespace CommonService
 		                                                                    string sErrorDsc = "")
 		{
 			string vMsg = FormErrorMsg(sDetail, sErrorDsc);
-			Microsoft.VisualBasic.MsgBoxResult xResult;
 			Microsoft.VisualBasic.MsgBoxStyle iStyle = FormErrorQueryStyle(bIgnorable);
 			// The button result goes through TranslateResponse, so callers never see Cancel and
 			// only need to handle Abort.
-			xResult = TranslateResponse(Interaction.MsgBox(vMsg, iStyle));
-			return xResult;
+			return TranslateResponse(Interaction.MsgBox(vMsg, iStyle));
 		}
 		
 		internal static MsgBoxStyle FormErrorQueryStyle(bool bIgnorable = false)
 		{
-			MsgBoxStyle xResult, iStyle;
+			MsgBoxStyle iStyle;
 			if (bIgnorable)
 			{
 				iStyle = Microsoft.VisualBasic.MsgBoxStyle.AbortRetryIgnore | Microsoft.VisualBasic.MsgBoxStyle.Critical | Microsoft.VisualBasic.MsgBoxStyle.DefaultButton2;
@@ -313,18 +306,15 @@ namespace CommonService
 			{
 				iStyle = Microsoft.VisualBasic.MsgBoxStyle.OkCancel | Microsoft.VisualBasic.MsgBoxStyle.YesNo | Microsoft.VisualBasic.MsgBoxStyle.Critical;
 			}
-			xResult = iStyle;
-			return xResult;
+			return iStyle;
 		}
 		
 		private static Microsoft.VisualBasic.MsgBoxResult TranslateResponse(Microsoft.VisualBasic.MsgBoxResult MsgBoxResultOrig)
 		{
-			Microsoft.VisualBasic.MsgBoxResult result =
+			return
 				(MsgBoxResultOrig == Microsoft.VisualBasic.MsgBoxResult.Cancel
 					 ? Microsoft.VisualBasic.MsgBoxResult.Abort
 					 : MsgBoxResultOrig);
-			
-			return result;
 		}
 		
 		/// <summary>

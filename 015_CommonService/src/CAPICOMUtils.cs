@@ -85,18 +85,14 @@ namespace CommonService
         /// </summary>
         private bool NewCertificate()
         {
-            bool NewCertificateRet = default;
-
             try
             {
                 CurrentCertObject = new X509Certificate2();
-                NewCertificateRet = true;
-                return NewCertificateRet;
+                return true;
             }
             catch (Exception)
             {
-                NewCertificateRet = false;
-                return NewCertificateRet;
+                return false;
             }
         }
 

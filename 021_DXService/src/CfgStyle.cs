@@ -222,8 +222,7 @@ namespace DXService
         /// </summary>
         internal float ScaleCoeff()
         {
-            float ScaleCoeff = RescaleCoeff(0);
-            return ScaleCoeff;
+            return RescaleCoeff(0);
         }
 
         private float RescaleCoeff(int lPrevScaleValue)
@@ -245,8 +244,7 @@ namespace DXService
         {
             get
             {
-                Font DefaultFont = fntDefault;
-                return DefaultFont;
+                return fntDefault;
             }
         }
 

@@ -91,18 +91,18 @@ namespace CommonService
 
         public static string NormCase(string sSource)
         {
-            string NormCase;
+            string sNormalized;
             switch (sSource.Length)
             {
                 case 0:
                     {
-                        NormCase = sSource;
+                        sNormalized = sSource;
                         break;
                     }
 
                 case 1:
                     {
-                        NormCase = sSource.ToUpper();
+                        sNormalized = sSource.ToUpper();
                         break;
                     }
 
@@ -110,12 +110,12 @@ namespace CommonService
                     {
                         // Only the first character is upper-cased and the rest keep their case:
                         // "мир" gives "Мир". Null input throws on Length.
-                        NormCase = Strings.Left(sSource, 1).ToUpper() + Strings.Mid(sSource, 2);
+                        sNormalized = Strings.Left(sSource, 1).ToUpper() + Strings.Mid(sSource, 2);
                         break;
                     }
             }
 
-            return NormCase;
+            return sNormalized;
         }
 
         public static bool IsDigits(string str)
@@ -126,12 +126,12 @@ namespace CommonService
 
         public static bool ParseCommandLineArg(string sArg, ref string sArgId, ref string sArgValue, bool bRemoveQuotesFromValue = true)
         {
-            bool ParseCommandLineArg = !string.IsNullOrEmpty(sArg);
+            bool bParsed = !string.IsNullOrEmpty(sArg);
             // Both outputs are reset to empty before parsing, so they are empty even when the
             // method returns false.
             sArgId = string.Empty;
             sArgValue = string.Empty;
-            if (ParseCommandLineArg)
+            if (bParsed)
             {
                 try
                 {
@@ -153,12 +153,12 @@ namespace CommonService
                 catch (Exception ex)
                 {
                     ProjectData.SetProjectError(ex);
-                    ParseCommandLineArg = false;
+                    bParsed = false;
                     ProjectData.ClearProjectError();
                 }
             }
 
-            return ParseCommandLineArg;
+            return bParsed;
         }
 
         public static string ConvertCP1251ToUTF8(string strUTF8)
@@ -172,7 +172,7 @@ namespace CommonService
 
         public static bool AreInnsTheSame(string inn1, string inn2)
         {
-            bool AreInnsTheSame = false;
+            bool bSame = false;
             double dblInn1, dblInn2;
             // INNs are compared as numbers, so leading zeros and surrounding blanks are ignored:
             // "0123" equals "123".
@@ -184,29 +184,29 @@ namespace CommonService
                 // to themselves.
                 if (blnInn2 && dblInn1 > 0 && dblInn2 > 0)
                 {
-                    AreInnsTheSame = dblInn1.Equals(dblInn2);
+                    bSame = dblInn1.Equals(dblInn2);
                 }
             }
 
-            return AreInnsTheSame;
+            return bSame;
         }
 
         public static string RemoveInFrontZeroes(string str)
         {
-            string RemoveInFrontZeroes;
+            string sNumber;
             double dbl = 0;
             // "00123" becomes "123". Zero, negative or non-numeric input gives an empty string,
             // and parsing depends on the current culture.
             if (double.TryParse(str, out dbl) == true && dbl > 0)
             {
-                RemoveInFrontZeroes = dbl.ToString();
+                sNumber = dbl.ToString();
             }
             else
             {
-                RemoveInFrontZeroes = "";
+                sNumber = "";
             }
 
-            return RemoveInFrontZeroes;
+            return sNumber;
         }
     }
 
@@ -220,14 +220,14 @@ namespace CommonService
 
         public static bool EvalBoolean(object vValue)
         {
-            bool EvalBoolean = default;
+            bool bValue = default;
             // An Empty or DBNull value always yields false. Text is upper-cased first, so the
             // words match in any case.
             if (!IsEmpty(vValue) & !Information.IsDBNull(vValue))
             {
                 if (Information.VarType(vValue) == VariantType.Boolean)
                 {
-                    EvalBoolean = Conversions.ToBoolean(vValue);
+                    bValue = Conversions.ToBoolean(vValue);
                 }
                 else
                 {
@@ -242,7 +242,7 @@ namespace CommonService
                         case "TRUE":
                         case "ON":
                             {
-                                EvalBoolean = true;
+                                bValue = true;
                                 break;
                             }
 
@@ -259,19 +259,19 @@ namespace CommonService
                             {
                                 // Val reads only the leading number, so "1abc" gives true and
                                 // "abc" gives false.
-                                EvalBoolean = !(Conversion.Val(vValue) == 0d);
+                                bValue = !(Conversion.Val(vValue) == 0d);
                                 break;
                             }
                     }
                 }
             }
 
-            return EvalBoolean;
+            return bValue;
         }
 
         public static bool IsTypeIntNumericVB(int vbType)
         {
-            bool IsTypeIntNumericVB = default;
+            bool bIsInt = default;
             switch (vbType)
             {
                 case (int)VariantType.Byte:
@@ -279,17 +279,17 @@ namespace CommonService
                 case (int)VariantType.Integer:
                 case (int)VariantType.Long:
                     {
-                        IsTypeIntNumericVB = true;
+                        bIsInt = true;
                         break;
                     }
             }
 
-            return IsTypeIntNumericVB;
+            return bIsInt;
         }
 
         public static bool IsTypeFloatNumericVB(int vbType)
         {
-            bool IsTypeFloatNumericVB = default;
+            bool bIsFloat = default;
             switch (vbType)
             {
                 case (int)VariantType.Single:
@@ -298,12 +298,12 @@ namespace CommonService
                 // Decimal and Currency count as floating types here.
                 case (int)VariantType.Currency:
                     {
-                        IsTypeFloatNumericVB = true;
+                        bIsFloat = true;
                         break;
                     }
             }
 
-            return IsTypeFloatNumericVB;
+            return bIsFloat;
         }
 
         public static bool IsTypeDateVB(int vbType)
@@ -329,38 +329,38 @@ namespace CommonService
                                                      [Optional(), DefaultParameterValue("")] ref string sError,
                                                      bool bSuppressErrorHandling = false)
         {
-            object GetVariantValueAsTypeVB;
+            object vTypedValue;
             // A DBNull or Empty value gets the type's empty value, and bResult and sError are left
             // untouched on that path.
             if (Information.IsDBNull(vValue) | IsEmpty(vValue))
             {
-                GetVariantValueAsTypeVB = GetEmptyFieldValueVB(vbType);
+                vTypedValue = GetEmptyFieldValueVB(vbType);
             }
             else
             {
-                GetVariantValueAsTypeVB = ConvertStringToTypeVB(Conversions.ToString(vValue), vbType, iTextSize, bEnableOldDates, ref bResult, ref sError, bSuppressErrorHandling);
+                vTypedValue = ConvertStringToTypeVB(Conversions.ToString(vValue), vbType, iTextSize, bEnableOldDates, ref bResult, ref sError, bSuppressErrorHandling);
             }
 
-            return GetVariantValueAsTypeVB;
+            return vTypedValue;
         }
 
         public static object GetVBFieldValue(object vValue, int vbType)
         {
-            object GetVBFieldValue;
+            object vFieldValue;
             if (Information.IsDBNull(vValue) | IsEmpty(vValue))
             {
-                GetVBFieldValue = GetEmptyFieldValueVB(vbType);
+                vFieldValue = GetEmptyFieldValueVB(vbType);
             }
             else
             {
                 {
                     // A non-empty value is returned without conversion to vbType; only empty
                     // values are replaced.
-                    GetVBFieldValue = vValue;
+                    vFieldValue = vValue;
                 }
             }
 
-            return GetVBFieldValue;
+            return vFieldValue;
         }
     }
 }

@@ -250,19 +250,19 @@ namespace DXService
 
         public bool FontIsDefault(Font fntTest)
         {
-            bool FontIsDefault = true;
+            bool bIsDefault = true;
             try
             {
                 // A font matches the default only when its name, size and style are all equal. A
                 // null argument throws inside the try, so the result stays true.
-                FontIsDefault = fntTest.Name.Equals(fntDefault.Name) && fntTest.Size.Equals(fntDefault.Size) &&
+                bIsDefault = fntTest.Name.Equals(fntDefault.Name) && fntTest.Size.Equals(fntDefault.Size) &&
                                 fntTest.Style.Equals(fntDefault.Style);
             }
             catch (Exception ex)
             {
             }
 
-            return FontIsDefault;
+            return bIsDefault;
         }
 
         public Font GetTableFont()

@@ -284,7 +284,7 @@ namespace CommonService
                 // The loop walks from the most recently opened form back to the first. Popups,
                 // tooltips and forms on another thread are skipped. The first remaining form ends
                 // the search; if none is found, the result is null.
-                for (int i = Application.OpenForms.Count - 1, loopTo = 0; i >= loopTo; i -= 1)
+                for (int i = Application.OpenForms.Count - 1; i >= 0; i -= 1)
                 {
                     frOpenForm = Application.OpenForms[i];
                     string name = frOpenForm.GetType().Name;

@@ -23,14 +23,13 @@ namespace DXService
 			//берем все открытые формы
 			IEnumerator formEnumerator = Application.OpenForms.GetEnumerator();
 			XtraForm objForm;
-			var loopTo = formEnumerator;
 			while (formEnumerator.MoveNext())
 			{
 				try
 				{
 					// Open forms that are not XtraForm fail the cast and are set to null, so only
 					// DevExpress forms get the appearance.
-					objForm = (XtraForm) loopTo.Current;
+					objForm = (XtraForm) formEnumerator.Current;
 				}
 				catch (Exception)
 				{

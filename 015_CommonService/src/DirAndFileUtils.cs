@@ -27,8 +27,7 @@ namespace CommonService
         {
             // The log folder lives under the user's Documents folder, as a "Log" subfolder named
             // for the exe.
-            var argsEnumerable = Environment.SpecialFolder.Personal;
-            return GetAppFolderPath(argsEnumerable, "Log", sEXEName);
+            return GetAppFolderPath(Environment.SpecialFolder.Personal, "Log", sEXEName);
         }
     }
 }

@@ -32,8 +32,7 @@ namespace CommonService
     /// </summary>
     private static MsgBoxForm CreateDefaultDialog(string sDlgCaption, string sMainInfo, string sAddInfo, MsgBoxStyle iStyle, [Optional][DefaultParameterValue(false)] bool bNoAddInfo, [Optional][DefaultParameterValue("")] string sAddInfoCaption, [Optional][DefaultParameterValue(false)] bool bWithNoMsgInFuture, [Optional][DefaultParameterValue(false)] ref bool bNoMsgInFuture, string sNoMsgInFutureText = "", int lAddInfoHelpTopicId = 0, OnHelpCommand HelpCommandHandler = null, MsgBoxResult mbAddInfoModalResult = default(MsgBoxResult))
     {
-      MsgBoxForm tmpForm = new MsgBoxForm();
-      MsgBoxForm inst = tmpForm;
+      MsgBoxForm inst = new MsgBoxForm();
       inst.Text = sDlgCaption;
       inst.AutoSize = true;
       if (bWithNoMsgInFuture == false)
@@ -72,7 +71,7 @@ namespace CommonService
         inst.sDlgCaption = sDlgCaption;
       }
 
-      return tmpForm;
+      return inst;
     }
 
     /// <summary>

@@ -103,11 +103,11 @@ namespace CommonService
       System.Windows.Forms.MessageBoxButtons MsgBoxButtonsToButtonsRet = default(System.Windows.Forms.MessageBoxButtons);
       Buttons = (MsgBoxStyle)((int)Buttons & MsgBoxButtonsMask);
       // A masked value with no matching enum member leaves the default, OK.
-      foreach (System.Windows.Forms.MessageBoxButtons tmp in Enum.GetValues(typeof(System.Windows.Forms.MessageBoxButtons)))
+      foreach (System.Windows.Forms.MessageBoxButtons button in Enum.GetValues(typeof(System.Windows.Forms.MessageBoxButtons)))
       {
-        if ((int)Buttons == (int)tmp)
+        if ((int)Buttons == (int)button)
         {
-          MsgBoxButtonsToButtonsRet = tmp;
+          MsgBoxButtonsToButtonsRet = button;
           break;
         }
       }
@@ -120,11 +120,11 @@ namespace CommonService
       System.Windows.Forms.MessageBoxIcon MsgBoxButtonsToIconRet = default(System.Windows.Forms.MessageBoxIcon);
       Buttons = (MsgBoxStyle)((int)Buttons & MsgBoxIconMask);
       // With no matching icon member the result stays MessageBoxIcon.None.
-      foreach (System.Windows.Forms.MessageBoxIcon tmp in Enum.GetValues(typeof(System.Windows.Forms.MessageBoxIcon)))
+      foreach (System.Windows.Forms.MessageBoxIcon icon in Enum.GetValues(typeof(System.Windows.Forms.MessageBoxIcon)))
       {
-        if ((int)Buttons == (int)tmp)
+        if ((int)Buttons == (int)icon)
         {
-          MsgBoxButtonsToIconRet = tmp;
+          MsgBoxButtonsToIconRet = icon;
           break;
         }
       }

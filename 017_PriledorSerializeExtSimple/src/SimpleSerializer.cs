@@ -114,7 +114,7 @@ namespace Priledor.SerializeExt.Simple
             get { return remark; }
         }
 
-        public SimpleSerializerElementAttribute(string propertyName) : this(propertyName, string.Empty) {}
+        public SimpleSerializerElementAttribute(string fieldName) : this(fieldName, string.Empty) {}
 
         public SimpleSerializerElementAttribute(string fieldName, string remark) {
             this.fieldName = fieldName;

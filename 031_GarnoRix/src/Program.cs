@@ -197,15 +197,15 @@ namespace GarnoRix
             try
             {
                 String assemblyname = args.Name.Substring(0, args.Name.IndexOf(","));
-                String assemblyPath = String.Empty;
+                String dependencyPath = String.Empty;
                 // The first folder holding a matching .dll wins; the set has no defined order.
                 foreach (String dir in hsAlterDirs)
                 {
-                    assemblyPath = dir + assemblyname + @".dll";
-                    if (File.Exists(assemblyPath))
+                    dependencyPath = dir + assemblyname + @".dll";
+                    if (File.Exists(dependencyPath))
                     {
-                        assembly = Assembly.UnsafeLoadFrom(assemblyPath);
-                        ConsoleWriteAndLog(@"Alternative load: " + assemblyPath);
+                        assembly = Assembly.UnsafeLoadFrom(dependencyPath);
+                        ConsoleWriteAndLog(@"Alternative load: " + dependencyPath);
                         break;
                     }
                 }

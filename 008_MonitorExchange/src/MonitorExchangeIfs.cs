@@ -108,12 +108,12 @@ namespace MonitorExchange
                 // Any array type is accepted: the cast fails for a non-array, and Array.Copy fails
                 // when elements are not strings. Null and empty arrays both fall to the "empty
                 // list" error.
-                var t = (Array)oStringArrayOfFilesToSend;
-                var ilen = t?.Length ?? 0;
+                var filesToSend = (Array)oStringArrayOfFilesToSend;
+                var ilen = filesToSend?.Length ?? 0;
                 if (ilen > 0)
                 {
                     string[] arrFilesForSend = new String[ilen];
-                    Array.Copy(t, arrFilesForSend, ilen);
+                    Array.Copy(filesToSend, arrFilesForSend, ilen);
                     // A disabled profile asks the user first: Yes enables it through
                     // IMonitorProfileUser, No cancels the send. If the profile lacks that
                     // interface, it stays disabled and nothing is sent without a further message.

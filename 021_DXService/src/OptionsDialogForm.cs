@@ -79,8 +79,7 @@ namespace DXService
 
         private bool SrvShowDialog(DevExpress.XtraEditors.XtraForm ParentXtraForm, string sOptions, string sTags, short iDefaultIndex, string sDefaultTag, [Optional, DefaultParameterValue(false)] bool bWithCancelCommand, [Optional, DefaultParameterValue("")] string sDlgCaption, [Optional, DefaultParameterValue("")] string sProlog, [Optional, DefaultParameterValue("")] string sEpilog, [Optional, DefaultParameterValue(false)] bool bWithSkipInFuture, [Optional, DefaultParameterValue("")] string sSkipInFutureText, [Optional, DefaultParameterValue(false)] ref bool bSkipInFutureChecked, string sDisabledOptionIndexList = "")
         {
-            bool SrvShowDialogRet = default;
-            SrvShowDialogRet = false;
+            bool SrvShowDialogRet = false;
 
             if (ParentXtraForm is object)
             {

@@ -159,8 +159,8 @@ namespace Med.Net.Exchange
 		{
 			if (!WinEnvironment.IsWineEnvironment())
 			{
-				bool result = false, infowindow = false;
-				_monitor?.SetStatus(text, ref result, ref infowindow);
+				bool forLogFileOnly = false, isCfgMailMessage = false;
+				_monitor?.SetStatus(text, ref forLogFileOnly, ref isCfgMailMessage);
 			}
 			else
 			{
@@ -169,8 +169,8 @@ namespace Med.Net.Exchange
 				// otherwise _ui is null.
 				_ui.Send(obj =>
 				{
-					bool result = false, infowindow = false;
-					_monitor.SetStatus(text, ref result, ref infowindow);
+					bool forLogFileOnly = false, isCfgMailMessage = false;
+					_monitor.SetStatus(text, ref forLogFileOnly, ref isCfgMailMessage);
 				}, null);
 			}
 		}

@@ -618,15 +618,15 @@ namespace Med.Net.Exchange
         /// </summary>
         private void WriteLogEvent(string message, bool writeInfoEvent = false)
         {
-            var b1 = false;
-            var b2 = false;
+            var forLogFileOnly = false;
+            var isCfgMailMessage = false;
 
             if (writeInfoEvent)
             {
                 Logger.AddInfo(LogDir.PluginsReceive, message);
             }
 
-            _monitor.SetStatus(message, ref b1, ref b2);
+            _monitor.SetStatus(message, ref forLogFileOnly, ref isCfgMailMessage);
         }
 
         /// <summary>

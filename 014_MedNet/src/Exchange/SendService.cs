@@ -429,10 +429,10 @@ namespace Med.Net.Exchange
 
         private void WriteLogEvent(string message)
         {
-            var updateProtocol = false;
-            var bringToFront = false;
+            var forLogFileOnly = false;
+            var isCfgMailMessage = false;
 
-            _monitor.SetStatus(message, ref updateProtocol, ref bringToFront);
+            _monitor.SetStatus(message, ref forLogFileOnly, ref isCfgMailMessage);
         }
 
         public void Terminate()

@@ -475,9 +475,9 @@ namespace Med.Net.Exchange.Send
 
 		protected void WriteEvent(string text)
 		{
-			bool abort = false;
-			bool retry = false;
-			_monitor.SetStatus(text, ref abort, ref retry);
+			bool forLogFileOnly = false;
+			bool isCfgMailMessage = false;
+			_monitor.SetStatus(text, ref forLogFileOnly, ref isCfgMailMessage);
 		}
 	}
 }

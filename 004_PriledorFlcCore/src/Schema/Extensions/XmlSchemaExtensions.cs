@@ -78,8 +78,8 @@ namespace Priledor.Flc.Core.Schema.Extensions
         /// <returns>Описание или null.</returns>
         public static string GetBaseTypeAnnotation(this IXmlSchemaInfo schemaInfo)
         {
-            var restriction1 = schemaInfo.SchemaType as XmlSchemaSimpleType;
-            var items = restriction1?.Annotation?.Items;
+            var simpleType = schemaInfo.SchemaType as XmlSchemaSimpleType;
+            var items = simpleType?.Annotation?.Items;
             return items == null ? null : items.GetSchemaDocumentationMarkup();
         }
 
@@ -90,8 +90,8 @@ namespace Priledor.Flc.Core.Schema.Extensions
         /// <returns>Описание или null.</returns>
         public static string GetBaseTypeAnnotation(this XmlSchemaElement schemaElement)
         {
-            var restriction1 = schemaElement.ElementSchemaType as XmlSchemaSimpleType;
-            var items = restriction1?.Annotation?.Items;
+            var simpleType = schemaElement.ElementSchemaType as XmlSchemaSimpleType;
+            var items = simpleType?.Annotation?.Items;
             return items == null ? null : items.GetSchemaDocumentationMarkup();
         }
 

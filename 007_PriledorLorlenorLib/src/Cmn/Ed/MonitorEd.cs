@@ -468,8 +468,7 @@ namespace Priledor.Lorlenor.Lib.Cmn.Ed
 				collection.Add("AnsInventory", "MsgType", null, null);
 			});
 
-			var result = _medDecl.SendInvDocsInfo(ref nd, ref processId, ref args);
-			return result;
+			return _medDecl.SendInvDocsInfo(ref nd, ref processId, ref args);
 		}
 
 		/// <inheritdoc />

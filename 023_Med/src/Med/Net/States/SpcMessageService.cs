@@ -39,8 +39,7 @@ namespace Med.Net.States
 
             var versionedMessage = messages.First();
             var documents = await _messageDocRepo.GetMessageDocsAsync(versionedMessage.VersionedId, cancellationToken);
-            var msgComposition = new SpcMessageComposition(specVersion, versionedMessage, documents);
-            return msgComposition;
+            return new SpcMessageComposition(specVersion, versionedMessage, documents);
         }
 
 

@@ -29,8 +29,7 @@ namespace Med.Net.States
         /// </summary>
         private async Task<IList<SpcTransition>> GetTransitionsImplAsync(string exchType, System.Version specVersion, int? appId, CancellationToken cancellationToken = default)
         {
-            var allTransitions = await _transitionRepository.QueryTransitionsAsync(exchType, specVersion, appId, cancellationToken);
-            return allTransitions;
+            return await _transitionRepository.QueryTransitionsAsync(exchType, specVersion, appId, cancellationToken);
 
         }
        
@@ -71,8 +70,7 @@ namespace Med.Net.States
         {
             var allTransitions = await GetTransitionsImplAsync(exchType, specVersion, appId, cancellationToken);
             var transitions = allTransitions.ForSpecVersion(specVersion);
-            var graph = new SpcGraph(transitions);
-            return graph;
+            return new SpcGraph(transitions);
         }
 
         #endregion Transition graph

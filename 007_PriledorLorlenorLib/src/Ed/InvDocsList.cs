@@ -40,9 +40,9 @@ namespace Priledor.Lorlenor.Lib.Ed
 		/// </summary>
 		public bool Delete(ref int index)
 		{
-			var c = _invDocs.Count;
+			var countBefore = _invDocs.Count;
 			_invDocs.RemoveAt(index);
-			return c - 1 == _invDocs.Count;
+			return countBefore - 1 == _invDocs.Count;
 		}
 
 		/// <summary>

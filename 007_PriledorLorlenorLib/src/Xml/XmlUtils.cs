@@ -615,14 +615,14 @@ namespace Priledor.Lorlenor.Lib.Xml
                         while (reader.Read())
                         {
                             //проверка на необходимость фильтра
-                            string x = String.Empty;
-                            while (reader.NodeType == XmlNodeType.Element && conditions.TryGetValue(reader.LocalName, out x))
+                            string removedValue = String.Empty;
+                            while (reader.NodeType == XmlNodeType.Element && conditions.TryGetValue(reader.LocalName, out removedValue))
                             {
                                 // ReadOuterXml leaves the reader on the node after the element.
                                 // That following node is checked again before CopyXmlNode below
                                 // copies it.
                                 XElement n = XElement.Parse(reader.ReadOuterXml());
-                                if (!String.Equals(n.Value, x))
+                                if (!String.Equals(n.Value, removedValue))
                                 {
                                     // A kept element is rebuilt from its name and text alone, so
                                     // its attributes and child elements are not carried over.
@@ -1098,13 +1098,13 @@ namespace Priledor.Lorlenor.Lib.Xml
                             if (reader.HasAttributes && PriledorXmlUtils.IsRootCurrentElement(reader))
                             {
                                 //данные по умолчанию - не определены
-                                var x = new DocumentRelationInfo();
-                                x.DocumentName = name;
+                                var relation = new DocumentRelationInfo();
+                                relation.DocumentName = name;
 
                                 //читаем вглубь для определения идентификаторов
                                 if (reader.Read() && ElementIsDocumentId(reader))
                                 {
-                                    x.DocumentId = reader.ReadElementContentAsString();
+                                    relation.DocumentId = reader.ReadElementContentAsString();
                                     // ReadElementContentAsString leaves the reader on the node
                                     // after DocumentID, so the check below tests that node.
                                     reader.MoveToElement();
@@ -1113,9 +1113,9 @@ namespace Priledor.Lorlenor.Lib.Xml
                                 // A RefDocumentID is picked up only when it directly follows
                                 // DocumentID, or is the first child when there is no DocumentID.
                                 if (ElementIsRefDocumentId(reader))
-                                    x.RefDocumentId = reader.ReadElementContentAsString();
+                                    relation.RefDocumentId = reader.ReadElementContentAsString();
 
-                                relations.Add(x);
+                                relations.Add(relation);
                             }
                         }
                     }

@@ -56,10 +56,10 @@ namespace Priledor.Lorlenor.Lib.Xml
 			{
 				// An unparsable or null version string means no version is passed to the
 				// validator.
-				bool v = Version.TryParse(strVersion, out Version version);
+				bool hasVersion = Version.TryParse(strVersion, out Version version);
 				var schemaValidator = new SchemaValidator(_pathForSchemes);
 				var xDoc = XDocument.Load(filePath);
-				var errors = schemaValidator.Validate(xDoc, v ? version : null);
+				var errors = schemaValidator.Validate(xDoc, hasVersion ? version : null);
 				// The error file is written only when there are errors and a path is given; an
 				// existing file is overwritten.
 				if (errors.Count > 0 && !string.IsNullOrEmpty(errorFilePath))

@@ -24,13 +24,13 @@ namespace Priledor.Lorlenor.Lib.Cmn.Com
 		/// </summary>
 		public static TR Wrap<TR>(T bl) where TR : ComWrapperBl<T>, new()
 		{
-			var b = new TR();
+			var wrapper = new TR();
 			// With a null bl, Bind and OnBind are skipped and an empty wrapper is returned.
 			if(bl != null)
 			{
-				b.Bind(bl);
+				wrapper.Bind(bl);
 			}
-			return b;
+			return wrapper;
 		}
 
 		/// <summary>

@@ -73,7 +73,7 @@ namespace Priledor.Lorlenor.Lib.Dcl.Com.InetPays
         /// </summary>
         public PayItem Clone()
         {
-            var obj = new PayItem()
+            return new PayItem()
             {
                 PayType = PayType,
                 KBK = KBK,
@@ -83,8 +83,6 @@ namespace Priledor.Lorlenor.Lib.Dcl.Com.InetPays
                 TsVIn = TsVIn,
                 TsCardNum = TsCardNum
             };
-
-            return obj;
         }
     }
 }

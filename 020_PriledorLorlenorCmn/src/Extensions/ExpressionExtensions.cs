@@ -37,8 +37,7 @@ namespace Priledor.Lorlenor.Cmn.Extensions {
             // type. For example, 5L with int? gives Convert(Constant(5), int?). Values that cannot
             // be converted throw from ChangeType.
             var constant = Expression.Constant(Convert.ChangeType(fieldValue, type.GetGenericArguments()[0]));
-            var result = Expression.Convert(constant, type);
-            return result;
+            return Expression.Convert(constant, type);
         }
 
         /// <summary>

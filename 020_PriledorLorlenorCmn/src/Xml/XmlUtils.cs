@@ -61,8 +61,7 @@ namespace Priledor.Lorlenor.Cmn.Xml
                 // Skips the declaration, whitespace and comments so LocalName is that of the root
                 // element, which is then used as the container key.
                 xml.MoveToContent();
-                var res = FindContainerContentElementName(xml.LocalName);
-                return res;
+                return FindContainerContentElementName(xml.LocalName);
             }
         }
 

@@ -226,7 +226,7 @@ namespace Priledor.Lorlenor.Cmn.Ed.EdStatuses
                     case StId_CargoPlacementInfoPresented:
                     case StId_CargoIssuedDelivUnfinished:
                     case StId_CustPriceCorrection:
-                    case StId_CargoAtСheckpoint:
+                    case StId_CargoAtCheckpoint:
                     case StId_CargoPartiallyIssued:
                     case StId_CargoIssueSuspended:
                     case StId_CancellationOfCargoIssueSuspended:
@@ -763,7 +763,7 @@ namespace Priledor.Lorlenor.Cmn.Ed.EdStatuses
             /// <summary>
             /// Груз находится у пункта (нарушение по ст.24)
             /// </summary>
-            public const int StId_CargoAtСheckpoint = 163;
+            public const int StId_CargoAtCheckpoint = 163;
 
             /// <summary>
             /// Внесение изменений после выпуска груза завершено
@@ -1077,7 +1077,7 @@ namespace Priledor.Lorlenor.Cmn.Ed.EdStatuses
             public const int StId_WHPlacement_Pending = 4;
             public const int StId_WHPlacement_Registered = 5;
             public const int StId_WHPlacement_Denied = 6;
-            public const int StId_WHPlacement_Сompleted = 7;
+            public const int StId_WHPlacement_Completed = 7;
         }
     }
 }

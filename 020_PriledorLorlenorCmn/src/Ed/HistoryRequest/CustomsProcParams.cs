@@ -223,7 +223,7 @@ namespace Priledor.Lorlenor.Cmn.Ed.HistoryRequest
         /// "19230" and "19360" as distinct cases, so changing this default changes which DeclId
         /// rules apply.
         /// </summary>
-        private string _exchType = "19200";
+        private string _exchType = EdExchangeType.Decl;
 
         /// <summary>
         /// инфо об экспорте
@@ -411,14 +411,14 @@ namespace Priledor.Lorlenor.Cmn.Ed.HistoryRequest
             var errors = new List<ValidationResult>();
             // A new record with exchange type "19230" may have no DeclId at all, so every DeclId
             // check is skipped, including the external one.
-            if (ExchType == "19230" && DbState == DbRecordState.NotExists)
+            if (ExchType == EdExchangeType.Pcd && DbState == DbRecordState.NotExists)
             {
                 return errors;
             }
             // Only "19230" relaxes the length rule to 21 characters or more. Every other exchange
             // type requires exactly 23; for example, 22 characters passes under "19230" and fails
             // otherwise.
-            if (string.IsNullOrEmpty(DeclId) || ((ExchType != "19230") && DeclId.Length != 23) || DeclId.Length < 21)
+            if (string.IsNullOrEmpty(DeclId) || ((ExchType != EdExchangeType.Pcd) && DeclId.Length != 23) || DeclId.Length < 21)
             {
                 errors.Add(new ValidationResult("Неправильно указан внутренний номер."));
             }

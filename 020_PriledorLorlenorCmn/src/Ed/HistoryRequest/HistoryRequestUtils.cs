@@ -175,13 +175,13 @@ namespace Priledor.Lorlenor.Cmn.Ed.HistoryRequest
                 // only for PCD requests; in any other context the existing ExchType is kept.
                 if (regNumInfo.GtdNum.StartsWith("В") || regNumInfo.GtdNum.StartsWith("ЗВ"))
                 {
-                    currentProc.ExchType = "19360";
+                    currentProc.ExchType = EdExchangeType.ObligPrevious;
                 }
                 else
                 {
                     if (pcdContext)
                     {
-                        currentProc.ExchType = "19230";
+                        currentProc.ExchType = EdExchangeType.Pcd;
                     }
                 }
             }

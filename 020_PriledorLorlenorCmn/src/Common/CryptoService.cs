@@ -29,7 +29,7 @@ namespace Priledor.Lorlenor.Cmn.Common // -V4018
         {
             var pwd = Encoding.UTF8.GetBytes(key);
             var salt = new byte[16];
-            Array.Copy((Array)pwd, (Array)salt, salt.Length);
+            Array.Copy(pwd, salt, salt.Length);
             return new Rfc2898DeriveBytes(pwd, salt, 500);
         }
 

@@ -399,7 +399,7 @@ namespace Priledor.Lorlenor.Cmn.Xml.Mapping
 		{
 			// Convert.ToBoolean treats 0 as false and any non-zero byte as true; the text is
 			// lower-cased to "true" or "false".
-			return (src != null) ? Convert.ToBoolean((object)src).ToString().ToLower() : null;
+			return (src != null) ? Convert.ToBoolean(src).ToString().ToLower() : null;
 		}
 	}
 }

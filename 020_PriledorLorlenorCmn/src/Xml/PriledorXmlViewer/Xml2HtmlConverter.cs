@@ -397,12 +397,12 @@ namespace Priledor.Lorlenor.Cmn.Xml.PriledorXmlViewer
           {
             foreach (var doc in ((XmlContainerDocInfo)rootDocInfo).Docs)
             {
-              documents.Add((XmlElementInfoExtended)doc.Element);
+              documents.Add(doc.Element);
             }
           }
           else
           {
-            documents.Add((XmlElementInfoExtended)rootDocInfo.Element);
+            documents.Add(rootDocInfo.Element);
           }
 
           if (documents.Count > 0)

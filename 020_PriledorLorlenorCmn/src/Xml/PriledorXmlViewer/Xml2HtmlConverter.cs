@@ -382,7 +382,7 @@ namespace Priledor.Lorlenor.Cmn.Xml.PriledorXmlViewer
     /// <returns>Пути к созданным HTML-файлам</returns>
     public static List<string> Convert(string xmlFile, string outputDir, string xsltDir, string htmlFileNamePrefix = "", RemoteSchemaDownloaderSettings schemaDownloaderSettings = null, bool nameIsOnlyPrefix = false, string regNum = null)
     {
-      var regPathData = string.Empty;
+      var tempDirectory = string.Empty;
       var result = new List<string>();
       try
       {
@@ -390,7 +390,7 @@ namespace Priledor.Lorlenor.Cmn.Xml.PriledorXmlViewer
         {
           // Every document in the file is written into this shared folder, and all of it is
           // deleted at the end, so output must be moved out first.
-          regPathData = Path.Combine(Path.GetTempPath(), "PRILEDOR_DCL\\Xml2HtmlConverter");
+          tempDirectory = Path.Combine(Path.GetTempPath(), "PRILEDOR_DCL\\Xml2HtmlConverter");
           var documents = new List<XmlElementInfoExtended>();
           var rootDocInfo = Priledor.Flc.Core.Xml.XmlUtils.CollectDocInfo(XDocument.Load(xmlFile), descriptionResolver: new XmlDocDescResolver());
           if (rootDocInfo is XmlContainerDocInfo)
@@ -408,7 +408,7 @@ namespace Priledor.Lorlenor.Cmn.Xml.PriledorXmlViewer
           if (documents.Count > 0)
           {
             var settings = Xml2HtmlConverterSettings.Load(schemaDownloaderSettings);
-            settings.TempDirectory = regPathData;
+            settings.TempDirectory = tempDirectory;
             settings.XsltDirectory = xsltDir;
             settings.DeclarationRegNum = regNum;
 
@@ -442,7 +442,7 @@ namespace Priledor.Lorlenor.Cmn.Xml.PriledorXmlViewer
 
             // Every HTML file in the folder is moved, including files left there by earlier runs
             // that were not cleaned up.
-            var htmlFiles = Directory.EnumerateFiles(regPathData, "*.html");
+            var htmlFiles = Directory.EnumerateFiles(tempDirectory, "*.html");
             if (htmlFiles.Count() > 0)
             {
               Directory.CreateDirectory(outputDir);
@@ -461,8 +461,8 @@ namespace Priledor.Lorlenor.Cmn.Xml.PriledorXmlViewer
       {
         try
         {
-          if (Directory.Exists(regPathData))
-            Directory.Delete(regPathData, true);
+          if (Directory.Exists(tempDirectory))
+            Directory.Delete(tempDirectory, true);
         }
         catch {}
       }

@@ -81,10 +81,10 @@ namespace Priledor.Lorlenor.Cmn.IO
         private static object ByteArrayToObject(byte[] buffer)
         {
             object rawObj = null;
-            BinaryFormatter cereal = new BinaryFormatter();
+            BinaryFormatter formatter = new BinaryFormatter();
             using (MemoryStream memoryStream = new MemoryStream(buffer))
             {
-                rawObj = cereal.Deserialize(memoryStream);
+                rawObj = formatter.Deserialize(memoryStream);
                 memoryStream.Flush();
             }
             
@@ -98,10 +98,10 @@ namespace Priledor.Lorlenor.Cmn.IO
         private static byte[] ObjectToByteArray(object inputObject)
         {
             byte[] buffer = null;
-            BinaryFormatter cereal = new BinaryFormatter();
+            BinaryFormatter formatter = new BinaryFormatter();
             using (MemoryStream memoryStream = new MemoryStream())
             {
-                cereal.Serialize(memoryStream, inputObject);
+                formatter.Serialize(memoryStream, inputObject);
                 buffer = memoryStream.ToArray();
                 memoryStream.Flush();
             }

@@ -48,7 +48,7 @@ namespace Priledor.Lorlenor.Cmn.Measure
 
             // For Percent, this replaces the earlier result entirely: any value from 0 to 100 is
             // valid regardless of the other checks.
-            result = val.Kind == MeasureKind.Percent ? val.Value >= 0 && val.Value <= 100 : result;
+            result = val.Kind == MeasureKind.Percent ? val.Value >= 0 && val.Value <= Measure.MaxPercents : result;
 
             return result;
         }

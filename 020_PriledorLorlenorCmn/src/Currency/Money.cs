@@ -150,8 +150,8 @@ namespace Priledor.Lorlenor.Cmn.Currency
                 // rate and the ceiling is taken to whole kopecks. Example: rate 0.3 gives 0.0333,
                 // which becomes 0.04. Rate 0.005 gives 2.
                 return RatePerUnit >= decimal.One
-                    ? new decimal(1, 0, 0, false, 2)
-                    : (System.Math.Ceiling(new decimal(1, 0, 0, false, 2) / RatePerUnit * PenniesInUnit) / PenniesInUnit).SafelyRound(PennyDecimals);
+                    ? Penny
+                    : (System.Math.Ceiling(Penny / RatePerUnit * PenniesInUnit) / PenniesInUnit).SafelyRound(PennyDecimals);
             }
         }
 

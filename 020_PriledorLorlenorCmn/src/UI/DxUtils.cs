@@ -256,10 +256,10 @@ namespace Priledor.Lorlenor.Cmn.UI
                 layout.Dock = DockStyle.Top;
                 layout.Padding = new Padding(layout.Padding.Left, layout.Padding.Top, layout.Padding.Right, 0);
 
-                var editor1 = layout.Root.AddItem();
-                editor1.Text = controlItemCaption;
-                editor1.TextLocation = Locations.Left;
-                editor1.Control = editor;
+                var editorItem = layout.Root.AddItem();
+                editorItem.Text = controlItemCaption;
+                editorItem.TextLocation = Locations.Left;
+                editorItem.Control = editor;
                 // Сложная логика для высоты. 
                 //Высота управляется по MinHeight и MaxHeight. Если просто указать одинаковые значения, вкусности с переносами не будет
                 //А высота должна учитывать эти переносы.
@@ -272,8 +272,8 @@ namespace Priledor.Lorlenor.Cmn.UI
                     // while still allowing for wrapped lines. For example, two lines of 13 px give
                     // 36.
                     var height = size.Height + 10;
-                    editor1.Control.MinimumSize = new Size(editor.Width, height);
-                    editor1.Control.MaximumSize = new Size(editor.Width, height);
+                    editorItem.Control.MinimumSize = new Size(editor.Width, height);
+                    editorItem.Control.MaximumSize = new Size(editor.Width, height);
                 }
                 layoutControlHost.Controls.Add(layout);
                 layoutControlHost.Size = new Size(layout.Root.Width, layout.Root.MinSize.Height);
@@ -636,10 +636,10 @@ namespace Priledor.Lorlenor.Cmn.UI
                 layout.Dock = DockStyle.Top;
                 layout.Padding = new Padding(layout.Padding.Left, layout.Padding.Top, layout.Padding.Right, 0);
 
-                var label1 = layout.Root.AddItem();
+                var captionLabelItem = layout.Root.AddItem();
                 var captionLabel = new LabelControl { Text = caption, Font = fontBig };
-                label1.TextVisible = false;
-                label1.Control = captionLabel;
+                captionLabelItem.TextVisible = false;
+                captionLabelItem.Control = captionLabel;
 
                 var editor = new TextEdit();
                 editor.Properties.AllowMouseWheel = false;
@@ -647,24 +647,24 @@ namespace Priledor.Lorlenor.Cmn.UI
                 editor.Properties.Appearance.Font = fontBig;
                 editor.Properties.UseMaskAsDisplayFormat = true;
                 editor.Properties.UseSystemPasswordChar = true;
-                var editor1 = layout.Root.AddItem();
-                editor1.TextLocation = Locations.Left;
-                editor1.AppearanceItemCaption.Font = fontBig;
-                editor1.Control = editor;
-                editor1.Control.MinimumSize = new Size(editor.Width, 30);
-                editor1.Control.MaximumSize = new Size(350, 30);
-                editor1.TextVisible = false;
+                var editorItem = layout.Root.AddItem();
+                editorItem.TextLocation = Locations.Left;
+                editorItem.AppearanceItemCaption.Font = fontBig;
+                editorItem.Control = editor;
+                editorItem.Control.MinimumSize = new Size(editor.Width, 30);
+                editorItem.Control.MaximumSize = new Size(350, 30);
+                editorItem.TextVisible = false;
 
-                var item2 = layout.Root.AddItem();
+                var buttonCancelItem = layout.Root.AddItem();
                 var btnCancel = new SimpleButton { Text = "Отмена", Font = fontBig };
                 btnCancel.MinimumSize = btnCancel.MaximumSize = new Size(80, btnCancel.Height);
                 // As in DisplayInputDialog, the outcome is carried in dlgResult, and the method
                 // returns true only after a successful OK.
                 btnCancel.Click += (o, e) => { dlgResult = DialogResult.Cancel; dialog.DialogResult = DialogResult.OK; };
-                item2.Control = btnCancel;
-                item2.TextVisible = false;
+                buttonCancelItem.Control = btnCancel;
+                buttonCancelItem.TextVisible = false;
 
-                var item1 = layout.Root.AddItem();
+                var buttonOkItem = layout.Root.AddItem();
                 var btnOk = new SimpleButton { Text = "ОК", Font = fontBig };
                 btnOk.MinimumSize = btnOk.MaximumSize = new Size(80, btnOk.Height);
                 btnOk.Click += (o, e) =>
@@ -681,13 +681,13 @@ namespace Priledor.Lorlenor.Cmn.UI
                         MessageBox.Show("Пароль введен не верно", Constants.LorlenorDclAppName, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
                 };
-                item1.Control = btnOk;
-                item1.TextVisible = false;
-                item1.Move(item2, InsertType.Left);
+                buttonOkItem.Control = btnOk;
+                buttonOkItem.TextVisible = false;
+                buttonOkItem.Move(buttonCancelItem, InsertType.Left);
 
                 var emptySpaceItem = new EmptySpaceItem();
                 layout.Root.Add(emptySpaceItem);
-                emptySpaceItem.Move(item1, InsertType.Left);
+                emptySpaceItem.Move(buttonOkItem, InsertType.Left);
 
                 layoutControlHost.Controls.Add(layout);
                 layoutControlHost.Size = new Size(layout.Root.Width, layout.Root.MinSize.Height);

@@ -814,15 +814,15 @@ namespace Priledor.Lorlenor.Cmn.UI.Forms.PriledorXmlViewer
 
         private void ExecBrowserCommand(object[] parameters)
         {
-            var b = ieGraphicView.ActiveXInstance;
+            var browser = ieGraphicView.ActiveXInstance;
             // ExecWB is invoked late-bound through reflection on the browser's ActiveX object. The
             // object array must match that method's parameter order: command, option, in-argument,
             // out-argument.
-            b.GetType().InvokeMember(
+            browser.GetType().InvokeMember(
                 "ExecWB",
                 BindingFlags.InvokeMethod | BindingFlags.Public,
                 null,
-                b,
+                browser,
                 parameters);
         }
 

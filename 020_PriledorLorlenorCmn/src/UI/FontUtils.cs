@@ -52,10 +52,9 @@ namespace Priledor.Lorlenor.Cmn.UI
         /// </summary>
         public static void SetAppFont(System.Drawing.Font appFont)
         {
-            System.Drawing.Font font = appFont;
-            WindowsFormsSettings.DefaultPrintFont = font;
-            WindowsFormsSettings.DefaultMenuFont = font;
-            WindowsFormsSettings.DefaultFont = font;
+            WindowsFormsSettings.DefaultPrintFont = appFont;
+            WindowsFormsSettings.DefaultMenuFont = appFont;
+            WindowsFormsSettings.DefaultFont = appFont;
         }
 
         /// <summary>
@@ -108,12 +107,11 @@ namespace Priledor.Lorlenor.Cmn.UI
         {
             object editValue = settings.FirstOrDefault((setting => setting.Id == "UserFontSize" + GetFontSettingIndex(isTextBoxFont))).EditValue;
             // A missing, unparsable or zero size falls back to 9 for text boxes and 8 for tables.
-            float num = 0;
-            if (editValue != null && !float.TryParse(editValue.ToString(), NumberStyles.Float, null, out num))
+            float fontSize = 0;
+            if (editValue != null && !float.TryParse(editValue.ToString(), NumberStyles.Float, null, out fontSize))
             {
-                num = 0;
+                fontSize = 0;
             }
-            var fontSize = num;
             if (fontSize == 0)
             {
                 fontSize = GetDefaultFontSize(isTextBoxFont);

@@ -76,10 +76,10 @@ namespace Priledor.Lorlenor.Cmn.UI
             object editValue = settings.FirstOrDefault((setting => setting.Id == "UserFontBold" + fontSettingIndex)).EditValue;
             // A missing or unparsable value counts as false.
             bool isBold = editValue != null && editValue.ToString().SafelyParseToBool(false);
-            System.Drawing.FontStyle style1 = isBold ? System.Drawing.FontStyle.Bold : System.Drawing.FontStyle.Regular;
+            System.Drawing.FontStyle boldStyle = isBold ? System.Drawing.FontStyle.Bold : System.Drawing.FontStyle.Regular;
             editValue = settings.FirstOrDefault((setting => setting.Id == "UserFontItalic" + fontSettingIndex)).EditValue;
             bool isItalic = editValue != null && editValue.ToString().SafelyParseToBool(false);
-            System.Drawing.FontStyle style2 = isItalic ? System.Drawing.FontStyle.Italic : System.Drawing.FontStyle.Regular;
+            System.Drawing.FontStyle italicStyle = isItalic ? System.Drawing.FontStyle.Italic : System.Drawing.FontStyle.Regular;
             // Scaling is applied after the size is read, so the stored size stays unscaled.
             appFontSize = ScaleFontSize(appFontSize, scaleIndex);
             if (string.IsNullOrEmpty(fontName))
@@ -92,7 +92,7 @@ namespace Priledor.Lorlenor.Cmn.UI
                 isDefaultFont = false;
             }
             // Bold and Italic flags are OR-ed, so both can apply at once.
-            return new System.Drawing.Font(fontName, appFontSize, style1 | style2);
+            return new System.Drawing.Font(fontName, appFontSize, boldStyle | italicStyle);
         }
 
         private static float ScaleFontSize(float fontSize, int scaleIndex)

@@ -1508,9 +1508,9 @@ namespace Priledor.Lorlenor.Cmn.UI.Grid.Utils
             var font = view.Appearance.Row.Font;
             SetAppearanceFont(editor.Appearance, font);
 
-            if (editor is RepositoryItemPopupBase pi1)
+            if (editor is RepositoryItemPopupBase popupItem)
             {
-                SetAppearanceFont(pi1.AppearanceDropDown, font);
+                SetAppearanceFont(popupItem.AppearanceDropDown, font);
             }
 
             if (editor is RepositoryItemGridLookUpEditBase gle && gle.View != null)

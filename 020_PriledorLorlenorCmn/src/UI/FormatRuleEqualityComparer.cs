@@ -314,8 +314,8 @@ namespace Priledor.Lorlenor.Cmn.UI
                         if (newRuleV.Condition == oldRuleV.Condition
                             && (newRuleV.Expression ?? string.Empty) == (oldRuleV.Expression ?? string.Empty)
                             && (newRuleV.PredefinedName ?? string.Empty) == (oldRuleV.PredefinedName ?? string.Empty)
-                            && ((newRuleV.Value1 as object)?.ToString() ?? string.Empty) == ((oldRuleV.Value1 as object)?.ToString() ?? string.Empty)
-                            && ((newRuleV.Value2 as object)?.ToString() ?? string.Empty) == ((oldRuleV.Value2 as object)?.ToString() ?? string.Empty))
+                            && (newRuleV.Value1?.ToString() ?? string.Empty) == (oldRuleV.Value1?.ToString() ?? string.Empty)
+                            && (newRuleV.Value2?.ToString() ?? string.Empty) == (oldRuleV.Value2?.ToString() ?? string.Empty))
                         {
                             result = true;
                         }

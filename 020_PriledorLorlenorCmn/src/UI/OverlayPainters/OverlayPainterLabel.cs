@@ -27,13 +27,12 @@ namespace Priledor.Lorlenor.Cmn.UI.OverlayPainters
             var rect = context.DrawArgs.Bounds;
             context.DrawBackground();
 
-            var text = _text;
             // класс TextMeasurer  canvas.MeasureString работает не правильно 
-            SizeF stringSize = cache.CalcTextSize(text, _font);
+            SizeF stringSize = cache.CalcTextSize(_text, _font);
             // Centre point minus half the text size. For example, a 400x200 area with text 100x20
             // gives (150, 90) relative to the top-left corner.
             var fPoint = new PointF(rect.Left+ rect.Width/2- stringSize.Width/2, rect.Top + rect.Height/2 - stringSize.Height/2);
-            cache.DrawString(text, _font, Brushes.Black, fPoint);
+            cache.DrawString(_text, _font, Brushes.Black, fPoint);
         }
     }
 }

@@ -1686,7 +1686,7 @@ namespace Priledor.Lorlenor.Cmn.UI.Grid.Utils
             }
 
             // Character 8 is Backspace. Other control characters are ignored.
-            if (e.KeyChar == 8)
+            if (e.KeyChar == (char)Keys.Back)
             {
                 removeLast();
             }

@@ -190,7 +190,7 @@ namespace Priledor.Lorlenor.Cmn.UI.Grid.Utils
             {
                 if (!addTableSubMenuItemsToMain && menuTable.Items.Any())
                 {
-                    ((DevExpress.Utils.Menu.DXSubMenuItem)menu).Items.Add(menuTable);
+                    menu.Items.Add(menuTable);
                 }
             }
 

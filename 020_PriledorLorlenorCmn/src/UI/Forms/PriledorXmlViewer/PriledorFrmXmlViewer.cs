@@ -717,9 +717,9 @@ namespace Priledor.Lorlenor.Cmn.UI.Forms.PriledorXmlViewer
 				ReleaseDocument();
 				RegistryHelper.SetStringValue(Common.Constants.DclDirRegSubKey, "Disk", _presenter.XmlSource);
 			}
-			catch (Exception e1)
+			catch (Exception ex)
 			{
-				DisplayError(e1);
+				DisplayError(ex);
 			}
 			finally
 			{

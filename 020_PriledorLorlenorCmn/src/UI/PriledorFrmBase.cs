@@ -1010,9 +1010,7 @@ namespace Priledor.Lorlenor.Cmn.UI
     /// </summary>
     public void LiftUp()
     {
-      var topMost = TopMost;
-
-      if (topMost)
+      if (TopMost)
       {
         return;
       }

@@ -35,7 +35,7 @@ namespace Priledor.Lorlenor.Cmn.UI
         /// Объект самоуничтожения. 
         /// Уничтожается вместе с самим PriledorDxDataNavigator'ом.
         /// </summary>
-        private ToolTipController _ctrl;
+        private ToolTipController _toolTipController;
         /// <summary>
         /// Индикатор вызова метода Dispose на данный объект.
         /// </summary>
@@ -133,10 +133,10 @@ namespace Priledor.Lorlenor.Cmn.UI
 		public PriledorDxDataNavigator()
         {
             // The tooltip controller belongs to this navigator and is disposed in Dispose.
-            _ctrl = new ToolTipController();
-            _ctrl.AutoPopDelay = 1500;
-            _ctrl.ReshowDelay = 50;
-            _ctrl.CloseOnClick = DefaultBoolean.True;
+            _toolTipController = new ToolTipController();
+            _toolTipController.AutoPopDelay = 1500;
+            _toolTipController.ReshowDelay = 50;
+            _toolTipController.CloseOnClick = DefaultBoolean.True;
         }
 
         /// <summary>
@@ -243,7 +243,7 @@ namespace Priledor.Lorlenor.Cmn.UI
             // Hides the hint and raises TextMouseLeave only once per visit.
             if (_mouseOnText)
             {
-                _ctrl.HideHint();
+                _toolTipController.HideHint();
                 TextMouseLeave?.Invoke(this);
                 _mouseOnText = false;
                 return true;
@@ -288,8 +288,8 @@ namespace Priledor.Lorlenor.Cmn.UI
                 // Clears the image list so the navigator drops its link to an image list set in
                 // code.
                 Buttons.ImageList = null; // При вызове ComponentResourceManager для DataNavigator события освобождаются, а ImageList'ы (выставленные в коде) - нет.
-                _ctrl?.Dispose();
-                _ctrl = null;
+                _toolTipController?.Dispose();
+                _toolTipController = null;
                 _disposed = true;
             }
 
@@ -302,8 +302,8 @@ namespace Priledor.Lorlenor.Cmn.UI
             {
                 // Shows the text tooltip at the current screen cursor position only while the
                 // cursor is over the text area.
-                _ctrl?.ShowHint(TextTooltip, Cursor.Position);
-                _ctrl?.ResetAutoPopupDelay();
+                _toolTipController?.ShowHint(TextTooltip, Cursor.Position);
+                _toolTipController?.ResetAutoPopupDelay();
             }
             else
             {

@@ -2264,23 +2264,23 @@ namespace Priledor.Lorlenor.Cmn.UI.Grid.Utils
                 // столбец не виден, вставку делать не корректно
                 return;
             }
-            var isind = false;
-            List<string> l = new List<string>();
+            var focusedColumnReached = false;
+            List<string> fieldNames = new List<string>();
             // Columns are collected from the focused one rightwards in visible order. Non-editable
             // ones are dropped when requested, so pasted cells map onto editable columns only.
             foreach (GridColumn item in view.VisibleColumns)
             {
-                if (!isind && view.FocusedColumn == item)
+                if (!focusedColumnReached && view.FocusedColumn == item)
                 {
-                    isind = true;
+                    focusedColumnReached = true;
                 }
                 if (skipNonEditableColumns && !item.OptionsColumn.AllowEdit)
                 {
                     continue;
                 }
-                if (isind)
+                if (focusedColumnReached)
                 {
-                    l.Add(item.FieldName);
+                    fieldNames.Add(item.FieldName);
                 }
             }
 
@@ -2298,7 +2298,7 @@ namespace Priledor.Lorlenor.Cmn.UI.Grid.Utils
             try
             {
                 view.BeginDataUpdate();
-                invokePaste(view, l, focusedRowHandle);
+                invokePaste(view, fieldNames, focusedRowHandle);
             }
             finally
             {

@@ -355,17 +355,17 @@ namespace Priledor.Lorlenor.Cmn.UI.Grid
 
 		private void RefreshPropertyNames()
 		{
-			ImageComboBoxItem[] ddd = _columns.Keys.Select(fieldInfo => new ImageComboBoxItem
+			ImageComboBoxItem[] fieldItems = _columns.Keys.Select(fieldInfo => new ImageComboBoxItem
 			{
 				Description = fieldInfo.DisplayText,
 				Value = fieldInfo
 			}).ToArray();
 
 			cmbGraphName.Properties.Items.Clear();
-			cmbGraphName.Properties.Items.AddRange(ddd);
+			cmbGraphName.Properties.Items.AddRange(fieldItems);
 
 			cmbWhereGraphName.Properties.Items.Clear();
-			cmbWhereGraphName.Properties.Items.AddRange(ddd);
+			cmbWhereGraphName.Properties.Items.AddRange(fieldItems);
 
 			if (_columns.Keys.Count > 0)
 			{

@@ -148,20 +148,20 @@ namespace Priledor.Lorlenor.Cmn.UI
                         FormatConditionRuleContains newRuleConst = (FormatConditionRuleContains)rule1;
                         FormatConditionRuleContains oldRule3 = (FormatConditionRuleContains)rule2;
 
-                        IList iList1 = newRuleConst.Values;
-                        IList iList2 = oldRule3.Values;
+                        IList newValues = newRuleConst.Values;
+                        IList oldValues = oldRule3.Values;
                         bool equalsCollections = false;
                         // The Values lists are compared as sets: the counts must match and every
                         // entry must be found in the other list, and order is ignored. For
                         // example, {"A","B"} equals {"B","A"}. With equal counts, {"A","A","B"}
                         // also equals {"A","B","B"}, because only membership is checked.
-                        if (iList1.Count == iList2.Count)
+                        if (newValues.Count == oldValues.Count)
                         {
                             equalsCollections = true;
                             // Each item is looked up by its string form, and a null item is looked
                             // up as null.
-                            foreach (var item in iList1)
-                                if (!iList2.Cast<object>().Any(x => x?.ToString() == item?.ToString()))
+                            foreach (var item in newValues)
+                                if (!oldValues.Cast<object>().Any(x => x?.ToString() == item?.ToString()))
                                     equalsCollections = false;
                         }
 

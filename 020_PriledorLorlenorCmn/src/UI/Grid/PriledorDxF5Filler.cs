@@ -171,13 +171,13 @@ namespace Priledor.Lorlenor.Cmn.UI.Grid
 		{
 			string[] fields = bindField.Split('.');
 
-			PropertyInfo pp = RowType.GetProperty(fields[0]);
+			PropertyInfo property = RowType.GetProperty(fields[0]);
 			foreach (string field in fields.Skip(1))
 			{
-				pp = pp.PropertyType.GetProperty(field);
+				property = property.PropertyType.GetProperty(field);
 			}
 
-			return pp;
+			return property;
 		}
 
 		public void Fill(FillType typeFill)
@@ -250,11 +250,11 @@ namespace Priledor.Lorlenor.Cmn.UI.Grid
 			}
 		}
 
-		private object GetNestedParent(object row, PropertyInfo pp)
+		private object GetNestedParent(object row, PropertyInfo property)
 		{
-			if (pp != null)
+			if (property != null)
 			{
-				return pp.GetValue(row);
+				return property.GetValue(row);
 			}
 			else
 			{
@@ -270,8 +270,8 @@ namespace Priledor.Lorlenor.Cmn.UI.Grid
 			{
 				var columnFileInfo = (ColumnFieldInfo) cmbGraphName.EditValue;
 				string fieldName = columnFileInfo.FieldName;
-				PropertyInfo pp = GetProperty(fieldName);
-				var targetType = Nullable.GetUnderlyingType(pp.PropertyType) ?? pp.PropertyType;
+				PropertyInfo property = GetProperty(fieldName);
+				var targetType = Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType;
 				// Convert.ChangeType throws on text that does not parse as the target type. The
 				// catch below then returns null, and Fill silently writes nothing.
 				object value = string.IsNullOrEmpty(txtGraphValue.Text) && targetType != typeof(string) ? null : Convert.ChangeType(txtGraphValue.Text, targetType);

@@ -268,8 +268,8 @@ namespace Priledor.Lorlenor.Cmn.UI.Grid
 
 			try
 			{
-				var columnFileInfo = (ColumnFieldInfo) cmbGraphName.EditValue;
-				string fieldName = columnFileInfo.FieldName;
+				var columnFieldInfo = (ColumnFieldInfo) cmbGraphName.EditValue;
+				string fieldName = columnFieldInfo.FieldName;
 				PropertyInfo property = GetProperty(fieldName);
 				var targetType = Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType;
 				// Convert.ChangeType throws on text that does not parse as the target type. The
@@ -280,7 +280,7 @@ namespace Priledor.Lorlenor.Cmn.UI.Grid
 					{
 						object oldValue = row.GetValueByPropertyName(fieldName);
 
-						row.SetValueByPropertyName(fieldName, GetValueWithCorrectLength(type, value, oldValue, columnFileInfo.MaxLength, targetType));
+						row.SetValueByPropertyName(fieldName, GetValueWithCorrectLength(type, value, oldValue, columnFieldInfo.MaxLength, targetType));
 					};
 
 			}

@@ -15,8 +15,7 @@ namespace Priledor.Lorlenor.Cmn.UI.OverlayPainters
             var y = drawArgs.Bounds.Height/2 - 48;
             // The image is centred by alignment and then moved to 48 px above mid-height. For a
             // 600 px tall area, y = 300 - 48 = 252.
-            var imageBounds = Image.Size.AlignWith(drawArgs.Bounds).WithY(y);
-            return imageBounds;
+            return Image.Size.AlignWith(drawArgs.Bounds).WithY(y);
         }
     }
 }

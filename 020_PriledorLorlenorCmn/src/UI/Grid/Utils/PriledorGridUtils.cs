@@ -412,11 +412,11 @@ namespace Priledor.Lorlenor.Cmn.UI.Grid.Utils
             // keeps what was typed.
             if (!string.IsNullOrEmpty(s) && decimal.TryParse(s, out decimal decValue))
             {
-                // The threshold is 0.001 (mantissa 1, scale 3). Smaller values, including every
+                // The threshold is 0.001. Smaller values, including every
                 // negative, keep 6 decimals and the rest keep 3, with midpoints rounded away from
                 // zero. For example, 0.0004567 becomes 0.000457 and 12.34567 becomes 12.346.
                 return System.Math.Round(decValue,
-                    decValue < new decimal(1, 0, 0, false, 3) ? 6 : 3
+                    decValue < 0.001m ? 6 : 3
                     , MidpointRounding.AwayFromZero
                     );
             }

@@ -49,18 +49,18 @@ namespace CydeDex.CryptoApi
             {
                 if (GetCertContextFromFile(file))
                 {
-                    uint num = 0;
-                    // The key spec the certificate is bound to comes back in num and then selects
+                    uint keySpec = 0;
+                    // The key spec the certificate is bound to comes back in keySpec and then selects
                     // which user key to open.
                     var reOrder = false; //устанавливается только для SimpleSignXml
 
                     // получим информацию о том, как можно получить доступ к сертификату
                     ret = CryptoDllImports.CryptAcquireCertificatePrivateKey(_hCertContext, 0, IntPtr.Zero, ref _hCryptProv,
-                                                                ref num, ref reOrder);
+                                                                ref keySpec, ref reOrder);
                     if (ret)
                     {
                         _hCryptKey = IntPtr.Zero;
-                        ret = CryptoDllImports.CryptGetUserKey(_hCryptProv, num, ref _hCryptKey);
+                        ret = CryptoDllImports.CryptGetUserKey(_hCryptProv, keySpec, ref _hCryptKey);
                     }
                 }
             }

@@ -52,11 +52,11 @@ namespace CydeDex.CryptoApi
                     uint keySpec = 0;
                     // The key spec the certificate is bound to comes back in keySpec and then selects
                     // which user key to open.
-                    var reOrder = false; //устанавливается только для SimpleSignXml
+                    var callerFreeProv = false; //устанавливается только для SimpleSignXml
 
                     // получим информацию о том, как можно получить доступ к сертификату
                     ret = CryptoDllImports.CryptAcquireCertificatePrivateKey(_hCertContext, 0, IntPtr.Zero, ref _hCryptProv,
-                                                                ref keySpec, ref reOrder);
+                                                                ref keySpec, ref callerFreeProv);
                     if (ret)
                     {
                         _hCryptKey = IntPtr.Zero;
@@ -173,9 +173,9 @@ namespace CydeDex.CryptoApi
                 {
                     if (ret)
                     {
-                        var reOrder = false;
+                        var callerFreeProv = false;
                         ret = CryptoDllImports.CryptAcquireCertificatePrivateKey(_hCertContext, 0, IntPtr.Zero, ref _hCryptProv, ref keySpec,
-                                                                    ref reOrder);
+                                                                    ref callerFreeProv);
                         if (ret)
                         {
                             ret = CryptoDllImports.CryptGetUserKey(_hCryptProv, keySpec, ref _hCryptKey);

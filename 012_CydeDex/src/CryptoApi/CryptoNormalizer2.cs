@@ -568,16 +568,16 @@ namespace CydeDex.CryptoApi
         return;
       }
 
-      bool flag = true;
-      while (flag)
+      bool swapped = true;
+      while (swapped)
       {
-        flag = false;
+        swapped = false;
         for (int i = 1; i < attributes.Count; i++)
         {
           if (String.Compare(attributes[i].Name, attributes[i - 1].Name, true) < 0)
           {
             attributes.InsertBefore(attributes[i], attributes[i - 1]);
-            flag = true;
+            swapped = true;
           }
         }
       }

@@ -244,7 +244,7 @@ namespace CydeDex.CryptoApi
                     szwcontainer1.Append('\0');
 
                     ret = CryptoEngine.GetGostCryptoProvider(szwcontainer1.ToString(),
-                        (uint) (usePincode ? CryptoDefine.CRYPT_SILENT : 0), out _hCryptProv,
+                        usePincode ? CryptoDefine.CRYPT_SILENT : 0, out _hCryptProv,
                         out length2);
                 }
                 szwcontainer1 = null;

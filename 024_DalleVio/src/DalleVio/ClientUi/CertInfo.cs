@@ -82,11 +82,10 @@ namespace DalleVio.ClientUi
 
         public bool IsSignatureAlgorithm2012()
         {
-            var result = cert.SignatureAlgorithm.Value.Equals(
+            return cert.SignatureAlgorithm.Value.Equals(
                 CryptoDefine.szOID_CP_GOST_R3411_12_256_R3410) ||
                 cert.SignatureAlgorithm.Value.Equals(
                     CryptoDefine.szOID_CP_GOST_R3411_12_512_R3410);
-            return result;
         }
 
         public string SignatureAlgorithm()
@@ -170,20 +169,17 @@ namespace DalleVio.ClientUi
 
         public string GetSubjectFio()
         {
-            var result = CertificateInfoBl.GetPersonName(this.subject, this.startDate);
-            return result;
+            return CertificateInfoBl.GetPersonName(this.subject, this.startDate);
         }
 
         public string GetSubjectOrg()
         {
-            var result = CertificateInfoBl.GetCompanyName(this.subject, this.startDate);
-            return result;
+            return CertificateInfoBl.GetCompanyName(this.subject, this.startDate);
         }
 
         public bool HasOgrnip()
         {
-            var result = CertificateInfoBl.HasOgrnip(this.subject);
-            return result;
+            return CertificateInfoBl.HasOgrnip(this.subject);
         }
 
         public string GetIssuerName()

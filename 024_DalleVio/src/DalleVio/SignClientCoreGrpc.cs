@@ -52,14 +52,12 @@ namespace DalleVio
         /// </summary>
         private SignRaw ParseCertResponse(CertReply certReply)
         {
-            SignRaw signRaw = new SignRaw
+            return new SignRaw
             {
                 ID = CryptoDefine.SIGNATURE_ID_PREFIX + certReply.KeyIdentifier,
                 StorageType = SignStorageType.REGISTRY,
                 X509Data = CreateCertBody(certReply)
             };
-
-            return signRaw;
         }
 
         /// <summary>
@@ -68,15 +66,13 @@ namespace DalleVio
         /// </summary>
         private SignRaw ParseContainerResponse(ContainerReply containerReply)
         {
-            SignRaw signRaw = new SignRaw
+            return new SignRaw
             {
                 ID = CryptoDefine.CONTAINER_PREFIX + containerReply.KeyContainerName,
                 UniqueId = containerReply.UniqueContainerName,
                 StorageType = SignCore.GetStorageType(containerReply.UniqueContainerName),
                 X509Data = CreateCertBody(containerReply.Cert)
             };
-
-            return signRaw;
         }
 
         /// <summary>
@@ -88,9 +84,7 @@ namespace DalleVio
             string base64 = System.Convert.ToBase64String(new X509Certificate2(certReply.Cert.ToArray()).GetRawCertData());
             // The body is the base64 between the begin and end markers, each on its own line
             // joined with CRLF.
-            string result = $"{CryptoDefine.BEGIN_CERT}\r\n{base64}\r\n{CryptoDefine.END_CERT}";
-
-            return result;
+            return $"{CryptoDefine.BEGIN_CERT}\r\n{base64}\r\n{CryptoDefine.END_CERT}";
         }
 
         /// <summary>
@@ -369,13 +363,11 @@ namespace DalleVio
 
             public CertRequest CreateCertRequest()
             {
-                CertRequest request = new CertRequest
+                return new CertRequest
                 {
                     FindType = CertFindType,
                     FindKey = FindKey
                 };
-
-                return request;
             }
         }
     }

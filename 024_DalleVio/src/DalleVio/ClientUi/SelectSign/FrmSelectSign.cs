@@ -203,7 +203,7 @@ namespace DalleVio.ClientUi.SelectSign
                 return;
             }
 
-            var n = 0;
+            var visibleIndex = 0;
             var selected = 0;
             foreach (var signItem in _presenter.SignList)
             {
@@ -232,12 +232,12 @@ namespace DalleVio.ClientUi.SelectSign
                     // hidden, if the list is A (expired), B, C and C is selected: A is skipped, B
                     // takes index 0, and C takes index 1. If the selected item is hidden or null,
                     // the index stays 0 and the first row gets focus.
-                    selected = n;
+                    selected = visibleIndex;
                 }
 
                 if (mustVisible)
                 {
-                    n++;
+                    visibleIndex++;
                 }
             }
 

@@ -287,19 +287,19 @@ namespace DalleVio.ClientUi.SelectSign
 
                     // The stored value is parsed as text. Only 1 means true; any other number
                     // means false. A non-numeric value makes int.Parse throw.
-                    var b = int.Parse(Registry.GetValue(KeyBaseReg, param, 0).ToString()) == 1; 
+                    var isChecked = int.Parse(Registry.GetValue(KeyBaseReg, param, 0).ToString()) == 1; 
                     switch (param)
                     {
                         case Cfg_HideExpired:
                             {
-                                mnuHideExpired.Checked = b;
-                                _hideExpired = b;
+                                mnuHideExpired.Checked = isChecked;
+                                _hideExpired = isChecked;
                             }
                             break;
                         case Cfg_HideCertificates:
                             {
-                                mnuHideCertificates.Checked = b;
-                                _hideCertificates = b;
+                                mnuHideCertificates.Checked = isChecked;
+                                _hideCertificates = isChecked;
                             }
                             break;
                     }
@@ -351,17 +351,17 @@ namespace DalleVio.ClientUi.SelectSign
                 return;
             }
 
-            var b = item.Checked;
+            var isChecked = item.Checked;
             // Both check items share this handler and are told apart by their designer Tags,
             // "Expired" and "Certificates". Upper-casing makes the comparison case-insensitive. An
             // item whose Tag matches neither case changes no setting but still refreshes the list.
             switch (item.Tag.ToString().ToUpper())
             {
                 case "EXPIRED":
-                    _hideExpired = b;
+                    _hideExpired = isChecked;
                     break;
                 case "CERTIFICATES":
-                    _hideCertificates = b;
+                    _hideCertificates = isChecked;
                     break;
             }
 

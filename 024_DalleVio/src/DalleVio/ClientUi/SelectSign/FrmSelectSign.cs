@@ -280,7 +280,7 @@ namespace DalleVio.ClientUi.SelectSign
                     // field and menu item keep their initial values for this run.
                     if (!names.Contains(param))
                     {
-                        var val = (int) (_hideExpired ? 1 : 0);
+                        var val = _hideExpired ? 1 : 0;
                         Registry.SetValue(KeyBaseReg, param, val);
                         continue;
                     }

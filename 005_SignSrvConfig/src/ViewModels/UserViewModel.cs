@@ -745,21 +745,21 @@ namespace SignSrvConfig.ViewModels
         {
             get
             {
-                var r = string.Empty;
+                var error = string.Empty;
                 switch (columnName)
                 {
                     case "McdOwnerInn":
                         // These messages are shown whatever the mode, even though Validate
                         // enforces the rules only for online signing on behalf of the owner.
                         if (string.IsNullOrEmpty(McdOwnerInn) || !McdOwnerInnRegex.IsMatch(McdOwnerInn))
-                            r = McdOwnerInnError; 
+                            error = McdOwnerInnError; 
                         break;
                     case "McdId":
                         if (string.IsNullOrEmpty(McdId) || !McdIdRegex.IsMatch(McdId))
-                            r = McdIdError;
+                            error = McdIdError;
                         break;
                 }
-                return r;
+                return error;
             }
         }
 

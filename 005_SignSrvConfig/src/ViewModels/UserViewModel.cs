@@ -477,12 +477,12 @@ namespace SignSrvConfig.ViewModels
                 var selPresenter = new SelectSignPresenter(string.Empty, 30, null, new GetSignListDelegate(SignConfigClient.GetInstance().GetAllSign), new SignClient(assemblyDir).InstallRootCert, NLog.LogManager.GetCurrentClassLogger());
 
                 var selectedCert = selPresenter.SelectSign();
-                var tmp = selPresenter.GetCertInfoList();
-                if (tmp != null && tmp.Count > 0)
+                var certInfoList = selPresenter.GetCertInfoList();
+                if (certInfoList != null && certInfoList.Count > 0)
                 {
                     // Refreshes the shared cache with whatever the picker loaded, even if the user
                     // picked nothing.
-                    CertInfoCache.UpdateFull(tmp);
+                    CertInfoCache.UpdateFull(certInfoList);
                 }
 
                 if (selectedCert != null)

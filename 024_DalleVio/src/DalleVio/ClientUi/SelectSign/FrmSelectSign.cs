@@ -321,8 +321,8 @@ namespace DalleVio.ClientUi.SelectSign
         {
             // Values are stored as DWORD 1 or 0, which is the format LoadHidingCfg expects to read
             // back.
-            Registry.SetValue(KeyBaseReg, Cfg_HideExpired, (int)(_hideExpired ? 1 : 0));
-            Registry.SetValue(KeyBaseReg, Cfg_HideCertificates, (int) (_hideCertificates ? 1 : 0));
+            Registry.SetValue(KeyBaseReg, Cfg_HideExpired, _hideExpired ? 1 : 0);
+            Registry.SetValue(KeyBaseReg, Cfg_HideCertificates, _hideCertificates ? 1 : 0);
         }
         #endregion
         #region Действия с формой

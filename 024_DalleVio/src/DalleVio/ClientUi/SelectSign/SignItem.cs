@@ -197,37 +197,37 @@ namespace DalleVio.ClientUi.SelectSign
             get
             {
                 // Storage types without a case keep the tooltip "Unknown".
-                var tt = "Unknown";
+                var tooltip = "Unknown";
 
                 switch (certInfo.GetStorageType())
                 {
                     case SignStorageType.Certificate:
-                        tt = "Сертификат";
+                        tooltip = "Сертификат";
                         break;
                     case SignStorageType.CertFileSource:
-                        tt = "Сертификат из файла";
+                        tooltip = "Сертификат из файла";
                         break;
                     case SignStorageType.CertContainerEToken:
-                        tt = "Е-Токен";
+                        tooltip = "Е-Токен";
                         break;
                     case SignStorageType.CertContainerFlash:
-                        tt = "Съёмный носитель";
+                        tooltip = "Съёмный носитель";
                         break;
                     case SignStorageType.CertContainerRegistry:
-                        tt = "Реестр";
+                        tooltip = "Реестр";
                         break;
                     case SignStorageType.CertContainerRutoken:
-                        tt = "Рутокен";
+                        tooltip = "Рутокен";
                         break;
                     case SignStorageType.CertContainerJacarta:
-                        tt = "Джакарта";
+                        tooltip = "Джакарта";
                         break;
                     case SignStorageType.CertContainerDirectory:
-                        tt = "Директория";
+                        tooltip = "Директория";
                         break;
                 }
 
-                return tt;
+                return tooltip;
             }
         }
 

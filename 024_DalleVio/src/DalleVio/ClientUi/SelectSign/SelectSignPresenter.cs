@@ -173,13 +173,13 @@ namespace DalleVio.ClientUi.SelectSign
                     if (!string.IsNullOrEmpty(_lastSelectedSignId))
                     {
                         // выбираем элемент из списка
-                        var js = LookupSignItemById(SignList, _lastSelectedSignId);
-                        if (js != null)
+                        var lastSelectedItem = LookupSignItemById(SignList, _lastSelectedSignId);
+                        if (lastSelectedItem != null)
                         {
                             // Short pause before selecting, so the list is assigned before
                             // SelectedItem changes.
                             Thread.Sleep(100);
-                            SelectedItem = js;
+                            SelectedItem = lastSelectedItem;
                         }
 
                         // Cleared even when no item matched, so a later refresh falls back to the

@@ -33,7 +33,7 @@ namespace Setup
         public void Run()
         {
             string unpackEventName = _command.GetArgValue(Command.ArgumentNameStartedEvent);
-            string asInvokerDaolink = _command.GetArgValue(Command.ArgumentNameLanguage);
+            string language = _command.GetArgValue(Command.ArgumentNameLanguage);
 
             string newArguments = string.Empty;
             string executeFilePath = string.Empty;

@@ -116,10 +116,10 @@ internal class Program
                 {
                     // After a successful unpack the normal path runs again. It points at the
                     // unpacked SetupDirectory and adds /DELSOURCE.
-                    MileRexRunner ds = new MileRexRunner(new Command(new[] {
+                    MileRexRunner runner = new MileRexRunner(new Command(new[] {
                         $"{Command.ArgumentNameStartupCont}=\"{IOHelperShared.ExcludeTrailingPathDelimiter(executionSetupResults.ResultProgramInfo.SetupDirectory)}\"",
                                                                               Command.ArgumentNameDelSource }), msgBoxHelper);
-                    ds.Run();
+                    runner.Run();
                 }
             });
 

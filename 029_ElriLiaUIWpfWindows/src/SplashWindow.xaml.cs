@@ -77,24 +77,24 @@ public partial class SplashWindow : Window
     /// </summary>
     private void SetColors(SplashViewModel vm)
     {
-        string color_1, color_2;
+        string progressColor, statusTextColor;
         if (vm.IsType1)
         {
-            color_1 = "#FF5ce6d1";
-            color_2 = "#FFFFFFFF";
+            progressColor = "#FF5ce6d1";
+            statusTextColor = "#FFFFFFFF";
         }
         else if (vm.IsType2)
         {
-            color_1 = "#FF1f88b5";
-            color_2 = "#FF1176a2";
+            progressColor = "#FF1f88b5";
+            statusTextColor = "#FF1176a2";
         }
         else
         {
-            color_1 = "#FF0057ff";
-            color_2 = "#FF3d4b5f";
+            progressColor = "#FF0057ff";
+            statusTextColor = "#FF3d4b5f";
         }
-        this.progress.Foreground = (SolidColorBrush)new BrushConverter().ConvertFrom(color_1);
-        this.statusTextBlock.Foreground = (SolidColorBrush)new BrushConverter().ConvertFrom(color_2);
+        this.progress.Foreground = (SolidColorBrush)new BrushConverter().ConvertFrom(progressColor);
+        this.statusTextBlock.Foreground = (SolidColorBrush)new BrushConverter().ConvertFrom(statusTextColor);
     }
 
     private void LoadImage()

@@ -198,7 +198,7 @@ namespace DalleVio.ClientUi
 
         public static void ShowCertificate( X509Certificate2 x509Cert, IntPtr hwndParent )
         {
-            X509Certificate2UI.DisplayCertificate(x509Cert, (IntPtr)hwndParent);
+            X509Certificate2UI.DisplayCertificate(x509Cert, hwndParent);
         }
 
         public static void ShowCertificate( string x509CertData, IntPtr hwndParent )

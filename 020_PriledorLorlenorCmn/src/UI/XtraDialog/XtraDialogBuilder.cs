@@ -109,7 +109,7 @@ namespace Priledor.Lorlenor.Cmn.UI.XtraDialog
             // hidden to avoid showing it twice.
             if (!string.IsNullOrEmpty(editorDescriptor.Description) && editorDescriptor.CustomType != typeof(bool))
             {
-                item.Text = editorDescriptor.Description = editorDescriptor.Description;
+                item.Text = editorDescriptor.Description;
                 item.TextLocation = editorDescriptor.TextLocation;
             }
             else

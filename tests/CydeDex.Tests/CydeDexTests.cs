@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Text;
 using System.Xml;
 using CydeDex;
@@ -262,6 +263,29 @@ namespace CydeDex.Tests
         {
             byte[] hash = null;
             Assert.Equal((int)CryptoDefine.RESULTCODES.XMLDSIG_ERROR_CONTAINER_NOT_FOUND, SignCore.ProcData(0, new byte[0], "cnt://nope", ref hash));
+        }
+
+        /// <summary>
+        /// The pool hands a cached key context only to a caller with the PIN it was opened with;
+        /// another PIN gets a context of its own, so the key checks that PIN (the stand-in's keys
+        /// take any PIN, so the test looks at the contexts handed out).
+        /// </summary>
+        [Fact]
+        public void ContextPool_HandsACachedContextOnlyToTheSamePin()
+        {
+            var pool = typeof(SignCore).Assembly.GetType("CydeDex.CryptoApi.CryptoContextPool");
+            Func<string, object> open = pin => pool.GetMethod("CreateCryptContext", BindingFlags.Static | BindingFlags.NonPublic)
+                .Invoke(null, new object[] { CryptoDefine.IDTYPE.IDTYPE_CONTAINER_NAME, "gost512", pin == null ? null : Encoding.ASCII.GetBytes(pin), null, null, null });
+
+            var right = open("1234");
+            Assert.NotNull(right);
+            Assert.Same(right, open("1234"));
+            var wrong = open("0000");
+            Assert.NotSame(right, wrong);
+            Assert.NotSame(right, open(null));
+
+            foreach (var context in new[] { right, wrong })
+                pool.GetMethod("DestroyCryptContext", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, new[] { context });
         }
 
         [Fact]

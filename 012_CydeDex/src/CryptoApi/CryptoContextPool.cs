@@ -5,8 +5,9 @@ using NLog;
 namespace CydeDex.CryptoApi
 {
     /// <summary>
-    /// Caches signing contexts by signature id. An entry survives as long as it is used at least
-    /// once every 60 seconds. An expired entry is dropped only when its id is looked up again.
+    /// Caches signing contexts by signature id and pincode. An entry survives as long as it is used
+    /// at least once every 60 seconds. An expired entry is dropped only when its id and pincode are
+    /// looked up again.
     /// </summary>
     internal static class CryptoContextPool
     {
@@ -16,14 +17,15 @@ namespace CydeDex.CryptoApi
         /// Поиск сессии.
         /// </summary>
         /// <param name="signatureId"></param>
+        /// <param name="pincode">Пин-код</param>
         /// <returns>Контекст подписи</returns>
-        private static CryptoContext FindContext(string signatureId)
+        private static CryptoContext FindContext(string signatureId, byte[] pincode)
         {
             CryptoContext cryptoContext = null;
 
-            // Ids match by exact, case-sensitive string equality, and the first matching entry is
-            // used.
-            var contextPoolEntity = _contextPool.Find(c => c.SignatureId.Equals(signatureId));
+            // Ids match by exact, case-sensitive string equality, pincodes byte by byte (null only
+            // null), and the first matching entry is used.
+            var contextPoolEntity = _contextPool.Find(c => c.SignatureId.Equals(signatureId) && c.IsPincode(pincode));
             if (contextPoolEntity != null)
             {
                 // A hit refreshes the timer, so a context in steady use never expires. An expired
@@ -52,9 +54,10 @@ namespace CydeDex.CryptoApi
         internal static CryptoContext CreateCryptContext(CryptoDefine.IDTYPE idType, string signatureId, byte[] pincode, ref CryptoDefine.RESULTCODES? resultCode, 
             CryptoDefine.GetCertRawDataFunc getCertRawDataFunc = null, ICspProvider cspProvider = null)
         {
-            // A cached context is returned as is, whatever idType, pincode or provider this call
-            // passes, because the lookup uses only the id.
-            var cryptoContext = FindContext(signatureId);
+            // A cached context is returned only for the pincode it was opened with (whatever idType
+            // or provider this call passes); another pincode opens a context of its own, so the
+            // key checks it.
+            var cryptoContext = FindContext(signatureId, pincode);
             if (cryptoContext == null) //пытаемся инициализировать контекст из входных данных
             {
                 // ret starts as true, so a branch that skips initialisation still adds the new
@@ -96,7 +99,7 @@ namespace CydeDex.CryptoApi
                 // A failed Init method has already released its partial handles. Here the context
                 // is only dropped, not shut.
                 if (ret)//если удалось инициализировать контекст, то добавляем контекст в пул контекстов
-                    _contextPool.Add(new CryptoContextPoolEntity(signatureId, cryptoContext));
+                    _contextPool.Add(new CryptoContextPoolEntity(signatureId, cryptoContext, pincode));
                 else
                     cryptoContext = null;
             }

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 
 namespace CydeDex.CryptoApi
 {
@@ -9,13 +10,23 @@ namespace CydeDex.CryptoApi
     {
         internal string SignatureId { get; }= string.Empty;
         internal CryptoContext CryptoContext { get; }
+        private readonly byte[] _pincode;
         private DateTime _accessTime;
 
-        internal CryptoContextPoolEntity(string signatureId, CryptoContext context)
+        internal CryptoContextPoolEntity(string signatureId, CryptoContext context, byte[] pincode)
         {
             SignatureId = signatureId;
             CryptoContext = context;
+            _pincode = (byte[])pincode?.Clone();
             _accessTime = DateTime.Now;
+        }
+
+        /// <summary>
+        /// The context was opened with this pincode: both null (no pincode), or the same bytes.
+        /// </summary>
+        internal bool IsPincode(byte[] pincode)
+        {
+            return _pincode == null ? pincode == null : pincode != null && _pincode.SequenceEqual(pincode);
         }
 
         /// <summary>

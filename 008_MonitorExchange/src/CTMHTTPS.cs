@@ -642,10 +642,8 @@ namespace MonitorExchange
                 if (_configProxy.ProxySrvMode == ProxySettings.ProxyServerMode.SelectedProxyServer && !string.IsNullOrEmpty(_configProxy.Host) && _configProxy.Port > 0 && !string.IsNullOrEmpty(_configProxy.Login) && !string.IsNullOrEmpty(_configProxy.Password))
                 {
                     string authorization = Convert.ToBase64String(Encoding.Default.GetBytes(_configProxy.Login + ":" + _configProxy.Password));
-                    httpWebRequest.Headers["Authorization"] = "Basic " + authorization;
                     httpWebRequest.Headers["Proxy-Authorization"] = "Basic " + authorization;
                 }
-                httpWebRequest.Credentials = httpWebRequest.Proxy?.Credentials;
                 result = true;
             }
             catch (ArgumentException ex)

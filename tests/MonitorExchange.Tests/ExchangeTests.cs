@@ -112,6 +112,48 @@ namespace MonitorExchange.Tests
             }
         }
 
+        /// <summary>
+        /// A profile with its own proxy, login and password: the exchange server (here one that asks for HTTP
+        /// authorization) never gets the proxy's login and password in an Authorization header.
+        /// </summary>
+        [Fact]
+        public void Https_proxy_login_is_not_sent_to_the_exchange_server()
+        {
+            using (var m = new Monitor())
+            using (var server = new System.Net.HttpListener())
+            {
+                int port = SignSrvHost.Program.FreePort();
+                var authorizations = new System.Collections.Concurrent.ConcurrentQueue<string>();
+                server.Prefixes.Add("http://127.0.0.1:" + port + "/");
+                server.Start();
+                new System.Threading.Thread(() =>
+                {
+                    try
+                    {
+                        while (true)
+                        {
+                            var context = server.GetContext();
+                            authorizations.Enqueue(context.Request.Headers["Authorization"] ?? "");
+                            context.Response.StatusCode = 401;
+                            context.Response.AddHeader("WWW-Authenticate", "Basic realm=\"EDAP\"");
+                            context.Response.Close();
+                        }
+                    }
+                    catch (Exception) { } // stopped
+                }) { IsBackground = true }.Start();
+                var profile = m.Host.AddProfile(2, "СТМ-ЭД", ENetExchangeModes.nemPriledorHttps,
+                    ("PriledorHttpsServer", "http://127.0.0.1:" + port), ("PriledorHttpsLogin", "ivanov"), ("PriledorHttpsPassword", "secret"),
+                    ("ProxySrvMode", Med.Net.ProxyServerMode.UserSettings), ("ProxyServer", "127.0.0.1"), ("ProxyServerPort", SignSrvHost.Program.FreePort()),
+                    ("ProxyServerLogin", "proxyuser"), ("ProxyServerPassword", "proxypass"));
+
+                var received = m.Receive();
+
+                Assert.False(received.ok);
+                Assert.NotEmpty(authorizations);
+                Assert.All(authorizations, a => Assert.Equal("", a));
+            }
+        }
+
         [Fact]
         public void Email_sends_each_file_as_an_EDS_message_and_saves_received_attachments()
         {

@@ -200,6 +200,19 @@ namespace Priledor.Flc.Core.Tests
             Assert.Contains("no such table", error.ErrorText);
         }
 
+        [Fact] // a number column takes a number as it is; text checked against it is a value, not part of the SQL
+        public void NsiProvider_TextOnNumberColumnIsQuoted()
+        {
+            var nsi = new SqliteNsi(MakeDb());
+            Assert.True(nsi.IsExists(NsiDbSource.Nsi, "CURRENCY_RATES", "NOMINAL", "CHAR_CODE", "100", out var kzt));
+            Assert.Equal("KZT", kzt.Information);
+            Assert.Equal("SELECT NOMINAL, CHAR_CODE FROM CURRENCY_RATES WHERE NOMINAL = 100", nsi.Queries.Last());
+
+            Assert.False(nsi.IsExists(NsiDbSource.Nsi, "CURRENCY_RATES", "NOMINAL", "CHAR_CODE", "USD", out var usd));
+            Assert.Equal(string.Empty, usd.ErrorText);
+            Assert.Equal("SELECT NOMINAL, CHAR_CODE FROM CURRENCY_RATES WHERE NOMINAL = 'USD'", nsi.Queries.Last());
+        }
+
         [Fact] // a join check with no info column finds the row
         public void NsiProvider_JoinWithoutInfoColumn()
         {

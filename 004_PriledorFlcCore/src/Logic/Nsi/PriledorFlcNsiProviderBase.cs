@@ -3,6 +3,7 @@ using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.Common;
+using System.Globalization;
 using System.Linq;
 using System.Text;
 using System.Text.RegularExpressions;
@@ -673,8 +674,9 @@ namespace Priledor.Flc.Core.Logic.Nsi
             "CDATE('" + evalValue + "')" : "CAST('" + evalValue + "' AS DATETIME)";
         }
 
-        return IsStringMemberType(memberType) && targetColumnType == ConditionColumnType.None
-          ? "'" + evalValue + "'" : evalValue;
+        // текст, не являющийся числом, передается как строковое значение и для нестроковой колонки
+        return (IsStringMemberType(memberType) || (value is string && !decimal.TryParse(evalValue, NumberStyles.Float, CultureInfo.InvariantCulture, out _)))
+          && targetColumnType == ConditionColumnType.None ? "'" + evalValue + "'" : evalValue;
       }
 
       /// <summary>Проверка метода сравнения как условия.</summary>

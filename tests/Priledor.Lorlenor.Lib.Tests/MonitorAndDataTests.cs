@@ -84,6 +84,25 @@ namespace Priledor.Lorlenor.Lib.Tests
         }
 
         [Fact]
+        public void Guarantee_addendum_batch_with_a_document_refused_without_message_is_not_sent()
+        {
+            var sent = new List<string>();
+            var ctrl = new HostObject<MonitorEDIfs.IMonitorEDCtrl>().On("ReadyForSend", a => true);
+            // the monitor refuses D2 and gives no message
+            var addendum = new HostObject<MonitorEDIfs.IMonitorEDGuaranteeContrAdd>()
+                .On("SendEnabled", a => (string)a[0] != "D2")
+                .On("Send", a => { sent.Add("Send " + ((CTMVBCommonIfs.ICollection)a[0]).Count()); return true; });
+            using (var monitor = new MonitorEdGuaranteeContrAdd(ctrl.Object, addendum.Object, null))
+            {
+                var d1 = new EdSendContext { DocId = "D1", ContextId = "GCA.1", SpecVersion = "1.0.0", StatusId = 1 };
+                var d2 = new EdSendContext { DocId = "D2", ContextId = "GCA.1", SpecVersion = "1.0.0", StatusId = 1 };
+                Assert.True(monitor.SendDocs(new List<IEdSendContext> { d1 }));
+                Assert.False(monitor.SendDocs(new List<IEdSendContext> { d1, d2 }));
+                Assert.Single(sent);
+            }
+        }
+
+        [Fact]
         public void Internet_payment_request_carries_the_items_in_hundredths()
         {
             var request = new InetPayRequestData { DocNum = "7", DocDate = new DateTime(1990, 5, 1), SelectedPayerInn = "7707083894", AmountTotal = 1334.567 };

@@ -49,8 +49,8 @@ namespace Priledor.Lorlenor.Lib.Cmn.Ed
                 throw new MonitorEdNotReadyException();
             if (edSendContexts.Count == 0)
                 return false;
-            // Every context is checked first; a refused document with an empty error message is
-            // passed over silently, and the whole batch is still sent.
+            // Every context is checked first; a refused document stops the batch before anything is
+            // sent: with its error message as an exception, without one as false.
             foreach (var edSendContext in edSendContexts)
             {
                 // Version.Parse throws on a null or malformed SpecVersion, which aborts the batch
@@ -59,6 +59,7 @@ namespace Priledor.Lorlenor.Lib.Cmn.Ed
                     continue;
                 if (!string.IsNullOrEmpty(error))
                     throw new InvalidOperationException(error);
+                return false;
             }
             return _medGuaranteeContrAdd.Send(CreateArgsCollection(edSendContexts));
         }

@@ -55,7 +55,7 @@ namespace AlbModel
         /// <summary>
         /// The type name arrives as a string because attribute arguments must be constants; it is
         /// resolved to a Type here. AlbType starts as Custom and is only switched to System inside
-        /// the conversion below, so this assignment must come first.
+        /// the conversion below, so the Custom assignment must come first.
         /// </summary>
         public AlbProperty(string release, string schemaName, string name,
             string targetNamespace, bool collection, int index,
@@ -68,8 +68,8 @@ namespace AlbModel
             this.Collection = collection;
             this.Index = index;
             this.AttributeKind = attributeKind;
-            this.ConvertToType = ConvertTypeNameToType(convertToType);
             this.AlbType = AlbPropertyType.Custom;
+            this.ConvertToType = ConvertTypeNameToType(convertToType);
         }
 
         /// <summary>

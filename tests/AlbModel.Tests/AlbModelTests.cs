@@ -91,6 +91,29 @@ namespace AlbModel.Tests
         }
 
         [Fact]
+        public void Deserialize_ConcurrentDocumentsOfOneTypeKeepTheirOwnChoiceElements()
+        {
+            // the Item element is read after the document, from the serializer's unknown elements
+            var errors = new System.Collections.Concurrent.ConcurrentBag<string>();
+            var threads = Enumerable.Range(0, 4).Select(t => new System.Threading.Thread(() =>
+            {
+                for (int i = 0; i < 300; i++)
+                {
+                    string id = t + "-" + i;
+                    try
+                    {
+                        var doc = AlbModelBase.Deserialize<PickDoc>("<Pick xmlns=\"test:docs:Pick:1.0.0\"><Name>" + id + "</Name><Item><Value>" + id + "</Value></Item></Pick>");
+                        if (doc.Item?.Value != id) errors.Add(id + ": " + doc.Item?.Value);
+                    }
+                    catch (Exception e) { errors.Add(id + ": " + e.GetType().Name); }
+                }
+            })).ToList();
+            threads.ForEach(t => t.Start());
+            threads.ForEach(t => t.Join());
+            Assert.Empty(errors);
+        }
+
+        [Fact]
         public void FormatVersion_FromNamespaceRegistryAndRootAttributes()
         {
             Assert.Equal(V5240, AlbModelBase.EvalXmlVersion(ToStream(ReqWHDoc5240)));
@@ -321,6 +344,24 @@ namespace AlbModel.Tests
             }
             return sb.ToString();
         }
+    }
+
+    // a model whose Item element is filled after the document is read ("_XsdBug" choice support)
+    [AlbClass("1.0.0", "test:docs:Pick:1.0.0", "Pick")]
+    public class PickDoc : AlbModelBase
+    {
+        [AlbProperty("1.0.0", "", "Name", "test:docs:Pick:1.0.0", false, 0, AlbPropertyAttributeKind.XmlElement, "String")]
+        public string Name { get; set; }
+
+        [AlbProperty("1.0.0", "", "Item_XsdBug", "test:docs:Pick:1.0.0", false, 1, AlbPropertyAttributeKind.XmlElement, null)]
+        public PickItem Item { get; set; }
+    }
+
+    [AlbClass("1.0.0", "test:docs:Pick:1.0.0", "Item")]
+    public class PickItem : AlbModelBase
+    {
+        [AlbProperty("1.0.0", "", "Value", "test:docs:Pick:1.0.0", false, 0, AlbPropertyAttributeKind.XmlElement, "String")]
+        public string Value { get; set; }
     }
 
     // an ED model with values of its own type: a flag, a rate and an attribute on its root

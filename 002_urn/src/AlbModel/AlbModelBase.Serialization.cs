@@ -44,7 +44,9 @@ namespace AlbModel
             public XmlAttributeOverrides Overrides { get; set; } = new XmlAttributeOverrides();
             public XmlSerializerNamespaces Namespaces { get; set; } = new XmlSerializerNamespaces();
             public XmlSerializer Instance { get; set; }
-            public Dictionary<XmlElement, object> UnknownElements { get; } = new Dictionary<XmlElement, object>();
+            // one list per thread: documents deserialized at once with this cached serializer keep their own elements
+            public Dictionary<XmlElement, object> UnknownElements => _unknownElements.Value;
+            private readonly System.Threading.ThreadLocal<Dictionary<XmlElement, object>> _unknownElements = new System.Threading.ThreadLocal<Dictionary<XmlElement, object>>(() => new Dictionary<XmlElement, object>());
             public void TryDeserializeUnknownElement(object sender, XmlElementEventArgs e)
             {
                 UnknownElements.Add(e.Element, e.ObjectBeingDeserialized);
@@ -213,8 +215,8 @@ namespace AlbModel
 
             if (_serializers.TryGetValue(cacheKey, out result))
             {
-                // A cached serializer keeps the unknown elements from its last run, so the list is
-                // emptied before reuse; otherwise a later deserialize would also process elements
+                // A cached serializer keeps the unknown elements from its last run on this thread, so
+                // the list is emptied before reuse; otherwise a later deserialize would also process elements
                 // from an earlier document.
                 result.UnknownElements.Clear();
                 return result;

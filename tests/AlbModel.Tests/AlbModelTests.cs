@@ -237,6 +237,27 @@ namespace AlbModel.Tests
         }
 
         [Fact]
+        public void DataAnnotations_ObjectsWithRealisticTextAndCodesValidate()
+        {
+            // an article reference as the property's own description gives it
+            var simplified = new urn.alnonex.Information.SOLNOLIA_ReportF1.SpecialSimplifiedType_89
+            {
+                SpecialSimplifiedCode = "1",
+                SpecialSimplifiedName = "Совершение таможенных операций до подачи декларации",
+                KodeksArticle = "пп. 4 п. 2 ст. 437 ТК ЕАЭС, пп. 1,9 п. 3 ст. 437 ТК ЕАЭС"
+            };
+            var results = new List<System.ComponentModel.DataAnnotations.ValidationResult>();
+            Assert.True(System.ComponentModel.DataAnnotations.Validator.TryValidateObject(simplified, new System.ComponentModel.DataAnnotations.ValidationContext(simplified), results, true),
+                string.Join("; ", results.Select(r => r.ErrorMessage)));
+
+            // one-character reason codes, several of them
+            var reason = new urn.LORDEMEX.M.CA.ComplexDataObjects_v1_9_3.ATDDataReasonDetailsType_136 { DataReasonCode = new[] { "1", "2" } };
+            Assert.True(System.ComponentModel.DataAnnotations.Validator.TryValidateObject(reason, new System.ComponentModel.DataAnnotations.ValidationContext(reason), results, true));
+            reason.DataReasonCode = new[] { "12" };
+            Assert.False(System.ComponentModel.DataAnnotations.Validator.TryValidateObject(reason, new System.ComponentModel.DataAnnotations.ValidationContext(reason), results, true));
+        }
+
+        [Fact]
         public void CustomsDocs_ListsDocumentsWithDescriptions()
         {
             Assert.Equal(767, AlbModelCustomsDocs.CustomsDocs.Count);

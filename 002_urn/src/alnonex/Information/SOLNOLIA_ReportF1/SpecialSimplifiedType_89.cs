@@ -78,7 +78,7 @@ namespace urn.alnonex.Information.SOLNOLIA_ReportF1 {
         /// Наименование вида специальных упрощений в соответствии с классификатором видов специальных упрощений
         /// </summary>
         [System.ComponentModel.DescriptionAttribute("Наименование вида специальных упрощений в соответствии с классификатором видов специальных упрощений")]
-        [System.ComponentModel.DataAnnotations.StringLengthAttribute(1)]
+        [WelvavioMinLengthAttribute(1)]
         [WelvavioPropertyAttribute("5.13.1", "SOLNOLIA_rf1", "SpecialSimplifiedName", "urn:alnonex:Information:SOLNOLIA_ReportF1:5.13.1", false, 2, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioPropertyAttribute("5.13.2", "SOLNOLIA_rf1", "SpecialSimplifiedName", "urn:alnonex:Information:SOLNOLIA_ReportF1:5.13.2", false, 2, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioPropertyAttribute("5.13.3", "SOLNOLIA_rf1", "SpecialSimplifiedName", "urn:alnonex:Information:SOLNOLIA_ReportF1:5.13.3", false, 2, WelvavioPropertyAttributeKind.XmlElement, "String")]
@@ -116,7 +116,7 @@ namespace urn.alnonex.Information.SOLNOLIA_ReportF1 {
         /// Ссылка на ТК ЕАЭС в части применяемых специальных упрощений (например: пп. 4 п. 2 ст. 437 ТК ЕАЭС, пп. 1,9 п. 3 ст. 437 ТК ЕАЭС)
         /// </summary>
         [System.ComponentModel.DescriptionAttribute("Ссылка на ТК ЕАЭС в части применяемых специальных упрощений (например: пп. 4 п. 2 ст. 437 ТК ЕАЭС, пп. 1,9 п. 3 ст. 437 ТК ЕАЭС)")]
-        [System.ComponentModel.DataAnnotations.StringLengthAttribute(1)]
+        [WelvavioMinLengthAttribute(1)]
         [WelvavioPropertyAttribute("5.13.1", "SOLNOLIA_rf1", "KodeksArticle", "urn:alnonex:Information:SOLNOLIA_ReportF1:5.13.1", false, 3, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioPropertyAttribute("5.13.2", "SOLNOLIA_rf1", "KodeksArticle", "urn:alnonex:Information:SOLNOLIA_ReportF1:5.13.2", false, 3, WelvavioPropertyAttributeKind.XmlElement, "String")]
         [WelvavioPropertyAttribute("5.13.3", "SOLNOLIA_rf1", "KodeksArticle", "urn:alnonex:Information:SOLNOLIA_ReportF1:5.13.3", false, 3, WelvavioPropertyAttributeKind.XmlElement, "String")]

@@ -76,6 +76,8 @@ namespace DXService
         {
             DstStyle.sRegKey = sRegKey;
             DstStyle.SkinName = SkinName;
+            DstStyle.PaletteName = PaletteName;
+            DstStyle.UseGeneralTheme = UseGeneralTheme;
             DstStyle.ScaleValue = ScaleValue;
             // The destination gets the same Font objects, not copies.
             DstStyle.TextFont = TextFont;

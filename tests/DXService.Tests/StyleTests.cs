@@ -49,6 +49,17 @@ namespace DXService.Tests
             Assert.True(table.Bold);
         }
 
+        /// <summary>The copy the settings window edits (and that is copied back on ОК) keeps the palette and the shared-theme flag.</summary>
+        [Fact]
+        public void Clone_keeps_palette_and_general_theme()
+        {
+            var cfg = new CfgStyle("Basic", _key, true) { PaletteName = "Office Colorful" };
+
+            var clone = cfg.Clone();
+
+            Assert.Equal(("Office Colorful", true), (clone.PaletteName, clone.UseGeneralTheme));
+        }
+
         /// <summary>"Настройка стиля": the choices are written on ОК; Отмена writes nothing.</summary>
         [Theory]
         [InlineData("cmdOK", true)]

@@ -144,6 +144,8 @@ namespace Priledor.Lorlenor.Lib.Tests
             Assert.Equal("esddmPaymentChecksOnExport", mode.Invoke(null, new object[] { EdAction.SendPaymentChecks, DeclDirection.Export }).ToString());
             Assert.Equal("esddmPaymentChecksOnImport", mode.Invoke(null, new object[] { EdAction.SendPaymentChecks, DeclDirection.Unknown }).ToString());
             Assert.Equal("esddm_NotifDepartureVehicle", mode.Invoke(null, new object[] { EdAction.SendCheckMessageReq, DeclDirection.Unknown }).ToString());
+            foreach (var action in new[] { EdAction.SendFeedback, EdAction.SendCloseRequest, EdAction.SendCustomsReceipt, EdAction.SendGuaranteeFail })
+                Assert.IsType<NotImplementedException>(Assert.Throws<TargetInvocationException>(() => mode.Invoke(null, new object[] { action, DeclDirection.Unknown })).InnerException);
         }
 
         public class Src { public string Nd { get; set; } public int Count { get; set; } public string Extra { get; set; } }

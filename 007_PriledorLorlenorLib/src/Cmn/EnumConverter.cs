@@ -257,7 +257,7 @@ namespace Priledor.Lorlenor.Lib.Cmn
         /// <summary>
         /// The direction matters only for SendPaymentChecks. Export gives the export mode, and any
         /// other direction, including the default Unknown, gives the import mode. Actions
-        /// without a case throw NotImplementedException.
+        /// without a send mode of their own throw NotImplementedException.
         /// </summary>
         public static ESendDeclDocsMode AsSendDeclDocsMode(this EdAction action, DeclDirection declDirection = DeclDirection.Unknown)
         {
@@ -332,17 +332,20 @@ namespace Priledor.Lorlenor.Lib.Cmn
 					return ESendDeclDocsMode.esddm_AppNeedInspectGoods;
 				case EdAction.SendAppUnloadingStore:
 					return ESendDeclDocsMode.esddm_AppUnloadingStore;
-                // Every action in this group, not only SendNotifDepartureVehicle, returns the same
-                // departure-vehicle mode.
+                // The status, history and check-message requests that MonitorEd.SendDocs sends go
+                // out in the departure-vehicle mode too.
+                case EdAction.SendProcStateReq:
+                case EdAction.SendReqProcHistory:
+                case EdAction.SendCheckMessageReq:
+                case EdAction.SendNotifDepartureVehicle:
+                    return ESendDeclDocsMode.esddm_NotifDepartureVehicle;
+                // These actions have no declaration send mode and throw like any unlisted action.
                 case EdAction.SendNotifGoodsArrive:
                 case EdAction.SendGoodsTranshipment:
                 case EdAction.SendFeedback:
                 case EdAction.SendTransitNotifArrival:
                 case EdAction.SendAppReleaseGoodsBeforeDt:
                 case EdAction.SendCloseRequest:
-                case EdAction.SendProcStateReq:
-                case EdAction.SendReqProcHistory:
-                case EdAction.SendCheckMessageReq:
                 case EdAction.SendInqRecallGtd:
                 case EdAction.SendFilledDTInfo:
                 case EdAction.SendNotifFinishRejectOperations:
@@ -355,8 +358,6 @@ namespace Priledor.Lorlenor.Lib.Cmn
                 case EdAction.SendInvalidGuarantInfo:
                 case EdAction.SendGuaranteeKind:
                 case EdAction.SendGuaranteeFail:
-                case EdAction.SendNotifDepartureVehicle:
-                    return ESendDeclDocsMode.esddm_NotifDepartureVehicle;
                 default:
                     throw new NotImplementedException($"Преобразование {action} не реализовано в AsSendDeclDocsMode");
             }

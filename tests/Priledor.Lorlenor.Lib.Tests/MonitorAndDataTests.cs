@@ -12,6 +12,7 @@ using Priledor.Lorlenor.Lib.Cmn.Ed;
 using Priledor.Lorlenor.Lib.Cmn.Ed.Exceptions;
 using Priledor.Lorlenor.Lib.Dcl.Com.InetPays;
 using Priledor.Lorlenor.Lib.Ed;
+using Priledor.Lorlenor.Lib.Ed.EpsDocResponse;
 using Xunit;
 using LibDialogResult = Priledor.Lorlenor.Lib.Cmn.DialogResult;
 
@@ -193,6 +194,16 @@ namespace Priledor.Lorlenor.Lib.Tests
             PriledorNullable<int> none = null;
             int value = none;
             Assert.Equal(0, value);
+        }
+
+        [Fact]
+        public void A_document_added_again_overwrites_its_entry()
+        {
+            var list = new InvDocsList();
+            IInvDoc first = new InvDocBl { ReqDocumentId = "R1", ReqPositionId = "1" };
+            IInvDoc second = new InvDocBl { ReqDocumentId = "R2", ReqPositionId = "1" };
+            Assert.Equal((0, 1, 0), (list.Add(ref first), list.Add(ref second), list.Add(ref first)));
+            Assert.Equal(2, list.Count);
         }
 
         [Fact]

@@ -26,13 +26,19 @@ namespace Priledor.Lorlenor.Lib.Ed
 		}
 
 		/// <summary>
-		/// Returns the first index of the reference, so a document added twice gets its earlier
-		/// index back.
+		/// A document already in the list (by Equals) is overwritten in its place and keeps its
+		/// index; a new one goes to the end.
 		/// </summary>
 		public int Add(ref IInvDoc doc)
 		{
+			var index = _invDocs.IndexOf(doc);
+			if (index >= 0)
+			{
+				_invDocs[index] = doc;
+				return index;
+			}
 			_invDocs.Add(doc);
-			return _invDocs.IndexOf(doc);
+			return _invDocs.Count - 1;
 		}
 
 		/// <summary>

@@ -205,6 +205,20 @@ namespace Priledor.Flc.Core.Tests
             Assert.Equal(2, Directory.GetFiles(dir).Length);
         }
 
+        class VersionResolver : Priledor.Flc.Core.Xml.Resolvers.XmlDescriptionResolver
+        {
+            public override string Resolve(string localName, Version fmtVersion) => localName + " " + fmtVersion;
+        }
+
+        [Fact] // the description resolver gets the document's format version, given or from the namespace
+        public void CollectDocInfo_ResolverGetsFormatVersion()
+        {
+            var info = (XmlContainerDocInfo)XDocument.Load(Data("ED_Container.xml")).CollectDocInfo(null, new VersionResolver());
+            Assert.Equal("ESADout_CU 5.14.3", info.Docs[0].Element.Description);
+            var given = new XmlDocInfo(info.Docs[1].Element.SourceObject, new Version(5, 15, 0), new VersionResolver());
+            Assert.Equal("AirWaybill 5.15.0", given.Element.Description);
+        }
+
         [Fact] // only files holding a known customs document are picked for checking; titles come from the table
         public void GetFilesForCheck_PicksKnownDocuments()
         {

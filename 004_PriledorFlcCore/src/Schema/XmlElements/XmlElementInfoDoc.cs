@@ -79,11 +79,10 @@ namespace Priledor.Flc.Core.Schema.XmlElements
             SourceObject = element;
             DocumentModeId = ExtractDocumentModeId(element);
 
-            // FmtVersion is still unset here because EvalFmtVersion runs on the next line, so the
-            // resolver always receives null.
+            // EvalFmtVersion runs first, so the resolver receives the document's format version.
+            EvalFmtVersion(element.Name.LocalName, element.Name.NamespaceName, fmtVersion);
             Description = descriptionResolver?.Resolve(Name, FmtVersion);
 
-            EvalFmtVersion(element.Name.LocalName, element.Name.NamespaceName, fmtVersion);
             DocumentId = ExtractDocumentId(element);
         }
         

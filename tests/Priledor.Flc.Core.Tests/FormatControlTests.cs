@@ -219,6 +219,19 @@ namespace Priledor.Flc.Core.Tests
             Assert.Equal("AirWaybill 5.15.0", given.Element.Description);
         }
 
+        [Fact] // document infos made from one schema element are each their own element (own Id)
+        public void XmlElementInfoDoc_FromSchemaElementGetsOwnId()
+        {
+            var set = new System.Xml.Schema.XmlSchemaSet();
+            set.Add(null, Path.Combine(Schemes, "5.14.3", "ESADout_CU.xsd"));
+            set.Compile();
+            var schemaElement = set.GlobalElements.Values.Cast<System.Xml.Schema.XmlSchemaElement>().First();
+            var first = new Priledor.Flc.Core.Schema.XmlElements.XmlElementInfoDoc(schemaElement, null, null);
+            var second = new Priledor.Flc.Core.Schema.XmlElements.XmlElementInfoDoc(schemaElement, null, null);
+            Assert.NotEqual(first.Id, second.Id);
+            Assert.False(first.Equals(second));
+        }
+
         [Fact] // only files holding a known customs document are picked for checking; titles come from the table
         public void GetFilesForCheck_PicksKnownDocuments()
         {

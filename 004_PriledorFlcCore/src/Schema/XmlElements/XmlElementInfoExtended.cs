@@ -201,6 +201,7 @@ namespace Priledor.Flc.Core.Schema.XmlElements
         // schemaElement в атрибут Parent не добавляется!!! Это следует делать вручную.
         protected XmlElementInfoExtended(XmlSchemaElement schemaElement) : base(schemaElement)
         {
+            Id = GenerateElementId();
             SchemaElement = schemaElement;
         }
 

@@ -232,6 +232,18 @@ namespace Priledor.Flc.Core.Tests
             Assert.False(first.Equals(second));
         }
 
+        [Fact] // a container made from an element info keeps its ids, description and given version
+        public void XmlContainerDocInfo_FromElementInfoKeepsIt()
+        {
+            var root = XDocument.Load(Data("ED_Container.xml")).Root;
+            var docs = ((XmlContainerDocInfo)root.Document.CollectDocInfo()).Docs;
+            var element = new Priledor.Flc.Core.Schema.XmlElements.XmlElementInfoDoc(root, new Version(5, 15, 0), new VersionResolver());
+            var container = new XmlContainerDocInfo(element, docs);
+            Assert.Equal(new[] { "1006058E", "0A7C1B42-5E0F-4C1A-8D93-2B6F0E3C9001", "ED_Container 5.15.0" },
+                new[] { container.DocumentModeId, container.DocumentId, container.Element.Description });
+            Assert.Equal(new Version(5, 15, 0), container.Element.FmtVersion);
+        }
+
         [Fact] // only files holding a known customs document are picked for checking; titles come from the table
         public void GetFilesForCheck_PicksKnownDocuments()
         {

@@ -43,12 +43,11 @@ namespace Priledor.Flc.Core.Xml
 		/// <param name="containerDocs"></param>
 		/// <param name="fmtVersion"></param>
 		public XmlContainerDocInfo(XmlElementInfoDoc element, IEnumerable<XmlDocInfo> containerDocs, Version fmtVersion = null) :
-			base(element.Name, element.Namespace)
+			base(element.Name, element.Namespace, element.DocumentModeId, element.DocumentId, element.Description, element.RefDocumentId)
 		{
 			if (null == containerDocs)
 				throw new ArgumentNullException(nameof(containerDocs));
-			if (null != fmtVersion)
-				Element.UpdateFmtVersion(fmtVersion);
+			Element.UpdateFmtVersion(fmtVersion ?? element.FmtVersion);
 			EvalFmtVersion(containerDocs);
 			Docs = containerDocs.ToArray();
 		}

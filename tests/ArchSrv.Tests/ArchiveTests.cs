@@ -47,6 +47,17 @@ namespace ArchSrv.Tests
         }
 
         [Fact]
+        public void ZipAddSelectedFilesOrFolder_SubfoldersKeepTheirNames()
+        {
+            string dir = ArchTests.MakeTree(), src = Path.Combine(dir, "src"), zip = Path.Combine(dir, "sel.zip");
+            Directory.CreateDirectory(Path.Combine(src, "sub2"));
+            File.WriteAllText(Path.Combine(src, "sub2", "b.xml"), "<b2/>");
+            ZipAddition.ZipAddSelectedFilesOrFolder(src, "*.xml", zip);
+            using (var z = ZipFile.Read(zip))
+                Assert.Equal(new[] { "a.xml", "sub/b.xml", "sub2/b.xml" }, z.Entries.Where(e => !e.IsDirectory).Select(e => e.FileName).OrderBy(n => n));
+        }
+
+        [Fact]
         public void ZipExtractFile_ByCriteriaFromArchiveFolderIntoDestination()
         {
             string dir = ArchTests.MakeTree(), src = Path.Combine(dir, "src"), zip = Path.Combine(dir, "c.zip"), dst = Path.Combine(dir, "out");

@@ -91,11 +91,11 @@ namespace ArchSrv.Archive
             {
                 zip.AddSelectedFiles(sFileMask, srcPath, string.Empty);
 
-                // Each subfolder goes to the archive root, so their files land under the archive
-                // root with the subfolder's contents flattened one level.
+                // Each subfolder goes into the archive under its own name, so its files keep their
+                // path relative to srcPath.
                 foreach (string directory in Directory.EnumerateDirectories(srcPath))
                 {
-                    zip.AddDirectory(directory, string.Empty);
+                    zip.AddDirectory(directory, new DirectoryInfo(directory).Name);
                 }
 
                 zip.Save();

@@ -114,6 +114,16 @@ namespace AlbModel.Tests
         }
 
         [Fact]
+        public void Deserialize_FragmentsOfOneTypeUnderOtherRootNamesEachGetTheirOwnSerializer()
+        {
+            // two choice elements of one type and version, then that type as a document of its own
+            var pair = AlbModelBase.Deserialize<PairDoc>("<Pair xmlns=\"test:docs:Pick:1.0.0\"><First><Value>a</Value></First><Second><Value>b</Value></Second></Pair>");
+            Assert.Equal("a", pair.First?.Value);
+            Assert.Equal("b", pair.Second?.Value);
+            Assert.Equal("c", AlbModelBase.Deserialize<PickItem>("<Item xmlns=\"test:docs:Pick:1.0.0\"><Value>c</Value></Item>").Value);
+        }
+
+        [Fact]
         public void FormatVersion_FromNamespaceRegistryAndRootAttributes()
         {
             Assert.Equal(V5240, AlbModelBase.EvalXmlVersion(ToStream(ReqWHDoc5240)));
@@ -383,6 +393,17 @@ namespace AlbModel.Tests
     {
         [AlbProperty("1.0.0", "", "Value", "test:docs:Pick:1.0.0", false, 0, AlbPropertyAttributeKind.XmlElement, "String")]
         public string Value { get; set; }
+    }
+
+    // two choice elements of one type under different names
+    [AlbClass("1.0.0", "test:docs:Pick:1.0.0", "Pair")]
+    public class PairDoc : AlbModelBase
+    {
+        [AlbProperty("1.0.0", "", "First_XsdBug", "test:docs:Pick:1.0.0", false, 0, AlbPropertyAttributeKind.XmlElement, null)]
+        public PickItem First { get; set; }
+
+        [AlbProperty("1.0.0", "", "Second_XsdBug", "test:docs:Pick:1.0.0", false, 1, AlbPropertyAttributeKind.XmlElement, null)]
+        public PickItem Second { get; set; }
     }
 
     // an ED model with values of its own type: a flag, a rate and an attribute on its root

@@ -283,10 +283,9 @@ namespace AlbModel
 
         protected virtual string CreateSerializerCacheKey(Type modelType, string nsRoot, string elementRoot, Version version)
         {
-            // Root name and namespace are not part of the key, so two fragments of the same type
-            // and version share one serializer even if their root names differ; derived types can
-            // override this to separate them.
-            return string.Intern($"{modelType}|{version}");
+            // Root name and namespace are part of the key: the serializer's root override is built
+            // from them, so a fragment under another name, or the type's own document, needs its own.
+            return string.Intern($"{modelType}|{nsRoot}|{elementRoot}|{version}");
         }
 
         #region Deserialization extensions

@@ -66,8 +66,8 @@ namespace AlbModel
         }
 
         /// <summary>
-        /// Indented output for string targets. The declaration and document end are written only
-        /// when omitXmlDeclaration is true.
+        /// Indented output for string targets. The declaration and document end are written unless
+        /// omitXmlDeclaration is true.
         /// </summary>
         public CustomXmlTextWriter(System.IO.StringWriter w, bool omitXmlDeclaration) : base(w)
         {

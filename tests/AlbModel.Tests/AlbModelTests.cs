@@ -265,6 +265,13 @@ namespace AlbModel.Tests
             Assert.True(System.ComponentModel.DataAnnotations.Validator.TryValidateObject(reason, new System.ComponentModel.DataAnnotations.ValidationContext(reason), results, true));
             reason.DataReasonCode = new[] { "12" };
             Assert.False(System.ComponentModel.DataAnnotations.Validator.TryValidateObject(reason, new System.ComponentModel.DataAnnotations.ValidationContext(reason), results, true));
+
+            // customs office codes given after a reorganisation, several of them
+            var office = new urn.LORDEMEX.M.CA.ComplexDataObjects_v1_5_1.CustomsOfficeClassifierDetailsType_95 { CustomsOfficeRevisedCode = new[] { "10702", "10702030" } };
+            Assert.True(System.ComponentModel.DataAnnotations.Validator.TryValidateObject(office, new System.ComponentModel.DataAnnotations.ValidationContext(office), results, true));
+            office.CustomsOfficeRevisedCode = new[] { "1070" };
+            Assert.False(System.ComponentModel.DataAnnotations.Validator.TryValidateObject(office, new System.ComponentModel.DataAnnotations.ValidationContext(office), results, true));
+
         }
 
         [Fact]

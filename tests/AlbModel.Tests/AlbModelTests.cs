@@ -272,6 +272,9 @@ namespace AlbModel.Tests
             office.CustomsOfficeRevisedCode = new[] { "1070" };
             Assert.False(System.ComponentModel.DataAnnotations.Validator.TryValidateObject(office, new System.ComponentModel.DataAnnotations.ValidationContext(office), results, true));
 
+            // two-character usage codes of a consignment's prior information
+            var consignment = new urn.LORDEMEX.M.CA.ComplexDataObjects_v1_8_4.PIARConsignmentDetailsType_212 { PreliminaryInformationUsageCode = new[] { "01", "02" } };
+            Assert.True(System.ComponentModel.DataAnnotations.Validator.TryValidateObject(consignment, new System.ComponentModel.DataAnnotations.ValidationContext(consignment), results, true));
         }
 
         [Fact]

@@ -229,6 +229,23 @@ namespace AlbModel.Tests
         }
 
         [Fact]
+        public void PriorInformation_ElementsWrittenUnderAnXsdBugNameAreReadIntoTheirOwnParents()
+        {
+            // 5.22.0 names these elements "RegisterDocumentIdDetails_XsdBug_47" and "CustomsOfficeDetails_XsdBug_157"
+            var v = new Version(5, 22, 0);
+            string xml = "<a:AutoPreliminary DocumentModeID=\"1006826E\" xmlns:a=\"urn:alnonex:Information:CustomsDocuments:AutoPreliminary:5.22.0\" xmlns:pi=\"urn:alnonex:Information:PriorInformation:PriorCommonAggregateTypes:5.22.0\"" +
+                " xmlns:esad=\"urn:alnonex:CUESADCommonAggregateTypesCust:5.22.0\" xmlns:cat_ru=\"urn:alnonex:CommonAggregateTypes:5.22.0\">" +
+                "<a:DeclarantDetails><pi:RegisterDocumentIdDetails><esad:DocId>10000/000001</esad:DocId></pi:RegisterDocumentIdDetails></a:DeclarantDetails><a:MainConsignmentDetails>" +
+                "<a:PITranshipmentDetails><pi:CustomsOfficeDetails><cat_ru:Code>10702030</cat_ru:Code></pi:CustomsOfficeDetails></a:PITranshipmentDetails>" +
+                "<a:PITranshipmentDetails><pi:CustomsOfficeDetails><cat_ru:Code>10216100</cat_ru:Code></pi:CustomsOfficeDetails></a:PITranshipmentDetails></a:MainConsignmentDetails></a:AutoPreliminary>";
+
+            var doc = AlbModelBase.Deserialize<urn.alnonex.Information.CustomsDocuments.AutoPreliminary.AutoPreliminaryType_36>(xml, v);
+            Assert.Equal("10000/000001", doc.DeclarantDetails.RegisterDocumentIdDetails__1?.DocId);
+            Assert.Equal(new[] { "10702030", "10216100" }, doc.MainConsignmentDetails.PITranshipmentDetails.Select(t => t.CustomsOfficeDetails?.Code).ToArray());
+            Assert.Contains(">10216100<", doc.Serialize(v));
+        }
+
+        [Fact]
         public void FreeDocBody_ItemsSetAfterTheWrappersKeepTheWrappersKinds()
         {
             var body = new DocumentBodyType_99();

@@ -297,10 +297,9 @@ namespace AlbModel
                 return;
             }
 
-            // Unknown elements are grouped by local name, so repeated elements with the same name
-            // fill one array property together; the parent object comes from the first element of
-            // the group.
-            foreach (var itemInfo in unknownElements.GroupBy(key => key.Key.LocalName, value => value))
+            // Unknown elements are grouped by parent object and local name, so repeated elements with
+            // the same name fill one array property of their own parent together.
+            foreach (var itemInfo in unknownElements.GroupBy(key => Tuple.Create(key.Value, key.Key.LocalName), value => value))
             {
                 var info = itemInfo.First();
                 var element = info.Key;
@@ -309,7 +308,9 @@ namespace AlbModel
                 var elementName = element.LocalName + "_XsdBug";
                 foreach (PropertyDescriptor property in TypeDescriptor.GetProperties(info.Value))
                 {
-                    if (property.Attributes.OfType<AlbPropertyAttribute>().Where(x => string.Equals(x.XmlElementName, elementName, StringComparison.InvariantCultureIgnoreCase)).Any())
+                    // "Name_XsdBug" and "Name_XsdBug_47" are both written as "Name" (Crutches.FixStartElement)
+                    if (property.Attributes.OfType<AlbPropertyAttribute>().Where(x => x.XmlElementName != null && x.XmlElementName.StartsWith(elementName, StringComparison.InvariantCultureIgnoreCase)
+                        && string.Equals(CustomXmlTextWriter.Crutches.FixStartElement(x.XmlElementName), element.LocalName, StringComparison.InvariantCultureIgnoreCase)).Any())
                     {
                         // тут у нас либо одиночный элемент, либо коллекция
                         var propertyType = property.PropertyType.IsArray ? property.PropertyType.GetElementType() : property.PropertyType;

@@ -1049,7 +1049,10 @@ namespace MonitorExchange
                             }
                         }
 
-                        return response;
+                        if (result == (int)HttpStatusCode.OK)
+                        {
+                            return response;
+                        }
                     }
                 }
                 catch (System.Net.WebException webEx)

@@ -154,6 +154,51 @@ namespace MonitorExchange.Tests
             }
         }
 
+        /// <summary>
+        /// A file whose gzip reply does not unpack is not received: the receive fails, nothing reaches the inbox and
+        /// the server is never asked to remove the file.
+        /// </summary>
+        [Fact]
+        public void Https_download_that_does_not_unpack_fails_and_the_server_keeps_the_file()
+        {
+            using (var m = new Monitor())
+            using (var server = new System.Net.HttpListener())
+            {
+                int port = SignSrvHost.Program.FreePort();
+                var paths = new System.Collections.Concurrent.ConcurrentQueue<string>();
+                server.Prefixes.Add("http://127.0.0.1:" + port + "/");
+                server.Start();
+                new System.Threading.Thread(() =>
+                {
+                    try
+                    {
+                        while (true)
+                        {
+                            var context = server.GetContext();
+                            var path = context.Request.Url.AbsolutePath;
+                            paths.Enqueue(path);
+                            if (path.EndsWith("get.php"))
+                                context.Response.AddHeader("Content-Encoding", "gzip");
+                            var body = Encoding.ASCII.GetBytes(path.EndsWith("list.php") ? "8 doc.xml\n" : "not gzip");
+                            context.Response.ContentLength64 = body.Length;
+                            context.Response.OutputStream.Write(body, 0, body.Length);
+                            context.Response.Close();
+                        }
+                    }
+                    catch (Exception) { } // stopped
+                }) { IsBackground = true }.Start();
+                m.Host.AddProfile(2, "СТМ-ЭД", ENetExchangeModes.nemPriledorHttps,
+                    ("PriledorHttpsServer", "http://127.0.0.1:" + port), ("PriledorHttpsLogin", "ivanov"), ("PriledorHttpsPassword", "secret"));
+
+                var received = m.Receive();
+
+                Assert.False(received.ok);
+                Assert.Contains("/EDAP/get.php", paths);
+                Assert.DoesNotContain("/EDAP/rm.php", paths);
+                Assert.Empty(Directory.GetFiles(m.Inbox));
+            }
+        }
+
         [Fact]
         public void Email_sends_each_file_as_an_EDS_message_and_saves_received_attachments()
         {

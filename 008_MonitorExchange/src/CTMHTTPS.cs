@@ -813,7 +813,7 @@ namespace MonitorExchange
                     }
                     else { result = -1; }
                 }
-                return getFileResponse;
+                return result == (int)HttpStatusCode.OK ? getFileResponse : new PriledorHttpsFileResponse(result, currentError);
             }
             catch (Exception ex)
             {

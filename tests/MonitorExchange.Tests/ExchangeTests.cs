@@ -155,11 +155,13 @@ namespace MonitorExchange.Tests
         }
 
         /// <summary>
-        /// A file whose gzip reply does not unpack is not received: the receive fails, nothing reaches the inbox and
-        /// the server is never asked to remove the file.
+        /// The receive fails when a file's gzip reply does not unpack (nothing reaches the inbox and the server is never
+        /// asked to remove the file) or when the server does not remove a file received.
         /// </summary>
-        [Fact]
-        public void Https_download_that_does_not_unpack_fails_and_the_server_keeps_the_file()
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void Https_receive_fails_when_a_file_does_not_unpack_or_is_not_removed(bool unpacks)
         {
             using (var m = new Monitor())
             using (var server = new System.Net.HttpListener())
@@ -177,9 +179,11 @@ namespace MonitorExchange.Tests
                             var context = server.GetContext();
                             var path = context.Request.Url.AbsolutePath;
                             paths.Enqueue(path);
-                            if (path.EndsWith("get.php"))
+                            if (path.EndsWith("get.php") && !unpacks)
                                 context.Response.AddHeader("Content-Encoding", "gzip");
-                            var body = Encoding.ASCII.GetBytes(path.EndsWith("list.php") ? "8 doc.xml\n" : "not gzip");
+                            if (path.EndsWith("rm.php"))
+                                context.Response.StatusCode = 500;
+                            var body = Encoding.ASCII.GetBytes(path.EndsWith("list.php") ? "8 doc.xml\n" : unpacks ? "<Doc/>" : "not gzip");
                             context.Response.ContentLength64 = body.Length;
                             context.Response.OutputStream.Write(body, 0, body.Length);
                             context.Response.Close();
@@ -194,8 +198,8 @@ namespace MonitorExchange.Tests
 
                 Assert.False(received.ok);
                 Assert.Contains("/EDAP/get.php", paths);
-                Assert.DoesNotContain("/EDAP/rm.php", paths);
-                Assert.Empty(Directory.GetFiles(m.Inbox));
+                Assert.Equal(unpacks, paths.Contains("/EDAP/rm.php"));
+                Assert.Equal(unpacks ? 1 : 0, Directory.GetFiles(m.Inbox).Length);
             }
         }
 

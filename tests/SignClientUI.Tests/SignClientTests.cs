@@ -102,8 +102,21 @@ namespace SignClientUI.Tests
             int code = -1;
             string text = null;
             api.GetLastResult(ref code, ref text);
-            Assert.Equal(0, code);
+            Assert.Equal((int)CryptoDefine.RESULTCODES.ERROR_INTERNAL, code);
             Assert.Contains("не указан порт на сервере подписи", text);
+        }
+
+        /// <summary>A COM call that fails with an ordinary exception (here one made before Init) reports a failure code.</summary>
+        [Fact]
+        public void Com_CallBeforeInit_LastResultIsAFailure()
+        {
+            var api = new SignClientApi();
+            Assert.False(api.SetModeLocal());
+            int code = 0;
+            string text = null;
+            api.GetLastResult(ref code, ref text);
+            Assert.Equal((int)CryptoDefine.RESULTCODES.ERROR_INTERNAL, code);
+            Assert.StartsWith("SignClientCOM.SetModeLocal exception: ", text);
         }
 
         /// <summary>COM SignDocumentEx: the document handed in by chunks comes back signed in SignDocumentEx_Out.</summary>

@@ -39,18 +39,17 @@ namespace DalleVio
             }
 
             /// <summary>
-            /// Exception results keep the OK code and carry only the message text, so callers must
-            /// look at the description or the bool return.
+            /// Exception results carry the ERROR_INTERNAL code and the message text.
             /// </summary>
             internal SignClientCOMResult(Exception e)
             {
-                resultCode = (int)CryptoDefine.RESULTCODES.OK;
+                resultCode = (int)CryptoDefine.RESULTCODES.ERROR_INTERNAL;
                 resultDsc = e.Message;
             }
 
             internal SignClientCOMResult(Exception e, string funcName)
             {
-                resultCode = (int)CryptoDefine.RESULTCODES.OK;
+                resultCode = (int)CryptoDefine.RESULTCODES.ERROR_INTERNAL;
                 resultDsc = $"SignClientCOM.{funcName} exception: {e.Message}";
             }
         }

@@ -81,12 +81,14 @@ namespace Priledor.Lorlenor.Cmn.Tests
 
         [Theory]
         // no start row chosen: nothing moves while the front rows fit the default (3) ...
-        [InlineData(0, null, new[] { false, false, false }, new[] { false, false, false })]
+        [InlineData(-1, null, new[] { false, false, false }, new[] { false, false, false })]
         // ... else the registry's count (or the default) stays on the front
-        [InlineData(0, null, new[] { false, false, false, false, false }, new[] { false, false, false, true, true })]
-        [InlineData(0, "2", new[] { false, false, false, false, false }, new[] { false, false, true, true, true })]
+        [InlineData(-1, null, new[] { false, false, false, false, false }, new[] { false, false, false, true, true })]
+        [InlineData(-1, "2", new[] { false, false, false, false, false }, new[] { false, false, true, true, true })]
         // a chosen start row: rows from it go to the addition, rows already there stay
         [InlineData(1, null, new[] { false, true, false, false }, new[] { false, true, true, true })]
+        // record 1 chosen (no front rows): every row goes to the addition
+        [InlineData(0, null, new[] { false, true, false, false }, new[] { true, true, true, true })]
         // more front rows wanted than there are: nothing moves
         [InlineData(6, null, new[] { false, true, false, true }, new[] { false, true, false, true })]
         public void MarksRowsForTheAddition(int startRow, string registryCount, bool[] before, bool[] after)

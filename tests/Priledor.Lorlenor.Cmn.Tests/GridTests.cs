@@ -107,28 +107,30 @@ namespace Priledor.Lorlenor.Cmn.Tests
             Assert.Equal(expected, Codes());
         }
 
-        [Fact]
-        public void F9InTheAdditionColumnMarksRowsFromTheAnsweredRow()
+        [Theory]
+        [InlineData(3, new[] { false, false, true, true, true })]
+        [InlineData(1, new[] { true, true, true, true, true })]
+        public void F9InTheAdditionColumnMarksRowsFromTheAnsweredRow(int answer, bool[] expected)
         {
             _grid.ServicesContainer.Register(new BackSideMarkingService(new BackSideOptions(44, "PresentedDocs", 3)));
             _view.FocusedRowHandle = 0;
             _view.FocusedColumn = _view.Columns[nameof(Doc.IsBackSide)];
 
-            // the user answers "from record 3" in the dialog F9 opens
+            // the user answers "from record N" in the dialog F9 opens
             var timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
                 var dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible);
                 if (dialog == null) return;
                 timer.Stop();
-                AllControls(dialog).OfType<SpinEdit>().Single().Value = 3;
+                AllControls(dialog).OfType<SpinEdit>().Single().Value = answer;
                 dialog.DialogResult = DialogResult.OK;
             };
             timer.Start();
             Invoke(_grid, "OnKeyDown", new KeyEventArgs(Keys.F9));
             timer.Dispose();
 
-            Assert.Equal(new[] { false, false, true, true, true }, _docs.Select(d => d.IsBackSide));
+            Assert.Equal(expected, _docs.Select(d => d.IsBackSide));
         }
 
         [Theory]

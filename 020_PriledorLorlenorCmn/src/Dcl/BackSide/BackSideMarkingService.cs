@@ -21,9 +21,9 @@ namespace Priledor.Lorlenor.Cmn.Dcl.BackSide
         private readonly string _subKeyRegPath;
 
         /// <summary>
-        /// Zero means "no start row chosen"; QueryDescribedRowsCount returns it on cancel.
+        /// Minus one means "no start row chosen"; QueryDescribedRowsCount returns it on cancel.
         /// </summary>
-        public int InvalidBackSideStartRow => 0;
+        public int InvalidBackSideStartRow => -1;
         public int TableId { get; }
         public string TableName { get; }
         public int DefaultStartRow { get; }
@@ -73,8 +73,8 @@ namespace Priledor.Lorlenor.Cmn.Dcl.BackSide
         }
 
         /// <summary>
-        /// skipRowsCount is the number of front rows to keep. With zero, nothing changes if the
-        /// front items fit in DefaultStartRow; otherwise the registry value is used.
+        /// skipRowsCount is the number of front rows to keep. With InvalidBackSideStartRow, nothing
+        /// changes if the front items fit in DefaultStartRow; otherwise the registry value is used.
         /// </summary>
         public virtual void MarkItems( IEnumerable<IBackSideSupport> items, int skipRowsCount )
         {

@@ -198,5 +198,29 @@ namespace Priledor.Lorlenor.Cmn.Tests
 
             Assert.Contains("Ошибка XSLT-преобразования.", File.ReadAllText(html, Encoding.UTF8));
         }
+
+        [Theory]
+        // a modal starter that writes more than a pipe holds to its output or error stream, then exits with 0 (valid)
+        [InlineData("")]
+        [InlineData(">&2")]
+        public void A_modal_starter_writing_a_long_text_is_waited_for_to_its_end(string stream)
+        {
+            var starter = Path.Combine(Path.GetDirectoryName(typeof(PriledorXmlViewerStartService).Assembly.Location),
+                Environment.Is64BitOperatingSystem ? "PriledorXmlViewerStarter_x64.exe" : "PriledorXmlViewerStarter.exe");
+            File.WriteAllText(starter, "#!/bin/sh\nhead -c 300000 /dev/zero | tr '\\0' x " + stream + "\nexit 0\n");
+            System.Diagnostics.Process.Start("chmod", "+x " + starter).WaitForExit();
+            RegistryHelper.SetBoolValue(Constants.MainConfigSubkey, "PriledorXmlViewerInOtherProc", true);
+            try
+            {
+                var options = Options("valid.xml", PriledorXmlViewerValidateDisplayMode.Default, null);
+                var run = System.Threading.Tasks.Task.Run(() => PriledorXmlViewerStartService.OpenViewer(options));
+                Assert.True(run.Wait(TimeSpan.FromSeconds(30)), "the starter and OpenViewer wait for each other");
+                Assert.True(run.Result);
+            }
+            finally
+            {
+                File.Delete(starter);
+            }
+        }
     }
 }

@@ -10,6 +10,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Runtime.Serialization.Formatters.Binary;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using Priledor.Lorlenor.Cmn.Xml.Resolvers;
 
@@ -291,20 +292,24 @@ namespace Priledor.Lorlenor.Cmn.Xml.PriledorXmlViewer
                 {
                     throw new InvalidOperationException("Не удалось показать Xml");
                 }
+                // Both redirected streams are read while the child runs: a text longer than the pipe
+                // holds would otherwise block the child, and with it the wait for its exit.
+                var output = proc.StandardOutput.ReadToEndAsync();
+                proc.StandardError.ReadToEndAsync();
                 // In modal mode this call blocks until the child exits and returns the result from
                 // its exit code. In non-modal mode it always returns false.
                 if (options.Mode.HasFlag(PriledorXmlViewerOpenMode.Modal))
                 {
                     proc.WaitForExit();
                     options.OnProcessExit?.Invoke();
-                    proccodeResult = ValidateProcessResult(proc);
+                    proccodeResult = ValidateProcessResult(proc, output);
                 }
                 else if (!proc.HasExited)
                 {
                     ProcNonModalInfo.Add(proc.Id, options);
                     // EnableRaisingEvents must be true or Exited is never raised.
                     proc.EnableRaisingEvents = true;
-                    proc.Exited += Proc_Exited;
+                    proc.Exited += (sender, e) => Proc_Exited(sender, output);
                     disposeProcess = false;
                 }
             }
@@ -322,13 +327,13 @@ namespace Priledor.Lorlenor.Cmn.Xml.PriledorXmlViewer
         /// Throws for the -1 code, with the child's standard output as the message. Any code other
         /// than 0 or 1 counts as invalid.
         /// </summary>
-        private static bool ValidateProcessResult(Process proc)
+        private static bool ValidateProcessResult(Process proc, Task<string> output)
         {
             int proccode = proc.ExitCode;
             switch (proccode)
             {
                 case ViewerProcInvalidCode:
-                    var errorMessage = proc.StandardOutput.ReadToEnd();
+                    var errorMessage = output.Result;
                     throw new InvalidOperationException(string.IsNullOrEmpty(errorMessage)
                             ? "Ошибка во время показа Xml"
                             : errorMessage);
@@ -345,7 +350,7 @@ namespace Priledor.Lorlenor.Cmn.Xml.PriledorXmlViewer
         /// The Exited event can run on a thread-pool thread, so the message box and the dictionary
         /// access here are not on the UI thread.
         /// </summary>
-        private static void Proc_Exited(object sender, EventArgs e)
+        private static void Proc_Exited(object sender, Task<string> output)
         {
             var proc = (Process)sender;
             try
@@ -353,7 +358,7 @@ namespace Priledor.Lorlenor.Cmn.Xml.PriledorXmlViewer
                 // Reading Id of an exited process that is still undisposed works; it is read
                 // before the finally block disposes the process.
                 ProcNonModalInfo[proc.Id].OnProcessExit?.Invoke();
-                ValidateProcessResult(proc);
+                ValidateProcessResult(proc, output);
             }
             catch(Exception ex)
             {
@@ -361,7 +366,6 @@ namespace Priledor.Lorlenor.Cmn.Xml.PriledorXmlViewer
             }
             finally
             {
-                proc.Exited -= Proc_Exited;
                 ProcNonModalInfo.Remove(proc.Id);
                 proc.Dispose();
             }

@@ -205,11 +205,7 @@ namespace Priledor.Lorlenor.Cmn.Tests
         [InlineData(">&2")]
         public void A_modal_starter_writing_a_long_text_is_waited_for_to_its_end(string stream)
         {
-            var starter = Path.Combine(Path.GetDirectoryName(typeof(PriledorXmlViewerStartService).Assembly.Location),
-                Environment.Is64BitOperatingSystem ? "PriledorXmlViewerStarter_x64.exe" : "PriledorXmlViewerStarter.exe");
-            File.WriteAllText(starter, "#!/bin/sh\nhead -c 300000 /dev/zero | tr '\\0' x " + stream + "\nexit 0\n");
-            System.Diagnostics.Process.Start("chmod", "+x " + starter).WaitForExit();
-            RegistryHelper.SetBoolValue(Constants.MainConfigSubkey, "PriledorXmlViewerInOtherProc", true);
+            var starter = WriteStarter("head -c 300000 /dev/zero | tr '\\0' x " + stream);
             try
             {
                 var options = Options("valid.xml", PriledorXmlViewerValidateDisplayMode.Default, null);
@@ -221,6 +217,40 @@ namespace Priledor.Lorlenor.Cmn.Tests
             {
                 File.Delete(starter);
             }
+        }
+
+        [Fact]
+        public void Non_modal_starters_ending_while_others_start_are_each_let_go()
+        {
+            var starter = WriteStarter("");
+            var map = (System.Collections.IDictionary)typeof(PriledorXmlViewerStartService)
+                .GetField("ProcNonModalInfo", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).GetValue(null);
+            try
+            {
+                // their exit handlers (on pool threads) remove them from the service's map while the next ones are added
+                var options = Options("valid.xml", PriledorXmlViewerValidateDisplayMode.Default, null);
+                options.Mode = PriledorXmlViewerOpenMode.Display;
+                for (int i = 0; i < 500; i++)
+                    PriledorXmlViewerStartService.OpenViewer(options);
+                for (int i = 0; i < 100 && map.Count > 0; i++)
+                    System.Threading.Thread.Sleep(100);
+                Assert.Equal(0, map.Count);
+            }
+            finally
+            {
+                File.Delete(starter);
+            }
+        }
+
+        /// <summary>The viewer's starter beside the assembly: a shell script running the given line, then exiting with 0 (valid).</summary>
+        private static string WriteStarter(string line)
+        {
+            var starter = Path.Combine(Path.GetDirectoryName(typeof(PriledorXmlViewerStartService).Assembly.Location),
+                Environment.Is64BitOperatingSystem ? "PriledorXmlViewerStarter_x64.exe" : "PriledorXmlViewerStarter.exe");
+            File.WriteAllText(starter, "#!/bin/sh\n" + line + "\nexit 0\n");
+            System.Diagnostics.Process.Start("chmod", "+x " + starter).WaitForExit();
+            RegistryHelper.SetBoolValue(Constants.MainConfigSubkey, "PriledorXmlViewerInOtherProc", true);
+            return starter;
         }
     }
 }

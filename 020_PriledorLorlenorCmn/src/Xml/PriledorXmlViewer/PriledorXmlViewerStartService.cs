@@ -306,7 +306,7 @@ namespace Priledor.Lorlenor.Cmn.Xml.PriledorXmlViewer
                 }
                 else if (!proc.HasExited)
                 {
-                    ProcNonModalInfo.Add(proc.Id, options);
+                    lock (ProcNonModalInfo) ProcNonModalInfo.Add(proc.Id, options);
                     // EnableRaisingEvents must be true or Exited is never raised.
                     proc.EnableRaisingEvents = true;
                     proc.Exited += (sender, e) => Proc_Exited(sender, output);
@@ -357,7 +357,7 @@ namespace Priledor.Lorlenor.Cmn.Xml.PriledorXmlViewer
             {
                 // Reading Id of an exited process that is still undisposed works; it is read
                 // before the finally block disposes the process.
-                ProcNonModalInfo[proc.Id].OnProcessExit?.Invoke();
+                lock (ProcNonModalInfo) ProcNonModalInfo[proc.Id].OnProcessExit?.Invoke();
                 ValidateProcessResult(proc, output);
             }
             catch(Exception ex)
@@ -366,7 +366,7 @@ namespace Priledor.Lorlenor.Cmn.Xml.PriledorXmlViewer
             }
             finally
             {
-                ProcNonModalInfo.Remove(proc.Id);
+                lock (ProcNonModalInfo) ProcNonModalInfo.Remove(proc.Id);
                 proc.Dispose();
             }
         }
@@ -378,15 +378,18 @@ namespace Priledor.Lorlenor.Cmn.Xml.PriledorXmlViewer
         /// </summary>
         public static void CloseNonModalViewers()
         {
-            foreach (var pair in ProcNonModalInfo)
+            lock (ProcNonModalInfo)
             {
-                try
+                foreach (var pair in ProcNonModalInfo)
                 {
-                    Process.GetProcessById(pair.Key).Kill();
+                    try
+                    {
+                        Process.GetProcessById(pair.Key).Kill();
+                    }
+                    catch { }
                 }
-                catch { }
+                ProcNonModalInfo.Clear();
             }
-            ProcNonModalInfo.Clear();
         }
     }
 }

@@ -80,6 +80,36 @@ namespace Priledor.Lorlenor.Cmn.Tests
 
         // ---- FrmSelectDatabaseDialog ----
 
+        [Fact]
+        public void Access_connection_without_its_folder_or_file_gets_a_path()
+        {
+            // the product's config file names each setting's registry place; an Access base whose folder holds no DCL.MDB
+            var section = @"Cmn.Tests\" + Guid.NewGuid().ToString("N");
+            var config = Path.Combine(_dir, "secenvDF.xml");
+            File.WriteAllText(config, "<ConfigParams>" + string.Concat(new[] { "ArcType", "AccessDbUserId", "BaseDirectory" }.Select(id =>
+                $"<Param Id='{id}'><RegSection>{section}</RegSection><RegKey>{id}</RegKey></Param>")) + "</ConfigParams>");
+            using (var key = Microsoft.Win32.Registry.CurrentUser.CreateSubKey(Constants.RegistryAppDcl + section))
+            {
+                key.SetValue("ArcType", "Access");
+                key.SetValue("AccessDbUserId", "1");
+                key.SetValue("BaseDirectory", _dir);
+            }
+            try
+            {
+                Assert.Equal(Path.Combine(_dir, "base", "DCL.MDB"), DatabaseConnectionOptions.Create(config, false, Path.Combine(_dir, "base")).DbFullPath);
+                // no default folder given: the bare file name, which the connection's check reports as not found
+                Assert.Equal("DCL.MDB", DatabaseConnectionOptions.Create(config).DbFullPath);
+            }
+            finally
+            {
+                Microsoft.Win32.Registry.CurrentUser.DeleteSubKeyTree(Constants.RegistryAppDcl + section, false);
+            }
+            // the settings page's parameters with no folder entered
+            var settings = new[] { new Setting { Id = "ArcType", EditValue = DbTypeParam.Access }, new Setting { Id = "Arc_AccessServerCustomName", EditValue = "Рабочая" },
+                new Setting { Id = "BaseDirectory" } }.ToList();
+            Assert.Equal("DCL.MDB", DatabaseConnectionOptions.Create(settings).DbFullPath);
+        }
+
         private List<DatabaseConnectionOptions> Connections()
         {
             var db = Path.Combine(_dir, "DCL.MDB");

@@ -624,8 +624,9 @@ namespace Priledor.Lorlenor.Cmn.Common.Db
                     }
 
                     // Falls back to defaultDbFolder when the registry path is empty or the file is
-                    // missing; Path.Combine throws if defaultDbFolder is then null.
-                    options.DbFullPath = !string.IsNullOrEmpty(dbPath) && File.Exists(dbPath) ? dbPath : Path.Combine(defaultDbFolder, fileName);
+                    // missing; without defaultDbFolder that is the bare file name, which
+                    // ValidateDbFullPath will then report as not found.
+                    options.DbFullPath = !string.IsNullOrEmpty(dbPath) && File.Exists(dbPath) ? dbPath : Path.Combine(defaultDbFolder ?? string.Empty, fileName);
 
                     break;
                 case DbTypeParam.Sql:
@@ -690,8 +691,8 @@ namespace Priledor.Lorlenor.Cmn.Common.Db
 
             if (columnType == DbTypeParam.Access)
             {
-                // Path.Combine throws if the stored directory is null.
-                options.DbFullPath = Path.Combine(settingsDictionary[GetAccessDbPath(isExternalArc)]?.ToString(), "DCL.MDB");
+                // A null stored directory yields just "DCL.MDB", as Create(parameters, setDefaults) gives.
+                options.DbFullPath = Path.Combine(settingsDictionary[GetAccessDbPath(isExternalArc)]?.ToString() ?? string.Empty, "DCL.MDB");
             }
             else
             {

@@ -150,5 +150,18 @@ namespace Priledor.Lorlenor.Cmn.Tests
             Assert.Equal(new[] { "abc", "def", "g" }, PriledorXmlFunctions.SplitString("abcdefg", 3));
             Assert.Equal("1", PriledorXmlFunctions.BoolToInt("true"));
         }
+
+        [Theory]
+        // parts in the order of the lengths, the rest last; a negative length cuts from the end
+        [InlineData("20231201", new[] { 4, 2 }, "2023|12|01")]
+        [InlineData("20231201", new[] { 4, -2 }, "2023|01|12")]
+        [InlineData("20231201", new[] { -4 }, "1201|2023")]
+        [InlineData("abcdef", new[] { -2, -1, 1 }, "ef|d|a|bc")]
+        public void Strings_are_sliced_by_lengths_from_either_end(string input, int[] lengths, string expected)
+        {
+            Assert.Equal(expected.Split('|'), input.Slice(".", lengths));
+            if (char.IsDigit(input[0]))
+                Assert.Equal(expected.Split('|').Select(int.Parse), input.SliceNumeric(lengths));
+        }
     }
 }

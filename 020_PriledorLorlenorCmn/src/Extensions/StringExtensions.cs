@@ -169,8 +169,8 @@ namespace Priledor.Lorlenor.Cmn.Extensions
                 throw new ArgumentNullException(nameof(lengths));
             }
 
-            // Длина оставшейся в конце строки, не учтенной в списке длины.
-            var lengthRemander = input.Length - lengths.Sum();
+            // Длина оставшейся части строки, не учтенной в списке длины (отрицательные длины берутся по модулю).
+            var lengthRemander = input.Length - lengths.Sum(length => System.Math.Abs(length));
 
             // A positive remainder becomes an extra trailing part. Only a negative remainder,
             // meaning the lengths ask for more than the string holds, is an error.
@@ -195,16 +195,29 @@ namespace Priledor.Lorlenor.Cmn.Extensions
                 // The pattern must match the whole string from ^ to $. A string that does not
                 // match comes back from Regex.Split as a single element, unchanged.
                 var sbRegExpr = new StringBuilder("^");
+                // A negative length's group goes before $, the first such length nearest to it.
+                var sbEndExpr = new StringBuilder("$");
+                var group = 0;
                 foreach (var length in lengths)
                 {
-                    // Each length becomes one capture group. Regex.Split places captured groups in
-                    // its result, which is how the parts come out in the order of the lengths.
-                    sbRegExpr.AppendFormat(@"({0}{{{1}}})", partMask, length);
+                    // Each length becomes one capture group, numbered by its place in lengths.
+                    // Regex.Split places captured groups in its result by their numbers, which is
+                    // how the parts come out in the order of the lengths.
+                    var part = $"(?<{++group}>{partMask}{{{System.Math.Abs(length)}}})";
+                    if (length < 0)
+                    {
+                        sbEndExpr.Insert(0, part);
+                    }
+                    else
+                    {
+                        sbRegExpr.Append(part);
+                    }
                 }
 
-                // The leftover characters get their own final group, so the pattern covers the
-                // whole string. For example, "abcdef" with lengths (2) gives ^(.{2})(.{4})$.
-                var strRegExpr = lengthRemander > 0 ? $"{sbRegExpr.AppendFormat(@"({0}{{{1}}})", partMask, lengthRemander).Append("$")}" : $"{sbRegExpr}$";
+                // The leftover characters get their own last-numbered group between the two, so the
+                // pattern covers the whole string. For example, "abcdef" with lengths (2) gives
+                // ^(?<1>.{2})(?<2>.{4})$, and with lengths (-2) ^(?<2>.{4})(?<1>.{2})$.
+                var strRegExpr = lengthRemander > 0 ? $"{sbRegExpr.AppendFormat(@"(?<{2}>{0}{{{1}}})", partMask, lengthRemander, group + 1).Append(sbEndExpr)}" : $"{sbRegExpr}{sbEndExpr}";
 
                 // Regex.Split puts empty strings before and after the whole-string match, and the
                 // filter removes them. Zero-length groups are removed too, so the result can have

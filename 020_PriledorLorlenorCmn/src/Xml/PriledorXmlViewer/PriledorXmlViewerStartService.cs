@@ -356,8 +356,10 @@ namespace Priledor.Lorlenor.Cmn.Xml.PriledorXmlViewer
             try
             {
                 // Reading Id of an exited process that is still undisposed works; it is read
-                // before the finally block disposes the process.
-                lock (ProcNonModalInfo) ProcNonModalInfo[proc.Id].OnProcessExit?.Invoke();
+                // before the finally block disposes the process. Only the lookup is locked, not the callback.
+                PriledorXmlViewerOptions options;
+                lock (ProcNonModalInfo) options = ProcNonModalInfo[proc.Id];
+                options.OnProcessExit?.Invoke();
                 ValidateProcessResult(proc, output);
             }
             catch(Exception ex)

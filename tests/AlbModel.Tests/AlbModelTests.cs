@@ -124,6 +124,13 @@ namespace AlbModel.Tests
         }
 
         [Fact]
+        public void SerializeDeserialize_AModelHoldingOneOfItsOwnType()
+        {
+            string xml = new NodeDoc { Name = "a", Node = new NodeDoc { Name = "b" } }.Serialize(new Version(1, 0, 0));
+            Assert.Equal("b", AlbModelBase.Deserialize<NodeDoc>(xml).Node?.Name);
+        }
+
+        [Fact]
         public void FormatVersion_FromNamespaceRegistryAndRootAttributes()
         {
             Assert.Equal(V5240, AlbModelBase.EvalXmlVersion(ToStream(ReqWHDoc5240)));
@@ -420,6 +427,17 @@ namespace AlbModel.Tests
     {
         [AlbProperty("1.0.0", "", "Value", "test:docs:Pick:1.0.0", false, 0, AlbPropertyAttributeKind.XmlElement, "String")]
         public string Value { get; set; }
+    }
+
+    // a model with an element of its own type
+    [AlbClass("1.0.0", "test:docs:Pick:1.0.0", "Node")]
+    public class NodeDoc : AlbModelBase
+    {
+        [AlbProperty("1.0.0", "", "Name", "test:docs:Pick:1.0.0", false, 0, AlbPropertyAttributeKind.XmlElement, "String")]
+        public string Name { get; set; }
+
+        [AlbProperty("1.0.0", "", "Node", "test:docs:Pick:1.0.0", false, 1, AlbPropertyAttributeKind.XmlElement, null)]
+        public NodeDoc Node { get; set; }
     }
 
     // two choice elements of one type under different names

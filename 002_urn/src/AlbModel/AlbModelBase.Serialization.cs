@@ -736,11 +736,13 @@ namespace AlbModel
                 return;
             }
             // The ProcessedTypes check stops repeat work and endless recursion on cyclic model
-            // graphs; a type is marked only after all its properties are done.
+            // graphs; a type is marked before its properties are walked, so a property of its own
+            // type (or of a type leading back to it) does not enter it again.
             if (serializerParams.ProcessedTypes.ContainsKey(modelType))
             {
                 return;
             }
+            serializerParams.ProcessedTypes.Add(modelType, true);
 
             var properties = modelType.GetProperties();
 
@@ -760,8 +762,6 @@ namespace AlbModel
                     }
                 }
             }
-
-            serializerParams.ProcessedTypes.Add(modelType, true);
         }
 
         private bool GetOverrides(Type modelType, PropertyInfo property, XmlSerializerCache serializerParams)

@@ -45,6 +45,8 @@ namespace AlbModel.Tests
 
             string xml = doc.Serialize(V5240);
             Assert.Equal(xml, AlbModelBase.Deserialize<ReqWHDocType_197>(xml, V5240).Serialize(V5240));
+            // a string whose declaration names a single-byte Cyrillic encoding
+            Assert.Equal("Петров", AlbModelBase.Deserialize<ReqWHDocType_197>("<?xml version=\"1.0\" encoding=\"windows-1251\"?>" + ReqWHDoc5240.Replace("ivanov\tpetr", "Петров")).SVHPerson.PersonSurname);
 
             // 5.13.1 has its own namespaces and no INNSign
             var old = XDocument.Parse(doc.Serialize(V5131));

@@ -463,10 +463,11 @@ namespace AlbModel
                 }
             }
 
-            // StreamWriter defaults to UTF-8 without a BOM, and the serializer reads from that
-            // stream.
+            // The serializer decodes the stream by the encoding the XML declaration names, so the
+            // text is written in that encoding; with none named, StreamWriter's UTF-8 without a BOM.
+            var declaredEncoding = System.Text.RegularExpressions.Regex.Match(xmlRaw, @"^<\?xml[^>]*\sencoding\s*=\s*[""']([^""']+)").Groups[1].Value;
             using (var stream = new MemoryStream())
-            using (var writer = new StreamWriter(stream))
+            using (var writer = declaredEncoding.Length == 0 ? new StreamWriter(stream) : new StreamWriter(stream, System.Text.Encoding.GetEncoding(declaredEncoding)))
             {
                 writer.Write(xmlRaw);
                 writer.Flush();

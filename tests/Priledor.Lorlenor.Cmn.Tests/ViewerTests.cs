@@ -200,6 +200,21 @@ namespace Priledor.Lorlenor.Cmn.Tests
         }
 
         [Theory]
+        // a page whose class no style rule names is followed by the other pages
+        [InlineData("")]
+        [InlineData("<style>div.p1{width:200mm}</style>")]
+        public void Every_page_of_the_html_goes_to_the_pdf(string style)
+        {
+            string html = Path.Combine(_dir, "p.html"), pdf = Path.Combine(_dir, "p.pdf");
+            File.WriteAllText(html, "<html><head>" + style + "</head><body><div class='p2 page'>один</div><div class='p1 page'>два</div></body></html>");
+            Html2PdfConverter.LicenseKey = "key";
+            Html2PdfConverter.Convert(html, pdf);
+            var text = new SelectPdf.PdfToText();
+            text.Load(pdf);
+            Assert.Equal("один два", string.Join(" ", text.GetText().Split(new[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries)));
+        }
+
+        [Theory]
         // a modal starter that writes more than a pipe holds to its output or error stream, then exits with 0 (valid)
         [InlineData("")]
         [InlineData(">&2")]

@@ -279,15 +279,14 @@ namespace Priledor.Lorlenor.Cmn.Html
                             }
                         }
                     }
-                    // When no rule matches the page class, the current page is produced in
-                    // portrait and the loop ends, so no further pages are produced.
+                    // When no rule matches the page class (or the stylesheet is empty), the
+                    // current page is produced in portrait and the loop goes on to the next page.
                     if (!pageCallbackInvoked)
                     {
                         //
-                        // Нет страниц в документе, будет валиден только один лист
+                        // Нет правила для класса страницы: лист в книжной ориентации
                         //
                         onPageCallback.Invoke(OuterHtml(page, dtdString), false);
-                        break;
                     }
 
                     pageIndex++;

@@ -71,7 +71,9 @@ namespace Priledor.Lorlenor.Cmn.Tests
         private PriledorXmlViewerOptions Options(string file, PriledorXmlViewerValidateDisplayMode mode, string xsltDirectory) =>
             new PriledorXmlViewerOptions
             {
-                FilePaths = new HashSet<string> { Path.Combine(_dir, file) },
+                // no file: the scratch folder (valid.xml, invalid.xml) as DirectoryPath
+                FilePaths = file == null ? null : new HashSet<string> { Path.Combine(_dir, file) },
+                DirectoryPath = file == null ? _dir : null,
                 Mode = PriledorXmlViewerOpenMode.Display | PriledorXmlViewerOpenMode.Validate | PriledorXmlViewerOpenMode.Modal,
                 ValidateErrorDisplayMode = mode,
                 SchemesRoot = Path.Combine(_dir, "schemas"),
@@ -129,6 +131,7 @@ namespace Priledor.Lorlenor.Cmn.Tests
         [InlineData("valid.xml", PriledorXmlViewerValidateDisplayMode.Default, DialogResult.Yes, true, null)]
         [InlineData("valid.xml", PriledorXmlViewerValidateDisplayMode.DisplayWithQuestionDialog, DialogResult.No, true, "ошибок не обнаружено")]
         [InlineData("invalid.xml", PriledorXmlViewerValidateDisplayMode.Default, DialogResult.No, false, "обнаружены ошибки")]
+        [InlineData(null, PriledorXmlViewerValidateDisplayMode.Default, DialogResult.No, false, "обнаружены ошибки")]
         public void Without_the_viewer_OpenViewer_returns_the_check_result(string file, PriledorXmlViewerValidateDisplayMode mode, DialogResult answer, bool expected, string question)
         {
             var questions = new List<string>();

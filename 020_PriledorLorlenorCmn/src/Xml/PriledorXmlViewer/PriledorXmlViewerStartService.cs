@@ -128,9 +128,10 @@ namespace Priledor.Lorlenor.Cmn.Xml.PriledorXmlViewer
 
                     var validator = new SchemaValidator(options.SchemesRoot, new XmlSchemaSetRemoteResolver(options.SchemesRoot, RemoteSchemaDownloaderSettings.Load()));
                     validator.Options.TryDetectCargoNumber = true;
-                    // This loop uses FilePaths even when DirectoryPath is set, so FilePaths must
-                    // not be null unless the mode is DisplaySilentlyValid.
-                    foreach (string filePath in options.FilePaths)
+                    // With DirectoryPath set, the files checked are the ones the viewer lists
+                    // from it below (its *.xml files; a missing folder means the documents folder).
+                    foreach (string filePath in string.IsNullOrEmpty(options.DirectoryPath) ? options.FilePaths
+                            : (IEnumerable<string>)Directory.GetFiles(Directory.Exists(options.DirectoryPath) ? options.DirectoryPath : DefaultDirectoryPath, "*.xml"))
                     {
                         // Each file gets a new path collector, which is disposed when the using
                         // block ends.

@@ -232,6 +232,17 @@ namespace Priledor.Flc.Core.Tests
             Assert.False(first.Equals(second));
         }
 
+        [Fact] // cancelling an attribute edit of an element with children restores the attribute and keeps the children
+        public void XmlElementInfoExtended_CancelEditKeepsChildren()
+        {
+            var element = XElement.Parse("<a x=\"1\"><b>t</b></a>");
+            var info = new Priledor.Flc.Core.Schema.XmlElements.XmlElementInfoExtended(element);
+            info.BeginEdit();
+            info.SetAttributes(new[] { new Priledor.Flc.Core.Schema.XmlElements.XmlAttributeInfo(new XAttribute("x", "2")) });
+            info.CancelEdit();
+            Assert.Equal("<a x=\"1\"><b>t</b></a>", element.ToString(SaveOptions.DisableFormatting));
+        }
+
         [Fact] // a container made from an element info keeps its ids, description and given version
         public void XmlContainerDocInfo_FromElementInfoKeepsIt()
         {

@@ -476,8 +476,10 @@ namespace Priledor.Flc.Core.Schema.XmlElements
         {
             if (IsModified)
             {
-                // Restores only after a change; SetAttributes with a null backup does nothing.
-                Value = _backupValue;
+                // Restores only after a change; the value only when it differs, so an element with
+                // children (whose Value is empty) keeps them. SetAttributes with a null backup does nothing.
+                if (!string.Equals(Value, _backupValue))
+                    Value = _backupValue;
 				SetAttributes(_backupAttributes);
                 IsModified = false;
             }

@@ -247,6 +247,15 @@ namespace CydeDex.Tests
             byte[] signature = null;
             Assert.Equal(0, SignCore.ProcData(1, hash, "cnt://gost512", ref signature));
             Assert.True(GostVerifies(SignCore.GetCertRawData("cnt://gost512"), hash, signature));
+            // the same key in a container that holds only a signature key (AT_SIGNATURE)
+            var keys = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"), "keys")).FullName;
+            foreach (var ext in new[] { ".key", ".cer" })
+                File.Copy(Path.Combine(Csp, "keys", "gost512" + ext), Path.Combine(keys, "sig512" + ext));
+            File.WriteAllText(Path.Combine(keys, "sig512.signature"), "");
+            Environment.SetEnvironmentVariable("CRYPTOAPI_STANDIN_DIR", Path.GetDirectoryName(keys));
+            try { Assert.Equal(0, SignCore.ProcData(1, hash, "cnt://sig512", ref signature)); }
+            finally { Environment.SetEnvironmentVariable("CRYPTOAPI_STANDIN_DIR", Csp); }
+            Assert.True(GostVerifies(SignCore.GetCertRawData("cnt://gost512"), hash, signature));
 
             var digest = Hex("3f539a213e97c802cc229d474c6aa32a825a360b2a933a949fd925208d9ce1bb");
             Assert.True(SignCore.SignDocumentHash(CertId, digest, ref signature));

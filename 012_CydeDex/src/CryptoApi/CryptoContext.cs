@@ -13,6 +13,7 @@ namespace CydeDex.CryptoApi
 
         //данные контекста шифрования CAPI
         private IntPtr _hCryptKey = IntPtr.Zero;
+        private uint _keySpec = CryptoDefine.AT_KEYEXCHANGE;
         /// <summary>
         /// Provider, key and certificate handles are released together by ShutCryptContext. The
         /// certificate object, hash algorithm and method URIs are derived lazily on first use.
@@ -60,6 +61,7 @@ namespace CydeDex.CryptoApi
                     if (ret)
                     {
                         _hCryptKey = IntPtr.Zero;
+                        _keySpec = keySpec;
                         ret = CryptoDllImports.CryptGetUserKey(_hCryptProv, keySpec, ref _hCryptKey);
                     }
                 }
@@ -178,6 +180,7 @@ namespace CydeDex.CryptoApi
                                                                     ref callerFreeProv);
                         if (ret)
                         {
+                            _keySpec = keySpec;
                             ret = CryptoDllImports.CryptGetUserKey(_hCryptProv, keySpec, ref _hCryptKey);
                         }
                     }
@@ -252,10 +255,12 @@ namespace CydeDex.CryptoApi
                 if (ret)
                 {
                     // The key-exchange key is tried first and the signature key is used as a
-                    // fallback.
+                    // fallback; the spec opened is kept for signing.
+                    _keySpec = CryptoDefine.AT_KEYEXCHANGE;
                     ret = CryptoDllImports.CryptGetUserKey(_hCryptProv, CryptoDefine.AT_KEYEXCHANGE, ref _hCryptKey);
                     if (!ret)
                     {
+                        _keySpec = CryptoDefine.AT_SIGNATURE;
                         ret = CryptoDllImports.CryptGetUserKey(_hCryptProv, CryptoDefine.AT_SIGNATURE, ref _hCryptKey);
                     }
                 }
@@ -306,7 +311,7 @@ namespace CydeDex.CryptoApi
                                 pwszContainerName = szWst.ToString(),
                                 pwszProvName = szwProviderName.ToString(),
                                 dwFlags = 0,
-                                dwKeySpec = CryptoDefine.AT_KEYEXCHANGE,
+                                dwKeySpec = _keySpec,
                                 rgProvParam = IntPtr.Zero
                             };
                             // The provider type is a 4-byte DWORD, read into a byte buffer and
@@ -552,12 +557,12 @@ namespace CydeDex.CryptoApi
                 if (ret)
                 {
                     // This first call with a null buffer only returns the signature size. The key
-                    // spec is always AT_KEYEXCHANGE, whichever key was opened.
-                    ret = CryptoDllImports.CryptSignHash(hHash, CryptoDefine.AT_KEYEXCHANGE, null, 0, signedData, ref signedLen);
+                    // spec is the one of the key that was opened.
+                    ret = CryptoDllImports.CryptSignHash(hHash, _keySpec, null, 0, signedData, ref signedLen);
                     if (ret)
                     {
                         signedData = new byte[signedLen];
-                        ret = CryptoDllImports.CryptSignHash(hHash, CryptoDefine.AT_KEYEXCHANGE, null, 0, signedData, ref signedLen);
+                        ret = CryptoDllImports.CryptSignHash(hHash, _keySpec, null, 0, signedData, ref signedLen);
                         if (ret)
                         {
                             // With reorder set, the signature bytes are reversed, flipping between

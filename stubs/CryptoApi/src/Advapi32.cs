@@ -117,14 +117,15 @@ namespace CryptoApi
         }
 
         /// <summary>
-        /// Every container holds one key, an exchange key (AT_KEYEXCHANGE), as GOST containers do.
+        /// Every container holds one key, an exchange key (AT_KEYEXCHANGE) as GOST containers mostly do,
+        /// or a signature key (AT_SIGNATURE); a request for the other spec finds no key.
         /// </summary>
         public static bool CryptGetUserKey(IntPtr hProv, uint dwKeySpec, ref IntPtr phUserKey)
         {
             var provider = Csp.Get<Csp.Provider>(hProv);
             if (provider == null)
                 return false;
-            if (provider.Container == null || dwKeySpec != Csp.AT_KEYEXCHANGE)
+            if (provider.Container == null || dwKeySpec != provider.Container.KeySpec)
                 return Fail(Csp.NTE_NO_KEY);
             var priv = provider.Container.PrivateKey;
             phUserKey = Csp.Add(new Csp.Key { Provider = provider, Private = priv });
@@ -237,7 +238,7 @@ namespace CryptoApi
             if (hash == null)
                 return false;
             var container = hash.Provider.Container;
-            if (container == null || dwKeySpec != Csp.AT_KEYEXCHANGE)
+            if (container == null || dwKeySpec != container.KeySpec)
                 return Fail(Csp.NTE_NO_KEY);
             var size = (uint)((Csp.KeySize(container.PrivateKey) + 7) / 8 * 2);
             if (pbSignature == null)

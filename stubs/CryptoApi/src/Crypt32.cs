@@ -292,7 +292,7 @@ namespace CryptoApi
             if (container == null)
                 return Advapi32.Fail(Csp.NTE_NO_KEY);
             phCryptProv = Csp.Add(new Csp.Provider { ProvType = container.ProvType, Container = container });
-            pdwKeySpec = Csp.AT_KEYEXCHANGE;
+            pdwKeySpec = container.KeySpec;
             pfCallerFreeProv = true;
             return true;
         }

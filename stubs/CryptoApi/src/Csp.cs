@@ -6,6 +6,7 @@
 //   keys/<name>.key     private key, PEM (PKCS#8, GOST R 34.10-2001/2012), one key container
 //   keys/<name>.cer     certificate written on the container key (PEM or DER), optional
 //   keys/<name>.unique  unique container name (one line), optional; default \\.\HDIMAGE\<name>
+//   keys/<name>.signature  present: the key is a signature key (AT_SIGNATURE), else an exchange key
 //   My/*.cer            certificates of the "My" store (PEM or DER)
 using System;
 using System.Collections.Generic;
@@ -37,6 +38,7 @@ namespace CryptoApi
         internal const uint CALG_GR3411_2012_512 = 0x8022;
 
         internal const uint AT_KEYEXCHANGE = 1;
+        internal const uint AT_SIGNATURE = 2;
 
         internal const int NTE_BAD_HASH = unchecked((int)0x80090002);
         internal const int NTE_BAD_KEY = unchecked((int)0x80090003);
@@ -124,6 +126,7 @@ namespace CryptoApi
             internal AsymmetricKeyParameter PrivateKey;
             internal byte[] Certificate;
             internal uint ProvType;
+            internal uint KeySpec;
         }
 
         internal class Provider
@@ -170,6 +173,7 @@ namespace CryptoApi
                         Name = name,
                         PrivateKey = key,
                         ProvType = ProvTypeOf(key),
+                        KeySpec = File.Exists(Path.ChangeExtension(keyFile, ".signature")) ? AT_SIGNATURE : AT_KEYEXCHANGE,
                         Certificate = File.Exists(certFile) ? ReadCertificate(File.ReadAllBytes(certFile)) : null,
                         UniqueName = File.Exists(uniqueFile) ? File.ReadAllText(uniqueFile).Trim() : "\\\\.\\HDIMAGE\\" + name
                     });

@@ -240,7 +240,9 @@ namespace Priledor.Lorlenor.Cmn.Tests
         [Fact]
         public void Non_modal_starters_ending_while_others_start_are_each_let_go()
         {
-            var starter = WriteStarter("");
+            // a moment's life, so each exits after its exit handler is set up: Mono can lose Exited
+            // for a child that ended before EnableRaisingEvents
+            var starter = WriteStarter("sleep 0.1");
             var map = (System.Collections.IDictionary)typeof(PriledorXmlViewerStartService)
                 .GetField("ProcNonModalInfo", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).GetValue(null);
             try

@@ -308,9 +308,10 @@ namespace Priledor.Lorlenor.Cmn.Xml.PriledorXmlViewer
                 else if (!proc.HasExited)
                 {
                     lock (ProcNonModalInfo) ProcNonModalInfo.Add(proc.Id, options);
-                    // EnableRaisingEvents must be true or Exited is never raised.
-                    proc.EnableRaisingEvents = true;
+                    // EnableRaisingEvents must be true or Exited is never raised. The handler is attached
+                    // first: a child that has already exited raises Exited as soon as it is enabled.
                     proc.Exited += (sender, e) => Proc_Exited(sender, output);
+                    proc.EnableRaisingEvents = true;
                     disposeProcess = false;
                 }
             }
